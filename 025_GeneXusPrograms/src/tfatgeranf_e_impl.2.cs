@@ -1,0 +1,522 @@
+using System;
+using System.Windows.Forms;
+using System.Data.SqlTypes;
+using GeneXus;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Data;
+using GeneXus.WebControls;
+using System.Xml.Serialization;
+using GeneXus.Http.Server;
+using com.genexus.ui;
+namespace GeneXus.Programs {
+   public partial class tfatgeranf_e : GXTransaction
+   {
+      protected void ZMAY8( short GX_JID )
+      {
+         if ( ( GX_JID == 91 ) || ( GX_JID == 0 ) )
+         {
+            if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
+            {
+               Z445capTPdv = T00AY14_A445capTPdv[0];
+               Z8128capICMS4 = T00AY14_A8128capICMS4[0];
+               Z443capusr = T00AY14_A443capusr[0];
+               Z444capTP = T00AY14_A444capTP[0];
+               Z511capTPecf = T00AY14_A511capTPecf[0];
+               Z3851capRPL = T00AY14_A3851capRPL[0];
+               Z373capdtemi = T00AY14_A373capdtemi[0];
+               Z374caplibfin = T00AY14_A374caplibfin[0];
+               Z375caplibsip = T00AY14_A375caplibsip[0];
+               Z376capimp = T00AY14_A376capimp[0];
+               Z377caplan05 = T00AY14_A377caplan05[0];
+               Z378cappedven = T00AY14_A378cappedven[0];
+               Z380capdg1 = T00AY14_A380capdg1[0];
+               Z381capdg2 = T00AY14_A381capdg2[0];
+               Z382capdg3 = T00AY14_A382capdg3[0];
+               Z396caprep = T00AY14_A396caprep[0];
+               Z6204capANTT = T00AY14_A6204capANTT[0];
+               Z399capred = T00AY14_A399capred[0];
+               Z400capnomeR = T00AY14_A400capnomeR[0];
+               Z406capcontato = T00AY14_A406capcontato[0];
+               Z407caphiscont = T00AY14_A407caphiscont[0];
+               Z408capcontad = T00AY14_A408capcontad[0];
+               Z409capcontac = T00AY14_A409capcontac[0];
+               Z410capblficm = T00AY14_A410capblficm[0];
+               Z411capblfipi = T00AY14_A411capblfipi[0];
+               Z412capdp1 = T00AY14_A412capdp1[0];
+               Z413capdp2 = T00AY14_A413capdp2[0];
+               Z414capdp3 = T00AY14_A414capdp3[0];
+               Z415capdp4 = T00AY14_A415capdp4[0];
+               Z416capdp5 = T00AY14_A416capdp5[0];
+               Z417capdp6 = T00AY14_A417capdp6[0];
+               Z418capdp7 = T00AY14_A418capdp7[0];
+               Z419capdp8 = T00AY14_A419capdp8[0];
+               Z420capdp9 = T00AY14_A420capdp9[0];
+               Z421capdp10 = T00AY14_A421capdp10[0];
+               Z422capdp11 = T00AY14_A422capdp11[0];
+               Z423capdp12 = T00AY14_A423capdp12[0];
+               Z424capdt1 = T00AY14_A424capdt1[0];
+               Z425capdt2 = T00AY14_A425capdt2[0];
+               Z426capdt3 = T00AY14_A426capdt3[0];
+               Z427capdt4 = T00AY14_A427capdt4[0];
+               Z428capdt5 = T00AY14_A428capdt5[0];
+               Z429capdt6 = T00AY14_A429capdt6[0];
+               Z430capdt7 = T00AY14_A430capdt7[0];
+               Z431capdt8 = T00AY14_A431capdt8[0];
+               Z432capdt9 = T00AY14_A432capdt9[0];
+               Z433capdt10 = T00AY14_A433capdt10[0];
+               Z434capdt11 = T00AY14_A434capdt11[0];
+               Z435capdt12 = T00AY14_A435capdt12[0];
+               Z436capobsC = T00AY14_A436capobsC[0];
+               Z1980capobsC2 = T00AY14_A1980capobsC2[0];
+               Z1981capobsC3 = T00AY14_A1981capobsC3[0];
+               Z437capobs1 = T00AY14_A437capobs1[0];
+               Z438capobs2 = T00AY14_A438capobs2[0];
+               Z439capobs3 = T00AY14_A439capobs3[0];
+               Z440capobs4 = T00AY14_A440capobs4[0];
+               Z441capobs5 = T00AY14_A441capobs5[0];
+               Z446capTPgp = T00AY14_A446capTPgp[0];
+               Z447capcx = T00AY14_A447capcx[0];
+               Z448captranscx = T00AY14_A448captranscx[0];
+               Z449capdoccx = T00AY14_A449capdoccx[0];
+               Z450capdtEnt = T00AY14_A450capdtEnt[0];
+               Z451capmerEnt = T00AY14_A451capmerEnt[0];
+               Z453capnrNF = T00AY14_A453capnrNF[0];
+               Z458capdtDv = T00AY14_A458capdtDv[0];
+               Z459capttliq = T00AY14_A459capttliq[0];
+               Z460capttcom = T00AY14_A460capttcom[0];
+               Z461capttcomDv = T00AY14_A461capttcomDv[0];
+               Z465capNrCx = T00AY14_A465capNrCx[0];
+               Z467capfrota = T00AY14_A467capfrota[0];
+               Z2098capmsg1 = T00AY14_A2098capmsg1[0];
+               Z2099capmsg2 = T00AY14_A2099capmsg2[0];
+               Z2100capmsg3 = T00AY14_A2100capmsg3[0];
+               Z462capplaca = T00AY14_A462capplaca[0];
+               Z2376capFufplaca = T00AY14_A2376capFufplaca[0];
+               Z2377capFdtemi = T00AY14_A2377capFdtemi[0];
+               Z2378capFdtsai = T00AY14_A2378capFdtsai[0];
+               Z2379capFhsS = T00AY14_A2379capFhsS[0];
+               Z2380capFmnS = T00AY14_A2380capFmnS[0];
+               Z2101capFfreteED = T00AY14_A2101capFfreteED[0];
+               Z2102capFdesfrete = T00AY14_A2102capFdesfrete[0];
+               Z2103capFipiFrete = T00AY14_A2103capFipiFrete[0];
+               Z2104capfatorzf = T00AY14_A2104capfatorzf[0];
+               Z2105capFdesfat = T00AY14_A2105capFdesfat[0];
+               Z2106capFbdesfat = T00AY14_A2106capFbdesfat[0];
+               Z2109capFmarVol = T00AY14_A2109capFmarVol[0];
+               Z2110capFnrVol = T00AY14_A2110capFnrVol[0];
+               Z2111capFqtVol = T00AY14_A2111capFqtVol[0];
+               Z2112capFespVol = T00AY14_A2112capFespVol[0];
+               Z2113capFpesoEmb = T00AY14_A2113capFpesoEmb[0];
+               Z2114capFlote = T00AY14_A2114capFlote[0];
+               Z2400capFemiDup = T00AY14_A2400capFemiDup[0];
+               Z2401capFfcFrete = T00AY14_A2401capFfcFrete[0];
+               Z403capicm = T00AY14_A403capicm[0];
+               Z404capfrete = T00AY14_A404capfrete[0];
+               Z2735capvrfrete = T00AY14_A2735capvrfrete[0];
+               Z405capseguro = T00AY14_A405capseguro[0];
+               Z2107capFcobbco = T00AY14_A2107capFcobbco[0];
+               Z2108capFcobsit = T00AY14_A2108capFcobsit[0];
+               Z3398capFcobcon = T00AY14_A3398capFcobcon[0];
+               Z452capemiNF = T00AY14_A452capemiNF[0];
+               Z3920capObsG = T00AY14_A3920capObsG[0];
+               Z4752capMPFplano = T00AY14_A4752capMPFplano[0];
+               Z3050capGPvar = T00AY14_A3050capGPvar[0];
+               Z5947capVrseguro = T00AY14_A5947capVrseguro[0];
+               Z5948capVrOutras = T00AY14_A5948capVrOutras[0];
+               Z6205capVrDescto = T00AY14_A6205capVrDescto[0];
+               Z442capdtalt = T00AY14_A442capdtalt[0];
+               Z3051capPdescto = T00AY14_A3051capPdescto[0];
+               Z6218capLoteM = T00AY14_A6218capLoteM[0];
+               Z6805capObsNFe = T00AY14_A6805capObsNFe[0];
+               Z6651capECFoffLine = T00AY14_A6651capECFoffLine[0];
+               Z7936capTipoVenda = T00AY14_A7936capTipoVenda[0];
+               Z8100capYtpOP = T00AY14_A8100capYtpOP[0];
+               Z8101capYtpRest = T00AY14_A8101capYtpRest[0];
+               Z7938capPar62 = T00AY14_A7938capPar62[0];
+               Z8419capIdDest = T00AY14_A8419capIdDest[0];
+               Z8420capIndFinal = T00AY14_A8420capIndFinal[0];
+               Z8421capIndPres = T00AY14_A8421capIndPres[0];
+               Z7939capPar63 = T00AY14_A7939capPar63[0];
+               Z7937capPar61 = T00AY14_A7937capPar61[0];
+               Z5dclicod = T00AY14_A5dclicod[0];
+               Z397dtracod = T00AY14_A397dtracod[0];
+               Z1193focod = T00AY14_A1193focod[0];
+               Z2117fLcod = T00AY14_A2117fLcod[0];
+               Z3457mtabcod = T00AY14_A3457mtabcod[0];
+               Z379capdoctipo = T00AY14_A379capdoctipo[0];
+               Z322calcp = T00AY14_A322calcp[0];
+               Z401capcc = T00AY14_A401capcc[0];
+               Z402capdepto = T00AY14_A402capdepto[0];
+            }
+            else
+            {
+               Z445capTPdv = A445capTPdv;
+               Z8128capICMS4 = A8128capICMS4;
+               Z443capusr = A443capusr;
+               Z444capTP = A444capTP;
+               Z511capTPecf = A511capTPecf;
+               Z3851capRPL = A3851capRPL;
+               Z373capdtemi = A373capdtemi;
+               Z374caplibfin = A374caplibfin;
+               Z375caplibsip = A375caplibsip;
+               Z376capimp = A376capimp;
+               Z377caplan05 = A377caplan05;
+               Z378cappedven = A378cappedven;
+               Z380capdg1 = A380capdg1;
+               Z381capdg2 = A381capdg2;
+               Z382capdg3 = A382capdg3;
+               Z396caprep = A396caprep;
+               Z6204capANTT = A6204capANTT;
+               Z399capred = A399capred;
+               Z400capnomeR = A400capnomeR;
+               Z406capcontato = A406capcontato;
+               Z407caphiscont = A407caphiscont;
+               Z408capcontad = A408capcontad;
+               Z409capcontac = A409capcontac;
+               Z410capblficm = A410capblficm;
+               Z411capblfipi = A411capblfipi;
+               Z412capdp1 = A412capdp1;
+               Z413capdp2 = A413capdp2;
+               Z414capdp3 = A414capdp3;
+               Z415capdp4 = A415capdp4;
+               Z416capdp5 = A416capdp5;
+               Z417capdp6 = A417capdp6;
+               Z418capdp7 = A418capdp7;
+               Z419capdp8 = A419capdp8;
+               Z420capdp9 = A420capdp9;
+               Z421capdp10 = A421capdp10;
+               Z422capdp11 = A422capdp11;
+               Z423capdp12 = A423capdp12;
+               Z424capdt1 = A424capdt1;
+               Z425capdt2 = A425capdt2;
+               Z426capdt3 = A426capdt3;
+               Z427capdt4 = A427capdt4;
+               Z428capdt5 = A428capdt5;
+               Z429capdt6 = A429capdt6;
+               Z430capdt7 = A430capdt7;
+               Z431capdt8 = A431capdt8;
+               Z432capdt9 = A432capdt9;
+               Z433capdt10 = A433capdt10;
+               Z434capdt11 = A434capdt11;
+               Z435capdt12 = A435capdt12;
+               Z436capobsC = A436capobsC;
+               Z1980capobsC2 = A1980capobsC2;
+               Z1981capobsC3 = A1981capobsC3;
+               Z437capobs1 = A437capobs1;
+               Z438capobs2 = A438capobs2;
+               Z439capobs3 = A439capobs3;
+               Z440capobs4 = A440capobs4;
+               Z441capobs5 = A441capobs5;
+               Z446capTPgp = A446capTPgp;
+               Z447capcx = A447capcx;
+               Z448captranscx = A448captranscx;
+               Z449capdoccx = A449capdoccx;
+               Z450capdtEnt = A450capdtEnt;
+               Z451capmerEnt = A451capmerEnt;
+               Z453capnrNF = A453capnrNF;
+               Z458capdtDv = A458capdtDv;
+               Z459capttliq = A459capttliq;
+               Z460capttcom = A460capttcom;
+               Z461capttcomDv = A461capttcomDv;
+               Z465capNrCx = A465capNrCx;
+               Z467capfrota = A467capfrota;
+               Z2098capmsg1 = A2098capmsg1;
+               Z2099capmsg2 = A2099capmsg2;
+               Z2100capmsg3 = A2100capmsg3;
+               Z462capplaca = A462capplaca;
+               Z2376capFufplaca = A2376capFufplaca;
+               Z2377capFdtemi = A2377capFdtemi;
+               Z2378capFdtsai = A2378capFdtsai;
+               Z2379capFhsS = A2379capFhsS;
+               Z2380capFmnS = A2380capFmnS;
+               Z2101capFfreteED = A2101capFfreteED;
+               Z2102capFdesfrete = A2102capFdesfrete;
+               Z2103capFipiFrete = A2103capFipiFrete;
+               Z2104capfatorzf = A2104capfatorzf;
+               Z2105capFdesfat = A2105capFdesfat;
+               Z2106capFbdesfat = A2106capFbdesfat;
+               Z2109capFmarVol = A2109capFmarVol;
+               Z2110capFnrVol = A2110capFnrVol;
+               Z2111capFqtVol = A2111capFqtVol;
+               Z2112capFespVol = A2112capFespVol;
+               Z2113capFpesoEmb = A2113capFpesoEmb;
+               Z2114capFlote = A2114capFlote;
+               Z2400capFemiDup = A2400capFemiDup;
+               Z2401capFfcFrete = A2401capFfcFrete;
+               Z403capicm = A403capicm;
+               Z404capfrete = A404capfrete;
+               Z2735capvrfrete = A2735capvrfrete;
+               Z405capseguro = A405capseguro;
+               Z2107capFcobbco = A2107capFcobbco;
+               Z2108capFcobsit = A2108capFcobsit;
+               Z3398capFcobcon = A3398capFcobcon;
+               Z452capemiNF = A452capemiNF;
+               Z3920capObsG = A3920capObsG;
+               Z4752capMPFplano = A4752capMPFplano;
+               Z3050capGPvar = A3050capGPvar;
+               Z5947capVrseguro = A5947capVrseguro;
+               Z5948capVrOutras = A5948capVrOutras;
+               Z6205capVrDescto = A6205capVrDescto;
+               Z442capdtalt = A442capdtalt;
+               Z3051capPdescto = A3051capPdescto;
+               Z6218capLoteM = A6218capLoteM;
+               Z6805capObsNFe = A6805capObsNFe;
+               Z6651capECFoffLine = A6651capECFoffLine;
+               Z7936capTipoVenda = A7936capTipoVenda;
+               Z8100capYtpOP = A8100capYtpOP;
+               Z8101capYtpRest = A8101capYtpRest;
+               Z7938capPar62 = A7938capPar62;
+               Z8419capIdDest = A8419capIdDest;
+               Z8420capIndFinal = A8420capIndFinal;
+               Z8421capIndPres = A8421capIndPres;
+               Z7939capPar63 = A7939capPar63;
+               Z7937capPar61 = A7937capPar61;
+               Z5dclicod = A5dclicod;
+               Z397dtracod = A397dtracod;
+               Z1193focod = A1193focod;
+               Z2117fLcod = A2117fLcod;
+               Z3457mtabcod = A3457mtabcod;
+               Z379capdoctipo = A379capdoctipo;
+               Z322calcp = A322calcp;
+               Z401capcc = A401capcc;
+               Z402capdepto = A402capdepto;
+            }
+         }
+         if ( GX_JID == -91 )
+         {
+            Z2377capFdtemi = A2377capFdtemi;
+            Z2378capFdtsai = A2378capFdtsai;
+            Z2379capFhsS = A2379capFhsS;
+            Z2380capFmnS = A2380capFmnS;
+            Z2101capFfreteED = A2101capFfreteED;
+            Z2102capFdesfrete = A2102capFdesfrete;
+            Z2103capFipiFrete = A2103capFipiFrete;
+            Z2104capfatorzf = A2104capfatorzf;
+            Z2105capFdesfat = A2105capFdesfat;
+            Z2106capFbdesfat = A2106capFbdesfat;
+            Z2109capFmarVol = A2109capFmarVol;
+            Z2110capFnrVol = A2110capFnrVol;
+            Z2111capFqtVol = A2111capFqtVol;
+            Z2112capFespVol = A2112capFespVol;
+            Z2113capFpesoEmb = A2113capFpesoEmb;
+            Z2114capFlote = A2114capFlote;
+            Z2400capFemiDup = A2400capFemiDup;
+            Z2401capFfcFrete = A2401capFfcFrete;
+            Z403capicm = A403capicm;
+            Z404capfrete = A404capfrete;
+            Z2735capvrfrete = A2735capvrfrete;
+            Z405capseguro = A405capseguro;
+            Z2107capFcobbco = A2107capFcobbco;
+            Z2108capFcobsit = A2108capFcobsit;
+            Z3398capFcobcon = A3398capFcobcon;
+            Z452capemiNF = A452capemiNF;
+            Z3920capObsG = A3920capObsG;
+            Z4752capMPFplano = A4752capMPFplano;
+            Z3050capGPvar = A3050capGPvar;
+            Z5947capVrseguro = A5947capVrseguro;
+            Z5948capVrOutras = A5948capVrOutras;
+            Z6205capVrDescto = A6205capVrDescto;
+            Z442capdtalt = A442capdtalt;
+            Z3051capPdescto = A3051capPdescto;
+            Z6218capLoteM = A6218capLoteM;
+            Z6805capObsNFe = A6805capObsNFe;
+            Z6651capECFoffLine = A6651capECFoffLine;
+            Z7936capTipoVenda = A7936capTipoVenda;
+            Z8100capYtpOP = A8100capYtpOP;
+            Z8101capYtpRest = A8101capYtpRest;
+            Z7938capPar62 = A7938capPar62;
+            Z8419capIdDest = A8419capIdDest;
+            Z8420capIndFinal = A8420capIndFinal;
+            Z8421capIndPres = A8421capIndPres;
+            Z7939capPar63 = A7939capPar63;
+            Z7937capPar61 = A7937capPar61;
+            Z1destcod = A1destcod;
+            Z5dclicod = A5dclicod;
+            Z397dtracod = A397dtracod;
+            Z1193focod = A1193focod;
+            Z2117fLcod = A2117fLcod;
+            Z3457mtabcod = A3457mtabcod;
+            Z379capdoctipo = A379capdoctipo;
+            Z322calcp = A322calcp;
+            Z401capcc = A401capcc;
+            Z402capdepto = A402capdepto;
+            Z372capcod = A372capcod;
+            Z445capTPdv = A445capTPdv;
+            Z8128capICMS4 = A8128capICMS4;
+            Z443capusr = A443capusr;
+            Z444capTP = A444capTP;
+            Z511capTPecf = A511capTPecf;
+            Z3851capRPL = A3851capRPL;
+            Z373capdtemi = A373capdtemi;
+            Z374caplibfin = A374caplibfin;
+            Z375caplibsip = A375caplibsip;
+            Z376capimp = A376capimp;
+            Z377caplan05 = A377caplan05;
+            Z378cappedven = A378cappedven;
+            Z380capdg1 = A380capdg1;
+            Z381capdg2 = A381capdg2;
+            Z382capdg3 = A382capdg3;
+            Z396caprep = A396caprep;
+            Z6204capANTT = A6204capANTT;
+            Z399capred = A399capred;
+            Z400capnomeR = A400capnomeR;
+            Z406capcontato = A406capcontato;
+            Z407caphiscont = A407caphiscont;
+            Z408capcontad = A408capcontad;
+            Z409capcontac = A409capcontac;
+            Z410capblficm = A410capblficm;
+            Z411capblfipi = A411capblfipi;
+            Z412capdp1 = A412capdp1;
+            Z413capdp2 = A413capdp2;
+            Z414capdp3 = A414capdp3;
+            Z415capdp4 = A415capdp4;
+            Z416capdp5 = A416capdp5;
+            Z417capdp6 = A417capdp6;
+            Z418capdp7 = A418capdp7;
+            Z419capdp8 = A419capdp8;
+            Z420capdp9 = A420capdp9;
+            Z421capdp10 = A421capdp10;
+            Z422capdp11 = A422capdp11;
+            Z423capdp12 = A423capdp12;
+            Z424capdt1 = A424capdt1;
+            Z425capdt2 = A425capdt2;
+            Z426capdt3 = A426capdt3;
+            Z427capdt4 = A427capdt4;
+            Z428capdt5 = A428capdt5;
+            Z429capdt6 = A429capdt6;
+            Z430capdt7 = A430capdt7;
+            Z431capdt8 = A431capdt8;
+            Z432capdt9 = A432capdt9;
+            Z433capdt10 = A433capdt10;
+            Z434capdt11 = A434capdt11;
+            Z435capdt12 = A435capdt12;
+            Z436capobsC = A436capobsC;
+            Z1980capobsC2 = A1980capobsC2;
+            Z1981capobsC3 = A1981capobsC3;
+            Z437capobs1 = A437capobs1;
+            Z438capobs2 = A438capobs2;
+            Z439capobs3 = A439capobs3;
+            Z440capobs4 = A440capobs4;
+            Z441capobs5 = A441capobs5;
+            Z446capTPgp = A446capTPgp;
+            Z447capcx = A447capcx;
+            Z448captranscx = A448captranscx;
+            Z449capdoccx = A449capdoccx;
+            Z450capdtEnt = A450capdtEnt;
+            Z451capmerEnt = A451capmerEnt;
+            Z453capnrNF = A453capnrNF;
+            Z458capdtDv = A458capdtDv;
+            Z459capttliq = A459capttliq;
+            Z460capttcom = A460capttcom;
+            Z461capttcomDv = A461capttcomDv;
+            Z465capNrCx = A465capNrCx;
+            Z467capfrota = A467capfrota;
+            Z2098capmsg1 = A2098capmsg1;
+            Z2099capmsg2 = A2099capmsg2;
+            Z2100capmsg3 = A2100capmsg3;
+            Z462capplaca = A462capplaca;
+            Z2376capFufplaca = A2376capFufplaca;
+            Z454capfttpro = A454capfttpro;
+            Z2040capF2ttliq = A2040capF2ttliq;
+            Z455capfttdv = A455capfttdv;
+            Z456capfxttDv = A456capfxttDv;
+            Z468capFttprTot = A468capFttprTot;
+            Z6063capFttItens = A6063capFttItens;
+            Z5737dcliTransp = A5737dcliTransp;
+            Z790dcli2ano = A790dcli2ano;
+            Z30dcepcod = A30dcepcod;
+            Z6dclinome = A6dclinome;
+            Z120dclidesctoNF = A120dclidesctoNF;
+            Z3232dcepIBGE = A3232dcepIBGE;
+            Z29dufcod = A29dufcod;
+            Z36dcepcid = A36dcepcid;
+            Z242rdocdesc = A242rdocdesc;
+            Z383mcp1 = A383mcp1;
+            Z384mcp2 = A384mcp2;
+            Z385mcp3 = A385mcp3;
+            Z386mcp4 = A386mcp4;
+            Z387mcp5 = A387mcp5;
+            Z388mcp6 = A388mcp6;
+            Z389mcp7 = A389mcp7;
+            Z390mcp8 = A390mcp8;
+            Z391mcp9 = A391mcp9;
+            Z392mcp10 = A392mcp10;
+            Z393mcp11 = A393mcp11;
+            Z394mcp12 = A394mcp12;
+            Z395mcpdescto = A395mcpdescto;
+            Z398dtranome = A398dtranome;
+            Z6198dtraANTT = A6198dtraANTT;
+            Z326dcccod = A326dcccod;
+            Z5893dccAtivo01 = A5893dccAtivo01;
+            Z328dccdnome = A328dccdnome;
+            Z1194fonome = A1194fonome;
+            Z3458mtabdesc = A3458mtabdesc;
+         }
+      }
+
+      public override void standaloneNotModal( )
+      {
+         edtdestcod.Enabled = 0;
+         edtcapMPFplano.Enabled = 0;
+         edtcapdtalt.Enabled = 0;
+         edtcapusr.Enabled = 0;
+         edtcapPar63.Enabled = 0;
+         Gx_BScreen = 0;
+         /* Using cursor 13 */
+         pr_default.execute(13, new Object[] {A1destcod});
+         if ( ( pr_default.getStatus(13) == 101 ) )
+         {
+            pushError("Não existe 'Div-Estabelecimentos (RPL**)'.");
+            AnyError = 1;
+            setNextFocus(edtdestcod);
+            sanomodError = 1;
+         }
+         pr_default.close(13);
+         /* Using cursor 14 */
+         pr_default.execute(14, new Object[] {A1destcod, A372capcod});
+         if ( ( pr_default.getStatus(14) != 101 ) )
+         {
+            A454capfttpro = T00AY17_A454capfttpro[0];
+            A2040capF2ttliq = T00AY17_A2040capF2ttliq[0];
+            A455capfttdv = T00AY17_A455capfttdv[0];
+            A456capfxttDv = T00AY17_A456capfxttDv[0];
+            A468capFttprTot = T00AY17_A468capFttprTot[0];
+            A6063capFttItens = T00AY17_A6063capFttItens[0];
+         }
+         else
+         {
+            A454capfttpro = 0;
+            A2040capF2ttliq = 0;
+            A455capfttdv = 0;
+            A456capfxttDv = 0;
+            A468capFttprTot = 0;
+            A6063capFttItens = 0;
+         }
+         pr_default.close(14);
+         /* Object property */
+         if ( AV45BLData01 == 1 )
+         {
+            edtcapFdtemi.Enabled = 0;
+         }
+         else
+         {
+            edtcapFdtemi.Enabled = 1;
+         }
+         if ( AV45BLData01 == 1 )
+         {
+            edtcapFdtsai.Enabled = 0;
+         }
+         else
+         {
+            edtcapFdtsai.Enabled = 1;
+         }
+         if ( AV64dusrTELMEREL > 0 )
+         {
+            edtmtabcod.Enabled = 0;
+         }
+      }
+   }
+}

@@ -1,0 +1,23 @@
+using GeneXus.Application;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using System.Xml.Serialization;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Programs;
+/// <summary>
+/// Pgplmcgeralt
+/// </summary>
+namespace GeneXus.Programs { 
+#pragma warning disable CS8669
+   /// <summary>
+   /// Windows client wrapper that runs procedure Pgplmcgeralt through the handle and model context
+   /// given to the base class.
+   /// </summary>
+   public class pgplmcgeralt_wrapper : GeneXus.Windows.GXJWin
+   {
+      public pgplmcgeralt_wrapper(int hnd , com.genexus.ModelContext jContext) : base (hnd, jContext)
+      {
+      }
+  }
+#pragma warning restore CS8669
+}

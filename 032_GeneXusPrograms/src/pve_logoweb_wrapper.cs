@@ -1,0 +1,10 @@
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Declares only a constructor that passes the window handle and model context to GXJWin.
+	/// </summary>
+	public class pve_logoweb_wrapper : GeneXus.Windows.GXJWin {
+		public pve_logoweb_wrapper(  int hnd ,  com.genexus.ModelContext jContext ) : base( hnd , jContext )
+		{
+		}
+	}
+}

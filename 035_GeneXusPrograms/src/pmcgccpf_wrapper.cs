@@ -1,0 +1,21 @@
+namespace GeneXus.Programs {
+	using GeneXus.Data.NTier.ADO;
+	using GeneXus.Data.NTier;
+	using GeneXus.Data;
+	using GeneXus.Mail;
+	using GeneXus.MapCtrlProviders;
+	using GeneXus.Utils;
+	using GeneXus.Web;
+	using GeneXus.Reports;
+	using GeneXus.Windows;
+	using com.genexus.reports;
+	[GXProgram(programType:"WINPROC", moduleType:"QUERY", version:"000003", progtype:"COD", package:"", prodigygui:false)]
+	public class pmcgccpf_wrapper : GXJWin
+	{
+		public pmcgccpf_wrapper( int hnd , com.genexus.ModelContext jContext ): base(hnd, jContext)
+		{
+		}
+
+	}
+
+}

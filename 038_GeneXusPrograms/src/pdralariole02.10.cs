@@ -1,0 +1,362 @@
+using GeneXus.Application;
+using GeneXus.Cryptography;
+using GeneXus.Data.NTier;
+using GeneXus.Reorg;
+using GeneXus.Search;
+using GeneXus.Storage;
+using GeneXus.Utils;
+using GeneXus.Web;
+using GeneXus.Win.Win32;
+using GeneXus.Windows;
+using GeneXus.Windows.Forms;
+using GeneXus.WebControls;
+using GeneXus.XML;
+using System;
+using System.Xml.Serialization;
+using System.Windows.Forms;
+namespace GeneXus.Programs {
+	public partial class pdralariole02 : GXWinProcedure {
+
+	protected void S301( )
+	{
+		/* Using cursor P00CN59 */
+		pr_default.execute(57, new Object[] {AV9destcod, AV91gplnrcx});
+		while ( (pr_default.getStatus(57) != 101) )
+		{
+			A1378gpLnrCx = P00CN59_A1378gpLnrCx[0];
+			A1destcod = P00CN59_A1destcod[0];
+			A1379gpLdata = P00CN59_A1379gpLdata[0];
+			A1377gpLrep = P00CN59_A1377gpLrep[0];
+			A3832gpLrpl = P00CN59_A3832gpLrpl[0];
+			A1381gpLfech = P00CN59_A1381gpLfech[0];
+			if ( ( StringUtil.StrCmp(A1381gpLfech, "S") == 0 ) && ( A3832gpLrpl != AV64RPLseq ) && ( A1377gpLrep < 999999 ) )
+			{
+				pr_default.close(57);
+				returnInSub = true;
+				if (true) return;
+			}
+			/* Exit For each command. Update data (if necessary), close cursors & exit. */
+			if (true) break;
+			/* Exiting from a For First loop. */
+		}
+		pr_default.close(57);
+		jContext.msgStatus( "Lendo arquivo...  (GPLANLM)");
+		AV188GXLvl2590 = 0;
+		/* Using cursor P00CN60 */
+		pr_default.execute(58, new Object[] {AV9destcod, AV91gplnrcx, AV115gpLMnrlan, AV95gpLmpro});
+		while ( (pr_default.getStatus(58) != 101) )
+		{
+			A1427gpLMpro = P00CN60_A1427gpLMpro[0];
+			A4574gpLMnrlan = P00CN60_A4574gpLMnrlan[0];
+			A1378gpLnrCx = P00CN60_A1378gpLnrCx[0];
+			A1destcod = P00CN60_A1destcod[0];
+			A1429gpLMqtven = P00CN60_A1429gpLMqtven[0];
+			A2027gpLMqtdis = P00CN60_A2027gpLMqtdis[0];
+			A1430gpLMttven = P00CN60_A1430gpLMttven[0];
+			A1432gpLMprtab = P00CN60_A1432gpLMprtab[0];
+			A2935gpLMvarPRO = P00CN60_A2935gpLMvarPRO[0];
+			A3279gpLMecfQT = P00CN60_A3279gpLMecfQT[0];
+			A3280gpLMecfVR = P00CN60_A3280gpLMecfVR[0];
+			A3281gpLMpar1 = P00CN60_A3281gpLMpar1[0];
+			A4051gpLMprcus = P00CN60_A4051gpLMprcus[0];
+			A4584gpLMrtit = P00CN60_A4584gpLMrtit[0];
+			A4575gpLMdcli = P00CN60_A4575gpLMdcli[0];
+			A4576gpLMbco = P00CN60_A4576gpLMbco[0];
+			A4577gpLMag = P00CN60_A4577gpLMag[0];
+			A4578gpLMnrCH = P00CN60_A4578gpLMnrCH[0];
+			A4579gpLMcpf = P00CN60_A4579gpLMcpf[0];
+			A4580gpLMdtven = P00CN60_A4580gpLMdtven[0];
+			A4581gpLMdtemi = P00CN60_A4581gpLMdtemi[0];
+			A4582gpLMhis = P00CN60_A4582gpLMhis[0];
+			A4583gpLMprliq = P00CN60_A4583gpLMprliq[0];
+			A4586gpLMpar2 = P00CN60_A4586gpLMpar2[0];
+			A4587gpLMttvenda = P00CN60_A4587gpLMttvenda[0];
+			A4588gpLMpar4 = P00CN60_A4588gpLMpar4[0];
+			A4589gpLMpar5 = P00CN60_A4589gpLMpar5[0];
+			A4590gpLMpar6 = P00CN60_A4590gpLMpar6[0];
+			A4593gpLMrep = P00CN60_A4593gpLMrep[0];
+			A4594gpLMusr = P00CN60_A4594gpLMusr[0];
+			A4861gpLMdocTipo = P00CN60_A4861gpLMdocTipo[0];
+			A4862gpLMecfNr = P00CN60_A4862gpLMecfNr[0];
+			A4863gpLMecfCancel = P00CN60_A4863gpLMecfCancel[0];
+			A4864gpLMafericao01 = P00CN60_A4864gpLMafericao01[0];
+			A4865gpLMdoc2 = P00CN60_A4865gpLMdoc2[0];
+			A4866gpLMplaca = P00CN60_A4866gpLMplaca[0];
+			A4867gpLMkm = P00CN60_A4867gpLMkm[0];
+			A4868gpLMkmA = P00CN60_A4868gpLMkmA[0];
+			A4873gpLMdoc1 = P00CN60_A4873gpLMdoc1[0];
+			A4869gpLMdoc3 = P00CN60_A4869gpLMdoc3[0];
+			A4870gpLMdoc4 = P00CN60_A4870gpLMdoc4[0];
+			A4871gpLMdoc5 = P00CN60_A4871gpLMdoc5[0];
+			A4872gpLMdoc6 = P00CN60_A4872gpLMdoc6[0];
+			A4874gpLMdoc1Vr = P00CN60_A4874gpLMdoc1Vr[0];
+			A4875gpLMdoc2Vr = P00CN60_A4875gpLMdoc2Vr[0];
+			A4876gpLMdoc3Vr = P00CN60_A4876gpLMdoc3Vr[0];
+			A4877gpLMdoc4Vr = P00CN60_A4877gpLMdoc4Vr[0];
+			A4878gpLMdoc5Vr = P00CN60_A4878gpLMdoc5Vr[0];
+			A4879gpLMdoc6Vr = P00CN60_A4879gpLMdoc6Vr[0];
+			A4880gpLMkmM = P00CN60_A4880gpLMkmM[0];
+			A4918gpLMnrECF = P00CN60_A4918gpLMnrECF[0];
+			A4945gpLMbico = P00CN60_A4945gpLMbico[0];
+			A4946gpLMpar10 = P00CN60_A4946gpLMpar10[0];
+			A4947gpLMvrcom = P00CN60_A4947gpLMvrcom[0];
+			A5880gpLMmd = P00CN60_A5880gpLMmd[0];
+			A5881gpLMpar7 = P00CN60_A5881gpLMpar7[0];
+			A5963gpLMecfData = P00CN60_A5963gpLMecfData[0];
+			A5964gpLMecfDataH = P00CN60_A5964gpLMecfDataH[0];
+			A6049gpLMbonus = P00CN60_A6049gpLMbonus[0];
+			AV188GXLvl2590 = 1;
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A1429gpLMqtven = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A2027gpLMqtdis = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A1430gpLMttven = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A1432gpLMprtab = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A2935gpLMvarPRO = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A3279gpLMecfQT = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A3280gpLMecfVR = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A3281gpLMpar1 = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4051gpLMprcus = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4584gpLMrtit = (int)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4575gpLMdcli = (int)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4576gpLMbco = (short)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4577gpLMag = (short)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4578gpLMnrCH = (int)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4579gpLMcpf = (long)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4580gpLMdtven = context.localUtil.CToD( AV12retorno, 2);
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4581gpLMdtemi = context.localUtil.CToD( AV12retorno, 2);
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4582gpLMhis = StringUtil.Trim( AV12retorno);
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4583gpLMprliq = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4586gpLMpar2 = (short)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4587gpLMttvenda = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4588gpLMpar4 = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4589gpLMpar5 = (int)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4590gpLMpar6 = StringUtil.Trim( AV12retorno);
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4593gpLMrep = (int)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4594gpLMusr = (short)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4861gpLMdocTipo = StringUtil.Trim( AV12retorno);
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4862gpLMecfNr = (int)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4863gpLMecfCancel = (short)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4864gpLMafericao01 = (short)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4865gpLMdoc2 = StringUtil.Trim( AV12retorno);
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4866gpLMplaca = StringUtil.Trim( AV12retorno);
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4867gpLMkm = (int)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4868gpLMkmA = (int)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4873gpLMdoc1 = StringUtil.Trim( AV12retorno);
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4869gpLMdoc3 = StringUtil.Trim( AV12retorno);
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4870gpLMdoc4 = StringUtil.Trim( AV12retorno);
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4871gpLMdoc5 = StringUtil.Trim( AV12retorno);
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4872gpLMdoc6 = StringUtil.Trim( AV12retorno);
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4874gpLMdoc1Vr = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4875gpLMdoc2Vr = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4876gpLMdoc3Vr = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4877gpLMdoc4Vr = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4878gpLMdoc5Vr = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4879gpLMdoc6Vr = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4880gpLMkmM = (short)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4918gpLMnrECF = (short)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4945gpLMbico = (short)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4946gpLMpar10 = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4947gpLMvrcom = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A5880gpLMmd = (short)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A5881gpLMpar7 = (int)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A5963gpLMecfData = context.localUtil.CToD( AV12retorno, 2);
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A5964gpLMecfDataH = context.localUtil.CToT( AV12retorno, 2);
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A6049gpLMbonus = (long)(NumberUtil.Val( AV12retorno, "."));
+			/* Using cursor P00CN61 */
+			pr_default.execute(59, new Object[] {A1429gpLMqtven, A2027gpLMqtdis, A1430gpLMttven, A1432gpLMprtab, A2935gpLMvarPRO, A3279gpLMecfQT, A3280gpLMecfVR, A3281gpLMpar1, A4051gpLMprcus, A4584gpLMrtit, A4575gpLMdcli, A4576gpLMbco, A4577gpLMag, A4578gpLMnrCH, A4579gpLMcpf, A4580gpLMdtven, A4581gpLMdtemi, A4582gpLMhis, A4583gpLMprliq, A4586gpLMpar2, A4587gpLMttvenda, A4588gpLMpar4, A4589gpLMpar5, A4590gpLMpar6, A4593gpLMrep, A4594gpLMusr, A4861gpLMdocTipo, A4862gpLMecfNr, A4863gpLMecfCancel, A4864gpLMafericao01, A4865gpLMdoc2, A4866gpLMplaca, A4867gpLMkm, A4868gpLMkmA, A4873gpLMdoc1, A4869gpLMdoc3, A4870gpLMdoc4, A4871gpLMdoc5, A4872gpLMdoc6, A4874gpLMdoc1Vr, A4875gpLMdoc2Vr, A4876gpLMdoc3Vr, A4877gpLMdoc4Vr, A4878gpLMdoc5Vr, A4879gpLMdoc6Vr, A4880gpLMkmM, A4918gpLMnrECF, A4945gpLMbico, A4946gpLMpar10, A4947gpLMvrcom, A5880gpLMmd, A5881gpLMpar7, A5963gpLMecfData, A5964gpLMecfDataH, A6049gpLMbonus, A1destcod, A1378gpLnrCx, A4574gpLMnrlan, A1427gpLMpro});
+			pr_default.close(59);
+			dsDefault.SmartCacheProvider.SetUpdated("gpLanLM") ;
+			/* Exit For each command. Update data (if necessary), close cursors & exit. */
+			if (true) break;
+			/* Exiting from a For First loop. */
+		}
+		pr_default.close(58);
+		if ( AV188GXLvl2590 == 0 )
+		{
+			A1destcod = AV9destcod;
+			A1378gpLnrCx = AV91gplnrcx;
+			A4574gpLMnrlan = AV115gpLMnrlan;
+			A1427gpLMpro = AV95gpLmpro;
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A1429gpLMqtven = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A2027gpLMqtdis = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A1430gpLMttven = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A1432gpLMprtab = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A2935gpLMvarPRO = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A3279gpLMecfQT = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A3280gpLMecfVR = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A3281gpLMpar1 = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4051gpLMprcus = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4584gpLMrtit = (int)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4575gpLMdcli = (int)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4576gpLMbco = (short)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4577gpLMag = (short)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4578gpLMnrCH = (int)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4579gpLMcpf = (long)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4580gpLMdtven = context.localUtil.CToD( AV12retorno, 2);
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4581gpLMdtemi = context.localUtil.CToD( AV12retorno, 2);
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4582gpLMhis = StringUtil.Trim( AV12retorno);
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4583gpLMprliq = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4586gpLMpar2 = (short)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4587gpLMttvenda = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4588gpLMpar4 = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4589gpLMpar5 = (int)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4590gpLMpar6 = StringUtil.Trim( AV12retorno);
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4593gpLMrep = (int)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4594gpLMusr = (short)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4861gpLMdocTipo = StringUtil.Trim( AV12retorno);
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4862gpLMecfNr = (int)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4863gpLMecfCancel = (short)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4864gpLMafericao01 = (short)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4865gpLMdoc2 = StringUtil.Trim( AV12retorno);
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4866gpLMplaca = StringUtil.Trim( AV12retorno);
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4867gpLMkm = (int)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4868gpLMkmA = (int)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4873gpLMdoc1 = StringUtil.Trim( AV12retorno);
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4869gpLMdoc3 = StringUtil.Trim( AV12retorno);
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4870gpLMdoc4 = StringUtil.Trim( AV12retorno);
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4871gpLMdoc5 = StringUtil.Trim( AV12retorno);
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4872gpLMdoc6 = StringUtil.Trim( AV12retorno);
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4874gpLMdoc1Vr = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4875gpLMdoc2Vr = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4876gpLMdoc3Vr = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4877gpLMdoc4Vr = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4878gpLMdoc5Vr = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4879gpLMdoc6Vr = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4880gpLMkmM = (short)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4918gpLMnrECF = (short)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4945gpLMbico = (short)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4946gpLMpar10 = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A4947gpLMvrcom = NumberUtil.Val( AV12retorno, ".");
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A5880gpLMmd = (short)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A5881gpLMpar7 = (int)(NumberUtil.Val( AV12retorno, "."));
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A5963gpLMecfData = context.localUtil.CToD( AV12retorno, 2);
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A5964gpLMecfDataH = context.localUtil.CToT( StringUtil.Trim( AV12retorno), 2);
+			new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV11texto,  ref  AV12retorno) ;
+			A6049gpLMbonus = (long)(NumberUtil.Val( AV12retorno, "."));
+			/* Using cursor P00CN62 */
+			pr_default.execute(60, new Object[] {A1destcod, A1378gpLnrCx, A4574gpLMnrlan, A1427gpLMpro, A1429gpLMqtven, A2027gpLMqtdis, A1430gpLMttven, A1432gpLMprtab, A2935gpLMvarPRO, A3279gpLMecfQT, A3280gpLMecfVR, A3281gpLMpar1, A4051gpLMprcus, A4584gpLMrtit, A4575gpLMdcli, A4576gpLMbco, A4577gpLMag, A4578gpLMnrCH, A4579gpLMcpf, A4580gpLMdtven, A4581gpLMdtemi, A4582gpLMhis, A4583gpLMprliq, A4586gpLMpar2, A4587gpLMttvenda, A4588gpLMpar4, A4589gpLMpar5, A4590gpLMpar6, A4593gpLMrep, A4594gpLMusr, A4861gpLMdocTipo, A4862gpLMecfNr, A4863gpLMecfCancel, A4864gpLMafericao01, A4865gpLMdoc2, A4866gpLMplaca, A4867gpLMkm, A4868gpLMkmA, A4873gpLMdoc1, A4869gpLMdoc3, A4870gpLMdoc4, A4871gpLMdoc5, A4872gpLMdoc6, A4874gpLMdoc1Vr, A4875gpLMdoc2Vr, A4876gpLMdoc3Vr, A4877gpLMdoc4Vr, A4878gpLMdoc5Vr, A4879gpLMdoc6Vr, A4880gpLMkmM, A4918gpLMnrECF, A4945gpLMbico, A4946gpLMpar10, A4947gpLMvrcom, A5880gpLMmd, A5881gpLMpar7, A5963gpLMecfData, A5964gpLMecfDataH, A6049gpLMbonus});
+			pr_default.close(60);
+			dsDefault.SmartCacheProvider.SetUpdated("gpLanLM") ;
+			if ( (pr_default.getStatus(60) == 1) )
+			{
+				context.Gx_err = 1;
+				Gx_emsg = context.GetMessage("GXM_noupdate", "");
+			}
+			else
+			{
+				context.Gx_err = 0;
+				Gx_emsg = "";
+			}
+		}
+	}
+
+	}
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Security.Cryptography;
+using System.IO;
+
+namespace Lanledor
+{
+    public class geramd5file
+    {
+        [SuppressMessage("Microsoft.Security", "CA5351:DoNotUseBrokenCryptographicAlgorithms", Justification = "Required for backwards compatibility.")]
+
+        public String execute(String arquivo)
+        {
+            String parm2;
+            String hashString;
+            try
+            {
+                using (var md5 = MD5.Create())
+                {
+                    var hash = md5.ComputeHash(File.ReadAllBytes(arquivo));
+                    hashString = BitConverter.ToString(hash).Replace("-", "");
+                }
+            }
+            catch
+            {
+                hashString = "";
+            }
+            parm2 = hashString;
+            return parm2;
+        }
+    }
+}

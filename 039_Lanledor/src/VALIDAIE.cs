@@ -1,0 +1,23 @@
+using System.Runtime.InteropServices;
+
+namespace Lanledor
+{
+    public class ValidaIE
+    {
+        [DllImport("DllInscE32.dll")]
+        private static extern int ConsisteInscricaoEstadual(string Insc, string UF);
+
+        /// <summary>
+        /// Returns the native library's result code unchanged, with no interpretation here.
+        /// </summary>
+        public int execute(string Insc, string UF)
+        {
+            int x = ConsisteInscricaoEstadual(Insc, UF);
+
+            return x;
+        }
+
+
+    }
+
+}

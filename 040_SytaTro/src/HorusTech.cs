@@ -1,0 +1,9 @@
+namespace SytaTro
+{
+    /// <summary>
+    /// This class declares no members.
+    /// </summary>
+    class HorusTech
+    {
+    }
+}
