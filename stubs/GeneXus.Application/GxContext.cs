@@ -1,0 +1,37 @@
+// Stand-in for the runtime's context: theme, images, the delimited-file reader and writer, and
+// the status line of the panel that is showing.
+namespace GeneXus.Application
+{
+	public class GxContext : IGxContext
+	{
+		private string theme = "";
+		private readonly GeneXus.Utils.GxFileIO fileIO = new GeneXus.Utils.GxFileIO();
+
+		public short Gx_err { get; set; }
+		public string Gx_emsg { get; set; }
+
+		public GeneXus.Utils.GxFileIO FileIOInstance { get { return fileIO; } }
+
+		public void SetDefaultTheme(string theme) { this.theme = theme; }
+		public string GetTheme() { return theme; }
+
+		// Images are named by their id; none ship with the code, so buttons show their captions.
+		public string GetImagePath(string id, string name, string theme) { return ""; }
+
+		public string GetPhysicalPath()
+		{
+			return System.AppDomain.CurrentDomain.BaseDirectory;
+		}
+
+		public virtual void CloseConnections()
+		{
+		}
+
+		public void msgStatus(string message)
+		{
+			com.genexus.ui.GXWorkpanel panel = com.genexus.ui.GXWorkpanel.Active;
+			if (panel != null)
+				panel.setStatus(message);
+		}
+	}
+}

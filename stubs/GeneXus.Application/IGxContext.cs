@@ -1,0 +1,16 @@
+// Stand-in for the runtime's context interface: what generated objects reach through `context`.
+namespace GeneXus.Application
+{
+	public interface IGxContext
+	{
+		short Gx_err { get; set; }
+		string Gx_emsg { get; set; }
+		GeneXus.Utils.GxFileIO FileIOInstance { get; }
+		void SetDefaultTheme(string theme);
+		string GetTheme();
+		string GetImagePath(string id, string name, string theme);
+		string GetPhysicalPath();
+		void CloseConnections();
+		void msgStatus(string message);
+	}
+}

@@ -1,0 +1,11 @@
+// Stand-in for the runtime's general helpers: the event log is standard error here.
+namespace GeneXus.Utils
+{
+	public class GXUtil
+	{
+		public static void SaveToEventLog(string source, System.Exception e)
+		{
+			System.Console.Error.WriteLine(source + ": " + e);
+		}
+	}
+}

@@ -1,0 +1,36 @@
+// Stand-in for the runtime's folder object, on mapped paths.
+using System.IO;
+
+namespace GeneXus.Utils
+{
+	public class GxDirectory
+	{
+		private string source = "";
+		public int ErrCode;
+
+		public GxDirectory(string baseDirectory) { }
+
+		public GxDirectory(string baseDirectory, string path)
+		{
+			Source = path;
+		}
+
+		public string Source
+		{
+			get { return source; }
+			set { source = value ?? ""; }
+		}
+
+		public bool Exists() { return Directory.Exists(FileUtil.MapPath(source)); }
+
+		public void Create()
+		{
+			Directory.CreateDirectory(FileUtil.MapPath(source));
+		}
+
+		public void Delete()
+		{
+			Directory.Delete(FileUtil.MapPath(source), true);
+		}
+	}
+}

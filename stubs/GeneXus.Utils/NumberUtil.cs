@@ -1,0 +1,48 @@
+// Stand-in for the runtime's number functions.
+using System;
+using System.Globalization;
+
+namespace GeneXus.Utils
+{
+	public class NumberUtil
+	{
+		// Reads the leading number of a text ("12,5" with "," as the point); anything else is 0.
+		public static decimal Val(string s, string decimalPoint)
+		{
+			s = (s ?? "").Trim();
+			if (!string.IsNullOrEmpty(decimalPoint) && decimalPoint != ".")
+				s = s.Replace(".", "").Replace(decimalPoint, ".");
+			int end = 0;
+			if (end < s.Length && (s[end] == '-' || s[end] == '+')) end++;
+			bool point = false;
+			while (end < s.Length && (char.IsDigit(s[end]) || (s[end] == '.' && !point)))
+			{
+				if (s[end] == '.') point = true;
+				end++;
+			}
+			decimal d;
+			return decimal.TryParse(s.Substring(0, end), NumberStyles.Float, CultureInfo.InvariantCulture, out d) ? d : 0;
+		}
+
+		public static decimal Val(string s)
+		{
+			return Val(s, ".");
+		}
+
+		public static decimal Trunc(decimal value, int decimals)
+		{
+			decimal f = (decimal)Math.Pow(10, decimals);
+			return Math.Truncate(value * f) / f;
+		}
+
+		public static decimal Int(decimal value)
+		{
+			return Math.Truncate(value);
+		}
+
+		public static decimal Round(decimal value, int decimals)
+		{
+			return Math.Round(value, decimals, MidpointRounding.AwayFromZero);
+		}
+	}
+}

@@ -1,0 +1,99 @@
+// Stand-in for the runtime's screen variable: a component placed on a panel, bound by name to
+// one variable of the code, with its focus and item listeners.
+using System;
+using System.Globalization;
+using System.Windows.Forms;
+using com.genexus.uifactory;
+
+namespace com.genexus.ui
+{
+	public class GUIObject : IFocusableControl
+	{
+		protected readonly GXComponent component;
+		protected readonly GXPanel panel;
+		private readonly string cursor;
+
+		public GUIObject(GXComponent control)
+		{
+			component = control;
+		}
+
+		public GUIObject(GXComponent control, GXPanel panel, int x, int y, int width, int height, int background, int foreground, IFont font, bool enabled, string cursor)
+		{
+			component = control;
+			this.panel = panel;
+			this.cursor = cursor;
+			Control c = control.GetControl();
+			c.SetBounds(x, y, width, height);
+			if (background >= 0 && background < 0x1000000) c.BackColor = UIFactory.ToColor(background);
+			if (foreground >= 0 && foreground < 0x1000000) c.ForeColor = UIFactory.ToColor(foreground);
+			if (font != null) c.Font = font.Font;
+			c.Enabled = enabled;
+			panel.Add(c, true);
+		}
+
+		public GXComponent getGXComponent() { return component; }
+		public Control GetControl() { return component.GetControl(); }
+		public string getGXCursor() { return cursor; }
+
+		public bool isEventSource(object source)
+		{
+			return source == this || source == component || source == component.GetControl();
+		}
+
+		public void addFocusListener(object listener)
+		{
+			GXWorkpanel wp = (GXWorkpanel)listener;
+			GetControl().Enter += (s, e) => wp.DispatchGotFocus(this);
+			GetControl().Leave += (s, e) => wp.DispatchLostFocus(this);
+		}
+
+		public void addItemListener(object listener)
+		{
+			GXWorkpanel wp = (GXWorkpanel)listener;
+			ComboBox combo = GetControl() as ComboBox;
+			if (combo != null)
+				combo.SelectionChangeCommitted += (s, e) => wp.DispatchItem(this);
+		}
+
+		public void setEnabled(bool enabled) { component.setEnabled(enabled); }
+		public void setVisible(bool visible) { component.setVisible(visible); }
+
+		public object getValueObject() { return component.getValueObject(); }
+		public void setValue(string value) { component.setValueObject(value); }
+		public void setValue(short value) { component.setValueObject(value); }
+		public void setValue(int value) { component.setValueObject(value); }
+		public void setValue(long value) { component.setValueObject(value); }
+		public void setValue(decimal value) { component.setValueObject(value); }
+		public void setValue(double value) { component.setValueObject(value); }
+		public void setValue(bool value) { component.setValueObject(value); }
+		public void setValue(java.math.BigDecimal value) { component.setValueObject(value.ToDecimal()); }
+		public void setValue(DateTime value) { component.setValueObject(value); }
+		public void setValue(java.util.Date value)
+		{
+			component.setValueObject(value == null ? (object)"" : new DateTime(value.getYear() + 1900, value.getMonth() + 1, value.getDate(), value.getHours(), value.getMinutes(), value.getSeconds()));
+		}
+
+		protected decimal ToNumber()
+		{
+			object v = component.getValueObject();
+			if (v == null) return 0;
+			if (v is string)
+			{
+				string s = ((string)v).Trim();
+				if (s == "") return 0;
+				decimal d;
+				if (decimal.TryParse(s, NumberStyles.Any, CultureInfo.InvariantCulture, out d)) return d;
+				if (decimal.TryParse(s, NumberStyles.Any, new CultureInfo("pt-BR"), out d)) return d;
+				return 0;
+			}
+			return Convert.ToDecimal(v, CultureInfo.InvariantCulture);
+		}
+
+		protected string ToText()
+		{
+			object v = component.getValueObject();
+			return v == null ? "" : Convert.ToString(v, CultureInfo.InvariantCulture);
+		}
+	}
+}

@@ -1,0 +1,75 @@
+// Stand-in for the runtime's combo box: a drop-down list of (value, text) items; its value is
+// the chosen item's value.
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace com.genexus.ui
+{
+	public class GXComboBox : GXComponent
+	{
+		public readonly ComboBox Control = new ComboBox();
+		private readonly List<object> values = new List<object>();
+		private object value;
+
+		// The value belongs to the variable, not to the list: when the list is made anew, the item
+		// that holds the value is shown again.
+		public GXComboBox(GXPanel panel)
+		{
+			Control.DropDownStyle = ComboBoxStyle.DropDownList;
+			Control.SelectionChangeCommitted += (s, e) => value = Control.SelectedIndex < 0 ? null : values[Control.SelectedIndex];
+		}
+
+		public override Control GetControl() { return Control; }
+
+		public void addItem(object value, string text, int unused)
+		{
+			values.Add(value);
+			Control.Items.Add(text);
+			if (Same(value, this.value))
+				Control.SelectedIndex = values.Count - 1;
+		}
+
+		public void removeAllItems()
+		{
+			values.Clear();
+			Control.Items.Clear();
+		}
+
+		public int getItemCount() { return values.Count; }
+		public object getItemValue(int index) { return values[index]; }
+		public string getItemText(int index) { return (string)Control.Items[index]; }
+
+		public override object getValueObject()
+		{
+			return value;
+		}
+
+		public override void setValueObject(object value)
+		{
+			this.value = value;
+			for (int i = 0; i < values.Count; i++)
+			{
+				if (Same(values[i], value))
+				{
+					Control.SelectedIndex = i;
+					return;
+				}
+			}
+			Control.SelectedIndex = -1;
+		}
+
+		private static bool Same(object a, object b)
+		{
+			if (a == null || b == null)
+				return a == b;
+			if (IsNumber(a) && IsNumber(b))
+				return System.Convert.ToDecimal(a) == System.Convert.ToDecimal(b);
+			return System.Convert.ToString(a).Trim() == System.Convert.ToString(b).Trim();
+		}
+
+		private static bool IsNumber(object o)
+		{
+			return o is short || o is int || o is long || o is byte || o is decimal || o is double || o is float;
+		}
+	}
+}

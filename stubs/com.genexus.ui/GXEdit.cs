@@ -1,0 +1,50 @@
+// Stand-in for the runtime's edit field: a text box that applies the picture's upper-case rule
+// ("@!") and its length.
+using System.Windows.Forms;
+using com.genexus.uifactory;
+
+namespace com.genexus.ui
+{
+	public class GXEdit : GXComponent
+	{
+		public readonly TextBox Control = new TextBox();
+		private readonly string picture;
+
+		public GXEdit(int length, string picture, IFont font, GXPanel panel, bool password)
+		{
+			this.picture = picture ?? "";
+			Control.MaxLength = length;
+			if (this.picture.Contains("@!"))
+				Control.CharacterCasing = CharacterCasing.Upper;
+			if (font != null) Control.Font = font.Font;
+			if (password) Control.PasswordChar = '*';
+		}
+
+		public GXEdit(int length, string picture, IFont font, int x, int y, int width, int height, GXPanel panel, bool password, int border, int type, bool multiline, bool enabled)
+			: this(length, picture, font, panel, password)
+		{
+		}
+
+		public override Control GetControl() { return Control; }
+
+		public void setAlignment(int alignment)
+		{
+			Control.TextAlign = alignment == 1 ? HorizontalAlignment.Right : alignment == 2 ? HorizontalAlignment.Center : HorizontalAlignment.Left;
+		}
+
+		public override object getValueObject()
+		{
+			return Control.Text;
+		}
+
+		public override void setValueObject(object value)
+		{
+			string text = value is decimal ? ((decimal)value).ToString(System.Globalization.CultureInfo.InvariantCulture) : System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
+			if (Control.CharacterCasing == CharacterCasing.Upper && text != null)
+				text = text.ToUpperInvariant();
+			Control.Text = text ?? "";
+		}
+
+		public string getPicture() { return picture; }
+	}
+}

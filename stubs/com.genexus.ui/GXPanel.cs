@@ -1,0 +1,44 @@
+// Stand-in for the runtime's panel: the client area of a work panel's window, holding its
+// controls at the coordinates the code gives.
+using System.Windows.Forms;
+
+namespace com.genexus.ui
+{
+	public class GXPanel
+	{
+		public readonly Panel Control = new Panel();
+		private readonly GXWorkpanel workpanel;
+
+		public GXPanel(GXWorkpanel workpanel, int x, int y, int width, int height)
+		{
+			this.workpanel = workpanel;
+			Control.SetBounds(x, y, width, height);
+			Control.BackColor = com.genexus.uifactory.UIFactory.ToColor(workpanel.getFrmBackground());
+			workpanel.AddPanel(this);
+		}
+
+		public GXWorkpanel getWorkpanel()
+		{
+			return workpanel;
+		}
+
+		// Controls made later lie under those made before, as the code lists them top first.
+		public void Add(Control c, bool front)
+		{
+			Control.Controls.Add(c);
+			if (front)
+				c.BringToFront();
+			else
+				c.SendToBack();
+		}
+
+		public void setPixelsPerInch(int x, int y)
+		{
+		}
+
+		public void refreshFrame()
+		{
+			Control.Invalidate();
+		}
+	}
+}

@@ -1,0 +1,22 @@
+// Stand-in for the runtime's rectangle: a bordered panel kept behind the other controls.
+using System.Windows.Forms;
+using com.genexus.ui;
+
+namespace com.genexus.uifactory
+{
+	public class IGXRectangle
+	{
+		public readonly Panel Control = new Panel();
+
+		public IGXRectangle(GXPanel panel, int borderWidth, int x, int y, int width, int height, int background, int foreground)
+		{
+			Control.SetBounds(x, y, width, height);
+			Control.BackColor = UIFactory.ToColor(background);
+			Control.BorderStyle = borderWidth > 0 ? BorderStyle.FixedSingle : BorderStyle.None;
+			panel.Add(Control, false);
+			Control.SendToBack();
+		}
+
+		public void setVisible(bool visible) { Control.Visible = visible; }
+	}
+}

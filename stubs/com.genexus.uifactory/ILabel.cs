@@ -1,0 +1,27 @@
+// Stand-in for the runtime's text label: a Windows Forms label.
+using System.Windows.Forms;
+using com.genexus.ui;
+
+namespace com.genexus.uifactory
+{
+	public class ILabel
+	{
+		public readonly Label Control = new Label();
+
+		public ILabel(GXPanel panel, string text, int alignment, int background, int foreground, IFont font, int x, int y, int width, int height)
+		{
+			Control.Text = text;
+			Control.AutoSize = false;
+			Control.SetBounds(x, y, width, height);
+			Control.BackColor = UIFactory.ToColor(background);
+			Control.ForeColor = UIFactory.ToColor(foreground);
+			if (font != null) Control.Font = font.Font;
+			Control.TextAlign = alignment == 1 ? System.Drawing.ContentAlignment.MiddleRight : alignment == 2 ? System.Drawing.ContentAlignment.MiddleCenter : System.Drawing.ContentAlignment.MiddleLeft;
+			panel.Add(Control, true);
+		}
+
+		public void setCaption(string text) { Control.Text = text; }
+		public string getCaption() { return Control.Text; }
+		public void setVisible(bool visible) { Control.Visible = visible; }
+	}
+}

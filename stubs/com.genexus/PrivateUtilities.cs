@@ -1,0 +1,11 @@
+// Stand-in for the runtime's private utilities: file copy on mapped paths.
+namespace com.genexus
+{
+	public class PrivateUtilities
+	{
+		public static void copyFile(java.io.File source, java.io.File target)
+		{
+			System.IO.File.Copy(source.getLocalPath(), target.getLocalPath(), true);
+		}
+	}
+}

@@ -1,0 +1,35 @@
+// Stand-in for the runtime's java.util.Date: a mutable date and time with Java's field numbering
+// (years since 1900, months from 0).
+namespace java.util
+{
+	public class Date
+	{
+		private int year = 70, month, day = 1, hours, minutes, seconds;
+
+		public Date()
+		{
+			System.DateTime now = System.DateTime.Now;
+			year = now.Year - 1900; month = now.Month - 1; day = now.Day;
+			hours = now.Hour; minutes = now.Minute; seconds = now.Second;
+		}
+
+		public Date(int year, int month, int day, int hours, int minutes, int seconds)
+		{
+			this.year = year; this.month = month; this.day = day;
+			this.hours = hours; this.minutes = minutes; this.seconds = seconds;
+		}
+
+		public int getYear() { return year; }
+		public int getMonth() { return month; }
+		public int getDate() { return day; }
+		public int getHours() { return hours; }
+		public int getMinutes() { return minutes; }
+		public int getSeconds() { return seconds; }
+		public void setYear(int v) { year = v; }
+		public void setMonth(int v) { month = v; }
+		public void setDate(int v) { day = v; }
+		public void setHours(int v) { hours = v; }
+		public void setMinutes(int v) { minutes = v; }
+		public void setSeconds(int v) { seconds = v; }
+	}
+}

@@ -1,0 +1,73 @@
+// Acts as the person at the screen: runs a program's launcher, works its panels through their
+// own controls and dispatchers once each window is up, and answers its message boxes.
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using com.genexus.ui;
+
+namespace Tests
+{
+	public class Screen : IDisposable
+	{
+		public readonly List<string> Messages = new List<string>();
+		public readonly string Root;
+		public bool ConfirmAnswer = true;
+		public int Windows;
+
+		public Screen()
+		{
+			Root = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "gxtest-" + Guid.NewGuid().ToString("N"));
+			System.IO.Directory.CreateDirectory(Root);
+			Environment.SetEnvironmentVariable("GX_ROOT", Root);
+			com.genexus.GXutil.Answer = (text, asks) => { Messages.Add(text); return ConfirmAnswer; };
+		}
+
+		// Each window, as it shows, goes to the next step; a window no step is left for is closed.
+		public void Run(Action start, params Action<GXWorkpanel>[] steps)
+		{
+			Queue<Action<GXWorkpanel>> queue = new Queue<Action<GXWorkpanel>>(steps);
+			GXWorkpanel.Shown = panel =>
+			{
+				Windows++;
+				if (queue.Count > 0)
+					queue.Dequeue()(panel);
+				else
+					panel.cleanup();
+			};
+			start();
+			Xunit.Assert.True(queue.Count == 0, queue.Count + " window(s) expected did not show");
+		}
+
+		public static T Get<T>(object o, string field)
+		{
+			return (T)Find(o.GetType(), field).GetValue(o);
+		}
+
+		public static void Set(object o, string field, object value)
+		{
+			Find(o.GetType(), field).SetValue(o, value);
+		}
+
+		private static FieldInfo Find(Type t, string name)
+		{
+			for (; t != null; t = t.BaseType)
+			{
+				FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+				if (f != null) return f;
+			}
+			throw new MissingFieldException(name);
+		}
+
+		public string File(string windowsPath)
+		{
+			return GeneXus.Utils.FileUtil.MapPath(windowsPath);
+		}
+
+		public void Dispose()
+		{
+			GXWorkpanel.Shown = null;
+			com.genexus.GXutil.Answer = null;
+			try { System.IO.Directory.Delete(Root, true); } catch (Exception) { }
+		}
+	}
+}
