@@ -1,4 +1,3 @@
 // Namespaces that the generated code names in its using lines and that hold nothing it calls.
-namespace GeneXus.Data { internal class NamespaceMarker { } }
 namespace GeneXus.Search { internal class NamespaceMarker { } }
 namespace GeneXus.Db { internal class NamespaceMarker { } }

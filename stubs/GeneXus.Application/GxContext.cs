@@ -23,8 +23,16 @@ namespace GeneXus.Application
 			return System.AppDomain.CurrentDomain.BaseDirectory;
 		}
 
+		// Every name reaches the one database (see GxDataStore).
+		private readonly GeneXus.Data.NTier.GxDataStore store = new GeneXus.Data.NTier.GxDataStore();
+
+		public GeneXus.Data.IGxDataStore GetDataStore(string name) { return store; }
+		public void CommitDataStores(string name) { store.Commit(); }
+		public void RollbackDataStores(string name) { store.Rollback(); }
+
 		public virtual void CloseConnections()
 		{
+			store.Close();
 		}
 
 		public void msgStatus(string message)

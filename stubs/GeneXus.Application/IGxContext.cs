@@ -12,5 +12,8 @@ namespace GeneXus.Application
 		string GetPhysicalPath();
 		void CloseConnections();
 		void msgStatus(string message);
+		GeneXus.Data.IGxDataStore GetDataStore(string name);
+		void CommitDataStores(string name);
+		void RollbackDataStores(string name);
 	}
 }

@@ -1,0 +1,2 @@
+-- The tables the programs' jobs use, in their plainest form: columns named as the code names
+-- them. A new database file (setting GX_DB) is made from this file. Each part adds its tables.

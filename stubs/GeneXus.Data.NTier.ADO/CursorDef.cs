@@ -1,0 +1,39 @@
+// Stand-in for the runtime's cursor definition: a cursor's name, its SQL (or "scmdbuf" when the
+// helper builds it at run time), its parameters ({name, SqlDbType, length, decimals} each) and its
+// error mask.
+namespace GeneXus.Data.NTier.ADO
+{
+	public class CursorDef
+	{
+		public readonly string Name;
+		public readonly string Sql;
+		public readonly int ErrorMask;
+		public readonly object[] Parameters;
+		public readonly GeneXus.Data.NTier.IDataStoreHelper Helper;
+
+		public CursorDef(string name, string sql, int errorMask, object[] parameters)
+		{
+			Name = name;
+			Sql = sql;
+			ErrorMask = errorMask;
+			Parameters = parameters ?? new object[0];
+		}
+
+		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, object[] parameters, int blockSize, int cacheFrequency, bool hold, bool uniqueRow)
+			: this(name, sql, errorMask, parameters)
+		{
+			Helper = helper;
+		}
+
+		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, object[] parameters, int blockSize, int cacheFrequency, bool hold)
+			: this(name, sql, errorMask, parameters)
+		{
+			Helper = helper;
+		}
+
+		public bool IsDynamic
+		{
+			get { return Sql == "scmdbuf"; }
+		}
+	}
+}

@@ -1,0 +1,10 @@
+// Stand-in for the runtime's stored-procedure cursor: its statement runs as a change.
+namespace GeneXus.Data.NTier
+{
+	public class CallCursor : UpdateCursor
+	{
+		public CallCursor(GeneXus.Data.NTier.ADO.CursorDef def) : base(def)
+		{
+		}
+	}
+}

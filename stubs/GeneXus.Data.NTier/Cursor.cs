@@ -1,0 +1,69 @@
+// Stand-in for the runtime's cursor base: builds the statement of a cursor definition on the
+// data store, with run-time SQL from the helper where the definition says "scmdbuf", and binds
+// its parameters through the helper. Status 0 is a row or a change made, 101 no row (or no row
+// changed), 1 a duplicate key.
+using System;
+using System.Collections.Generic;
+using GeneXus.Data.NTier.ADO;
+using Mono.Data.Sqlite;
+
+namespace GeneXus.Data.NTier
+{
+	public abstract class Cursor : ICursor
+	{
+		public const int EOF = 101;
+		public const int DUPLICATE = 1;
+
+		protected readonly CursorDef def;
+		protected int status;
+
+		protected Cursor(CursorDef def)
+		{
+			this.def = def;
+		}
+
+		public CursorDef Definition { get { return def; } }
+		public int Status { get { return status; } }
+
+		protected SqliteCommand Prepare(DataStoreProvider provider, int index, object[] parms)
+		{
+			string sql = def.Sql;
+			Array skip = null;
+			if (def.IsDynamic)
+			{
+				object[] dyn = provider.Helper.getDynamicStatement(index, provider.Context, provider.DynamicConstraints(index));
+				sql = (string)dyn[0];
+				skip = dyn.Length > 1 ? dyn[1] as Array : null;
+			}
+			List<string> names = new List<string>();
+			List<object> all = new List<object>();
+			for (int i = 0; i < def.Parameters.Length; i++)
+			{
+				object flag = skip != null && i < skip.Length ? skip.GetValue(i) : null;
+				if (skip != null) all.Add(flag);
+				if (flag == null || Convert.ToInt32(flag) == 0)
+					names.Add((string)((object[])def.Parameters[i])[0]);
+			}
+			all.AddRange(parms ?? new object[0]);
+			GxDataStore store = provider.Store;
+			SqliteCommand cmd = new SqliteCommand(SqlDialect.ToSqlite(sql), store.Connection);
+			if (IsChange)
+				cmd.Transaction = store.Transaction;
+			provider.Helper.setParameters(index, new FieldSetter(cmd, names), all.ToArray());
+			return cmd;
+		}
+
+		protected virtual bool IsChange { get { return false; } }
+
+		public abstract void Execute(DataStoreProvider provider, int index, object[] parms);
+
+		public virtual void ReadNext(DataStoreProvider provider, int index)
+		{
+			status = EOF;
+		}
+
+		public virtual void Close()
+		{
+		}
+	}
+}

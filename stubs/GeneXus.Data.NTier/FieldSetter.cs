@@ -1,0 +1,49 @@
+// Stand-in for the runtime's parameter binder on SQLite: parameter i is the i-th of those the
+// statement's SQL holds; dates are written as 'yyyy-MM-dd HH:mm:ss', the empty date as SQL
+// Server's first day, 1753-01-01.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using Mono.Data.Sqlite;
+
+namespace GeneXus.Data.NTier
+{
+	public class FieldSetter : IFieldSetter
+	{
+		private readonly SqliteCommand command;
+		private readonly List<string> names;
+
+		public FieldSetter(SqliteCommand command, List<string> names)
+		{
+			this.command = command;
+			this.names = names;
+		}
+
+		private void Bind(int i, object value)
+		{
+			if (i < 1 || i > names.Count)
+				throw new ArgumentOutOfRangeException("i", "parameter " + i + " of " + names.Count);
+			command.Parameters.Add(new SqliteParameter(names[i - 1], value ?? DBNull.Value));
+		}
+
+		public static string DateText(DateTime d)
+		{
+			if (d == DateTime.MinValue)
+				d = new DateTime(1753, 1, 1);
+			return d.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
+		}
+
+		public void SetParameter(int i, short value) { Bind(i, value); }
+		public void SetParameter(int i, int value) { Bind(i, value); }
+		public void SetParameter(int i, long value) { Bind(i, value); }
+		public void SetParameter(int i, decimal value) { Bind(i, (double)value); }
+		public void SetParameter(int i, double value) { Bind(i, value); }
+		public void SetParameter(int i, bool value) { Bind(i, value ? 1 : 0); }
+		public void SetParameter(int i, string value) { Bind(i, value ?? ""); }
+		public void SetParameter(int i, DateTime value) { Bind(i, DateText(value.Date)); }
+		public void SetParameterDatetime(int i, DateTime value) { Bind(i, DateText(value)); }
+		public void SetParameterDatetime(int i, DateTime value, bool hasMilliseconds) { Bind(i, DateText(value)); }
+		public void SetParameterLongVarchar(int i, string value) { Bind(i, value ?? ""); }
+		public void setNull(int i, SqlDbType type) { Bind(i, null); }
+	}
+}

@@ -1,0 +1,25 @@
+// Stand-in for SQL Server's dialect on SQLite: changes only what SQLite lacks in the code's SQL
+// (table hints, TOP n, OPTION (...), convert( DATETIME, 'yyyymmdd', 112 )).
+using System.Text.RegularExpressions;
+
+namespace GeneXus.Data.NTier
+{
+	public class SqlDialect
+	{
+		private static readonly Regex Hints = new Regex(@"\s*WITH\s*\(\s*(NOLOCK|UPDLOCK|READPAST|ROWLOCK|HOLDLOCK|PAGLOCK|TABLOCK|TABLOCKX|XLOCK|NOWAIT|READUNCOMMITTED|READCOMMITTED)(\s*,\s*(NOLOCK|UPDLOCK|READPAST|ROWLOCK|HOLDLOCK|PAGLOCK|TABLOCK|TABLOCKX|XLOCK|NOWAIT|READUNCOMMITTED|READCOMMITTED))*\s*\)", RegexOptions.IgnoreCase);
+		private static readonly Regex Top = new Regex(@"^\s*SELECT\s+TOP\s+(\d+)\s+", RegexOptions.IgnoreCase);
+		private static readonly Regex Option = new Regex(@"\s*OPTION\s*\([^)]*\)\s*$", RegexOptions.IgnoreCase);
+		private static readonly Regex ConvertDate = new Regex(@"convert\s*\(\s*DATETIME\s*,\s*'(\d{4})(\d{2})(\d{2})'\s*,\s*112\s*\)", RegexOptions.IgnoreCase);
+
+		public static string ToSqlite(string sql)
+		{
+			string s = Hints.Replace(sql, "");
+			s = Option.Replace(s, "");
+			s = ConvertDate.Replace(s, "'$1-$2-$3 00:00:00'");
+			Match top = Top.Match(s);
+			if (top.Success)
+				s = "SELECT " + s.Substring(top.Length) + " LIMIT " + top.Groups[1].Value;
+			return s;
+		}
+	}
+}
