@@ -117,7 +117,7 @@ namespace com.genexus.ui
 		// the window is shown (modal panels until they close).
 		public void start()
 		{
-			frame = new Form();
+			frame = new GXForm(this);
 			frame.Text = getFrmTitle();
 			frame.StartPosition = getAutocenter() ? FormStartPosition.CenterScreen : FormStartPosition.Manual;
 			frame.Location = new System.Drawing.Point(getFrmLeft(), getFrmTop());
@@ -213,16 +213,6 @@ namespace com.genexus.ui
 		private void OnKeyDown(object sender, KeyEventArgs e)
 		{
 			object source = FocusedSource();
-			if (e.KeyCode == Keys.Escape)
-			{
-				e.Handled = true;
-				com.genexus.uifactory.IGXButton cancel = getCancelButton();
-				if (cancel != null)
-					DispatchAction(cancel);
-				else if (canCleanup())
-					cleanup();
-				return;
-			}
 			if (e.KeyCode == Keys.Enter && frame.ActiveControl is Button)
 				return;
 			Run(() =>
@@ -237,6 +227,16 @@ namespace com.genexus.ui
 					GXEnter();
 				}
 			});
+		}
+
+		// Esc presses the panel's cancel button, or closes a panel that has none.
+		internal void Escape()
+		{
+			com.genexus.uifactory.IGXButton cancel = getCancelButton();
+			if (cancel != null)
+				DispatchAction(cancel);
+			else if (canCleanup())
+				cleanup();
 		}
 
 		private object FocusedSource()
