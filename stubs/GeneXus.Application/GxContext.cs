@@ -11,8 +11,10 @@ namespace GeneXus.Application
 		public string Gx_emsg { get; set; }
 
 		public GeneXus.Utils.GxFileIO FileIOInstance { get { return fileIO; } }
+		public GeneXus.Utils.LocalUtil localUtil { get; } = new GeneXus.Utils.LocalUtil();
 
 		public void SetDefaultTheme(string theme) { this.theme = theme; }
+		public void SetSubmitInitialConfig(IGxContext context) { theme = context.GetTheme(); }
 		public string GetTheme() { return theme; }
 
 		// Images are named by their id; none ship with the code, so buttons show their captions.

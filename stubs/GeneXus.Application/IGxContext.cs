@@ -6,7 +6,9 @@ namespace GeneXus.Application
 		short Gx_err { get; set; }
 		string Gx_emsg { get; set; }
 		GeneXus.Utils.GxFileIO FileIOInstance { get; }
+		GeneXus.Utils.LocalUtil localUtil { get; }
 		void SetDefaultTheme(string theme);
+		void SetSubmitInitialConfig(IGxContext context);
 		string GetTheme();
 		string GetImagePath(string id, string name, string theme);
 		string GetPhysicalPath();

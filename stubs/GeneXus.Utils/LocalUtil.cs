@@ -1,0 +1,63 @@
+// Stand-in for the runtime's local formats (context.localUtil): values shown through the
+// code's pictures. "@!" upper-cases a text; in a number picture 9 is a digit, Z a digit whose
+// leading zeros show as blanks, "," a separator blanked among them and "." the decimal point.
+using System;
+using System.Globalization;
+using System.Text;
+
+namespace GeneXus.Utils
+{
+	public class LocalUtil
+	{
+		public string Format(string value, string picture)
+		{
+			value = value ?? "";
+			return picture == "@!" ? value.ToUpper() : value;
+		}
+
+		public string Format(decimal value, string picture)
+		{
+			int point = picture.IndexOf('.');
+			string whole = point < 0 ? picture : picture.Substring(0, point);
+			int decimals = point < 0 ? 0 : picture.Length - point - 1;
+			decimal rounded = Math.Round(Math.Abs(value), decimals, MidpointRounding.AwayFromZero);
+			string digits = rounded.ToString("F" + decimals, CultureInfo.InvariantCulture);
+			string intDigits = decimals > 0 ? digits.Substring(0, digits.Length - decimals - 1) : digits;
+			string fraction = decimals > 0 ? digits.Substring(digits.Length - decimals) : "";
+
+			// Digits fill the picture from the right; places with no digit left hold a zero.
+			char[] cells = whole.ToCharArray();
+			int d = intDigits.Length - 1;
+			for (int i = cells.Length - 1; i >= 0; i--)
+				if (cells[i] == '9' || cells[i] == 'Z')
+					cells[i] = d >= 0 ? intDigits[d--] : (cells[i] == 'Z' ? 'z' : '0');
+			StringBuilder sb = new StringBuilder();
+			if (d >= 0)
+				sb.Append(intDigits.Substring(0, d + 1));
+			bool leading = d < 0;
+			for (int i = 0; i < cells.Length; i++)
+			{
+				char c = cells[i];
+				if (leading && (c == 'z' || c == '0' && whole[i] == 'Z' || c == ','))
+				{
+					sb.Append(' ');
+					continue;
+				}
+				if (char.IsDigit(c))
+					leading = false;
+				sb.Append(c == 'z' ? '0' : c);
+			}
+			if (value < 0 && rounded != 0)
+			{
+				int blank = sb.ToString().LastIndexOf(' ');
+				if (blank >= 0 && sb.ToString().Substring(0, blank + 1).Trim() == "")
+					sb[blank] = '-';
+				else
+					sb.Insert(0, '-');
+			}
+			if (point >= 0)
+				sb.Append('.').Append(fraction);
+			return sb.ToString();
+		}
+	}
+}
