@@ -151,16 +151,16 @@ namespace GeneXus.Programs
 				{
 					/* Using cursor P00QZ2 */
 					pr_default.execute(0);
-					// Cursor 0 turns every attendant card equal to the sixteen-zero string into an
-					// empty string. It is committed before the APPBIO_CLI scan begins.
+					// Cursor 0 empties every attendant card and slot. It is committed before the
+					// customer scan begins.
 					pr_default.close(0);
 					dsDefault.SmartCacheProvider.SetUpdated("drep");
 					dsDefault.SmartCacheProvider.SetUpdated("drep");
 					context.CommitDataStores( "PPelmeFenIdentFID");
 					/* Using cursor P00QZ3 */
 					pr_default.execute(1);
-					// Status 101 ends a cursor. For each APPBIO_CLI row, every dcliFrota row with
-					// TipoRegistro 1 for that client is handed to S111 with its own plate and
+					// Status 101 ends a cursor. For each customer with dclipar40 = 1, every
+					// dcliFrota row of type 0 with a card is handed to S111 with its own plate and
 					// type.
 					while ( (pr_default.getStatus(1) != 101) )
 					{
@@ -199,9 +199,9 @@ namespace GeneXus.Programs
 					AV18cod = 0;
 					AV19placa = "";
 				}
-				// Targeted clear: with no plate, the attendant card for cod is set to the
-				// sixteen-zero value. With a plate, every other TipoRegistro 1 card of that client
-				// is set to that value, and the given plate's card is kept.
+				// Targeted clear: with no plate, the attendant card and slot for cod are emptied.
+				// With a plate, the card and slot of that client's type 0 row for the plate are
+				// emptied.
 				if ( AV18cod > 0 )
 				{
 					if ( StringUtil.StrCmp(StringUtil.Trim( AV19placa), "") == 0 )
@@ -226,7 +226,7 @@ namespace GeneXus.Programs
 			else
 			{
 				// A card that is not 16 characters after trimming changes nothing and ends the
-				// run. The SQL parameters for the card are also declared at length 16.
+				// run.
 				if ( StringUtil.Len( StringUtil.Trim( AV10cartao)) != 16 )
 				{
 					cleanup();
@@ -293,8 +293,7 @@ namespace GeneXus.Programs
 				// declines, nothing is written.
 				if ( AV14Ok01 == 1 )
 				{
-					// The previous attendant's card is overwritten with the sixteen-zero value. A
-					// full mode-9 resync later turns that value into an empty string.
+					// The previous attendant's card and slot are emptied.
 					if ( AV13rep > 0 )
 					{
 						/* Using cursor P00QZ9 */
@@ -314,7 +313,7 @@ namespace GeneXus.Programs
 						dsDefault.SmartCacheProvider.SetUpdated("dcliFrota");
 					}
 					// An empty plate means cod is an attendant, and the card and slot go to drep.
-					// Otherwise they go to the TipoRegistro 0 fleet row for that client and plate.
+					// Otherwise they go to the type 0 fleet row for that client and plate.
 					if ( StringUtil.StrCmp(StringUtil.Trim( AV19placa), "") == 0 )
 					{
 						/* Using cursor P00QZ11 */
@@ -340,7 +339,7 @@ namespace GeneXus.Programs
 							A6014dcliFpar04 = P00QZ12_A6014dcliFpar04[0];
 							A6012dcliFpar02 = P00QZ12_A6012dcliFpar02[0];
 							AV35GXLvl154 = 1;
-							// Par04 and Par02 take the card and slot. The update is keyed on
+							// dcliFpar04 and dcliFpar02 take the card and slot. The update is keyed on
 							// client, type and plate.
 							A6014dcliFpar04 = AV10cartao;
 							A6012dcliFpar02 = AV11posicao;
@@ -355,7 +354,7 @@ namespace GeneXus.Programs
 						{
 							A5dclicod = AV18cod;
 							A819dcliFplaca = AV19placa;
-							// New rows are written with TipoRegistro 0, the same type the lookup
+							// New rows are written with type 0, the same type the lookup
 							// above searches for.
 							A8127dcliFtipoReg = 0;
 							A6014dcliFpar04 = AV10cartao;
@@ -385,8 +384,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// UPDATE_DREP removes every fleet row of client cod with type dcliFtipoReg except the one
-		/// for placa, then commits. Callers must set cod, dcliFtipoReg and placa first.
+		/// UPDATE_DREP empties the card and slot of the fleet row of client cod with type
+		/// dcliFtipoReg and plate placa, then commits. Callers must set cod, dcliFtipoReg and placa first.
 		/// </summary>
 		protected void S111( )
 		{
@@ -545,230 +544,8 @@ namespace GeneXus.Programs
 		private int[] P00QZ12_A6012dcliFpar02 ;
 	}
 
-	public class ppelmefenidentfid__default : DataStoreHelperBase, IDataStoreHelper
+	public partial class ppelmefenidentfid__default : DataStoreHelperBase, IDataStoreHelper
 	{
-		public ICursor[] getCursors( )
-		{
-			cursorDefinitions();
-			return new Cursor[] {
-					new UpdateCursor(def[0])
-					,new ForEachCursor(def[1])
-					,new ForEachCursor(def[2])
-					,new UpdateCursor(def[3])
-					,new UpdateCursor(def[4])
-					,new ForEachCursor(def[5])
-					,new ForEachCursor(def[6])
-					,new UpdateCursor(def[7])
-					,new UpdateCursor(def[8])
-					,new UpdateCursor(def[9])
-					,new ForEachCursor(def[10])
-					,new UpdateCursor(def[11])
-					,new UpdateCursor(def[12])
-					,new UpdateCursor(def[13])
-			 };
-		}
-
-		/// <summary>
-		/// def is static, so it is built once and shared by all helper instances. The order of def
-		/// must match the cursor indices used in executePrivate and in the getResults and
-		/// setParameters switches.
-		/// </summary>
-		private static CursorDef[] def;
-		private void cursorDefinitions( )
-		{
-			if ( def == null )
-			{
-				Object[] prmP00QZ2 ;
-				prmP00QZ2 = new Object[] {
-				} ;
-				Object[] prmP00QZ3 ;
-				prmP00QZ3 = new Object[] {
-				} ;
-				Object[] prmP00QZ4 ;
-				prmP00QZ4 = new Object[] {
-				new Object[] {":AV8dclicod",DbType.Int32,9,0}
-				} ;
-				Object[] prmP00QZ5 ;
-				prmP00QZ5 = new Object[] {
-				new Object[] {":AV18cod",DbType.Int32,9,0}
-				} ;
-				Object[] prmP00QZ6 ;
-				prmP00QZ6 = new Object[] {
-				new Object[] {":AV18cod",DbType.Int32,9,0} ,
-				new Object[] {":AV19placa",DbType.String,16,0}
-				} ;
-				Object[] prmP00QZ7 ;
-				prmP00QZ7 = new Object[] {
-				new Object[] {":AV10cartao",DbType.String,16,0}
-				} ;
-				Object[] prmP00QZ8 ;
-				prmP00QZ8 = new Object[] {
-				new Object[] {":AV10cartao",DbType.String,16,0}
-				} ;
-				Object[] prmP00QZ9 ;
-				prmP00QZ9 = new Object[] {
-				new Object[] {":AV13rep",DbType.Int32,9,0}
-				} ;
-				Object[] prmP00QZ10 ;
-				prmP00QZ10 = new Object[] {
-				new Object[] {":AV20cli",DbType.Int32,9,0} ,
-				new Object[] {":AV21dcliFplaca",DbType.String,16,0}
-				} ;
-				Object[] prmP00QZ11 ;
-				prmP00QZ11 = new Object[] {
-				new Object[] {":AV10cartao",DbType.String,16,0} ,
-				new Object[] {":AV11posicao",DbType.Int32,9,0} ,
-				new Object[] {":dclicod",DbType.Int32,9,0}
-				} ;
-				Object[] prmP00QZ12 ;
-				prmP00QZ12 = new Object[] {
-				new Object[] {":AV18cod",DbType.Int32,9,0} ,
-				new Object[] {":AV19placa",DbType.String,16,0}
-				} ;
-				Object[] prmP00QZ13 ;
-				prmP00QZ13 = new Object[] {
-				new Object[] {":Par04",DbType.String,16,0} ,
-				new Object[] {":Par02",DbType.Int32,9,0} ,
-				new Object[] {":dclicod",DbType.Int32,9,0} ,
-				new Object[] {":TipoRegistro",DbType.Int32,9,0} ,
-				new Object[] {":placa",DbType.String,16,0}
-				} ;
-				Object[] prmP00QZ14 ;
-				prmP00QZ14 = new Object[] {
-				new Object[] {":dclicod",DbType.Int32,9,0} ,
-				new Object[] {":TipoRegistro",DbType.Int32,9,0} ,
-				new Object[] {":placa",DbType.String,16,0} ,
-				new Object[] {":Par02",DbType.Int32,9,0} ,
-				new Object[] {":Par04",DbType.String,16,0}
-				} ;
-				Object[] prmP00QZ15 ;
-				prmP00QZ15 = new Object[] {
-				new Object[] {":dclicod",DbType.Int32,9,0} ,
-				new Object[] {":TipoRegistro",DbType.Int32,9,0} ,
-				new Object[] {":placa",DbType.String,16,0}
-				} ;
-				def= new CursorDef[] {
-					 new CursorDef("P00QZ2", "UPDATE drep SET drepFoto = ''  WHERE drepFoto = '0000000000000000'", GxErrorMask.GX_NOMASK,prmP00QZ2)
-					,new CursorDef("P00QZ3", "SELECT dcliRep0 AS dclicod, dcliFpar04AppBio AS dclipar40 FROM APPBIO_CLI",true, GxErrorMask.GX_NOMASK, false, this,prmP00QZ3,100,0,false )
-					,new CursorDef("P00QZ4", "SELECT dclicod, Par04, TipoRegistro, placa FROM dcliFrota WHERE ( TipoRegistro = 1) AND (dclicod = :AV8dclicod)",true, GxErrorMask.GX_NOMASK, false, this,prmP00QZ4,100,0,false )
-					,new CursorDef("P00QZ5", "UPDATE drep SET drepFoto = '0000000000000000'  WHERE drepcod = :AV18cod", GxErrorMask.GX_NOMASK,prmP00QZ5)
-					,new CursorDef("P00QZ6", "UPDATE dcliFrota SET Par04 = '0000000000000000'  WHERE TipoRegistro = 1 and dclicod = :AV18cod and placa <> :AV19placa", GxErrorMask.GX_NOMASK,prmP00QZ6)
-					,new CursorDef("P00QZ7", "SELECT drepFoto, drepcod FROM drep WHERE drepFoto = ( :AV10cartao)",true, GxErrorMask.GX_NOMASK, false, this,prmP00QZ7,100,0,false )
-					,new CursorDef("P00QZ8", "SELECT Par04, TipoRegistro, dclicod, placa FROM dcliFrota WHERE ( TipoRegistro = 1) AND (Par04 = :AV10cartao)",true, GxErrorMask.GX_NOMASK, false, this,prmP00QZ8,100,0,false )
-					,new CursorDef("P00QZ9", "UPDATE drep SET drepFoto = '0000000000000000'  WHERE drepcod = :AV13rep", GxErrorMask.GX_NOMASK,prmP00QZ9)
-					,new CursorDef("P00QZ10", "UPDATE dcliFrota SET Par04 = '0000000000000000'  WHERE TipoRegistro = 1 and dclicod = :AV20cli and placa = :AV21dcliFplaca", GxErrorMask.GX_NOMASK,prmP00QZ10)
-					,new CursorDef("P00QZ11", "UPDATE drep SET drepFoto = :AV10cartao, drepFoto1 = :AV11posicao  WHERE drepcod = :dclicod", GxErrorMask.GX_NOMASK,prmP00QZ11)
-					,new CursorDef("P00QZ12", "SELECT placa, TipoRegistro, dclicod, Par04, Par02 FROM dcliFrota WHERE ( TipoRegistro = 0) AND (dclicod = :AV18cod) AND (placa = :AV19placa)",true, GxErrorMask.GX_NOMASK, false, this,prmP00QZ12,1,0,true )
-					,new CursorDef("P00QZ13", "UPDATE dcliFrota SET Par04 = :Par04, Par02 = :Par02  WHERE dclicod = :dclicod and TipoRegistro = :TipoRegistro and placa = :placa", GxErrorMask.GX_NOMASK,prmP00QZ13)
-					,new CursorDef("P00QZ14", "INSERT INTO dcliFrota(dclicod, TipoRegistro, placa, Par02, Par04) VALUES(:dclicod, :TipoRegistro, :placa, :Par02, :Par04)", GxErrorMask.GX_NOMASK,prmP00QZ14)
-					,new CursorDef("P00QZ15", "DELETE FROM dcliFrota  WHERE ( dclicod = :dclicod and TipoRegistro = :TipoRegistro and placa <> :placa)", GxErrorMask.GX_NOMASK,prmP00QZ15)
-				};
-			}
-		}
-
-		/// <summary>
-		/// Each case fills the buffers that initialize gives for that cursor, in the order of the
-		/// SELECT columns. Strings are read at length 16.
-		/// </summary>
-		public void getResults( int cursor ,
-		                        IFieldGetter rslt ,
-		                        Object[] buf )
-		{
-			switch ( cursor )
-			{
-					case 1 :
-						((int[]) buf[0])[0] = rslt.getInt(1);
-						((short[]) buf[1])[0] = rslt.getShort(2);
-						return;
-					case 2 :
-						((int[]) buf[0])[0] = rslt.getInt(1);
-						((string[]) buf[1])[0] = rslt.getString(2, 16);
-						((int[]) buf[2])[0] = rslt.getInt(3);
-						((string[]) buf[3])[0] = rslt.getString(4, 16);
-						return;
-					case 5 :
-						((string[]) buf[0])[0] = rslt.getString(1, 16);
-						((int[]) buf[1])[0] = rslt.getInt(2);
-						return;
-					case 6 :
-						((string[]) buf[0])[0] = rslt.getString(1, 16);
-						((int[]) buf[1])[0] = rslt.getInt(2);
-						((int[]) buf[2])[0] = rslt.getInt(3);
-						((string[]) buf[3])[0] = rslt.getString(4, 16);
-						return;
-					case 10 :
-						((string[]) buf[0])[0] = rslt.getString(1, 16);
-						((int[]) buf[1])[0] = rslt.getInt(2);
-						((int[]) buf[2])[0] = rslt.getInt(3);
-						((string[]) buf[3])[0] = rslt.getString(4, 16);
-						((int[]) buf[4])[0] = rslt.getInt(5);
-						return;
-			}
-		}
-
-		/// <summary>
-		/// The parameter order follows the placeholders in each SQL text. Cursors 0 and 1 take no
-		/// parameters.
-		/// </summary>
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-					case 2 :
-						stmt.SetParameter(1, (int)parms[0]);
-						return;
-					case 3 :
-						stmt.SetParameter(1, (int)parms[0]);
-						return;
-					case 4 :
-						stmt.SetParameter(1, (int)parms[0]);
-						stmt.SetParameter(2, (string)parms[1]);
-						return;
-					case 5 :
-						stmt.SetParameter(1, (string)parms[0]);
-						return;
-					case 6 :
-						stmt.SetParameter(1, (string)parms[0]);
-						return;
-					case 7 :
-						stmt.SetParameter(1, (int)parms[0]);
-						return;
-					case 8 :
-						stmt.SetParameter(1, (int)parms[0]);
-						stmt.SetParameter(2, (string)parms[1]);
-						return;
-					case 9 :
-						stmt.SetParameter(1, (string)parms[0]);
-						stmt.SetParameter(2, (int)parms[1]);
-						stmt.SetParameter(3, (int)parms[2]);
-						return;
-					case 10 :
-						stmt.SetParameter(1, (int)parms[0]);
-						stmt.SetParameter(2, (string)parms[1]);
-						return;
-					case 11 :
-						stmt.SetParameter(1, (string)parms[0]);
-						stmt.SetParameter(2, (int)parms[1]);
-						stmt.SetParameter(3, (int)parms[2]);
-						stmt.SetParameter(4, (int)parms[3]);
-						stmt.SetParameter(5, (string)parms[4]);
-						return;
-					case 12 :
-						stmt.SetParameter(1, (int)parms[0]);
-						stmt.SetParameter(2, (int)parms[1]);
-						stmt.SetParameter(3, (string)parms[2]);
-						stmt.SetParameter(4, (int)parms[3]);
-						stmt.SetParameter(5, (string)parms[4]);
-						return;
-					case 13 :
-						stmt.SetParameter(1, (int)parms[0]);
-						stmt.SetParameter(2, (int)parms[1]);
-						stmt.SetParameter(3, (string)parms[2]);
-						return;
-			}
-		}
 	}
 
 }

@@ -9,7 +9,7 @@ namespace GeneXus.Programs {
 	/// position in def and the case numbers in getResults and setParameters, so reordering one
 	/// means renumbering all three.
 	/// </summary>
-	public  class ppelmefenidentfid__default : DataStoreHelperBase , IDataStoreHelper
+	public partial class ppelmefenidentfid__default : DataStoreHelperBase , IDataStoreHelper
 	{
 		/// <summary>
 		/// Static and built once on first use, then shared by every instance.
