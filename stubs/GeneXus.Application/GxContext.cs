@@ -37,6 +37,12 @@ namespace GeneXus.Application
 			store.Close();
 		}
 
+		// The runtime's message texts are not here: a message is known by its id.
+		public string GetMessage(string id, string language)
+		{
+			return id;
+		}
+
 		public void msgStatus(string message)
 		{
 			com.genexus.ui.GXWorkpanel panel = com.genexus.ui.GXWorkpanel.Active;

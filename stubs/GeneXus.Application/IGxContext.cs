@@ -14,6 +14,7 @@ namespace GeneXus.Application
 		string GetPhysicalPath();
 		void CloseConnections();
 		void msgStatus(string message);
+		string GetMessage(string id, string language);
 		GeneXus.Data.IGxDataStore GetDataStore(string name);
 		void CommitDataStores(string name);
 		void RollbackDataStores(string name);

@@ -1,6 +1,8 @@
 // Stand-in for the runtime's local formats (context.localUtil): values shown through the
 // code's pictures. "@!" upper-cases a text; in a number picture 9 is a digit, Z a digit whose
 // leading zeros show as blanks, "," a separator blanked among them and "." the decimal point.
+// CToT reads a text as a date-time in the date order the code names (2 = day/month/year), with
+// an optional time "hh:mm[:ss]"; a text that is no date gives the empty date.
 using System;
 using System.Globalization;
 using System.Text;
@@ -58,6 +60,17 @@ namespace GeneXus.Utils
 			if (point >= 0)
 				sb.Append('.').Append(fraction);
 			return sb.ToString();
+		}
+
+		public DateTime CToT(string text, int dateFormat)
+		{
+			string[] orders = { "yyyy/MM/dd", "MM/dd/yyyy", "dd/MM/yyyy" };
+			string order = dateFormat >= 0 && dateFormat < orders.Length ? orders[dateFormat] : orders[2];
+			string[] formats = { order, order + " HH:mm", order + " HH:mm:ss", order.Replace("yyyy", "yy"), order.Replace("yyyy", "yy") + " HH:mm", order.Replace("yyyy", "yy") + " HH:mm:ss" };
+			DateTime d;
+			if (DateTime.TryParseExact((text ?? "").Trim().Replace('-', '/'), formats, CultureInfo.InvariantCulture, DateTimeStyles.None, out d))
+				return d;
+			return DateTime.MinValue;
 		}
 	}
 }
