@@ -49,12 +49,12 @@ public class call_dorlerio
 		sPackageName = "dorlerio";
 		// Loads the "dorlerio" assembly by name and looks up the program type in it. A missing
 		// assembly or type stops the launch here, before any runtime setup.
-		t = java.lang.Class.FromType(System.Reflection.Assembly.Load(sPackageName).GetType("GeneXus.Programs.umgplmc"));
+		t = java.lang.Class.FromType(System.Reflection.Assembly.Load(sPackageName).GetType("LmcWorkPanel"));
 		// The runtime must be initialised with the program type before the context is built from
 		// it.
 		com.genexus.Application.init(t);
 		context = new com.genexus.ModelContext(t);
-		condition = ClassLoader.GetInstance(sPackageName, "GeneXus.Programs.umgplmc", new Object[] { -1 , context});
+		condition = ClassLoader.GetInstance(sPackageName, "LmcWorkPanel", new Object[] { -1 , context});
 		com.genexus.Application.realMainProgram = condition;
 		ClassLoader.ExecuteRef(condition,"execute",MainParms);
 	}

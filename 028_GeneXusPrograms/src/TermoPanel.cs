@@ -6,6 +6,7 @@ using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Data;
 using GeneXus.Utils;
 
@@ -375,7 +376,7 @@ namespace GeneXus.Programs
 			}
 			if ( ValidationOk == 0 )
 			{
-				( new TermoCloseProcess(context, remoteHandle, base.context)).execute( ref  AV5dempcod, ref  AV11distrib, ref  AV16capaci1, ref  AV17capaci2, ref  AV20capaci3, ref  AV13data, ref  AV14livro, ref  AV15qtdepagin) ;
+				( new ClosingTermReport(context, remoteHandle, base.context)).execute( ref  AV5dempcod, ref  AV11distrib, ref  AV16capaci1, ref  AV17capaci2, ref  AV20capaci3, ref  AV13data, ref  AV14livro, ref  AV15qtdepagin) ;
 				this.edtavDempcod.setValue((long)( AV5dempcod) );
 				this.edtavDistrib.setValue(AV11distrib);
 				this.edtavCapaci1.setValue(AV16capaci1);
@@ -436,7 +437,7 @@ namespace GeneXus.Programs
 			}
 			if ( ValidationOk == 0 )
 			{
-				( new TermoOpenProcess(context, remoteHandle, base.context)).execute( ref  AV5dempcod, ref  AV11distrib, ref  AV16capaci1, ref  AV17capaci2, ref  AV20capaci3, ref  AV13data, ref  AV14livro, ref  AV15qtdepagin) ;
+				( new OpeningTermReport(context, remoteHandle, base.context)).execute( ref  AV5dempcod, ref  AV11distrib, ref  AV16capaci1, ref  AV17capaci2, ref  AV20capaci3, ref  AV13data, ref  AV14livro, ref  AV15qtdepagin) ;
 				this.edtavDempcod.setValue((long)( AV5dempcod) );
 				this.edtavDistrib.setValue(AV11distrib);
 				this.edtavCapaci1.setValue(AV16capaci1);

@@ -15,6 +15,9 @@ namespace GeneXus.Application
 		public void SetDefaultTheme(string theme) { this.theme = theme; }
 		public string GetTheme() { return theme; }
 
+		// A procedure submitted to run on its own starts with its caller's settings.
+		public void SetSubmitInitialConfig(IGxContext context) { theme = context.GetTheme(); }
+
 		// Images are named by their id; none ship with the code, so buttons show their captions.
 		public string GetImagePath(string id, string name, string theme) { return ""; }
 

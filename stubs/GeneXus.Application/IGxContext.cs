@@ -7,6 +7,7 @@ namespace GeneXus.Application
 		string Gx_emsg { get; set; }
 		GeneXus.Utils.GxFileIO FileIOInstance { get; }
 		void SetDefaultTheme(string theme);
+		void SetSubmitInitialConfig(IGxContext context);
 		string GetTheme();
 		string GetImagePath(string id, string name, string theme);
 		string GetPhysicalPath();

@@ -21,6 +21,12 @@ namespace GeneXus.Metadata
 			return t;
 		}
 
+		// Makes the object from its constructor's arguments and runs the method on it.
+		public static void Execute(string assemblyName, string typeName, object[] constructorArgs, string method, object[] args)
+		{
+			ExecuteRef(GetInstance(assemblyName, typeName, constructorArgs), method, args);
+		}
+
 		public static void Execute(object o, string method, object[] args)
 		{
 			ExecuteRef(o, method, args);
