@@ -13,8 +13,6 @@ namespace GeneXus.Programs
 {
 	public partial class pdralariogera00 : GeneXus.Windows.GXWinProcedure
 	{
-		private short AV33RPL ;
-		private short AV39RPLseq ;
 		private short A3813dforRPL ;
 		private short A1001dfortra ;
 		private short A1002dforcp1 ;
@@ -65,7 +63,6 @@ namespace GeneXus.Programs
 		private decimal A7331dforpar53 ;
 		private decimal A7335dforpar57 ;
 		private decimal A7456dforRedPIScofins ;
-		private string AV101sep ;
 		private string A181dfornome ;
 		private string A967dforfan ;
 		private string A183dforend ;
@@ -107,16 +104,13 @@ namespace GeneXus.Programs
 		private DateTime A997dfordtultcom ;
 		private DateTime A999dfordtcad ;
 		private DateTime A7334dforpar56 ;
-		private bool returnInSub ;
 		private bool n180dforcod ;
 		private bool n8172dforIndIEDest ;
 		private bool n8171dforIdEstrangeiro ;
-		private string AV10L6000 ;
 		private string A6361dforendNr ;
 		private string A6362dforendCompl ;
 		private string A7332dforpar54 ;
 		private string A1016dforobs ;
-		private IDataStoreProvider pr_default ;
 		private short[] P00CD24_A3813dforRPL ;
 		private int[] P00CD24_A180dforcod ;
 		private bool[] P00CD24_n180dforcod ;

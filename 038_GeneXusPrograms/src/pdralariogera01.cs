@@ -473,7 +473,7 @@ namespace GeneXus.Programs {
 			pr_default.close(2);
 		}
 
-		public override void release( )
+		public void release( )
 		{
 		}
 	}

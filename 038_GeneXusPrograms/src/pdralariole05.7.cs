@@ -3,7 +3,7 @@ using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using System;
 namespace GeneXus.Programs {
-	public class pdralariole05 : GXWinProcedure
+	public partial class pdralariole05 : GXWinProcedure
    {
       /// <summary>
       /// Looks up the lot entry by document, series, supplier, product, item sequence, expiry date
@@ -197,7 +197,6 @@ namespace GeneXus.Programs {
       private string AV75cbxser ;
       private string AV29mprocod ;
       private string AV79cbxpplote ;
-      private string Gx_emsg ;
       private string A525cbxser ;
       private string A474mprocod ;
       private string A3436cbxPPlote ;
@@ -209,15 +208,12 @@ namespace GeneXus.Programs {
       private DateTime AV78cbxppdtval ;
       private DateTime A3435cbxPPdtval ;
       private DateTime A6552cbxPPdtFab ;
-      private string AV12retorno ;
       /// <summary>
       /// Remaining unparsed record text. It shrinks with each pquebrastr call and is shared with
       /// the caller's other steps.
       /// </summary>
-      private string AV11texto ;
       private string A3439cbxPPobs ;
       private string A4568cbxPPpar5 ;
-      private IDataStoreProvider pr_default ;
       private string[] P00NZ26_A3436cbxPPlote ;
       private DateTime[] P00NZ26_A3435cbxPPdtval ;
       private int[] P00NZ26_A5756cbxPseqItem ;
@@ -242,7 +238,6 @@ namespace GeneXus.Programs {
       private string[] P00NZ26_A4605cbxPPgradeT ;
       private short[] P00NZ26_A4606cbxPPpar8 ;
       private DateTime[] P00NZ26_A6552cbxPPdtFab ;
-      private GeneXus.Data.IGxDataStore dsDefault;
    }
 
 }

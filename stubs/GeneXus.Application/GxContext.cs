@@ -35,6 +35,12 @@ namespace GeneXus.Application
 			store.Close();
 		}
 
+		// A procedure submitted to run on its own thread starts with the caller's theme.
+		public void SetSubmitInitialConfig(IGxContext from)
+		{
+			theme = from.GetTheme();
+		}
+
 		public void msgStatus(string message)
 		{
 			com.genexus.ui.GXWorkpanel panel = com.genexus.ui.GXWorkpanel.Active;

@@ -5,11 +5,26 @@ namespace GeneXus.Procedure
 	{
 		protected GeneXus.Printer.IReportHandler reportHandler;
 		protected string Gx_out = "";
+		protected GeneXus.Application.IGxContext context;
+		protected bool IsMain;
 
 		public abstract void initialize();
 
 		public virtual void cleanup()
 		{
+		}
+
+		// Where the procedure's report goes (a GxReportUtils.OUTPUT_* kind).
+		public virtual int getOutputType()
+		{
+			return GxReportUtils.OUTPUT_RVIEWER_DLL;
+		}
+
+		// A procedure that runs as the process's main program ends the process when it is done.
+		protected void exitApplication()
+		{
+			if (IsMain)
+				System.Environment.Exit(0);
 		}
 
 		protected virtual void waitPrinterEnd()
