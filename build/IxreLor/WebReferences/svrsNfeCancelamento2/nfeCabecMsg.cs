@@ -1,0 +1,15 @@
+// Stands in for the web reference svrsNfeCancelamento2: the SOAP header (nfeCabecMsg) sent with each call to the
+// tax authority's NfeCancelamento2 service.
+using System.Web.Services.Protocols;
+using System.Xml.Serialization;
+
+namespace svrsNfeCancelamento2
+{
+	[XmlType(Namespace = "http://www.portalfiscal.inf.br/nfe/wsdl/NfeCancelamento2")]
+	[XmlRoot(Namespace = "http://www.portalfiscal.inf.br/nfe/wsdl/NfeCancelamento2", IsNullable = false)]
+	public class nfeCabecMsg : SoapHeader
+	{
+		public string cUF { get; set; }
+		public string versaoDados { get; set; }
+	}
+}

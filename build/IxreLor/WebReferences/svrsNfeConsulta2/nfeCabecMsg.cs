@@ -1,0 +1,15 @@
+// Stands in for the web reference svrsNfeConsulta2: the SOAP header (nfeCabecMsg) sent with each call to the
+// tax authority's NfeConsulta2 service.
+using System.Web.Services.Protocols;
+using System.Xml.Serialization;
+
+namespace svrsNfeConsulta2
+{
+	[XmlType(Namespace = "http://www.portalfiscal.inf.br/nfe/wsdl/NfeConsulta2")]
+	[XmlRoot(Namespace = "http://www.portalfiscal.inf.br/nfe/wsdl/NfeConsulta2", IsNullable = false)]
+	public class nfeCabecMsg : SoapHeader
+	{
+		public string cUF { get; set; }
+		public string versaoDados { get; set; }
+	}
+}
