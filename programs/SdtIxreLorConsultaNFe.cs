@@ -1,0 +1,21 @@
+// Wrapper through which the generated code reaches IxreLor.ConsultaNFe (library 042_IxreLor): each
+// call is handed on to the library class, written from its callers.
+namespace GeneXus.Programs
+{
+	using System;
+	using GeneXus.Application;
+
+	public class SdtIxreLorConsultaNFe
+	{
+		public SdtIxreLorConsultaNFe( IGxContext context )
+		{
+		}
+
+		private IxreLor.ConsultaNFe library = new IxreLor.ConsultaNFe();
+
+		public bool consulta(ref string UF, ref string xcodUF, ref string tipoAmb, ref string xtipoCert,ref string CertficadoApelido, ref string CertificadoPath, ref string CertificadoSenha, ref string xmlIN, ref string resposta,ref string Modelo)
+		{
+			return library.Consulta(ref UF, ref xcodUF, ref tipoAmb, ref xtipoCert, ref CertficadoApelido, ref CertificadoPath, ref CertificadoSenha, ref xmlIN, ref resposta, ref Modelo);
+		}
+	}
+}

@@ -1,0 +1,56 @@
+// Wrapper through which the generated code reaches IxreLor.NFCe (library 042_IxreLor): each call is
+// handed on to the library class, written from its callers.
+namespace GeneXus.Programs
+{
+	using System;
+	using GeneXus.Application;
+
+	public class SdtIxreLorNFCe
+	{
+		public SdtIxreLorNFCe( IGxContext context )
+		{
+		}
+
+		private IxreLor.NFCe library = new IxreLor.NFCe();
+
+		public int bematechabreporta(ref String Porta)
+		{
+			return library.BematechAbrePorta(ref Porta);
+		}
+
+		public int bematechacionarguilhotina()
+		{
+			return library.BematechAcionarGuilhotina();
+		}
+
+		public int bematechfechaporta()
+		{
+			return library.BematechFechaPorta();
+		}
+
+		public int bematechimprimebmpespecial(ref String arq, ref int EscalaX, ref int EscalaY, ref int rotacao)
+		{
+			return library.BematechImprimeBmpEspecial(ref arq, ref EscalaX, ref EscalaY, ref rotacao);
+		}
+
+		public int bematechimprimirtexto(ref String Texto, ref short tLetra, ref short italico, ref short sublinhado, ref short expandido, ref short negrito)
+		{
+			return library.BematechImprimirTexto(ref Texto, ref tLetra, ref italico, ref sublinhado, ref expandido, ref negrito);
+		}
+
+		public int bematechsaltarlinha()
+		{
+			return library.BematechSaltarLinha();
+		}
+
+		public int darumaimprimirtexto(ref String Texto)
+		{
+			return library.DarumaImprimirTexto(ref Texto);
+		}
+
+		public int darumastatusimpressora()
+		{
+			return library.DarumaStatusImpressora();
+		}
+	}
+}

@@ -1,0 +1,21 @@
+// Wrapper through which the generated code reaches IxreLor.RetornoLoteAutorizacao (library
+// 042_IxreLor): each call is handed on to the library class, written from its callers.
+namespace GeneXus.Programs
+{
+	using System;
+	using GeneXus.Application;
+
+	public class SdtIxreLorRetornoLoteAutorizacao
+	{
+		public SdtIxreLorRetornoLoteAutorizacao( IGxContext context )
+		{
+		}
+
+		private IxreLor.RetornoLoteAutorizacao library = new IxreLor.RetornoLoteAutorizacao();
+
+		public bool retorno(ref string UF, ref string xcodUF, ref string tipoAmb, ref string xtipoCert, ref string CertficadoApelido, ref string CertificadoPath, ref string CertificadoSenha, ref string xmlIN, ref string resposta, ref string Modelo)
+		{
+			return library.Retorno(ref UF, ref xcodUF, ref tipoAmb, ref xtipoCert, ref CertficadoApelido, ref CertificadoPath, ref CertificadoSenha, ref xmlIN, ref resposta, ref Modelo);
+		}
+	}
+}

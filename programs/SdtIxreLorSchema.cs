@@ -1,0 +1,21 @@
+// Wrapper through which the generated code reaches IxreLor.Schema (library 042_IxreLor): each call
+// is handed on to the library class, written from its callers.
+namespace GeneXus.Programs
+{
+	using System;
+	using GeneXus.Application;
+
+	public class SdtIxreLorSchema
+	{
+		public SdtIxreLorSchema( IGxContext context )
+		{
+		}
+
+		private IxreLor.Schema library = new IxreLor.Schema();
+
+		public bool validaschema(ref string XMLAssinado, ref string Schema, ref string resposta)
+		{
+			return library.ValidaSchema(ref XMLAssinado, ref Schema, ref resposta);
+		}
+	}
+}

@@ -1,0 +1,21 @@
+// Wrapper through which the generated code reaches Lanledor.Varput (library 039_Lanledor): each
+// call is handed on to the library class, written from its callers.
+namespace GeneXus.Programs
+{
+	using System;
+	using GeneXus.Application;
+
+	public class SdtLanledorVarput
+	{
+		public SdtLanledorVarput( IGxContext context )
+		{
+		}
+
+		private Lanledor.Varput library = new Lanledor.Varput();
+
+		public void execute(ref String parm1, ref String parm2)
+		{
+			library.execute(ref parm1, ref parm2);
+		}
+	}
+}

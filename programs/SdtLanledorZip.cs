@@ -1,0 +1,21 @@
+// Wrapper through which the generated code reaches Lanledor.Zip (library 039_Lanledor): each call
+// is handed on to the library class, written from its callers.
+namespace GeneXus.Programs
+{
+	using System;
+	using GeneXus.Application;
+
+	public class SdtLanledorZip
+	{
+		public SdtLanledorZip( IGxContext context )
+		{
+		}
+
+		private Lanledor.Zip library = new Lanledor.Zip();
+
+		public bool descompacta(string arquivoOrigem, string diretorioDestino)
+		{
+			return library.descompacta(arquivoOrigem, diretorioDestino);
+		}
+	}
+}
