@@ -43,7 +43,7 @@ namespace SevenZip
 		{
 			CompressionType type = CompressionMethod == CompressionMethod.Lzma ? CompressionType.LZMA
 				: CompressionMethod == CompressionMethod.Deflate ? CompressionType.Deflate : CompressionType.None;
-			return new ZipWriter(File.Create(archiveName), new ZipWriterOptions(type));
+			return new ZipWriter(File.Create(archiveName), new ZipWriterOptions(type) { LeaveStreamOpen = false });
 		}
 	}
 }
