@@ -35,6 +35,12 @@ namespace GeneXus.Application
 			store.Close();
 		}
 
+		// A procedure submitted to run in the background starts with its caller's settings.
+		public void SetSubmitInitialConfig(IGxContext from)
+		{
+			theme = from.GetTheme();
+		}
+
 		public void msgStatus(string message)
 		{
 			com.genexus.ui.GXWorkpanel panel = com.genexus.ui.GXWorkpanel.Active;

@@ -1,7 +1,7 @@
 // Stand-in for the runtime's stored-procedure cursor: its statement runs as a change.
 namespace GeneXus.Data.NTier
 {
-	public class CallCursor : UpdateCursor
+	public class CallCursor : GeneXus.Data.NTier.ADO.UpdateCursor
 	{
 		public CallCursor(GeneXus.Data.NTier.ADO.CursorDef def) : base(def)
 		{

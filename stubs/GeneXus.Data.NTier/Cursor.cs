@@ -42,7 +42,7 @@ namespace GeneXus.Data.NTier
 				object flag = skip != null && i < skip.Length ? skip.GetValue(i) : null;
 				if (skip != null) all.Add(flag);
 				if (flag == null || Convert.ToInt32(flag) == 0)
-					names.Add((string)((object[])def.Parameters[i])[0]);
+					names.Add(def.Parameters[i] is ParDef ? ((ParDef)def.Parameters[i]).Name : (string)((object[])def.Parameters[i])[0]);
 			}
 			all.AddRange(parms ?? new object[0]);
 			GxDataStore store = provider.Store;

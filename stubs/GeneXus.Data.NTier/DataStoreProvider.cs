@@ -29,7 +29,7 @@ namespace GeneXus.Data.NTier
 		public void execute(int cursor, object[] parms)
 		{
 			cursors[cursor].Execute(this, cursor, parms);
-			if (cursors[cursor] is UpdateCursor)
+			if (cursors[cursor] is GeneXus.Data.NTier.ADO.UpdateCursor)
 				context.Gx_err = (short)cursors[cursor].Status;
 		}
 

@@ -2,7 +2,7 @@
 // through the helper's getResults.
 using Mono.Data.Sqlite;
 
-namespace GeneXus.Data.NTier
+namespace GeneXus.Data.NTier.ADO
 {
 	public class ForEachCursor : Cursor
 	{

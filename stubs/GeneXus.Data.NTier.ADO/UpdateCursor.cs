@@ -2,7 +2,7 @@
 // transaction: a duplicate key gives status 1, an UPDATE or DELETE that finds no row 101.
 using Mono.Data.Sqlite;
 
-namespace GeneXus.Data.NTier
+namespace GeneXus.Data.NTier.ADO
 {
 	public class UpdateCursor : Cursor
 	{
