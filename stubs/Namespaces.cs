@@ -100,3 +100,7 @@ namespace GeneXus.Win.Win32 { internal class NamespaceMarker { } }
 namespace GeneXus.Artech.Hub.Protocol { internal class NamespaceMarker { } }
 namespace GeneXus.Core.genexus.common { internal class NamespaceMarker { } }
 namespace GeneXus.Controls.Win { internal class NamespaceMarker { } }
+namespace GeneXus.Drawing { internal class NamespaceMarker { } }
+namespace GeneXus.Forms.Common { internal class NamespaceMarker { } }
+namespace GeneXus.Grid { internal class NamespaceMarker { } }
+namespace GeneXus.Hammod { internal class NamespaceMarker { } }
