@@ -13,14 +13,34 @@ namespace GeneXus.Programs
 
 		private Lanledor.Email library = new Lanledor.Email();
 
+		// The setting GX_SMTP ("host:port") names the mail server every mail goes to, in place of
+		// the one the caller names (the callers' variables keep theirs).
+		private static void Server(ref string host, ref short port)
+		{
+			string smtp;
+			if (GeneXus.Configuration.Config.GetValue("GX_SMTP", out smtp) && smtp != "")
+			{
+				string[] hostPort = smtp.Split(':');
+				host = hostPort[0];
+				if (hostPort.Length > 1)
+					port = short.Parse(hostPort[1]);
+			}
+		}
+
 		public bool enviar(ref string dempEmailAddress, ref short dempEmailAuth, ref string dempEmailNome, ref string dempEmailHost, ref string dempEmailUser, ref string dempEmailPassword, ref short dempEmailSecure, ref short dempEmailPort, ref string endEmailPara, ref string endEmailCC, ref string Assunto, ref string TextoMensagem, ref string pathAnexo)
 		{
-			return library.Enviar(ref dempEmailAddress, ref dempEmailAuth, ref dempEmailNome, ref dempEmailHost, ref dempEmailUser, ref dempEmailPassword, ref dempEmailSecure, ref dempEmailPort, ref endEmailPara, ref endEmailCC, ref Assunto, ref TextoMensagem, ref pathAnexo);
+			string host = dempEmailHost;
+			short port = dempEmailPort;
+			Server(ref host, ref port);
+			return library.Enviar(ref dempEmailAddress, ref dempEmailAuth, ref dempEmailNome, ref host, ref dempEmailUser, ref dempEmailPassword, ref dempEmailSecure, ref port, ref endEmailPara, ref endEmailCC, ref Assunto, ref TextoMensagem, ref pathAnexo);
 		}
 
 		public bool enviarrpl(ref string dempEmailAddress, ref short dempEmailAuth, ref string dempEmailNome, ref string dempEmailHost, ref string dempEmailUser, ref string dempEmailPassword, ref short dempEmailSecure, ref short dempEmailPort, ref string endEmailPara, ref string endEmailCC, ref string Assunto, ref string TextoMensagem, ref string pathAnexo, ref string msgErro)
 		{
-			return library.EnviarRPL(ref dempEmailAddress, ref dempEmailAuth, ref dempEmailNome, ref dempEmailHost, ref dempEmailUser, ref dempEmailPassword, ref dempEmailSecure, ref dempEmailPort, ref endEmailPara, ref endEmailCC, ref Assunto, ref TextoMensagem, ref pathAnexo, ref msgErro);
+			string host = dempEmailHost;
+			short port = dempEmailPort;
+			Server(ref host, ref port);
+			return library.EnviarRPL(ref dempEmailAddress, ref dempEmailAuth, ref dempEmailNome, ref host, ref dempEmailUser, ref dempEmailPassword, ref dempEmailSecure, ref port, ref endEmailPara, ref endEmailCC, ref Assunto, ref TextoMensagem, ref pathAnexo, ref msgErro);
 		}
 	}
 }

@@ -18,8 +18,13 @@ namespace GeneXus.Programs
 			return library.arquivoExiste(arquivo);
 		}
 
+		// The setting GX_FTP ("host:port") names the FTP server every transfer goes to, in place of
+		// the one the caller names.
 		public void conecta(String server, String user, String password)
 		{
+			string ftp;
+			if (GeneXus.Configuration.Config.GetValue("GX_FTP", out ftp) && ftp != "")
+				server = ftp;
 			library.conecta(server, user, password);
 		}
 

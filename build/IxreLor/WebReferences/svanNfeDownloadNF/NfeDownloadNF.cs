@@ -9,7 +9,7 @@ using System.Xml.Serialization;
 namespace svanNfeDownloadNF
 {
 	[WebServiceBinding(Name = "NfeDownloadNFSoap", Namespace = "http://www.portalfiscal.inf.br/nfe/wsdl/NfeDownloadNF")]
-	public class NfeDownloadNF : SoapHttpClientProtocol
+	public class NfeDownloadNF : SefazSoapClient
 	{
 		public nfeCabecMsg nfeCabecMsgValue;
 

@@ -9,7 +9,7 @@ using System.Xml.Serialization;
 namespace svrsCTeRecepcao
 {
 	[WebServiceBinding(Name = "CteRecepcaoSoap", Namespace = "http://www.portalfiscal.inf.br/cte/wsdl/CteRecepcao")]
-	public class CteRecepcao : SoapHttpClientProtocol
+	public class CteRecepcao : SefazSoapClient
 	{
 		public cteCabecMsg cteCabecMsgValue;
 

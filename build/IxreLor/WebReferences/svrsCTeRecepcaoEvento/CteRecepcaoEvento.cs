@@ -9,7 +9,7 @@ using System.Xml.Serialization;
 namespace svrsCTeRecepcaoEvento
 {
 	[WebServiceBinding(Name = "CteRecepcaoEventoSoap", Namespace = "http://www.portalfiscal.inf.br/cte/wsdl/CteRecepcaoEvento")]
-	public class CteRecepcaoEvento : SoapHttpClientProtocol
+	public class CteRecepcaoEvento : SefazSoapClient
 	{
 		public cteCabecMsg cteCabecMsgValue;
 

@@ -9,7 +9,7 @@ using System.Xml.Serialization;
 namespace svrsCTeRetRecepcao
 {
 	[WebServiceBinding(Name = "CteRetRecepcaoSoap", Namespace = "http://www.portalfiscal.inf.br/cte/wsdl/CteRetRecepcao")]
-	public class CteRetRecepcao : SoapHttpClientProtocol
+	public class CteRetRecepcao : SefazSoapClient
 	{
 		public cteCabecMsg cteCabecMsgValue;
 

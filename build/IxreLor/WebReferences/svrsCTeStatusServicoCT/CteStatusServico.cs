@@ -9,7 +9,7 @@ using System.Xml.Serialization;
 namespace svrsCTeStatusServicoCT
 {
 	[WebServiceBinding(Name = "CteStatusServicoSoap", Namespace = "http://www.portalfiscal.inf.br/cte/wsdl/CteStatusServico")]
-	public class CteStatusServico : SoapHttpClientProtocol
+	public class CteStatusServico : SefazSoapClient
 	{
 		public cteCabecMsg cteCabecMsgValue;
 

@@ -9,7 +9,7 @@ using System.Xml.Serialization;
 namespace svrsMDFeRecepcao
 {
 	[WebServiceBinding(Name = "MDFeRecepcaoSoap", Namespace = "http://www.portalfiscal.inf.br/mdfe/wsdl/MDFeRecepcao")]
-	public class MDFeRecepcao : SoapHttpClientProtocol
+	public class MDFeRecepcao : SefazSoapClient
 	{
 		public mdfeCabecMsg mdfeCabecMsgValue;
 

@@ -9,7 +9,7 @@ using System.Xml.Serialization;
 namespace svrsMDFeRecepcaoEvento
 {
 	[WebServiceBinding(Name = "MDFeRecepcaoEventoSoap", Namespace = "http://www.portalfiscal.inf.br/mdfe/wsdl/MDFeRecepcaoEvento")]
-	public class MDFeRecepcaoEvento : SoapHttpClientProtocol
+	public class MDFeRecepcaoEvento : SefazSoapClient
 	{
 		public mdfeCabecMsg mdfeCabecMsgValue;
 

@@ -9,7 +9,7 @@ using System.Xml.Serialization;
 namespace svrsMDFeRetRecepcao
 {
 	[WebServiceBinding(Name = "MDFeRetRecepcaoSoap", Namespace = "http://www.portalfiscal.inf.br/mdfe/wsdl/MDFeRetRecepcao")]
-	public class MDFeRetRecepcao : SoapHttpClientProtocol
+	public class MDFeRetRecepcao : SefazSoapClient
 	{
 		public mdfeCabecMsg mdfeCabecMsgValue;
 

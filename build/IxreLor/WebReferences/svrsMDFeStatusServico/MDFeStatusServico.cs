@@ -9,7 +9,7 @@ using System.Xml.Serialization;
 namespace svrsMDFeStatusServico
 {
 	[WebServiceBinding(Name = "MDFeStatusServicoSoap", Namespace = "http://www.portalfiscal.inf.br/mdfe/wsdl/MDFeStatusServico")]
-	public class MDFeStatusServico : SoapHttpClientProtocol
+	public class MDFeStatusServico : SefazSoapClient
 	{
 		public mdfeCabecMsg mdfeCabecMsgValue;
 

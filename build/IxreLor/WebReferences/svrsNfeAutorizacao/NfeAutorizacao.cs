@@ -9,7 +9,7 @@ using System.Xml.Serialization;
 namespace svrsNfeAutorizacao
 {
 	[WebServiceBinding(Name = "NfeAutorizacaoSoap", Namespace = "http://www.portalfiscal.inf.br/nfe/wsdl/NfeAutorizacao")]
-	public class NfeAutorizacao : SoapHttpClientProtocol
+	public class NfeAutorizacao : SefazSoapClient
 	{
 		public nfeCabecMsg nfeCabecMsgValue;
 

@@ -9,7 +9,7 @@ using System.Xml.Serialization;
 namespace svrsNfeCancelamento2
 {
 	[WebServiceBinding(Name = "NfeCancelamento2Soap", Namespace = "http://www.portalfiscal.inf.br/nfe/wsdl/NfeCancelamento2")]
-	public class NfeCancelamento2 : SoapHttpClientProtocol
+	public class NfeCancelamento2 : SefazSoapClient
 	{
 		public nfeCabecMsg nfeCabecMsgValue;
 

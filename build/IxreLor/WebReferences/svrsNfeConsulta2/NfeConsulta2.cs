@@ -9,7 +9,7 @@ using System.Xml.Serialization;
 namespace svrsNfeConsulta2
 {
 	[WebServiceBinding(Name = "NfeConsulta2Soap", Namespace = "http://www.portalfiscal.inf.br/nfe/wsdl/NfeConsulta2")]
-	public class NfeConsulta2 : SoapHttpClientProtocol
+	public class NfeConsulta2 : SefazSoapClient
 	{
 		public nfeCabecMsg nfeCabecMsgValue;
 

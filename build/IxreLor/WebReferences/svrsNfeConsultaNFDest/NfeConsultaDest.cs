@@ -9,7 +9,7 @@ using System.Xml.Serialization;
 namespace svrsNfeConsultaNFDest
 {
 	[WebServiceBinding(Name = "NfeConsultaDestSoap", Namespace = "http://www.portalfiscal.inf.br/nfe/wsdl/NfeConsultaDest")]
-	public class NfeConsultaDest : SoapHttpClientProtocol
+	public class NfeConsultaDest : SefazSoapClient
 	{
 		public nfeCabecMsg nfeCabecMsgValue;
 

@@ -9,7 +9,7 @@ using System.Xml.Serialization;
 namespace svrsNfeInutilizacao2
 {
 	[WebServiceBinding(Name = "NfeInutilizacao2Soap", Namespace = "http://www.portalfiscal.inf.br/nfe/wsdl/NfeInutilizacao2")]
-	public class NfeInutilizacao2 : SoapHttpClientProtocol
+	public class NfeInutilizacao2 : SefazSoapClient
 	{
 		public nfeCabecMsg nfeCabecMsgValue;
 

@@ -9,7 +9,7 @@ using System.Xml.Serialization;
 namespace svrsNfeRecepcao2
 {
 	[WebServiceBinding(Name = "NfeRecepcao2Soap", Namespace = "http://www.portalfiscal.inf.br/nfe/wsdl/NfeRecepcao2")]
-	public class NfeRecepcao2 : SoapHttpClientProtocol
+	public class NfeRecepcao2 : SefazSoapClient
 	{
 		public nfeCabecMsg nfeCabecMsgValue;
 

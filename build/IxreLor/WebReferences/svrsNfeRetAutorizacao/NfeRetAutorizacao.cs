@@ -9,7 +9,7 @@ using System.Xml.Serialization;
 namespace svrsNfeRetAutorizacao
 {
 	[WebServiceBinding(Name = "NfeRetAutorizacaoSoap", Namespace = "http://www.portalfiscal.inf.br/nfe/wsdl/NfeRetAutorizacao")]
-	public class NfeRetAutorizacao : SoapHttpClientProtocol
+	public class NfeRetAutorizacao : SefazSoapClient
 	{
 		public nfeCabecMsg nfeCabecMsgValue;
 

@@ -9,7 +9,7 @@ using System.Xml.Serialization;
 namespace svrsNfeRetRecepcao2
 {
 	[WebServiceBinding(Name = "NfeRetRecepcao2Soap", Namespace = "http://www.portalfiscal.inf.br/nfe/wsdl/NfeRetRecepcao2")]
-	public class NfeRetRecepcao2 : SoapHttpClientProtocol
+	public class NfeRetRecepcao2 : SefazSoapClient
 	{
 		public nfeCabecMsg nfeCabecMsgValue;
 

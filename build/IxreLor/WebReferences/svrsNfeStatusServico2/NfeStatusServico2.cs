@@ -9,7 +9,7 @@ using System.Xml.Serialization;
 namespace svrsNfeStatusServico2
 {
 	[WebServiceBinding(Name = "NfeStatusServico2Soap", Namespace = "http://www.portalfiscal.inf.br/nfe/wsdl/NfeStatusServico2")]
-	public class NfeStatusServico2 : SoapHttpClientProtocol
+	public class NfeStatusServico2 : SefazSoapClient
 	{
 		public nfeCabecMsg nfeCabecMsgValue;
 

@@ -9,7 +9,7 @@ using System.Xml.Serialization;
 namespace svrsRecepcaoEvento
 {
 	[WebServiceBinding(Name = "RecepcaoEventoSoap", Namespace = "http://www.portalfiscal.inf.br/nfe/wsdl/RecepcaoEvento")]
-	public class RecepcaoEvento : SoapHttpClientProtocol
+	public class RecepcaoEvento : SefazSoapClient
 	{
 		public nfeCabecMsg nfeCabecMsgValue;
 
