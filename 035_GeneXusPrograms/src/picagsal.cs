@@ -1,6 +1,7 @@
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using ADO = GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using System;
@@ -364,11 +365,11 @@ namespace GeneXus.Programs
 		public ICursor[] getCursors()
 		{
 			cursorDefinitions();
-			return new ADO.Cursor[3]
+			return new Cursor[3]
 			{
-				new ADO.ForEachCursor(def[0]),
-				new ADO.UpdateCursor(def[1]),
-				new ADO.UpdateCursor(def[2])
+				new ForEachCursor(def[0]),
+				new UpdateCursor(def[1]),
+				new UpdateCursor(def[2])
 			};
 		}
 

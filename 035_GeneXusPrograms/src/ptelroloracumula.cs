@@ -309,9 +309,9 @@ namespace GeneXus.Programs
 			cursorDefinitions();
 			// The array position is the cursor number passed to pr_default.execute: 0 insert, 1
 			// select, 2 update.
-			return new GeneXus.Data.NTier.ADO.Cursor[] {new GeneXus.Data.NTier.ADO.UpdateCursor(def[0])
-				, new GeneXus.Data.NTier.ADO.ForEachCursor(def[1])
-				, new GeneXus.Data.NTier.ADO.UpdateCursor(def[2])
+			return new Cursor[] {new UpdateCursor(def[0])
+				, new ForEachCursor(def[1])
+				, new UpdateCursor(def[2])
 			 };
 		}
 

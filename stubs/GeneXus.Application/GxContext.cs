@@ -35,6 +35,22 @@ namespace GeneXus.Application
 			store.Close();
 		}
 
+		private readonly GeneXus.Utils.LocalUtil local = new GeneXus.Utils.LocalUtil();
+
+		public GeneXus.Utils.LocalUtil localUtil { get { return local; } }
+
+		// A procedure submitted to run in the background starts from its caller's theme.
+		public void SetSubmitInitialConfig(IGxContext context)
+		{
+			theme = context.GetTheme();
+		}
+
+		// The runtime's message texts are not here: a message is known by its id.
+		public string GetMessage(string id, string language)
+		{
+			return id;
+		}
+
 		public void msgStatus(string message)
 		{
 			com.genexus.ui.GXWorkpanel panel = com.genexus.ui.GXWorkpanel.Active;

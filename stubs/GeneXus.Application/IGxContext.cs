@@ -12,6 +12,9 @@ namespace GeneXus.Application
 		string GetPhysicalPath();
 		void CloseConnections();
 		void msgStatus(string message);
+		GeneXus.Utils.LocalUtil localUtil { get; }
+		void SetSubmitInitialConfig(IGxContext context);
+		string GetMessage(string id, string language);
 		GeneXus.Data.IGxDataStore GetDataStore(string name);
 		void CommitDataStores(string name);
 		void RollbackDataStores(string name);

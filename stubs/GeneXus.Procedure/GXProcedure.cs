@@ -5,6 +5,8 @@ namespace GeneXus.Procedure
 	{
 		protected GeneXus.Printer.IReportHandler reportHandler;
 		protected string Gx_out = "";
+		protected GeneXus.Application.IGxContext context;
+		protected bool IsMain;
 
 		public abstract void initialize();
 
@@ -14,6 +16,18 @@ namespace GeneXus.Procedure
 
 		protected virtual void waitPrinterEnd()
 		{
+		}
+
+		public virtual int getOutputType()
+		{
+			return 0;
+		}
+
+		// A procedure that runs as the process's main program ends the process when it is done.
+		protected void exitApplication()
+		{
+			if (IsMain)
+				System.Environment.Exit(0);
 		}
 
 		public GeneXus.Printer.IReportHandler getPrinter()

@@ -58,9 +58,9 @@ namespace GeneXus.Utils
 			return name.ToLowerInvariant();
 		}
 
-		public static int FileExists(string path)
+		public static short FileExists(string path)
 		{
-			return File.Exists(MapPath(path)) ? 1 : 0;
+			return (short)(File.Exists(MapPath(path)) ? 1 : 0);
 		}
 	}
 }

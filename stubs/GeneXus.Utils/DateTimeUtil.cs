@@ -1,0 +1,25 @@
+// Stand-in for the runtime's date functions. The server's clock is this machine's: the database
+// (SQLite) runs in the same process.
+using System;
+
+namespace GeneXus.Utils
+{
+	public class DateTimeUtil
+	{
+		public static DateTime ServerNow(GeneXus.Application.IGxContext context, string dataStore)
+		{
+			DateTime now = DateTime.Now;
+			return new DateTime(now.Year, now.Month, now.Day, now.Hour, now.Minute, now.Second);
+		}
+
+		public static DateTime ServerDate(GeneXus.Application.IGxContext context, string dataStore)
+		{
+			return DateTime.Today;
+		}
+
+		public static DateTime ResetTime(DateTime d)
+		{
+			return d.Date;
+		}
+	}
+}
