@@ -53,9 +53,11 @@ namespace GeneXus.Data.NTier
 			return cursors[cursor].Status;
 		}
 
+		// The code hands the constraint values as the first element, their types as the second;
+		// the helper's getDynamicStatement reads the values by position.
 		public void dynParam(int cursor, object[] constraints)
 		{
-			dynConstraints[cursor] = constraints;
+			dynConstraints[cursor] = constraints.Length > 0 && constraints[0] is object[] ? (object[])constraints[0] : constraints;
 		}
 	}
 }

@@ -8,6 +8,10 @@ namespace GeneXus.Utils
 {
 	public class LocalUtil
 	{
+		private readonly Messages messages = new Messages();
+
+		public Messages getMessages() { return messages; }
+
 		public DateTime CToT(string text, int dateFormat)
 		{
 			string[] orders = { "yyyy/MM/dd", "MM/dd/yyyy", "dd/MM/yyyy" };

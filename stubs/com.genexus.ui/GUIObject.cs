@@ -29,7 +29,9 @@ namespace com.genexus.ui
 			if (foreground >= 0 && foreground < 0x1000000) c.ForeColor = UIFactory.ToColor(foreground);
 			if (font != null) c.Font = font.Font;
 			c.Enabled = enabled;
-			panel.Add(c, true);
+			// A grid column's variable has no panel: the grid draws its values.
+			if (panel != null)
+				panel.Add(c, true);
 		}
 
 		public GXComponent getGXComponent() { return component; }

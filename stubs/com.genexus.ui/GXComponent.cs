@@ -14,6 +14,27 @@ namespace com.genexus.ui
 			GetControl().Tag = id;
 		}
 
+		// A grid row writes its values into the column's component and reads them back.
+		public void setValue(string value) { setValueObject(value); }
+		public void setValue(short value) { setValueObject(value); }
+		public void setValue(int value) { setValueObject(value); }
+		public void setValue(long value) { setValueObject(value); }
+		public void setValue(decimal value) { setValueObject(value); }
+		public void setValue(java.math.BigDecimal value) { setValueObject(value.ToDecimal()); }
+		public void setValue(System.DateTime value) { setValueObject(value); }
+
+		public string getStringValue() { return System.Convert.ToString(getValueObject(), System.Globalization.CultureInfo.InvariantCulture) ?? ""; }
+		public short getShortValue() { return (short)getDecimal(); }
+		public int getIntValue() { return (int)getDecimal(); }
+		public long getLongValue() { return (long)getDecimal(); }
+		public java.math.BigDecimal getDecimalValue() { return new java.math.BigDecimal(getDecimal()); }
+
+		private decimal getDecimal()
+		{
+			decimal d;
+			return decimal.TryParse(getStringValue().Trim(), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out d) ? d : 0;
+		}
+
 		public void setEnabled(bool enabled) { GetControl().Enabled = enabled; }
 		public bool isEnabled() { return GetControl().Enabled; }
 		public void setVisible(bool visible) { GetControl().Visible = visible; }

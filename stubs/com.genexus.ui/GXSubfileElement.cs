@@ -5,5 +5,12 @@ namespace com.genexus.ui
 	public abstract class GXSubfileElement
 	{
 		public abstract void setColumn(GXComponent column, int index);
+
+		public virtual void clear() { }
+		public virtual bool isEmpty() { return false; }
+		public virtual int compareTo(GXSubfileElement element, int column) { return 0; }
+		public virtual string getColumn(int field) { return ""; }
+		public virtual void setField(int i, GXComponent value) { }
+		public virtual void setField(int i, GXSubfileElement element) { }
 	}
 }

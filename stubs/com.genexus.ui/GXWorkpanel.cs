@@ -180,6 +180,13 @@ namespace com.genexus.ui
 		}
 
 		private readonly List<GXPanel> panels = new List<GXPanel>();
+		private readonly List<GXSubfile> subfiles = new List<GXSubfile>();
+
+		// The grid places itself on its panel; the work panel keeps the list of its grids.
+		public void addSubfile(GXSubfile subfile)
+		{
+			subfiles.Add(subfile);
+		}
 
 		internal void AddPanel(GXPanel panel)
 		{
@@ -347,6 +354,15 @@ namespace com.genexus.ui
 		public void setIForeground(int color)
 		{
 			if (frame != null) frame.ForeColor = com.genexus.uifactory.UIFactory.ToColor(color);
+		}
+
+		protected readonly GeneXus.Utils.LocalUtil localUtil = new GeneXus.Utils.LocalUtil();
+
+		public object getIPanel() { return frame; }
+
+		public void setCaption(string caption)
+		{
+			if (frame != null) frame.Text = caption;
 		}
 
 		public void showHelp()

@@ -84,6 +84,19 @@ namespace com.genexus.uifactory
 			return b;
 		}
 
+		public static IGXButton getGXButton(GXPanel panel, string caption, int x, int y, int width, int height, IFont font)
+		{
+			IGXButton b = new IGXButton(panel, x, y, width, height, caption);
+			return b;
+		}
+
+		// A panel's window is gone once it is closed and disposed.
+		public static bool isDisposed(object panel)
+		{
+			System.Windows.Forms.Control c = panel as System.Windows.Forms.Control;
+			return c == null || c.IsDisposed;
+		}
+
 		public static IGXRectangle getGXRectangle(GXPanel panel, int borderWidth, int x, int y, int width, int height, int background, int foreground, int style)
 		{
 			return new IGXRectangle(panel, borderWidth, x, y, width, height, background, foreground);

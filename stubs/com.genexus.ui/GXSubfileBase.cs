@@ -1,0 +1,19 @@
+// Stand-in for the runtime's grid as the panel code reaches it: its rows, the current row, and
+// the listeners that carry clicks, keys and focus to the panel.
+namespace com.genexus.ui
+{
+	public abstract class GXSubfileBase : IFocusableControl
+	{
+		public abstract System.Windows.Forms.Control GetControl();
+		public abstract int getSize();
+		public abstract void addElement(GXSubfileElement element);
+		public abstract bool inValidElement();
+		public abstract GXSubfileElement getCurrentElement();
+		public abstract GXSubfileElement getSelectedElement();
+		public abstract bool isEventSource(object source);
+		public abstract void addActionListener(object listener);
+		public abstract void addFocusListener(object listener);
+		public abstract void addItemListener(object listener);
+		public abstract void setSortOnClick(bool sort);
+	}
+}
