@@ -1,2 +1,22 @@
 -- The tables the programs' jobs use, in their plainest form: columns named as the code names
 -- them. A new database file (setting GX_DB) is made from this file. Each part adds its tables.
+-- part 022: dest
+CREATE TABLE IF NOT EXISTS dest (destcod INTEGER PRIMARY KEY, destnome TEXT, destfan TEXT, destAPcom TEXT, destRPL INTEGER, destPar40 INTEGER, destAtivo01 INTEGER, destpar51 INTEGER);
+-- part 022: dser
+CREATE TABLE IF NOT EXISTS dser (dserEst INTEGER, dserpar TEXT, dsernome TEXT, dserserial INTEGER, dserdtalt DATETIME, dserusr INTEGER, dserpar1 INTEGER, dserpar2 INTEGER, dserpar3 INTEGER, dserpar4 TEXT, dserHis TEXT, PRIMARY KEY (dserEst, dserpar));
+-- part 022: gpLan
+CREATE TABLE IF NOT EXISTS gpLan (destcod INTEGER, gpLnrCx INTEGER, gpLdrep INTEGER, gpLdata DATETIME, gpLdtAbre DATETIME, gpLdtFecha DATETIME, gpLcaixaD INTEGER, gpLfech TEXT, gpLsdIni NUMERIC, gpLobs TEXT, gpLTrCHres NUMERIC, gpLTrDNres NUMERIC, gpLVVres NUMERIC, gpLttGpro NUMERIC, gpLTurno TEXT, gpLpdv INTEGER, gpLvarCB NUMERIC, gpLvarPRO NUMERIC, gpLusr INTEGER, gpLdtalt DATETIME, PRIMARY KEY (destcod, gpLnrCx));
+-- part 022: gpLanLA
+CREATE TABLE IF NOT EXISTS gpLanLA (destcod INTEGER, gpLnrCx INTEGER, gpLAfrentista INTEGER, gpLAdoc TEXT, gpLAvrON NUMERIC, gpLAvr NUMERIC, gpLAvrGNV NUMERIC, gpLAvrSangria NUMERIC, gpLAvrSangriaGNV NUMERIC, gpLAfecha INTEGER, gpLApar1 INTEGER, gpLApar2 INTEGER, gpLApar3 TEXT, gplApar4 DATETIME, gpLApar5 INTEGER, PRIMARY KEY (destcod, gpLnrCx, gpLAfrentista, gpLAdoc));
+-- part 022: dusr
+CREATE TABLE IF NOT EXISTS dusr (dusrcod INTEGER PRIMARY KEY, dusrnome TEXT, dusrCaixa INTEGER, dusrLocal INTEGER, dusrRepB INTEGER, dusrPdescto NUMERIC, dusrTELMEREL INTEGER, dusrPDV INTEGER);
+-- part 022: telmerel
+CREATE TABLE IF NOT EXISTS telmerel (mtabcod INTEGER PRIMARY KEY, mtabBase INTEGER);
+-- part 022: cacx
+CREATE TABLE IF NOT EXISTS cacx (cacaixa INTEGER PRIMARY KEY, caTipo INTEGER, canome TEXT, caDestcod INTEGER, caccontabil TEXT);
+-- part 022: calan
+CREATE TABLE IF NOT EXISTS calan (destcod INTEGER, catrans INTEGER, caldoc INTEGER, calser TEXT, caltabRP INTEGER, calclifor INTEGER, cacaixa INTEGER, calcaixaD INTEGER, caldtlan DATETIME, caldoctipo TEXT, dcccod INTEGER, dccdepto INTEGER, calvrlan NUMERIC, calcontad TEXT, calcontac TEXT, callan05 INTEGER, calhis1 TEXT, caldtalt DATETIME, calusr INTEGER, calSeq INTEGER, calnrCH INTEGER, PRIMARY KEY (destcod, catrans, caldoc, calser, caltabRP, calclifor));
+-- part 022: casal
+CREATE TABLE IF NOT EXISTS casal (cacaixa INTEGER, casdata DATETIME, caslan05 INTEGER, cassaldo NUMERIC, cassaldo5 NUMERIC, PRIMARY KEY (cacaixa, casdata, caslan05));
+-- part 022: gobj
+CREATE TABLE IF NOT EXISTS gobj (gobjCod TEXT PRIMARY KEY, gobjmodo INTEGER, gobjobs2 TEXT, gobjHis2 TEXT, gobjVr1 INTEGER, gobjdtalt DATETIME, gobjusr INTEGER, gobjobs TEXT, gobjRPL INTEGER, gobjpar1 INTEGER, gobjpar2 INTEGER, gobjpar3 INTEGER, gobjpar4 TEXT, gobjpar5 TEXT, gobjHis1 TEXT, gobjVr2 INTEGER, gobjModulo TEXT, gobjKeyMsia TEXT, gobjPar60 INTEGER, gobjPar61 INTEGER, gobjPar62 INTEGER, gobjPar63 INTEGER);
