@@ -131,7 +131,7 @@ namespace GeneXus.Programs {
                   ((decimal[]) buf[3])[0] = rslt.getDecimal(4) ;
                   ((decimal[]) buf[4])[0] = rslt.getDecimal(5) ;
                   ((decimal[]) buf[5])[0] = rslt.getDecimal(6) ;
-                  ((String[]) buf[6])[0] = rslt.getString(7, 3) ;
+                  ((String[]) buf[6])[0] = rslt.getString(7, 2) ;
                   ((int[]) buf[7])[0] = rslt.getInt(8) ;
                   return;
          }

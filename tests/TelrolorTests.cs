@@ -44,6 +44,11 @@ namespace Tests
 			}
 		}
 
+		private static decimal Number(IGxContext context, string sql, params object[] values)
+		{
+			return Convert.ToDecimal(Scalar(context, sql, values));
+		}
+
 		private static ModelContext Model()
 		{
 			return new ModelContext(typeof(TelrolorTests));
@@ -84,6 +89,95 @@ namespace Tests
 				Assert.Equal(1L, Scalar(db, "SELECT dserserial FROM dser WHERE dserEst = 3 AND dserpar = 'CAIXA-PDV2'"));
 				Assert.Equal("N", Scalar(db, "SELECT gpLfech FROM gpLan WHERE destcod = 83 AND gpLnrCx = 1"));
 				Assert.Equal(2L, Scalar(db, "SELECT gpLpdv FROM gpLan WHERE destcod = 83 AND gpLnrCx = 1"));
+			}
+		}
+
+		[Fact]
+		public void WithdrawalsAreTypedAddedToAndTheRegisterClosed()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO gpLan (destcod, gpLnrCx, gpLfech, gpLdtFecha) VALUES (83, 5, 'N', '0001-01-01 00:00:00')");
+				Assert.Equal(1, Digita(db, 83, 5, 11, "DN", 100m, 0, 0));
+				Assert.Equal(1, Digita(db, 83, 5, 11, "DN", 30m, 1, 0));
+				Assert.Equal(130m, Number(db, "SELECT gpLAvrSangria FROM gpLanLA WHERE destcod = 83 AND gpLnrCx = 5 AND gpLAdoc = 'DN'"));
+				Assert.Equal(1, Digita(db, 83, 5, 0, "", 0m, 0, 9));
+				Assert.Contains("Confirma o fechamento deste caixa?  Não serão permitidas alterações posteriores!", s.Messages);
+				Assert.Equal("P", Scalar(db, "SELECT gpLfech FROM gpLan WHERE destcod = 83 AND gpLnrCx = 5"));
+				Assert.Equal(1L, Scalar(db, "SELECT gpLAfecha FROM gpLanLA WHERE destcod = 83 AND gpLnrCx = 5"));
+				Assert.Equal(0, Digita(db, 83, 5, 11, "DN", 10m, 1, 0));
+				Assert.Equal(130m, Number(db, "SELECT gpLAvrSangria FROM gpLanLA WHERE destcod = 83 AND gpLnrCx = 5 AND gpLAdoc = 'DN'"));
+			}
+		}
+
+		[Fact]
+		public void SubtractingMoreThanTheWithdrawalLeavesZero()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Digita(db, 83, 5, 11, "CH", 50m, 0, 0);
+				Digita(db, 83, 5, 11, "CH", 80m, 2, 0);
+				Assert.Equal(0m, Number(db, "SELECT gpLAvr FROM gpLanLA WHERE destcod = 83 AND gpLnrCx = 5 AND gpLAdoc = 'CH'"));
+			}
+		}
+
+		[Fact]
+		public void ClosingAShiftPostsEachWithdrawalToTheCashBookAndMarksItClosed()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				int caixaPDV = 0;
+				Open(db, 3, 7, 2, ref caixaPDV, day);
+				Sql(db, "INSERT INTO gpLanLA (destcod, gpLnrCx, gpLAfrentista, gpLAdoc, gpLAvr, gpLAvrON, gpLAfecha) VALUES (83, @p0, 11, 'DN', 250.5, 250.5, 1)", caixaPDV);
+				Close(db, 3, 7, caixaPDV, day);
+				Assert.Equal(new[] { "Fechamento de Caixa realizado!!!" }, s.Messages);
+				Assert.Equal("S", Scalar(db, "SELECT gpLfech FROM gpLan WHERE destcod = 83 AND gpLnrCx = @p0", caixaPDV));
+				Assert.Equal(250.5m, Number(db, "SELECT calvrlan FROM calan WHERE destcod = 3 AND catrans = 216 AND caldoctipo = 'DN'"));
+			}
+		}
+
+		[Fact]
+		public void AnUnfinishedWithdrawalStopsTheClosing()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				int caixaPDV = 0;
+				Open(db, 3, 7, 2, ref caixaPDV, day);
+				Sql(db, "INSERT INTO gpLanLA (destcod, gpLnrCx, gpLAfrentista, gpLAdoc, gpLAvr, gpLAvrON, gpLAfecha) VALUES (83, @p0, 11, 'DN', 10, 10, 0)", caixaPDV);
+				Close(db, 3, 7, caixaPDV, day);
+				Assert.Equal(new[] { "A sangria do caixa ainda não foi finalizada. Fechamento de caixa não realizado!!!" }, s.Messages);
+				Assert.Equal("N", Scalar(db, "SELECT gpLfech FROM gpLan WHERE destcod = 83 AND gpLnrCx = @p0", caixaPDV));
+				Assert.Equal(0L, Scalar(db, "SELECT count(*) FROM calan"));
+			}
+		}
+
+		[Fact]
+		public void PickListShowsTheRegistersWithdrawalsAndReturnsTheChosenOne()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO gpLanLA (destcod, gpLnrCx, gpLAfrentista, gpLAdoc, gpLAvr, gpLAvrON, gpLAvrSangria, gpLAvrGNV) VALUES (83, 5, 11, 'DN', 100, 90, 100, 0)");
+				Sql(db, "INSERT INTO gpLanLA (destcod, gpLnrCx, gpLAfrentista, gpLAdoc, gpLAvr, gpLAvrON, gpLAvrSangria, gpLAvrGNV) VALUES (83, 5, 12, 'CH', 40, 40, 40, 0)");
+				Sql(db, "INSERT INTO gpLanLA (destcod, gpLnrCx, gpLAfrentista, gpLAdoc, gpLAvr, gpLAvrON, gpLAvrSangria, gpLAvrGNV) VALUES (83, 6, 13, 'DN', 1, 1, 1, 0)");
+				int frentista = 0;
+				string doc = "";
+				s.Run(() => new gx0e52w(db, -1, Model()).execute(83, 5, out frentista, out doc), p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGrid1");
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+					Assert.Equal(2, view.Rows.Count);
+					Assert.Equal("11", view.Rows[0].Cells[0].Value);
+					Assert.Equal("CH", view.Rows[1].Cells[1].Value);
+					view.CurrentCell = view.Rows[1].Cells[0];
+					p.DispatchAction(grid);
+				});
+				Assert.Equal(12, frentista);
+				Assert.Equal("CH", doc);
 			}
 		}
 	}

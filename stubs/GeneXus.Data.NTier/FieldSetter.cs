@@ -39,7 +39,9 @@ namespace GeneXus.Data.NTier
 		public void SetParameter(int i, decimal value) { Bind(i, (double)value); }
 		public void SetParameter(int i, double value) { Bind(i, value); }
 		public void SetParameter(int i, bool value) { Bind(i, value ? 1 : 0); }
-		public void SetParameter(int i, string value) { Bind(i, value ?? ""); }
+		// SQL Server pads Char values and ignores trailing blanks when it compares them; SQLite
+		// compares exactly, so a text value goes in without its trailing blanks.
+		public void SetParameter(int i, string value) { Bind(i, (value ?? "").TrimEnd(' ')); }
 		public void SetParameter(int i, DateTime value) { Bind(i, DateText(value.Date)); }
 		public void SetParameterDatetime(int i, DateTime value) { Bind(i, DateText(value)); }
 		public void SetParameterDatetime(int i, DateTime value, bool hasMilliseconds) { Bind(i, DateText(value)); }
