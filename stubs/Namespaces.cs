@@ -7,3 +7,5 @@ namespace GeneXus.Resources { internal class NamespaceMarker { } }
 namespace GeneXus.Database { internal class NamespaceMarker { } }
 namespace GeneXus.Data.ADO { internal class NamespaceMarker { } }
 namespace GeneXus.Graphics { internal class NamespaceMarker { } }
+namespace GeneXus.WebControls { internal class NamespaceMarker { } }
+namespace GeneXus.Webpanels { internal class NamespaceMarker { } }

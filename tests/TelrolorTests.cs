@@ -180,5 +180,53 @@ namespace Tests
 				Assert.Equal("CH", doc);
 			}
 		}
+
+		// The start asks for user and password (wsenhaa), scrambles the password (psenhac) and
+		// checks it against the user's row (psenhat).
+		private static string Scrambled(IGxContext context, string senha)
+		{
+			new psenhac(context, -1, Model()).execute(ref senha);
+			return senha;
+		}
+
+		private static short Login(IGxContext context, ref short usr, string senha, out string nome)
+		{
+			short ok01 = 0;
+			nome = "";
+			string scrambled = Scrambled(context, senha);
+			new psenhat(context, -1, Model()).execute(ref usr, ref scrambled, ref nome, ref ok01);
+			return ok01;
+		}
+
+		[Fact]
+		public void LoginAcceptsTheStoredPasswordAndRefusesAnother()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dusr (dusrcod, dusrnome, dusrsenha, dusrstabl, dusrConect01) VALUES (7, 'CAIXA SETE', @p0, 'A', 0)", Scrambled(db, "abc123"));
+				short usr = 7;
+				string nome;
+				Assert.Equal(1, Login(db, ref usr, "abc123", out nome));
+				Assert.Equal("CAIXA SETE", nome.Trim());
+				Assert.Equal(0, Login(db, ref usr, "abd123", out nome));
+				Assert.Equal(new[] { "Senha Inválida - Acesso Negado!" }, s.Messages);
+				Assert.Equal(0, usr);
+			}
+		}
+
+		[Fact]
+		public void ABlockedUserIsRefusedWithTheRightPassword()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dusr (dusrcod, dusrnome, dusrsenha, dusrstabl, dusrConect01) VALUES (7, 'CAIXA SETE', @p0, 'B', 0)", Scrambled(db, "abc123"));
+				short usr = 7;
+				string nome;
+				Assert.Equal(0, Login(db, ref usr, "abc123", out nome));
+				Assert.Equal("Bloqueado ...", nome);
+			}
+		}
 	}
 }

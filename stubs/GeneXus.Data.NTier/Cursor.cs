@@ -42,10 +42,16 @@ namespace GeneXus.Data.NTier
 				object flag = skip != null && i < skip.Length ? skip.GetValue(i) : null;
 				if (skip != null) all.Add(flag);
 				if (flag == null || Convert.ToInt32(flag) == 0)
-					names.Add((string)((object[])def.Parameters[i])[0]);
+					names.Add(def.Parameters[i] is ParDef ? "@" + ((ParDef)def.Parameters[i]).Name : (string)((object[])def.Parameters[i])[0]);
 			}
 			all.AddRange(parms ?? new object[0]);
 			GxDataStore store = provider.Store;
+			// The newer helpers mark their parameters with "?", in the order of their definitions.
+			if (def.Parameters.Length > 0 && def.Parameters[0] is ParDef)
+			{
+				int next = 0;
+				sql = System.Text.RegularExpressions.Regex.Replace(sql, @"\?(?=(?:[^']*'[^']*')*[^']*$)", m => next < names.Count ? names[next++] : m.Value);
+			}
 			SqliteCommand cmd = new SqliteCommand(SqlDialect.ToSqlite(sql), store.Connection);
 			if (IsChange)
 				cmd.Transaction = store.Transaction;

@@ -13,12 +13,23 @@ namespace GeneXus.Data.NTier
 			return "DEFAULT";
 		}
 
+		protected const int GX_NOMASK = GxErrorMask.GX_NOMASK;
+
+		// The newer helpers read their results with a null flag for each column.
 		public virtual void getResults(int cursor, IFieldGetter rslt, object[] buf)
 		{
+			System.Reflection.MethodInfo withNulls = GetType().GetMethod("getResults", new[] { typeof(int), typeof(IFieldGetter), typeof(object[]), typeof(bool[]) });
+			if (withNulls != null)
+				withNulls.Invoke(this, new object[] { cursor, rslt, buf, new bool[buf.Length] });
 		}
 
+		// The newer helpers have no setParameters: their parameters are bound in order, each as
+		// the value's own type.
 		public virtual void setParameters(int cursor, IFieldSetter stmt, object[] parms)
 		{
+			FieldSetter setter = stmt as FieldSetter;
+			for (int i = 0; setter != null && i < parms.Length; i++)
+				setter.SetParameterObject(i + 1, parms[i]);
 		}
 	}
 }

@@ -45,6 +45,15 @@ namespace GeneXus.Data.NTier
 		public void SetParameter(int i, DateTime value) { Bind(i, DateText(value.Date)); }
 		public void SetParameterDatetime(int i, DateTime value) { Bind(i, DateText(value)); }
 		public void SetParameterDatetime(int i, DateTime value, bool hasMilliseconds) { Bind(i, DateText(value)); }
+		public void SetParameterObject(int i, object value)
+		{
+			if (value is string) SetParameter(i, (string)value);
+			else if (value is DateTime) SetParameterDatetime(i, (DateTime)value);
+			else if (value is decimal) SetParameter(i, (decimal)value);
+			else if (value is bool) SetParameter(i, (bool)value);
+			else Bind(i, value);
+		}
+
 		public void SetParameterLongVarchar(int i, string value) { Bind(i, value ?? ""); }
 		public void setNull(int i, SqlDbType type) { Bind(i, null); }
 	}

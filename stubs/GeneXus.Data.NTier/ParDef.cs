@@ -1,0 +1,20 @@
+// Stand-in for the runtime's parameter definition of the newer helpers, whose SQL marks
+// parameters with "?" in the order of these definitions and binds them without setParameters.
+namespace GeneXus.Data.NTier
+{
+	public class ParDef
+	{
+		public readonly string Name;
+		public readonly GXType Type;
+		public readonly int Length;
+		public readonly int Decimals;
+
+		public ParDef(string name, GXType type, int length, int decimals)
+		{
+			Name = name;
+			Type = type;
+			Length = length;
+			Decimals = decimals;
+		}
+	}
+}
