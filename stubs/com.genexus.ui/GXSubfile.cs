@@ -39,7 +39,11 @@ namespace com.genexus.ui
 			grid.MultiSelect = false;
 			grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
 			grid.SetBounds(x, y, width, height);
-			grid.RowTemplate.Height = rowHeight;
+			// Mono draws no text in a row lower than its font and the cell's margins, so a row is
+			// made at least that high.
+			grid.DefaultCellStyle.Padding = Padding.Empty;
+			int fontHeight = cols.Length == 0 ? grid.Font.Height : cols.Max(c => c.getPairComponent().GetControl().Font.Height);
+			grid.RowTemplate.Height = System.Math.Max(rowHeight, fontHeight + 5);
 			foreach (GXColumnDefinition c in cols)
 			{
 				DataGridViewTextBoxColumn column = new DataGridViewTextBoxColumn();
@@ -47,6 +51,7 @@ namespace com.genexus.ui
 				column.Width = c.getWidth();
 				column.Visible = c.isVisible();
 				column.SortMode = DataGridViewColumnSortMode.Programmatic;
+				column.ValueType = typeof(string);
 				grid.Columns.Add(column);
 			}
 			grid.CurrentCellChanged += (s, e) => { if (!drawing && grid.CurrentRow != null) current = grid.CurrentRow.Index; };
@@ -151,6 +156,7 @@ namespace com.genexus.ui
 				cell.Value = pair.getGXComponent().getStringValue();
 				cell.Style.ForeColor = pair.GetControl().ForeColor;
 				cell.Style.BackColor = pair.GetControl().BackColor;
+				cell.Style.Font = pair.GetControl().Font;
 				cell.Style.Alignment = pair.GetControl() is TextBox && ((TextBox)pair.GetControl()).TextAlign == HorizontalAlignment.Right ? DataGridViewContentAlignment.MiddleRight : DataGridViewContentAlignment.MiddleLeft;
 			}
 		}
