@@ -156,6 +156,23 @@ namespace Tests
 		}
 
 		[Fact]
+		public void ADeclinedSurplusLeavesTheShiftOpenAndPostsNothing()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				int caixaPDV = 0;
+				Open(db, 3, 7, 2, ref caixaPDV, day);
+				Sql(db, "INSERT INTO gpLanLA (destcod, gpLnrCx, gpLAfrentista, gpLAdoc, gpLAvr, gpLAvrON, gpLAfecha) VALUES (83, @p0, 11, 'DN', 1000, 980, 1)", caixaPDV);
+				s.ConfirmAnswer = false;
+				Close(db, 3, 7, caixaPDV, day);
+				Assert.Equal(new[] { "Será gerada uma SOBRA DE CAIXA no valor de R$ 20.00 . Confirma o Fechamento do Caixa ?", "Operação Cancelada !!!" }, s.Messages);
+				Assert.Equal("N", Scalar(db, "SELECT gpLfech FROM gpLan WHERE destcod = 83 AND gpLnrCx = @p0", caixaPDV));
+				Assert.Equal(0L, Scalar(db, "SELECT count(*) FROM calan"));
+			}
+		}
+
+		[Fact]
 		public void PickListShowsTheRegistersWithdrawalsAndReturnsTheChosenOne()
 		{
 			using (Screen s = new Screen())
