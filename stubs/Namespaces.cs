@@ -104,3 +104,6 @@ namespace GeneXus.Drawing { internal class NamespaceMarker { } }
 namespace GeneXus.Forms.Common { internal class NamespaceMarker { } }
 namespace GeneXus.Grid { internal class NamespaceMarker { } }
 namespace GeneXus.Hammod { internal class NamespaceMarker { } }
+namespace com.genexus.db { internal class NamespaceMarker { } }
+namespace GeneXus.Database { internal class NamespaceMarker { } }
+namespace GeneXus.Webpanels { internal class NamespaceMarker { } }

@@ -1,6 +1,7 @@
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using ADO = GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using System;

@@ -1,4 +1,5 @@
-// Stand-in for the runtime's cursor parameter definition: name, type, length and decimals.
+// Stand-in for the runtime's parameter definition of the newer helpers, whose SQL marks
+// parameters with "?" in the order of these definitions and binds them without setParameters.
 namespace GeneXus.Data.NTier
 {
 	public class ParDef

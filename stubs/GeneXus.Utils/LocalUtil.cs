@@ -11,6 +11,10 @@ namespace GeneXus.Utils
 {
 	public class LocalUtil
 	{
+		private readonly Messages messages = new Messages();
+
+		public Messages getMessages() { return messages; }
+
 		public string Format(string value, string picture)
 		{
 			value = value ?? "";

@@ -1,5 +1,5 @@
 // Stand-in for the runtime's stored-procedure cursor: its statement runs as a change.
-namespace GeneXus.Data.NTier
+namespace GeneXus.Data.NTier.ADO
 {
 	public class CallCursor : GeneXus.Data.NTier.ADO.UpdateCursor
 	{

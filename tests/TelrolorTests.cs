@@ -1,0 +1,249 @@
+// telrolor (part 022): opening and closing a PDV cash shift, the withdrawals typed for it, and
+// the pick-list of those withdrawals, against a database made from schema/schema.sql.
+using System;
+using com.genexus;
+using com.genexus.ui;
+using GeneXus.Application;
+using GeneXus.Programs;
+using Mono.Data.Sqlite;
+using Xunit;
+
+namespace Tests
+{
+	[Collection("screen")]
+	public class TelrolorTests
+	{
+		private readonly DateTime day = new DateTime(2026, 3, 2);
+
+		// The test's own database, made from the schema as the programs make it.
+		private static IGxContext Database(Screen s)
+		{
+			Environment.SetEnvironmentVariable("GX_DB", System.IO.Path.Combine(s.Root, "gx.db"));
+			return new GxContext();
+		}
+
+		private static void Sql(IGxContext context, string sql, params object[] values)
+		{
+			SqliteConnection c = ((GeneXus.Data.NTier.GxDataStore)context.GetDataStore("Default")).Connection;
+			using (SqliteCommand cmd = new SqliteCommand(sql, c))
+			{
+				for (int i = 0; i < values.Length; i++)
+					cmd.Parameters.AddWithValue("@p" + i, values[i]);
+				cmd.ExecuteNonQuery();
+			}
+		}
+
+		private static object Scalar(IGxContext context, string sql, params object[] values)
+		{
+			SqliteConnection c = ((GeneXus.Data.NTier.GxDataStore)context.GetDataStore("Default")).Connection;
+			using (SqliteCommand cmd = new SqliteCommand(sql, c))
+			{
+				for (int i = 0; i < values.Length; i++)
+					cmd.Parameters.AddWithValue("@p" + i, values[i]);
+				return cmd.ExecuteScalar();
+			}
+		}
+
+		private static decimal Number(IGxContext context, string sql, params object[] values)
+		{
+			return Convert.ToDecimal(Scalar(context, sql, values));
+		}
+
+		private static ModelContext Model()
+		{
+			return new ModelContext(typeof(TelrolorTests));
+		}
+
+		private static short Open(IGxContext context, short destcod, short usr, short pdv, ref int caixaPDV, DateTime day)
+		{
+			int rep = 0;
+			short caixa = 1, fecha09 = 0;
+			new ptelrolorabrecaixa(context, -1, Model()).execute(ref destcod, ref usr, ref pdv, ref rep, ref day, ref caixa, ref caixaPDV, ref fecha09);
+			return fecha09;
+		}
+
+		private static void Close(IGxContext context, short destcod, short usr, int caixaPDV, DateTime day)
+		{
+			int rep = 0;
+			short pdv = 3, caixa = 1, fecha09 = 9;
+			new ptelrolorabrecaixa(context, -1, Model()).execute(ref destcod, ref usr, ref pdv, ref rep, ref day, ref caixa, ref caixaPDV, ref fecha09);
+		}
+
+		private static short Digita(IGxContext context, short destcod, int nrCaixa, int frentista, string forma, decimal valor, short operacao, short funcao)
+		{
+			short ok01 = 0;
+			new ptelrolordigita(context, -1, Model()).execute(ref funcao, ref destcod, ref nrCaixa, ref frentista, ref forma, ref valor, ref operacao, ref ok01);
+			return ok01;
+		}
+
+		[Fact]
+		public void OpeningAShiftNumbersItAndRecordsItOpenUnderTheAuxiliaryEstablishment()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				int caixaPDV = 0;
+				Open(db, 3, 7, 2, ref caixaPDV, day);
+				Assert.Equal(1, caixaPDV);
+				Assert.Equal("ESTAB. AUXILIAR 83 - CAIXA-PDV", Scalar(db, "SELECT destnome FROM dest WHERE destcod = 83"));
+				Assert.Equal(1L, Scalar(db, "SELECT dserserial FROM dser WHERE dserEst = 3 AND dserpar = 'CAIXA-PDV2'"));
+				Assert.Equal("N", Scalar(db, "SELECT gpLfech FROM gpLan WHERE destcod = 83 AND gpLnrCx = 1"));
+				Assert.Equal(2L, Scalar(db, "SELECT gpLpdv FROM gpLan WHERE destcod = 83 AND gpLnrCx = 1"));
+			}
+		}
+
+		[Fact]
+		public void WithdrawalsAreTypedAddedToAndTheRegisterClosed()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO gpLan (destcod, gpLnrCx, gpLfech, gpLdtFecha) VALUES (83, 5, 'N', '0001-01-01 00:00:00')");
+				Assert.Equal(1, Digita(db, 83, 5, 11, "DN", 100m, 0, 0));
+				Assert.Equal(1, Digita(db, 83, 5, 11, "DN", 30m, 1, 0));
+				Assert.Equal(130m, Number(db, "SELECT gpLAvrSangria FROM gpLanLA WHERE destcod = 83 AND gpLnrCx = 5 AND gpLAdoc = 'DN'"));
+				Assert.Equal(1, Digita(db, 83, 5, 0, "", 0m, 0, 9));
+				Assert.Contains("Confirma o fechamento deste caixa?  Não serão permitidas alterações posteriores!", s.Messages);
+				Assert.Equal("P", Scalar(db, "SELECT gpLfech FROM gpLan WHERE destcod = 83 AND gpLnrCx = 5"));
+				Assert.Equal(1L, Scalar(db, "SELECT gpLAfecha FROM gpLanLA WHERE destcod = 83 AND gpLnrCx = 5"));
+				Assert.Equal(0, Digita(db, 83, 5, 11, "DN", 10m, 1, 0));
+				Assert.Equal(130m, Number(db, "SELECT gpLAvrSangria FROM gpLanLA WHERE destcod = 83 AND gpLnrCx = 5 AND gpLAdoc = 'DN'"));
+			}
+		}
+
+		[Fact]
+		public void SubtractingMoreThanTheWithdrawalLeavesZero()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Digita(db, 83, 5, 11, "CH", 50m, 0, 0);
+				Digita(db, 83, 5, 11, "CH", 80m, 2, 0);
+				Assert.Equal(0m, Number(db, "SELECT gpLAvr FROM gpLanLA WHERE destcod = 83 AND gpLnrCx = 5 AND gpLAdoc = 'CH'"));
+			}
+		}
+
+		[Fact]
+		public void ClosingAShiftPostsEachWithdrawalToTheCashBookAndMarksItClosed()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				int caixaPDV = 0;
+				Open(db, 3, 7, 2, ref caixaPDV, day);
+				Sql(db, "INSERT INTO gpLanLA (destcod, gpLnrCx, gpLAfrentista, gpLAdoc, gpLAvr, gpLAvrON, gpLAfecha) VALUES (83, @p0, 11, 'DN', 250.5, 250.5, 1)", caixaPDV);
+				Close(db, 3, 7, caixaPDV, day);
+				Assert.Equal(new[] { "Fechamento de Caixa realizado!!!" }, s.Messages);
+				Assert.Equal("S", Scalar(db, "SELECT gpLfech FROM gpLan WHERE destcod = 83 AND gpLnrCx = @p0", caixaPDV));
+				Assert.Equal(250.5m, Number(db, "SELECT calvrlan FROM calan WHERE destcod = 3 AND catrans = 216 AND caldoctipo = 'DN'"));
+			}
+		}
+
+		[Fact]
+		public void AnUnfinishedWithdrawalStopsTheClosing()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				int caixaPDV = 0;
+				Open(db, 3, 7, 2, ref caixaPDV, day);
+				Sql(db, "INSERT INTO gpLanLA (destcod, gpLnrCx, gpLAfrentista, gpLAdoc, gpLAvr, gpLAvrON, gpLAfecha) VALUES (83, @p0, 11, 'DN', 10, 10, 0)", caixaPDV);
+				Close(db, 3, 7, caixaPDV, day);
+				Assert.Equal(new[] { "A sangria do caixa ainda não foi finalizada. Fechamento de caixa não realizado!!!" }, s.Messages);
+				Assert.Equal("N", Scalar(db, "SELECT gpLfech FROM gpLan WHERE destcod = 83 AND gpLnrCx = @p0", caixaPDV));
+				Assert.Equal(0L, Scalar(db, "SELECT count(*) FROM calan"));
+			}
+		}
+
+		[Fact]
+		public void ADeclinedSurplusLeavesTheShiftOpenAndPostsNothing()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				int caixaPDV = 0;
+				Open(db, 3, 7, 2, ref caixaPDV, day);
+				Sql(db, "INSERT INTO gpLanLA (destcod, gpLnrCx, gpLAfrentista, gpLAdoc, gpLAvr, gpLAvrON, gpLAfecha) VALUES (83, @p0, 11, 'DN', 1000, 980, 1)", caixaPDV);
+				s.ConfirmAnswer = false;
+				Close(db, 3, 7, caixaPDV, day);
+				Assert.Equal(new[] { "Será gerada uma SOBRA DE CAIXA no valor de R$ 20.00 . Confirma o Fechamento do Caixa ?", "Operação Cancelada !!!" }, s.Messages);
+				Assert.Equal("N", Scalar(db, "SELECT gpLfech FROM gpLan WHERE destcod = 83 AND gpLnrCx = @p0", caixaPDV));
+				Assert.Equal(0L, Scalar(db, "SELECT count(*) FROM calan"));
+			}
+		}
+
+		[Fact]
+		public void PickListShowsTheRegistersWithdrawalsAndReturnsTheChosenOne()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO gpLanLA (destcod, gpLnrCx, gpLAfrentista, gpLAdoc, gpLAvr, gpLAvrON, gpLAvrSangria, gpLAvrGNV) VALUES (83, 5, 11, 'DN', 100, 90, 100, 0)");
+				Sql(db, "INSERT INTO gpLanLA (destcod, gpLnrCx, gpLAfrentista, gpLAdoc, gpLAvr, gpLAvrON, gpLAvrSangria, gpLAvrGNV) VALUES (83, 5, 12, 'CH', 40, 40, 40, 0)");
+				Sql(db, "INSERT INTO gpLanLA (destcod, gpLnrCx, gpLAfrentista, gpLAdoc, gpLAvr, gpLAvrON, gpLAvrSangria, gpLAvrGNV) VALUES (83, 6, 13, 'DN', 1, 1, 1, 0)");
+				int frentista = 0;
+				string doc = "";
+				s.Run(() => new gx0e52w(db, -1, Model()).execute(83, 5, out frentista, out doc), p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGrid1");
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+					Assert.Equal(2, view.Rows.Count);
+					Assert.Equal("11", view.Rows[0].Cells[0].Value);
+					Assert.Equal("CH", view.Rows[1].Cells[1].Value);
+					view.CurrentCell = view.Rows[1].Cells[0];
+					p.DispatchAction(grid);
+				});
+				Assert.Equal(12, frentista);
+				Assert.Equal("CH", doc);
+			}
+		}
+
+		// The start asks for user and password (wsenhaa), scrambles the password (psenhac) and
+		// checks it against the user's row (psenhat).
+		private static string Scrambled(IGxContext context, string senha)
+		{
+			new psenhac(context, -1, Model()).execute(ref senha);
+			return senha;
+		}
+
+		private static short Login(IGxContext context, ref short usr, string senha, out string nome)
+		{
+			short ok01 = 0;
+			nome = "";
+			string scrambled = Scrambled(context, senha);
+			new psenhat(context, -1, Model()).execute(ref usr, ref scrambled, ref nome, ref ok01);
+			return ok01;
+		}
+
+		[Fact]
+		public void LoginAcceptsTheStoredPasswordAndRefusesAnother()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dusr (dusrcod, dusrnome, dusrsenha, dusrstabl, dusrConect01) VALUES (7, 'CAIXA SETE', @p0, 'A', 0)", Scrambled(db, "abc123"));
+				short usr = 7;
+				string nome;
+				Assert.Equal(1, Login(db, ref usr, "abc123", out nome));
+				Assert.Equal("CAIXA SETE", nome.Trim());
+				Assert.Equal(0, Login(db, ref usr, "abd123", out nome));
+				Assert.Equal(new[] { "Senha Inválida - Acesso Negado!" }, s.Messages);
+				Assert.Equal(0, usr);
+			}
+		}
+
+		[Fact]
+		public void ABlockedUserIsRefusedWithTheRightPassword()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dusr (dusrcod, dusrnome, dusrsenha, dusrstabl, dusrConect01) VALUES (7, 'CAIXA SETE', @p0, 'B', 0)", Scrambled(db, "abc123"));
+				short usr = 7;
+				string nome;
+				Assert.Equal(0, Login(db, ref usr, "abc123", out nome));
+				Assert.Equal("Bloqueado ...", nome);
+			}
+		}
+	}
+}
