@@ -13,6 +13,11 @@ namespace GeneXus.Programs
 
 		private Lanledor.Zip library = new Lanledor.Zip();
 
+		public bool compacta(string arquivoOrigem, string arquivoDestino)
+		{
+			return library.compacta(arquivoOrigem, arquivoDestino);
+		}
+
 		public bool descompacta(string arquivoOrigem, string diretorioDestino)
 		{
 			return library.descompacta(arquivoOrigem, diretorioDestino);
