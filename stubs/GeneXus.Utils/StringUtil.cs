@@ -124,5 +124,26 @@ namespace GeneXus.Utils
 			string rx = "^" + System.Text.RegularExpressions.Regex.Escape(RTrim(pattern)).Replace("%", ".*").Replace("_", ".") + "$";
 			return System.Text.RegularExpressions.Regex.IsMatch(RTrim(s), rx, System.Text.RegularExpressions.RegexOptions.Singleline);
 		}
+
+		// The same with an escape character: the character after it stands for itself; ' ' is none.
+		public static bool Like(string s, string pattern, char escape)
+		{
+			if (escape == ' ' || (pattern ?? "").IndexOf(escape) < 0)
+				return Like(s, pattern);
+			StringBuilder rx = new StringBuilder("^");
+			string p = RTrim(pattern);
+			for (int i = 0; i < p.Length; i++)
+			{
+				if (p[i] == escape && i + 1 < p.Length)
+					rx.Append(System.Text.RegularExpressions.Regex.Escape(p[++i].ToString()));
+				else if (p[i] == '%')
+					rx.Append(".*");
+				else if (p[i] == '_')
+					rx.Append('.');
+				else
+					rx.Append(System.Text.RegularExpressions.Regex.Escape(p[i].ToString()));
+			}
+			return System.Text.RegularExpressions.Regex.IsMatch(RTrim(s), rx.Append('$').ToString(), System.Text.RegularExpressions.RegexOptions.Singleline);
+		}
 	}
 }

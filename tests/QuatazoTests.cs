@@ -1,0 +1,95 @@
+// quatazo (part 032): the bank-slip bar code of piecbmonta (the procedure the collection screens
+// call for each slip), against a database made from schema/schema.sql.
+using System;
+using com.genexus;
+using GeneXus.Application;
+using GeneXus.Programs;
+using Mono.Data.Sqlite;
+using Xunit;
+
+namespace Tests
+{
+	[Collection("screen")]
+	public class QuatazoTests
+	{
+		private static IGxContext Database(Screen s)
+		{
+			Environment.SetEnvironmentVariable("GX_DB", System.IO.Path.Combine(s.Root, "gx.db"));
+			return new GxContext();
+		}
+
+		private static void Sql(IGxContext context, string sql, params object[] values)
+		{
+			SqliteConnection c = ((GeneXus.Data.NTier.GxDataStore)context.GetDataStore("Default")).Connection;
+			using (SqliteCommand cmd = new SqliteCommand(sql, c))
+			{
+				for (int i = 0; i < values.Length; i++)
+					cmd.Parameters.AddWithValue("@p" + i, values[i]);
+				cmd.ExecuteNonQuery();
+			}
+		}
+
+		// Runs piecbmonta for one slip: due factor 1000, 123.45, agency 1234, account 56789.
+		private static string[] Slip(IGxContext context, short banco, int carteira, string nossonr, short bcoI)
+		{
+			int fvencto = 1000, dbcoLcon = 56789;
+			decimal vrtit = 123.45m;
+			short dbcoLag = 1234, novo01 = 0;
+			string opcodced = "", dbcoLcondv = "0", codbarras = "", nossoNRed = "", rtitser = "1", dvNR = "", con = "", ag = "";
+			long nr = 0;
+			new piecbmonta(context, -1, new ModelContext(typeof(QuatazoTests))).execute(ref banco, ref fvencto, ref vrtit, ref carteira, ref nossonr, ref dbcoLag, ref opcodced, ref dbcoLcon, ref dbcoLcondv, ref codbarras, ref nossoNRed, ref nr, ref rtitser, ref dvNR, ref con, ref ag, ref novo01, ref bcoI);
+			return new string[] { codbarras, nossoNRed };
+		}
+
+		// Modulo 10 with weights 2,1 from the right, digits of each product added.
+		private static int Mod10(string digits)
+		{
+			int sum = 0, w = 2;
+			for (int i = digits.Length - 1; i >= 0; i--, w = 3 - w)
+			{
+				int p = (digits[i] - '0') * w;
+				sum += p / 10 + p % 10;
+			}
+			return (10 - sum % 10) % 10;
+		}
+
+		[Fact]
+		public void BancoDoBrasilSlipTakesTheSevenDigitAgreementOfTheBankRow()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dbco (dbcocod, dbcoident, dbcoLxnNR) VALUES (@p0, @p1, @p2)", 1, "BB", "1234567");
+				string[] slip = Slip(context, 1, 18, "42", 1);
+				Assert.Equal("0019" + "1000" + "0000012345" + "0000001234567" + "0000000042" + "18", slip[0]);
+				Assert.Equal("12345670000000042", slip[1]);
+			}
+		}
+
+		[Fact]
+		public void AnAgreementUpToOneMillionTakesTheSixDigitLayoutWithAgencyAndAccount()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dbco (dbcocod, dbcoident, dbcoLxnNR) VALUES (@p0, @p1, @p2)", 1, "BB", "123456");
+				string[] slip = Slip(context, 1, 18, "42", 1);
+				Assert.Equal("0019" + "1000" + "0000012345" + "123456" + "00042" + "1234" + "00056789" + "18", slip[0]);
+				Assert.StartsWith("12345600042-", slip[1]);
+			}
+		}
+
+		[Fact]
+		public void ItauSlipCarriesTheModulo10DigitsOfTheReferenceAndOfTheAccount()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				string[] slip = Slip(context, 341, 109, "12345678", 0);
+				int dac = Mod10("1234" + "56789" + "109" + "12345678");
+				Assert.Equal("3419" + "1000" + "0000012345" + "109" + "12345678" + dac + "1234" + "56789" + Mod10("123456789") + "000", slip[0]);
+				Assert.Equal("109/12345678-" + dac, slip[1]);
+			}
+		}
+	}
+}
