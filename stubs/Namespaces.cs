@@ -107,6 +107,3 @@ namespace GeneXus.Hammod { internal class NamespaceMarker { } }
 namespace com.genexus.db { internal class NamespaceMarker { } }
 namespace GeneXus.Database { internal class NamespaceMarker { } }
 namespace GeneXus.Webpanels { internal class NamespaceMarker { } }
-namespace GeneXus.Data.SQLDataObjects { internal class NamespaceMarker { } }
-namespace GeneXus.Windows.Wrappers { internal class NamespaceMarker { } }
-namespace com.genexus.webpanels { internal class NamespaceMarker { } }

@@ -21,20 +21,5 @@ namespace GeneXus.Utils
 		{
 			return d.Date;
 		}
-
-		public static int Day(DateTime d)
-		{
-			return d == DateTime.MinValue ? 0 : d.Day;
-		}
-
-		public static int Month(DateTime d)
-		{
-			return d == DateTime.MinValue ? 0 : d.Month;
-		}
-
-		public static int Year(DateTime d)
-		{
-			return d == DateTime.MinValue ? 0 : d.Year;
-		}
 	}
 }

@@ -2,9 +2,7 @@
 // code's pictures. "@!" upper-cases a text; in a number picture 9 is a digit, Z a digit whose
 // leading zeros show as blanks, "," a separator blanked among them and "." the decimal point.
 // CToT reads a text as a date-time in the date order the code names (2 = day/month/year), with
-// an optional time "hh:mm[:ss]"; a text that is no date gives the empty date. CToD is the same
-// without the time. A date shown through "99/99/99" or "99/99/9999" is day/month/year, the empty
-// date as blanks between the slashes.
+// an optional time "hh:mm[:ss]"; a text that is no date gives the empty date.
 using System;
 using System.Globalization;
 using System.Text;
@@ -77,19 +75,6 @@ namespace GeneXus.Utils
 			if (DateTime.TryParseExact((text ?? "").Trim().Replace('-', '/'), formats, CultureInfo.InvariantCulture, DateTimeStyles.None, out d))
 				return d;
 			return DateTime.MinValue;
-		}
-
-		public DateTime CToD(string text, int dateFormat)
-		{
-			return CToT(text, dateFormat).Date;
-		}
-
-		public string Format(DateTime value, string picture)
-		{
-			string shown = picture.Length > 8 ? "dd/MM/yyyy" : "dd/MM/yy";
-			if (value == DateTime.MinValue)
-				return new string(' ', 2) + "/" + new string(' ', 2) + "/" + new string(' ', shown.Length - 6);
-			return value.ToString(shown, CultureInfo.InvariantCulture);
 		}
 	}
 }
