@@ -141,5 +141,40 @@ namespace Tests
 			Assert.Equal("900150983CD24FB0D6963F7D28E17F72", md5.execute(arq));
 			Assert.Equal("", md5.execute(Path.Combine(dir, "none.txt")));
 		}
+
+		[Fact]
+		public void ItemSaleReachesTheFiscalPrinter()
+		{
+			// As pecfimpcomandos runs IMPRIME_ITEM on model 4 (Elgin): no open receipt, so it opens
+			// one, reads its COO and sells the item.
+			SdtZalleTix ecf = new SdtZalleTix(null);
+			string status, coo, msg;
+			Assert.Equal(0, ecf.rverificadocaberto(4, out status, out msg));
+			Assert.Equal("", status);
+			Assert.Equal(0, ecf.iabrecupom(4, "12345678909", "MARIA", "RUA A,10 CURITIBA-PR", out msg));
+			Assert.Equal(0, ecf.rcoo(4, out coo, out msg));
+			Assert.Equal("000000", coo);
+			Assert.Equal(0, ecf.ivendeitem(4, "01", "1,500", "5,999", "GNV", "M3", "GAS NATURAL", "A", out msg));
+			string log = DeviceLog("Elgin");
+			Assert.Contains("Elgin_AbreCupomMFD(12345678909|MARIA|RUA A,10 CURITIBA-PR)", log);
+			Assert.Contains("Elgin_VendeItemDepartamento(GNV|GAS NATURAL|01|5,999|1,500|0|0|01|M3)", log);
+		}
+
+		[Fact]
+		public void NegativeValueIsADiscountOnTheLastItem()
+		{
+			string msg;
+			Assert.Equal(0, new SdtZalleTix(null).iacrescimodescontoitem(4, "-0.50", out msg));
+			Assert.Contains("Elgin_AcrescimoDescontoItemMFD(000|D|$|0.50)", DeviceLog("Elgin"));
+		}
+
+		[Fact]
+		public void ModelWithoutDriverFailsWithoutReachingAPrinter()
+		{
+			string msg;
+			Assert.Equal(1, new SdtZalleTix(null).icancelacupom(11, out msg));
+			Assert.Contains("Modelo 11", msg);
+			Assert.False(File.Exists(Path.Combine(dir, "Elgin.log")));
+		}
 	}
 }
