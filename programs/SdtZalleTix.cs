@@ -40,6 +40,16 @@ namespace GeneXus.Programs
 			return 1;
 		}
 
+		// A command the driver does not declare: a failure, told to the caller.
+		private static int missing(short ImpMod, string what, out string retMsg)
+		{
+			if ( call(ImpMod, () => 1, out retMsg) == 0 )
+			{
+				retMsg = "Elgin: a biblioteca ZalleTix não tem " + what;
+			}
+			return 1;
+		}
+
 		// A call that answers through one buffer.
 		private static int read(short ImpMod, Func<StringBuilder, int> command, out string value, out string retMsg)
 		{
@@ -134,10 +144,11 @@ namespace GeneXus.Programs
 			return call(ImpMod, () => Elgin.Elgin_ProgramaHorarioVerao(), out retMsg);
 		}
 
-		// The MD5 line and the application's name and version printed on each document.
+		// The MD5 line and the application's name and version printed on each document: two lines of
+		// 42 characters.
 		public int cgravamd5(short ImpMod, string linha1, string linha2, out string retMsg)
 		{
-			return call(ImpMod, () => Elgin.Elgin_ProgramaIdAplicativoMFD(linha1 + linha2), out retMsg);
+			return call(ImpMod, () => Elgin.Elgin_ProgramaIdAplicativoMFD(linha1.PadRight(42) + linha2), out retMsg);
 		}
 
 		public int iabrecupom(short ImpMod, string cpfCnpj, string nome, string endereco, out string retMsg)
@@ -295,10 +306,9 @@ namespace GeneXus.Programs
 		// "I" prints the X reading; the driver declares no variant that writes it to a file ("A").
 		public int ileiturax(short ImpMod, string saida, out string retMsg)
 		{
-			if ( saida != "I" && ImpMod == 4 )
+			if ( saida != "I" )
 			{
-				retMsg = "Elgin: a biblioteca ZalleTix não tem a Leitura X em arquivo";
-				return 1;
+				return missing(ImpMod, "a Leitura X em arquivo", out retMsg);
 			}
 			return call(ImpMod, () => Elgin.Elgin_LeituraX(), out retMsg);
 		}
@@ -567,12 +577,7 @@ namespace GeneXus.Programs
 		public int rflag_desc_issqn(short ImpMod, out string flag, out string retMsg)
 		{
 			flag = "";
-			if ( ImpMod == 4 )
-			{
-				retMsg = "Elgin: a biblioteca ZalleTix não tem a leitura do flag de desconto em ISSQN";
-				return 1;
-			}
-			return call(ImpMod, () => 1, out retMsg);
+			return missing(ImpMod, "a leitura do flag de desconto em ISSQN", out retMsg);
 		}
 
 		public int rccf(short ImpMod, out string ccf, out string retMsg)
