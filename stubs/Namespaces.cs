@@ -107,3 +107,9 @@ namespace GeneXus.Hammod { internal class NamespaceMarker { } }
 namespace com.genexus.db { internal class NamespaceMarker { } }
 namespace GeneXus.Database { internal class NamespaceMarker { } }
 namespace GeneXus.Webpanels { internal class NamespaceMarker { } }
+namespace GeneXus.Core.Cryptography { internal class NamespaceMarker { } }
+namespace GeneXus.XMLSerialize { internal class NamespaceMarker { } }
+namespace GeneXus.Mesh { internal class NamespaceMarker { } }
+namespace GeneXus.Applications { internal class NamespaceMarker { } }
+namespace com.genexus.race { internal class NamespaceMarker { } }
+namespace com.genexus.webpanels { internal class NamespaceMarker { } }

@@ -837,6 +837,6 @@ namespace GeneXus.Programs {
 		/// <summary>
 		/// Handle for the output file whose name comes from AV11arq.
 		/// </summary>
-		private global::GxFile AV12file ;
+		private GeneXus.Utils.GxFile AV12file ;
    }
 }

@@ -16,7 +16,7 @@ namespace GeneXus.Programs {
    /// company or group and period. It counts each record type written and reports errors through
    /// the output parameters held below.
    /// </summary>
-   public class pmspedfiscalpis_blococ : GXWinProcedure
+   public partial class pmspedfiscalpis_blococ : GXWinProcedure
    {
       /// <summary>
       /// Top-level entry with a remote handle. The ModelContext goes to the base class, but this

@@ -21,5 +21,11 @@ namespace GeneXus.Utils
 		{
 			return d.Date;
 		}
+
+		public static int Day(DateTime d) { return d.Day; }
+
+		public static int Month(DateTime d) { return d.Month; }
+
+		public static int Year(DateTime d) { return d.Year; }
 	}
 }

@@ -76,5 +76,21 @@ namespace GeneXus.Utils
 				return d;
 			return DateTime.MinValue;
 		}
+
+		public DateTime CToD(string text, int dateFormat)
+		{
+			return CToT(text, dateFormat).Date;
+		}
+
+		// A date as text in the order dateFormat names (0 ymd, 1 mdy, 2 dmy) with the separator
+		// given; the empty date gives blanks in its place.
+		public string DToC(DateTime d, int dateFormat, string sep)
+		{
+			string[] orders = { "yyyy/MM/dd", "MM/dd/yyyy", "dd/MM/yyyy" };
+			string order = dateFormat >= 0 && dateFormat < orders.Length ? orders[dateFormat] : orders[2];
+			if (d == DateTime.MinValue)
+				return order.Replace("yyyy", "    ").Replace("MM", "  ").Replace("dd", "  ").Replace("/", sep);
+			return d.ToString(order.Replace("/", "'" + sep + "'"), CultureInfo.InvariantCulture);
+		}
 	}
 }
