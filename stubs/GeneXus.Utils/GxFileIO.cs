@@ -175,6 +175,8 @@ namespace GeneXus.Utils
 		{
 			if (string.IsNullOrEmpty(name))
 				return Encoding.GetEncoding("ISO-8859-1");
+			if (name.ToUpper() == "ANSI")
+				return Encoding.GetEncoding(1252);
 			return name.ToUpper().Replace("-", "") == "UTF8" ? new UTF8Encoding(false) : Encoding.GetEncoding(name);
 		}
 	}

@@ -1,0 +1,111 @@
+// fenvitor (part 044): the SPED book's C176 register (entry note of a product sold with
+// substitution), written into the book file the caller opened, as pmspedfiscal01 calls it.
+using System;
+using System.IO;
+using GeneXus.Application;
+using GeneXus.Programs;
+using Mono.Data.Sqlite;
+using Xunit;
+
+namespace Tests
+{
+	[Collection("screen")]
+	public class FenvitorTests
+	{
+		private static void Sql(string sql, params object[] values)
+		{
+			GeneXus.Data.NTier.GxDataStore store = (GeneXus.Data.NTier.GxDataStore)new GxContext().GetDataStore("Default");
+			using (SqliteCommand cmd = new SqliteCommand(sql, store.Connection))
+			{
+				for (int i = 0; i < values.Length; i++)
+					cmd.Parameters.AddWithValue("@p" + i, values[i] is DateTime ? GeneXus.Data.NTier.FieldSetter.DateText((DateTime)values[i]) : values[i]);
+				cmd.ExecuteNonQuery();
+			}
+		}
+
+		private static Screen Open()
+		{
+			Screen s = new Screen();
+			Environment.SetEnvironmentVariable("GX_DB", Path.Combine(s.Root, "gx.db"));
+			Sql("INSERT INTO demp (dempcod, dempGrupo) VALUES (1, 0)");
+			return s;
+		}
+
+		private static void Entry(long doc, DateTime day, string species, string product, decimal qty, decimal total, string ct)
+		{
+			Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfespecie, lfNFeID, lfdtcon, lfcgc, lfCliforTipo) VALUES (1, 'E', @p0, '1', 77, @p1, @p2, @p3, '12345678000195', 'J')", doc, species, "3524" + doc, day);
+			Sql("INSERT INTO lflanPro (dempcod, lfES, lfdoc, lfserie, lfclifor, lfProSeqItem, lfProduto, lfProQtde, lfProPrtot, lfProCt) VALUES (1, 'E', @p0, '1', 77, 2, @p1, @p2, @p3, @p4)", doc, product, qty, total, ct);
+		}
+
+		// The book file opened as pmspedfiscal01 opens it, one C176 run, the file's lines.
+		private static string[] C176(Screen s, DateTime sold, short mode, ref long count, ref long errors, out short found)
+		{
+			GxContext context = new GxContext();
+			string file = Path.Combine(s.Root, "sped.txt");
+			context.FileIOInstance.dfwopen(file, "", "", 0, "ANSI");
+			short demp = 1, group = 0; string product = "GAS01"; long block = 10, report = 9100, flag = 9200, doc = 0; found = 0;
+			new pmspedfiscalc176(context).execute(ref demp, ref group, ref sold, ref product, ref mode, ref count, ref block, ref report, ref errors, ref flag, ref found, ref doc);
+			context.FileIOInstance.dfwclose();
+			return File.ReadAllLines(file, System.Text.Encoding.GetEncoding(1252));
+		}
+
+		[Fact]
+		public void TheC176LineHoldsTheLatestEntryBeforeTheSale()
+		{
+			using (Screen s = Open())
+			{
+				Entry(500, new DateTime(2024, 3, 1), "55", "GAS01", 4m, 150m, "060");
+				Entry(400, new DateTime(2024, 2, 1), "55", "GAS01", 1m, 9m, "060");
+				Entry(600, new DateTime(2024, 3, 20), "55", "GAS01", 1m, 9m, "060");
+				long count = 3, errors = 0; short found;
+				string[] lines = C176(s, new DateTime(2024, 3, 10), 0, ref count, ref errors, out found);
+				Assert.Equal(new[] { "|C176|55|500|1|01032024|12345678000195|4,000|37,500|37,500|3524500|2|0|0|0|0|0|0|1|9||||0|0|0||" }, lines);
+				Assert.Equal(4, count);
+				Assert.Equal(0, errors);
+			}
+		}
+
+		[Fact]
+		public void BeforeTwoThousandSeventeenTheLineEndsAfterTheUnitValuesAnd040WritesNoSecondValue()
+		{
+			using (Screen s = Open())
+			{
+				Entry(500, new DateTime(2016, 3, 1), "01", "GAS01", 2m, 5m, "040");
+				long count = 0, errors = 0; short found;
+				string[] lines = C176(s, new DateTime(2016, 3, 10), 0, ref count, ref errors, out found);
+				Assert.Equal(new[] { "|C176|01|500|1|01032016|12345678000195|2,000|2,500|0,000|" }, lines);
+			}
+		}
+
+		[Fact]
+		public void NoEntryWritesNoLineAndReportsTheError()
+		{
+			using (Screen s = Open())
+			{
+				long count = 0, errors = 0; short found;
+				string[] lines = C176(s, new DateTime(2024, 3, 10), 0, ref count, ref errors, out found);
+				Assert.Empty(lines);
+				Assert.Equal(0, count);
+				Assert.Equal(1, errors);
+				GeneXus.Data.NTier.GxDataStore store = (GeneXus.Data.NTier.GxDataStore)new GxContext().GetDataStore("Default");
+				using (SqliteCommand cmd = new SqliteCommand("SELECT txnome FROM tabtmp WHERE txflag = 9100", store.Connection))
+					Assert.Equal("Não encontrado lançto Nota de Entrada para o Produto: GAS01 nos dias anteriores à 10/03/2024", (string)cmd.ExecuteScalar());
+			}
+		}
+
+		[Fact]
+		public void ModeTwoOnlyTellsWhetherTheEntryIs060()
+		{
+			using (Screen s = Open())
+			{
+				Entry(500, new DateTime(2024, 3, 1), "55", "GAS01", 4m, 150m, "040");
+				long count = 0, errors = 0; short found;
+				Assert.Empty(C176(s, new DateTime(2024, 3, 10), 2, ref count, ref errors, out found));
+				Assert.Equal(0, found);
+				Sql("UPDATE lflanPro SET lfProCt = '060'");
+				Assert.Empty(C176(s, new DateTime(2024, 3, 10), 2, ref count, ref errors, out found));
+				Assert.Equal(1, found);
+			}
+		}
+	}
+}
