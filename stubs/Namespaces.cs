@@ -107,3 +107,6 @@ namespace GeneXus.Hammod { internal class NamespaceMarker { } }
 namespace com.genexus.db { internal class NamespaceMarker { } }
 namespace GeneXus.Database { internal class NamespaceMarker { } }
 namespace GeneXus.Webpanels { internal class NamespaceMarker { } }
+namespace GeneXus.Expressions { internal class NamespaceMarker { } }
+namespace Genexus.Common { internal class NamespaceMarker { } }
+namespace GeneXus.Data.ADODB { internal class NamespaceMarker { } }

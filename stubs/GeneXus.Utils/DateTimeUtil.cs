@@ -21,5 +21,36 @@ namespace GeneXus.Utils
 		{
 			return d.Date;
 		}
+
+		public static int Day(DateTime d)
+		{
+			return d.Day;
+		}
+
+		public static int Month(DateTime d)
+		{
+			return d.Month;
+		}
+
+		public static int Year(DateTime d)
+		{
+			return d.Year;
+		}
+
+		// The month's and the weekday's names in the language given ("por" Portuguese, else English).
+		public static string CMonth(DateTime d, string language)
+		{
+			return d == DateTime.MinValue ? "" : d.ToString("MMMM", Culture(language));
+		}
+
+		public static string CDow(DateTime d, string language)
+		{
+			return d == DateTime.MinValue ? "" : d.ToString("dddd", Culture(language));
+		}
+
+		private static System.Globalization.CultureInfo Culture(string language)
+		{
+			return System.Globalization.CultureInfo.GetCultureInfo(language == "por" ? "pt-BR" : "en-US");
+		}
 	}
 }
