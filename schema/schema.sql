@@ -13,7 +13,7 @@ CREATE TABLE IF NOT EXISTS gpLMC2 (gpMdestcod INTEGER, gpMdata DATETIME, mprocod
 -- part 036: nordenor
 CREATE TABLE IF NOT EXISTS nordenor (destcod INTEGER, capcod INTEGER, mpsseq INTEGER, mpsCod TEXT, capXgrade TEXT, PRIMARY KEY (destcod, capcod, mpsseq));
 -- part 036: caped
-CREATE TABLE IF NOT EXISTS caped (destcod INTEGER, capcod INTEGER, capttliq NUMERIC, dclicod INTEGER, capFfreteED TEXT, PRIMARY KEY (destcod, capcod));
+CREATE TABLE IF NOT EXISTS caped (destcod INTEGER, capcod INTEGER, capttliq NUMERIC, dclicod INTEGER, capFfreteED TEXT, capnrNF INTEGER, capNrCx INTEGER, PRIMARY KEY (destcod, capcod));
 -- part 025: dcep
 CREATE TABLE IF NOT EXISTS dcep (dcepcod INTEGER PRIMARY KEY, dcepIBGE INTEGER);
 -- part 025: dIBGE
@@ -50,3 +50,13 @@ CREATE TABLE IF NOT EXISTS lflan (dempcod INTEGER, lfES TEXT, lfdoc INTEGER, lfs
 CREATE TABLE IF NOT EXISTS lflanPro (dempcod INTEGER, lfES TEXT, lfdoc INTEGER, lfserie TEXT, lfclifor INTEGER, lfProSeqItem INTEGER, lfProduto TEXT, lfProQtde NUMERIC, lfProPrLiq NUMERIC, lfProPrtot NUMERIC, lfProNome TEXT, PRIMARY KEY (dempcod, lfES, lfdoc, lfserie, lfclifor, lfProSeqItem, lfProduto));
 -- part 024: MICROdoc
 CREATE TABLE IF NOT EXISTS MICROdoc (dempcod INTEGER, docEmodulo TEXT, docEcodigo INTEGER, docEtipo TEXT, docEseq INTEGER, docEusr INTEGER, docEdados TEXT, PRIMARY KEY (dempcod, docEmodulo, docEcodigo, docEtipo, docEseq));
+-- part 029: DADOSCLI
+CREATE TABLE IF NOT EXISTS DADOSCLI (dclicod INTEGER, dcliFativo INTEGER, dcliFtipoReg INTEGER, dcliFplaca TEXT, dclinome TEXT, dcliFobs TEXT, dcliFfrota INTEGER, dcliFvei TEXT, dcliFkm INTEGER, dcliFpar20 INTEGER, dcliFpar04 TEXT);
+-- part 029: TABDEST
+CREATE TABLE IF NOT EXISTS TABDEST (destcod INTEGER PRIMARY KEY, desthora INTEGER);
+-- part 029: gpLanLC
+CREATE TABLE IF NOT EXISTS gpLanLC (destcod INTEGER, gpLnrCx INTEGER, gpLCnrlan INTEGER, gpLCseq INTEGER, gpLCpar2 NUMERIC, PRIMARY KEY (destcod, gpLnrCx, gpLCnrlan, gpLCseq));
+-- part 029: gpLanLM
+CREATE TABLE IF NOT EXISTS gpLanLM (destcod INTEGER, gpLnrCx INTEGER, gpLMnrlan INTEGER, gpLMecfNr INTEGER, PRIMARY KEY (destcod, gpLnrCx, gpLMnrlan));
+-- part 029: rtit
+CREATE TABLE IF NOT EXISTS rtit (destcod INTEGER, rtitcod INTEGER, rtitser TEXT, rtitnrECF INTEGER, PRIMARY KEY (destcod, rtitcod, rtitser));

@@ -32,7 +32,7 @@ namespace GeneXus.Metadata
 			ExecuteRef(o, method, args);
 		}
 
-		public static void ExecuteRef(object o, string method, object[] args)
+		public static object ExecuteRef(object o, string method, object[] args)
 		{
 			args = args ?? new object[0];
 			foreach (MethodInfo m in o.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance))
@@ -48,13 +48,13 @@ namespace GeneXus.Metadata
 				}
 				try
 				{
-					m.Invoke(o, args);
+					return m.Invoke(o, args);
 				}
 				catch (TargetInvocationException e)
 				{
 					System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+					throw;
 				}
-				return;
 			}
 			throw new MissingMethodException(o.GetType().FullName, method);
 		}

@@ -1,0 +1,204 @@
+// norvirex (part 029): the procedures of the pump automation that build without the 035 start
+// chain: the fleet plate check (pvefrota), the fiscal number stamped on an order
+// (ppelmefenatualizaped), the network message (ppelmefenmsg through exec), the date in words
+// (pconvdtextenso) and the cheque's CMC7 line (pcmc7).
+using System;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Programs;
+using Mono.Data.Sqlite;
+using Xunit;
+
+namespace Tests
+{
+	[Collection("screen")]
+	public class NorvirexTests
+	{
+		private static GxContext Open(Screen s)
+		{
+			Environment.SetEnvironmentVariable("GX_DB", System.IO.Path.Combine(s.Root, "gx.db"));
+			GxContext context = new GxContext();
+			DataStoreUtil.LoadDataStores(context);
+			return context;
+		}
+
+		private static void Sql(string text, params object[] values)
+		{
+			GxDataStore store = new GxDataStore();
+			using (SqliteCommand cmd = new SqliteCommand(text, store.Connection, store.Transaction))
+			{
+				for (int i = 0; i < values.Length; i++)
+					cmd.Parameters.AddWithValue("@p" + i, values[i]);
+				cmd.ExecuteNonQuery();
+			}
+			store.Commit();
+		}
+
+		private static string Row(string text, params object[] values)
+		{
+			GxDataStore store = new GxDataStore();
+			using (SqliteCommand cmd = new SqliteCommand(text, store.Connection, store.Transaction))
+			{
+				for (int i = 0; i < values.Length; i++)
+					cmd.Parameters.AddWithValue("@p" + i, values[i]);
+				using (SqliteDataReader r = cmd.ExecuteReader())
+				{
+					if (!r.Read()) return null;
+					string[] cols = new string[r.FieldCount];
+					for (int i = 0; i < r.FieldCount; i++) cols[i] = Convert.ToString(r.GetValue(i)).Trim();
+					return string.Join("|", cols);
+				}
+			}
+		}
+
+		private static void Fleet(int dclicod, string placa, string obs, short frota, string vei, int km)
+		{
+			Sql("INSERT INTO DADOSCLI (dclicod, dcliFativo, dcliFtipoReg, dcliFplaca, dclinome, dcliFobs, dcliFfrota, dcliFvei, dcliFkm, dcliFpar20, dcliFpar04) VALUES (@p0, 0, 7, @p1, '', @p2, @p3, @p4, @p5, 0, '')", dclicod, placa, obs, frota, vei, km);
+		}
+
+		// Runs pvefrota for station destcod, client dclicod and plate; gives Ok01|nome50|frota|km|capcontato.
+		private static string Plate(GxContext context, short destcod, int dclicod, string placa, short flag)
+		{
+			string contato = "", nome = "", rfid = "";
+			short frota = 0, ident = 0, ok = 0;
+			int km = 0;
+			decimal cmedio = 0;
+			new pvefrota(context, -1, null).execute(ref destcod, ref dclicod, ref placa, ref contato, ref frota, ref km, ref cmedio, ref nome, ref rfid, ref ident, ref flag, ref ok);
+			return ok + "|" + nome.Trim() + "|" + frota + "|" + km + "|" + contato.Trim() + "|" + dclicod;
+		}
+
+		[Fact]
+		public void FleetPlateIsFoundWithItsVehicle()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Fleet(40, "ABC 1234", "TRANSPORTES SUL", 3, "CAMINHAO 12", 15000);
+				Assert.Equal("1|TRANSPORTES SUL|3|15000|CAMINHAO 12|40", Plate(context, 1, 40, "ABC-1234", 0));
+			}
+		}
+
+		[Fact]
+		public void FiscalNumberIsStampedOnTheOrderAndItsRegisterLines()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO caped (destcod, capcod, capnrNF, capNrCx) VALUES (1, 500, 0, 7)");
+				Sql("INSERT INTO gpLanLC (destcod, gpLnrCx, gpLCnrlan, gpLCseq, gpLCpar2) VALUES (1, 7, 500, 0, 0)");
+				Sql("INSERT INTO gpLanLC (destcod, gpLnrCx, gpLCnrlan, gpLCseq, gpLCpar2) VALUES (1, 7, 500, 1, 0)");
+				Sql("INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMecfNr) VALUES (1, 7, 500, 0)");
+				Sql("INSERT INTO rtit (destcod, rtitcod, rtitser, rtitnrECF) VALUES (1, 500, '  ', 0)");
+				short destcod = 1;
+				int capcod = 500, fiscal = 1234;
+				new ppelmefenatualizaped(context, -1, null).execute(ref destcod, ref capcod, ref fiscal);
+				Assert.Equal("1234", Row("SELECT capnrNF FROM caped WHERE destcod = 1 AND capcod = 500"));
+				Assert.Equal("1234|0", Row("SELECT (SELECT gpLCpar2 FROM gpLanLC WHERE gpLCseq = 0), (SELECT gpLCpar2 FROM gpLanLC WHERE gpLCseq = 1)"));
+				Assert.Equal("1234", Row("SELECT gpLMecfNr FROM gpLanLM WHERE gpLMnrlan = 500"));
+				Assert.Equal("1234", Row("SELECT rtitnrECF FROM rtit WHERE rtitcod = 500"));
+			}
+		}
+
+		[Fact]
+		public void MessageGoesToTheConfiguredMachineThroughNetSend()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO gobj (gobjCod, gobjmodo, gobjobs2, gobjHis2, gobjVr1, gobjVr2) VALUES ('P-PELMEFENMSG', 1, 'CAIXA01', '', 0, 0)");
+				// The program the code names, NET.exe, stands here as a script in the current folder,
+				// under a lower-case name: exec finds it regardless of case.
+				string net = System.IO.Path.Combine(s.Root, "net.exe");
+				System.IO.File.WriteAllText(net, "#!/bin/sh\necho \"$@\" > \"$(dirname \"$0\")/sent.txt\"\n");
+				System.Diagnostics.Process.Start("chmod", "+x " + net).WaitForExit();
+				string cwd = Environment.CurrentDirectory;
+				Environment.CurrentDirectory = s.Root;
+				try
+				{
+					string nome = "JOAO", msg = "Bico 3 liberado";
+					new ppelmefenmsg(context, -1, null).execute(ref nome, ref msg);
+				}
+				finally
+				{
+					Environment.CurrentDirectory = cwd;
+				}
+				Assert.Equal("SEND CAIXA01 JOAO:Bico 3 liberado", System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "sent.txt")).Trim());
+			}
+		}
+
+		[Fact]
+		public void DateIsWrittenInWords()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				DateTime data = new DateTime(2024, 3, 5);
+				string ext = "", dia = "", mes = "", ano = "", semana = "";
+				new pconvdtextenso(context, -1, null).execute(ref data, ref ext, ref dia, ref mes, ref ano, ref semana);
+				Assert.Equal("05 de março de 2024", ext);
+				Assert.Equal("terça-feira", semana);
+			}
+		}
+
+		[Fact]
+		public void ChequeLineGivesBankBranchNumberAndAccount()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				string his = "<23704567<0180012345>600001234567:";
+				short banco = 0, agencia = 0;
+				int cheque = 0, conta = 0;
+				new pcmc7(context, -1, null).execute(ref his, ref banco, ref agencia, ref cheque, ref conta);
+				Assert.Equal("237|456|1234|123456", banco + "|" + agencia + "|" + cheque + "|" + conta);
+			}
+		}
+
+		[Fact]
+		public void PlateOfAnotherClientIsRefused()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Fleet(40, "ABC1234", "TRANSPORTES SUL", 3, "CAMINHAO 12", 15000);
+				Assert.Equal("0|Placa NÃO Cadastrada para este Cliente!!!|3|15000|CAMINHAO 12|41", Plate(context, 1, 41, "ABC1234", 0));
+			}
+		}
+
+		[Fact]
+		public void UnknownPlateAtStation99IsAnUnregisteredRequisition()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Assert.Equal("0|Requisição NÂO Cadastrada para este Cliente !!!|0|0||41", Plate(context, 99, 41, "XYZ9999", 0));
+			}
+		}
+
+		[Fact]
+		public void CounterClientsAndTheStationsOwnClientPassWithoutAPlate()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO TABDEST (destcod, desthora) VALUES (1, 77)");
+				Assert.Equal("1||0|0||2", Plate(context, 1, 2, "XYZ9999", 0));
+				Assert.Equal("1||0|0||77", Plate(context, 1, 77, "XYZ9999", 0));
+				Assert.StartsWith("0|", Plate(context, 1, 78, "XYZ9999", 0));
+			}
+		}
+
+		[Fact]
+		public void TagCheckReadsOnlyRegisteredTags()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO DADOSCLI (dclicod, dcliFativo, dcliFtipoReg, dcliFplaca, dclinome, dcliFobs, dcliFfrota, dcliFvei, dcliFkm, dcliFpar20, dcliFpar04) VALUES (55, 9, 1, 'DEF 5678', 'MARIA', '', 0, '', 0, 1, 'TAG55')");
+				Fleet(40, "ABC1234", "TRANSPORTES SUL", 3, "CAMINHAO 12", 15000);
+				Assert.Equal("1|MARIA|0|0||55", Plate(context, 1, 0, "DEF-5678", 9));
+				Assert.Equal("0||0|0||0", Plate(context, 1, 0, "ABC1234", 9));
+			}
+		}
+	}
+}
