@@ -12,8 +12,15 @@ using Xunit;
 namespace Tests
 {
 	[Collection("screen")]
-	public class NorvirexTests
+	public class NorvirexTests : IDisposable
 	{
+		// The shared connection is closed after each test, so no later test finds it open on the
+		// removed database of this one.
+		public void Dispose()
+		{
+			new GxDataStore().Close();
+		}
+
 		private static GxContext Open(Screen s)
 		{
 			Environment.SetEnvironmentVariable("GX_DB", System.IO.Path.Combine(s.Root, "gx.db"));
