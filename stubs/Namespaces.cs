@@ -113,3 +113,6 @@ namespace GeneXus.Mesh { internal class NamespaceMarker { } }
 namespace GeneXus.Applications { internal class NamespaceMarker { } }
 namespace com.genexus.race { internal class NamespaceMarker { } }
 namespace com.genexus.webpanels { internal class NamespaceMarker { } }
+namespace GeneXus.Expressions { internal class NamespaceMarker { } }
+namespace Genexus.Common { internal class NamespaceMarker { } }
+namespace GeneXus.Data.ADODB { internal class NamespaceMarker { } }

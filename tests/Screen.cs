@@ -67,6 +67,7 @@ namespace Tests
 		{
 			GXWorkpanel.Shown = null;
 			com.genexus.GXutil.Answer = null;
+			new GeneXus.Data.NTier.GxDataStore().Close();
 			try { System.IO.Directory.Delete(Root, true); } catch (Exception) { }
 		}
 	}
