@@ -107,3 +107,7 @@ namespace GeneXus.Hammod { internal class NamespaceMarker { } }
 namespace com.genexus.db { internal class NamespaceMarker { } }
 namespace GeneXus.Database { internal class NamespaceMarker { } }
 namespace GeneXus.Webpanels { internal class NamespaceMarker { } }
+namespace com.genexus.cmeta { internal class NamespaceMarker { } }
+namespace com.genexus.reorg { internal class NamespaceMarker { } }
+namespace com.genexus.webpanels { internal class NamespaceMarker { } }
+namespace com.genexus.distributed { internal class NamespaceMarker { } }

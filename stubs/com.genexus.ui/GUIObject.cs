@@ -16,11 +16,13 @@ namespace com.genexus.ui
 		public GUIObject(GXComponent control)
 		{
 			component = control;
+			control.Owner = this;
 		}
 
 		public GUIObject(GXComponent control, GXPanel panel, int x, int y, int width, int height, int background, int foreground, IFont font, bool enabled, string cursor)
 		{
 			component = control;
+			control.Owner = this;
 			this.panel = panel;
 			this.cursor = cursor;
 			Control c = control.GetControl();
@@ -35,6 +37,12 @@ namespace com.genexus.ui
 		}
 
 		public GXComponent getGXComponent() { return component; }
+
+		// A grid row casts a column's component to its screen variable: the one it belongs to.
+		public static explicit operator GUIObject(GXComponent control)
+		{
+			return control.Owner ?? new GUIObject(control);
+		}
 		public Control GetControl() { return component.GetControl(); }
 		public string getGXCursor() { return cursor; }
 

@@ -6,6 +6,8 @@ namespace com.genexus.ui
 	public abstract class GXComponent
 	{
 		public abstract Control GetControl();
+		// The screen variable the component belongs to.
+		internal GUIObject Owner;
 		public abstract object getValueObject();
 		public abstract void setValueObject(object value);
 

@@ -44,6 +44,12 @@ namespace com.genexus
 			return wp != null ? wp.getFrmTitle() : "";
 		}
 
+		// Compares two texts as the runtime does: trailing blanks do not count.
+		public static int strcmp(string a, string b)
+		{
+			return string.CompareOrdinal((a ?? "").TrimEnd(' '), (b ?? "").TrimEnd(' '));
+		}
+
 		public static java.util.Date ymdhmsToT_noYL(int year, int month, int day, int hour, int minute, int second)
 		{
 			if (year == 0 && month == 0 && day == 0)
