@@ -1,0 +1,99 @@
+// telmerel (part 045) as far as it builds without the 035 start chain: the nozzle's logical
+// channel (pgpcanallogico) and the product price (pgptgravap), against a database made from
+// schema/schema.sql.
+using System;
+using com.genexus;
+using GeneXus.Application;
+using GeneXus.Programs;
+using Mono.Data.Sqlite;
+using Xunit;
+
+namespace Tests
+{
+	[Collection("screen")]
+	public class TelmerelTests
+	{
+		private static IGxContext Database(Screen s)
+		{
+			Environment.SetEnvironmentVariable("GX_DB", System.IO.Path.Combine(s.Root, "gx.db"));
+			return new GxContext();
+		}
+
+		private static object Scalar(IGxContext context, string sql, params object[] values)
+		{
+			SqliteConnection c = ((GeneXus.Data.NTier.GxDataStore)context.GetDataStore("Default")).Connection;
+			using (SqliteCommand cmd = new SqliteCommand(sql, c))
+			{
+				for (int i = 0; i < values.Length; i++)
+					cmd.Parameters.AddWithValue("@p" + i, values[i]);
+				return cmd.ExecuteScalar();
+			}
+		}
+
+		private static void Nozzle(IGxContext context, short destcod, short bico, string canal)
+		{
+			Scalar(context, "INSERT INTO gpBico (destcod, gpBico, gpBcanal) VALUES (@p0, @p1, @p2)", destcod, bico, canal);
+		}
+
+		private static short Channel(IGxContext context, short flag, short destcod, short bico, string canal)
+		{
+			new pgpcanallogico(context, -1, new ModelContext(typeof(TelmerelTests))).execute(ref flag, ref destcod, ref bico, ref canal);
+			return bico;
+		}
+
+		[Fact]
+		public void ChannelGoesToAFreeNozzle()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Nozzle(context, 1, 7, "");
+				Channel(context, 1, 1, 7, "03");
+				Assert.Equal("03", Scalar(context, "SELECT gpBcanal FROM gpBico WHERE destcod = 1 AND gpBico = 7"));
+				Assert.Contains("Bico: 7 atualizado com sucesso !!!", s.Messages);
+			}
+		}
+
+		[Fact]
+		public void PriceOfAProductIsStored()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Scalar(context, "INSERT INTO mpro (mprocod, mproprven) VALUES (@p0, @p1)", "GASOLINA", 5.49m);
+				string cod = "GASOLINA";
+				decimal price = 5.79m;
+				new pgptgravap(context, -1, new ModelContext(typeof(TelmerelTests))).execute(ref cod, ref price);
+				Assert.Equal(5.79m, Convert.ToDecimal(Scalar(context, "SELECT mproprven FROM mpro WHERE mprocod = @p0", "GASOLINA")));
+			}
+		}
+
+		// Lookup mode (flag 0) only tells which nozzle holds the channel, 0 when none does.
+		[Fact]
+		public void LookupNamesTheNozzleHoldingTheChannel()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Nozzle(context, 1, 4, "03");
+				Nozzle(context, 1, 5, "");
+				Assert.Equal(4, Channel(context, 0, 1, 9, "03"));
+				Assert.Equal(0, Channel(context, 0, 1, 9, "08"));
+				Assert.Empty(s.Messages);
+			}
+		}
+
+		// A nozzle that already holds the channel is reported and nothing is written.
+		[Fact]
+		public void NozzleAlreadyOnTheChannelIsLeftAsItIs()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Nozzle(context, 1, 4, "03");
+				Channel(context, 1, 1, 4, "03");
+				Assert.Equal(new[] { "Bico já configurado com este Canal Lógico !!!" }, s.Messages.ToArray());
+			}
+		}
+	}
+}
