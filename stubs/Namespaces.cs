@@ -107,3 +107,11 @@ namespace GeneXus.Hammod { internal class NamespaceMarker { } }
 namespace com.genexus.db { internal class NamespaceMarker { } }
 namespace GeneXus.Database { internal class NamespaceMarker { } }
 namespace GeneXus.Webpanels { internal class NamespaceMarker { } }
+namespace GeneXus.MapCtrlProviders { internal class NamespaceMarker { } }
+namespace com.genexus.distributed { internal class NamespaceMarker { } }
+namespace GeneXus.Processes { internal class NamespaceMarker { } }
+namespace GeneXus.Printer.Interfaces { internal class NamespaceMarker { } }
+namespace GeneXus.Server { internal class NamespaceMarker { } }
+namespace GeneXus.Data.ADO.DataEngines { internal class NamespaceMarker { } }
+namespace GeneXus.XMLSerialize { internal class NamespaceMarker { } }
+namespace GeneXus.Server.Web { internal class NamespaceMarker { } }

@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;

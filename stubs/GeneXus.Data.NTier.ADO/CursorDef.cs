@@ -31,6 +31,24 @@ namespace GeneXus.Data.NTier.ADO
 			Helper = helper;
 		}
 
+		// A stored procedure's call: its name and parameters.
+		public CursorDef(string name, string procedure, int errorMask, object[] parameters, int unused)
+			: this(name, procedure, errorMask, parameters)
+		{
+		}
+
+		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, int blockSize, bool hold)
+			: this(name, sql, errorMask, null)
+		{
+			Helper = helper;
+		}
+
+		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, object[] parameters, bool unused, int cacheFrequency, bool hold, bool uniqueRow)
+			: this(name, sql, errorMask, parameters)
+		{
+			Helper = helper;
+		}
+
 		public bool IsDynamic
 		{
 			get { return Sql == "scmdbuf"; }

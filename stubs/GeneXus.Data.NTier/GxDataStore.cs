@@ -22,9 +22,14 @@ namespace GeneXus.Data.NTier
 			get { return Path.GetFullPath(GeneXus.Configuration.Config.GetValue("GX_DB", Path.Combine(GeneXus.Utils.FileUtil.Root, "gx.db"))); }
 		}
 
-		public SqliteConnection Connection
+		// The connection, with the settings the code gives a SQL Server connection (see GxConnection).
+		public GxConnection Connection
 		{
-			get
+			get { return new GxConnection(this, OpenConnection()); }
+		}
+
+		private SqliteConnection OpenConnection()
+		{
 			{
 				string path = DatabasePath;
 				if (shared == null || sharedPath != path)
@@ -56,7 +61,7 @@ namespace GeneXus.Data.NTier
 			get
 			{
 				if (transaction == null)
-					transaction = Connection.BeginTransaction();
+					transaction = OpenConnection().BeginTransaction();
 				return transaction;
 			}
 		}

@@ -4,7 +4,7 @@ namespace GeneXus.Data
 	public interface IGxDataStore
 	{
 		GeneXus.Data.NTier.SmartCacheProvider SmartCacheProvider { get; }
-		Mono.Data.Sqlite.SqliteConnection Connection { get; }
+		GeneXus.Data.NTier.GxConnection Connection { get; }
 		void Commit();
 		void Rollback();
 		void Close();

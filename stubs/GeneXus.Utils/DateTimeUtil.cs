@@ -21,5 +21,31 @@ namespace GeneXus.Utils
 		{
 			return d.Date;
 		}
+
+		public static int Day(DateTime d) { return d.Day; }
+		public static int Month(DateTime d) { return d.Month; }
+		public static int Year(DateTime d) { return d.Year; }
+
+		public static DateTime DAdd(DateTime d, int days)
+		{
+			return d == DateTime.MinValue ? d : d.AddDays(days);
+		}
+
+		public static DateTime AddMth(DateTime d, int months)
+		{
+			return d == DateTime.MinValue ? d : d.AddMonths(months);
+		}
+
+		// Days from b to a.
+		public static int DDiff(DateTime a, DateTime b)
+		{
+			return (int)(a.Date - b.Date).TotalDays;
+		}
+
+		// Seconds from b to a.
+		public static long TDiff(DateTime a, DateTime b)
+		{
+			return (long)(a - b).TotalSeconds;
+		}
 	}
 }

@@ -21,6 +21,11 @@ namespace GeneXus.Utils
 			set { source = value ?? ""; }
 		}
 
+		public string GetAbsoluteName()
+		{
+			return Path.GetFullPath(FileUtil.MapPath(source));
+		}
+
 		public bool Exists() { return Directory.Exists(FileUtil.MapPath(source)); }
 
 		public void Create()

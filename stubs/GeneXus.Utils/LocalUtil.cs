@@ -66,6 +66,42 @@ namespace GeneXus.Utils
 			return sb.ToString();
 		}
 
+		public DateTime CToD(string text, int dateFormat)
+		{
+			return CToT(text, dateFormat).Date;
+		}
+
+		// A date as text in the date order the code names (2 = day/month/year), with the separator
+		// given; the empty date gives blanks.
+		public string DToC(DateTime d, int dateFormat, string separator)
+		{
+			string[] orders = { "yyyy/MM/dd", "MM/dd/yyyy", "dd/MM/yyyy" };
+			string order = dateFormat >= 0 && dateFormat < orders.Length ? orders[dateFormat] : orders[2];
+			if (d == DateTime.MinValue)
+				return new string(' ', order.Length);
+			return d.ToString(order.Replace("/", "'" + separator + "'"), CultureInfo.InvariantCulture);
+		}
+
+		// A date-time as text: dateLength 8 or 10 (two- or four-digit year), timeLength 8 (hh:mm:ss)
+		// or 5 (hh:mm), 0 for none; timeFormat 0 is 24 hours; dateFormat as in DToC.
+		public string TToC(DateTime d, int dateLength, int timeLength, int timeFormat, int dateFormat, string dateSeparator, string timeSeparator, string between)
+		{
+			string date = DToC(d, dateFormat, dateSeparator);
+			if (dateLength == 8 && d != DateTime.MinValue)
+				date = date.Substring(0, date.Length - 4) + d.ToString("yy", CultureInfo.InvariantCulture);
+			if (timeLength == 0)
+				return date;
+			string time = d.ToString(timeLength == 5 ? "HH:mm" : "HH:mm:ss", CultureInfo.InvariantCulture).Replace(":", timeSeparator);
+			return date + between + time;
+		}
+
+		// The database server's time as hh:mm:ss; the database is a local file, so it is this
+		// machine's clock.
+		public string ServerTime(GeneXus.Application.IGxContext context, string dataStore)
+		{
+			return DateTime.Now.ToString("HH:mm:ss", CultureInfo.InvariantCulture);
+		}
+
 		public DateTime CToT(string text, int dateFormat)
 		{
 			string[] orders = { "yyyy/MM/dd", "MM/dd/yyyy", "dd/MM/yyyy" };

@@ -59,6 +59,7 @@ namespace com.genexus.ui
 		}
 
 		public void setEnabled(bool enabled) { component.setEnabled(enabled); }
+		public void setEnabled(int enabled) { component.setEnabled(enabled != 0); }
 		public void setVisible(bool visible) { component.setVisible(visible); }
 
 		public object getValueObject() { return component.getValueObject(); }

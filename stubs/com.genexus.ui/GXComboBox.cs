@@ -29,6 +29,11 @@ namespace com.genexus.ui
 				Control.SelectedIndex = values.Count - 1;
 		}
 
+		public void addItem(object value, string text)
+		{
+			addItem(value, text, 0);
+		}
+
 		public void removeAllItems()
 		{
 			values.Clear();

@@ -49,5 +49,10 @@ namespace com.genexus.ui
 		}
 
 		public string getPicture() { return picture; }
+
+		public void setIsPassword(int password)
+		{
+			Control.PasswordChar = password != 0 ? '*' : '\0';
+		}
 	}
 }

@@ -91,6 +91,11 @@ namespace com.genexus.uifactory
 		}
 
 		// A panel's window is gone once it is closed and disposed.
+		public static KeyCodes getKeyCodes()
+		{
+			return new KeyCodes();
+		}
+
 		public static bool isDisposed(object panel)
 		{
 			System.Windows.Forms.Control c = panel as System.Windows.Forms.Control;

@@ -1,0 +1,11 @@
+// Stand-in for the runtime's key codes: the codes a panel's keyEventDispatch receives, which are
+// Windows Forms' key codes.
+using System.Windows.Forms;
+
+namespace com.genexus.uifactory
+{
+	public class KeyCodes
+	{
+		public int getF9() { return (int)Keys.F9; }
+	}
+}
