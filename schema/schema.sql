@@ -68,3 +68,6 @@ CREATE TABLE IF NOT EXISTS GOBJS (gobjCod TEXT PRIMARY KEY, gobjmodo INTEGER);
 CREATE TABLE IF NOT EXISTS RGOBJ (dusrcod INTEGER, gobjCod TEXT, gObjUnivel INTEGER, PRIMARY KEY (dusrcod, gobjCod));
 -- part 035: gravaSessao (the stored procedure pdbopen calls: one row a call, see CallCursor)
 CREATE TABLE IF NOT EXISTS gravaSessao (info TEXT);
+CREATE TABLE IF NOT EXISTS MICROdoc (dempcod INTEGER, docEmodulo TEXT, docEcodigo INTEGER, docEtipo TEXT, docEseq INTEGER, docEusr INTEGER, docEdados TEXT, PRIMARY KEY (dempcod, docEmodulo, docEcodigo, docEtipo, docEseq));
+-- part 032: dbco
+CREATE TABLE IF NOT EXISTS dbco (dbcocod INTEGER PRIMARY KEY, dbcoident TEXT, dbcoLxnNR TEXT);
