@@ -245,5 +245,94 @@ namespace Tests
 				Assert.Equal("Bloqueado ...", nome);
 			}
 		}
+
+		// The start's version check (pvalida_versao "TELROLOR" "160819"): a new database gets the
+		// version row 603 path 10 and the module row 603160819, and the start goes on.
+		// It runs pprocpdv first, which reads the connection profile MICRODB.XML of the current
+		// folder: a machine whose server is 127.0.0.1 is its own server and does not update itself.
+		private static short Versao(Screen s, IGxContext context)
+		{
+			string modulo = "TELROLOR", versao = "160819";
+			short ok01 = 0;
+			SdtDBconn_DBconnItem profile = new SdtDBconn_DBconnItem(context);
+			profile.gxTpr_Odbcdriver = "127.0.0.1";
+			System.IO.File.WriteAllText(System.IO.Path.Combine(s.Root, "MICRODB.XML"), profile.ToXml(false, true, "DBconn.DBconnItem", "siawk603_P6X"));
+			string folder = Environment.CurrentDirectory;
+			Environment.CurrentDirectory = s.Root;
+			try
+			{
+				new pvalida_versao(context, -1, Model()).execute(ref modulo, ref versao, ref ok01);
+			}
+			finally
+			{
+				Environment.CurrentDirectory = folder;
+			}
+			return ok01;
+		}
+
+		[Fact]
+		public void VersionCheckRecordsTheVersionsOfANewDatabaseAndLetsTheStartGoOn()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Assert.Equal(1, Versao(s, context));
+				Assert.Equal(603m, Number(context, "SELECT dserserial FROM dser WHERE dserEst = 99 AND dserpar = 'VERSAO'"));
+				Assert.Equal(10m, Number(context, "SELECT dserpar1 FROM dser WHERE dserEst = 99 AND dserpar = 'VERSAO'"));
+				Assert.Equal(603160819m, Number(context, "SELECT dserpar1 FROM dser WHERE dserEst = 99 AND dserpar = 'TELROLOR'"));
+			}
+		}
+
+		[Fact]
+		public void VersionCheckRefusesAProgramOlderThanTheModuleRowOfTheDatabase()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dser (dserEst, dserpar, dsernome, dserserial, dserpar1) VALUES (99, 'TELROLOR', 'VERSAO', 0, @p0)", 603170101L);
+				Assert.Equal(0, Versao(s, context));
+				Assert.Contains(s.Messages, m => m.StartsWith("Aplicativo desatualizado"));
+			}
+		}
+
+		// The start's licence check (plockver): level 9 lets the start go on, 0 stops it.
+		private static short Lock(Screen s, IGxContext context, ref DateTime datasis)
+		{
+			short nivel = 0;
+			DateTime d = datasis;
+			s.Run(() => new plockver(context, -1, Model()).execute(ref nivel, ref d));
+			datasis = d;
+			return nivel;
+		}
+
+		[Fact]
+		public void LicenceOfTheFirstRunLastsThirtyOneDaysAndTheNextStartPasses()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome) VALUES (1, 'LOJA')");
+				DateTime datasis = DateTime.MinValue;
+				Lock(s, context, ref datasis);
+				Assert.Contains("Sistema Liberado para Processamento nos Próximos 30 Dias !!!", s.Messages);
+				Assert.Equal(9, Lock(s, context, ref datasis));
+				Assert.Equal(DateTime.Today.AddDays(31), datasis);
+			}
+		}
+
+		[Fact]
+		public void LicenceCheckRefusesAStoreThatAnEarlierRunBlocked()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome) VALUES (1, 'LOJA')");
+				DateTime datasis = DateTime.MinValue;
+				Lock(s, context, ref datasis);
+				Sql(context, "UPDATE dest SET destcodA = 999999, destcodB = 9850 WHERE destcod = 1");
+				Assert.Equal(0, Lock(s, context, ref datasis));
+				Assert.Contains("Erro na Alocação do Banco de Dados !!!   Erro Code: ODBC-9800   [9850]", s.Messages);
+			}
+		}
 	}
 }

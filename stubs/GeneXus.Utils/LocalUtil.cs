@@ -72,23 +72,25 @@ namespace GeneXus.Utils
 		}
 
 		// A date as text in the date order the code names (2 = day/month/year), with the separator
-		// given; the empty date gives blanks.
+		// given, in the programs' 8-character date form (two-digit year: plocklib's licence key and
+		// plockver's reading of it rest on it); the empty date gives blanks.
 		public string DToC(DateTime d, int dateFormat, string separator)
 		{
-			string[] orders = { "yyyy/MM/dd", "MM/dd/yyyy", "dd/MM/yyyy" };
+			string[] orders = { "yy/MM/dd", "MM/dd/yy", "dd/MM/yy" };
 			string order = dateFormat >= 0 && dateFormat < orders.Length ? orders[dateFormat] : orders[2];
 			if (d == DateTime.MinValue)
 				return new string(' ', order.Length);
 			return d.ToString(order.Replace("/", "'" + separator + "'"), CultureInfo.InvariantCulture);
 		}
 
-		// A date-time as text: dateLength 8 or 10 (two- or four-digit year), timeLength 8 (hh:mm:ss)
+		// A date-time as text: dateLength 8 or 10 (two- or four-digit year; the year stands last in
+		// the day/month/year order the code uses), timeLength 8 (hh:mm:ss)
 		// or 5 (hh:mm), 0 for none; timeFormat 0 is 24 hours; dateFormat as in DToC.
 		public string TToC(DateTime d, int dateLength, int timeLength, int timeFormat, int dateFormat, string dateSeparator, string timeSeparator, string between)
 		{
 			string date = DToC(d, dateFormat, dateSeparator);
-			if (dateLength == 8 && d != DateTime.MinValue)
-				date = date.Substring(0, date.Length - 4) + d.ToString("yy", CultureInfo.InvariantCulture);
+			if (dateLength == 10 && d != DateTime.MinValue)
+				date = date.Substring(0, date.Length - 2) + d.ToString("yyyy", CultureInfo.InvariantCulture);
 			if (timeLength == 0)
 				return date;
 			string time = d.ToString(timeLength == 5 ? "HH:mm" : "HH:mm:ss", CultureInfo.InvariantCulture).Replace(":", timeSeparator);
