@@ -119,3 +119,9 @@ namespace GeneXus.Data.ADODB { internal class NamespaceMarker { } }
 namespace com.genexus.cmeta { internal class NamespaceMarker { } }
 namespace com.genexus.reorg { internal class NamespaceMarker { } }
 namespace com.genexus.distributed { internal class NamespaceMarker { } }
+namespace GeneXus.MapCtrlProviders { internal class NamespaceMarker { } }
+namespace GeneXus.Processes { internal class NamespaceMarker { } }
+namespace GeneXus.Printer.Interfaces { internal class NamespaceMarker { } }
+namespace GeneXus.Server { internal class NamespaceMarker { } }
+namespace GeneXus.Data.ADO.DataEngines { internal class NamespaceMarker { } }
+namespace GeneXus.Server.Web { internal class NamespaceMarker { } }

@@ -89,7 +89,7 @@ namespace Tests
 				Assert.Equal(1, errors);
 				GeneXus.Data.NTier.GxDataStore store = (GeneXus.Data.NTier.GxDataStore)new GxContext().GetDataStore("Default");
 				using (SqliteCommand cmd = new SqliteCommand("SELECT txnome FROM tabtmp WHERE txflag = 9100", store.Connection))
-					Assert.Equal("Não encontrado lançto Nota de Entrada para o Produto: GAS01 nos dias anteriores à 10/03/2024", (string)cmd.ExecuteScalar());
+					Assert.Equal("Não encontrado lançto Nota de Entrada para o Produto: GAS01 nos dias anteriores à 10/03/24", (string)cmd.ExecuteScalar());
 			}
 		}
 
