@@ -35,6 +35,12 @@ namespace GeneXus.Application
 			store.Close();
 		}
 
+		// A procedure submitted to another thread starts with its caller's theme.
+		public void SetSubmitInitialConfig(IGxContext context)
+		{
+			theme = context.GetTheme();
+		}
+
 		public void msgStatus(string message)
 		{
 			com.genexus.ui.GXWorkpanel panel = com.genexus.ui.GXWorkpanel.Active;

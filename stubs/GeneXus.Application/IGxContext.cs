@@ -15,5 +15,6 @@ namespace GeneXus.Application
 		GeneXus.Data.IGxDataStore GetDataStore(string name);
 		void CommitDataStores(string name);
 		void RollbackDataStores(string name);
+		void SetSubmitInitialConfig(IGxContext context);
 	}
 }
