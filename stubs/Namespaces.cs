@@ -14,3 +14,4 @@ namespace GeneXus.Services { internal class NamespaceMarker { } }
 namespace GeneXus.Web { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls { internal class NamespaceMarker { } }
 namespace GeneXus.Webpanels { internal class NamespaceMarker { } }
+namespace GeneXus.Web.Security { internal class NamespaceMarker { } }

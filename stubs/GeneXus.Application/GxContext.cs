@@ -41,6 +41,12 @@ namespace GeneXus.Application
 			theme = context.GetTheme();
 		}
 
+		// The runtime's message texts by id; none ship with the code, so the id is the text.
+		public string GetMessage(string id, string lang)
+		{
+			return id;
+		}
+
 		public void msgStatus(string message)
 		{
 			com.genexus.ui.GXWorkpanel panel = com.genexus.ui.GXWorkpanel.Active;

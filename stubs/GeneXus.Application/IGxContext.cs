@@ -16,5 +16,6 @@ namespace GeneXus.Application
 		void CommitDataStores(string name);
 		void RollbackDataStores(string name);
 		void SetSubmitInitialConfig(IGxContext context);
+		string GetMessage(string id, string lang);
 	}
 }

@@ -1,5 +1,5 @@
 // Stand-in for SQL Server's dialect on SQLite: changes only what SQLite lacks in the code's SQL
-// (table hints, TOP n, OPTION (...), convert( DATETIME, 'yyyymmdd', 112 )).
+// (table hints, TOP n, OPTION (...), convert( DATETIME, 'yyyymmdd', 112 ), convert(int, n)).
 using System.Text.RegularExpressions;
 
 namespace GeneXus.Data.NTier
@@ -11,11 +11,14 @@ namespace GeneXus.Data.NTier
 		private static readonly Regex Option = new Regex(@"\s*OPTION\s*\([^)]*\)\s*$", RegexOptions.IgnoreCase);
 		private static readonly Regex ConvertDate = new Regex(@"convert\s*\(\s*DATETIME\s*,\s*'(\d{4})(\d{2})(\d{2})'\s*,\s*112\s*\)", RegexOptions.IgnoreCase);
 
+		private static readonly Regex ConvertInt = new Regex(@"convert\s*\(\s*int\s*,\s*(-?\d+)\s*\)", RegexOptions.IgnoreCase);
+
 		public static string ToSqlite(string sql)
 		{
 			string s = Hints.Replace(sql, "");
 			s = Option.Replace(s, "");
 			s = ConvertDate.Replace(s, "'$1-$2-$3 00:00:00'");
+			s = ConvertInt.Replace(s, "$1");
 			Match top = Top.Match(s);
 			if (top.Success)
 				s = "SELECT " + s.Substring(top.Length) + " LIMIT " + top.Groups[1].Value;
