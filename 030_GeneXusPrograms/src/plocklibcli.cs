@@ -318,12 +318,4 @@ namespace GeneXus.Programs {
 
    }
 
-   public class plockserial_wrapper : GXJWin
-   {
-      public plockserial_wrapper( int hnd ,
-                                  ModelContext jContext ) : base( hnd ,  jContext )
-      {
-      }
-   }
-
 }

@@ -15,9 +15,9 @@ namespace GeneXus.Programs {
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[2] ;
-			cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
-			cursors[1] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[1]);
+			GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[2] ;
+			cursors[0] = new GeneXus.Data.NTier.ForEachCursor(def[0]);
+			cursors[1] = new GeneXus.Data.NTier.UpdateCursor(def[1]);
 			return cursors;
 		}
 
@@ -227,8 +227,8 @@ public class psenhagr_wrapper : GeneXus.Windows.GXJWin
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[1] ;
-			cursors[0] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[0]);
+			GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[1] ;
+			cursors[0] = new GeneXus.Data.NTier.UpdateCursor(def[0]);
 			return cursors;
 		}
 

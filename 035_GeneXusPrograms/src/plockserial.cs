@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
@@ -299,10 +300,10 @@ namespace GeneXus.Programs
       {
          cursorDefinitions();
          return new GeneXus.Data.NTier.ICursor[] {
-          new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
-         ,new GeneXus.Data.NTier.ADO.ForEachCursor(def[1])
-         ,new GeneXus.Data.NTier.ADO.UpdateCursor(def[2])
-         ,new GeneXus.Data.NTier.ADO.UpdateCursor(def[3])
+          new GeneXus.Data.NTier.ForEachCursor(def[0])
+         ,new GeneXus.Data.NTier.ForEachCursor(def[1])
+         ,new GeneXus.Data.NTier.UpdateCursor(def[2])
+         ,new GeneXus.Data.NTier.UpdateCursor(def[3])
        }
        ;
       }

@@ -12,6 +12,9 @@ namespace GeneXus.Application
 
 		public GeneXus.Utils.GxFileIO FileIOInstance { get { return fileIO; } }
 
+		private readonly GeneXus.Utils.LocalUtil local = new GeneXus.Utils.LocalUtil();
+		public GeneXus.Utils.LocalUtil localUtil { get { return local; } }
+
 		public void SetDefaultTheme(string theme) { this.theme = theme; }
 		public string GetTheme() { return theme; }
 

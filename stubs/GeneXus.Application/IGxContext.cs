@@ -17,5 +17,6 @@ namespace GeneXus.Application
 		void RollbackDataStores(string name);
 		void SetSubmitInitialConfig(IGxContext context);
 		string GetMessage(string id, string lang);
+		GeneXus.Utils.LocalUtil localUtil { get; }
 	}
 }

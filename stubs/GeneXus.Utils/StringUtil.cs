@@ -38,6 +38,11 @@ namespace GeneXus.Utils
 			return Str(value, length, 0);
 		}
 
+		public static string Str(long value, int length, int decimals)
+		{
+			return Str((decimal)value, length, decimals);
+		}
+
 		public static string Str(double value, int length, int decimals)
 		{
 			return Str((decimal)value, length, decimals);
