@@ -27,3 +27,30 @@ CREATE TABLE IF NOT EXISTS dser (
   dserHis TEXT,
   PRIMARY KEY (dserEst, dserpar)
 );
+-- part 030: dusr
+CREATE TABLE IF NOT EXISTS dusr (
+  dusrcod INTEGER PRIMARY KEY,
+  dusrsenha TEXT,
+  dusrnome TEXT,
+  dusrstabl TEXT,
+  dusrConect01 INTEGER,
+  dusrRPL INTEGER
+);
+-- part 030: BABUSUA
+CREATE TABLE IF NOT EXISTS BABUSUA (
+  dusrcod INTEGER PRIMARY KEY,
+  dusrnome TEXT,
+  dusrPerfil INTEGER
+);
+-- part 030: BABGOBJ
+CREATE TABLE IF NOT EXISTS BABGOBJ (
+  gobjCod TEXT PRIMARY KEY,
+  gobjmodo INTEGER
+);
+-- part 030: BABUOBJ
+CREATE TABLE IF NOT EXISTS BABUOBJ (
+  dusrcod INTEGER,
+  gobjCod TEXT,
+  gObjUnivel INTEGER,
+  PRIMARY KEY (gobjCod, dusrcod)
+);

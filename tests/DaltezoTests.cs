@@ -66,5 +66,76 @@ namespace Tests
 				});
 			}
 		}
+
+		private static void Exec(string sql, params object[] values)
+		{
+			using (SqliteCommand cmd = new SqliteCommand(sql, new GeneXus.Data.NTier.GxDataStore().Connection))
+			{
+				for (int i = 0; i < values.Length; i++)
+					cmd.Parameters.Add(new SqliteParameter("@p" + i, values[i]));
+				cmd.ExecuteNonQuery();
+			}
+		}
+
+		// The password change and the login of the main window: the typed text goes through psenhac
+		// before psenhagr stores it and before psenhat checks it.
+		[Fact]
+		public void ChangedPasswordLogsInAndAWrongOneIsRefused()
+		{
+			using (Screen s = new Screen())
+			{
+				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
+				ModelContext mc = Context<psenhat>();
+				Exec("INSERT INTO dusr (dusrcod, dusrsenha, dusrnome, dusrstabl, dusrConect01) VALUES (@p0, '', @p1, '', 0)", 9001, "ADMIN LOJA");
+				short usr = 9001;
+				string senha = "segredo";
+				new psenhac(ctx, -1, mc).execute(ref senha);
+				Assert.NotEqual("segredo", senha.Trim());
+				new psenhagr(ctx, -1, mc).execute(ref usr, ref senha);
+
+				string typed = "SEGREDO";
+				new psenhac(ctx, -1, mc).execute(ref typed);
+				string nome = "";
+				short ok = 0;
+				new psenhat(ctx, -1, mc).execute(ref usr, ref typed, ref nome, ref ok);
+				Assert.Equal(1, ok);
+				Assert.Equal("ADMIN LOJA", nome.Trim());
+				Assert.Empty(s.Messages);
+
+				string wrong = "outra";
+				new psenhac(ctx, -1, mc).execute(ref wrong);
+				new psenhat(ctx, -1, mc).execute(ref usr, ref wrong, ref nome, ref ok);
+				Assert.Equal(0, ok);
+				Assert.Equal(0, usr);
+				Assert.Equal(new[] { "Senha Inválida - Acesso Negado!" }, s.Messages);
+			}
+		}
+
+		// Every menu entry asks psenhan for the user's level on "DALTEZO" and opens only above 0.
+		[Fact]
+		public void MenuLevelFollowsTheObjectModeAndTheUserRow()
+		{
+			using (Screen s = new Screen())
+			{
+				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
+				ModelContext mc = Context<psenhan>();
+				string obj = "DALTEZO";
+				short usr = 9001;
+				short nivel = 0;
+				new psenhan(ctx, -1, mc).execute(ref obj, ref usr, ref nivel);
+				Assert.Equal(9, nivel);
+
+				Exec("INSERT INTO BABGOBJ (gobjCod, gobjmodo) VALUES (@p0, 5)", "DALTEZO");
+				new psenhan(ctx, -1, mc).execute(ref obj, ref usr, ref nivel);
+				Assert.Equal(0, nivel);
+				usr = 9950;
+				new psenhan(ctx, -1, mc).execute(ref obj, ref usr, ref nivel);
+				Assert.Equal(9, nivel);
+
+				Exec("INSERT INTO BABUOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (@p0, @p1, 3)", 9950, "DALTEZO");
+				new psenhan(ctx, -1, mc).execute(ref obj, ref usr, ref nivel);
+				Assert.Equal(3, nivel);
+			}
+		}
 	}
 }

@@ -2,6 +2,7 @@ using System;
 using System.Threading;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 
 using GeneXus.Programs;
@@ -322,6 +323,58 @@ namespace GeneXus.Programs {
 
 	public class psenhan__default : DataStoreHelperBase, IDataStoreHelper
 	{
+		public ICursor[] getCursors( )
+		{
+			CursorDef[] def = getCursorDef(0);
+			return new Cursor[] {
+				new ForEachCursor(def[0])
+				,new ForEachCursor(def[1])
+				,new ForEachCursor(def[2])
+			};
+		}
+
+		public void getResults( int cursor ,
+								IFieldGetter rslt ,
+								Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((String[]) buf[1])[0] = rslt.getString(2, 20);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					return;
+				case 1 :
+					((String[]) buf[0])[0] = rslt.getVarchar(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					return;
+				case 2 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((String[]) buf[1])[0] = rslt.getVarchar(2);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+								   IFieldSetter stmt ,
+								   Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.SetParameter(1, (short)parms[0]);
+					return;
+				case 1 :
+					stmt.SetParameter(1, (String)parms[0]);
+					return;
+				case 2 :
+					stmt.SetParameter(1, (String)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					return;
+			}
+		}
+
 		public ParDef[] getParameterDef( int cursor )
 		{
 			switch ( cursor )

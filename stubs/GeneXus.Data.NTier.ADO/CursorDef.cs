@@ -31,6 +31,24 @@ namespace GeneXus.Data.NTier.ADO
 			Helper = helper;
 		}
 
+		// A definition that lists no parameters binds the @names its SQL holds, in the order they
+		// first appear.
+		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, int blockSize, bool hold)
+			: this(name, sql, errorMask, NamesIn(sql))
+		{
+			Helper = helper;
+		}
+
+		private static object[] NamesIn(string sql)
+		{
+			System.Collections.Generic.List<object> names = new System.Collections.Generic.List<object>();
+			System.Collections.Generic.HashSet<string> seen = new System.Collections.Generic.HashSet<string>();
+			foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(sql, @"@\w+"))
+				if (seen.Add(m.Value))
+					names.Add(new object[] { m.Value });
+			return names.ToArray();
+		}
+
 		public bool IsDynamic
 		{
 			get { return Sql == "scmdbuf"; }
