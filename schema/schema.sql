@@ -54,3 +54,9 @@ CREATE TABLE IF NOT EXISTS BABUOBJ (
   gObjUnivel INTEGER,
   PRIMARY KEY (gobjCod, dusrcod)
 );
+-- part 030: demp
+CREATE TABLE IF NOT EXISTS demp (
+  dempcod INTEGER PRIMARY KEY,
+  dempLogoBext TEXT,
+  dempLogoB BLOB
+);

@@ -15,3 +15,9 @@ namespace GeneXus.Web { internal class NamespaceMarker { } }
 namespace GeneXus.WebControls { internal class NamespaceMarker { } }
 namespace GeneXus.Webpanels { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Security { internal class NamespaceMarker { } }
+namespace GeneXus.Controls { internal class NamespaceMarker { } }
+namespace GeneXus.Controls.GXTable { internal class NamespaceMarker { } }
+namespace GeneXus.Controls.Skins.StyleSheets { internal class NamespaceMarker { } }
+namespace GeneXus.Http.Server { internal class NamespaceMarker { } }
+namespace GeneXus.XMLSerializer { internal class NamespaceMarker { } }
+namespace GeneXus.Mime { internal class NamespaceMarker { } }

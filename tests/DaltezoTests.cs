@@ -137,5 +137,46 @@ namespace Tests
 				Assert.Equal(3, nivel);
 			}
 		}
+
+		// The start of the main window reads the establishment's settings (pveest2) and its trade
+		// name (pvefan) for the code it was given.
+		[Fact]
+		public void StartReadsTheEstablishmentSettingsAndName()
+		{
+			using (Screen s = new Screen())
+			{
+				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
+				ModelContext mc = Context<pveest2>();
+				Exec("INSERT INTO dest (destcod, destfan, destSIC, destCEstoq, destID, destIMP04) VALUES (@p0, @p1, @p2, 2, @p3, 0)", 3, "POSTO CENTRAL", "S", "0101");
+				short destcod = 3;
+				string sic = "", id = "", x = "";
+				short tped = 0;
+				new pveest2(ctx, -1, mc).execute(ref destcod, ref sic, ref tped, ref id, ref x);
+				Assert.Equal(new object[] { "S", (short)2, "0101" }, new object[] { sic.Trim(), tped, id.Trim() });
+				string fan = "";
+				new pvefan(ctx, -1, mc).execute(ref destcod, ref fan);
+				Assert.Equal("POSTO CENTRAL", fan.Trim());
+				short other = 4;
+				fan = "antes";
+				new pvefan(ctx, -1, mc).execute(ref other, ref fan);
+				Assert.Equal("antes", fan);
+			}
+		}
+
+		// The update code for the site (licence) is checked against the stored serial; a code that
+		// does not match is refused and nothing is changed.
+		[Fact]
+		public void WrongSiteCodeIsRefused()
+		{
+			using (Screen s = new Screen())
+			{
+				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
+				Exec("INSERT INTO dest (destcod, destPar30) VALUES (1, @p0)", "ANTERIOR");
+				string code = "1234-5678-9012";
+				new plocklibcli(ctx, -1, Context<plocklibcli>()).execute(ref code);
+				Assert.Equal(new[] { "Código de Atualização (Site Code)  Inválido!!!" }, s.Messages);
+				Assert.Equal("ANTERIOR", Scalar("SELECT destPar30 FROM dest WHERE destcod = 1"));
+			}
+		}
 	}
 }
