@@ -21,3 +21,8 @@ namespace GeneXus.Controls.Skins.StyleSheets { internal class NamespaceMarker { 
 namespace GeneXus.Http.Server { internal class NamespaceMarker { } }
 namespace GeneXus.XMLSerializer { internal class NamespaceMarker { } }
 namespace GeneXus.Mime { internal class NamespaceMarker { } }
+namespace GeneXus.Const { internal class NamespaceMarker { } }
+namespace GeneXus.Forms { internal class NamespaceMarker { } }
+namespace GeneXus.Reports { internal class NamespaceMarker { } }
+namespace GeneXus.XMLSerialize { internal class NamespaceMarker { } }
+namespace GeneXus.Cache { internal class NamespaceMarker { } }

@@ -77,37 +77,96 @@ namespace Tests
 			}
 		}
 
-		// The password change and the login of the main window: the typed text goes through psenhac
-		// before psenhagr stores it and before psenhat checks it.
+		private static void Type(GXWorkpanel p, string field, string text)
+		{
+			Screen.Get<GUIObjectString>(p, field).setValue(text);
+		}
+
+		// The login of the main window: the password window (wsenhaa) gives user and password, the
+		// text goes through psenhac and psenhat checks it against the user's row.
 		[Fact]
-		public void ChangedPasswordLogsInAndAWrongOneIsRefused()
+		public void LoginThroughThePasswordWindow()
+		{
+			using (Screen s = new Screen())
+			{
+				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
+				ModelContext mc = Context<wsenhaa>();
+				Exec("INSERT INTO dusr (dusrcod, dusrsenha, dusrnome, dusrstabl, dusrConect01) VALUES (@p0, @p1, @p2, '', 0)", 9001, "", "ADMIN LOJA");
+				short usr = 9001;
+				string stored = "segredo";
+				new psenhac(ctx, -1, mc).execute(ref stored);
+				Assert.NotEqual("SEGREDO", stored.Trim());
+				new psenhagr(ctx, -1, mc).execute(ref usr, ref stored);
+
+				usr = 0;
+				string senha = "";
+				s.Run(() => new wsenhaa(ctx, -1, mc).execute(ref usr, ref senha), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "edtavUsr").setValue((short)9001);
+					Type(p, "edtavSenha", "segredo");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+				});
+				Assert.Equal(9001, usr);
+				new psenhac(ctx, -1, mc).execute(ref senha);
+				string nome = "";
+				short ok = 0;
+				new psenhat(ctx, -1, mc).execute(ref usr, ref senha, ref nome, ref ok);
+				Assert.Equal(1, ok);
+				Assert.Equal("ADMIN LOJA", nome.Trim());
+				Assert.Empty(s.Messages);
+			}
+		}
+
+		// A wrong password is refused with a message and, below 9901, the user code is cleared.
+		[Fact]
+		public void WrongPasswordIsRefused()
 		{
 			using (Screen s = new Screen())
 			{
 				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
 				ModelContext mc = Context<psenhat>();
-				Exec("INSERT INTO dusr (dusrcod, dusrsenha, dusrnome, dusrstabl, dusrConect01) VALUES (@p0, '', @p1, '', 0)", 9001, "ADMIN LOJA");
+				Exec("INSERT INTO dusr (dusrcod, dusrsenha, dusrnome, dusrstabl, dusrConect01) VALUES (@p0, @p1, @p2, '', 0)", 9001, "X", "ADMIN LOJA");
 				short usr = 9001;
-				string senha = "segredo";
+				string senha = "outra";
 				new psenhac(ctx, -1, mc).execute(ref senha);
-				Assert.NotEqual("segredo", senha.Trim());
+				string nome = "";
+				short ok = 1;
+				new psenhat(ctx, -1, mc).execute(ref usr, ref senha, ref nome, ref ok);
+				Assert.Equal(0, ok);
+				Assert.Equal(0, usr);
+				Assert.Equal(new[] { "Senha Inválida - Acesso Negado!" }, s.Messages);
+			}
+		}
+
+		// The password change of the main window: the new password is typed twice in wsenhaalt and,
+		// when both agree, stored through psenhac and psenhagr; the next login takes it.
+		[Fact]
+		public void PasswordChangeIsTypedTwiceAndStored()
+		{
+			using (Screen s = new Screen())
+			{
+				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
+				ModelContext mc = Context<wsenhaalt>();
+				Exec("INSERT INTO dusr (dusrcod, dusrsenha, dusrnome, dusrstabl, dusrConect01) VALUES (@p0, @p1, @p2, '', 0)", 9001, "", "ADMIN LOJA");
+				short usr = 9001;
+				string senha = "", senha2 = "";
+				s.Run(() => new wsenhaalt(ctx, -1, mc).execute(ref usr, ref senha, ref senha2), p =>
+				{
+					Type(p, "edtavSenha", "nova123");
+					Type(p, "edtavSenha0", "nova123");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+				});
+				Assert.Equal(9001, usr);
+				Assert.Equal(senha.Trim(), senha2.Trim());
+				new psenhac(ctx, -1, mc).execute(ref senha);
 				new psenhagr(ctx, -1, mc).execute(ref usr, ref senha);
 
-				string typed = "SEGREDO";
+				string typed = "NOVA123";
 				new psenhac(ctx, -1, mc).execute(ref typed);
 				string nome = "";
 				short ok = 0;
 				new psenhat(ctx, -1, mc).execute(ref usr, ref typed, ref nome, ref ok);
 				Assert.Equal(1, ok);
-				Assert.Equal("ADMIN LOJA", nome.Trim());
-				Assert.Empty(s.Messages);
-
-				string wrong = "outra";
-				new psenhac(ctx, -1, mc).execute(ref wrong);
-				new psenhat(ctx, -1, mc).execute(ref usr, ref wrong, ref nome, ref ok);
-				Assert.Equal(0, ok);
-				Assert.Equal(0, usr);
-				Assert.Equal(new[] { "Senha Inválida - Acesso Negado!" }, s.Messages);
 			}
 		}
 

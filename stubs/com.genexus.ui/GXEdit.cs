@@ -27,6 +27,13 @@ namespace com.genexus.ui
 
 		public override Control GetControl() { return Control; }
 
+		// A password field shows each typed character as '*'.
+		public void setIsPassword(int password)
+		{
+			Control.UseSystemPasswordChar = false;
+			Control.PasswordChar = password != 0 ? '*' : '\0';
+		}
+
 		public void setAlignment(int alignment)
 		{
 			Control.TextAlign = alignment == 1 ? HorizontalAlignment.Right : alignment == 2 ? HorizontalAlignment.Center : HorizontalAlignment.Left;

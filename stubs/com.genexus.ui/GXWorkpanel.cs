@@ -1,6 +1,6 @@
 // Stand-in for the runtime's work panel: a Windows Forms window built from the generated
-// class's screen(), with the life cycle start -> screen -> initialize -> GXStart -> refresh ->
-// shown, and clicks, item changes, Enter and Esc going through the class's own dispatchers.
+// class's screen(), with the life cycle start -> screen -> initialize -> variables to controls ->
+// GXStart -> refresh -> shown, and clicks, item changes, Enter and Esc going through the class's own dispatchers.
 // A test may set Shown to act on a panel once its window is up.
 using System;
 using System.Collections.Generic;
@@ -160,6 +160,8 @@ namespace com.genexus.ui
 					p.Control.Top += top;
 				frame.ClientSize = new System.Drawing.Size(getFrmWidth(), getFrmHeight() + top + bottom);
 				initialize();
+				// The boxes show the values the caller passed before anything reads them back.
+				VariablesToControls();
 				GXStart();
 				if (cleanedUp)
 					return;

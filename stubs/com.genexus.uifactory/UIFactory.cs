@@ -89,6 +89,11 @@ namespace com.genexus.uifactory
 			return new IGXRectangle(panel, borderWidth, x, y, width, height, background, foreground);
 		}
 
+		public static IGXImage getGXImage(GXPanel panel, string image, int x, int y, int width, int height)
+		{
+			return new IGXImage(panel, image, x, y, width, height);
+		}
+
 		public static IMenu getMenu(string caption, string action, string image, int mnemonic, bool enabled)
 		{
 			return new IMenu(caption, action, enabled);

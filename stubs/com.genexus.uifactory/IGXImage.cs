@@ -1,0 +1,31 @@
+// Stand-in for the runtime's image control: a picture box showing the image file it is given
+// (Windows paths map through FileUtil); a file that is not there shows nothing.
+using System.Windows.Forms;
+using com.genexus.ui;
+
+namespace com.genexus.uifactory
+{
+	public class IGXImage
+	{
+		public readonly PictureBox Control = new PictureBox();
+		private string bitmap = "";
+
+		public IGXImage(GXPanel panel, string image, int x, int y, int width, int height)
+		{
+			Control.SetBounds(x, y, width, height);
+			Control.SizeMode = PictureBoxSizeMode.StretchImage;
+			panel.Add(Control, false);
+			Control.SendToBack();
+			setBitmap(image);
+		}
+
+		public void setBitmap(string image)
+		{
+			bitmap = image ?? "";
+			string path = bitmap == "" ? "" : GeneXus.Utils.FileUtil.MapPath(bitmap);
+			Control.Image = path != "" && System.IO.File.Exists(path) ? System.Drawing.Image.FromFile(path) : null;
+		}
+
+		public string getBitmap() { return bitmap; }
+	}
+}
