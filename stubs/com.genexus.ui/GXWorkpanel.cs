@@ -1,6 +1,7 @@
 // Stand-in for the runtime's work panel: a Windows Forms window built from the generated
 // class's screen(), with the life cycle start -> screen -> initialize -> variables to controls ->
-// GXStart -> refresh -> shown, and clicks, item changes, Enter and Esc going through the class's own dispatchers.
+// GXStart -> refresh -> shown, and clicks, item changes, Enter and Esc going through the class's
+// own dispatchers.
 // A test may set Shown to act on a panel once its window is up.
 using System;
 using System.Collections.Generic;
