@@ -19,7 +19,7 @@ CREATE TABLE IF NOT EXISTS dcep (dcepcod INTEGER PRIMARY KEY, dcepIBGE INTEGER);
 -- part 025: dIBGE
 CREATE TABLE IF NOT EXISTS dIBGE (dcepIBGE INTEGER PRIMARY KEY, dcepcid TEXT, dufcod TEXT, dceppais TEXT);
 -- part 022: dest
-CREATE TABLE IF NOT EXISTS dest (destcod INTEGER PRIMARY KEY, destnome TEXT, destfan TEXT, destAPcom TEXT, destRPL INTEGER, destPar40 INTEGER, destAtivo01 INTEGER, destpar51 INTEGER, destImpPorta TEXT, destPar30 TEXT, destcodA INTEGER, destcodB INTEGER, destSIC TEXT, destend TEXT, destbase INTEGER);
+CREATE TABLE IF NOT EXISTS dest (destcod INTEGER PRIMARY KEY, destnome TEXT, destfan TEXT, destAPcom TEXT, destRPL INTEGER, destPar40 INTEGER, destAtivo01 INTEGER, destpar51 INTEGER, destImpPorta TEXT, destPar30 TEXT, destcodA INTEGER, destcodB INTEGER, destSIC TEXT, destend TEXT, destbase INTEGER, destCEstoq INTEGER, destID TEXT, destIMP04 INTEGER);
 -- part 022: dser
 CREATE TABLE IF NOT EXISTS dser (dserEst INTEGER, dserpar TEXT, dsernome TEXT, dserserial INTEGER, dserdtalt DATETIME, dserusr INTEGER, dserpar1 INTEGER, dserpar2 INTEGER, dserpar3 INTEGER, dserpar4 TEXT, dserHis TEXT, PRIMARY KEY (dserEst, dserpar));
 -- part 022: gpLan
@@ -27,7 +27,7 @@ CREATE TABLE IF NOT EXISTS gpLan (destcod INTEGER, gpLnrCx INTEGER, gpLdrep INTE
 -- part 022: gpLanLA
 CREATE TABLE IF NOT EXISTS gpLanLA (destcod INTEGER, gpLnrCx INTEGER, gpLAfrentista INTEGER, gpLAdoc TEXT, gpLAvrON NUMERIC, gpLAvr NUMERIC, gpLAvrGNV NUMERIC, gpLAvrSangria NUMERIC, gpLAvrSangriaGNV NUMERIC, gpLAfecha INTEGER, gpLApar1 INTEGER, gpLApar2 INTEGER, gpLApar3 TEXT, gplApar4 DATETIME, gpLApar5 INTEGER, PRIMARY KEY (destcod, gpLnrCx, gpLAfrentista, gpLAdoc));
 -- part 022: dusr
-CREATE TABLE IF NOT EXISTS dusr (dusrcod INTEGER PRIMARY KEY, dusrnome TEXT, dusrCaixa INTEGER, dusrLocal INTEGER, dusrRepB INTEGER, dusrPdescto NUMERIC, dusrTELMEREL INTEGER, dusrPDV INTEGER, dusrsenha TEXT, dusrstabl TEXT, dusrConect01 INTEGER, dusrnomec TEXT);
+CREATE TABLE IF NOT EXISTS dusr (dusrcod INTEGER PRIMARY KEY, dusrnome TEXT, dusrCaixa INTEGER, dusrLocal INTEGER, dusrRepB INTEGER, dusrPdescto NUMERIC, dusrTELMEREL INTEGER, dusrPDV INTEGER, dusrsenha TEXT, dusrstabl TEXT, dusrConect01 INTEGER, dusrnomec TEXT, dusrRPL INTEGER);
 -- part 022: telmerel
 CREATE TABLE IF NOT EXISTS telmerel (mtabcod INTEGER PRIMARY KEY, mtabBase INTEGER);
 -- part 022: cacx
@@ -41,7 +41,7 @@ CREATE TABLE IF NOT EXISTS gobj (gobjCod TEXT PRIMARY KEY, gobjmodo INTEGER, gob
 -- part 024: tabtmp
 CREATE TABLE IF NOT EXISTS tabtmp (txflag INTEGER, txgr TEXT, txref TEXT, txref2 INTEGER, txnome TEXT, txqtde1 NUMERIC, txqtde2 NUMERIC, txpar1 TEXT, txpar2 TEXT, txpar3 TEXT, txpar4 TEXT, txpar5 TEXT, txECFnrSerie TEXT, txNomeProduto TEXT, txrefA TEXT, txflag01 INTEGER, txDataHora DATETIME, txVr1 NUMERIC, txVr2 NUMERIC, txVr3 NUMERIC, txVr4 NUMERIC, txVr5 NUMERIC, txVr6 INTEGER, PRIMARY KEY (txflag, txgr, txref, txref2));
 -- part 024: demp
-CREATE TABLE IF NOT EXISTS demp (dempcod INTEGER PRIMARY KEY, dcepcod INTEGER, dempfan TEXT, dempnome TEXT, dempddd TEXT, demptel INTEGER, dempcgc INTEGER, dempEmailAddress TEXT, dempEmailAuth INTEGER, dempEmailNome TEXT, dempEmailHost TEXT, dempEmailUser TEXT, dempEmailPassword TEXT, dempEmailSecure INTEGER, dempEmailPort INTEGER, dempGrupo INTEGER, dempend TEXT, dempSIC TEXT, demppar86 DATETIME);
+CREATE TABLE IF NOT EXISTS demp (dempcod INTEGER PRIMARY KEY, dcepcod INTEGER, dempfan TEXT, dempnome TEXT, dempddd TEXT, demptel INTEGER, dempcgc INTEGER, dempEmailAddress TEXT, dempEmailAuth INTEGER, dempEmailNome TEXT, dempEmailHost TEXT, dempEmailUser TEXT, dempEmailPassword TEXT, dempEmailSecure INTEGER, dempEmailPort INTEGER, dempGrupo INTEGER, dempend TEXT, dempSIC TEXT, demppar86 DATETIME, dempLogoBext TEXT, dempLogoB BLOB);
 -- part 024: CAP
 CREATE TABLE IF NOT EXISTS CAP (destcod INTEGER, capcod INTEGER, dclicod INTEGER, capttliq NUMERIC, capobsC TEXT, capplaca TEXT, capkm INTEGER, PRIMARY KEY (destcod, capcod));
 -- part 024: lflan

@@ -125,3 +125,6 @@ namespace GeneXus.Printer.Interfaces { internal class NamespaceMarker { } }
 namespace GeneXus.Server { internal class NamespaceMarker { } }
 namespace GeneXus.Data.ADO.DataEngines { internal class NamespaceMarker { } }
 namespace GeneXus.Server.Web { internal class NamespaceMarker { } }
+namespace GeneXus.Controls.GXTable { internal class NamespaceMarker { } }
+namespace GeneXus.Controls.Skins.StyleSheets { internal class NamespaceMarker { } }
+namespace GeneXus.Const { internal class NamespaceMarker { } }

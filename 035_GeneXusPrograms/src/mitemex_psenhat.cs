@@ -2,7 +2,6 @@ using System;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.WebControls;
@@ -250,56 +249,5 @@ namespace GeneXus.Programs {
       private string[] P00372_A1101dusrstabl ;
       private short[] P00372_A5384dusrConect01 ;
    }
-
-   public class psenhat__default : DataStoreHelperBase, IDataStoreHelper
-   {
-      public ICursor[] getCursors( )
-      {
-         cursorDefinitions();
-         return new Cursor[] {
-          new ForEachCursor(def[0])
-         ,new UpdateCursor(def[1])
-       };
-    }
-
-    private static CursorDef[] def;
-
-    private void cursorDefinitions( )
-    {
-       if ( def == null )
-       {
-          Object[] prmP00372;
-          prmP00372 = new Object[] {
-          new ParDef("AV8usr",GXType.Int16,4,0)
-          };
-          Object[] prmP00373;
-          prmP00373 = new Object[] {
-          new ParDef("AV8usr",GXType.Int16,4,0)
-          };
-          def= new CursorDef[] {
-              new CursorDef("P00372", "SELECT dusrcod, dusrsenha, dusrnome, dusrstabl, dusrConect01 FROM dusr WHERE dusrcod = ( ?) ORDER BY dusrcod  LIMIT 1 OFFSET 0",false, GX_NOMASK, false, this,prmP00372,1, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("P00373", "UPDATE dusr SET dusrConect01=0  WHERE dusrcod = ?", GX_NOMASK, prmP00373)
-          };
-       }
-    }
-
-    public void getResults( int cursor ,
-                            IFieldGetter rdr ,
-                            Object[] buf ,
-                            bool[] isNull )
-    {
-       switch ( cursor )
-       {
-             case 0 :
-                ((short[]) buf[0])[0] = rdr.getShort(1);
-                ((string[]) buf[1])[0] = rdr.getString(2, 20);
-                ((string[]) buf[2])[0] = rdr.getString(3, 20);
-                ((string[]) buf[3])[0] = rdr.getString(4, 1);
-                ((short[]) buf[4])[0] = rdr.getShort(5);
-                return;
-    }
- }
-
-}
 
 }

@@ -1,0 +1,241 @@
+// daltezo: the configuration program (part 030). Its main window (udaltezo) needs pglobal, which
+// needs the company-library wrappers (issue 4), so these tests open the screens and run the
+// procedures that its menu names through their own classes.
+using com.genexus;
+using com.genexus.ui;
+using com.genexus.uifactory;
+using GeneXus.Programs;
+using Mono.Data.Sqlite;
+using Xunit;
+
+namespace Tests
+{
+	[Collection("screen")]
+	public class DaltezoTests
+	{
+		private static ModelContext Context<T>()
+		{
+			return new ModelContext(typeof(T));
+		}
+
+		private static object Scalar(string sql, params object[] values)
+		{
+			using (SqliteCommand cmd = new SqliteCommand(sql, new GeneXus.Data.NTier.GxDataStore().Connection))
+			{
+				for (int i = 0; i < values.Length; i++)
+					cmd.Parameters.Add(new SqliteParameter("@p" + i, values[i]));
+				return cmd.ExecuteScalar();
+			}
+		}
+
+		[Fact]
+		public void SerialScreenGeneratesTheSerialAndStoresIt()
+		{
+			using (Screen s = new Screen())
+			{
+				short usr = 9000;
+				s.Run(() => new wlockserial(-1, Context<wlockserial>()).execute(ref usr), p =>
+				{
+					GUIObjectString code = Screen.Get<GUIObjectString>(p, "edtavXcodigom");
+					code.setValue("SIM");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					string serial = code.getValue().Trim();
+					Assert.Matches("^[0-9]{4}$", serial);
+					Assert.Equal(new[] { "Serial Gerada. Informe ao SAC-LANLEDOR !!!" }, s.Messages);
+					Assert.Equal(long.Parse(serial) + 1234, System.Convert.ToInt64(Scalar("SELECT dserserial FROM dser WHERE dserEst = @p0 AND dserpar = @p1", 99, "SEQQX")));
+					p.cleanup();
+				});
+			}
+		}
+
+		[Fact]
+		public void SerialScreenAcceptsOnlySimInOneCase()
+		{
+			using (Screen s = new Screen())
+			{
+				short usr = 9000;
+				s.Run(() => new wlockserial(-1, Context<wlockserial>()).execute(ref usr), p =>
+				{
+					GUIObjectString code = Screen.Get<GUIObjectString>(p, "edtavXcodigom");
+					code.setValue("Sim");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					Assert.Equal("Sim", code.getValue().Trim());
+					Assert.Empty(s.Messages);
+					Assert.Equal(0L, System.Convert.ToInt64(Scalar("SELECT count(*) FROM dser")));
+					p.cleanup();
+				});
+			}
+		}
+
+		private static void Exec(string sql, params object[] values)
+		{
+			using (SqliteCommand cmd = new SqliteCommand(sql, new GeneXus.Data.NTier.GxDataStore().Connection))
+			{
+				for (int i = 0; i < values.Length; i++)
+					cmd.Parameters.Add(new SqliteParameter("@p" + i, values[i]));
+				cmd.ExecuteNonQuery();
+			}
+		}
+
+		private static void Type(GXWorkpanel p, string field, string text)
+		{
+			Screen.Get<GUIObjectString>(p, field).setValue(text);
+		}
+
+		// The login of the main window: the password window (wsenhaa) gives user and password, the
+		// text goes through psenhac and psenhat checks it against the user's row.
+		[Fact]
+		public void LoginThroughThePasswordWindow()
+		{
+			using (Screen s = new Screen())
+			{
+				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
+				ModelContext mc = Context<wsenhaa>();
+				Exec("INSERT INTO dusr (dusrcod, dusrsenha, dusrnome, dusrstabl, dusrConect01) VALUES (@p0, @p1, @p2, '', 0)", 9001, "", "ADMIN LOJA");
+				short usr = 9001;
+				string stored = "segredo";
+				new psenhac(ctx, -1, mc).execute(ref stored);
+				Assert.NotEqual("SEGREDO", stored.Trim());
+				new psenhagr(ctx, -1, mc).execute(ref usr, ref stored);
+
+				usr = 0;
+				string senha = "";
+				s.Run(() => new wsenhaa(ctx, -1, mc).execute(ref usr, ref senha), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "edtavUsr").setValue((short)9001);
+					Type(p, "edtavSenha", "segredo");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+				});
+				Assert.Equal(9001, usr);
+				new psenhac(ctx, -1, mc).execute(ref senha);
+				string nome = "";
+				short ok = 0;
+				new psenhat(ctx, -1, mc).execute(ref usr, ref senha, ref nome, ref ok);
+				Assert.Equal(1, ok);
+				Assert.Equal("ADMIN LOJA", nome.Trim());
+				Assert.Empty(s.Messages);
+			}
+		}
+
+		// A wrong password is refused with a message and, below 9901, the user code is cleared.
+		[Fact]
+		public void WrongPasswordIsRefused()
+		{
+			using (Screen s = new Screen())
+			{
+				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
+				ModelContext mc = Context<psenhat>();
+				Exec("INSERT INTO dusr (dusrcod, dusrsenha, dusrnome, dusrstabl, dusrConect01) VALUES (@p0, @p1, @p2, '', 0)", 9001, "X", "ADMIN LOJA");
+				short usr = 9001;
+				string senha = "outra";
+				new psenhac(ctx, -1, mc).execute(ref senha);
+				string nome = "";
+				short ok = 1;
+				new psenhat(ctx, -1, mc).execute(ref usr, ref senha, ref nome, ref ok);
+				Assert.Equal(0, ok);
+				Assert.Equal(0, usr);
+				Assert.Equal(new[] { "Senha Inválida - Acesso Negado!" }, s.Messages);
+			}
+		}
+
+		// The password change of the main window: the new password is typed twice in wsenhaalt and,
+		// when both agree, stored through psenhac and psenhagr; the next login takes it.
+		[Fact]
+		public void PasswordChangeIsTypedTwiceAndStored()
+		{
+			using (Screen s = new Screen())
+			{
+				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
+				ModelContext mc = Context<wsenhaalt>();
+				Exec("INSERT INTO dusr (dusrcod, dusrsenha, dusrnome, dusrstabl, dusrConect01) VALUES (@p0, @p1, @p2, '', 0)", 9001, "", "ADMIN LOJA");
+				short usr = 9001;
+				string senha = "", senha2 = "";
+				s.Run(() => new wsenhaalt(ctx, -1, mc).execute(ref usr, ref senha, ref senha2), p =>
+				{
+					Type(p, "edtavSenha", "nova123");
+					Type(p, "edtavSenha0", "nova123");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+				});
+				Assert.Equal(9001, usr);
+				Assert.Equal(senha.Trim(), senha2.Trim());
+				new psenhac(ctx, -1, mc).execute(ref senha);
+				new psenhagr(ctx, -1, mc).execute(ref usr, ref senha);
+
+				string typed = "NOVA123";
+				new psenhac(ctx, -1, mc).execute(ref typed);
+				string nome = "";
+				short ok = 0;
+				new psenhat(ctx, -1, mc).execute(ref usr, ref typed, ref nome, ref ok);
+				Assert.Equal(1, ok);
+			}
+		}
+
+		// Every menu entry asks psenhan for the user's level on "DALTEZO" and opens only above 0.
+		[Fact]
+		public void MenuLevelFollowsTheObjectModeAndTheUserRow()
+		{
+			using (Screen s = new Screen())
+			{
+				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
+				ModelContext mc = Context<psenhan>();
+				string obj = "DALTEZO";
+				short usr = 9001;
+				short nivel = 0;
+				new psenhan(ctx, -1, mc).execute(ref obj, ref usr, ref nivel);
+				Assert.Equal(9, nivel);
+
+				Exec("INSERT INTO BABGOBJ (gobjCod, gobjmodo) VALUES (@p0, 5)", "DALTEZO");
+				new psenhan(ctx, -1, mc).execute(ref obj, ref usr, ref nivel);
+				Assert.Equal(0, nivel);
+				usr = 9950;
+				new psenhan(ctx, -1, mc).execute(ref obj, ref usr, ref nivel);
+				Assert.Equal(9, nivel);
+
+				Exec("INSERT INTO BABUOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (@p0, @p1, 3)", 9950, "DALTEZO");
+				new psenhan(ctx, -1, mc).execute(ref obj, ref usr, ref nivel);
+				Assert.Equal(3, nivel);
+			}
+		}
+
+		// The start of the main window reads the establishment's settings (pveest2) and its trade
+		// name (pvefan) for the code it was given.
+		[Fact]
+		public void StartReadsTheEstablishmentSettingsAndName()
+		{
+			using (Screen s = new Screen())
+			{
+				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
+				ModelContext mc = Context<pveest2>();
+				Exec("INSERT INTO dest (destcod, destfan, destSIC, destCEstoq, destID, destIMP04) VALUES (@p0, @p1, @p2, 2, @p3, 0)", 3, "POSTO CENTRAL", "S", "0101");
+				short destcod = 3;
+				string sic = "", id = "", x = "";
+				short tped = 0;
+				new pveest2(ctx, -1, mc).execute(ref destcod, ref sic, ref tped, ref id, ref x);
+				Assert.Equal(new object[] { "S", (short)2, "0101" }, new object[] { sic.Trim(), tped, id.Trim() });
+				string fan = "";
+				new pvefan(ctx, -1, mc).execute(ref destcod, ref fan);
+				Assert.Equal("POSTO CENTRAL", fan.Trim());
+				short other = 4;
+				fan = "antes";
+				new pvefan(ctx, -1, mc).execute(ref other, ref fan);
+				Assert.Equal("antes", fan);
+			}
+		}
+
+		// The update code for the site (licence) is checked against the stored serial; a code that
+		// does not match is refused and nothing is changed.
+		[Fact]
+		public void WrongSiteCodeIsRefused()
+		{
+			using (Screen s = new Screen())
+			{
+				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
+				Exec("INSERT INTO dest (destcod, destPar30) VALUES (1, @p0)", "ANTERIOR");
+				string code = "1234-5678-9012";
+				new plocklibcli(ctx, -1, Context<plocklibcli>()).execute(ref code);
+				Assert.Equal(new[] { "Código de Atualização (Site Code)  Inválido!!!" }, s.Messages);
+				Assert.Equal("ANTERIOR", Scalar("SELECT destPar30 FROM dest WHERE destcod = 1"));
+			}
+		}
+	}
+}
