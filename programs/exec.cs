@@ -9,7 +9,9 @@ namespace GeneXus.Programs
 	/// Missing from the code; written from its callers (ppelmefenmsg, aalraviapdv, ualravia,
 	/// zenranor, wfatnota): runs program aP0_exe with the parameters aP1_parametros as Lanledor's
 	/// Exe does (no window, waiting for it to end). A Windows path is mapped by FileUtil, which
-	/// finds the file regardless of case; a name not found there is handed on as it is.
+	/// finds the file regardless of case; a bare name is looked for in the current folder, then in
+	/// the caller's program folder (as Windows finds a program beside its caller); a name found in
+	/// neither is handed on as it is.
 	/// </summary>
 	public class exec : GeneXus.Windows.GXWinProcedure
 	{
@@ -35,6 +37,10 @@ namespace GeneXus.Programs
 		void executePrivate( )
 		{
 			AV10arquivo = FileUtil.MapPath( StringUtil.Trim( AV8exe));
+			if ( FileUtil.FileExists( AV10arquivo) == 0 )
+			{
+				AV10arquivo = FileUtil.MapPath( System.IO.Path.Combine( AppDomain.CurrentDomain.BaseDirectory, StringUtil.Trim( AV8exe)));
+			}
 			if ( FileUtil.FileExists( AV10arquivo) == 0 )
 			{
 				AV10arquivo = StringUtil.Trim( AV8exe);
