@@ -68,3 +68,7 @@ CREATE TABLE IF NOT EXISTS gpLanLC (destcod INTEGER, gpLnrCx INTEGER, gpLCnrlan 
 CREATE TABLE IF NOT EXISTS gpLanLM (destcod INTEGER, gpLnrCx INTEGER, gpLMnrlan INTEGER, gpLMecfNr INTEGER, PRIMARY KEY (destcod, gpLnrCx, gpLMnrlan));
 -- part 029: rtit
 CREATE TABLE IF NOT EXISTS rtit (destcod INTEGER, rtitcod INTEGER, rtitser TEXT, rtitnrECF INTEGER, PRIMARY KEY (destcod, rtitcod, rtitser));
+-- part 033: fnota
+CREATE TABLE IF NOT EXISTS fnota (destcod INTEGER, fncod INTEGER, fnserie TEXT, fnNFeID TEXT, fnNFeCodStatus INTEGER, fnNFeDescStatus TEXT, fnNFeDataHRec DATETIME, fnNFeNrRecibo INTEGER, NfeLote INTEGER, fnRPL INTEGER, PRIMARY KEY (destcod, fncod, fnserie));
+-- part 033: NfeLote
+CREATE TABLE IF NOT EXISTS NfeLote (destcod INTEGER, NfeLote INTEGER, NfeLRetornoStatus INTEGER, NfeLRetornoDesc TEXT, NfeLRetornoData DATETIME, NfeLnrRecibo INTEGER, NfeLStatus01 INTEGER, PRIMARY KEY (destcod, NfeLote));

@@ -2,6 +2,10 @@
 // classes of part 033 (alravia, "Nota Fiscal Eletronica") that build without the 035 start chain.
 using System;
 using System.IO;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Programs;
+using Mono.Data.Sqlite;
 using Xunit;
 
 namespace Tests
@@ -9,6 +13,82 @@ namespace Tests
 	[Collection("screen")]
 	public class AlraviaTests
 	{
+		const string Chave = "35120312345678000195550010000001231000001234";
+
+		private static GxContext Open(Screen s)
+		{
+			Environment.SetEnvironmentVariable("GX_DB", Path.Combine(s.Root, "gx.db"));
+			GxContext context = new GxContext();
+			DataStoreUtil.LoadDataStores(context);
+			return context;
+		}
+
+		private static void Sql(string text, params object[] values)
+		{
+			GxDataStore store = new GxDataStore();
+			using (SqliteCommand cmd = new SqliteCommand(text, store.Connection, store.Transaction))
+			{
+				for (int i = 0; i < values.Length; i++)
+					cmd.Parameters.AddWithValue("@p" + i, values[i]);
+				cmd.ExecuteNonQuery();
+			}
+			store.Commit();
+		}
+
+		private static string Row(string text)
+		{
+			GxDataStore store = new GxDataStore();
+			using (SqliteCommand cmd = new SqliteCommand(text, store.Connection, store.Transaction))
+			using (SqliteDataReader r = cmd.ExecuteReader())
+			{
+				if (!r.Read()) return null;
+				string[] cols = new string[r.FieldCount];
+				for (int i = 0; i < r.FieldCount; i++)
+					cols[i] = r.GetValue(i) is DateTime ? ((DateTime)r.GetValue(i)).ToString("dd/MM/yyyy HH:mm:ss") : Convert.ToString(r.GetValue(i)).Trim();
+				return string.Join("|", cols);
+			}
+		}
+
+		// Invoice 123 of store 1 in batch 77, sent in contingency (fnRPL 1), and the tax
+		// authority's DPEC reply for it with status cStat in file dpec.xml; runs pnfecontigencia
+		// (the "Contingência" entry's import) and gives its result.
+		private static short Dpec(Screen s, string cStat)
+		{
+			GxContext context = Open(s);
+			Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnNFeID, fnNFeCodStatus, fnNFeDescStatus, fnNFeNrRecibo, NfeLote, fnRPL) VALUES (1, 123, '1', @p0, 0, '', 0, 77, 1)", Chave);
+			Sql("INSERT INTO NfeLote (destcod, NfeLote, NfeLRetornoStatus, NfeLRetornoDesc, NfeLnrRecibo, NfeLStatus01) VALUES (1, 77, 0, '', 0, 1)");
+			string arq = Path.Combine(s.Root, "dpec.xml");
+			File.WriteAllText(arq, "<retDPEC versao=\"1.01\"><infDPECReg><tpAmb>2</tpAmb><cStat>" + cStat + "</cStat><xMotivo>Motivo " + cStat + "</xMotivo><dhRegDPEC>2012-03-05T14:22:10</dhRegDPEC><nRegDPEC>135120000001234</nRegDPEC><chNFe>" + Chave + "</chNFe></infDPECReg></retDPEC>");
+			short destcod = 1, sucesso = 0;
+			new pnfecontigencia(context, -1, null).execute(ref destcod, ref arq, ref sucesso);
+			return sucesso;
+		}
+
+		// Accepted (124): the invoice takes the reply's status, text, time and registration
+		// number and leaves contingency; its batch takes them too and is marked done (9).
+		[Fact]
+		public void ContingencyReplyIsRecordedOnTheInvoiceAndItsBatch()
+		{
+			using (Screen s = new Screen())
+			{
+				Assert.Equal(2, Dpec(s, "124"));
+				Assert.Equal("124|Motivo 124|05/03/2012 14:22:10|135120000001234|0", Row("SELECT fnNFeCodStatus, fnNFeDescStatus, fnNFeDataHRec, fnNFeNrRecibo, fnRPL FROM fnota WHERE destcod = 1 AND fncod = 123"));
+				Assert.Equal("124|Motivo 124|135120000001234|9", Row("SELECT NfeLRetornoStatus, NfeLRetornoDesc, NfeLnrRecibo, NfeLStatus01 FROM NfeLote WHERE destcod = 1 AND NfeLote = 77"));
+			}
+		}
+
+		// Any other status is not accepted (1): the invoice still records it, the batch is left.
+		[Fact]
+		public void RefusedContingencyReplyLeavesTheBatch()
+		{
+			using (Screen s = new Screen())
+			{
+				Assert.Equal(1, Dpec(s, "125"));
+				Assert.Equal("125|0", Row("SELECT fnNFeCodStatus, fnRPL FROM fnota WHERE destcod = 1 AND fncod = 123"));
+				Assert.Equal("0|1", Row("SELECT NfeLRetornoStatus, NfeLStatus01 FROM NfeLote WHERE destcod = 1 AND NfeLote = 77"));
+			}
+		}
+
 		// Runs the launcher with the current folder at s.Root.
 		static void RunPdv(Screen s)
 		{

@@ -7,12 +7,40 @@ namespace GeneXus.XML
 	{
 		private XmlReader reader;
 		public short ErrCode;
+		private bool pending;
+		private string name = "";
+		private string value = "";
+		private bool eof;
+
+		// The name of the element Read stopped on; EOF once Read found no more.
+		public string Name { get { return name; } }
+		public bool EOF { get { return eof; } }
+
+		// The text of the element Read stopped on (read on first use).
+		public string Value
+		{
+			get
+			{
+				if (value == null)
+				{
+					value = "";
+					if (reader != null && reader.NodeType == XmlNodeType.Element && !reader.IsEmptyElement && reader.Read())
+					{
+						if (reader.NodeType == XmlNodeType.Text || reader.NodeType == XmlNodeType.CDATA)
+							value = reader.Value;
+						pending = reader.NodeType == XmlNodeType.Element;
+					}
+				}
+				return value;
+			}
+		}
 
 		public GXXMLReader(string baseDirectory) { }
 
 		public short Open(string path)
 		{
 			Close();
+			eof = false;
 			string local = GeneXus.Utils.FileUtil.MapPath(path);
 			if (!System.IO.File.Exists(local)) return ErrCode = 1;
 			reader = XmlReader.Create(local, new XmlReaderSettings { IgnoreWhitespace = true, DtdProcessing = DtdProcessing.Ignore });
@@ -22,10 +50,20 @@ namespace GeneXus.XML
 		// Moves to the next element; 0 at the end.
 		public short Read()
 		{
-			if (reader == null) return 0;
-			while (reader.Read())
+			if (reader == null) { eof = true; return 0; }
+			while (pending || reader.Read())
+			{
+				pending = false;
 				if (reader.NodeType == XmlNodeType.Element)
+				{
+					name = reader.Name;
+					value = null;
 					return 1;
+				}
+			}
+			eof = true;
+			name = "";
+			value = "";
 			return 0;
 		}
 
@@ -39,6 +77,7 @@ namespace GeneXus.XML
 		{
 			if (reader != null) reader.Dispose();
 			reader = null;
+			pending = false;
 			return 0;
 		}
 	}
