@@ -19,6 +19,9 @@ namespace Tests
 			Root = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "gxtest-" + Guid.NewGuid().ToString("N"));
 			System.IO.Directory.CreateDirectory(Root);
 			Environment.SetEnvironmentVariable("GX_ROOT", Root);
+			// Settings a test before set point inside its own folder; each test starts from none.
+			foreach (string setting in new[] { "GX_DB", "GX_REPORTS", "GX_DEVICE_LOG", "GX_SCHEMA" })
+				Environment.SetEnvironmentVariable(setting, null);
 			com.genexus.GXutil.Answer = (text, asks) => { Messages.Add(text); return ConfirmAnswer; };
 		}
 
