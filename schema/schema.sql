@@ -63,8 +63,12 @@ CREATE TABLE IF NOT EXISTS DADOSCLI (dclicod INTEGER, dcliFativo INTEGER, dcliFt
 -- part 029: TABDEST
 CREATE TABLE IF NOT EXISTS TABDEST (destcod INTEGER PRIMARY KEY, desthora INTEGER);
 -- part 029: gpLanLC
-CREATE TABLE IF NOT EXISTS gpLanLC (destcod INTEGER, gpLnrCx INTEGER, gpLCnrlan INTEGER, gpLCseq INTEGER, gpLCpar2 NUMERIC, PRIMARY KEY (destcod, gpLnrCx, gpLCnrlan, gpLCseq));
+CREATE TABLE IF NOT EXISTS gpLanLC (destcod INTEGER, gpLnrCx INTEGER, gpLCnrlan INTEGER, gpLCseq INTEGER, gpLCpar2 NUMERIC, gpLCdoctipo TEXT, gpLCbco INTEGER, gpLCag INTEGER, gpLCnr INTEGER, gpLCcpfcgc NUMERIC, gpLCdcli INTEGER, gpLCVr NUMERIC, gpLCVrON NUMERIC, gpLChis TEXT, PRIMARY KEY (destcod, gpLnrCx, gpLCnrlan, gpLCdoctipo, gpLCseq));
 -- part 029: gpLanLM
 CREATE TABLE IF NOT EXISTS gpLanLM (destcod INTEGER, gpLnrCx INTEGER, gpLMnrlan INTEGER, gpLMecfNr INTEGER, PRIMARY KEY (destcod, gpLnrCx, gpLMnrlan));
 -- part 029: rtit
 CREATE TABLE IF NOT EXISTS rtit (destcod INTEGER, rtitcod INTEGER, rtitser TEXT, rtitnrECF INTEGER, PRIMARY KEY (destcod, rtitcod, rtitser));
+-- part 027: gpCaixa
+CREATE TABLE IF NOT EXISTS gpCaixa (destcod INTEGER, gpLnrCx INTEGER, gpLfech TEXT, PRIMARY KEY (destcod, gpLnrCx));
+-- part 027: gpLanLT
+CREATE TABLE IF NOT EXISTS gpLanLT (destcod INTEGER, gpLnrCx INTEGER, gpLTseq INTEGER, gpLTcd TEXT, gpLTvr NUMERIC, gpLThis TEXT, gpLTmprocod TEXT, gpLTdclicod INTEGER, gpLTbonus INTEGER, gpLTpar2 INTEGER, PRIMARY KEY (destcod, gpLnrCx, gpLTseq));

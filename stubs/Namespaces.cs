@@ -116,3 +116,6 @@ namespace com.genexus.webpanels { internal class NamespaceMarker { } }
 namespace GeneXus.Expressions { internal class NamespaceMarker { } }
 namespace Genexus.Common { internal class NamespaceMarker { } }
 namespace GeneXus.Data.ADODB { internal class NamespaceMarker { } }
+namespace com.genexus.distributed { internal class NamespaceMarker { } }
+namespace GeneXus.Output { internal class NamespaceMarker { } }
+namespace GeneXus.Application.Report { internal class NamespaceMarker { } }

@@ -8,6 +8,7 @@ using GeneXus.Data;
 using System.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
 	/// <summary>

@@ -19,6 +19,11 @@ namespace GeneXus.Data.NTier.ADO
 			Parameters = parameters ?? new object[0];
 		}
 
+		public CursorDef(string name, string sql, bool generated, int errorMask, object[] parameters)
+			: this(name, sql, errorMask, parameters)
+		{
+		}
+
 		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, object[] parameters, int blockSize, int cacheFrequency, bool hold, bool uniqueRow)
 			: this(name, sql, errorMask, parameters)
 		{

@@ -17,6 +17,12 @@ namespace GeneXus.Utils
 			return DateTime.Today;
 		}
 
+		// A date-time moved by a number of seconds.
+		public static DateTime TAdd(DateTime d, int seconds)
+		{
+			return d.AddSeconds(seconds);
+		}
+
 		public static DateTime ResetTime(DateTime d)
 		{
 			return d.Date;

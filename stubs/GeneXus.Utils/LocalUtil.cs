@@ -2,7 +2,8 @@
 // code's pictures. "@!" upper-cases a text; in a number picture 9 is a digit, Z a digit whose
 // leading zeros show as blanks, "," a separator blanked among them and "." the decimal point.
 // CToT reads a text as a date-time in the date order the code names (2 = day/month/year), with
-// an optional time "hh:mm[:ss]"; a text that is no date gives the empty date.
+// an optional time "hh:mm[:ss]", or a time alone (on the empty date); a text that is no date
+// gives the empty date.
 using System;
 using System.Globalization;
 using System.Text;
@@ -70,11 +71,36 @@ namespace GeneXus.Utils
 		{
 			string[] orders = { "yyyy/MM/dd", "MM/dd/yyyy", "dd/MM/yyyy" };
 			string order = dateFormat >= 0 && dateFormat < orders.Length ? orders[dateFormat] : orders[2];
-			string[] formats = { order, order + " HH:mm", order + " HH:mm:ss", order.Replace("yyyy", "yy"), order.Replace("yyyy", "yy") + " HH:mm", order.Replace("yyyy", "yy") + " HH:mm:ss" };
+			string[] formats = { order, order + " HH:mm", order + " HH:mm:ss", order.Replace("yyyy", "yy"), order.Replace("yyyy", "yy") + " HH:mm", order.Replace("yyyy", "yy") + " HH:mm:ss", "HH:mm", "HH:mm:ss" };
 			DateTime d;
 			if (DateTime.TryParseExact((text ?? "").Trim().Replace('-', '/'), formats, CultureInfo.InvariantCulture, DateTimeStyles.None, out d))
 				return d;
 			return DateTime.MinValue;
+		}
+
+		// The server's time of day as "hh:mm:ss".
+		public string ServerTime(GeneXus.Application.IGxContext context, string dataStore)
+		{
+			return DateTimeUtil.ServerNow(context, dataStore).ToString("HH:mm:ss", CultureInfo.InvariantCulture);
+		}
+
+		// A date-time as text: dateDigits 0 (no date), 8 (two-digit year) or 10 in the order
+		// dateFormat names, then timeDigits of "hh:mm:ss" (0 none), in 12-hour form with AM/PM
+		// when timeFormat is 1.
+		public string TToC(DateTime d, int dateDigits, int timeDigits, int timeFormat, int dateFormat, string dateSep, string timeSep, string sep)
+		{
+			string date = dateDigits == 0 ? "" : DToC(d, dateFormat, dateSep);
+			if (dateDigits == 8 && date.Length == 10)
+				date = dateFormat == 0 ? date.Substring(2) : date.Substring(0, 6) + date.Substring(8);
+			string time = "";
+			if (timeDigits > 0)
+			{
+				time = d.ToString(timeFormat == 1 ? "hh:mm:ss" : "HH:mm:ss", CultureInfo.InvariantCulture).Replace(":", timeSep);
+				time = time.Substring(0, Math.Min(timeDigits, time.Length));
+				if (timeFormat == 1)
+					time += d.Hour < 12 ? " AM" : " PM";
+			}
+			return date != "" && time != "" ? date + sep + time : date + time;
 		}
 
 		public DateTime CToD(string text, int dateFormat)

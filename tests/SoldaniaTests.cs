@@ -1,0 +1,149 @@
+// soldania (part 027, "Gestão de Postos"): the change (troco CH/DN) entered on a station's cash
+// register, and the backup check of the start, against a database made from schema/schema.sql.
+using System;
+using com.genexus;
+using GeneXus.Application;
+using GeneXus.Programs;
+using Mono.Data.Sqlite;
+using Xunit;
+
+namespace Tests
+{
+	[Collection("screen")]
+	public class SoldaniaTests
+	{
+		// The test's own database, made from the schema as the programs make it.
+		private static IGxContext Database(Screen s)
+		{
+			Environment.SetEnvironmentVariable("GX_DB", System.IO.Path.Combine(s.Root, "gx.db"));
+			return new GxContext();
+		}
+
+		private static object Scalar(IGxContext context, string sql, params object[] values)
+		{
+			SqliteConnection c = ((GeneXus.Data.NTier.GxDataStore)context.GetDataStore("Default")).Connection;
+			using (SqliteCommand cmd = new SqliteCommand(sql, c))
+			{
+				for (int i = 0; i < values.Length; i++)
+					cmd.Parameters.AddWithValue("@p" + i, values[i]);
+				return cmd.ExecuteScalar();
+			}
+		}
+
+		private static void Sql(IGxContext context, string sql, params object[] values)
+		{
+			Scalar(context, sql, values);
+		}
+
+		private static decimal Number(IGxContext context, string sql, params object[] values)
+		{
+			return Convert.ToDecimal(Scalar(context, sql, values));
+		}
+
+		private static void Troco(IGxContext context, int caixa, string chdn, decimal valor, string his, short flag)
+		{
+			short destcod = 1;
+			string mprocod = "";
+			int dclicod = 0, bonus = 0, dclibonus = 0, seqP = 0;
+			new pgptroco(context, -1, new ModelContext(typeof(SoldaniaTests))).execute(ref destcod, ref caixa, ref chdn, ref valor, ref his, ref mprocod, ref dclicod, ref bonus, ref dclibonus, ref seqP, ref flag);
+		}
+
+		private static void Backup(IGxContext context)
+		{
+			new pverificastatusbackup(context, -1, new ModelContext(typeof(SoldaniaTests))).execute();
+		}
+
+		[Fact]
+		public void ChangeEnteredOnAnOpenRegisterIsLinedAndPostedAsMoney()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO gpCaixa (destcod, gpLnrCx, gpLfech) VALUES (1, 7, 'N')");
+				Troco(context, 7, "+", 25.50m, "TROCO INICIAL", 0);
+				Assert.Equal("+", Scalar(context, "SELECT gpLTcd FROM gpLanLT WHERE destcod = 1 AND gpLnrCx = 7 AND gpLTseq = 1"));
+				Assert.Equal(25.50m, Number(context, "SELECT gpLTvr FROM gpLanLT WHERE destcod = 1 AND gpLnrCx = 7 AND gpLTseq = 1"));
+				Assert.Equal(25.50m, Number(context, "SELECT gpLCVr FROM gpLanLC WHERE destcod = 1 AND gpLnrCx = 7 AND gpLCnrlan = 1 AND gpLCdoctipo = 'DN'"));
+				Assert.Equal(25.50m, Number(context, "SELECT gpLAvrON FROM gpLanLA WHERE destcod = 1 AND gpLnrCx = 7 AND gpLAfrentista = 0 AND gpLAdoc = 'DN'"));
+				Assert.Empty(s.Messages);
+			}
+		}
+
+		[Fact]
+		public void AClosedRegisterRefusesTheChange()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO gpCaixa (destcod, gpLnrCx, gpLfech) VALUES (1, 8, 'S')");
+				Troco(context, 8, "+", 10m, "TROCO", 0);
+				Assert.Contains("Este CAIXA foi Fechado e NÃO Pode ser Alterado!!!", s.Messages);
+				Assert.Equal(0L, Scalar(context, "SELECT COUNT(*) FROM gpLanLT"));
+				Assert.Equal(0L, Scalar(context, "SELECT COUNT(*) FROM gpLanLC"));
+			}
+		}
+
+		[Fact]
+		public void ALaterChangeTakesTheNextLineAndAddsToTheMoneyAndEveryAttendant()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO gpCaixa (destcod, gpLnrCx, gpLfech) VALUES (1, 9, 'N')");
+				Sql(context, "INSERT INTO gpLanLA (destcod, gpLnrCx, gpLAfrentista, gpLAdoc, gpLAvrON) VALUES (1, 9, 4, 'CH', 50)");
+				Sql(context, "INSERT INTO gpLanLA (destcod, gpLnrCx, gpLAfrentista, gpLAdoc, gpLAvrON) VALUES (1, 9, 5, 'DN', 20)");
+				Troco(context, 9, "+", 12.34m, "UM", 0);
+				Troco(context, 9, "+", 5.10m, "DOIS", 0);
+				Assert.Equal(2L, Scalar(context, "SELECT COUNT(*) FROM gpLanLT WHERE destcod = 1 AND gpLnrCx = 9"));
+				Assert.Equal("DOIS", Scalar(context, "SELECT gpLThis FROM gpLanLT WHERE destcod = 1 AND gpLnrCx = 9 AND gpLTseq = 2"));
+				Assert.Equal(17.44m, Number(context, "SELECT gpLCVr FROM gpLanLC WHERE destcod = 1 AND gpLnrCx = 9 AND gpLCdoctipo = 'DN'"));
+				Assert.Equal(67.44m, Number(context, "SELECT gpLAvrON FROM gpLanLA WHERE destcod = 1 AND gpLnrCx = 9 AND gpLAfrentista = 4"));
+				Assert.Equal(37.44m, Number(context, "SELECT gpLAvrON FROM gpLanLA WHERE destcod = 1 AND gpLnrCx = 9 AND gpLAfrentista = 5"));
+			}
+		}
+
+		[Fact]
+		public void AFixedSlotIsOverwrittenAndTouchesOnlyTheChangeLines()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO gpCaixa (destcod, gpLnrCx, gpLfech) VALUES (1, 10, 'N')");
+				Troco(context, 10, "C", 30m, "PRIMEIRO", 1);
+				Troco(context, 10, "C", 45m, "SEGUNDO", 1);
+				Assert.Equal(1L, Scalar(context, "SELECT COUNT(*) FROM gpLanLT WHERE destcod = 1 AND gpLnrCx = 10"));
+				Assert.Equal(45m, Number(context, "SELECT gpLTvr FROM gpLanLT WHERE destcod = 1 AND gpLnrCx = 10 AND gpLTseq = 9000"));
+				Assert.Equal(0L, Scalar(context, "SELECT COUNT(*) FROM gpLanLC"));
+				Assert.Equal(0L, Scalar(context, "SELECT COUNT(*) FROM gpLanLA"));
+			}
+		}
+
+		[Fact]
+		public void TheStartWarnsOfABackupStartedYesterdayAndNotFinished()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				string started = DateTime.Today.AddDays(-1).ToString("dd/MM/yy") + " 10:00:00";
+				Sql(context, "INSERT INTO gobj (gobjCod, gobjmodo, gobjobs2, gobjHis2, gobjVr1, gobjVr2) VALUES ('P-BACKUPSTATUS', 1, @p0, '', 0, 0)", started);
+				Backup(context);
+				string message = Assert.Single(s.Messages);
+				Assert.StartsWith("URGENTE: O backup do dia " + DateTime.Today.AddDays(-1).ToString("dd/MM/yyyy") + " iniciou as  10:00 e ainda não foi finalizado", message);
+			}
+		}
+
+		[Fact]
+		public void WithoutTheBackupParameterTheStartWarnsAndNamesTheBackupDevice()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO gobj (gobjCod, gobjmodo, gobjobs2, gobjHis2, gobjVr1, gobjVr2) VALUES ('P-BACKUPDEVICE', 1, 'HD EXTERNO', '', 0, 0)");
+				Backup(context);
+				Assert.StartsWith("URGENTE - Não foi possivel definir a data do ultimo Backup", s.Messages[0]);
+				Assert.Equal(2, s.Messages.Count);
+				Assert.Equal("HD EXTERNO", s.Messages[1].Trim());
+			}
+		}
+	}
+}
