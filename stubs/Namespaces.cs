@@ -128,3 +128,5 @@ namespace GeneXus.Server.Web { internal class NamespaceMarker { } }
 namespace GeneXus.Controls.GXTable { internal class NamespaceMarker { } }
 namespace GeneXus.Controls.Skins.StyleSheets { internal class NamespaceMarker { } }
 namespace GeneXus.Const { internal class NamespaceMarker { } }
+namespace GeneXus.Output { internal class NamespaceMarker { } }
+namespace GeneXus.Application.Report { internal class NamespaceMarker { } }
