@@ -41,7 +41,7 @@ CREATE TABLE IF NOT EXISTS gobj (gobjCod TEXT PRIMARY KEY, gobjmodo INTEGER, gob
 -- part 024: tabtmp
 CREATE TABLE IF NOT EXISTS tabtmp (txflag INTEGER, txgr TEXT, txref TEXT, txref2 INTEGER, txnome TEXT, txqtde1 NUMERIC, txqtde2 NUMERIC, txpar1 TEXT, txpar2 TEXT, txpar3 TEXT, txpar4 TEXT, txpar5 TEXT, txECFnrSerie TEXT, txNomeProduto TEXT, txrefA TEXT, txflag01 INTEGER, txDataHora DATETIME, txVr1 NUMERIC, txVr2 NUMERIC, txVr3 NUMERIC, txVr4 NUMERIC, txVr5 NUMERIC, txVr6 INTEGER, PRIMARY KEY (txflag, txgr, txref, txref2));
 -- part 024: demp
-CREATE TABLE IF NOT EXISTS demp (dempcod INTEGER PRIMARY KEY, dcepcod INTEGER, dempfan TEXT, dempnome TEXT, dempddd TEXT, demptel INTEGER, dempcgc INTEGER, dempEmailAddress TEXT, dempEmailAuth INTEGER, dempEmailNome TEXT, dempEmailHost TEXT, dempEmailUser TEXT, dempEmailPassword TEXT, dempEmailSecure INTEGER, dempEmailPort INTEGER, dempGrupo INTEGER);
+CREATE TABLE IF NOT EXISTS demp (dempcod INTEGER PRIMARY KEY, dcepcod INTEGER, dempfan TEXT, dempnome TEXT, dempddd TEXT, demptel INTEGER, dempcgc INTEGER, dempEmailAddress TEXT, dempEmailAuth INTEGER, dempEmailNome TEXT, dempEmailHost TEXT, dempEmailUser TEXT, dempEmailPassword TEXT, dempEmailSecure INTEGER, dempEmailPort INTEGER, dempGrupo INTEGER, dempLogoBext TEXT, dempLogoB TEXT);
 -- part 024: CAP
 CREATE TABLE IF NOT EXISTS CAP (destcod INTEGER, capcod INTEGER, dclicod INTEGER, capttliq NUMERIC, capobsC TEXT, capplaca TEXT, capkm INTEGER, PRIMARY KEY (destcod, capcod));
 -- part 024: lflan
@@ -51,7 +51,7 @@ CREATE TABLE IF NOT EXISTS lflanPro (dempcod INTEGER, lfES TEXT, lfdoc INTEGER, 
 -- part 024: MICROdoc
 CREATE TABLE IF NOT EXISTS MICROdoc (dempcod INTEGER, docEmodulo TEXT, docEcodigo INTEGER, docEtipo TEXT, docEseq INTEGER, docEusr INTEGER, docEdados TEXT, PRIMARY KEY (dempcod, docEmodulo, docEcodigo, docEtipo, docEseq));
 -- part 032: dbco
-CREATE TABLE IF NOT EXISTS dbco (dbcocod INTEGER PRIMARY KEY, dbcoident TEXT, dbcoLxnNR TEXT);
+CREATE TABLE IF NOT EXISTS dbco (dbcocod INTEGER PRIMARY KEY, dbcoident TEXT, dbcoLxnNR TEXT, dbconome TEXT);
 -- part 035: pplano
 CREATE TABLE IF NOT EXISTS pplano (ppcod INTEGER PRIMARY KEY, ppdata DATETIME, ppdtalt DATETIME, ppusr INTEGER, pppar01 INTEGER, ppGeradoDataH DATETIME, ppGeradoUsr INTEGER, ppobs TEXT, ppsta019 INTEGER);
 -- part 035: pplanoF
@@ -68,3 +68,15 @@ CREATE TABLE IF NOT EXISTS gpLanLC (destcod INTEGER, gpLnrCx INTEGER, gpLCnrlan 
 CREATE TABLE IF NOT EXISTS gpLanLM (destcod INTEGER, gpLnrCx INTEGER, gpLMnrlan INTEGER, gpLMecfNr INTEGER, PRIMARY KEY (destcod, gpLnrCx, gpLMnrlan));
 -- part 029: rtit
 CREATE TABLE IF NOT EXISTS rtit (destcod INTEGER, rtitcod INTEGER, rtitser TEXT, rtitnrECF INTEGER, PRIMARY KEY (destcod, rtitcod, rtitser));
+-- part 023: cc
+CREATE TABLE IF NOT EXISTS cc (dbcocod INTEGER, cccon INTEGER, ccnome TEXT, PRIMARY KEY (dbcocod, cccon));
+-- part 023: CGcopia
+CREATE TABLE IF NOT EXISTS CGcopia (dbcocod INTEGER, cccon INTEGER, cgcheque INTEGER, cgcontaC TEXT, cgvrlan NUMERIC, cghis TEXT, cgdtlan DATETIME, cgdtcx DATETIME, cgcx INTEGER, cgcontaD TEXT, cgbenef TEXT, cgsta TEXT, PRIMARY KEY (dbcocod, cccon, cgcheque));
+-- part 023: CGcopiaH
+CREATE TABLE IF NOT EXISTS CGcopiaH (dbcocod INTEGER, cccon INTEGER, cgcheque INTEGER, cgseqH INTEGER, cgforH INTEGER, cgsacH TEXT, cgTransH INTEGER, cgVrpgH NUMERIC, cGpar4H TEXT, cgvrH NUMERIC, cgobsH TEXT, cgdtH DATETIME, cgdocH INTEGER, PRIMARY KEY (dbcocod, cccon, cgcheque, cgseqH));
+-- part 023: cclan
+CREATE TABLE IF NOT EXISTS cclan (dbcocod INTEGER, cccon INTEGER, ccltipoDoc TEXT, ccldoc INTEGER, cclser TEXT, cclseq INTEGER, ccparcod INTEGER, ccldtlan DATETIME, ccldc TEXT, cclhis TEXT, cclrecon2 INTEGER, ccldtrecon DATETIME, cclvrlan NUMERIC, ccldtalt DATETIME, cclusr INTEGER, cclcontab09 INTEGER, ccLcontaD TEXT, ccLcontaC TEXT, ccLhis2 TEXT, ccLdtemi DATETIME, ccLdforcod INTEGER, cclRPL INTEGER, cclrecon TEXT, ccLGClote INTEGER, ccLcaixa INTEGER, ccLcatrans INTEGER, ccLestorno01 INTEGER, ccLvroriginal NUMERIC, PRIMARY KEY (dbcocod, cccon, ccltipoDoc, ccldoc, cclser, cclseq, ccparcod));
+-- part 023: ccsal
+CREATE TABLE IF NOT EXISTS ccsal (dbcocod INTEGER, cccon INTEGER, ccsdata DATETIME, ccssaldo NUMERIC, PRIMARY KEY (dbcocod, cccon, ccsdata));
+-- part 023: rdoc
+CREATE TABLE IF NOT EXISTS rdoc (rdoctipo TEXT PRIMARY KEY, rdocXvrlan NUMERIC);

@@ -66,6 +66,22 @@ namespace GeneXus.Utils
 			return sb.ToString();
 		}
 
+		// A date through a date picture: "99/99/9999" day/month/year, "99/99/99" with two-digit
+		// years; the empty date gives blanks in its place.
+		public string Format(DateTime value, string picture)
+		{
+			string order = picture.Length == 8 ? "dd/MM/yy" : "dd/MM/yyyy";
+			if (value == DateTime.MinValue)
+				return order.Replace('d', ' ').Replace('M', ' ').Replace('y', ' ');
+			return value.ToString(order.Replace("/", "'/'"), CultureInfo.InvariantCulture);
+		}
+
+		// The database server's time as "hh:mm:ss" (the server's clock is this machine's).
+		public string ServerTime(GeneXus.Application.IGxContext context, string dataStore)
+		{
+			return DateTimeUtil.ServerNow(context, dataStore).ToString("HH:mm:ss", CultureInfo.InvariantCulture);
+		}
+
 		public DateTime CToT(string text, int dateFormat)
 		{
 			string[] orders = { "yyyy/MM/dd", "MM/dd/yyyy", "dd/MM/yyyy" };

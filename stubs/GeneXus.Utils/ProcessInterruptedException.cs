@@ -1,7 +1,0 @@
-// Stand-in for the runtime's exception that stops a report when its output is cancelled.
-namespace GeneXus.Utils
-{
-	public class ProcessInterruptedException : System.Exception
-	{
-	}
-}

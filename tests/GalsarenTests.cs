@@ -1,0 +1,191 @@
+// galsaren (part 023, "Contas Correntes"): the procedures and the report that build without the
+// 035 start chain: the report of cheques issued (rmchcopia) through the report printer, the
+// cheque deposit into the account book (pcclanch, with 032's balance picclan) and the running
+// totals of the document types (psagravadoc, psagravadocz). The cheque printing itself
+// (pmchimp2) is tested in PrinterTests.
+using System;
+using System.IO;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Programs;
+using Mono.Data.Sqlite;
+using Xunit;
+
+namespace Tests
+{
+	[Collection("screen")]
+	public class GalsarenTests : IDisposable
+	{
+		public void Dispose()
+		{
+			new GxDataStore().Close();
+		}
+
+		private static GxContext Open(Screen s)
+		{
+			Environment.SetEnvironmentVariable("GX_DB", Path.Combine(s.Root, "gx.db"));
+			GxContext context = new GxContext();
+			DataStoreUtil.LoadDataStores(context);
+			return context;
+		}
+
+		private static void Sql(string text, params object[] values)
+		{
+			GxDataStore store = new GxDataStore();
+			using (SqliteCommand cmd = new SqliteCommand(text, store.Connection, store.Transaction))
+			{
+				for (int i = 0; i < values.Length; i++)
+					cmd.Parameters.AddWithValue("@p" + i, values[i]);
+				cmd.ExecuteNonQuery();
+			}
+			store.Commit();
+		}
+
+		private static string Row(string text, params object[] values)
+		{
+			GxDataStore store = new GxDataStore();
+			using (SqliteCommand cmd = new SqliteCommand(text, store.Connection, store.Transaction))
+			{
+				for (int i = 0; i < values.Length; i++)
+					cmd.Parameters.AddWithValue("@p" + i, values[i]);
+				using (SqliteDataReader r = cmd.ExecuteReader())
+				{
+					if (!r.Read()) return null;
+					string[] cols = new string[r.FieldCount];
+					for (int i = 0; i < r.FieldCount; i++) cols[i] = Convert.ToString(r.GetValue(i), System.Globalization.CultureInfo.InvariantCulture).Trim();
+					return string.Join("|", cols);
+				}
+			}
+		}
+
+		private static void Cheque(int cheque, decimal vr, string sta, string benef)
+		{
+			Sql("INSERT INTO CGcopia (dbcocod, cccon, cgcheque, cgcontaC, cgvrlan, cghis, cgdtlan, cgdtcx, cgcx, cgcontaD, cgbenef, cgsta) VALUES (237, 12345, @p0, '1.1.01', @p1, 'pagamento fornecedor', '2024-03-05 00:00:00', '2024-03-05 00:00:00', 3, '2.1.01', @p2, @p3)", cheque, (double)vr, benef, sta);
+		}
+
+		private static void Bill(int cheque, int seq, decimal vr, decimal pago, short trans, string sacador)
+		{
+			Sql("INSERT INTO CGcopiaH (dbcocod, cccon, cgcheque, cgseqH, cgforH, cgsacH, cgTransH, cgVrpgH, cGpar4H, cgvrH, cgobsH, cgdtH, cgdocH) VALUES (237, 12345, @p0, @p1, 55, @p2, @p3, @p4, '3.1.05', @p5, '', '2024-03-01 00:00:00', @p6)", cheque, seq, sacador, trans, (double)pago, (double)vr, 9000 + seq);
+		}
+
+		// Prints the report of cheques issued of bank 237, account 12345, from cheque 1 and 01/03/2024.
+		private static string[] Report(Screen s, GxContext context, int chequeF)
+		{
+			short bco = 237;
+			int con = 12345, chequeI = 1, cgfor = 0;
+			DateTime dtlanI = new DateTime(2024, 3, 1);
+			new rmchcopia(context, -1, new com.genexus.ModelContext(typeof(rmchcopia))).execute(ref bco, ref con, ref dtlanI, ref chequeI, ref chequeF, ref cgfor);
+			return File.ReadAllLines(Path.Combine(s.Root, "reports", "rmchcopia.txt"));
+		}
+
+		private static void Account()
+		{
+			Sql("INSERT INTO dest (destcod, destfan) VALUES (1, 'POSTO CENTRAL')");
+			Sql("INSERT INTO dbco (dbcocod, dbconome) VALUES (237, 'BRADESCO')");
+			Sql("INSERT INTO cc (dbcocod, cccon, ccnome) VALUES (237, 12345, 'CONTA MOVIMENTO')");
+		}
+
+		[Fact]
+		public void ChequesIssuedAreReportedWithTheirBills()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Cheque(100, 500m, "I", "Distribuidora Sul");
+				Bill(100, 1, 500m, 480m, 110, "Distribuidora Sul");
+				string[] lines = Report(s, context, 0);
+				Assert.Equal(new[] { "report rmchcopia", "document Cópia-Cheques-Relatório" }, System.Linq.Enumerable.Take(lines, 2));
+				Assert.Contains("text 15,39,266,60 [Arial 12 bold] \"POSTO CENTRAL\"", lines);
+				Assert.Contains("text 106,71,342,88 [Arial 10] \"BRADESCO\"", lines);
+				Assert.Contains("text 564,72,785,88 [Arial 9] \"CONTA MOVIMENTO\"", lines);
+				// The cheque's row under the 111-unit page header, then its bill below the titles.
+				Assert.Contains("text 127,111,178,127 [Arial 8 bold] \"100\"", lines);
+				Assert.Contains("text 79,132,392,147 [Arial 8] \"Distribuidora Sul\"", lines);
+				Assert.Contains("text 17,112,74,128 [Arial 8] \"05/03/2024\"", lines);
+				Assert.Contains("text 6,182,200,197 [Arial 8] \"Distribuidora Sul\"", lines);
+				Assert.Contains("text 208,182,259,198 [Arial 8] \"9001\"", lines);
+				Assert.Contains("text 267,181,324,197 [Arial 8] \"01/03/2024\"", lines);
+				Assert.Contains("text 669,230,784,249 [Arial 12] \"500.00\"", lines);
+			}
+		}
+
+		// A cancelled cheque ("X") is listed but left out of the cheques' total; a bill line of
+		// sequence 700-899 is subtracted from the bills' sum, one from 900 on is paid in cash; a
+		// cheque beyond the final cheque and one marked "D" are not listed.
+		[Fact]
+		public void CancelledChequeAndDeductionsLeaveTheTotals()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Cheque(100, 500m, "I", "Distribuidora Sul");
+				Bill(100, 100, 500m, 480m, 110, "Distribuidora Sul");
+				Bill(100, 750, 200m, 0m, 0, "Abatimento");
+				Bill(100, 950, 50m, 50m, 0, "Dinheiro");
+				Cheque(101, 200m, "X", "Oficina Norte");
+				Bill(101, 1, 200m, 200m, 0, "Oficina Norte");
+				Cheque(102, 90m, "D", "Devolvido");
+				Bill(102, 1, 90m, 90m, 0, "Devolvido");
+				Cheque(103, 70m, "I", "Fora da faixa");
+				Bill(103, 1, 70m, 70m, 0, "Fora da faixa");
+				string[] lines = Report(s, context, 102);
+				Assert.Contains("text 430,111,483,127 [Arial 8] \"Impresso\"", lines);
+				Assert.Contains(lines, l => l.EndsWith("[Arial 8] \"Cancelado\""));
+				Assert.DoesNotContain(lines, l => l.Contains("Devolvido") || l.Contains("Fora da faixa"));
+				// Cheque 100: bills 500 - 200 + 50 = 350, paid 480, cash 50.
+				Assert.Contains("text 329,234,417,249 [Arial 8] \"350.00\"", lines);
+				// Totals: bills 350 + 200, paid 480 + 200, cash 50, cheques 500 (101 cancelled);
+				// the received value (transaction 110) is cleared at each cheque, so the box shows
+				// the last cheque's: 0.
+				Assert.Contains("text 329,375,417,390 [Arial 8] \"550.00\"", lines);
+				Assert.Contains("text 419,375,507,390 [Arial 8] \"680.00\"", lines);
+				Assert.Contains("text 669,412,784,427 [Arial 8] \"50.00\"", lines);
+				Assert.Contains("text 669,393,784,408 [Arial 8] \"0.00\"", lines);
+				Assert.Contains("text 669,371,784,390 [Arial 12] \"500.00\"", lines);
+			}
+		}
+
+		// A cheque deposited into the account: the book line (cclan, type "DP", series "CH",
+		// debit) and the day's balance (ccsal) through 032's picclan, added to a balance already there.
+		[Fact]
+		public void DepositedChequeIsBookedAndAddedToTheDaysBalance()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO ccsal (dbcocod, cccon, ccsdata, ccssaldo) VALUES (237, 12345, '2024-03-05 00:00:00', 100.5)");
+				short bco = 237, recon2 = 0, usr = 7;
+				int con = 12345, doc = 4711;
+				DateTime dtlan = new DateTime(2024, 3, 5), dtrecon = new DateTime(2024, 3, 9);
+				string his = "DEPOSITO CHEQUE 4711";
+				decimal vr = 20.25m;
+				new pcclanch(context, -1, new com.genexus.ModelContext(typeof(pcclanch))).execute(ref bco, ref con, ref doc, ref dtlan, ref his, ref recon2, ref dtrecon, ref vr, ref usr);
+				Assert.Equal("DP|CH|0|D|DEPOSITO CHEQUE 4711|20.25|7|1753", Row("SELECT ccltipoDoc, cclser, cclseq, ccldc, cclhis, cclvrlan, cclusr, strftime('%Y', ccldtrecon) FROM cclan WHERE dbcocod = 237 AND cccon = 12345 AND ccldoc = 4711"));
+				Assert.Equal("120.75", Row("SELECT ccssaldo FROM ccsal WHERE dbcocod = 237 AND cccon = 12345"));
+			}
+		}
+
+		// The document types' running totals: each value is added to its type's row, and
+		// psagravadocz clears every type.
+		[Fact]
+		public void DocumentTotalsAddUpAndAreCleared()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO rdoc (rdoctipo, rdocXvrlan) VALUES ('DP', 0), ('CH', 10)");
+				string doc = "DP";
+				decimal vr = 30m;
+				new psagravadoc(context).execute(ref doc, ref vr);
+				vr = 12.5m;
+				new psagravadoc(context).execute(ref doc, ref vr);
+				Assert.Equal("42.5", Row("SELECT rdocXvrlan FROM rdoc WHERE rdoctipo = 'DP'"));
+				Assert.Equal("10", Row("SELECT rdocXvrlan FROM rdoc WHERE rdoctipo = 'CH'"));
+				new psagravadocz(context).execute();
+				Assert.Equal("0|0", Row("SELECT MAX(rdocXvrlan), MIN(rdocXvrlan) FROM rdoc"));
+			}
+		}
+	}
+}
