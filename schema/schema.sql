@@ -51,7 +51,7 @@ CREATE TABLE IF NOT EXISTS lflanPro (dempcod INTEGER, lfES TEXT, lfdoc INTEGER, 
 -- part 024: MICROdoc
 CREATE TABLE IF NOT EXISTS MICROdoc (dempcod INTEGER, docEmodulo TEXT, docEcodigo INTEGER, docEtipo TEXT, docEseq INTEGER, docEusr INTEGER, docEdados TEXT, docEnome TEXT, docEextensao TEXT, docEdata DATETIME, PRIMARY KEY (dempcod, docEmodulo, docEcodigo, docEtipo, docEseq));
 -- part 035: rdoc
-CREATE TABLE IF NOT EXISTS rdoc (rdoctipo TEXT PRIMARY KEY, rdocECF INTEGER, rdocIncluiPDV INTEGER);
+CREATE TABLE IF NOT EXISTS rdoc (rdoctipo TEXT PRIMARY KEY, rdocECF INTEGER, rdocIncluiPDV INTEGER, rdocXvrlan NUMERIC);
 -- part 035: catrans
 CREATE TABLE IF NOT EXISTS catrans (catrans INTEGER PRIMARY KEY, catcx INTEGER);
 -- part 035: BABUSUA (psenhan's users)
@@ -69,7 +69,7 @@ CREATE TABLE IF NOT EXISTS RGOBJ (dusrcod INTEGER, gobjCod TEXT, gObjUnivel INTE
 -- part 035: gravaSessao (the stored procedure pdbopen calls: one row a call, see CallCursor)
 CREATE TABLE IF NOT EXISTS gravaSessao (info TEXT);
 -- part 032: dbco
-CREATE TABLE IF NOT EXISTS dbco (dbcocod INTEGER PRIMARY KEY, dbcoident TEXT, dbcoLxnNR TEXT);
+CREATE TABLE IF NOT EXISTS dbco (dbcocod INTEGER PRIMARY KEY, dbcoident TEXT, dbcoLxnNR TEXT, dbconome TEXT);
 -- part 035: pplano
 CREATE TABLE IF NOT EXISTS pplano (ppcod INTEGER PRIMARY KEY, ppdata DATETIME, ppdtalt DATETIME, ppusr INTEGER, pppar01 INTEGER, ppGeradoDataH DATETIME, ppGeradoUsr INTEGER, ppobs TEXT, ppsta019 INTEGER);
 -- part 035: pplanoF
@@ -98,3 +98,13 @@ CREATE TABLE IF NOT EXISTS NfeLote (destcod INTEGER, NfeLote INTEGER, NfeLRetorn
 CREATE TABLE IF NOT EXISTS gpCaixa (destcod INTEGER, gpLnrCx INTEGER, gpLfech TEXT, PRIMARY KEY (destcod, gpLnrCx));
 -- part 027: gpLanLT
 CREATE TABLE IF NOT EXISTS gpLanLT (destcod INTEGER, gpLnrCx INTEGER, gpLTseq INTEGER, gpLTcd TEXT, gpLTvr NUMERIC, gpLThis TEXT, gpLTmprocod TEXT, gpLTdclicod INTEGER, gpLTbonus INTEGER, gpLTpar2 INTEGER, PRIMARY KEY (destcod, gpLnrCx, gpLTseq));
+-- part 023: cc
+CREATE TABLE IF NOT EXISTS cc (dbcocod INTEGER, cccon INTEGER, ccnome TEXT, PRIMARY KEY (dbcocod, cccon));
+-- part 023: CGcopia
+CREATE TABLE IF NOT EXISTS CGcopia (dbcocod INTEGER, cccon INTEGER, cgcheque INTEGER, cgcontaC TEXT, cgvrlan NUMERIC, cghis TEXT, cgdtlan DATETIME, cgdtcx DATETIME, cgcx INTEGER, cgcontaD TEXT, cgbenef TEXT, cgsta TEXT, PRIMARY KEY (dbcocod, cccon, cgcheque));
+-- part 023: CGcopiaH
+CREATE TABLE IF NOT EXISTS CGcopiaH (dbcocod INTEGER, cccon INTEGER, cgcheque INTEGER, cgseqH INTEGER, cgforH INTEGER, cgsacH TEXT, cgTransH INTEGER, cgVrpgH NUMERIC, cGpar4H TEXT, cgvrH NUMERIC, cgobsH TEXT, cgdtH DATETIME, cgdocH INTEGER, PRIMARY KEY (dbcocod, cccon, cgcheque, cgseqH));
+-- part 023: cclan
+CREATE TABLE IF NOT EXISTS cclan (dbcocod INTEGER, cccon INTEGER, ccltipoDoc TEXT, ccldoc INTEGER, cclser TEXT, cclseq INTEGER, ccparcod INTEGER, ccldtlan DATETIME, ccldc TEXT, cclhis TEXT, cclrecon2 INTEGER, ccldtrecon DATETIME, cclvrlan NUMERIC, ccldtalt DATETIME, cclusr INTEGER, cclcontab09 INTEGER, ccLcontaD TEXT, ccLcontaC TEXT, ccLhis2 TEXT, ccLdtemi DATETIME, ccLdforcod INTEGER, cclRPL INTEGER, cclrecon TEXT, ccLGClote INTEGER, ccLcaixa INTEGER, ccLcatrans INTEGER, ccLestorno01 INTEGER, ccLvroriginal NUMERIC, PRIMARY KEY (dbcocod, cccon, ccltipoDoc, ccldoc, cclser, cclseq, ccparcod));
+-- part 023: ccsal
+CREATE TABLE IF NOT EXISTS ccsal (dbcocod INTEGER, cccon INTEGER, ccsdata DATETIME, ccssaldo NUMERIC, PRIMARY KEY (dbcocod, cccon, ccsdata));
