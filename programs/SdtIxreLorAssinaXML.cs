@@ -15,7 +15,9 @@ namespace GeneXus.Programs
 
 		public bool assinatura(ref string xmlNaoAssinado, ref string URI, ref string xtipoCert, ref string CertficadoApelido, ref string CertificadoPath, ref string CertificadoSenha, ref string XMLAssinado)
 		{
-			return library.Assinatura(ref xmlNaoAssinado, ref URI, ref xtipoCert, ref CertficadoApelido, ref CertificadoPath, ref CertificadoSenha, ref XMLAssinado);
+			// The certificate file the code names (c:\…) is found under GX_ROOT.
+			string path = GeneXus.Utils.FileUtil.MapPath(CertificadoPath);
+			return library.Assinatura(ref xmlNaoAssinado, ref URI, ref xtipoCert, ref CertficadoApelido, ref path, ref CertificadoSenha, ref XMLAssinado);
 		}
 	}
 }

@@ -116,3 +116,8 @@ namespace com.genexus.webpanels { internal class NamespaceMarker { } }
 namespace GeneXus.Expressions { internal class NamespaceMarker { } }
 namespace Genexus.Common { internal class NamespaceMarker { } }
 namespace GeneXus.Data.ADODB { internal class NamespaceMarker { } }
+namespace GeneXus.Application.Server { internal class NamespaceMarker { } }
+namespace GxClasses.Security { internal class NamespaceMarker { } }
+namespace GeneXus.Index { internal class NamespaceMarker { } }
+namespace GeneXus.HttpHandlerFactory { internal class NamespaceMarker { } }
+namespace GeneXus.Application.Common { internal class NamespaceMarker { } }

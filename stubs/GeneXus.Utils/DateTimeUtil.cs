@@ -28,6 +28,12 @@ namespace GeneXus.Utils
 
 		public static int Year(DateTime d) { return d.Year; }
 
+		public static int Hour(DateTime d) { return d.Hour; }
+
+		public static int Minute(DateTime d) { return d.Minute; }
+
+		public static int Second(DateTime d) { return d.Second; }
+
 		// The month's and the weekday's names in the language given ("por" Portuguese, else English).
 		public static string CMonth(DateTime d, string language)
 		{

@@ -19,6 +19,39 @@ namespace GeneXus.XML
 			return ErrCode = 0;
 		}
 
+		public short OpenFromString(string xml)
+		{
+			Close();
+			reader = XmlReader.Create(new System.IO.StringReader(xml ?? ""), new XmlReaderSettings { IgnoreWhitespace = true, DtdProcessing = DtdProcessing.Ignore });
+			return ErrCode = 0;
+		}
+
+		// Moves on to the next node of the type (1 start of an element, 2 its end, 4 text) and,
+		// unless blank, the name; 1 when found, 0 at the end.
+		public short ReadType(int type, string name)
+		{
+			if (reader == null) return 0;
+			try
+			{
+				while (reader.Read())
+				{
+					int t = reader.NodeType == XmlNodeType.Element ? 1 : reader.NodeType == XmlNodeType.EndElement ? 2 : reader.NodeType == XmlNodeType.Text || reader.NodeType == XmlNodeType.CDATA ? 4 : 0;
+					if (t == type && (string.IsNullOrEmpty(name) || reader.LocalName == name))
+						return 1;
+				}
+			}
+			catch (XmlException)
+			{
+				ErrCode = 1;
+			}
+			return 0;
+		}
+
+		public string GetAttributeByName(string name)
+		{
+			return reader == null ? "" : reader.GetAttribute(name) ?? "";
+		}
+
 		// Moves to the next element; 0 at the end.
 		public short Read()
 		{

@@ -1,0 +1,131 @@
+// mnfe_enviar (launcher 002_part, pmnfe_enviar of part 025): the steps of the NF-e sending that
+// build without the 035 start chain: the signing (pnfeassinaxmlcs) and the call to the tax
+// authority's service (pnfeconectacs), against the stand-in that test.sh starts (GX_SEFAZ).
+using System;
+using System.Diagnostics;
+using System.IO;
+using com.genexus;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Programs;
+using Xunit;
+
+namespace Tests
+{
+	[Collection("screen")]
+	public class MnfeEnviarTests : IDisposable
+	{
+		public void Dispose()
+		{
+			new GxDataStore().Close();
+		}
+
+		private static GxContext Open(Screen s)
+		{
+			Environment.SetEnvironmentVariable("GX_DB", Path.Combine(s.Root, "gx.db"));
+			GxContext context = new GxContext();
+			DataStoreUtil.LoadDataStores(context);
+			return context;
+		}
+
+		[Fact]
+		public void NfeIsSignedAndSentToTheTaxAuthority()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				string pfx = Certificate(s.Root, "AlraVia/Certificados/CERTIFICADO07.pfx");
+				string chave = Chave("000000501");
+				string assinado, retorno;
+				short erro, conectou;
+				new pnfeassinaxmlcs(context, -1, null).execute(Nfe(chave), pfx, "senha", "NFE", 0, "", out assinado, out erro);
+				Assert.Equal(0, erro);
+				Assert.Contains("<Reference URI=\"#NFe" + chave + "\">", assinado);
+				short destcod = 7, versao = 310, tipo = 0;
+				string funcao = "ENV-NFE", lote = "501", arq = "", amb = "H", uf = "RS", apelido = "", senha = "senha", tag = "", modelo = "55";
+				long recibo = 0;
+				new pnfeconectacs(context, -1, new ModelContext(typeof(pnfeconectacs))).execute(ref destcod, ref assinado, ref funcao, ref recibo, ref lote, ref arq, ref amb, ref uf, ref versao, ref tipo, ref apelido, ref senha, ref tag, ref modelo, out retorno, out conectou);
+				Assert.Equal(0, conectou);
+				Assert.Contains("<cStat>100</cStat>", retorno);
+				Assert.Contains("<chNFe>" + chave + "</chNFe>", retorno);
+				Assert.StartsWith("<enviNFe xmlns=\"http://www.portalfiscal.inf.br/nfe\" versao=\"3.10\"><idLote>501</idLote><indSinc>1</indSinc><NFe", assinado);
+				Assert.Equal("C:\\AlraVia\\RetEnvio.xml", arq);
+				Assert.Equal(retorno, File.ReadAllText(GeneXus.Utils.FileUtil.MapPath(arq)));
+			}
+		}
+
+		// Without the branch's certificate file (CERTIFICADO<destcod>.pfx) nothing is sent.
+		[Fact]
+		public void NoCertificateNoCall()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				short destcod = 3, versao = 310, tipo = 0, conectou;
+				string xml = "", funcao = "STATUS", lote = "", arq = "", amb = "H", uf = "RS", apelido = "", senha = "", tag = "x", modelo = "55", retorno;
+				long recibo = 0;
+				new pnfeconectacs(context, -1, new ModelContext(typeof(pnfeconectacs))).execute(ref destcod, ref xml, ref funcao, ref recibo, ref lote, ref arq, ref amb, ref uf, ref versao, ref tipo, ref apelido, ref senha, ref tag, ref modelo, out retorno, out conectou);
+				Assert.Equal("", retorno);
+				Assert.Equal(0, conectou);
+				Assert.Equal("", senha);
+			}
+		}
+
+		// A state the IBGE table does not know stops the call after the certificate check, with
+		// the blank password already replaced by the default.
+		[Fact]
+		public void UnknownStateStopsTheCall()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Certificate(s.Root, "AlraVia/Certificados/CERTIFICADO12.pfx");
+				short destcod = 12, versao = 310, tipo = 0, conectou;
+				string xml = "", funcao = "STATUS", lote = "", arq = "", amb = "H", uf = "XX", apelido = "", senha = " ", tag = "x", modelo = "55", retorno;
+				long recibo = 0;
+				new pnfeconectacs(context, -1, new ModelContext(typeof(pnfeconectacs))).execute(ref destcod, ref xml, ref funcao, ref recibo, ref lote, ref arq, ref amb, ref uf, ref versao, ref tipo, ref apelido, ref senha, ref tag, ref modelo, out retorno, out conectou);
+				Assert.Equal("", retorno);
+				Assert.Equal("<default-certificate-password>", senha);
+				Assert.Equal("", tag);
+			}
+		}
+
+		// The access key of an NF-e of RS (43), 12/2026, model 55, series 1, with its check digit.
+		private static string Chave(string nNF)
+		{
+			string key = "432612" + "12345678000195" + "55" + "001" + nNF + "1" + "12345678";
+			int sum = 0, weight = 2;
+			for (int i = key.Length - 1; i >= 0; i--, weight = weight == 9 ? 2 : weight + 1)
+				sum += (key[i] - '0') * weight;
+			return key + (sum % 11 < 2 ? 0 : 11 - sum % 11);
+		}
+
+		private static string Nfe(string chave)
+		{
+			return "<NFe xmlns=\"http://www.portalfiscal.inf.br/nfe\"><infNFe Id=\"NFe" + chave + "\" versao=\"3.10\"><ide><cUF>43</cUF><cNF>12345678</cNF>"
+				+ "<natOp>VENDA</natOp><mod>55</mod><serie>1</serie><nNF>" + int.Parse(chave.Substring(25, 9)) + "</nNF><tpAmb>2</tpAmb></ide>"
+				+ "<emit><CNPJ>12345678000195</CNPJ><xNome>LOJA</xNome></emit><dest><CNPJ>98765432000198</CNPJ></dest>"
+				+ "<total><ICMSTot><vNF>10.00</vNF></ICMSTot></total></infNFe></NFe>";
+		}
+
+		// A PKCS#12 file (key and self-signed certificate, valid 30 days) made with openssl.
+		private static string Certificate(string root, string name)
+		{
+			string pfx = Path.Combine(root, "c", name), dir = Path.GetDirectoryName(pfx);
+			Directory.CreateDirectory(dir);
+			Run("req -x509 -newkey rsa:2048 -nodes -days 30 -subj /CN=LOJA:12345678000195 -keyout " + dir + "/key.pem -out " + dir + "/cert.pem");
+			Run("pkcs12 -export -inkey " + dir + "/key.pem -in " + dir + "/cert.pem -out " + pfx + " -passout pass:senha -keypbe PBE-SHA1-3DES -certpbe PBE-SHA1-3DES -macalg sha1");
+			return pfx;
+		}
+
+		private static void Run(string args)
+		{
+			using (Process p = Process.Start(new ProcessStartInfo("openssl", args) { UseShellExecute = false, RedirectStandardError = true }))
+			{
+				string err = p.StandardError.ReadToEnd();
+				p.WaitForExit();
+				Assert.True(p.ExitCode == 0, err);
+			}
+		}
+	}
+}
