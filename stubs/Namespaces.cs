@@ -130,3 +130,8 @@ namespace GeneXus.Controls.Skins.StyleSheets { internal class NamespaceMarker { 
 namespace GeneXus.Const { internal class NamespaceMarker { } }
 namespace GeneXus.Output { internal class NamespaceMarker { } }
 namespace GeneXus.Application.Report { internal class NamespaceMarker { } }
+namespace GeneXus.Application.Server { internal class NamespaceMarker { } }
+namespace GxClasses.Security { internal class NamespaceMarker { } }
+namespace GeneXus.Index { internal class NamespaceMarker { } }
+namespace GeneXus.HttpHandlerFactory { internal class NamespaceMarker { } }
+namespace GeneXus.Application.Common { internal class NamespaceMarker { } }
