@@ -119,3 +119,4 @@ namespace GeneXus.Data.ADODB { internal class NamespaceMarker { } }
 namespace com.genexus.cmeta { internal class NamespaceMarker { } }
 namespace com.genexus.reorg { internal class NamespaceMarker { } }
 namespace com.genexus.distributed { internal class NamespaceMarker { } }
+namespace GeneXus.WebSockets { internal class NamespaceMarker { } }

@@ -19,6 +19,13 @@ namespace GeneXus.Data.NTier.ADO
 			Parameters = parameters ?? new object[0];
 		}
 
+		// An update cursor's definition: no block size nor cache.
+		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, object[] parameters)
+			: this(name, sql, errorMask, parameters)
+		{
+			Helper = helper;
+		}
+
 		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, object[] parameters, int blockSize, int cacheFrequency, bool hold, bool uniqueRow)
 			: this(name, sql, errorMask, parameters)
 		{
