@@ -3,7 +3,7 @@
 -- part 037: drep
 CREATE TABLE IF NOT EXISTS drep (drepcod INTEGER PRIMARY KEY, drepnome TEXT, drepest INTEGER, drepAtivo INTEGER, drepFoto TEXT, drepEmpB INTEGER);
 -- part 037: dcli
-CREATE TABLE IF NOT EXISTS dcli (dclicod INTEGER PRIMARY KEY, dclipar40 INTEGER, dclicgccpf TEXT, dcliend TEXT, dclibai TEXT, dcepcod INTEGER, dclinome TEXT, dcliNFeEmail TEXT, dclipar41 INTEGER);
+CREATE TABLE IF NOT EXISTS dcli (dclicod INTEGER PRIMARY KEY, dclipar40 INTEGER, dclicgccpf TEXT, dcliend TEXT, dclibai TEXT, dcepcod INTEGER, dclinome TEXT, dcliNFeEmail TEXT, dclipar41 INTEGER, dcliETav INTEGER, dcliETdp INTEGER, dcliRPL INTEGER);
 -- part 037: dcliFrota
 CREATE TABLE IF NOT EXISTS dcliFrota (dclicod INTEGER, dcliFtipoReg INTEGER, dcliFplaca TEXT, dcliFpar02 INTEGER, dcliFpar04 TEXT, dcliFdtcontato DATETIME, dcliFmodelo TEXT, dcliFmotor TEXT, dcliFano TEXT, dcliFativo INTEGER, dcliFpar20 INTEGER, dcliFpar21 INTEGER, dcliFpar22 INTEGER, dcliFpar23 DATETIME, dcliFpar24 TEXT, dcliFserie TEXT, dcliFuf TEXT, dcliFpar10 INTEGER, dcliFpar11 INTEGER, dcliFpar12 DATETIME, dclIFpar13 INTEGER, dcliFvei TEXT, dcliFkm INTEGER, dcliFMedia INTEGER, dcliFRPL INTEGER, dcliFnomeO TEXT, dcliFfrota INTEGER, dcliFdt DATETIME, dcliFobs TEXT, dcliFpar01 INTEGER, dcliFpar03 DATETIME, dcliFtelefone1 INTEGER, dcliFtelefone2 INTEGER, dcliFemail TEXT, PRIMARY KEY (dclicod, dcliFtipoReg, dcliFplaca));
 -- part 028: gpLMC1
@@ -71,4 +71,12 @@ CREATE TABLE IF NOT EXISTS rtit (destcod INTEGER, rtitcod INTEGER, rtitser TEXT,
 -- part 045: gpBico
 CREATE TABLE IF NOT EXISTS gpBico (destcod INTEGER, gpBico INTEGER, gpBcanal TEXT, PRIMARY KEY (destcod, gpBico));
 -- part 045: mpro
-CREATE TABLE IF NOT EXISTS mpro (mprocod TEXT PRIMARY KEY, mproprven NUMERIC);
+CREATE TABLE IF NOT EXISTS mpro (mprocod TEXT PRIMARY KEY, mproprven NUMERIC, mpronome TEXT, mproprcusM NUMERIC, mumcod TEXT, mtipcod TEXT);
+-- part 026: gpPol
+CREATE TABLE IF NOT EXISTS gpPol (gpPdcli INTEGER PRIMARY KEY, gpPdcliN2 TEXT, gpP2rpl INTEGER, gpPobs TEXT, gpPdtval DATETIME, gpPativo INTEGER, gpPpar1 INTEGER, gpPpar2 INTEGER, gpPpar3 TEXT, gpPpar4 INTEGER);
+-- part 035: flote
+CREATE TABLE IF NOT EXISTS flote (flcod INTEGER PRIMARY KEY, fLdtemi DATETIME, fLclifor INTEGER, fLplaca TEXT, fLdtalt DATETIME, fLusr INTEGER, fldestcod INTEGER, fLnomecli TEXT, fLped INTEGER, fLsis09 INTEGER);
+-- part 035: admsis
+CREATE TABLE IF NOT EXISTS admsis (admScod TEXT PRIMARY KEY, admSnome TEXT);
+-- part 035: mcp
+CREATE TABLE IF NOT EXISTS mcp (mcpcod INTEGER PRIMARY KEY, mcpnome TEXT);

@@ -7,6 +7,7 @@ namespace GeneXus.Programs {
    using System;
    using GeneXus.Data;
    using GeneXus.Data.NTier;
+   using GeneXus.Data.NTier.ADO;
    using GeneXus.Application;
    using GeneXus.Utils;
 

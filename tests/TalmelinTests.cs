@@ -1,0 +1,190 @@
+// talmelin (part 026) as far as it builds without the 035 start chain: the lots its start opens
+// (pflote), the company's trade name (pvefan), the clearing of printed labels (prbloqet9), the
+// product lookup and client policy of the policy view (pve_mpro, pgppoliticaview) and the
+// replication mark of a client (pdclirpl), against a database made from schema/schema.sql.
+using System;
+using com.genexus;
+using GeneXus.Application;
+using GeneXus.Programs;
+using Mono.Data.Sqlite;
+using Xunit;
+
+namespace Tests
+{
+	[Collection("screen")]
+	public class TalmelinTests
+	{
+		private static IGxContext Database(Screen s)
+		{
+			Environment.SetEnvironmentVariable("GX_DB", System.IO.Path.Combine(s.Root, "gx.db"));
+			return new GxContext();
+		}
+
+		private static object Scalar(IGxContext context, string sql, params object[] values)
+		{
+			SqliteConnection c = ((GeneXus.Data.NTier.GxDataStore)context.GetDataStore("Default")).Connection;
+			using (SqliteCommand cmd = new SqliteCommand(sql, c))
+			{
+				for (int i = 0; i < values.Length; i++)
+					cmd.Parameters.AddWithValue("@p" + i, values[i]);
+				return cmd.ExecuteScalar();
+			}
+		}
+
+		private static ModelContext Model()
+		{
+			return new ModelContext(typeof(TalmelinTests));
+		}
+
+		private static void Lot(IGxContext context, int nota, string nome, short sis09)
+		{
+			short destcod = 1, usr = 7;
+			int pedido = 0, clifor = 0;
+			DateTime date = new DateTime(2026, 12, 13), srv = date;
+			string placa = "";
+			new pflote(context, -1, Model()).execute(ref destcod, ref nota, ref pedido, ref nome, ref date, ref srv, ref sis09, ref usr, ref clifor, ref placa);
+		}
+
+		// The start opens lots 0, 1 and 99 and the "SEM VALOR" entry 999, as utalmelin calls them.
+		[Fact]
+		public void StartOpensTheLots()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Lot(context, 0, "lote 0", 5);
+				Lot(context, 1, "lote 1", 5);
+				Lot(context, 99, "lote 99", 5);
+				Lot(context, 999, "MCP 999", 5);
+				Assert.Equal(3L, Scalar(context, "SELECT COUNT(*) FROM flote WHERE flcod IN (0, 1, 99) AND fldestcod = 1 AND fLusr = 7"));
+				Assert.Equal("lote 99", Scalar(context, "SELECT fLnomecli FROM flote WHERE flcod = 99"));
+				Assert.Equal("SEM VALOR", Scalar(context, "SELECT mcpnome FROM mcp WHERE mcpcod = 999"));
+				Assert.Equal(0L, Scalar(context, "SELECT COUNT(*) FROM flote WHERE flcod = 999"));
+			}
+		}
+
+		[Fact]
+		public void TradeNameOfTheCompany()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Scalar(context, "INSERT INTO dest (destcod, destfan) VALUES (@p0, @p1)", 3, "POSTO TRES");
+				short destcod = 3;
+				string fan = "";
+				new pvefan(context, -1, Model()).execute(ref destcod, ref fan);
+				Assert.Equal("POSTO TRES", fan.Trim());
+			}
+		}
+
+		// Only flags at 1 become 0; a flag of another value is written back as it was.
+		[Fact]
+		public void PrintedLabelsAreCleared()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Scalar(context, "INSERT INTO dcli (dclicod, dcliETav, dcliETdp) VALUES (10, 1, 2), (11, 0, 1), (12, 2, 2)");
+				new prbloqet9(context, -1, Model()).execute();
+				Assert.Equal("0,2|0,0|2,2", Scalar(context, "SELECT group_concat(dcliETav || ',' || dcliETdp, '|') FROM (SELECT * FROM dcli ORDER BY dclicod)"));
+				Assert.Contains("Fim de Processamento!!!", s.Messages);
+			}
+		}
+
+		// The policy view's "add": the product is looked up, then the client's policy row is made.
+		[Fact]
+		public void PolicyOfAClientForAProduct()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Scalar(context, "INSERT INTO mpro (mprocod, mproprven, mpronome, mproprcusM, mumcod, mtipcod) VALUES (@p0, 5.49, @p1, 4.10, 'LT', 'C')", "GASOLINA", "GASOLINA COMUM");
+				string cod = "GASOLINA", nome = "", um = "", tipo = "";
+				decimal custo = 0;
+				short achou = 0;
+				new pve_mpro(context, -1, Model()).execute(ref cod, ref nome, ref custo, ref um, ref tipo, ref achou);
+				Assert.Equal(1, achou);
+				Assert.Equal("GASOLINA COMUM", nome.Trim());
+				Assert.Equal(4.10m, custo);
+				int dclicod = 20;
+				string cliente = "CLIENTE VINTE";
+				new pgppoliticaview(context, -1, Model()).execute(ref dclicod, ref cliente);
+				Assert.Equal("CLIENTE VINTE", Scalar(context, "SELECT gpPdcliN2 FROM gpPol WHERE gpPdcli = 20"));
+				Assert.Equal(0L, Scalar(context, "SELECT gpPpar1 FROM gpPol WHERE gpPdcli = 20"));
+			}
+		}
+
+		[Fact]
+		public void ClientChangeClearsItsReplicationMark()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Scalar(context, "INSERT INTO dcli (dclicod, dcliRPL) VALUES (30, 1), (31, 1)");
+				int dclicod = 30;
+				new pdclirpl(context, -1, Model()).execute(ref dclicod);
+				Assert.Equal("30:0|31:1", Scalar(context, "SELECT group_concat(dclicod || ':' || dcliRPL, '|') FROM (SELECT * FROM dcli ORDER BY dclicod)"));
+			}
+		}
+
+		// A lot already open is kept as it was; systems 9 and 8 number their lots from 2000000 and
+		// 3000000.
+		[Fact]
+		public void LotIsOpenedOnceAndNumberedBySystem()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Lot(context, 5, "primeiro", 5);
+				Lot(context, 5, "segundo", 5);
+				Lot(context, 5, "nove", 9);
+				Lot(context, 5, "oito", 8);
+				Assert.Equal("primeiro", Scalar(context, "SELECT fLnomecli FROM flote WHERE flcod = 5"));
+				Assert.Equal("nove", Scalar(context, "SELECT fLnomecli FROM flote WHERE flcod = 2000005"));
+				Assert.Equal("oito", Scalar(context, "SELECT fLnomecli FROM flote WHERE flcod = 3000005"));
+			}
+		}
+
+		// The generic client opens no lot: it is recorded as system GEN.
+		[Fact]
+		public void GenericClientIsRecordedAsSystem()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Lot(context, 7, "GENERICO", 5);
+				Assert.Equal("GENERICO", Scalar(context, "SELECT admSnome FROM admsis WHERE admScod = 'GEN'"));
+				Assert.Equal(0L, Scalar(context, "SELECT COUNT(*) FROM flote"));
+			}
+		}
+
+		[Fact]
+		public void UnknownProductIsNotFound()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				string cod = "NADA", nome = "", um = "", tipo = "";
+				decimal custo = 0;
+				short achou = 1;
+				new pve_mpro(context, -1, Model()).execute(ref cod, ref nome, ref custo, ref um, ref tipo, ref achou);
+				Assert.Equal(0, achou);
+			}
+		}
+
+		// A client with a policy row gets its name renewed and its replication flag cleared.
+		[Fact]
+		public void PolicyRowOfAKnownClientIsRenewed()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Scalar(context, "INSERT INTO gpPol (gpPdcli, gpPdcliN2, gpP2rpl, gpPobs) VALUES (40, 'ANTIGO', 1, 'obs')");
+				int dclicod = 40;
+				string cliente = "NOVO NOME";
+				new pgppoliticaview(context, -1, Model()).execute(ref dclicod, ref cliente);
+				Assert.Equal("NOVO NOME|0|obs", Scalar(context, "SELECT gpPdcliN2 || '|' || gpP2rpl || '|' || gpPobs FROM gpPol WHERE gpPdcli = 40"));
+			}
+		}
+	}
+}
