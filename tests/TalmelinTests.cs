@@ -1,7 +1,8 @@
 // talmelin (part 026) as far as it builds without the 035 start chain: the lots its start opens
 // (pflote), the company's trade name (pvefan), the clearing of printed labels (prbloqet9), the
-// product lookup and client policy of the policy view (pve_mpro, pgppoliticaview) and the
-// replication mark of a client (pdclirpl), against a database made from schema/schema.sql.
+// product lookup, client policy and price check of the policy view (pve_mpro, pgppoliticaview,
+// pgppolicap_valida) and the replication mark of a client (pdclirpl), against a database made from
+// schema/schema.sql.
 using System;
 using com.genexus;
 using GeneXus.Application;
@@ -184,6 +185,40 @@ namespace Tests
 				string cliente = "NOVO NOME";
 				new pgppoliticaview(context, -1, Model()).execute(ref dclicod, ref cliente);
 				Assert.Equal("NOVO NOME|0|obs", Scalar(context, "SELECT gpPdcliN2 || '|' || gpP2rpl || '|' || gpPobs FROM gpPol WHERE gpPdcli = 40"));
+			}
+		}
+			private static decimal PolicyPrice(IGxContext context, short basis, decimal price, out short ok)
+		{
+			ok = 9;
+			new pgppolicap_valida(context, -1, Model()).execute(ref basis, ref price, ref ok);
+			return price;
+		}
+
+		// A policy price on basis 3 or 4 keeps three decimals (cut, not rounded); a fourth decimal
+		// that is cut off raises the flag.
+		[Fact]
+		public void PolicyPriceKeepsThreeDecimals()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				short ok;
+				Assert.Equal(12.345m, PolicyPrice(context, 3, 12.3456m, out ok));
+				Assert.Equal(1, ok);
+				Assert.Equal(12.345m, PolicyPrice(context, 4, 12.3450m, out ok));
+				Assert.Equal(0, ok);
+			}
+		}
+
+		[Fact]
+		public void PolicyPriceOfOtherBasisIsLeft()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				short ok;
+				Assert.Equal(12.3456m, PolicyPrice(context, 1, 12.3456m, out ok));
+				Assert.Equal(0, ok);
 			}
 		}
 	}
