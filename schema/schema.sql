@@ -67,7 +67,7 @@ CREATE TABLE IF NOT EXISTS gpLanLC (destcod INTEGER, gpLnrCx INTEGER, gpLCnrlan 
 -- part 029: gpLanLM
 CREATE TABLE IF NOT EXISTS gpLanLM (destcod INTEGER, gpLnrCx INTEGER, gpLMnrlan INTEGER, gpLMecfNr INTEGER, PRIMARY KEY (destcod, gpLnrCx, gpLMnrlan));
 -- part 029: rtit
-CREATE TABLE IF NOT EXISTS rtit (destcod INTEGER, rtitcod INTEGER, rtitser TEXT, rtitnrECF INTEGER, PRIMARY KEY (destcod, rtitcod, rtitser));
+CREATE TABLE IF NOT EXISTS rtit (destcod INTEGER, rtitcod INTEGER, rtitser TEXT, rtitnrECF INTEGER, rtitrep INTEGER, rtitcc INTEGER, dclicod INTEGER, rdoctipo TEXT, rtitbco INTEGER, PRIMARY KEY (destcod, rtitcod, rtitser));
 -- part 045: gpBico
 CREATE TABLE IF NOT EXISTS gpBico (destcod INTEGER, gpBico INTEGER, gpBcanal TEXT, PRIMARY KEY (destcod, gpBico));
 -- part 045: mpro

@@ -1,10 +1,11 @@
 // talmelin (part 026) as far as it builds without the 035 start chain: the lots its start opens
 // (pflote), the company's trade name (pvefan), the clearing of printed labels (prbloqet9), the
 // product lookup, client policy and price check of the policy view (pve_mpro, pgppoliticaview,
-// pgppolicap_valida) and the replication mark of a client (pdclirpl), against a database made from
-// schema/schema.sql.
+// pgppolicap_valida), the replication mark of a client (pdclirpl) and trtit's titles pick list
+// (gx02g1w), against a database made from schema/schema.sql.
 using System;
 using com.genexus;
+using com.genexus.ui;
 using GeneXus.Application;
 using GeneXus.Programs;
 using Mono.Data.Sqlite;
@@ -219,6 +220,30 @@ namespace Tests
 				short ok;
 				Assert.Equal(12.3456m, PolicyPrice(context, 1, 12.3456m, out ok));
 				Assert.Equal(0, ok);
+			}
+		}
+			// The titles' pick list of trtit lists the branch's titles from the starting number on and
+		// hands back the chosen title's number and series.
+		[Fact]
+		public void TitlesPickListReturnsTheChosenTitle()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Scalar(context, "INSERT INTO rtit (destcod, rtitcod, rtitser, rtitbco, rdoctipo, rtitrep, dclicod, rtitcc) VALUES (2, 100, 'A', 1, 'DP', 3, 50, 1), (2, 101, 'B', 1, 'NP', 3, 51, 1), (5, 102, 'A', 1, 'DP', 3, 52, 1)");
+				int rtitcod = 0;
+				string rtitser = "";
+				s.Run(() => new gx02g1w(context, -1, Model()).execute(2, out rtitcod, out rtitser), p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGrid1");
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+					Assert.Equal(2, view.Rows.Count);
+					Assert.Equal("NP", view.Rows[1].Cells[3].Value);
+					view.CurrentCell = view.Rows[1].Cells[0];
+					p.DispatchAction(grid);
+				});
+				Assert.Equal(101, rtitcod);
+				Assert.Equal("B", rtitser.Trim());
 			}
 		}
 	}
