@@ -1073,7 +1073,7 @@ namespace GeneXus.Programs {
          return "DEFAULT";
       }
 
-      protected override Cursor[] getCursors( )
+      public ICursor[] getCursors( )
       {
          cursorDefinitions();
          return new Cursor[] {
@@ -1081,7 +1081,7 @@ namespace GeneXus.Programs {
          };
       }
 
-      public override Object[] getParameters( int cursor )
+      public Object[] getParameters( int cursor )
       {
          switch ( cursor )
          {
@@ -1108,6 +1108,8 @@ namespace GeneXus.Programs {
                      break;
          }
       }
+
+      private static CursorDef[] def;
 
       protected void cursorDefinitions( )
       {
