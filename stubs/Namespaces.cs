@@ -135,3 +135,4 @@ namespace GxClasses.Security { internal class NamespaceMarker { } }
 namespace GeneXus.Index { internal class NamespaceMarker { } }
 namespace GeneXus.HttpHandlerFactory { internal class NamespaceMarker { } }
 namespace GeneXus.Application.Common { internal class NamespaceMarker { } }
+namespace GeneXus.WebSockets { internal class NamespaceMarker { } }

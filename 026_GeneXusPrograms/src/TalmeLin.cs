@@ -7,6 +7,7 @@ namespace GeneXus.Programs {
    using System;
    using GeneXus.Data;
    using GeneXus.Data.NTier;
+   using GeneXus.Data.NTier.ADO;
    using GeneXus.Application;
    using GeneXus.Utils;
 
@@ -1072,7 +1073,7 @@ namespace GeneXus.Programs {
          return "DEFAULT";
       }
 
-      protected override Cursor[] getCursors( )
+      public ICursor[] getCursors( )
       {
          cursorDefinitions();
          return new Cursor[] {
@@ -1080,7 +1081,7 @@ namespace GeneXus.Programs {
          };
       }
 
-      public override Object[] getParameters( int cursor )
+      public Object[] getParameters( int cursor )
       {
          switch ( cursor )
          {
@@ -1107,6 +1108,8 @@ namespace GeneXus.Programs {
                      break;
          }
       }
+
+      private static CursorDef[] def;
 
       protected void cursorDefinitions( )
       {
