@@ -128,7 +128,7 @@ namespace Tests
 				Sql(context, "INSERT INTO gobj (gobjCod, gobjmodo, gobjobs2, gobjHis2, gobjVr1, gobjVr2) VALUES ('P-BACKUPSTATUS', 1, @p0, '', 0, 0)", started);
 				Backup(context);
 				string message = Assert.Single(s.Messages);
-				Assert.StartsWith("URGENTE: O backup do dia " + DateTime.Today.AddDays(-1).ToString("dd/MM/yyyy") + " iniciou as  10:00 e ainda não foi finalizado", message);
+				Assert.StartsWith("URGENTE: O backup do dia " + DateTime.Today.AddDays(-1).ToString("dd/MM/yy") + " iniciou as  10:00 e ainda não foi finalizado", message);
 			}
 		}
 

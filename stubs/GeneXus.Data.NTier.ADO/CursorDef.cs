@@ -66,6 +66,21 @@ namespace GeneXus.Data.NTier.ADO
 			Helper = helper;
 		}
 
+		// A definition whose parameters come from its helper's getParameters, with the columns it
+		// updates in place.
+		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, UpdateItem[] updates, bool hold)
+			: this(name, sql, errorMask, null)
+		{
+			Helper = helper;
+		}
+
+		// An update cursor's definition: no block size nor cache.
+		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, object[] parameters)
+			: this(name, sql, errorMask, parameters)
+		{
+			Helper = helper;
+		}
+
 		public bool IsDynamic
 		{
 			get { return Sql == "scmdbuf"; }

@@ -2,7 +2,8 @@
 // code's pictures. "@!" upper-cases a text; in a number picture 9 is a digit, Z a digit whose
 // leading zeros show as blanks, "," a separator blanked among them and "." the decimal point.
 // CToT reads a text as a date-time in the date order the code names (2 = day/month/year), with
-// an optional time "hh:mm[:ss]"; a text that is no date gives the empty date.
+// an optional time "hh:mm[:ss]", or a time alone (on the empty date); a text that is no date
+// gives the empty date.
 using System;
 using System.Globalization;
 using System.Text;
@@ -108,11 +109,21 @@ namespace GeneXus.Utils
 		{
 			string[] orders = { "yyyy/MM/dd", "MM/dd/yyyy", "dd/MM/yyyy" };
 			string order = dateFormat >= 0 && dateFormat < orders.Length ? orders[dateFormat] : orders[2];
-			string[] formats = { order, order + " HH:mm", order + " HH:mm:ss", order.Replace("yyyy", "yy"), order.Replace("yyyy", "yy") + " HH:mm", order.Replace("yyyy", "yy") + " HH:mm:ss" };
+			string[] formats = { order, order + " HH:mm", order + " HH:mm:ss", order.Replace("yyyy", "yy"), order.Replace("yyyy", "yy") + " HH:mm", order.Replace("yyyy", "yy") + " HH:mm:ss", "HH:mm", "HH:mm:ss" };
 			DateTime d;
 			if (DateTime.TryParseExact((text ?? "").Trim().Replace('-', '/'), formats, CultureInfo.InvariantCulture, DateTimeStyles.None, out d))
 				return d;
 			return DateTime.MinValue;
+		}
+
+		// A date through a date picture: "99/99/9999" day/month/year, "99/99/99" with two-digit
+		// years; the empty date gives blanks in its place.
+		public string Format(DateTime value, string picture)
+		{
+			string order = picture.Length == 8 ? "dd/MM/yy" : "dd/MM/yyyy";
+			if (value == DateTime.MinValue)
+				return order.Replace('d', ' ').Replace('M', ' ').Replace('y', ' ');
+			return value.ToString(order.Replace("/", "'/'"), CultureInfo.InvariantCulture);
 		}
 	}
 }
