@@ -85,11 +85,13 @@ namespace GeneXus.Utils
 		}
 
 		// A date-time as text: dateLength 8 or 10 (two- or four-digit year; the year stands last in
-		// the day/month/year order the code uses), timeLength 8 (hh:mm:ss)
+		// the day/month/year order the code uses) or 0 (the time alone), timeLength 8 (hh:mm:ss)
 		// or 5 (hh:mm), 0 for none; timeFormat 0 is 24 hours; dateFormat as in DToC.
 		public string TToC(DateTime d, int dateLength, int timeLength, int timeFormat, int dateFormat, string dateSeparator, string timeSeparator, string between)
 		{
-			string date = DToC(d, dateFormat, dateSeparator);
+			string date = dateLength == 0 ? "" : DToC(d, dateFormat, dateSeparator);
+			if (dateLength == 0)
+				return d.ToString(timeLength == 5 ? "HH:mm" : "HH:mm:ss", CultureInfo.InvariantCulture).Replace(":", timeSeparator);
 			if (dateLength == 10 && d != DateTime.MinValue)
 				date = date.Substring(0, date.Length - 2) + d.ToString("yyyy", CultureInfo.InvariantCulture);
 			if (timeLength == 0)
