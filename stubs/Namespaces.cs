@@ -136,3 +136,7 @@ namespace GeneXus.Index { internal class NamespaceMarker { } }
 namespace GeneXus.HttpHandlerFactory { internal class NamespaceMarker { } }
 namespace GeneXus.Application.Common { internal class NamespaceMarker { } }
 namespace GeneXus.WebSockets { internal class NamespaceMarker { } }
+namespace GxEncryptionKey { internal class NamespaceMarker { } }
+namespace GeneXus.Date { internal class NamespaceMarker { } }
+namespace GeneXus.MetaDataRepository { internal class NamespaceMarker { } }
+namespace GeneXus.Utils.SilverDataTypes { internal class NamespaceMarker { } }

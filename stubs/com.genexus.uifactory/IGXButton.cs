@@ -25,6 +25,8 @@ namespace com.genexus.uifactory
 		public void setTooltip(string text) { tip.SetToolTip(Control, text); }
 		public void setEnabled(bool enabled) { Control.Enabled = enabled; }
 		public void setVisible(bool visible) { Control.Visible = visible; }
+		// Visibility as the code's number: 0 hides, anything else shows.
+		public void setGXVisible(int visible) { Control.Visible = visible != 0; }
 		public bool isEnabled() { return Control.Enabled; }
 
 		// Whether a click first runs the panel's field validation; the events run either way.

@@ -6,6 +6,8 @@ namespace com.genexus.uifactory
 {
 	public class KeyCodes
 	{
+		public int getF2() { return (int)Keys.F2; }
 		public int getF9() { return (int)Keys.F9; }
+		public int getF12() { return (int)Keys.F12; }
 	}
 }
