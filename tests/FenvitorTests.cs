@@ -107,5 +107,31 @@ namespace Tests
 				Assert.Equal(1, found);
 			}
 		}
+
+		// The main window's "Sobre" entry (wgxabout) shows its "Menu Fiscal" button only when the
+		// module pglobal keeps is PELMEFEN or MITEMEX.
+		private static bool FiscalMenuShown(Screen s, string module)
+		{
+			GxContext context = new GxContext();
+			short mode = 1, usr = 0; string a = "", b = "", c = "";
+			new pglobal(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref mode, ref usr, ref module, ref a, ref b, ref c);
+			bool shown = false;
+			s.Run(() => new wgxabout(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(), p =>
+			{
+				shown = Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_menufiscal").Control.Visible;
+				p.cleanup();
+			});
+			return shown;
+		}
+
+		[Fact]
+		public void AboutShowsTheFiscalMenuOnlyForTheFiscalModules()
+		{
+			using (Screen s = Open())
+			{
+				Assert.True(FiscalMenuShown(s, "PELMEFEN"));
+				Assert.False(FiscalMenuShown(s, "FENVITOR"));
+			}
+		}
 	}
 }
