@@ -1,5 +1,6 @@
 // fenvitor (part 044): the SPED book's C176 register (entry note of a product sold with
-// substitution), written into the book file the caller opened, as pmspedfiscal01 calls it.
+// substitution), written into the book file the caller opened, as pmspedfiscal01 calls it; and
+// the main window's "Sobre" entry.
 using System;
 using System.IO;
 using GeneXus.Application;
