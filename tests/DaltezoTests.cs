@@ -237,5 +237,25 @@ namespace Tests
 				Assert.Equal("ANTERIOR", Scalar("SELECT destPar30 FROM dest WHERE destcod = 1"));
 			}
 		}
+
+		// The menu's site-code screen (wlocklibcli) shows the stored sequence (made by the first run)
+		// less 1234 as the four-digit serial.
+		[Fact]
+		public void SiteCodeScreenShowsTheSerial()
+		{
+			using (Screen s = new Screen())
+			{
+				Exec("INSERT INTO dest (destcod, destnome) VALUES (1, 'LOJA')");
+				short nivel = 0;
+				System.DateTime datasis = System.DateTime.MinValue;
+				s.Run(() => new plockver(new GeneXus.Application.GxContext(), -1, Context<plockver>()).execute(ref nivel, ref datasis));
+				long serial = System.Convert.ToInt64(Scalar("SELECT dserserial FROM dser WHERE dserEst = 99 AND dserpar = 'SEQQX'")) - 1234;
+				s.Run(() => new wlocklibcli(-1, Context<wlocklibcli>()).execute(), p =>
+				{
+					Assert.Equal(("0000" + serial).Substring(("0000" + serial).Length - 4), Screen.Get<GUIObjectString>(p, "edtavXserial").getValue().Trim());
+					p.cleanup();
+				});
+			}
+		}
 	}
 }
