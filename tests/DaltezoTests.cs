@@ -1,5 +1,5 @@
-// daltezo: the configuration program (part 030). Its main window (udaltezo) needs pglobal, which
-// needs the company-library wrappers (issue 4), so these tests open the screens and run the
+// daltezo: the configuration program (part 030). Its main window (udaltezo) names transactions
+// and grid screens that do not build yet (README), so these tests open the screens and run the
 // procedures that its menu names through their own classes.
 using com.genexus;
 using com.genexus.ui;
