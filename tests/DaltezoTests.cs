@@ -1,5 +1,5 @@
-// daltezo: the configuration program (part 030). Its main window (udaltezo) needs pglobal, which
-// needs the company-library wrappers (issue 4), so these tests open the screens and run the
+// daltezo: the configuration program (part 030). Its main window (udaltezo) names transactions
+// and grid screens that do not build yet (README), so these tests open the screens and run the
 // procedures that its menu names through their own classes.
 using com.genexus;
 using com.genexus.ui;
@@ -235,6 +235,26 @@ namespace Tests
 				new plocklibcli(ctx, -1, Context<plocklibcli>()).execute(ref code);
 				Assert.Equal(new[] { "Código de Atualização (Site Code)  Inválido!!!" }, s.Messages);
 				Assert.Equal("ANTERIOR", Scalar("SELECT destPar30 FROM dest WHERE destcod = 1"));
+			}
+		}
+
+		// The menu's site-code screen (wlocklibcli) shows the stored sequence (made by the first run)
+		// less 1234 as the four-digit serial.
+		[Fact]
+		public void SiteCodeScreenShowsTheSerial()
+		{
+			using (Screen s = new Screen())
+			{
+				Exec("INSERT INTO dest (destcod, destnome) VALUES (1, 'LOJA')");
+				short nivel = 0;
+				System.DateTime datasis = System.DateTime.MinValue;
+				s.Run(() => new plockver(new GeneXus.Application.GxContext(), -1, Context<plockver>()).execute(ref nivel, ref datasis));
+				long serial = System.Convert.ToInt64(Scalar("SELECT dserserial FROM dser WHERE dserEst = 99 AND dserpar = 'SEQQX'")) - 1234;
+				s.Run(() => new wlocklibcli(-1, Context<wlocklibcli>()).execute(), p =>
+				{
+					Assert.Equal(("0000" + serial).Substring(("0000" + serial).Length - 4), Screen.Get<GUIObjectString>(p, "edtavXserial").getValue().Trim());
+					p.cleanup();
+				});
 			}
 		}
 	}
