@@ -136,3 +136,6 @@ namespace GeneXus.Index { internal class NamespaceMarker { } }
 namespace GeneXus.HttpHandlerFactory { internal class NamespaceMarker { } }
 namespace GeneXus.Application.Common { internal class NamespaceMarker { } }
 namespace GeneXus.WebSockets { internal class NamespaceMarker { } }
+namespace GeneXus.Management { internal class NamespaceMarker { } }
+namespace com.genexus.db.driver { internal class NamespaceMarker { } }
+namespace com.genexus.reports.excel { internal class NamespaceMarker { } }

@@ -6,6 +6,7 @@
 using System;
 using com.genexus;
 using com.genexus.ui;
+using com.genexus.uifactory;
 using GeneXus.Application;
 using GeneXus.Programs;
 using Mono.Data.Sqlite;
@@ -244,6 +245,28 @@ namespace Tests
 				});
 				Assert.Equal(101, rtitcod);
 				Assert.Equal("B", rtitser.Trim());
+			}
+		}
+	
+
+		// Menu "Sobre" (wgxabout): the module the start recorded (pglobal) is MFATGP, which is not
+		// a fiscal module, so the "Menu Fiscal" button is hidden; "Fechar" closes the window.
+		[Fact]
+		public void AboutHidesTheFiscalMenuForTheInvoicingModule()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				short modo = 1, usr = 7;
+				string modulo = "MFATGP", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, Model()).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new wgxabout(context, -1, Model()).execute(), p =>
+				{
+					Assert.False(Screen.Get<IGXButton>(p, "bttBtn_menufiscal").Control.Visible);
+					Assert.True(Screen.Get<IGXButton>(p, "bttBtn_cancel").Control.Visible);
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cancel"));
+				});
+				Assert.Equal(1, s.Windows);
 			}
 		}
 	}

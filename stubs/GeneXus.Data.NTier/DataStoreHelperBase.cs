@@ -13,6 +13,16 @@ namespace GeneXus.Data.NTier
 			return "DEFAULT";
 		}
 
+		public virtual bool getPrepareOnce(int cursor)
+		{
+			return true;
+		}
+
+		public virtual bool getPreferStatic(int cursor)
+		{
+			return false;
+		}
+
 		protected const int GX_NOMASK = GxErrorMask.GX_NOMASK;
 
 		// The newer helpers read their results with a null flag for each column.

@@ -28,6 +28,11 @@ namespace GeneXus.Data.NTier
 			get { return new GxConnection(this, OpenConnection()); }
 		}
 
+		public GxConnection Db
+		{
+			get { return Connection; }
+		}
+
 		private SqliteConnection OpenConnection()
 		{
 			{

@@ -5,6 +5,8 @@ namespace GeneXus.Data
 	{
 		GeneXus.Data.NTier.SmartCacheProvider SmartCacheProvider { get; }
 		GeneXus.Data.NTier.GxConnection Connection { get; }
+		// The database the code hands to its direct SQL commands.
+		GeneXus.Data.NTier.GxConnection Db { get; }
 		void Commit();
 		void Rollback();
 		void Close();

@@ -17,6 +17,12 @@ namespace GeneXus.Utils
 			return DateTime.Today;
 		}
 
+		// The date of this machine (the runtime's client date).
+		public static DateTime Today(GeneXus.Application.IGxContext context)
+		{
+			return DateTime.Today;
+		}
+
 		// A date-time moved by a number of seconds.
 		public static DateTime TAdd(DateTime d, int seconds)
 		{

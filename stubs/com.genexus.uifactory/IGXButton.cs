@@ -25,6 +25,7 @@ namespace com.genexus.uifactory
 		public void setTooltip(string text) { tip.SetToolTip(Control, text); }
 		public void setEnabled(bool enabled) { Control.Enabled = enabled; }
 		public void setVisible(bool visible) { Control.Visible = visible; }
+		public void setGXVisible(int visible) { Control.Visible = visible != 0; }
 		public bool isEnabled() { return Control.Enabled; }
 
 		// Whether a click first runs the panel's field validation; the events run either way.

@@ -1,0 +1,31 @@
+// Stand-in for the runtime's direct SQL command: a statement the code builds itself, run on the
+// data store's database inside its open transaction.
+using Mono.Data.Sqlite;
+
+namespace GeneXus.Data.ADO
+{
+	public class GxCommand
+	{
+		private readonly GeneXus.Data.NTier.GxDataStore store;
+		private readonly string sql;
+
+		public GxCommand(object db, string sql, GeneXus.Data.IGxDataStore ds, int timeout, bool hold, bool forFirst, object parms)
+		{
+			this.store = (GeneXus.Data.NTier.GxDataStore)ds;
+			this.sql = sql;
+		}
+
+		public int ErrorMask { get; set; }
+
+		public void ExecuteStmt()
+		{
+			SqliteTransaction tx = store.Transaction;
+			using (SqliteCommand cmd = new SqliteCommand(sql, tx.Connection, tx))
+				cmd.ExecuteNonQuery();
+		}
+
+		public void Drop()
+		{
+		}
+	}
+}
