@@ -140,3 +140,6 @@ namespace GxEncryptionKey { internal class NamespaceMarker { } }
 namespace GeneXus.Date { internal class NamespaceMarker { } }
 namespace GeneXus.MetaDataRepository { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.SilverDataTypes { internal class NamespaceMarker { } }
+namespace GeneXus.Management { internal class NamespaceMarker { } }
+namespace com.genexus.db.driver { internal class NamespaceMarker { } }
+namespace com.genexus.reports.excel { internal class NamespaceMarker { } }
