@@ -136,3 +136,5 @@ namespace GeneXus.Index { internal class NamespaceMarker { } }
 namespace GeneXus.HttpHandlerFactory { internal class NamespaceMarker { } }
 namespace GeneXus.Application.Common { internal class NamespaceMarker { } }
 namespace GeneXus.WebSockets { internal class NamespaceMarker { } }
+namespace GeneXus.Me { internal class NamespaceMarker { } }
+namespace com.genexus.intelligence { internal class NamespaceMarker { } }

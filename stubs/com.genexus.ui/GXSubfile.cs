@@ -59,7 +59,7 @@ namespace com.genexus.ui
 			panel.Add(grid, true);
 		}
 
-		public java.util.Enumeration elements()
+		public override java.util.Enumeration elements()
 		{
 			return new RowEnumeration(rows.ToArray());
 		}
@@ -140,6 +140,12 @@ namespace com.genexus.ui
 			int r = rows.IndexOf(element);
 			if (r >= 0 && grid != null && r < grid.Rows.Count)
 				Draw(r);
+		}
+
+		// The same repaint, reached from a loop over elements().
+		public void refreshLineValueFEL(GXSubfileElement element)
+		{
+			refreshLineValue(element);
 		}
 
 		// Each cell is the row's value as the column's screen variable shows it, in the colours

@@ -6,6 +6,7 @@ namespace com.genexus.ui
 	{
 		public abstract System.Windows.Forms.Control GetControl();
 		public abstract int getSize();
+		public abstract java.util.Enumeration elements();
 		public abstract void addElement(GXSubfileElement element);
 		public abstract bool inValidElement();
 		public abstract GXSubfileElement getCurrentElement();

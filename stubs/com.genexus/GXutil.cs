@@ -10,6 +10,9 @@ namespace com.genexus
 		public static bool Confirmed;
 		public static System.Func<string, bool, bool> Answer;
 
+		public static string trim(string s) { return GeneXus.Utils.StringUtil.Trim(s); }
+		public static int len(string s) { return GeneXus.Utils.StringUtil.Len(s); }
+
 		public static void msg(object panel, string text)
 		{
 			if (Answer != null)

@@ -1,0 +1,32 @@
+// Stand-in for the runtime's check box: a Windows Forms check box whose value is the checked or
+// the unchecked value it was made with.
+using System.Windows.Forms;
+
+namespace com.genexus.ui
+{
+	public class GXCheckBox : GXComponent
+	{
+		public readonly CheckBox Control = new CheckBox();
+		private readonly short checkedValue;
+		private readonly short uncheckedValue;
+
+		public GXCheckBox(GXPanel panel, string text, java.lang.Short checkedValue, java.lang.Short uncheckedValue)
+		{
+			Control.Text = text;
+			this.checkedValue = checkedValue.shortValue();
+			this.uncheckedValue = uncheckedValue.shortValue();
+		}
+
+		public override Control GetControl() { return Control; }
+
+		public override object getValueObject()
+		{
+			return Control.Checked ? checkedValue : uncheckedValue;
+		}
+
+		public override void setValueObject(object value)
+		{
+			Control.Checked = System.Convert.ToInt16(value) == checkedValue;
+		}
+	}
+}
