@@ -15,7 +15,7 @@ CREATE TABLE IF NOT EXISTS nordenor (destcod INTEGER, capcod INTEGER, mpsseq INT
 -- part 036: caped
 CREATE TABLE IF NOT EXISTS caped (destcod INTEGER, capcod INTEGER, capttliq NUMERIC, dclicod INTEGER, capFfreteED TEXT, capnrNF INTEGER, capNrCx INTEGER, PRIMARY KEY (destcod, capcod));
 -- part 025: dcep
-CREATE TABLE IF NOT EXISTS dcep (dcepcod INTEGER PRIMARY KEY, dcepIBGE INTEGER);
+CREATE TABLE IF NOT EXISTS dcep (dcepcod INTEGER PRIMARY KEY, dcepIBGE INTEGER, dcepuf TEXT);
 -- part 025: dIBGE
 CREATE TABLE IF NOT EXISTS dIBGE (dcepIBGE INTEGER PRIMARY KEY, dcepcid TEXT, dufcod TEXT, dceppais TEXT);
 -- part 022: dest
@@ -41,7 +41,7 @@ CREATE TABLE IF NOT EXISTS gobj (gobjCod TEXT PRIMARY KEY, gobjmodo INTEGER, gob
 -- part 024: tabtmp
 CREATE TABLE IF NOT EXISTS tabtmp (txflag INTEGER, txgr TEXT, txref TEXT, txref2 INTEGER, txnome TEXT, txqtde1 NUMERIC, txqtde2 NUMERIC, txpar1 TEXT, txpar2 TEXT, txpar3 TEXT, txpar4 TEXT, txpar5 TEXT, txECFnrSerie TEXT, txNomeProduto TEXT, txrefA TEXT, txflag01 INTEGER, txDataHora DATETIME, txVr1 NUMERIC, txVr2 NUMERIC, txVr3 NUMERIC, txVr4 NUMERIC, txVr5 NUMERIC, txVr6 INTEGER, PRIMARY KEY (txflag, txgr, txref, txref2));
 -- part 024: demp
-CREATE TABLE IF NOT EXISTS demp (dempcod INTEGER PRIMARY KEY, dcepcod INTEGER, dempfan TEXT, dempnome TEXT, dempddd TEXT, demptel INTEGER, dempcgc INTEGER, dempEmailAddress TEXT, dempEmailAuth INTEGER, dempEmailNome TEXT, dempEmailHost TEXT, dempEmailUser TEXT, dempEmailPassword TEXT, dempEmailSecure INTEGER, dempEmailPort INTEGER, dempGrupo INTEGER, dempend TEXT, dempSIC TEXT, demppar86 DATETIME, dempLogoBext TEXT, dempLogoB BLOB);
+CREATE TABLE IF NOT EXISTS demp (dempcod INTEGER PRIMARY KEY, dcepcod INTEGER, dempfan TEXT, dempnome TEXT, dempddd TEXT, demptel INTEGER, dempcgc INTEGER, dempEmailAddress TEXT, dempEmailAuth INTEGER, dempEmailNome TEXT, dempEmailHost TEXT, dempEmailUser TEXT, dempEmailPassword TEXT, dempEmailSecure INTEGER, dempEmailPort INTEGER, dempGrupo INTEGER, dempend TEXT, dempSIC TEXT, demppar86 DATETIME, dempLogoBext TEXT, dempLogoB BLOB, dempinscest TEXT, dempinscmun TEXT, dempGerNome TEXT);
 -- part 024: CAP
 CREATE TABLE IF NOT EXISTS CAP (destcod INTEGER, capcod INTEGER, dclicod INTEGER, capttliq NUMERIC, capobsC TEXT, capplaca TEXT, capkm INTEGER, PRIMARY KEY (destcod, capcod));
 -- part 024: lflan
@@ -116,3 +116,7 @@ CREATE TABLE IF NOT EXISTS flote (flcod INTEGER PRIMARY KEY, fLdtemi DATETIME, f
 CREATE TABLE IF NOT EXISTS admsis (admScod TEXT PRIMARY KEY, admSnome TEXT);
 -- part 035: mcp
 CREATE TABLE IF NOT EXISTS mcp (mcpcod INTEGER PRIMARY KEY, mcpnome TEXT);
+-- part 028: gp_termoa
+CREATE TABLE IF NOT EXISTS gp_termoa (gpTdestcod INTEGER, gpTan INTEGER, gpTQtmax NUMERIC, PRIMARY KEY (gpTdestcod, gpTan));
+-- part 028: dir_empresa
+CREATE TABLE IF NOT EXISTS dir_empresa (dempcod INTEGER PRIMARY KEY, dempnome TEXT);

@@ -1,6 +1,7 @@
 // dorlerio (part 028): the fuel book's sums of stock and of sales per station, date and fuel.
 using System;
 using GeneXus.Application;
+using com.genexus.ui;
 using GeneXus.Programs;
 using Mono.Data.Sqlite;
 using Xunit;
@@ -76,6 +77,68 @@ namespace Tests
 				Pump(1, Day, "GC", 2, 300m, 280m, 0m);
 				new SalesBalanceProcedure(new GxContext()).execute(ref station, ref day, ref fuel, out sold);
 				Assert.Equal(30m, sold);
+			}
+		}
+			// The terms (menu "Termo de Abertura - Encerramento", TermoPanel): company 1's tanks are
+		// listed; the ticked ones make the capacity line, and Abertura prints the opening term.
+		private static void Company()
+		{
+			Sql("INSERT INTO dir_empresa (dempcod, dempnome) VALUES (1, 'POSTO RIO')");
+			Sql("INSERT INTO gp_termoa (gpTdestcod, gpTan, gpTQtmax) VALUES (1, 1, 15000), (1, 2, 10000), (2, 1, 5000)");
+			Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid) VALUES (3304557, 'RIO DE JANEIRO')");
+			Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dcepuf) VALUES (20000000, 3304557, 'RJ')");
+			Sql("INSERT INTO demp (dempcod, dcepcod, dempnome, dempcgc, dempend, dempinscest, dempinscmun, dempGerNome) VALUES (1, 20000000, 'POSTO RIO LTDA', 12345678000195, 'AV BRASIL 100', '77001122', '0554433', 'JOSE GERENTE')");
+		}
+
+		[Fact]
+		public void OpeningTermListsTheTickedTanksCapacitiesAndPrintsTheTerm()
+		{
+			using (Screen s = Open())
+			{
+				Company();
+				IGxContext db = new GxContext();
+				string[] capacity = null;
+				s.Run(() => new TermoPanel(db, -1, new com.genexus.ModelContext(typeof(TermoPanel))).execute(), p =>
+				{
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavDempcod"));
+					Assert.Equal("POSTO RIO", Screen.Get<GUIObjectString>(p, "edtavDempnome").getValue().Trim());
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGrid1");
+					Assert.Equal(2, grid.getSize());
+					java.util.Enumeration rows = grid.elements();
+					while (rows.hasMoreElements())
+						((TermoSubfileRow)rows.nextElement()).setVSel01(1);
+					Screen.Get<GUIObjectInt>(p, "edtavLivro").setValue(3);
+					Screen.Get<GUIObjectInt>(p, "edtavQtdepagin").setValue(100);
+					Screen.Get<GUIObjectString>(p, "edtavDistrib").setValue("PETROBRAS");
+					Screen.Get<GUIObject>(p, "edtavData").setValue(Day);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavLivro"));
+					Assert.Equal("01: 15000 02: 10000", Screen.Get<GUIObjectString>(p, "edtavCapaci1").getValue().Trim());
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					capacity = System.IO.File.ReadAllLines(System.IO.Path.Combine(s.Root, "reports", "OpeningTermReport.txt"));
+					p.cleanup();
+				});
+				Assert.Empty(s.Messages);
+				string text = string.Join("\n", capacity);
+				Assert.Contains("POSTO RIO LTDA", text);
+				Assert.Contains("12.345.678/0001-95", text);
+				Assert.Contains("PETROBRAS", text);
+				Assert.Contains("01: 15000 02: 10000", text);
+			}
+		}
+
+		[Fact]
+		public void OpeningTermAsksForEachMissingFieldAndPrintsNothing()
+		{
+			using (Screen s = Open())
+			{
+				IGxContext db = new GxContext();
+				s.Run(() => new TermoPanel(db, -1, new com.genexus.ModelContext(typeof(TermoPanel))).execute(), p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(new[] { "Empresa NÃO Cadastrada!", "Favor informar Livro", "Favor informar Qtde. Páginas", "Favor informar Distribuidora", "Favor informar Capacidade", "Favor informar Data" }, s.Messages);
+				Assert.False(System.IO.File.Exists(System.IO.Path.Combine(s.Root, "reports", "OpeningTermReport.txt")));
 			}
 		}
 	}

@@ -1,5 +1,5 @@
 // Stand-in for SQL Server's dialect on SQLite: changes only what SQLite lacks in the code's SQL
-// (table hints, TOP n, OPTION (...), convert( DATETIME, 'yyyymmdd', 112 ), convert(int, 0) on a literal).
+// (table hints, the row-lock mark {UPDLOCK}, TOP n, OPTION (...), convert( DATETIME, 'yyyymmdd', 112 ), convert(int, 0) on a literal).
 using System.Text.RegularExpressions;
 
 namespace GeneXus.Data.NTier
@@ -8,6 +8,7 @@ namespace GeneXus.Data.NTier
 	{
 		private static readonly Regex Hints = new Regex(@"\s*WITH\s*\(\s*(NOLOCK|UPDLOCK|READPAST|ROWLOCK|HOLDLOCK|PAGLOCK|TABLOCK|TABLOCKX|XLOCK|NOWAIT|READUNCOMMITTED|READCOMMITTED)(\s*,\s*(NOLOCK|UPDLOCK|READPAST|ROWLOCK|HOLDLOCK|PAGLOCK|TABLOCK|TABLOCKX|XLOCK|NOWAIT|READUNCOMMITTED|READCOMMITTED))*\s*\)", RegexOptions.IgnoreCase);
 		private static readonly Regex Top = new Regex(@"^\s*SELECT\s+TOP\s+(\d+)\s+", RegexOptions.IgnoreCase);
+		private static readonly Regex LockMark = new Regex(@"\s*\{UPDLOCK\}", RegexOptions.IgnoreCase);
 		private static readonly Regex Option = new Regex(@"\s*OPTION\s*\([^)]*\)\s*$", RegexOptions.IgnoreCase);
 		private static readonly Regex ConvertDate = new Regex(@"convert\s*\(\s*DATETIME\s*,\s*'(\d{4})(\d{2})(\d{2})'\s*,\s*112\s*\)", RegexOptions.IgnoreCase);
 
@@ -16,6 +17,7 @@ namespace GeneXus.Data.NTier
 		public static string ToSqlite(string sql)
 		{
 			string s = Hints.Replace(sql, "");
+			s = LockMark.Replace(s, "");
 			s = Option.Replace(s, "");
 			s = ConvertDate.Replace(s, "'$1-$2-$3 00:00:00'");
 			s = ConvertLiteral.Replace(s, "$3");
