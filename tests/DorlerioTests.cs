@@ -1,4 +1,5 @@
-// dorlerio (part 028): the fuel book's sums of stock and of sales per station, date and fuel.
+// dorlerio (part 028): the fuel book's sums of stock and of sales per station, date and fuel, and the
+// terms panel (opening and closing terms of the book) with its opening-term report.
 using System;
 using GeneXus.Application;
 using com.genexus.ui;
