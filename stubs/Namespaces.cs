@@ -143,3 +143,5 @@ namespace GeneXus.Utils.SilverDataTypes { internal class NamespaceMarker { } }
 namespace GeneXus.Management { internal class NamespaceMarker { } }
 namespace com.genexus.db.driver { internal class NamespaceMarker { } }
 namespace com.genexus.reports.excel { internal class NamespaceMarker { } }
+namespace GeneXus.Me { internal class NamespaceMarker { } }
+namespace com.genexus.intelligence { internal class NamespaceMarker { } }
