@@ -136,3 +136,6 @@ namespace GeneXus.Index { internal class NamespaceMarker { } }
 namespace GeneXus.HttpHandlerFactory { internal class NamespaceMarker { } }
 namespace GeneXus.Application.Common { internal class NamespaceMarker { } }
 namespace GeneXus.WebSockets { internal class NamespaceMarker { } }
+namespace com.genexus.util { internal class NamespaceMarker { } }
+namespace com.genexus.xml { internal class NamespaceMarker { } }
+namespace com.genexus.platform.Gxbridge { internal class NamespaceMarker { } }
