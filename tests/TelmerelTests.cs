@@ -3,6 +3,8 @@
 // schema/schema.sql.
 using System;
 using com.genexus;
+using com.genexus.ui;
+using com.genexus.uifactory;
 using GeneXus.Application;
 using GeneXus.Programs;
 using Mono.Data.Sqlite;
@@ -93,6 +95,41 @@ namespace Tests
 				Nozzle(context, 1, 4, "03");
 				Channel(context, 1, 1, 4, "03");
 				Assert.Equal(new[] { "Bico já configurado com este Canal Lógico !!!" }, s.Messages.ToArray());
+			}
+		}
+
+		private static void Type(GXWorkpanel p, string field, object value)
+		{
+			GUIObject edit = Screen.Get<GUIObject>(p, field);
+			if (value is int) ((GUIObjectInt)edit).setValue((int)value);
+			else ((GUIObjectString)edit).setValue((string)value);
+			p.DispatchLostFocus(edit);
+		}
+
+		// The I.B.G.E. screen (tdibge) saves a city code of a known state, shows it when its
+		// code is typed again and deletes it once the deletion is confirmed.
+		[Fact]
+		public void IbgeCodeIsSavedShownAndDeleted()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Scalar(context, "INSERT INTO [Div-Estados] (dufcod) VALUES (@p0)", "SP");
+				s.Run(() => new tdibge(context, -1, new ModelContext(typeof(TelmerelTests))).execute(), p =>
+				{
+					Type(p, "edtdcepIBGE", 3550308);
+					Type(p, "edtdufcod", "SP");
+					Type(p, "edtdcepcid", "SAO PAULO");
+					Type(p, "edtdceppais", "BRASIL");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					Assert.Equal("SAO PAULO", Scalar(context, "SELECT RPLdcepcid FROM [Div-C.E.P.   (RPL)] WHERE RPLdcepcod = @p0", 3550308));
+					Type(p, "edtdcepIBGE", 3550308);
+					Assert.Equal("SAO PAULO", Screen.Get<GUIObjectString>(p, "edtdcepcid").getValue().Trim());
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_delete1"));
+					Assert.Null(Scalar(context, "SELECT RPLdcepcod FROM [Div-C.E.P.   (RPL)] WHERE RPLdcepcod = @p0", 3550308));
+					p.cleanup();
+				});
 			}
 		}
 	}

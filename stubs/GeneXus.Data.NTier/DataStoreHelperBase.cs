@@ -21,15 +21,50 @@ namespace GeneXus.Data.NTier
 			System.Reflection.MethodInfo withNulls = GetType().GetMethod("getResults", new[] { typeof(int), typeof(IFieldGetter), typeof(object[]), typeof(bool[]) });
 			if (withNulls != null)
 				withNulls.Invoke(this, new object[] { cursor, rslt, buf, new bool[buf.Length] });
+			else
+				ReadByBufferTypes(rslt, buf);
+		}
+
+		// A helper that has no getResults at all: each buffer takes the next column as its own
+		// type; a bool[] buffer after a column is that column's null flag.
+		private static void ReadByBufferTypes(IFieldGetter rslt, object[] buf)
+		{
+			int col = 0;
+			foreach (object b in buf)
+			{
+				if (b is bool[]) { ((bool[])b)[0] = rslt.wasNull(col); continue; }
+				col++;
+				if (b is short[]) ((short[])b)[0] = rslt.getShort(col);
+				else if (b is int[]) ((int[])b)[0] = rslt.getInt(col);
+				else if (b is long[]) ((long[])b)[0] = rslt.getLong(col);
+				else if (b is decimal[]) ((decimal[])b)[0] = rslt.getDecimal(col);
+				else if (b is string[]) ((string[])b)[0] = rslt.getVarchar(col);
+				else if (b is System.DateTime[]) ((System.DateTime[])b)[0] = rslt.getGXDateTime(col);
+			}
 		}
 
 		// The newer helpers have no setParameters: their parameters are bound in order, each as
-		// the value's own type.
+		// the value's own type. When the code hands more values than the SQL has parameters, a
+		// bool before a value is that value's null flag.
 		public virtual void setParameters(int cursor, IFieldSetter stmt, object[] parms)
 		{
 			FieldSetter setter = stmt as FieldSetter;
-			for (int i = 0; setter != null && i < parms.Length; i++)
-				setter.SetParameterObject(i + 1, parms[i]);
+			if (setter == null)
+				return;
+			int flags = parms.Length - setter.Count;
+			for (int i = 0, n = 1; i < parms.Length; i++, n++)
+			{
+				if (flags > 0 && parms[i] is bool && i + 1 < parms.Length)
+				{
+					flags--;
+					if ((bool)parms[i++])
+					{
+						setter.setNull(n, System.Data.SqlDbType.VarChar);
+						continue;
+					}
+				}
+				setter.SetParameterObject(n, parms[i]);
+			}
 		}
 	}
 }

@@ -19,6 +19,9 @@ namespace GeneXus.Data.NTier
 			this.names = names;
 		}
 
+		// How many parameters the statement's SQL holds.
+		internal int Count { get { return names.Count; } }
+
 		private void Bind(int i, object value)
 		{
 			if (i < 1 || i > names.Count)

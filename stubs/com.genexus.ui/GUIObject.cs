@@ -58,6 +58,15 @@ namespace com.genexus.ui
 			GetControl().Leave += (s, e) => wp.DispatchLostFocus(this);
 		}
 
+		// A click on the field or on a part of it (a radio button of a group) reaches the panel.
+		public void addMouseListener(object listener)
+		{
+			GXWorkpanel wp = (GXWorkpanel)listener;
+			GetControl().Click += (s, e) => wp.mouseEventDispatch(this, 0);
+			foreach (Control child in GetControl().Controls)
+				child.Click += (s, e) => wp.mouseEventDispatch(this, 0);
+		}
+
 		public void addItemListener(object listener)
 		{
 			GXWorkpanel wp = (GXWorkpanel)listener;
@@ -68,6 +77,21 @@ namespace com.genexus.ui
 
 		public void setEnabled(bool enabled) { component.setEnabled(enabled); }
 		public void setEnabled(int enabled) { component.setEnabled(enabled != 0); }
+		public bool isEnabled() { return component.isEnabled(); }
+
+		// The field's prompt button (the button beside it that opens its list).
+		private IGXButton prompt;
+		public void setPrompt(IGXButton button) { prompt = button; }
+
+		// A context-menu entry of the field; choosing it reaches the panel's contextItemDispatch.
+		public void addContextAction(object listener, string action, string caption)
+		{
+			Control c = GetControl();
+			if (c.ContextMenuStrip == null)
+				c.ContextMenuStrip = new ContextMenuStrip();
+			c.ContextMenuStrip.Items.Add(caption, null, (s, e) => ((GXWorkpanel)listener).contextItemDispatch(this, action));
+		}
+
 		public void setVisible(bool visible) { component.setVisible(visible); }
 
 		public object getValueObject() { return component.getValueObject(); }

@@ -44,6 +44,7 @@ namespace com.genexus.ui
 		}
 
 		public ModelContext getModelContext() { return _context; }
+		public ModelContext getContext() { return _context; }
 
 		public static GXWorkpanel Active
 		{

@@ -26,6 +26,13 @@ namespace com.genexus.uifactory
 		public void setEnabled(bool enabled) { Control.Enabled = enabled; }
 		public void setVisible(bool visible) { Control.Visible = visible; }
 		public bool isEnabled() { return Control.Enabled; }
+		public void setGXEnabled(int enabled) { Control.Enabled = enabled != 0; }
+		public string getTooltip() { return tip.GetToolTip(Control); }
+
+		// The image named for the button; the stand-in keeps the name (there are no images here).
+		private string bitmap = "";
+		public void setBitmap(string image) { bitmap = image ?? ""; }
+		public string getBitmap() { return bitmap; }
 
 		// Whether a click first runs the panel's field validation; the events run either way.
 		public void setFiresEvents(bool fires) { firesEvents = fires; }

@@ -102,6 +102,13 @@ namespace com.genexus.uifactory
 			return c == null || c.IsDisposed;
 		}
 
+		// The group is placed by the screen variable that holds it; the rectangle drawn for it
+		// stays behind it.
+		public static IGXRadioButton getGXRadioButton(string title, int columns, IGXRectangle rectangle, GXPanel panel, int x, int y, int width, int height)
+		{
+			return new IGXRadioButton(title);
+		}
+
 		public static IGXRectangle getGXRectangle(GXPanel panel, int borderWidth, int x, int y, int width, int height, int background, int foreground, int style)
 		{
 			return new IGXRectangle(panel, borderWidth, x, y, width, height, background, foreground);

@@ -20,6 +20,9 @@ namespace com.genexus
 			return packageClass;
 		}
 
+		private readonly ClientPreferences preferences = new ClientPreferences();
+		public ClientPreferences getClientPreferences() { return preferences; }
+
 		public void msgStatus(string message)
 		{
 			com.genexus.ui.GXWorkpanel panel = com.genexus.ui.GXWorkpanel.Active;
