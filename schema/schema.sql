@@ -89,7 +89,7 @@ CREATE TABLE IF NOT EXISTS rtit (destcod INTEGER, rtitcod INTEGER, rtitser TEXT,
 -- part 045: gpBico
 CREATE TABLE IF NOT EXISTS gpBico (destcod INTEGER, gpBico INTEGER, gpBcanal TEXT, PRIMARY KEY (destcod, gpBico));
 -- part 045: mpro
-CREATE TABLE IF NOT EXISTS mpro (mprocod TEXT PRIMARY KEY, mproprven NUMERIC, mpronome TEXT, mproprcusM NUMERIC, mumcod TEXT, mtipcod TEXT);
+CREATE TABLE IF NOT EXISTS mpro (mprocod TEXT PRIMARY KEY, mproprven NUMERIC, mpronome TEXT, mproprcusM NUMERIC, mumcod TEXT, mtipcod TEXT, mcfcod TEXT);
 -- part 033: fnota
 CREATE TABLE IF NOT EXISTS fnota (destcod INTEGER, fncod INTEGER, fnserie TEXT, fnNFeID TEXT, fnNFeCodStatus INTEGER, fnNFeDescStatus TEXT, fnNFeDataHRec DATETIME, fnNFeNrRecibo INTEGER, NfeLote INTEGER, fnRPL INTEGER, PRIMARY KEY (destcod, fncod, fnserie));
 -- part 033: NfeLote
@@ -120,3 +120,5 @@ CREATE TABLE IF NOT EXISTS mcp (mcpcod INTEGER PRIMARY KEY, mcpnome TEXT);
 CREATE TABLE IF NOT EXISTS [Div-Estados] (dufcod TEXT PRIMARY KEY);
 -- part 045: Div-C.E.P.   (RPL)
 CREATE TABLE IF NOT EXISTS [Div-C.E.P.   (RPL)] (RPLdcepcod INTEGER PRIMARY KEY, RPLdcepcid TEXT, RPLdceppais TEXT, RPLdcepvrfrete NUMERIC, RPLdcepperFrete NUMERIC, RPLdcepddd TEXT, RPLdIBGEpar1 INTEGER, RPLdIBGEpar2 NUMERIC, RPLdIBGEpar3 DATETIME, RPLdIBGEpar4 TEXT, RPLdIBGErpl INTEGER, RPLdIBGEusr INTEGER, RPLdIBGEdtalt DATETIME, RPLdufcod TEXT);
+-- part 045: mcf
+CREATE TABLE IF NOT EXISTS mcf (mcfcod TEXT PRIMARY KEY, mcfusr INTEGER, mcfRPL INTEGER, mcfposicao NUMERIC, mcfipi NUMERIC, mcfdtalt DATETIME, mcfIPInfe TEXT, mcfAtivo INTEGER, mcfpar50 INTEGER, mcfpar51 INTEGER, mcfpar52 NUMERIC, mcfpar53 TEXT, mcfpar80 NUMERIC, mcfpar81 NUMERIC, mcfpar82 INTEGER, mcfpar83 DATETIME);

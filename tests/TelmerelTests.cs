@@ -132,5 +132,34 @@ namespace Tests
 				});
 			}
 		}
+
+		// The fiscal classes screen (tmcf) opens for the user the login left (pglobal), saves a
+		// class, shows it when its code is typed again and deletes it.
+		[Fact]
+		public void FiscalClassIsSavedShownAndDeleted()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(TelmerelTests))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new tmcf(context, -1, new ModelContext(typeof(TelmerelTests))).execute(), p =>
+				{
+					Type(p, "edtmcfcod", "01");
+					Screen.Get<GUIObjectLong>(p, "edtmcfposicao").setValue(27101259L);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtmcfposicao"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					Assert.Equal(27101259L, Convert.ToInt64(Scalar(context, "SELECT mcfposicao FROM mcf WHERE mcfcod = @p0", "01")));
+					Assert.Equal(5L, Convert.ToInt64(Scalar(context, "SELECT mcfusr FROM mcf WHERE mcfcod = @p0", "01")));
+					Type(p, "edtmcfcod", "01");
+					Assert.Equal(27101259L, Screen.Get<GUIObjectLong>(p, "edtmcfposicao").getValue());
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_delete"));
+					Assert.Null(Scalar(context, "SELECT mcfcod FROM mcf WHERE mcfcod = @p0", "01"));
+					p.cleanup();
+				});
+			}
+		}
 	}
 }

@@ -24,12 +24,25 @@ namespace com.genexus.ui
 		public void setValue(decimal value) { setValueObject(value); }
 		public void setValue(java.math.BigDecimal value) { setValueObject(value.ToDecimal()); }
 		public void setValue(System.DateTime value) { setValueObject(value); }
+		public void setValue(java.util.Date value)
+		{
+			setValueObject(value.getYear() == 1 - 1900 && value.getMonth() == 0 && value.getDate() == 1 ? System.DateTime.MinValue
+				: new System.DateTime(value.getYear() + 1900, value.getMonth() + 1, value.getDate(), value.getHours(), value.getMinutes(), value.getSeconds()));
+		}
 
 		public string getStringValue() { return System.Convert.ToString(getValueObject(), System.Globalization.CultureInfo.InvariantCulture) ?? ""; }
 		public short getShortValue() { return (short)getDecimal(); }
 		public int getIntValue() { return (int)getDecimal(); }
 		public long getLongValue() { return (long)getDecimal(); }
 		public java.math.BigDecimal getDecimalValue() { return new java.math.BigDecimal(getDecimal()); }
+		public java.util.Date getDateValue()
+		{
+			object v = getValueObject();
+			System.DateTime d = v is System.DateTime ? (System.DateTime)v : System.DateTime.MinValue;
+			if (d == System.DateTime.MinValue)
+				return GXutil.ymdhmsToT_noYL(0, 0, 0, 0, 0, 0);
+			return new java.util.Date(d.Year - 1900, d.Month - 1, d.Day, d.Hour, d.Minute, d.Second);
+		}
 
 		private decimal getDecimal()
 		{

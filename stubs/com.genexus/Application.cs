@@ -20,5 +20,9 @@ namespace com.genexus
 		public static void cleanup(ModelContext context, object program, int remoteHandle)
 		{
 		}
+
+		public static void cleanup(object context, object program, int remoteHandle)
+		{
+		}
 	}
 }

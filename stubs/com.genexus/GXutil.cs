@@ -56,5 +56,16 @@ namespace com.genexus
 				return new java.util.Date(1 - 1900, 0, 1, 0, 0, 0);
 			return new java.util.Date(year - 1900, month - 1, day, hour, minute, second);
 		}
+
+		// Orders two dates as a grid column sorts them: by year, month, day and time.
+		public static int datecmp(java.util.Date a, java.util.Date b)
+		{
+			int[] x = { a.getYear(), a.getMonth(), a.getDate(), a.getHours(), a.getMinutes(), a.getSeconds() };
+			int[] y = { b.getYear(), b.getMonth(), b.getDate(), b.getHours(), b.getMinutes(), b.getSeconds() };
+			for (int i = 0; i < x.Length; i++)
+				if (x[i] != y[i])
+					return x[i] < y[i] ? -1 : 1;
+			return 0;
+		}
 	}
 }
