@@ -145,3 +145,6 @@ namespace com.genexus.db.driver { internal class NamespaceMarker { } }
 namespace com.genexus.reports.excel { internal class NamespaceMarker { } }
 namespace GeneXus.Me { internal class NamespaceMarker { } }
 namespace com.genexus.intelligence { internal class NamespaceMarker { } }
+namespace com.genexus.util { internal class NamespaceMarker { } }
+namespace com.genexus.xml { internal class NamespaceMarker { } }
+namespace com.genexus.platform.Gxbridge { internal class NamespaceMarker { } }

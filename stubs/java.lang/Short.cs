@@ -1,4 +1,5 @@
-// Stand-in for the runtime's java.lang.Short: a boxed short (a check box's checked and unchecked values).
+// Stand-in for the runtime's java.lang.Short: a boxed short (a check box's checked and unchecked values, a radio
+// button's values).
 namespace java.lang
 {
 	public class Short
