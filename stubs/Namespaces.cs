@@ -136,3 +136,10 @@ namespace GeneXus.Index { internal class NamespaceMarker { } }
 namespace GeneXus.HttpHandlerFactory { internal class NamespaceMarker { } }
 namespace GeneXus.Application.Common { internal class NamespaceMarker { } }
 namespace GeneXus.WebSockets { internal class NamespaceMarker { } }
+namespace GeneXus.Xml { internal class NamespaceMarker { } }
+namespace com.genexus.db.driver { internal class NamespaceMarker { } }
+namespace GeneXus.Config { internal class NamespaceMarker { } }
+namespace GeneXus.Reorganization { internal class NamespaceMarker { } }
+namespace GeneXus.Transactions { internal class NamespaceMarker { } }
+namespace com.genexus.db.distributed { internal class NamespaceMarker { } }
+namespace com.genexus.messaging { internal class NamespaceMarker { } }
