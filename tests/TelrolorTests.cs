@@ -334,5 +334,25 @@ namespace Tests
 				Assert.Contains("Erro na Alocação do Banco de Dados !!!   Erro Code: ODBC-9800   [9850]", s.Messages);
 			}
 		}
+
+		[Fact]
+		public void FiscalPrinterDataAreFoundByTheTrimmedUpperCasedSerialAndNameItsType()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO ECF (ECFdestcod, ECFSeq, ECFNrSerie, ECFMarca, ECFModelo, ECFNumero, ECFTipo, ECFpar3, ECFpar4) VALUES (3, 1, 'AB12', 'BEMATECH', 'MP-4000', 2, 1, '01.00.05', '')");
+				string serie = " ab12 ", marca = "", modelo = "", cnie = "", tipo = "", versao = "";
+				short numero = 0, proprietario = 0, iss = 0, ok01 = 0;
+				int cro = 0, cooI = 0, cooF = 0;
+				long iat = 0;
+				DateTime versaoDt = DateTime.MinValue;
+				new pecfdados(db, -1, Model()).execute(ref serie, ref marca, ref modelo, ref numero, ref cnie, ref proprietario, ref cro, ref tipo, ref versao, ref versaoDt, ref iss, ref cooI, ref cooF, ref iat, ref ok01);
+				Assert.Equal(1, ok01);
+				Assert.Equal("ECF-PDV", tipo);
+				Assert.Equal("BEMATECH", marca.Trim());
+				Assert.Equal(2, numero);
+			}
+		}
 	}
 }
