@@ -25,6 +25,12 @@ namespace GeneXus.Procedure
 		{
 		}
 
+		// The number of result sets the procedure returns to a remote caller; none here.
+		public virtual int getResultsetCount()
+		{
+			return 0;
+		}
+
 		public virtual int getOutputType()
 		{
 			return GxReportUtils.OUTPUT_RVIEWER_DLL;
