@@ -148,3 +148,9 @@ namespace com.genexus.intelligence { internal class NamespaceMarker { } }
 namespace com.genexus.util { internal class NamespaceMarker { } }
 namespace com.genexus.xml { internal class NamespaceMarker { } }
 namespace com.genexus.platform.Gxbridge { internal class NamespaceMarker { } }
+namespace GeneXus.Xml { internal class NamespaceMarker { } }
+namespace GeneXus.Config { internal class NamespaceMarker { } }
+namespace GeneXus.Reorganization { internal class NamespaceMarker { } }
+namespace GeneXus.Transactions { internal class NamespaceMarker { } }
+namespace com.genexus.db.distributed { internal class NamespaceMarker { } }
+namespace com.genexus.messaging { internal class NamespaceMarker { } }
