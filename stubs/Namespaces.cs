@@ -136,3 +136,5 @@ namespace GeneXus.Index { internal class NamespaceMarker { } }
 namespace GeneXus.HttpHandlerFactory { internal class NamespaceMarker { } }
 namespace GeneXus.Application.Common { internal class NamespaceMarker { } }
 namespace GeneXus.WebSockets { internal class NamespaceMarker { } }
+namespace Artech.Win32 { internal class NamespaceMarker { } }
+namespace com.genexus.xml { internal class NamespaceMarker { } }

@@ -7,5 +7,12 @@ namespace GeneXus.Utils
 		{
 			System.Console.Error.WriteLine(source + ": " + e);
 		}
+
+		/// <summary>Waits the given seconds; 0 when done.</summary>
+		public static short Sleep(int seconds)
+		{
+			System.Threading.Thread.Sleep(seconds * 1000);
+			return 0;
+		}
 	}
 }
