@@ -138,3 +138,6 @@ namespace GeneXus.Application.Common { internal class NamespaceMarker { } }
 namespace GeneXus.WebSockets { internal class NamespaceMarker { } }
 namespace Artech.Win32 { internal class NamespaceMarker { } }
 namespace com.genexus.xml { internal class NamespaceMarker { } }
+namespace GeneXus.Data.Genexus.SpecificImplementation { internal class NamespaceMarker { } }
+namespace GeneXus.WebComponents { internal class NamespaceMarker { } }
+namespace GeneXus.IO { internal class NamespaceMarker { } }

@@ -2,6 +2,9 @@
 // card screens call it: a 16-character card goes to an attendant (drep) or to a customer's vehicle
 // (dcliFrota); a card another holder has is moved only when the person confirms.
 using System;
+using System.Threading;
+using com.genexus.ui;
+using com.genexus.uifactory;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
@@ -54,6 +57,64 @@ namespace Tests
 			GxContext context = new GxContext();
 			DataStoreUtil.LoadDataStores(context);
 			new ppelmefenidentfid(context, -1, null).execute(ref funcao, ref cod, ref cartao, ref posicao, ref placa);
+		}
+
+		// The card controller (CBC) of the station: it takes the requests the screens queue in
+		// tabtmp (txVr1 0) and answers them, as the device would, with the slot (txVr2) and the
+		// result (txqtde1).
+		private sealed class Controller : IDisposable
+		{
+			private readonly Thread thread;
+			private volatile bool stop;
+
+			public Controller(string group, int slot)
+			{
+				thread = new Thread(() =>
+				{
+					while (!stop)
+					{
+						Sql("UPDATE tabtmp SET txVr1 = 1, txVr2 = @p1, txqtde1 = 1 WHERE txgr = @p0 AND txVr1 = 0", group, slot);
+						Thread.Sleep(200);
+					}
+				});
+				thread.Start();
+			}
+
+			public void Dispose()
+			{
+				stop = true;
+				thread.Join();
+			}
+		}
+
+		[Fact]
+		public void AttendantScreenListsTheStationsAttendantsAndWritesTheTypedCardThroughTheController()
+		{
+			using (Screen s = new Screen())
+			{
+				Open(s);
+				Sql("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('IDENTIFID', 0)");
+				// destpar53 1: the card is typed, not read from the reader.
+				Sql("INSERT INTO dest (destcod, destpar53, destAPcom) VALUES (1, 1, 'LAN')");
+				Sql("INSERT INTO drep (drepcod, drepnome, drepest, drepAtivo, drepFoto, drepEmpB) VALUES (5, 'ANA', 1, 1, '', 0)");
+				Sql("INSERT INTO drep (drepcod, drepnome, drepest, drepAtivo, drepFoto, drepEmpB) VALUES (6, 'BIA', 2, 1, '', 0)");
+				GxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				short dest = 1, usr = 0, modo = 5;
+				using (new Controller("GRAVACARTAO", 3))
+					s.Run(() => new wpelmefenidentfid(context, -1, null).execute(ref dest, ref usr, ref modo), p =>
+					{
+						System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)Screen.Get<GXSubfile>(p, "subGridelement1").GetControl();
+						Assert.Equal(1, view.Rows.Count);
+						Assert.Equal("ANA", Convert.ToString(view.Rows[0].Cells[1].Value).Trim());
+						view.CurrentCell = view.Rows[0].Cells[0];
+						Screen.Get<GUIObjectString>(p, "edtavCartao").setValue(Card);
+						p.DispatchAction(Screen.Get<IGXButton>(p, "bttButtonelement1"));
+						p.cleanup();
+					});
+				Assert.Equal(Card + "|3", Row("SELECT drepFoto, drepEmpB FROM drep WHERE drepcod = @p0", 5));
+				Assert.Null(Row("SELECT txgr FROM tabtmp WHERE txflag = 9999093301"));
+			}
 		}
 
 		[Fact]

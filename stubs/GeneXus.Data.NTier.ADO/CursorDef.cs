@@ -66,6 +66,14 @@ namespace GeneXus.Data.NTier.ADO
 			Helper = helper;
 		}
 
+		// A definition that names the update cursors nested in it (none) where others list their
+		// parameters: it binds the @names its SQL holds, as one that lists none.
+		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, UpdateCursor[] nested, bool unused, int cacheFrequency, bool hold, bool uniqueRow)
+			: this(name, sql, errorMask, NamesIn(sql))
+		{
+			Helper = helper;
+		}
+
 		// A definition whose parameters come from its helper's getParameters, with the columns it
 		// updates in place.
 		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, UpdateItem[] updates, bool hold)

@@ -8,6 +8,26 @@ namespace GeneXus.Utils
 			System.Console.Error.WriteLine(source + ": " + e);
 		}
 
+		/// <summary>
+		/// Starts a program (mode 1 normal window, 0 hidden) without waiting; 0 when started, -1
+		/// when it can't be (the Windows programs the code names are not on this machine).
+		/// </summary>
+		public static short Shell(string command, int mode)
+		{
+			try
+			{
+				System.Diagnostics.ProcessStartInfo info = new System.Diagnostics.ProcessStartInfo(command);
+				info.UseShellExecute = false;
+				info.CreateNoWindow = mode == 0;
+				System.Diagnostics.Process.Start(info);
+				return 0;
+			}
+			catch (System.Exception)
+			{
+				return -1;
+			}
+		}
+
 		/// <summary>Waits the given seconds; 0 when done.</summary>
 		public static short Sleep(int seconds)
 		{

@@ -59,7 +59,7 @@ namespace com.genexus.ui
 			panel.Add(grid, true);
 		}
 
-		public java.util.Enumeration elements()
+		public override java.util.Enumeration elements()
 		{
 			return new RowEnumeration(rows.ToArray());
 		}
@@ -75,7 +75,7 @@ namespace com.genexus.ui
 		public override GXSubfileElement getSelectedElement() { return getCurrentElement(); }
 		public override bool isEventSource(object source) { return source == this || (grid != null && source == grid); }
 		public override void setSortOnClick(bool sort) { sortOnClick = sort; }
-		public bool isLoading() { return loading; }
+		public override bool isLoading() { return loading; }
 
 		// Reads the rows again through the panel's loader and shows them, the first row current.
 		public void refresh()
@@ -113,7 +113,7 @@ namespace com.genexus.ui
 			load.loadToBuffer();
 		}
 
-		public void repaint()
+		public override void repaint()
 		{
 			if (grid == null)
 				return;
@@ -134,6 +134,9 @@ namespace com.genexus.ui
 				drawing = false;
 			}
 		}
+
+		// The same as refreshLineValue, as the panels name it after a For Each Line loop.
+		public void refreshLineValueFEL(GXSubfileElement element) { refreshLineValue(element); }
 
 		public void refreshLineValue(GXSubfileElement element)
 		{

@@ -15,5 +15,8 @@ namespace com.genexus.ui
 		public abstract void addFocusListener(object listener);
 		public abstract void addItemListener(object listener);
 		public abstract void setSortOnClick(bool sort);
+		public abstract java.util.Enumeration elements();
+		public abstract bool isLoading();
+		public abstract void repaint();
 	}
 }

@@ -40,6 +40,7 @@ namespace com.genexus.ui
 		public virtual bool isBodyControl(object eventSource) { return false; }
 		public virtual void resetCaption() { }
 		public virtual void setAddCaption() { }
+		public virtual bool getModeByParameter() { return false; }
 		public virtual com.genexus.uifactory.IGXButton getConfirmButton() { return null; }
 		public virtual com.genexus.uifactory.IGXButton getDeleteButton() { return null; }
 		public virtual void deleteLineHandler(object eventSource) { }

@@ -349,6 +349,7 @@ namespace com.genexus.ui
 
 		public void setGXCursor(string cursor) { gxCursor = cursor; }
 		public string getGXCursor() { return gxCursor; }
+		public bool GXCursor(string cursor) { return gxCursor == cursor; }
 
 		public void setIBackground(int color)
 		{

@@ -24,6 +24,7 @@ namespace com.genexus.uifactory
 		public string getCaption() { return Control.Text; }
 		public void setTooltip(string text) { tip.SetToolTip(Control, text); }
 		public void setEnabled(bool enabled) { Control.Enabled = enabled; }
+		public void setGXEnabled(int enabled) { Control.Enabled = enabled != 0; }
 		public void setVisible(bool visible) { Control.Visible = visible; }
 		public bool isEnabled() { return Control.Enabled; }
 

@@ -6,6 +6,7 @@ namespace com.genexus.uifactory
 {
 	public class KeyCodes
 	{
+		public int getF2() { return (int)Keys.F2; }
 		public int getF9() { return (int)Keys.F9; }
 	}
 }
