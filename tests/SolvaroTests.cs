@@ -118,6 +118,43 @@ namespace Tests
 		}
 
 		[Fact]
+		public void CustomerScreenListsTheCustomersPlatesAndWritesTheTypedCardToTheChosenOne()
+		{
+			using (Screen s = new Screen())
+			{
+				Open(s);
+				Sql("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('IDENTIFID', 0)");
+				Sql("INSERT INTO dest (destcod, destpar53, destAPcom) VALUES (1, 1, 'LAN')");
+				Sql("INSERT INTO dcli (dclicod, dclinome, dclipar40) VALUES (40, 'CARLOS', 1)");
+				Sql("INSERT INTO dcliFrota (dclicod, dcliFtipoReg, dcliFplaca, dcliFvei, dcliFativo, dcliFpar02, dcliFpar04) VALUES (40, 0, 'ABC-1234', 'GOL', 0, 0, '')");
+				Sql("INSERT INTO dcliFrota (dclicod, dcliFtipoReg, dcliFplaca, dcliFvei, dcliFativo, dcliFpar02, dcliFpar04) VALUES (41, 0, 'XYZ-9876', 'UNO', 0, 0, '')");
+				GxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				short dest = 1, usr = 0, modo = 5;
+				using (new Controller("GRAVACARTAOCLI", 7))
+					s.Run(() => new wpelmefenidentfidcli(context, -1, null).execute(ref dest, ref usr, ref modo), p =>
+					{
+						GUIObjectInt cliente = Screen.Get<GUIObjectInt>(p, "edtavDclicod");
+						cliente.setValue(40);
+						p.focusEventDispatch(cliente);
+						p.GXRefresh();
+						Assert.Equal("CARLOS", Screen.Get<string>(p, "AV30dclinome").Trim());
+						GXSubfile grid = Screen.Get<GXSubfile>(p, "subGrid");
+						System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+						Assert.Equal(1, view.Rows.Count);
+						// Choosing the row (already the current one) copies its plate to the plate field.
+						p.itemEventDispatch(grid);
+						Assert.Equal("ABC-1234", Screen.Get<string>(p, "AV32dcliFplaca").Trim());
+						Screen.Get<GUIObjectString>(p, "edtavCartao").setValue(Card);
+						p.DispatchAction(Screen.Get<IGXButton>(p, "bttButtonelement1"));
+						p.cleanup();
+					});
+				Assert.Equal(Card + "|7", Row("SELECT dcliFpar04, dcliFpar02 FROM dcliFrota WHERE dclicod = @p0", 40));
+				Assert.Empty(s.Messages);
+			}
+		}
+
+		[Fact]
 		public void CardGoesToTheAttendantWithItsSlot()
 		{
 			using (Screen s = new Screen())
