@@ -3,7 +3,7 @@
 -- part 037: drep
 CREATE TABLE IF NOT EXISTS drep (drepcod INTEGER PRIMARY KEY, drepnome TEXT, drepest INTEGER, drepAtivo INTEGER, drepFoto TEXT, drepEmpB INTEGER);
 -- part 037: dcli
-CREATE TABLE IF NOT EXISTS dcli (dclicod INTEGER PRIMARY KEY, dclipar40 INTEGER, dclicgccpf TEXT, dcliend TEXT, dclibai TEXT, dcepcod INTEGER, dclinome TEXT, dcliNFeEmail TEXT, dclipar41 INTEGER, dclirefD2 INTEGER, dclidtProc DATETIME, dcliID TEXT, dcliETav INTEGER, dcliETdp INTEGER, dcliRPL INTEGER);
+CREATE TABLE IF NOT EXISTS dcli (dclicod INTEGER PRIMARY KEY, dclipar40 INTEGER, dclicgccpf TEXT, dcliend TEXT, dclibai TEXT, dcepcod INTEGER, dclinome TEXT, dcliNFeEmail TEXT, dclipar41 INTEGER, dclirefD2 INTEGER, dclidtProc DATETIME, dcliID TEXT, dcliETav INTEGER, dcliETdp INTEGER, dcliRPL INTEGER, dclimd INTEGER);
 -- part 037: dcliFrota
 CREATE TABLE IF NOT EXISTS dcliFrota (dclicod INTEGER, dcliFtipoReg INTEGER, dcliFplaca TEXT, dcliFpar02 INTEGER, dcliFpar04 TEXT, dcliFdtcontato DATETIME, dcliFmodelo TEXT, dcliFmotor TEXT, dcliFano TEXT, dcliFativo INTEGER, dcliFpar20 INTEGER, dcliFpar21 INTEGER, dcliFpar22 INTEGER, dcliFpar23 DATETIME, dcliFpar24 TEXT, dcliFserie TEXT, dcliFuf TEXT, dcliFpar10 INTEGER, dcliFpar11 INTEGER, dcliFpar12 DATETIME, dclIFpar13 INTEGER, dcliFvei TEXT, dcliFkm INTEGER, dcliFMedia INTEGER, dcliFRPL INTEGER, dcliFnomeO TEXT, dcliFfrota INTEGER, dcliFdt DATETIME, dcliFobs TEXT, dcliFpar01 INTEGER, dcliFpar03 DATETIME, dcliFtelefone1 INTEGER, dcliFtelefone2 INTEGER, dcliFemail TEXT, PRIMARY KEY (dclicod, dcliFtipoReg, dcliFplaca));
 -- part 028: gpLMC1
@@ -19,7 +19,7 @@ CREATE TABLE IF NOT EXISTS dcep (dcepcod INTEGER PRIMARY KEY, dcepIBGE INTEGER, 
 -- part 025: dIBGE
 CREATE TABLE IF NOT EXISTS dIBGE (dcepIBGE INTEGER PRIMARY KEY, dcepcid TEXT, dufcod TEXT, dceppais TEXT);
 -- part 022: dest
-CREATE TABLE IF NOT EXISTS dest (destcod INTEGER PRIMARY KEY, destnome TEXT, destfan TEXT, destAPcom TEXT, destRPL INTEGER, destPar40 INTEGER, destAtivo01 INTEGER, destpar51 INTEGER, destImpPorta TEXT, destPar30 TEXT, destcodA INTEGER, destcodB INTEGER, destSIC TEXT, destend TEXT, destbase INTEGER, destCEstoq INTEGER, destID TEXT, destIMP04 INTEGER, destImpConf TEXT, destImpFis INTEGER, destImpECF INTEGER, destImpPR01 INTEGER, destGav01 INTEGER, destTcobLaser INTEGER, destTEF INTEGER, destMedidorTipo INTEGER, destPar27 TEXT);
+CREATE TABLE IF NOT EXISTS dest (destcod INTEGER PRIMARY KEY, destnome TEXT, destfan TEXT, destAPcom TEXT, destRPL INTEGER, destPar40 INTEGER, destAtivo01 INTEGER, destpar51 INTEGER, destImpPorta TEXT, destPar30 TEXT, destcodA INTEGER, destcodB INTEGER, destSIC TEXT, destend TEXT, destbase INTEGER, destCEstoq INTEGER, destID TEXT, destIMP04 INTEGER, destImpConf TEXT, destImpFis INTEGER, destImpECF INTEGER, destImpPR01 INTEGER, destGav01 INTEGER, destTcobLaser INTEGER, destTEF INTEGER, destMedidorTipo INTEGER, destPar27 TEXT, destpar53 INTEGER);
 -- part 022: dser
 CREATE TABLE IF NOT EXISTS dser (dserEst INTEGER, dserpar TEXT, dsernome TEXT, dserserial INTEGER, dserdtalt DATETIME, dserusr INTEGER, dserpar1 INTEGER, dserpar2 INTEGER, dserpar3 INTEGER, dserpar4 TEXT, dserHis TEXT, PRIMARY KEY (dserEst, dserpar));
 -- part 022: gpLan

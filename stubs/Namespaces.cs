@@ -154,3 +154,7 @@ namespace GeneXus.Reorganization { internal class NamespaceMarker { } }
 namespace GeneXus.Transactions { internal class NamespaceMarker { } }
 namespace com.genexus.db.distributed { internal class NamespaceMarker { } }
 namespace com.genexus.messaging { internal class NamespaceMarker { } }
+namespace Artech.Win32 { internal class NamespaceMarker { } }
+namespace GeneXus.Data.Genexus.SpecificImplementation { internal class NamespaceMarker { } }
+namespace GeneXus.WebComponents { internal class NamespaceMarker { } }
+namespace GeneXus.IO { internal class NamespaceMarker { } }

@@ -75,7 +75,7 @@ namespace com.genexus.ui
 		public override GXSubfileElement getSelectedElement() { return getCurrentElement(); }
 		public override bool isEventSource(object source) { return source == this || (grid != null && source == grid); }
 		public override void setSortOnClick(bool sort) { sortOnClick = sort; }
-		public bool isLoading() { return loading; }
+		public override bool isLoading() { return loading; }
 
 		// Reads the rows again through the panel's loader and shows them, the first row current.
 		public void refresh()
@@ -113,7 +113,7 @@ namespace com.genexus.ui
 			load.loadToBuffer();
 		}
 
-		public void repaint()
+		public override void repaint()
 		{
 			if (grid == null)
 				return;
@@ -135,6 +135,9 @@ namespace com.genexus.ui
 			}
 		}
 
+		// The same as refreshLineValue, as the panels name it after a For Each Line loop.
+		public void refreshLineValueFEL(GXSubfileElement element) { refreshLineValue(element); }
+
 		public void refreshLineValue(GXSubfileElement element)
 		{
 			int r = rows.IndexOf(element);
@@ -142,11 +145,6 @@ namespace com.genexus.ui
 				Draw(r);
 		}
 
-		// The same repaint, reached from a loop over elements().
-		public void refreshLineValueFEL(GXSubfileElement element)
-		{
-			refreshLineValue(element);
-		}
 
 		// Each cell is the row's value as the column's screen variable shows it, in the colours
 		// the panel's flow gives it for that row.

@@ -16,5 +16,7 @@ namespace com.genexus.ui
 		public abstract void addFocusListener(object listener);
 		public abstract void addItemListener(object listener);
 		public abstract void setSortOnClick(bool sort);
+		public abstract bool isLoading();
+		public abstract void repaint();
 	}
 }

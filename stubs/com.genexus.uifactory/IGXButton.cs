@@ -24,11 +24,11 @@ namespace com.genexus.uifactory
 		public string getCaption() { return Control.Text; }
 		public void setTooltip(string text) { tip.SetToolTip(Control, text); }
 		public void setEnabled(bool enabled) { Control.Enabled = enabled; }
+		public void setGXEnabled(int enabled) { Control.Enabled = enabled != 0; }
 		public void setVisible(bool visible) { Control.Visible = visible; }
 		// Visibility as the code's number: 0 hides, anything else shows.
 		public void setGXVisible(int visible) { Control.Visible = visible != 0; }
 		public bool isEnabled() { return Control.Enabled; }
-		public void setGXEnabled(int enabled) { Control.Enabled = enabled != 0; }
 		public string getTooltip() { return tip.GetToolTip(Control); }
 
 		// The image named for the button; the stand-in keeps the name (there are no images here).
