@@ -136,3 +136,6 @@ namespace GeneXus.Index { internal class NamespaceMarker { } }
 namespace GeneXus.HttpHandlerFactory { internal class NamespaceMarker { } }
 namespace GeneXus.Application.Common { internal class NamespaceMarker { } }
 namespace GeneXus.WebSockets { internal class NamespaceMarker { } }
+namespace GeneXus.Data.Genexus.SpecificImplementation { internal class NamespaceMarker { } }
+namespace GeneXus.IO { internal class NamespaceMarker { } }
+namespace GeneXus.WebComponents { internal class NamespaceMarker { } }

@@ -37,5 +37,15 @@ namespace GeneXus.Utils
 		{
 			Directory.Delete(FileUtil.MapPath(source), true);
 		}
+
+		public GxFileCollection GetFiles(string filter)
+		{
+			GxFileCollection files = new GxFileCollection();
+			string local = FileUtil.MapPath(source);
+			if (Directory.Exists(local))
+				foreach (string f in Directory.GetFiles(local, filter))
+					files.Add(new GxFile("", f));
+			return files;
+		}
 	}
 }

@@ -30,6 +30,7 @@ namespace com.genexus.ui
 		public int getIntValue() { return (int)getDecimal(); }
 		public long getLongValue() { return (long)getDecimal(); }
 		public java.math.BigDecimal getDecimalValue() { return new java.math.BigDecimal(getDecimal()); }
+		public System.DateTime getDateValue() { object v = getValueObject(); return v is System.DateTime ? (System.DateTime)v : System.DateTime.MinValue; }
 
 		private decimal getDecimal()
 		{

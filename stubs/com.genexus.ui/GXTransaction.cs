@@ -43,6 +43,7 @@ namespace com.genexus.ui
 		public virtual com.genexus.uifactory.IGXButton getConfirmButton() { return null; }
 		public virtual com.genexus.uifactory.IGXButton getDeleteButton() { return null; }
 		public virtual void deleteLineHandler(object eventSource) { }
+		public virtual bool getModeByParameter() { return false; }
 
 		// An error the class raises waits here until handleErrors shows it.
 		public void pushError(string message)

@@ -107,6 +107,7 @@ namespace com.genexus.ui
 		public virtual void closeCursors() { }
 		public virtual void refreshEvent() { }
 		public virtual void setConditionalColor(GUIObject control, object element) { }
+		public virtual void setConditionalColor(bool all, object control) { }
 		public virtual void setNoAccept(object control) { }
 
 		public object me() { return this; }

@@ -27,5 +27,16 @@ namespace com.genexus.uifactory
 		}
 
 		public string getBitmap() { return bitmap; }
+
+		// A click goes to the listening panel's mouseEventDispatch with the number of clicks.
+		public void addMouseListener(object listener)
+		{
+			Control.MouseClick += (s, e) => ((GXWorkpanel)listener).mouseEventDispatch(this, e.Clicks);
+		}
+
+		public bool isEventSource(object source)
+		{
+			return source == this || source == Control;
+		}
 	}
 }
