@@ -91,5 +91,25 @@ namespace Tests
 				Assert.Equal("109/12345678-" + dac, slip[1]);
 			}
 		}
-	}
+	
+		// The agenda (wagenda, the start window's Enter): the contact book's rows in its grid.
+		[Fact]
+		public void AgendaListsTheContactsOfTheBook()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO agenda (agdcod, agdnome, agdddd1, agdtel1, agdativ, dmdcod) VALUES (1, 'BANCO DO BRASIL', '0061', 40040001, 'BANCO', 1)");
+				Sql(db, "INSERT INTO agenda (agdcod, agdnome, agdddd1, agdtel1, agdativ, dmdcod) VALUES (2, 'POSTO CENTRAL', '0011', 33334444, 'COMBUSTIVEL', 1)");
+				s.Run(() => new wagenda(db, -1, new ModelContext(typeof(QuatazoTests))).execute(), p =>
+				{
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)Screen.Get<com.genexus.ui.GXSubfile>(p, "subAgd").GetControl();
+					Assert.Equal(2, view.Rows.Count);
+					Assert.Equal("BANCO DO BRASIL", ((string)view.Rows[0].Cells[0].Value).Trim());
+					Assert.Equal("POSTO CENTRAL", ((string)view.Rows[1].Cells[0].Value).Trim());
+					p.cleanup();
+				});
+			}
+		}
+}
 }

@@ -4,6 +4,9 @@ using GeneXus.Application;
 using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Windows;
+using com.genexus;
+using com.genexus.ui;
+using com.genexus.uifactory;
 namespace GeneXus.Programs {
    public partial class tagenda : GXTransaction
    {

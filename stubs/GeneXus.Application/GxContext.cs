@@ -43,6 +43,11 @@ namespace GeneXus.Application
 			return id;
 		}
 
+		public string GetMessage(string id, object[] args)
+		{
+			return id;
+		}
+
 		public void msgStatus(string message)
 		{
 			com.genexus.ui.GXWorkpanel panel = com.genexus.ui.GXWorkpanel.Active;

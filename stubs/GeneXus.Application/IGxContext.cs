@@ -15,6 +15,7 @@ namespace GeneXus.Application
 		void CloseConnections();
 		void msgStatus(string message);
 		string GetMessage(string id, string language);
+		string GetMessage(string id, object[] args);
 		GeneXus.Data.IGxDataStore GetDataStore(string name);
 		void CommitDataStores(string name);
 		void RollbackDataStores(string name);

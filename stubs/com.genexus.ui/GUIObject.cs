@@ -37,6 +37,44 @@ namespace com.genexus.ui
 		}
 
 		public GXComponent getGXComponent() { return component; }
+		public GXComponent GXComponent { get { return component; } }
+
+		// Colours: the last ones set stay known so that a grid's conditional colour can go back to them.
+		private int lastForeground = -1, lastBackground = -1;
+		public void setIForeground(int color) { lastForeground = color; if (color >= 0 && color < 0x1000000) GetControl().ForeColor = UIFactory.ToColor(color); }
+		public void setIBackground(int color) { lastBackground = color; if (color >= 0 && color < 0x1000000) GetControl().BackColor = UIFactory.ToColor(color); }
+		public int getLastForeground() { return lastForeground; }
+		public int getLastBackground() { return lastBackground; }
+		public void setICondForeground(int color) { if (color >= 0 && color < 0x1000000) GetControl().ForeColor = UIFactory.ToColor(color); }
+		public void setICondBackground(int color) { if (color >= 0 && color < 0x1000000) GetControl().BackColor = UIFactory.ToColor(color); }
+		public bool isEnabled() { return GetControl().Enabled; }
+
+		private readonly ToolTip tip = new ToolTip();
+		public void setTooltip(string text) { tip.SetToolTip(GetControl(), text); }
+
+		// The prompt button beside the field: a click on it goes to the panel as a prompt on the field.
+		public void setPrompt(com.genexus.uifactory.IGXButton button)
+		{
+			button.Control.Click += (s, e) =>
+			{
+				GetControl().Focus();
+				if (panel != null)
+					panel.getWorkpanel().keyEventDispatch(this, new ClientPreferences().getKEY_PROMPT());
+			};
+		}
+
+		// A context-menu entry on the field; choosing it goes to the panel's contextItemDispatch.
+		public void addContextAction(GXWorkpanel panel, string action, string text)
+		{
+			if (GetControl().ContextMenuStrip == null)
+				GetControl().ContextMenuStrip = new ContextMenuStrip();
+			GetControl().ContextMenuStrip.Items.Add(text, null, (s, e) => panel.contextItemDispatch(this, action));
+		}
+
+		public static explicit operator GXEdit(GUIObject control)
+		{
+			return (GXEdit)control.component;
+		}
 
 		// A grid row casts a column's component to its screen variable: the one it belongs to.
 		public static explicit operator GUIObject(GXComponent control)

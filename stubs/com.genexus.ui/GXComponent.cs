@@ -24,6 +24,7 @@ namespace com.genexus.ui
 		public void setValue(decimal value) { setValueObject(value); }
 		public void setValue(java.math.BigDecimal value) { setValueObject(value.ToDecimal()); }
 		public void setValue(System.DateTime value) { setValueObject(value); }
+		public void setValue(java.util.Date value) { setValueObject(new System.DateTime(value.getYear() + 1900, value.getMonth() + 1, value.getDate(), value.getHours(), value.getMinutes(), value.getSeconds())); }
 
 		public string getStringValue() { return System.Convert.ToString(getValueObject(), System.Globalization.CultureInfo.InvariantCulture) ?? ""; }
 		public short getShortValue() { return (short)getDecimal(); }

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace com.genexus.ui
 {
-	public abstract class GXWorkpanel
+	public abstract class GXWorkpanel : IFocusListener
 	{
 		public static Action<GXWorkpanel> Shown;
 		private static readonly List<GXWorkpanel> open = new List<GXWorkpanel>();
@@ -111,6 +111,7 @@ namespace com.genexus.ui
 		public virtual void setNoAccept(object control) { }
 
 		public object me() { return this; }
+		public ModelContext getContext() { return _context; }
 		public virtual bool canCleanup() { return true; }
 		protected void stopThreads() { }
 		public bool isCleanedUp() { return cleanedUp; }
@@ -359,6 +360,9 @@ namespace com.genexus.ui
 		{
 			if (frame != null) frame.ForeColor = com.genexus.uifactory.UIFactory.ToColor(color);
 		}
+
+		public int IBackground { set { setIBackground(value); } }
+		public int IForeground { set { setIForeground(value); } }
 
 		protected readonly GeneXus.Utils.LocalUtil localUtil = new GeneXus.Utils.LocalUtil();
 

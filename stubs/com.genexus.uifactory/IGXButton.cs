@@ -24,6 +24,18 @@ namespace com.genexus.uifactory
 		public string getCaption() { return Control.Text; }
 		public void setTooltip(string text) { tip.SetToolTip(Control, text); }
 		public void setEnabled(bool enabled) { Control.Enabled = enabled; }
+		public void setGXEnabled(int enabled) { Control.Enabled = enabled != 0; }
+		public string getTooltip() { return tip.GetToolTip(Control); }
+
+		// The picture the button shows (a Windows path, mapped); a file that is not there shows none.
+		private string bitmap = "";
+		public void setBitmap(string image)
+		{
+			bitmap = image ?? "";
+			string path = bitmap == "" ? "" : GeneXus.Utils.FileUtil.MapPath(bitmap);
+			Control.Image = path != "" && System.IO.File.Exists(path) ? System.Drawing.Image.FromFile(path) : null;
+		}
+		public string getBitmap() { return bitmap; }
 		public void setVisible(bool visible) { Control.Visible = visible; }
 		public bool isEnabled() { return Control.Enabled; }
 

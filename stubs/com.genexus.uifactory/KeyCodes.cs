@@ -6,6 +6,10 @@ namespace com.genexus.uifactory
 {
 	public class KeyCodes
 	{
+		public int getF2() { return (int)Keys.F2; }
+		public int getF3() { return (int)Keys.F3; }
+		public int getF4() { return (int)Keys.F4; }
+		public int getF5() { return (int)Keys.F5; }
 		public int getF9() { return (int)Keys.F9; }
 	}
 }

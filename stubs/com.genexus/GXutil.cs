@@ -10,6 +10,14 @@ namespace com.genexus
 		public static bool Confirmed;
 		public static System.Func<string, bool, bool> Answer;
 
+		// Compares two dates: -1, 0 or 1.
+		public static int datecmp(java.util.Date a, java.util.Date b)
+		{
+			long x = ((((a.getYear() * 100L + a.getMonth()) * 100 + a.getDate()) * 100 + a.getHours()) * 100 + a.getMinutes()) * 100 + a.getSeconds();
+			long y = ((((b.getYear() * 100L + b.getMonth()) * 100 + b.getDate()) * 100 + b.getHours()) * 100 + b.getMinutes()) * 100 + b.getSeconds();
+			return x < y ? -1 : x > y ? 1 : 0;
+		}
+
 		public static void msg(object panel, string text)
 		{
 			if (Answer != null)

@@ -15,6 +15,8 @@ namespace com.genexus
 		{
 		}
 
+		public ClientPreferences getClientPreferences() { return new ClientPreferences(); }
+
 		public java.lang.Class getPackageClass()
 		{
 			return packageClass;

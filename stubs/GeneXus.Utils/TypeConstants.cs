@@ -1,0 +1,10 @@
+// Stand-in for the runtime's type numbers of the values handed to a dynamic cursor (dynParam).
+namespace GeneXus.Utils
+{
+	public class TypeConstants
+	{
+		public const int SHORT = 1;
+		public const int LONG = 3;
+		public const int STRING = 8;
+	}
+}

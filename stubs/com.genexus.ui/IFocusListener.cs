@@ -1,0 +1,7 @@
+// Stand-in for the runtime's focus listener: a work panel takes the focus events of its fields.
+namespace com.genexus.ui
+{
+	public interface IFocusListener
+	{
+	}
+}
