@@ -128,3 +128,7 @@ CREATE TABLE IF NOT EXISTS [Div-Estados] (dufcod TEXT PRIMARY KEY);
 CREATE TABLE IF NOT EXISTS [Div-C.E.P.   (RPL)] (RPLdcepcod INTEGER PRIMARY KEY, RPLdcepcid TEXT, RPLdceppais TEXT, RPLdcepvrfrete NUMERIC, RPLdcepperFrete NUMERIC, RPLdcepddd TEXT, RPLdIBGEpar1 INTEGER, RPLdIBGEpar2 NUMERIC, RPLdIBGEpar3 DATETIME, RPLdIBGEpar4 TEXT, RPLdIBGErpl INTEGER, RPLdIBGEusr INTEGER, RPLdIBGEdtalt DATETIME, RPLdufcod TEXT);
 -- part 022: ECF
 CREATE TABLE IF NOT EXISTS ECF (ECFdestcod INTEGER, ECFSeq INTEGER, ECFNrSerie TEXT, ECFMarca TEXT, ECFModelo TEXT, ECFNumero INTEGER, ECFCodCNIE TEXT, ECFpar29 INTEGER, ECFultimoMovCRO INTEGER, ECFTipo INTEGER, ECFpar3 TEXT, ECFpar4 TEXT, ECFpar1 INTEGER, ECFpar8 INTEGER, ECFpar9 INTEGER, ECFpar7 INTEGER, PRIMARY KEY (ECFdestcod, ECFSeq));
+-- part 035: agenda
+CREATE TABLE IF NOT EXISTS agenda (agdcod INTEGER PRIMARY KEY, agdRPL INTEGER, agdusr INTEGER, agdnome TEXT, agdend TEXT, agdEndNr TEXT, agdEndCompl TEXT, agdbai TEXT, agdcid TEXT, agduf TEXT, agdcep INTEGER, agdemail TEXT, agdsite TEXT, agdativ TEXT, agduf1 TEXT, agduf2 TEXT, agduf3 TEXT, agduf4 TEXT, agduf5 TEXT, agdtel1 NUMERIC, agdtel2 NUMERIC, agdtel3 NUMERIC, agdtel4 NUMERIC, agdtel5 NUMERIC, agdddd1 TEXT, agdddd2 TEXT, agdddd3 TEXT, agdddd4 TEXT, agdddd5 TEXT, agdcont1 TEXT, agdcont2 TEXT, agdcont3 TEXT, agdcont4 TEXT, agdcont5 TEXT, agdobs TEXT, agdobs2 TEXT, agddtalt DATETIME, dmdcod INTEGER);
+-- part 035: dmd
+CREATE TABLE IF NOT EXISTS dmd (dmdcod INTEGER PRIMARY KEY);

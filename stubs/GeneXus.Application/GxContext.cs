@@ -46,6 +46,7 @@ namespace GeneXus.Application
 		public string GetMessage(string id, object[] args)
 		{
 			return localUtil.getMessages().getMessage(id, args);
+			return id;
 		}
 
 		public void msgStatus(string message)

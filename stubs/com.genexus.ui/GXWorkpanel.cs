@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace com.genexus.ui
 {
-	public abstract class GXWorkpanel
+	public abstract class GXWorkpanel : IFocusListener
 	{
 		public static Action<GXWorkpanel> Shown;
 		private static readonly List<GXWorkpanel> open = new List<GXWorkpanel>();
@@ -361,6 +361,9 @@ namespace com.genexus.ui
 		{
 			if (frame != null) frame.ForeColor = com.genexus.uifactory.UIFactory.ToColor(color);
 		}
+
+		public int IBackground { set { setIBackground(value); } }
+		public int IForeground { set { setIForeground(value); } }
 
 		protected readonly GeneXus.Utils.LocalUtil localUtil = new GeneXus.Utils.LocalUtil();
 

@@ -25,16 +25,22 @@ namespace com.genexus.uifactory
 		public void setTooltip(string text) { tip.SetToolTip(Control, text); }
 		public void setEnabled(bool enabled) { Control.Enabled = enabled; }
 		public void setGXEnabled(int enabled) { Control.Enabled = enabled != 0; }
-		public void setVisible(bool visible) { Control.Visible = visible; }
-		// Visibility as the code's number: 0 hides, anything else shows.
 		public void setGXVisible(int visible) { Control.Visible = visible != 0; }
-		public bool isEnabled() { return Control.Enabled; }
 		public string getTooltip() { return tip.GetToolTip(Control); }
 
-		// The image named for the button; the stand-in keeps the name (there are no images here).
+		// The picture the button shows (a Windows path, mapped); a file that is not there shows none.
 		private string bitmap = "";
-		public void setBitmap(string image) { bitmap = image ?? ""; }
+		public void setBitmap(string image)
+		{
+			bitmap = image ?? "";
+			string path = bitmap == "" ? "" : GeneXus.Utils.FileUtil.MapPath(bitmap);
+			Control.Image = path != "" && System.IO.File.Exists(path) ? System.Drawing.Image.FromFile(path) : null;
+		}
 		public string getBitmap() { return bitmap; }
+		public void setVisible(bool visible) { Control.Visible = visible; }
+		public bool isEnabled() { return Control.Enabled; }
+
+		// The image named for the button; the stand-in keeps the name (there are no images here).
 
 		// Whether a click first runs the panel's field validation; the events run either way.
 		public void setFiresEvents(bool fires) { firesEvents = fires; }

@@ -2,6 +2,7 @@
 // with (Windows Forms' key codes, as KeyCodes gives them).
 using System.Windows.Forms;
 
+// Stand-in for the runtime's client preferences: the key that opens a field's prompt (F4).
 namespace com.genexus
 {
 	public class ClientPreferences

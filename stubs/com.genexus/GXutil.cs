@@ -12,6 +12,13 @@ namespace com.genexus
 
 		public static string trim(string s) { return GeneXus.Utils.StringUtil.Trim(s); }
 		public static int len(string s) { return GeneXus.Utils.StringUtil.Len(s); }
+		// Compares two dates: -1, 0 or 1.
+		public static int datecmp(java.util.Date a, java.util.Date b)
+		{
+			long x = ((((a.getYear() * 100L + a.getMonth()) * 100 + a.getDate()) * 100 + a.getHours()) * 100 + a.getMinutes()) * 100 + a.getSeconds();
+			long y = ((((b.getYear() * 100L + b.getMonth()) * 100 + b.getDate()) * 100 + b.getHours()) * 100 + b.getMinutes()) * 100 + b.getSeconds();
+			return x < y ? -1 : x > y ? 1 : 0;
+		}
 
 		public static void msg(object panel, string text)
 		{
@@ -60,15 +67,5 @@ namespace com.genexus
 			return new java.util.Date(year - 1900, month - 1, day, hour, minute, second);
 		}
 
-		// Orders two dates as a grid column sorts them: by year, month, day and time.
-		public static int datecmp(java.util.Date a, java.util.Date b)
-		{
-			int[] x = { a.getYear(), a.getMonth(), a.getDate(), a.getHours(), a.getMinutes(), a.getSeconds() };
-			int[] y = { b.getYear(), b.getMonth(), b.getDate(), b.getHours(), b.getMinutes(), b.getSeconds() };
-			for (int i = 0; i < x.Length; i++)
-				if (x[i] != y[i])
-					return x[i] < y[i] ? -1 : 1;
-			return 0;
-		}
 	}
 }

@@ -15,6 +15,7 @@ namespace com.genexus
 		{
 		}
 
+
 		public java.lang.Class getPackageClass()
 		{
 			return packageClass;
