@@ -24,13 +24,7 @@ namespace GeneXus.Data.NTier
 		public IDataStoreHelper Helper { get { return helper; } }
 		public GxDataStore Store { get { return (GxDataStore)context.GetDataStore(helper.getDataStoreName()); } }
 		public object[] Buffers(int cursor) { return buffers[cursor]; }
-		// The code hands dynParam its constraint values and their types: { values[], int[] }; the
-		// helper's getDynamicStatement takes the values.
-		public object[] DynamicConstraints(int cursor)
-		{
-			object[] c = dynConstraints[cursor];
-			return c != null && c.Length == 2 && c[0] is object[] && c[1] is int[] ? (object[])c[0] : c;
-		}
+		public object[] DynamicConstraints(int cursor) { return dynConstraints[cursor]; }
 
 		public void execute(int cursor, object[] parms)
 		{

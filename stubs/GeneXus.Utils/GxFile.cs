@@ -58,16 +58,6 @@ namespace GeneXus.Utils
 		public string GetName() { return Path.GetFileName(source.Replace('\\', '/')); }
 		public string GetAbsoluteName() { return Local; }
 
-		public string ReadAllText(string encoding)
-		{
-			return File.Exists(Local) ? File.ReadAllText(Local) : "";
-		}
-
-		public void WriteAllText(string text, string encoding)
-		{
-			Run(() => { Directory.CreateDirectory(Path.GetDirectoryName(Local)); File.WriteAllText(Local, text); });
-		}
-
 		private void Run(System.Action a)
 		{
 			ErrCode = 0;

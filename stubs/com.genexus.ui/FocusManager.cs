@@ -3,8 +3,6 @@ namespace com.genexus.ui
 {
 	public class FocusManager
 	{
-		private IFocusableControl[] controls = new IFocusableControl[0];
-
 		public FocusManager()
 		{
 		}
@@ -16,7 +14,6 @@ namespace com.genexus.ui
 
 		public void setControlList(IFocusableControl[] list)
 		{
-			controls = list;
 			for (int i = 0; i < list.Length; i++)
 			{
 				if (list[i] == null) continue;
@@ -24,11 +21,6 @@ namespace com.genexus.ui
 				c.TabStop = true;
 				c.TabIndex = i;
 			}
-		}
-
-		public IFocusableControl[] getControlList()
-		{
-			return controls;
 		}
 	}
 }

@@ -6,19 +6,16 @@ namespace com.genexus.ui
 	{
 		private readonly string title;
 		private readonly int width;
-		private readonly int foreground;
 
 		public GXColumnDefinition(GUIObject pair, string title, int foreground, int background, int width, com.genexus.uifactory.IFont font, bool readOnly, bool visible)
 			: base(pair)
 		{
 			this.title = title;
 			this.width = width;
-			this.foreground = foreground;
 			setVisible(visible);
 		}
 
 		public string getTitle() { return title; }
 		public int getWidth() { return width; }
-		public int getForeground() { return foreground; }
 	}
 }

@@ -42,7 +42,6 @@ namespace com.genexus.ui
 
 		public int getItemCount() { return values.Count; }
 		public object getItemValue(int index) { return values[index]; }
-		public string getItemText(int index) { return (string)Control.Items[index]; }
 
 		public override object getValueObject()
 		{

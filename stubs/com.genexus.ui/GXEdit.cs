@@ -55,6 +55,5 @@ namespace com.genexus.ui
 			Control.Text = text ?? "";
 		}
 
-		public string getPicture() { return picture; }
 	}
 }

@@ -58,11 +58,6 @@ namespace com.genexus.ui
 			menu.Item.DropDownItems.Add(item);
 		}
 
-		public void addMenu(IMenu parent, IMenu child)
-		{
-			parent.Item.DropDownItems.Add(child.Item);
-		}
-
 		public void addToolBarButton(string image, string action, string tooltip, bool enabled, bool separator)
 		{
 			if (separator || action == "")

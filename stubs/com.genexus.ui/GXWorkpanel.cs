@@ -114,7 +114,6 @@ namespace com.genexus.ui
 		public object me() { return this; }
 		public virtual bool canCleanup() { return true; }
 		protected void stopThreads() { }
-		public bool isCleanedUp() { return cleanedUp; }
 
 		// Runs the panel: its window is made, the start event runs, and, unless that event left,
 		// the window is shown (modal panels until they close).

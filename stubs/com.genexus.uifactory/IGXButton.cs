@@ -43,8 +43,7 @@ namespace com.genexus.uifactory
 		// The image named for the button; the stand-in keeps the name (there are no images here).
 
 		// Whether a click first runs the panel's field validation; the events run either way.
-		public void setFiresEvents(bool fires) { firesEvents = fires; }
-		private bool firesEvents = true;
+		public void setFiresEvents(bool fires) { }
 
 		public void addActionListener(object listener)
 		{

@@ -57,7 +57,7 @@ namespace com.genexus
 		// Compares two texts as the runtime does: trailing blanks do not count.
 		public static int strcmp(string a, string b)
 		{
-			return string.CompareOrdinal((a ?? "").TrimEnd(' '), (b ?? "").TrimEnd(' '));
+			return GeneXus.Utils.StringUtil.StrCmp(a, b);
 		}
 
 		public static java.util.Date ymdhmsToT_noYL(int year, int month, int day, int hour, int minute, int second)

@@ -15,12 +15,6 @@ namespace com.genexus
 		{
 		}
 
-
-		public java.lang.Class getPackageClass()
-		{
-			return packageClass;
-		}
-
 		private readonly ClientPreferences preferences = new ClientPreferences();
 		public ClientPreferences getClientPreferences() { return preferences; }
 

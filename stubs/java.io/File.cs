@@ -10,11 +10,6 @@ namespace java.io
 			this.path = path;
 		}
 
-		public string getPath()
-		{
-			return path;
-		}
-
 		public string getLocalPath()
 		{
 			return GeneXus.Utils.FileUtil.MapPath(path);

@@ -14,15 +14,5 @@ namespace java.lang
 		{
 			return new Class(type);
 		}
-
-		public System.Type ToType()
-		{
-			return type;
-		}
-
-		public string getName()
-		{
-			return type == null ? "" : type.FullName;
-		}
 	}
 }
