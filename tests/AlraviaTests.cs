@@ -25,14 +25,8 @@ namespace Tests
 
 		private static void Sql(string text, params object[] values)
 		{
-			GxDataStore store = new GxDataStore();
-			using (SqliteCommand cmd = new SqliteCommand(text, store.Connection, store.Transaction))
-			{
-				for (int i = 0; i < values.Length; i++)
-					cmd.Parameters.AddWithValue("@p" + i, values[i]);
-				cmd.ExecuteNonQuery();
-			}
-			store.Commit();
+			Screen.Sql(text, values);
+			new GxDataStore().Commit();
 		}
 
 		private static string Row(string text)

@@ -5,7 +5,6 @@ using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Programs;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace Tests
@@ -20,12 +19,7 @@ namespace Tests
 
 		private static object Scalar(string sql, params object[] values)
 		{
-			using (SqliteCommand cmd = new SqliteCommand(sql, new GeneXus.Data.NTier.GxDataStore().Connection))
-			{
-				for (int i = 0; i < values.Length; i++)
-					cmd.Parameters.Add(new SqliteParameter("@p" + i, values[i]));
-				return cmd.ExecuteScalar();
-			}
+			return Screen.Scalar(sql, values);
 		}
 
 		[Fact]
@@ -69,12 +63,7 @@ namespace Tests
 
 		private static void Exec(string sql, params object[] values)
 		{
-			using (SqliteCommand cmd = new SqliteCommand(sql, new GeneXus.Data.NTier.GxDataStore().Connection))
-			{
-				for (int i = 0; i < values.Length; i++)
-					cmd.Parameters.Add(new SqliteParameter("@p" + i, values[i]));
-				cmd.ExecuteNonQuery();
-			}
+			Screen.Sql(sql, values);
 		}
 
 		private static void Type(GXWorkpanel p, string field, string text)

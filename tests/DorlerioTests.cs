@@ -4,7 +4,6 @@ using System;
 using GeneXus.Application;
 using com.genexus.ui;
 using GeneXus.Programs;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace Tests
@@ -16,13 +15,7 @@ namespace Tests
 
 		private static void Sql(string sql, params object[] values)
 		{
-			GeneXus.Data.NTier.GxDataStore store = (GeneXus.Data.NTier.GxDataStore)new GxContext().GetDataStore("Default");
-			using (SqliteCommand cmd = new SqliteCommand(sql, store.Connection))
-			{
-				for (int i = 0; i < values.Length; i++)
-					cmd.Parameters.AddWithValue("@p" + i, values[i] is DateTime ? GeneXus.Data.NTier.FieldSetter.DateText((DateTime)values[i]) : values[i]);
-				cmd.ExecuteNonQuery();
-			}
+			Screen.Sql(sql, values);
 		}
 
 		private static Screen Open()

@@ -2,7 +2,6 @@
 // build without the 035 start chain: the signing (pnfeassinaxmlcs) and the call to the tax
 // authority's service (pnfeconectacs), against the stand-in that test.sh starts (GX_SEFAZ).
 using System;
-using System.Diagnostics;
 using System.IO;
 using com.genexus;
 using GeneXus.Application;
@@ -111,21 +110,9 @@ namespace Tests
 		// A PKCS#12 file (key and self-signed certificate, valid 30 days) made with openssl.
 		private static string Certificate(string root, string name)
 		{
-			string pfx = Path.Combine(root, "c", name), dir = Path.GetDirectoryName(pfx);
-			Directory.CreateDirectory(dir);
-			Run("req -x509 -newkey rsa:2048 -nodes -days 30 -subj /CN=LOJA:12345678000195 -keyout " + dir + "/key.pem -out " + dir + "/cert.pem");
-			Run("pkcs12 -export -inkey " + dir + "/key.pem -in " + dir + "/cert.pem -out " + pfx + " -passout pass:senha -keypbe PBE-SHA1-3DES -certpbe PBE-SHA1-3DES -macalg sha1");
+			string pfx = Path.Combine(root, "c", name);
+			ServersTests.MakeCertificate(pfx);
 			return pfx;
-		}
-
-		private static void Run(string args)
-		{
-			using (Process p = Process.Start(new ProcessStartInfo("openssl", args) { UseShellExecute = false, RedirectStandardError = true }))
-			{
-				string err = p.StandardError.ReadToEnd();
-				p.WaitForExit();
-				Assert.True(p.ExitCode == 0, err);
-			}
 		}
 	}
 }

@@ -3,7 +3,6 @@
 // Rows are made by each test on its own database (GX_ROOT/gx.db, from schema.sql).
 using GeneXus.Application;
 using GeneXus.Programs;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace Tests
@@ -15,15 +14,9 @@ namespace Tests
 
 		private static object Sql(string sql, params object[] values)
 		{
-			SqliteConnection db = ((GeneXus.Data.NTier.GxDataStore)Context.GetDataStore("Default")).Connection;
-			using (SqliteCommand cmd = new SqliteCommand(sql, db))
-			{
-				for (int i = 0; i < values.Length; i++)
-					cmd.Parameters.AddWithValue("@p" + i, values[i]);
-				object r = cmd.ExecuteScalar();
-				Context.CommitDataStores("Default");
-				return r;
-			}
+			object r = Screen.Scalar(sql, values);
+			Context.CommitDataStores("Default");
+			return r;
 		}
 
 		private static void Customer(int dclicod, string cpf, string end, string bai, int cep)

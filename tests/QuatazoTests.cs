@@ -4,7 +4,6 @@ using System;
 using com.genexus;
 using GeneXus.Application;
 using GeneXus.Programs;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace Tests
@@ -20,13 +19,7 @@ namespace Tests
 
 		private static void Sql(IGxContext context, string sql, params object[] values)
 		{
-			SqliteConnection c = ((GeneXus.Data.NTier.GxDataStore)context.GetDataStore("Default")).Connection;
-			using (SqliteCommand cmd = new SqliteCommand(sql, c))
-			{
-				for (int i = 0; i < values.Length; i++)
-					cmd.Parameters.AddWithValue("@p" + i, values[i]);
-				cmd.ExecuteNonQuery();
-			}
+			Screen.Sql(sql, values);
 		}
 
 		// Runs piecbmonta for one slip: due factor 1000, 123.45, agency 1234, account 56789.

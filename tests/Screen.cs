@@ -61,6 +61,28 @@ namespace Tests
 			throw new MissingFieldException(name);
 		}
 
+		// Runs SQL of the test's own on the programs' database, values bound as @p0, @p1, …
+		// (dates as the data layer writes them).
+		public static void Sql(string sql, params object[] values)
+		{
+			using (Mono.Data.Sqlite.SqliteCommand cmd = Command(sql, values))
+				cmd.ExecuteNonQuery();
+		}
+
+		public static object Scalar(string sql, params object[] values)
+		{
+			using (Mono.Data.Sqlite.SqliteCommand cmd = Command(sql, values))
+				return cmd.ExecuteScalar();
+		}
+
+		private static Mono.Data.Sqlite.SqliteCommand Command(string sql, object[] values)
+		{
+			Mono.Data.Sqlite.SqliteCommand cmd = new Mono.Data.Sqlite.SqliteCommand(sql, new GeneXus.Data.NTier.GxDataStore().Connection);
+			for (int i = 0; i < values.Length; i++)
+				cmd.Parameters.AddWithValue("@p" + i, values[i] is DateTime ? GeneXus.Data.NTier.FieldSetter.DateText((DateTime)values[i]) : values[i]);
+			return cmd;
+		}
+
 		public string File(string windowsPath)
 		{
 			return GeneXus.Utils.FileUtil.MapPath(windowsPath);

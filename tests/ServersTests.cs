@@ -105,16 +105,21 @@ namespace Tests
 			return resposta;
 		}
 
-		// A PKCS#12 file (key and self-signed certificate, valid 30 days) made with openssl.
 		private string Certificate()
 		{
 			string pfx = Path.Combine(dir, "cert.pfx");
 			if (!File.Exists(pfx))
-			{
-				Run("req -x509 -newkey rsa:2048 -nodes -days 30 -subj /CN=LOJA:12345678000195 -keyout " + dir + "/key.pem -out " + dir + "/cert.pem");
-				Run("pkcs12 -export -inkey " + dir + "/key.pem -in " + dir + "/cert.pem -out " + pfx + " -passout pass:senha -keypbe PBE-SHA1-3DES -certpbe PBE-SHA1-3DES -macalg sha1");
-			}
+				MakeCertificate(pfx);
 			return pfx;
+		}
+
+		// A PKCS#12 file (key and self-signed certificate, valid 30 days) made with openssl.
+		internal static void MakeCertificate(string pfx)
+		{
+			string dir = Path.GetDirectoryName(pfx);
+			Directory.CreateDirectory(dir);
+			Run("req -x509 -newkey rsa:2048 -nodes -days 30 -subj /CN=LOJA:12345678000195 -keyout " + dir + "/key.pem -out " + dir + "/cert.pem");
+			Run("pkcs12 -export -inkey " + dir + "/key.pem -in " + dir + "/cert.pem -out " + pfx + " -passout pass:senha -keypbe PBE-SHA1-3DES -certpbe PBE-SHA1-3DES -macalg sha1");
 		}
 
 		private static void Run(string args)

@@ -4,7 +4,6 @@ using System;
 using com.genexus;
 using GeneXus.Application;
 using GeneXus.Programs;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace Tests
@@ -21,18 +20,12 @@ namespace Tests
 
 		private static object Scalar(IGxContext context, string sql, params object[] values)
 		{
-			SqliteConnection c = ((GeneXus.Data.NTier.GxDataStore)context.GetDataStore("Default")).Connection;
-			using (SqliteCommand cmd = new SqliteCommand(sql, c))
-			{
-				for (int i = 0; i < values.Length; i++)
-					cmd.Parameters.AddWithValue("@p" + i, values[i]);
-				return cmd.ExecuteScalar();
-			}
+			return Screen.Scalar(sql, values);
 		}
 
 		private static void Sql(IGxContext context, string sql, params object[] values)
 		{
-			Scalar(context, sql, values);
+			Screen.Sql(sql, values);
 		}
 
 		private static decimal Number(IGxContext context, string sql, params object[] values)

@@ -9,7 +9,6 @@ using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Application;
 using GeneXus.Programs;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace Tests
@@ -25,13 +24,7 @@ namespace Tests
 
 		private static object Scalar(IGxContext context, string sql, params object[] values)
 		{
-			SqliteConnection c = ((GeneXus.Data.NTier.GxDataStore)context.GetDataStore("Default")).Connection;
-			using (SqliteCommand cmd = new SqliteCommand(sql, c))
-			{
-				for (int i = 0; i < values.Length; i++)
-					cmd.Parameters.AddWithValue("@p" + i, values[i]);
-				return cmd.ExecuteScalar();
-			}
+			return Screen.Scalar(sql, values);
 		}
 
 		private static ModelContext Model()

@@ -5,7 +5,6 @@ using com.genexus;
 using com.genexus.ui;
 using GeneXus.Application;
 using GeneXus.Programs;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace Tests
@@ -24,24 +23,12 @@ namespace Tests
 
 		private static void Sql(IGxContext context, string sql, params object[] values)
 		{
-			SqliteConnection c = ((GeneXus.Data.NTier.GxDataStore)context.GetDataStore("Default")).Connection;
-			using (SqliteCommand cmd = new SqliteCommand(sql, c))
-			{
-				for (int i = 0; i < values.Length; i++)
-					cmd.Parameters.AddWithValue("@p" + i, values[i]);
-				cmd.ExecuteNonQuery();
-			}
+			Screen.Sql(sql, values);
 		}
 
 		private static object Scalar(IGxContext context, string sql, params object[] values)
 		{
-			SqliteConnection c = ((GeneXus.Data.NTier.GxDataStore)context.GetDataStore("Default")).Connection;
-			using (SqliteCommand cmd = new SqliteCommand(sql, c))
-			{
-				for (int i = 0; i < values.Length; i++)
-					cmd.Parameters.AddWithValue("@p" + i, values[i]);
-				return cmd.ExecuteScalar();
-			}
+			return Screen.Scalar(sql, values);
 		}
 
 		private static decimal Number(IGxContext context, string sql, params object[] values)
