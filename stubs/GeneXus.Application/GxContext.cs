@@ -51,9 +51,7 @@ namespace GeneXus.Application
 
 		public void msgStatus(string message)
 		{
-			com.genexus.ui.GXWorkpanel panel = com.genexus.ui.GXWorkpanel.Active;
-			if (panel != null)
-				panel.setStatus(message);
+			com.genexus.ui.GXWorkpanel.ShowStatus(message);
 		}
 	}
 }

@@ -89,9 +89,9 @@ namespace GeneXus.Utils
 		// or 5 (hh:mm), 0 for none; timeFormat 0 is 24 hours; dateFormat as in DToC.
 		public string TToC(DateTime d, int dateLength, int timeLength, int timeFormat, int dateFormat, string dateSeparator, string timeSeparator, string between)
 		{
-			string date = dateLength == 0 ? "" : DToC(d, dateFormat, dateSeparator);
 			if (dateLength == 0)
 				return d.ToString(timeLength == 5 ? "HH:mm" : "HH:mm:ss", CultureInfo.InvariantCulture).Replace(":", timeSeparator);
+			string date = DToC(d, dateFormat, dateSeparator);
 			if (dateLength == 10 && d != DateTime.MinValue)
 				date = date.Substring(0, date.Length - 2) + d.ToString("yyyy", CultureInfo.InvariantCulture);
 			if (timeLength == 0)

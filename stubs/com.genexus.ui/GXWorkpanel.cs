@@ -51,6 +51,13 @@ namespace com.genexus.ui
 			get { return open.Count == 0 ? null : open[open.Count - 1]; }
 		}
 
+		// The status line of the panel that is showing, if one is.
+		public static void ShowStatus(string message)
+		{
+			if (Active != null)
+				Active.setStatus(message);
+		}
+
 		public Form Frame { get { return frame; } }
 
 		// What the generated class describes.

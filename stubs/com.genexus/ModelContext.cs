@@ -20,9 +20,7 @@ namespace com.genexus
 
 		public void msgStatus(string message)
 		{
-			com.genexus.ui.GXWorkpanel panel = com.genexus.ui.GXWorkpanel.Active;
-			if (panel != null)
-				panel.setStatus(message);
+			com.genexus.ui.GXWorkpanel.ShowStatus(message);
 		}
 	}
 }
