@@ -23,7 +23,7 @@ CREATE TABLE IF NOT EXISTS dest (destcod INTEGER PRIMARY KEY, destnome TEXT, des
 -- part 022: dser
 CREATE TABLE IF NOT EXISTS dser (dserEst INTEGER, dserpar TEXT, dsernome TEXT, dserserial INTEGER, dserdtalt DATETIME, dserusr INTEGER, dserpar1 INTEGER, dserpar2 INTEGER, dserpar3 INTEGER, dserpar4 TEXT, dserHis TEXT, PRIMARY KEY (dserEst, dserpar));
 -- part 022: gpLan
-CREATE TABLE IF NOT EXISTS gpLan (destcod INTEGER, gpLnrCx INTEGER, gpLdrep INTEGER, gpLdata DATETIME, gpLdtAbre DATETIME, gpLdtFecha DATETIME, gpLcaixaD INTEGER, gpLfech TEXT, gpLsdIni NUMERIC, gpLobs TEXT, gpLTrCHres NUMERIC, gpLTrDNres NUMERIC, gpLVVres NUMERIC, gpLttGpro NUMERIC, gpLTurno TEXT, gpLpdv INTEGER, gpLvarCB NUMERIC, gpLvarPRO NUMERIC, gpLusr INTEGER, gpLdtalt DATETIME, PRIMARY KEY (destcod, gpLnrCx));
+CREATE TABLE IF NOT EXISTS gpLan (destcod INTEGER, gpLnrCx INTEGER, gpLdrep INTEGER, gpLdata DATETIME, gpLdtAbre DATETIME, gpLdtFecha DATETIME, gpLcaixaD INTEGER, gpLfech TEXT, gpLsdIni NUMERIC, gpLobs TEXT, gpLTrCHres NUMERIC, gpLTrDNres NUMERIC, gpLVVres NUMERIC, gpLttGpro NUMERIC, gpLTurno TEXT, gpLpdv INTEGER, gpLvarCB NUMERIC, gpLvarPRO NUMERIC, gpLusr INTEGER, gpLdtalt DATETIME, gpLrpl INTEGER, PRIMARY KEY (destcod, gpLnrCx));
 -- part 022: gpLanLA
 CREATE TABLE IF NOT EXISTS gpLanLA (destcod INTEGER, gpLnrCx INTEGER, gpLAfrentista INTEGER, gpLAdoc TEXT, gpLAvrON NUMERIC, gpLAvr NUMERIC, gpLAvrGNV NUMERIC, gpLAvrSangria NUMERIC, gpLAvrSangriaGNV NUMERIC, gpLAfecha INTEGER, gpLApar1 INTEGER, gpLApar2 INTEGER, gpLApar3 TEXT, gplApar4 DATETIME, gpLApar5 INTEGER, PRIMARY KEY (destcod, gpLnrCx, gpLAfrentista, gpLAdoc));
 -- part 022: dusr
@@ -87,7 +87,7 @@ CREATE TABLE IF NOT EXISTS gpLanLM (destcod INTEGER, gpLnrCx INTEGER, gpLMnrlan 
 -- part 029: rtit
 CREATE TABLE IF NOT EXISTS rtit (destcod INTEGER, rtitcod INTEGER, rtitser TEXT, rtitnrECF INTEGER, rtitrep INTEGER, rtitcc INTEGER, dclicod INTEGER, rdoctipo TEXT, rtitbco INTEGER, PRIMARY KEY (destcod, rtitcod, rtitser));
 -- part 045: gpBico
-CREATE TABLE IF NOT EXISTS gpBico (destcod INTEGER, gpBico INTEGER, gpBcanal TEXT, PRIMARY KEY (destcod, gpBico));
+CREATE TABLE IF NOT EXISTS gpBico (destcod INTEGER, gpBico INTEGER, gpBcanal TEXT, gpBprven NUMERIC, PRIMARY KEY (destcod, gpBico));
 -- part 045: mpro
 CREATE TABLE IF NOT EXISTS mpro (mprocod TEXT PRIMARY KEY, mproprven NUMERIC, mpronome TEXT, mproprcusM NUMERIC, mumcod TEXT, mtipcod TEXT, mcfcod TEXT);
 -- part 033: fnota
@@ -132,3 +132,5 @@ CREATE TABLE IF NOT EXISTS ECF (ECFdestcod INTEGER, ECFSeq INTEGER, ECFNrSerie T
 CREATE TABLE IF NOT EXISTS agenda (agdcod INTEGER PRIMARY KEY, agdRPL INTEGER, agdusr INTEGER, agdnome TEXT, agdend TEXT, agdEndNr TEXT, agdEndCompl TEXT, agdbai TEXT, agdcid TEXT, agduf TEXT, agdcep INTEGER, agdemail TEXT, agdsite TEXT, agdativ TEXT, agduf1 TEXT, agduf2 TEXT, agduf3 TEXT, agduf4 TEXT, agduf5 TEXT, agdtel1 NUMERIC, agdtel2 NUMERIC, agdtel3 NUMERIC, agdtel4 NUMERIC, agdtel5 NUMERIC, agdddd1 TEXT, agdddd2 TEXT, agdddd3 TEXT, agdddd4 TEXT, agdddd5 TEXT, agdcont1 TEXT, agdcont2 TEXT, agdcont3 TEXT, agdcont4 TEXT, agdcont5 TEXT, agdobs TEXT, agdobs2 TEXT, agddtalt DATETIME, dmdcod INTEGER);
 -- part 035: dmd
 CREATE TABLE IF NOT EXISTS dmd (dmdcod INTEGER PRIMARY KEY);
+-- part 028: gpLanLB
+CREATE TABLE IF NOT EXISTS gpLanLB (destcod INTEGER, gpLnrCx INTEGER, gpBico INTEGER, gpLBencLtant NUMERIC, gpLBencLT NUMERIC, gpLBttcbLT NUMERIC, gpLBttcbVR NUMERIC, gpLBafe NUMERIC, PRIMARY KEY (destcod, gpLnrCx, gpBico));

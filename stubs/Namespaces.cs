@@ -158,3 +158,6 @@ namespace Artech.Win32 { internal class NamespaceMarker { } }
 namespace GeneXus.Data.Genexus.SpecificImplementation { internal class NamespaceMarker { } }
 namespace GeneXus.WebComponents { internal class NamespaceMarker { } }
 namespace GeneXus.IO { internal class NamespaceMarker { } }
+namespace GeneXus.Odbc { internal class NamespaceMarker { } }
+namespace GeneXus.Securit { internal class NamespaceMarker { } }
+namespace com.genexus.ui.viewmodel { internal class NamespaceMarker { } }

@@ -135,5 +135,94 @@ namespace Tests
 				Assert.False(System.IO.File.Exists(System.IO.Path.Combine(s.Root, "reports", "OpeningTermReport.txt")));
 			}
 		}
+
+		// The pump settlement (menu "Acerto de Encerrantes"): pgpacerto carries a pump's last closing
+		// reading back over the cash boxes, each opening at its closing less the litres sold and tested.
+		private static void Box(int box, short pump, decimal sold, decimal tests, decimal start, decimal end)
+		{
+			Sql("INSERT OR IGNORE INTO gpLan (destcod, gpLnrCx, gpLdata, gpLrpl) VALUES (1, @p0, @p1, 1)", box, Day.AddDays(box));
+			Sql("INSERT INTO gpLanLB (destcod, gpLnrCx, gpBico, gpLBttcbLT, gpLBttcbVR, gpLBafe, gpLBencLtant, gpLBencLT) VALUES (1, @p0, @p1, @p2, @p3, @p4, @p5, @p6)", box, pump, sold, sold * 6m, tests, start, end);
+		}
+
+		private static decimal Reading(string column, int box)
+		{
+			return Convert.ToDecimal(Screen.Scalar("SELECT " + column + " FROM gpLanLB WHERE destcod = 1 AND gpBico = 3 AND gpLnrCx = @p0", box));
+		}
+
+		[Fact]
+		public void SettlementCarriesTheClosingReadingBackOverTheBoxesAndMarksThemForResending()
+		{
+			using (Open())
+			{
+				Box(10, 3, 100m, 0m, 5000m, 5100m);
+				Box(11, 3, 150.5m, 20m, 5100m, 5270.5m);
+				Box(12, 3, 40m, 0m, 9000m, 8000m);
+				Box(11, 4, 10m, 0m, 1m, 2m);
+				short station = 1, pump = 3, flag = 0;
+				int first = 11, last = 12;
+				decimal closing = 10000m;
+				DateTime day = Day;
+				new pgpacerto(new GxContext(), -1, new com.genexus.ModelContext(typeof(pgpacerto))).execute(ref station, ref first, ref last, ref pump, ref closing, ref day, ref flag);
+				Assert.Equal(10000m, Reading("gpLBencLT", 12));
+				Assert.Equal(10000m, Reading("gpLBencLtant", 12));
+				Assert.Equal(10000m, Reading("gpLBencLT", 11));
+				Assert.Equal(9829.5m, Reading("gpLBencLtant", 11));
+				Assert.Equal(5000m, Reading("gpLBencLtant", 10));
+				Assert.Equal(0L, Screen.Scalar("SELECT gpLrpl FROM gpLan WHERE gpLnrCx = 12"));
+				Assert.Equal(1L, Screen.Scalar("SELECT gpLrpl FROM gpLan WHERE gpLnrCx = 10"));
+				Assert.Equal(1m, Convert.ToDecimal(Screen.Scalar("SELECT gpLBencLtant FROM gpLanLB WHERE gpBico = 4")));
+			}
+		}
+
+		[Fact]
+		public void SettlementInDateModeRedatesTheBoxesFromTheFirstOn()
+		{
+			using (Open())
+			{
+				Box(10, 3, 1m, 0m, 0m, 1m);
+				Box(11, 3, 1m, 0m, 1m, 2m);
+				short station = 1, pump = 3, flag = 1;
+				int first = 11, last = 11;
+				decimal closing = 0m;
+				DateTime day = new DateTime(2024, 4, 1);
+				new pgpacerto(new GxContext(), -1, new com.genexus.ModelContext(typeof(pgpacerto))).execute(ref station, ref first, ref last, ref pump, ref closing, ref day, ref flag);
+				Assert.Equal(day, Convert.ToDateTime(Screen.Scalar("SELECT gpLdata FROM gpLan WHERE gpLnrCx = 11")));
+				Assert.Equal(Day.AddDays(10), Convert.ToDateTime(Screen.Scalar("SELECT gpLdata FROM gpLan WHERE gpLnrCx = 10")));
+				Assert.Equal(2m, Reading("gpLBencLT", 11));
+			}
+		}
+
+		// The pump's readings per box (wgpacertom): the grid lists them with the pump's price; a row
+		// closing below its opening is refused and keeps the window open, the others are saved.
+		[Fact]
+		public void ReadingsWindowSavesTheRowsAndRefusesAClosingBelowTheOpening()
+		{
+			using (Screen s = Open())
+			{
+				Sql("INSERT INTO gpBico (destcod, gpBico, gpBprven) VALUES (1, 3, 5.899)");
+				Box(10, 3, 100m, 0m, 5000m, 5100m);
+				Box(11, 3, 50m, 0m, 5100m, 5150m);
+				Box(12, 3, 50m, 0m, 5150m, 5200m);
+				short station = 1, pump = 3;
+				int first = 10, last = 11;
+				IGxContext db = new GxContext();
+				s.Run(() => new wgpacertom(db, -1, new com.genexus.ModelContext(typeof(wgpacertom))).execute(ref station, ref first, ref last, ref pump), p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGridelement1");
+					Assert.Equal(2, grid.getSize());
+					java.util.Enumeration rows = grid.elements();
+					subwgpacertom08 row = (subwgpacertom08)rows.nextElement();
+					Assert.Equal(5.899m, row.getgpBprven());
+					Assert.Equal(Day.AddDays(10), row.getgpLdata());
+					row.setVencF(5120m);
+					((subwgpacertom08)rows.nextElement()).setVencF(5000m);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(new[] { "Encerrante Final NÃO pode ser menor que o Inicial!!" }, s.Messages);
+				Assert.Equal(5120m, Reading("gpLBencLT", 10));
+				Assert.Equal(5150m, Reading("gpLBencLT", 11));
+			}
+		}
 	}
 }

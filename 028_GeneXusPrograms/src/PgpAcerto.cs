@@ -321,13 +321,6 @@ namespace GeneXus.Programs {
       private decimal[] P00A84_A1418gpLBencLtant ;
    }
 
-   public class pve_logo_wrapper : GeneXus.Windows.GXJWin {
-      public pve_logo_wrapper( int hnd ,
-                               com.genexus.ModelContext jContext ) : base( hnd , jContext )
-      {
-      }
-   }
-
    public class pve_logo : GeneXus.Windows.GXWinProcedure
    {
       public pve_logo( int hnd ,

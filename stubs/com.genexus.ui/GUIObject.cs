@@ -106,6 +106,13 @@ namespace com.genexus.ui
 				child.Click += (s, e) => wp.mouseEventDispatch(this, 0);
 		}
 
+		// Enter in the field (a grid column's edit) is its action; it reaches actionEventDispatch.
+		public void addActionListener(object listener)
+		{
+			GXWorkpanel wp = (GXWorkpanel)listener;
+			GetControl().KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) wp.DispatchAction(this); };
+		}
+
 		public void addItemListener(object listener)
 		{
 			GXWorkpanel wp = (GXWorkpanel)listener;

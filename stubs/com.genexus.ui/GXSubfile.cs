@@ -65,6 +65,7 @@ namespace com.genexus.ui
 		}
 
 		public GXColumna[] getColumns() { return columns; }
+		public GUIObject getColumn(int i) { return columns[i].getPairComponent(); }
 		public GXSubfileFlow getFlow() { return flow; }
 
 		public override Control GetControl() { return grid; }
