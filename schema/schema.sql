@@ -47,7 +47,7 @@ CREATE TABLE IF NOT EXISTS CAP (destcod INTEGER, capcod INTEGER, dclicod INTEGER
 -- part 024: lflan
 CREATE TABLE IF NOT EXISTS lflan (dempcod INTEGER, lfES TEXT, lfdoc INTEGER, lfserie TEXT, lfclifor INTEGER, lfECFimp01 INTEGER, lfvrcont NUMERIC, lfespecie TEXT, lfNFeID TEXT, lfdtcon DATETIME, lfECFcupom INTEGER, lfSit INTEGER, lfECFhora DATETIME, lfdtalt DATETIME, lfpar06 INTEGER, lfcgc TEXT, lfCliforTipo TEXT, PRIMARY KEY (dempcod, lfES, lfdoc, lfserie, lfclifor));
 -- part 024: lflanPro
-CREATE TABLE IF NOT EXISTS lflanPro (dempcod INTEGER, lfES TEXT, lfdoc INTEGER, lfserie TEXT, lfclifor INTEGER, lfProSeqItem INTEGER, lfProduto TEXT, lfProQtde NUMERIC, lfProPrLiq NUMERIC, lfProPrtot NUMERIC, lfProNome TEXT, lfProCt TEXT, PRIMARY KEY (dempcod, lfES, lfdoc, lfserie, lfclifor, lfProSeqItem, lfProduto));
+CREATE TABLE IF NOT EXISTS lflanPro (dempcod INTEGER, lfES TEXT, lfdoc INTEGER, lfserie TEXT, lfclifor INTEGER, lfProSeqItem INTEGER, lfProduto TEXT, lfProQtde NUMERIC, lfProPrLiq NUMERIC, lfProPrtot NUMERIC, lfProNome TEXT, lfProCt TEXT, mtipcod TEXT, PRIMARY KEY (dempcod, lfES, lfdoc, lfserie, lfclifor, lfProSeqItem, lfProduto));
 -- part 024: MICROdoc
 CREATE TABLE IF NOT EXISTS MICROdoc (dempcod INTEGER, docEmodulo TEXT, docEcodigo INTEGER, docEtipo TEXT, docEseq INTEGER, docEusr INTEGER, docEdados TEXT, docEnome TEXT, docEextensao TEXT, docEdata DATETIME, PRIMARY KEY (dempcod, docEmodulo, docEcodigo, docEtipo, docEseq));
 -- part 035: rdoc
@@ -75,7 +75,7 @@ CREATE TABLE IF NOT EXISTS pplano (ppcod INTEGER PRIMARY KEY, ppdata DATETIME, p
 -- part 035: pplanoF
 CREATE TABLE IF NOT EXISTS pplanoF (ppcod INTEGER, mprocod TEXT, ppFop INTEGER, ppFqtprog NUMERIC, PRIMARY KEY (ppcod, mprocod));
 -- part 035: pplanoN
-CREATE TABLE IF NOT EXISTS pplanoN (ppcod INTEGER);
+CREATE TABLE IF NOT EXISTS pplanoN (ppcod INTEGER, pmaqcod INTEGER, ppNcodpro TEXT, mumcod TEXT);
 -- part 029: DADOSCLI
 CREATE TABLE IF NOT EXISTS DADOSCLI (dclicod INTEGER, dcliFativo INTEGER, dcliFtipoReg INTEGER, dcliFplaca TEXT, dclinome TEXT, dcliFobs TEXT, dcliFfrota INTEGER, dcliFvei TEXT, dcliFkm INTEGER, dcliFpar20 INTEGER, dcliFpar04 TEXT);
 -- part 029: TABDEST
@@ -89,7 +89,7 @@ CREATE TABLE IF NOT EXISTS rtit (destcod INTEGER, rtitcod INTEGER, rtitser TEXT,
 -- part 045: gpBico
 CREATE TABLE IF NOT EXISTS gpBico (destcod INTEGER, gpBico INTEGER, gpBcanal TEXT, PRIMARY KEY (destcod, gpBico));
 -- part 045: mpro
-CREATE TABLE IF NOT EXISTS mpro (mprocod TEXT PRIMARY KEY, mproprven NUMERIC, mpronome TEXT, mproprcusM NUMERIC, mumcod TEXT, mtipcod TEXT, mcfcod TEXT);
+CREATE TABLE IF NOT EXISTS mpro (mprocod TEXT PRIMARY KEY, mproprven NUMERIC, mpronome TEXT, mproprcusM NUMERIC, mumcod TEXT, mtipcod TEXT, mcfcod TEXT, mNatRcod TEXT, mcolecao INTEGER, mfamcod INTEGER);
 -- part 033: fnota
 CREATE TABLE IF NOT EXISTS fnota (destcod INTEGER, fncod INTEGER, fnserie TEXT, fnNFeID TEXT, fnNFeCodStatus INTEGER, fnNFeDescStatus TEXT, fnNFeDataHRec DATETIME, fnNFeNrRecibo INTEGER, NfeLote INTEGER, fnRPL INTEGER, PRIMARY KEY (destcod, fncod, fnserie));
 -- part 033: NfeLote
@@ -132,3 +132,29 @@ CREATE TABLE IF NOT EXISTS ECF (ECFdestcod INTEGER, ECFSeq INTEGER, ECFNrSerie T
 CREATE TABLE IF NOT EXISTS agenda (agdcod INTEGER PRIMARY KEY, agdRPL INTEGER, agdusr INTEGER, agdnome TEXT, agdend TEXT, agdEndNr TEXT, agdEndCompl TEXT, agdbai TEXT, agdcid TEXT, agduf TEXT, agdcep INTEGER, agdemail TEXT, agdsite TEXT, agdativ TEXT, agduf1 TEXT, agduf2 TEXT, agduf3 TEXT, agduf4 TEXT, agduf5 TEXT, agdtel1 NUMERIC, agdtel2 NUMERIC, agdtel3 NUMERIC, agdtel4 NUMERIC, agdtel5 NUMERIC, agdddd1 TEXT, agdddd2 TEXT, agdddd3 TEXT, agdddd4 TEXT, agdddd5 TEXT, agdcont1 TEXT, agdcont2 TEXT, agdcont3 TEXT, agdcont4 TEXT, agdcont5 TEXT, agdobs TEXT, agdobs2 TEXT, agddtalt DATETIME, dmdcod INTEGER);
 -- part 035: dmd
 CREATE TABLE IF NOT EXISTS dmd (dmdcod INTEGER PRIMARY KEY);
+-- part 045: mum
+CREATE TABLE IF NOT EXISTS mum (mumcod TEXT, mumusr INTEGER, mumnome TEXT, mumvendas TEXT, mumdtalt DATETIME, mumxsel01 INTEGER, mumpar1 INTEGER, mumpar2 NUMERIC, mumpar3 NUMERIC, PRIMARY KEY (mumcod));
+-- part 045: lfinv
+CREATE TABLE IF NOT EXISTS lfinv (dempcod INTEGER, lfIdata DATETIME, lfImpro TEXT, mumcod TEXT);
+-- part 045: mtip
+CREATE TABLE IF NOT EXISTS mtip (mtipcod TEXT, mtipusr INTEGER, mtipRPL INTEGER, mtipnome TEXT, mtipcreicm TEXT, mtipdebicm NUMERIC, mtipcreipi TEXT, mtipfornp INTEGER, mtipxvrab NUMERIC, mtipxvrbx NUMERIC, mtipcusto INTEGER, mtippar1 INTEGER, mtippar2 NUMERIC, mtipDestcod INTEGER, mtipCrePIS TEXT, mtipCreCOFINS TEXT, mtipPIS NUMERIC, mtipCOFINS NUMERIC, mtippar3 NUMERIC, mtippar4 NUMERIC, mtipEstoque TEXT, mtipGCmovE TEXT, mtipGCmovS TEXT, mtipGCmovD TEXT, mtipGCmov9 TEXT, mtipGCmov8 TEXT, mtipGCmovpar1 TEXT, mtipGCmovpar2 TEXT, mtipGCcc INTEGER, mtipGCtipo TEXT, mtipTipi TEXT, mtipPar5 INTEGER, mtiPar6 TEXT, mtipdtalt DATETIME, PRIMARY KEY (mtipcod));
+-- part 045: mNatR
+CREATE TABLE IF NOT EXISTS mNatR (mNatRcod TEXT, mNatRusr INTEGER, mNatRdescricao TEXT, mNatRNCM TEXT, mNatRPIS NUMERIC, mNatRCOFINS NUMERIC, mNatRdtInicial DATETIME, mNatRdtFinal DATETIME, mNatRdtalt DATETIME, PRIMARY KEY (mNatRcod));
+-- part 045: mcolecao
+CREATE TABLE IF NOT EXISTS mcolecao (mcolecao INTEGER, mcolRPL INTEGER, mcolUsr INTEGER, mcolNome TEXT, mcolAno INTEGER, mcolSem INTEGER, mcolObs TEXT, mcolPar1 INTEGER, mcolDtAlt DATETIME, PRIMARY KEY (mcolecao));
+-- part 045: ebl
+CREATE TABLE IF NOT EXISTS ebl (eBLreg INTEGER, mcolecao INTEGER);
+-- part 045: drota
+CREATE TABLE IF NOT EXISTS drota (drotacod INTEGER, drotaRPL INTEGER, drotausr INTEGER, drotanome TEXT, drotacid TEXT, drotameta NUMERIC, drotaqtvis INTEGER, drotaxvr1 NUMERIC, drotaXvr2 NUMERIC, drotadtalt DATETIME, PRIMARY KEY (drotacod));
+-- part 045: V_ROTAROJA
+CREATE TABLE IF NOT EXISTS V_ROTAROJA (dclicod INTEGER, drotacod INTEGER);
+-- part 045: fmsg
+CREATE TABLE IF NOT EXISTS fmsg (fmDestcod INTEGER, fmcod INTEGER, fmRPL INTEGER, fmusr INTEGER, fmdesc TEXT, fmvalor INTEGER, fmhis TEXT, fmpar1 INTEGER, fmNFitens INTEGER, fmpar10 INTEGER, fmpar11 INTEGER, fmpar12 INTEGER, fmpar13 INTEGER, fmpar14 NUMERIC, fmpar15 DATETIME, fmpar16 TEXT, fmdtalt DATETIME, PRIMARY KEY (fmDestcod, fmcod));
+-- part 045: mfam
+CREATE TABLE IF NOT EXISTS mfam (mfamcod INTEGER, mfamRPL INTEGER, mfamusr INTEGER, mfamfator NUMERIC, mfamnome TEXT, mfamconta TEXT, mfamd1 NUMERIC, mfamd2 NUMERIC, mfamd3 NUMERIC, mfamicm NUMERIC, mfamvricmsub NUMERIC, mfampar01 INTEGER, mfampar02 NUMERIC, mfamdtalt DATETIME, PRIMARY KEY (mfamcod));
+-- part 045: mcpFam
+CREATE TABLE IF NOT EXISTS mcpFam (mcpcod INTEGER, mcpFcod INTEGER, mfamcod INTEGER);
+-- part 045: duf
+CREATE TABLE IF NOT EXISTS duf (dufcod TEXT, dufRPL INTEGER, dufusr INTEGER, dufnome TEXT, duficmj NUMERIC, duficmf NUMERIC, duficmST NUMERIC, duficmST2 INTEGER, dufperfrete NUMERIC, dufredicmj NUMERIC, dufredicmf NUMERIC, dufInscST TEXT, dufCodIBGE TEXT, dufpar01 INTEGER, dufpar02 NUMERIC, dufpar03 NUMERIC, dufpar04 NUMERIC, dufpar05 NUMERIC, dufpar06 NUMERIC, dufpar07 NUMERIC, dufInscST2 TEXT, dufvrFrete NUMERIC, dufvrFreteMin NUMERIC, dufdtalt DATETIME, PRIMARY KEY (dufcod));
+-- part 045: MMVA
+CREATE TABLE IF NOT EXISTS MMVA (mproNCM TEXT, dufcod TEXT, mmvaUFdes TEXT, mmvaST TEXT);

@@ -158,3 +158,6 @@ namespace Artech.Win32 { internal class NamespaceMarker { } }
 namespace GeneXus.Data.Genexus.SpecificImplementation { internal class NamespaceMarker { } }
 namespace GeneXus.WebComponents { internal class NamespaceMarker { } }
 namespace GeneXus.IO { internal class NamespaceMarker { } }
+namespace Genexus.Events { internal class NamespaceMarker { } }
+namespace Genexus.Events.Client { internal class NamespaceMarker { } }
+namespace GeneXus.Sessions { internal class NamespaceMarker { } }

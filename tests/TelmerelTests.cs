@@ -154,5 +154,33 @@ namespace Tests
 				});
 			}
 		}
+
+		// The units screen (tmum) saves a unit, but refuses to delete it while a product of
+		// "MAT-Produtos (RPL)" still uses it (the runtime's message texts are not in the tree: its id shows).
+		[Fact]
+		public void UnitInUseByAProductIsNotDeleted()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(TelmerelTests))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				Scalar(context, "INSERT INTO mpro (mprocod, mumcod) VALUES (@p0, @p1)", "ARROZ", "KG");
+				s.Run(() => new tmum(context, -1, new ModelContext(typeof(TelmerelTests))).execute(), p =>
+				{
+					Type(p, "edtmumcod", "KG");
+					Type(p, "edtmumnome", "QUILO");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					Assert.Equal("QUILO", Scalar(context, "SELECT mumnome FROM mum WHERE mumcod = @p0", "KG"));
+					Type(p, "edtmumcod", "KG");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_delete"));
+					Assert.Equal("QUILO", Scalar(context, "SELECT mumnome FROM mum WHERE mumcod = @p0", "KG"));
+					Assert.Contains("GXM_del", s.Messages);
+					p.cleanup();
+				});
+			}
+		}
 	}
 }

@@ -17,6 +17,11 @@ namespace com.genexus.ui
 			this.uncheckedValue = uncheckedValue.shortValue();
 		}
 
+		public GXCheckBox(GXPanel panel, string text, java.lang.Integer checkedValue, java.lang.Integer uncheckedValue)
+			: this(panel, text, new java.lang.Short((short)checkedValue.intValue()), new java.lang.Short((short)uncheckedValue.intValue()))
+		{
+		}
+
 		public override Control GetControl() { return Control; }
 
 		public override object getValueObject()

@@ -1,0 +1,11 @@
+// Stand-in for the runtime's decimal helpers: a double turned into a decimal.
+namespace GeneXus.Utils
+{
+	public static class DecimalUtil
+	{
+		public static decimal doubleToDec(double value)
+		{
+			return (decimal)value;
+		}
+	}
+}

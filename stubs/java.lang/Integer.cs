@@ -1,0 +1,19 @@
+// Stand-in for the runtime's java.lang.Integer: a boxed int (a check box's checked and unchecked values).
+namespace java.lang
+{
+	public class Integer
+	{
+		private readonly int value;
+
+		public Integer(int value)
+		{
+			this.value = value;
+		}
+
+		public int intValue() { return value; }
+
+		public override bool Equals(object o) { return o is Integer && ((Integer)o).value == value; }
+		public override int GetHashCode() { return value; }
+		public override string ToString() { return value.ToString(System.Globalization.CultureInfo.InvariantCulture); }
+	}
+}
