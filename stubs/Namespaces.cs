@@ -161,3 +161,6 @@ namespace GeneXus.IO { internal class NamespaceMarker { } }
 namespace GeneXus.Odbc { internal class NamespaceMarker { } }
 namespace GeneXus.Securit { internal class NamespaceMarker { } }
 namespace com.genexus.ui.viewmodel { internal class NamespaceMarker { } }
+namespace Genexus.Events { internal class NamespaceMarker { } }
+namespace Genexus.Events.Client { internal class NamespaceMarker { } }
+namespace GeneXus.Sessions { internal class NamespaceMarker { } }
