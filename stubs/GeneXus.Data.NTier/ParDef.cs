@@ -8,6 +8,8 @@ namespace GeneXus.Data.NTier
 		public readonly GeneXus.Data.GXType Type;
 		public readonly int Length;
 		public readonly int Decimals;
+		// Set on a parameter that may be bound as null (its value then comes with a null flag).
+		public bool Nullable { get; set; }
 
 		public ParDef(string name, GeneXus.Data.GXType type, int length, int decimals)
 		{

@@ -19,6 +19,12 @@ namespace com.genexus.ui
 			Control.SelectionChangeCommitted += (s, e) => value = Control.SelectedIndex < 0 ? null : values[Control.SelectedIndex];
 		}
 
+		// A list the panel fills in reloadDynamicLists(id).
+		public GXComboBox(GXPanel panel, object workpanel, int id)
+			: this(panel)
+		{
+		}
+
 		public override Control GetControl() { return Control; }
 
 		public void addItem(object value, string text, int unused)

@@ -33,6 +33,11 @@ namespace com.genexus.uifactory
 			b.Checked = this.value != null && System.Convert.ToDecimal(this.value) == v;
 		}
 
+		public void addButton(object value, string text)
+		{
+			addButton((java.lang.Short)value, text);
+		}
+
 		public override object getValueObject()
 		{
 			return value;
