@@ -104,5 +104,37 @@ namespace Tests
 				});
 			}
 		}
+
+		// The slips screen (wiegeracobbol3, the start window's "boletos" image): "Gera Mens." makes
+		// one title per client through piegeracobbol3, numbered from the site's serial, and adds
+		// its value to the client's balance.
+		[Fact]
+		public void SlipsScreenMakesATitleForTheClientAndAddsItToItsBalance()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome, destfan, destPmora, destPdescto, destAEcent) VALUES (1, 'LOJA', 'LOJA', 2, 0, 0)");
+				Sql(db, "INSERT INTO dbco (dbcocod, dbconome) VALUES (104, 'CAIXA')");
+				Sql(db, "INSERT INTO drep (drepcod, drepnome, drepest, drepAtivo, drepcoma) VALUES (1, 'VENDEDOR', 0, 0, 0)");
+				Sql(db, "INSERT INTO dmd (dmdcod, dmdnome) VALUES (1, 'GERAL')");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dclimd, dcliSitCPDF, dclitel, dcliddd, dclidesctoNF, dclibco2, dclisd, dclicomp, dcliqtdebol) VALUES (42, 'CLIENTE A', 1, '', 33334444, '0011', 0, 0, 10, 0, 0)");
+				short op = 1, usr = 9001;
+				string modulo = "QUATAZO", a = "", b = "", c = "";
+				new pglobal(db, -1, new ModelContext(typeof(QuatazoTests))).execute(ref op, ref usr, ref modulo, ref a, ref b, ref c);
+				s.Run(() => new wiegeracobbol3(db, -1, new ModelContext(typeof(QuatazoTests))).execute(), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtvenc").setValue(new DateTime(2026, 5, 10));
+					Screen.Get<GeneXus.Windows.GUIObjectDecimal2>(p, "edtavVrtit").setValue(150m);
+					Screen.Get<GeneXus.Windows.GUIObjectDecimal2>(p, "edtavVrtitatvenc").setValue(140m);
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavDclicod").setValue(42);
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement1"));
+					p.cleanup();
+				});
+				Assert.Equal(1L, Screen.Scalar("SELECT count(*) FROM rtit WHERE destcod = 1 AND dclicod = 42"));
+				Assert.Equal(150m, Convert.ToDecimal(Screen.Scalar("SELECT rtitvrtit FROM rtit WHERE dclicod = 42")));
+				Assert.Equal(160m, Convert.ToDecimal(Screen.Scalar("SELECT dclisd FROM dcli WHERE dclicod = 42")));
+			}
+		}
 }
 }
