@@ -24,6 +24,12 @@ namespace GeneXus.Utils
 			return Array.FindAll(GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance), p => p.Name.StartsWith("gxTpr_") && p.CanRead && p.CanWrite);
 		}
 
+		// A copy of the SDT with the same field values (added to a collection as a new item).
+		public GxUserType Clone()
+		{
+			return (GxUserType)MemberwiseClone();
+		}
+
 		public string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
 		{
 			StringBuilder sb = new StringBuilder();

@@ -19,6 +19,12 @@ namespace com.genexus.ui
 			Control.SelectionChangeCommitted += (s, e) => value = Control.SelectedIndex < 0 ? null : values[Control.SelectedIndex];
 		}
 
+		// A grid column's list, filled by the code with addItem.
+		public GXComboBox(GXPanel panel, bool unused)
+			: this(panel)
+		{
+		}
+
 		// A list the panel fills in reloadDynamicLists(id).
 		public GXComboBox(GXPanel panel, object workpanel, int id)
 			: this(panel)
