@@ -2611,7 +2611,7 @@ namespace GeneXus.Programs {
                   AV56seq1 = (int)(AV56seq1+1);
                   AV121txgr = StringUtil.Trim( StringUtil.Str( (decimal)(A823dempcod), 10, 0));
                   AV122txRef = A2162lfES;
-                  AV123txref2 = (decimal)(A2163lfdoc);
+                  AV123txref2 = (long)(A2163lfdoc);
                   AV122txRef = AV122txRef + "|" + StringUtil.Trim( A2164lfserie);
                   GXt_char20 = "FENVITOR0450";
                   // Each 0450 record takes a new serial as its code. The document and serial are
@@ -2747,7 +2747,7 @@ namespace GeneXus.Programs {
                   AV57seq2 = (int)(AV57seq2+1);
                   AV121txgr = StringUtil.Trim( StringUtil.Str( (decimal)(A823dempcod), 10, 0));
                   AV122txRef = A2162lfES;
-                  AV123txref2 = (decimal)(A2163lfdoc);
+                  AV123txref2 = (long)(A2163lfdoc);
                   GXt_char20 = "FENVITOR0460";
                   new pserial10(context, remoteHandle, jContext).execute( ref  AV9destcod, ref  GXt_char20, ref  AV276serial) ;
                   AV218txVr1 = (decimal)(AV276serial);
