@@ -164,3 +164,4 @@ namespace com.genexus.ui.viewmodel { internal class NamespaceMarker { } }
 namespace Genexus.Events { internal class NamespaceMarker { } }
 namespace Genexus.Events.Client { internal class NamespaceMarker { } }
 namespace GeneXus.Sessions { internal class NamespaceMarker { } }
+namespace GeneXus.Data.Categories { internal class NamespaceMarker { } }
