@@ -3,7 +3,7 @@
 -- part 037: drep
 CREATE TABLE IF NOT EXISTS drep (drepcod INTEGER PRIMARY KEY, drepnome TEXT, drepest INTEGER, drepAtivo INTEGER, drepFoto TEXT, drepEmpB INTEGER);
 -- part 037: dcli
-CREATE TABLE IF NOT EXISTS dcli (dclicod INTEGER PRIMARY KEY, dclipar40 INTEGER, dclicgccpf TEXT, dcliend TEXT, dclibai TEXT, dcepcod INTEGER, dclinome TEXT, dcliNFeEmail TEXT, dclipar41 INTEGER, dclirefD2 INTEGER, dclidtProc DATETIME, dcliID TEXT, dcliETav INTEGER, dcliETdp INTEGER, dcliRPL INTEGER, dclimd INTEGER);
+CREATE TABLE IF NOT EXISTS dcli (dclicod INTEGER PRIMARY KEY, dclipar40 INTEGER, dclicgccpf TEXT, dcliend TEXT, dclibai TEXT, dcepcod INTEGER, dclinome TEXT, dcliNFeEmail TEXT, dclipar41 INTEGER, dclirefD2 INTEGER, dclidtProc DATETIME, dcliID TEXT, dcliETav INTEGER, dcliETdp INTEGER, dcliRPL INTEGER, dclimd INTEGER, dclisaldodv NUMERIC, dclitipocre INTEGER);
 -- part 037: dcliFrota
 CREATE TABLE IF NOT EXISTS dcliFrota (dclicod INTEGER, dcliFtipoReg INTEGER, dcliFplaca TEXT, dcliFpar02 INTEGER, dcliFpar04 TEXT, dcliFdtcontato DATETIME, dcliFmodelo TEXT, dcliFmotor TEXT, dcliFano TEXT, dcliFativo INTEGER, dcliFpar20 INTEGER, dcliFpar21 INTEGER, dcliFpar22 INTEGER, dcliFpar23 DATETIME, dcliFpar24 TEXT, dcliFserie TEXT, dcliFuf TEXT, dcliFpar10 INTEGER, dcliFpar11 INTEGER, dcliFpar12 DATETIME, dclIFpar13 INTEGER, dcliFvei TEXT, dcliFkm INTEGER, dcliFMedia INTEGER, dcliFRPL INTEGER, dcliFnomeO TEXT, dcliFfrota INTEGER, dcliFdt DATETIME, dcliFobs TEXT, dcliFpar01 INTEGER, dcliFpar03 DATETIME, dcliFtelefone1 INTEGER, dcliFtelefone2 INTEGER, dcliFemail TEXT, PRIMARY KEY (dclicod, dcliFtipoReg, dcliFplaca));
 -- part 028: gpLMC1
@@ -15,11 +15,11 @@ CREATE TABLE IF NOT EXISTS nordenor (destcod INTEGER, capcod INTEGER, mpsseq INT
 -- part 036: caped
 CREATE TABLE IF NOT EXISTS caped (destcod INTEGER, capcod INTEGER, capttliq NUMERIC, dclicod INTEGER, capFfreteED TEXT, capnrNF INTEGER, capNrCx INTEGER, PRIMARY KEY (destcod, capcod));
 -- part 025: dcep
-CREATE TABLE IF NOT EXISTS dcep (dcepcod INTEGER PRIMARY KEY, dcepIBGE INTEGER, dcepuf TEXT);
+CREATE TABLE IF NOT EXISTS dcep (dcepcod INTEGER PRIMARY KEY, dcepIBGE INTEGER, dcepuf TEXT, dufcod TEXT);
 -- part 025: dIBGE
 CREATE TABLE IF NOT EXISTS dIBGE (dcepIBGE INTEGER PRIMARY KEY, dcepcid TEXT, dufcod TEXT, dceppais TEXT);
 -- part 022: dest
-CREATE TABLE IF NOT EXISTS dest (destcod INTEGER PRIMARY KEY, destnome TEXT, destfan TEXT, destAPcom TEXT, destRPL INTEGER, destPar40 INTEGER, destAtivo01 INTEGER, destpar51 INTEGER, destImpPorta TEXT, destPar30 TEXT, destcodA INTEGER, destcodB INTEGER, destSIC TEXT, destend TEXT, destbase INTEGER, destCEstoq INTEGER, destID TEXT, destIMP04 INTEGER, destImpConf TEXT, destImpFis INTEGER, destImpECF INTEGER, destImpPR01 INTEGER, destGav01 INTEGER, destTcobLaser INTEGER, destTEF INTEGER, destMedidorTipo INTEGER, destPar27 TEXT, destpar53 INTEGER);
+CREATE TABLE IF NOT EXISTS dest (destcod INTEGER PRIMARY KEY, destnome TEXT, destfan TEXT, destAPcom TEXT, destRPL INTEGER, destPar40 INTEGER, destAtivo01 INTEGER, destpar51 INTEGER, destImpPorta TEXT, destPar30 TEXT, destcodA INTEGER, destcodB INTEGER, destSIC TEXT, destend TEXT, destbase INTEGER, destCEstoq INTEGER, destID TEXT, destIMP04 INTEGER, destImpConf TEXT, destImpFis INTEGER, destImpECF INTEGER, destImpPR01 INTEGER, destGav01 INTEGER, destTcobLaser INTEGER, destTEF INTEGER, destMedidorTipo INTEGER, destPar27 TEXT, destpar53 INTEGER, destBibDres INTEGER, destVP101 INTEGER);
 -- part 022: dser
 CREATE TABLE IF NOT EXISTS dser (dserEst INTEGER, dserpar TEXT, dsernome TEXT, dserserial INTEGER, dserdtalt DATETIME, dserusr INTEGER, dserpar1 INTEGER, dserpar2 INTEGER, dserpar3 INTEGER, dserpar4 TEXT, dserHis TEXT, PRIMARY KEY (dserEst, dserpar));
 -- part 022: gpLan
@@ -41,13 +41,13 @@ CREATE TABLE IF NOT EXISTS gobj (gobjCod TEXT PRIMARY KEY, gobjmodo INTEGER, gob
 -- part 024: tabtmp
 CREATE TABLE IF NOT EXISTS tabtmp (txflag INTEGER, txgr TEXT, txref TEXT, txref2 INTEGER, txnome TEXT, txqtde1 NUMERIC, txqtde2 NUMERIC, txpar1 TEXT, txpar2 TEXT, txpar3 TEXT, txpar4 TEXT, txpar5 TEXT, txECFnrSerie TEXT, txNomeProduto TEXT, txrefA TEXT, txflag01 INTEGER, txDataHora DATETIME, txVr1 NUMERIC, txVr2 NUMERIC, txVr3 NUMERIC, txVr4 NUMERIC, txVr5 NUMERIC, txVr6 INTEGER, PRIMARY KEY (txflag, txgr, txref, txref2));
 -- part 024: demp
-CREATE TABLE IF NOT EXISTS demp (dempcod INTEGER PRIMARY KEY, dcepcod INTEGER, dempfan TEXT, dempnome TEXT, dempddd TEXT, demptel INTEGER, dempcgc INTEGER, dempEmailAddress TEXT, dempEmailAuth INTEGER, dempEmailNome TEXT, dempEmailHost TEXT, dempEmailUser TEXT, dempEmailPassword TEXT, dempEmailSecure INTEGER, dempEmailPort INTEGER, dempGrupo INTEGER, dempend TEXT, dempSIC TEXT, demppar86 DATETIME, dempLogoBext TEXT, dempLogoB BLOB, dempinscest TEXT, dempinscmun TEXT, dempGerNome TEXT);
+CREATE TABLE IF NOT EXISTS demp (dempcod INTEGER PRIMARY KEY, dcepcod INTEGER, dempfan TEXT, dempnome TEXT, dempddd TEXT, demptel INTEGER, dempcgc INTEGER, dempEmailAddress TEXT, dempEmailAuth INTEGER, dempEmailNome TEXT, dempEmailHost TEXT, dempEmailUser TEXT, dempEmailPassword TEXT, dempEmailSecure INTEGER, dempEmailPort INTEGER, dempGrupo INTEGER, dempend TEXT, dempSIC TEXT, demppar86 DATETIME, dempLogoBext TEXT, dempLogoB BLOB, dempinscest TEXT, dempinscmun TEXT, dempGerNome TEXT, dempNFserie TEXT, dempmoeda TEXT, dempsimples INTEGER);
 -- part 024: CAP
 CREATE TABLE IF NOT EXISTS CAP (destcod INTEGER, capcod INTEGER, dclicod INTEGER, capttliq NUMERIC, capobsC TEXT, capplaca TEXT, capkm INTEGER, PRIMARY KEY (destcod, capcod));
 -- part 024: lflan
-CREATE TABLE IF NOT EXISTS lflan (dempcod INTEGER, lfES TEXT, lfdoc INTEGER, lfserie TEXT, lfclifor INTEGER, lfECFimp01 INTEGER, lfvrcont NUMERIC, lfespecie TEXT, lfNFeID TEXT, lfdtcon DATETIME, lfECFcupom INTEGER, lfSit INTEGER, lfECFhora DATETIME, lfdtalt DATETIME, lfpar06 INTEGER, lfcgc TEXT, lfCliforTipo TEXT, PRIMARY KEY (dempcod, lfES, lfdoc, lfserie, lfclifor));
+CREATE TABLE IF NOT EXISTS lflan (dempcod INTEGER, lfES TEXT, lfdoc INTEGER, lfserie TEXT, lfclifor INTEGER, lfECFimp01 INTEGER, lfvrcont NUMERIC, lfespecie TEXT, lfNFeID TEXT, lfdtcon DATETIME, lfECFcupom INTEGER, lfSit INTEGER, lfECFhora DATETIME, lfdtalt DATETIME, lfpar06 INTEGER, lfcgc TEXT, lfCliforTipo TEXT, lfECFnrSerie TEXT, lfTRcont09 INTEGER, lfpar80 INTEGER, lfRPL INTEGER, lfVrMerc NUMERIC, lfpar02 NUMERIC, lfECFcrz INTEGER, lfECFcro INTEGER, PRIMARY KEY (dempcod, lfES, lfdoc, lfserie, lfclifor));
 -- part 024: lflanPro
-CREATE TABLE IF NOT EXISTS lflanPro (dempcod INTEGER, lfES TEXT, lfdoc INTEGER, lfserie TEXT, lfclifor INTEGER, lfProSeqItem INTEGER, lfProduto TEXT, lfProQtde NUMERIC, lfProPrLiq NUMERIC, lfProPrtot NUMERIC, lfProNome TEXT, lfProCt TEXT, PRIMARY KEY (dempcod, lfES, lfdoc, lfserie, lfclifor, lfProSeqItem, lfProduto));
+CREATE TABLE IF NOT EXISTS lflanPro (dempcod INTEGER, lfES TEXT, lfdoc INTEGER, lfserie TEXT, lfclifor INTEGER, lfProSeqItem INTEGER, lfProduto TEXT, lfProQtde NUMERIC, lfProPrLiq NUMERIC, lfProPrtot NUMERIC, lfProNome TEXT, lfProCt TEXT, lfProSit INTEGER, PRIMARY KEY (dempcod, lfES, lfdoc, lfserie, lfclifor, lfProSeqItem, lfProduto));
 -- part 024: MICROdoc
 CREATE TABLE IF NOT EXISTS MICROdoc (dempcod INTEGER, docEmodulo TEXT, docEcodigo INTEGER, docEtipo TEXT, docEseq INTEGER, docEusr INTEGER, docEdados TEXT, docEnome TEXT, docEextensao TEXT, docEdata DATETIME, PRIMARY KEY (dempcod, docEmodulo, docEcodigo, docEtipo, docEseq));
 -- part 035: rdoc
@@ -85,13 +85,13 @@ CREATE TABLE IF NOT EXISTS gpLanLC (destcod INTEGER, gpLnrCx INTEGER, gpLCnrlan 
 -- part 029: gpLanLM
 CREATE TABLE IF NOT EXISTS gpLanLM (destcod INTEGER, gpLnrCx INTEGER, gpLMnrlan INTEGER, gpLMecfNr INTEGER, PRIMARY KEY (destcod, gpLnrCx, gpLMnrlan));
 -- part 029: rtit
-CREATE TABLE IF NOT EXISTS rtit (destcod INTEGER, rtitcod INTEGER, rtitser TEXT, rtitnrECF INTEGER, rtitrep INTEGER, rtitcc INTEGER, dclicod INTEGER, rdoctipo TEXT, rtitbco INTEGER, PRIMARY KEY (destcod, rtitcod, rtitser));
+CREATE TABLE IF NOT EXISTS rtit (destcod INTEGER, rtitcod INTEGER, rtitser TEXT, rtitnrECF INTEGER, rtitrep INTEGER, rtitcc INTEGER, dclicod INTEGER, rdoctipo TEXT, rtitbco INTEGER, rtitvrab NUMERIC, rtitdtven DATETIME, PRIMARY KEY (destcod, rtitcod, rtitser));
 -- part 045: gpBico
-CREATE TABLE IF NOT EXISTS gpBico (destcod INTEGER, gpBico INTEGER, gpBcanal TEXT, PRIMARY KEY (destcod, gpBico));
+CREATE TABLE IF NOT EXISTS gpBico (destcod INTEGER, gpBico INTEGER, gpBcanal TEXT, gpBencLt NUMERIC, PRIMARY KEY (destcod, gpBico));
 -- part 045: mpro
-CREATE TABLE IF NOT EXISTS mpro (mprocod TEXT PRIMARY KEY, mproprven NUMERIC, mpronome TEXT, mproprcusM NUMERIC, mumcod TEXT, mtipcod TEXT, mcfcod TEXT);
+CREATE TABLE IF NOT EXISTS mpro (mprocod TEXT PRIMARY KEY, mproprven NUMERIC, mpronome TEXT, mproprcusM NUMERIC, mumcod TEXT, mtipcod TEXT, mcfcod TEXT, mctcod TEXT, mprocp NUMERIC, mprocmc NUMERIC, mprocms NUMERIC, mproativo TEXT, mproNCM TEXT, mfamcod INTEGER, mproEAN TEXT, mproNCMpar12 NUMERIC);
 -- part 033: fnota
-CREATE TABLE IF NOT EXISTS fnota (destcod INTEGER, fncod INTEGER, fnserie TEXT, fnNFeID TEXT, fnNFeCodStatus INTEGER, fnNFeDescStatus TEXT, fnNFeDataHRec DATETIME, fnNFeNrRecibo INTEGER, NfeLote INTEGER, fnRPL INTEGER, PRIMARY KEY (destcod, fncod, fnserie));
+CREATE TABLE IF NOT EXISTS fnota (destcod INTEGER, fncod INTEGER, fnserie TEXT, fnNFeID TEXT, fnNFeCodStatus INTEGER, fnNFeDescStatus TEXT, fnNFeDataHRec DATETIME, fnNFeNrRecibo INTEGER, NfeLote INTEGER, fnRPL INTEGER, fndtemi DATETIME, PRIMARY KEY (destcod, fncod, fnserie));
 -- part 033: NfeLote
 CREATE TABLE IF NOT EXISTS NfeLote (destcod INTEGER, NfeLote INTEGER, NfeLRetornoStatus INTEGER, NfeLRetornoDesc TEXT, NfeLRetornoData DATETIME, NfeLnrRecibo INTEGER, NfeLStatus01 INTEGER, PRIMARY KEY (destcod, NfeLote));
 -- part 027: gpCaixa
@@ -132,3 +132,31 @@ CREATE TABLE IF NOT EXISTS ECF (ECFdestcod INTEGER, ECFSeq INTEGER, ECFNrSerie T
 CREATE TABLE IF NOT EXISTS agenda (agdcod INTEGER PRIMARY KEY, agdRPL INTEGER, agdusr INTEGER, agdnome TEXT, agdend TEXT, agdEndNr TEXT, agdEndCompl TEXT, agdbai TEXT, agdcid TEXT, agduf TEXT, agdcep INTEGER, agdemail TEXT, agdsite TEXT, agdativ TEXT, agduf1 TEXT, agduf2 TEXT, agduf3 TEXT, agduf4 TEXT, agduf5 TEXT, agdtel1 NUMERIC, agdtel2 NUMERIC, agdtel3 NUMERIC, agdtel4 NUMERIC, agdtel5 NUMERIC, agdddd1 TEXT, agdddd2 TEXT, agdddd3 TEXT, agdddd4 TEXT, agdddd5 TEXT, agdcont1 TEXT, agdcont2 TEXT, agdcont3 TEXT, agdcont4 TEXT, agdcont5 TEXT, agdobs TEXT, agdobs2 TEXT, agddtalt DATETIME, dmdcod INTEGER);
 -- part 035: dmd
 CREATE TABLE IF NOT EXISTS dmd (dmdcod INTEGER PRIMARY KEY);
+-- part 035: capedP
+CREATE TABLE IF NOT EXISTS capedP (destcod INTEGER, capcod INTEGER, capSEQitem INTEGER, PRIMARY KEY (destcod, capcod, capSEQitem));
+-- part 035: eBAgenda
+CREATE TABLE IF NOT EXISTS eBAgenda (eBAgcod INTEGER, eBAgdata DATETIME, eBAgsit TEXT, PRIMARY KEY (eBAgcod));
+-- part 035: lflanICM
+CREATE TABLE IF NOT EXISTS lflanICM (dempcod INTEGER, lfES TEXT, lfdoc INTEGER, lfserie TEXT, lfclifor INTEGER, lfIcmAliq NUMERIC, lfIcmTipo INTEGER, lfIcmBase NUMERIC, lfIcmBaseST NUMERIC, lfIcmBaseO NUMERIC, lfIcmBaseI NUMERIC, PRIMARY KEY (dempcod, lfES, lfdoc, lfserie, lfclifor, lfIcmAliq, lfIcmTipo));
+-- part 035: mkar
+CREATE TABLE IF NOT EXISTS mkar (mprocod TEXT, mkarest INTEGER, mkarsis TEXT, mkardoc INTEGER, mkarser TEXT, mkarclifor INTEGER, mkarDep INTEGER, mkarqtde NUMERIC, mkarDepdes INTEGER, mkarestdes INTEGER, dcccod INTEGER, dccdepto INTEGER, mkardtlan DATETIME, mkarES TEXT, mkartipolan TEXT, mkarcmc NUMERIC, mkarcms NUMERIC, mkarprvcc NUMERIC, mkarprcus NUMERIC, mkarlan05 INTEGER, mkarhis2 TEXT, mkarTan INTEGER, mkarRPL INTEGER, mkarusr INTEGER, mkardtalt DATETIME, PRIMARY KEY (mprocod, mkarest, mkarsis, mkardoc, mkarser, mkarclifor, mkarDep));
+-- part 035: mkarPP
+CREATE TABLE IF NOT EXISTS mkarPP (mprocod TEXT, mkarest INTEGER, mkarsis TEXT, mkardoc INTEGER, mkarser TEXT, mkarclifor INTEGER, mkarDep INTEGER, mkarPPdtval DATETIME, mkarPPlote TEXT, mkarPPdoc INTEGER, mkarPPqtdis NUMERIC, PRIMARY KEY (mprocod, mkarest, mkarsis, mkardoc, mkarser, mkarclifor, mkarDep, mkarPPdtval, mkarPPlote, mkarPPdoc));
+-- part 035: lfinvData
+CREATE TABLE IF NOT EXISTS lfinvData (dempcod INTEGER, lfIdata DATETIME, lfIDobs TEXT, lfIDfechado INTEGER, lfIDrpl INTEGER, lfIDdtalt DATETIME, PRIMARY KEY (dempcod, lfIdata));
+-- part 035: lfinv
+CREATE TABLE IF NOT EXISTS lfinv (dempcod INTEGER, lfIdata DATETIME, lfImpro TEXT, lfIano INTEGER, lfImes INTEGER, lfInome TEXT, mtipcod TEXT, mumcod TEXT, lfIcf INTEGER, lfIqtfis NUMERIC, lfIcmedio NUMERIC, lfIvricm NUMERIC, lfIdtalt DATETIME, lfIncm TEXT, lfIct TEXT, lfIprMedioG NUMERIC, lfIpar02 NUMERIC, lfIpar03 NUMERIC, lfIpar04 NUMERIC, lfIpar11 TEXT, PRIMARY KEY (dempcod, lfIdata, lfImpro));
+-- part 035: duf
+CREATE TABLE IF NOT EXISTS duf (dufcod TEXT, duficmST NUMERIC, dufpar04 NUMERIC, PRIMARY KEY (dufcod));
+-- part 035: mtip
+CREATE TABLE IF NOT EXISTS mtip (mtipcod TEXT, mtipEstoque TEXT, mtipcreicm TEXT, PRIMARY KEY (mtipcod));
+-- part 035: mct
+CREATE TABLE IF NOT EXISTS mct (mctcod TEXT, mctticm TEXT, mctcodNF TEXT, PRIMARY KEY (mctcod));
+-- part 035: mest
+CREATE TABLE IF NOT EXISTS mest (destcod INTEGER, mdepcod INTEGER, mprocod TEXT, mestQtEmb NUMERIC, mestqtres NUMERIC, mestqtdis NUMERIC, PRIMARY KEY (destcod, mdepcod, mprocod));
+-- part 035: gpLanB
+CREATE TABLE IF NOT EXISTS gpLanB (destcod INTEGER, gpLnrCx INTEGER, gpBico INTEGER, gpLBmprocod TEXT, gpLBttcbLT NUMERIC, gpLBafe NUMERIC, gpLBencLT NUMERIC, PRIMARY KEY (destcod, gpLnrCx, gpBico));
+-- part 035: gpLanM
+CREATE TABLE IF NOT EXISTS gpLanM (destcod INTEGER, gpLnrCx INTEGER, mprocod TEXT, gpLMqtven NUMERIC, PRIMARY KEY (destcod, gpLnrCx, mprocod));
+-- part 035: mpros
+CREATE TABLE IF NOT EXISTS mpros (mprocod TEXT, mpsCod TEXT, mPSpar1 NUMERIC, PRIMARY KEY (mprocod, mpsCod));

@@ -158,3 +158,5 @@ namespace Artech.Win32 { internal class NamespaceMarker { } }
 namespace GeneXus.Data.Genexus.SpecificImplementation { internal class NamespaceMarker { } }
 namespace GeneXus.WebComponents { internal class NamespaceMarker { } }
 namespace GeneXus.IO { internal class NamespaceMarker { } }
+namespace GeneXus.Webservice.WebView { internal class NamespaceMarker { } }
+namespace GeneXus.Controller { internal class NamespaceMarker { } }

@@ -262,5 +262,52 @@ namespace Tests
 				Assert.Equal(1, s.Windows);
 			}
 		}
+
+		// The day's processing of the start (pprocdia): the first run of the day records the
+		// day's serial under PROCDIA and the run time of GPCONFIGURA; a second run the same day
+		// finds the serial and leaves the day's work undone (the marker stays as it is).
+		[Fact]
+		public void DaysProcessingRunsOnceADay()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destSIC, destBibDres, destImpPorta) VALUES (@p0, 'X', 10, '')", (short)1);
+				short flag09 = 0;
+				new pprocdia(context, -1, Model()).execute(ref flag09);
+				long serial = Convert.ToInt64(Scalar(context, "SELECT dserserial FROM dser WHERE dserEst = 0 AND dserpar = 'PROCDIA'"));
+				Assert.Equal((long)(DateTime.Today - new DateTime(2000, 1, 1)).TotalDays, serial);
+				Assert.Equal(1L, Scalar(context, "SELECT COUNT(*) FROM gobj WHERE gobjCod = 'GPCONFIGURA'"));
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclitipocre, dclisaldodv, dcliRPL) VALUES (@p0, 'CLIENTE', 2, 10, 1)", 5);
+				new pprocdia(context, -1, Model()).execute(ref flag09);
+				Assert.Equal(1L, Scalar(context, "SELECT COUNT(*) FROM dser WHERE dserpar = 'PROCDIA'"));
+				Assert.Equal(2L, Scalar(context, "SELECT dclitipocre FROM dcli WHERE dclicod = 5"));
+			}
+		}
+
+		// Blocking by debt (pprocdia S141/S111/S126): with an overdue limit of 10 days, a client
+		// whose open title is 40 days overdue and who owes a balance gets credit type 2 (blocked);
+		// a blocked client whose titles are all paid is cleared to 0. Clients 1 and 2 are never
+		// blocked.
+		[Fact]
+		public void OverdueClientsAreBlockedAndPaidOnesCleared()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destSIC, destBibDres, destImpPorta) VALUES (@p0, 'X', 10, '')", (short)1);
+				DateTime due = DateTime.Today.AddDays(-40);
+				foreach (int cli in new[] { 2, 5, 6 })
+					Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclitipocre, dclisaldodv, dcliRPL) VALUES (@p0, @p1, @p2, 100, 1)", cli, "CLIENTE " + cli, cli == 6 ? 2 : 0);
+				foreach (int cli in new[] { 2, 5 })
+					Screen.Sql("INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rtitvrab, rtitdtven) VALUES (1, @p0, 'A', @p1, 50, @p2)", cli, cli, due);
+				short flag09 = 0;
+				new pprocdia(context, -1, Model()).execute(ref flag09);
+				Assert.Equal(0L, Scalar(context, "SELECT dclitipocre FROM dcli WHERE dclicod = 2"));
+				Assert.Equal(2L, Scalar(context, "SELECT dclitipocre FROM dcli WHERE dclicod = 5"));
+				Assert.Equal(0L, Scalar(context, "SELECT dcliRPL FROM dcli WHERE dclicod = 5"));
+				Assert.Equal(0L, Scalar(context, "SELECT dclitipocre FROM dcli WHERE dclicod = 6"));
+			}
+		}
 	}
 }

@@ -72,6 +72,17 @@ namespace GeneXus.Utils
 			return d == DateTime.MinValue ? d : d.AddMonths(months);
 		}
 
+		public static DateTime AddYr(DateTime d, int years)
+		{
+			return d == DateTime.MinValue ? d : d.AddYears(years);
+		}
+
+		// Last day of the month of d.
+		public static DateTime DateEndOfMonth(DateTime d)
+		{
+			return d == DateTime.MinValue ? d : new DateTime(d.Year, d.Month, DateTime.DaysInMonth(d.Year, d.Month));
+		}
+
 		// Days from b to a.
 		public static int DDiff(DateTime a, DateTime b)
 		{
