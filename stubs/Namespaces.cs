@@ -165,3 +165,5 @@ namespace Genexus.Events { internal class NamespaceMarker { } }
 namespace Genexus.Events.Client { internal class NamespaceMarker { } }
 namespace GeneXus.Sessions { internal class NamespaceMarker { } }
 namespace GeneXus.Data.Categories { internal class NamespaceMarker { } }
+namespace GeneXus.Webservice.WebView { internal class NamespaceMarker { } }
+namespace GeneXus.Controller { internal class NamespaceMarker { } }

@@ -72,6 +72,11 @@ namespace GeneXus.Utils
 			return d == DateTime.MinValue ? d : d.AddMonths(months);
 		}
 
+		public static DateTime AddYr(DateTime d, int years)
+		{
+			return d == DateTime.MinValue ? d : d.AddYears(years);
+		}
+
 		// The last day of d's month (the empty date stays empty).
 		public static DateTime DateEndOfMonth(DateTime d)
 		{
