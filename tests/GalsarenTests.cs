@@ -181,5 +181,40 @@ namespace Tests
 				Assert.Equal("0|0", Row("SELECT MAX(rdocXvrlan), MIN(rdocXvrlan) FROM rdoc"));
 			}
 		}
+			// The statement of an account (rccext, "G": every reconciliation status): the opening
+		// balance is the account's own plus the day balances before the start date, each entry of
+		// the period follows with its running balance (a "C" entry lowers it, any other raises it).
+		[Fact]
+		public void StatementShowsOpeningBalanceAndEntries()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Sql("UPDATE cc SET ccsaldo = 1000, ccdv = '7' WHERE dbcocod = 237 AND cccon = 12345");
+				Sql("INSERT INTO ccsal (dbcocod, cccon, ccsdata, ccssaldo) VALUES (237, 12345, '2024-02-28 00:00:00', 200), (237, 12345, '2024-03-05 00:00:00', 70)");
+				Entry("DP", 10, "D", 150m, "DEPOSITO LOJA", new DateTime(2024, 3, 2));
+				Entry("CH", 11, "C", 80m, "CHEQUE FORNECEDOR", new DateTime(2024, 3, 5));
+				Entry("DB", 12, "C", 999m, "FORA DO PERIODO", new DateTime(2024, 4, 1));
+				short bco = 237;
+				int con = 12345;
+				DateTime dtlanI = new DateTime(2024, 3, 1), dtlanF = new DateTime(2024, 3, 31);
+				string tipoDoc = "", csdant = "S", lanRNA = "G";
+				new rccext(context, -1, new com.genexus.ModelContext(typeof(rccext))).execute(ref bco, ref con, ref dtlanI, ref dtlanF, ref tipoDoc, ref csdant, ref lanRNA);
+				string[] lines = File.ReadAllLines(Path.Combine(s.Root, "reports", "rccext.txt"));
+				// 1000 of the account + 200 of 28/02 (the day balance of 05/03 is inside the period).
+				Assert.Contains(lines, l => l.EndsWith("[Arial 8 bold] \"1,200.00\""));
+				Assert.Contains("text 116,171,602,186 [Arial 8] \"DEPOSITO LOJA\"", lines);
+				Assert.Contains("text 1039,171,1123,186 [Arial 8] \"1,350.00\"", lines);
+				Assert.Contains("text 1039,190,1123,205 [Arial 8] \"1,270.00\"", lines);
+				Assert.DoesNotContain(lines, l => l.Contains("FORA DO PERIODO"));
+				Assert.Contains("text 977,212,1124,230 [Arial 10 bold] \"1,270.00\"", lines);
+			}
+		}
+
+		private static void Entry(string tipo, int doc, string dc, decimal vr, string his, DateTime dtlan)
+		{
+			Sql("INSERT INTO cclan (dbcocod, cccon, ccltipoDoc, ccldoc, cclser, cclseq, ccparcod, ccldtlan, ccldc, cclhis, cclrecon2, ccldtrecon, cclvrlan, ccldtalt, cclusr, cclcontab09, ccLcontaD, ccLcontaC, ccLhis2, ccLdtemi, ccLdforcod, cclRPL, cclrecon, ccLGClote, ccLcaixa, ccLcatrans, ccLestorno01, ccLvroriginal) VALUES (237, 12345, @p0, @p1, '', 0, 1, @p2, @p3, @p4, 0, '1753-01-01 00:00:00', @p5, @p2, 5, 0, '', '', '', @p2, 0, 0, '', 0, 0, 0, 0, 0)", tipo, doc, dtlan.ToString("yyyy-MM-dd HH:mm:ss"), dc, his, (double)vr);
+		}
 	}
 }

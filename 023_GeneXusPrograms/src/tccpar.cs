@@ -11,6 +11,7 @@ using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    public class tccpar : GXTransaction

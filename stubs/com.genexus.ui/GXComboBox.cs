@@ -19,6 +19,12 @@ namespace com.genexus.ui
 			Control.SelectionChangeCommitted += (s, e) => value = Control.SelectedIndex < 0 ? null : values[Control.SelectedIndex];
 		}
 
+		// The window the list belongs to and the number of items the open list shows.
+		public GXComboBox(GXPanel panel, GXWorkpanel owner, int visibleItems) : this(panel)
+		{
+			Control.MaxDropDownItems = System.Math.Max(1, visibleItems);
+		}
+
 		public override Control GetControl() { return Control; }
 
 		public void addItem(object value, string text, int unused)
