@@ -107,7 +107,7 @@ CREATE TABLE IF NOT EXISTS gpCaixa (destcod INTEGER, gpLnrCx INTEGER, gpLfech TE
 -- part 027: gpLanLT
 CREATE TABLE IF NOT EXISTS gpLanLT (destcod INTEGER, gpLnrCx INTEGER, gpLTseq INTEGER, gpLTcd TEXT, gpLTvr NUMERIC, gpLThis TEXT, gpLTmprocod TEXT, gpLTdclicod INTEGER, gpLTbonus INTEGER, gpLTpar2 INTEGER, PRIMARY KEY (destcod, gpLnrCx, gpLTseq));
 -- part 023: cc
-CREATE TABLE IF NOT EXISTS cc (dbcocod INTEGER, cccon INTEGER, ccnome TEXT, PRIMARY KEY (dbcocod, cccon));
+CREATE TABLE IF NOT EXISTS cc (dbcocod INTEGER, cccon INTEGER, ccnome TEXT, ccdv TEXT, ccsaldo NUMERIC, ccAtiva TEXT, PRIMARY KEY (dbcocod, cccon));
 -- part 023: CGcopia
 CREATE TABLE IF NOT EXISTS CGcopia (dbcocod INTEGER, cccon INTEGER, cgcheque INTEGER, cgcontaC TEXT, cgvrlan NUMERIC, cghis TEXT, cgdtlan DATETIME, cgdtcx DATETIME, cgcx INTEGER, cgcontaD TEXT, cgbenef TEXT, cgsta TEXT, PRIMARY KEY (dbcocod, cccon, cgcheque));
 -- part 023: CGcopiaH
@@ -199,3 +199,5 @@ CREATE TABLE IF NOT EXISTS gpLanB (destcod INTEGER, gpLnrCx INTEGER, gpBico INTE
 CREATE TABLE IF NOT EXISTS gpLanM (destcod INTEGER, gpLnrCx INTEGER, mprocod TEXT, gpLMqtven NUMERIC, PRIMARY KEY (destcod, gpLnrCx, mprocod));
 -- part 035: mpros
 CREATE TABLE IF NOT EXISTS mpros (mprocod TEXT, mpsCod TEXT, mPSpar1 NUMERIC, PRIMARY KEY (mprocod, mpsCod));
+-- part 023: ccpar
+CREATE TABLE IF NOT EXISTS ccpar (ccparcod INTEGER PRIMARY KEY, ccparusr INTEGER, ccpardesc TEXT, ccparDeb TEXT, ccparCre TEXT, ccparhis TEXT, ccpardtalt DATETIME);
