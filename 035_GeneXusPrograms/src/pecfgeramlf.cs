@@ -99,7 +99,6 @@ namespace GeneXus.Programs {
 			this.AV40nrECF = aP5_nrECF;
 			this.AV44loteContabil = aP6_loteContabil;
 			this.AV90tipolan015 = aP7_tipolan015;
-			this.AV60impMod = aP8_impMod;
 			initialize();
 			executePrivate();
 			aP0_destcod=this.AV9destcod;
@@ -110,7 +109,6 @@ namespace GeneXus.Programs {
 			aP5_nrECF=this.AV40nrECF;
 			aP6_loteContabil=this.AV44loteContabil;
 			aP7_tipolan015=this.AV90tipolan015;
-			aP8_impMod=this.AV60impMod;
 			return AV60impMod ;
 		}
 

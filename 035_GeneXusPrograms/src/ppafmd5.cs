@@ -5,6 +5,7 @@ using System.Data.SqlTypes;
 using GeneXus.Reports;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using com.genexus;
