@@ -128,5 +128,18 @@ namespace Tests
 				Assert.False(FiscalMenuShown(s, "FENVITOR"));
 			}
 		}
+
+		// The corrections window (F12, "Sped PIS/Cofins" corrections) is refused past its fixed
+		// cut-off date (10/04/2015, against the server date): it says so and closes before its
+		// period is filled in.
+		[Fact]
+		public void CorrectionsWindowStopsAtItsCutOffDate()
+		{
+			using (Screen s = Open())
+			{
+				s.Run(() => new wmspedfiscalcorrige(new GxContext(), -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute());
+				Assert.Equal(new[] { "Utilitário Não Autorizado o USO !!!" }, s.Messages);
+			}
+		}
 	}
 }
