@@ -158,4 +158,3 @@ namespace Artech.Win32 { internal class NamespaceMarker { } }
 namespace GeneXus.Data.Genexus.SpecificImplementation { internal class NamespaceMarker { } }
 namespace GeneXus.WebComponents { internal class NamespaceMarker { } }
 namespace GeneXus.IO { internal class NamespaceMarker { } }
-namespace GeneXus.Data.Categories { internal class NamespaceMarker { } }
