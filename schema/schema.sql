@@ -41,13 +41,13 @@ CREATE TABLE IF NOT EXISTS gobj (gobjCod TEXT PRIMARY KEY, gobjmodo INTEGER, gob
 -- part 024: tabtmp
 CREATE TABLE IF NOT EXISTS tabtmp (txflag INTEGER, txgr TEXT, txref TEXT, txref2 INTEGER, txnome TEXT, txqtde1 NUMERIC, txqtde2 NUMERIC, txpar1 TEXT, txpar2 TEXT, txpar3 TEXT, txpar4 TEXT, txpar5 TEXT, txECFnrSerie TEXT, txNomeProduto TEXT, txrefA TEXT, txflag01 INTEGER, txDataHora DATETIME, txVr1 NUMERIC, txVr2 NUMERIC, txVr3 NUMERIC, txVr4 NUMERIC, txVr5 NUMERIC, txVr6 INTEGER, PRIMARY KEY (txflag, txgr, txref, txref2));
 -- part 024: demp
-CREATE TABLE IF NOT EXISTS demp (dempcod INTEGER PRIMARY KEY, dcepcod INTEGER, dempfan TEXT, dempnome TEXT, dempddd TEXT, demptel INTEGER, dempcgc INTEGER, dempEmailAddress TEXT, dempEmailAuth INTEGER, dempEmailNome TEXT, dempEmailHost TEXT, dempEmailUser TEXT, dempEmailPassword TEXT, dempEmailSecure INTEGER, dempEmailPort INTEGER, dempGrupo INTEGER, dempend TEXT, dempSIC TEXT, demppar86 DATETIME, dempLogoBext TEXT, dempLogoB BLOB, dempinscest TEXT, dempinscmun TEXT, dempGerNome TEXT, dempNFserie TEXT, dempmoeda TEXT, dempsimples INTEGER);
+CREATE TABLE IF NOT EXISTS demp (dempcod INTEGER PRIMARY KEY, dcepcod INTEGER, dempfan TEXT, dempnome TEXT, dempddd TEXT, demptel INTEGER, dempcgc INTEGER, dempEmailAddress TEXT, dempEmailAuth INTEGER, dempEmailNome TEXT, dempEmailHost TEXT, dempEmailUser TEXT, dempEmailPassword TEXT, dempEmailSecure INTEGER, dempEmailPort INTEGER, dempGrupo INTEGER, dempend TEXT, dempSIC TEXT, demppar86 DATETIME, dempLogoBext TEXT, dempLogoB BLOB, dempinscest TEXT, dempinscmun TEXT, dempGerNome TEXT, dempNFserie TEXT, dempmoeda TEXT, dempsimples INTEGER, dempTabPIS TEXT, dempTabPISaliq NUMERIC, dempTabCOFINSaliq NUMERIC);
 -- part 024: CAP
 CREATE TABLE IF NOT EXISTS CAP (destcod INTEGER, capcod INTEGER, dclicod INTEGER, capttliq NUMERIC, capobsC TEXT, capplaca TEXT, capkm INTEGER, PRIMARY KEY (destcod, capcod));
 -- part 024: lflan
-CREATE TABLE IF NOT EXISTS lflan (dempcod INTEGER, lfES TEXT, lfdoc INTEGER, lfserie TEXT, lfclifor INTEGER, lfECFimp01 INTEGER, lfvrcont NUMERIC, lfespecie TEXT, lfNFeID TEXT, lfdtcon DATETIME, lfECFcupom INTEGER, lfSit INTEGER, lfECFhora DATETIME, lfdtalt DATETIME, lfpar06 INTEGER, lfcgc TEXT, lfCliforTipo TEXT, lfECFnrSerie TEXT, lfTRcont09 INTEGER, lfpar80 INTEGER, lfRPL INTEGER, lfVrMerc NUMERIC, lfpar02 NUMERIC, lfECFcrz INTEGER, lfECFcro INTEGER, PRIMARY KEY (dempcod, lfES, lfdoc, lfserie, lfclifor));
+CREATE TABLE IF NOT EXISTS lflan (dempcod INTEGER, lfES TEXT, lfdoc INTEGER, lfserie TEXT, lfclifor INTEGER, lfECFimp01 INTEGER, lfvrcont NUMERIC, lfespecie TEXT, lfNFeID TEXT, lfdtcon DATETIME, lfECFcupom INTEGER, lfSit INTEGER, lfECFhora DATETIME, lfdtalt DATETIME, lfpar06 INTEGER, lfcgc TEXT, lfCliforTipo TEXT, lfECFnrSerie TEXT, lfTRcont09 INTEGER, lfpar80 INTEGER, lfRPL INTEGER, lfVrMerc NUMERIC, lfpar02 NUMERIC, lfECFcrz INTEGER, lfECFcro INTEGER, lfPIS NUMERIC, lfCOFINS NUMERIC, lfPisST NUMERIC, lfCOFINSST NUMERIC, PRIMARY KEY (dempcod, lfES, lfdoc, lfserie, lfclifor));
 -- part 024: lflanPro
-CREATE TABLE IF NOT EXISTS lflanPro (dempcod INTEGER, lfES TEXT, lfdoc INTEGER, lfserie TEXT, lfclifor INTEGER, lfProSeqItem INTEGER, lfProduto TEXT, lfProQtde NUMERIC, lfProPrLiq NUMERIC, lfProPrtot NUMERIC, lfProNome TEXT, lfProCt TEXT, mtipcod TEXT, lfProSit INTEGER, PRIMARY KEY (dempcod, lfES, lfdoc, lfserie, lfclifor, lfProSeqItem, lfProduto));
+CREATE TABLE IF NOT EXISTS lflanPro (dempcod INTEGER, lfES TEXT, lfdoc INTEGER, lfserie TEXT, lfclifor INTEGER, lfProSeqItem INTEGER, lfProduto TEXT, lfProQtde NUMERIC, lfProPrLiq NUMERIC, lfProPrtot NUMERIC, lfProNome TEXT, lfProCt TEXT, mtipcod TEXT, lfProSit INTEGER, lfProNat INTEGER, lfProNCM TEXT, lfProPISvr NUMERIC, lfProTabPISaliq NUMERIC, lfProTabPIS TEXT, lfProCOFINSvr NUMERIC, lfProTabCOFINSaliq NUMERIC, lfProTabCOFINS TEXT, lfpromNatRcod TEXT, PRIMARY KEY (dempcod, lfES, lfdoc, lfserie, lfclifor, lfProSeqItem, lfProduto));
 -- part 024: MICROdoc
 CREATE TABLE IF NOT EXISTS MICROdoc (dempcod INTEGER, docEmodulo TEXT, docEcodigo INTEGER, docEtipo TEXT, docEseq INTEGER, docEusr INTEGER, docEdados TEXT, docEnome TEXT, docEextensao TEXT, docEdata DATETIME, PRIMARY KEY (dempcod, docEmodulo, docEcodigo, docEtipo, docEseq));
 -- part 035: rdoc
@@ -89,7 +89,7 @@ CREATE TABLE IF NOT EXISTS rtit (destcod INTEGER, rtitcod INTEGER, rtitser TEXT,
 -- part 045: gpBico
 CREATE TABLE IF NOT EXISTS gpBico (destcod INTEGER, gpBico INTEGER, gpBcanal TEXT, gpBprven NUMERIC, gpBencLt NUMERIC, PRIMARY KEY (destcod, gpBico));
 -- part 045: mpro
-CREATE TABLE IF NOT EXISTS mpro (mprocod TEXT PRIMARY KEY, mproprven NUMERIC, mpronome TEXT, mproprcusM NUMERIC, mumcod TEXT, mtipcod TEXT, mcfcod TEXT, mNatRcod TEXT, mcolecao INTEGER, mfamcod INTEGER, mctcod TEXT, mprocp NUMERIC, mprocmc NUMERIC, mprocms NUMERIC, mproativo TEXT, mproNCM TEXT, mproEAN TEXT, mproNCMpar12 NUMERIC);
+CREATE TABLE IF NOT EXISTS mpro (mprocod TEXT PRIMARY KEY, mproprven NUMERIC, mpronome TEXT, mproprcusM NUMERIC, mumcod TEXT, mtipcod TEXT, mcfcod TEXT, mNatRcod TEXT, mcolecao INTEGER, mfamcod INTEGER, mctcod TEXT, mprocp NUMERIC, mprocmc NUMERIC, mprocms NUMERIC, mproativo TEXT, mproNCM TEXT, mproEAN TEXT, mproNCMpar12 NUMERIC, mproprcom NUMERIC);
 -- part 033: fnota
 CREATE TABLE IF NOT EXISTS fnota (destcod INTEGER, fncod INTEGER, fnserie TEXT, fnNFeID TEXT, fnNFeCodStatus INTEGER, fnNFeDescStatus TEXT, fnNFeDataHRec DATETIME, fnNFeNrRecibo INTEGER, NfeLote INTEGER, fnRPL INTEGER, fndtemi DATETIME, PRIMARY KEY (destcod, fncod, fnserie));
 -- part 033: NfeLote
@@ -175,7 +175,7 @@ CREATE TABLE IF NOT EXISTS mkarPP (mprocod TEXT, mkarest INTEGER, mkarsis TEXT, 
 -- part 035: lfinvData
 CREATE TABLE IF NOT EXISTS lfinvData (dempcod INTEGER, lfIdata DATETIME, lfIDobs TEXT, lfIDfechado INTEGER, lfIDrpl INTEGER, lfIDdtalt DATETIME, PRIMARY KEY (dempcod, lfIdata));
 -- part 035: mct
-CREATE TABLE IF NOT EXISTS mct (mctcod TEXT, mctticm TEXT, mctcodNF TEXT, PRIMARY KEY (mctcod));
+CREATE TABLE IF NOT EXISTS mct (mctcod TEXT, mctticm TEXT, mctcodNF TEXT, mctTabPIS TEXT, PRIMARY KEY (mctcod));
 -- part 035: mest
 CREATE TABLE IF NOT EXISTS mest (destcod INTEGER, mdepcod INTEGER, mprocod TEXT, mestQtEmb NUMERIC, mestqtres NUMERIC, mestqtdis NUMERIC, PRIMARY KEY (destcod, mdepcod, mprocod));
 -- part 035: gpLanB
@@ -186,3 +186,7 @@ CREATE TABLE IF NOT EXISTS gpLanM (destcod INTEGER, gpLnrCx INTEGER, mprocod TEX
 CREATE TABLE IF NOT EXISTS mpros (mprocod TEXT, mpsCod TEXT, mPSpar1 NUMERIC, PRIMARY KEY (mprocod, mpsCod));
 -- part 023: ccpar
 CREATE TABLE IF NOT EXISTS ccpar (ccparcod INTEGER PRIMARY KEY, ccparusr INTEGER, ccpardesc TEXT, ccparDeb TEXT, ccparCre TEXT, ccparhis TEXT, ccpardtalt DATETIME);
+-- part 044: mncm
+CREATE TABLE IF NOT EXISTS mncm (mproNCM TEXT PRIMARY KEY, mproNCTelmerelPISe TEXT, mproNCTelmerelPIS TEXT);
+-- part 044: fnat
+CREATE TABLE IF NOT EXISTS fnat (focod INTEGER PRIMARY KEY, fonome TEXT, foPar4 NUMERIC);
