@@ -6,5 +6,7 @@ namespace GeneXus.Utils
 		public const int SHORT = 1;
 		public const int LONG = 3;
 		public const int STRING = 8;
+		public const int DATE = 9;
+		public const int INT = 2;
 	}
 }
