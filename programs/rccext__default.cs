@@ -8,7 +8,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// Cursor definitions of rccext (the statement of a bank account): the establishment's name
-   /// (dest), the bank's name (dbco), the account (cc) with its opening balance, the day balances
+   /// (dest), the bank's name (dbco), the account (cccon) with its opening balance, the day balances
    /// (ccsal) before the start date, the check for entries not reconciled before the start date
    /// (bank-check mode) and the entries (cclan) of the period in the range of reconciliation
    /// statuses, of one document type when one is given.
@@ -164,7 +164,7 @@ namespace GeneXus.Programs {
             def= new CursorDef[] {
                 new CursorDef("P00V22", "SELECT TOP 1 [destcod], [destfan] FROM [dest] WITH (NOLOCK) WHERE [destcod] = @AV40destcod ORDER BY [destcod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00V22,1,GxCacheFrequency.OFF ,false,true )
                ,new CursorDef("P00V23", "SELECT TOP 1 [dbcocod], [dbconome] FROM [dbco] WITH (NOLOCK) WHERE [dbcocod] = @AV8bco ORDER BY [dbcocod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00V23,1,GxCacheFrequency.OFF ,false,true )
-               ,new CursorDef("P00V24", "SELECT TOP 1 [cccon], [dbcocod], [ccnome], [ccdv], [ccsaldo] FROM [cc] WITH (NOLOCK) WHERE [dbcocod] = @AV8bco and [cccon] = @AV9con ORDER BY [dbcocod], [cccon] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00V24,1,GxCacheFrequency.OFF ,false,true )
+               ,new CursorDef("P00V24", "SELECT TOP 1 [cccon], [dbcocod], [ccnome], [ccdv], [ccsaldo] FROM [cccon] WITH (NOLOCK) WHERE [dbcocod] = @AV8bco and [cccon] = @AV9con ORDER BY [dbcocod], [cccon] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00V24,1,GxCacheFrequency.OFF ,false,true )
                ,new CursorDef("P00V25", "SELECT [ccsdata], [cccon], [dbcocod], [ccssaldo] FROM [ccsal] WITH (NOLOCK) WHERE ([dbcocod] = @AV8bco and [cccon] = @AV9con) AND ([ccsdata] < @AV10dtlanI) ORDER BY [dbcocod], [cccon], [ccsdata] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00V25,100,GxCacheFrequency.OFF ,false,false )
                ,new CursorDef("P00V26", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00V26,100,GxCacheFrequency.OFF ,false,false )
                ,new CursorDef("P00V27", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00V27,100,GxCacheFrequency.OFF ,false,false )

@@ -8,7 +8,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// Cursor definitions of rmchcopia (the report of cheques issued): the establishment's name
-   /// (dest), the bank (dbco) and account (cc) names, the cheques of one account (CGcopia) from a
+   /// (dest), the bank (dbco) and account (cccon) names, the cheques of one account (CGcopia) from a
    /// cheque number and date on, and each cheque's bill lines (CGcopiaH), as wmchcopia reads them.
    /// </summary>
    public class rmchcopia__default : DataStoreHelperBase, IDataStoreHelper
@@ -147,7 +147,7 @@ namespace GeneXus.Programs {
             def= new CursorDef[] {
                 new CursorDef("P00X72", "SELECT [destcod], [destfan] FROM [dest] WITH (NOLOCK) ORDER BY [destcod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00X72,1,GxCacheFrequency.OFF ,false,true )
                ,new CursorDef("P00X73", "SELECT [dbcocod], [dbconome] FROM [dbco] WITH (NOLOCK) WHERE [dbcocod] = @AV8bco ORDER BY [dbcocod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00X73,1,GxCacheFrequency.OFF ,false,true )
-               ,new CursorDef("P00X74", "SELECT [cccon], [dbcocod], [ccnome] FROM [cc] WITH (NOLOCK) WHERE [dbcocod] = @AV8bco and [cccon] = @AV9con ORDER BY [dbcocod], [cccon] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00X74,1,GxCacheFrequency.OFF ,false,true )
+               ,new CursorDef("P00X74", "SELECT [cccon], [dbcocod], [ccnome] FROM [cccon] WITH (NOLOCK) WHERE [dbcocod] = @AV8bco and [cccon] = @AV9con ORDER BY [dbcocod], [cccon] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00X74,1,GxCacheFrequency.OFF ,false,true )
                ,new CursorDef("P00X75", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00X75,100,GxCacheFrequency.OFF ,false,false )
                ,new CursorDef("P00X76", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00X76,100,GxCacheFrequency.OFF ,false,false )
             };

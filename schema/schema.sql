@@ -99,7 +99,7 @@ CREATE TABLE IF NOT EXISTS gpCaixa (destcod INTEGER, gpLnrCx INTEGER, gpLfech TE
 -- part 027: gpLanLT
 CREATE TABLE IF NOT EXISTS gpLanLT (destcod INTEGER, gpLnrCx INTEGER, gpLTseq INTEGER, gpLTcd TEXT, gpLTvr NUMERIC, gpLThis TEXT, gpLTmprocod TEXT, gpLTdclicod INTEGER, gpLTbonus INTEGER, gpLTpar2 INTEGER, PRIMARY KEY (destcod, gpLnrCx, gpLTseq));
 -- part 023: cc
-CREATE TABLE IF NOT EXISTS cc (dbcocod INTEGER, cccon INTEGER, ccnome TEXT, ccdv TEXT, ccsaldo NUMERIC, ccAtiva TEXT, PRIMARY KEY (dbcocod, cccon));
+CREATE TABLE IF NOT EXISTS cc (dbcocod INTEGER, cccon INTEGER, ccnome TEXT, PRIMARY KEY (dbcocod, cccon));
 -- part 023: CGcopia
 CREATE TABLE IF NOT EXISTS CGcopia (dbcocod INTEGER, cccon INTEGER, cgcheque INTEGER, cgcontaC TEXT, cgvrlan NUMERIC, cghis TEXT, cgdtlan DATETIME, cgdtcx DATETIME, cgcx INTEGER, cgcontaD TEXT, cgbenef TEXT, cgsta TEXT, PRIMARY KEY (dbcocod, cccon, cgcheque));
 -- part 023: CGcopiaH
@@ -134,3 +134,5 @@ CREATE TABLE IF NOT EXISTS agenda (agdcod INTEGER PRIMARY KEY, agdRPL INTEGER, a
 CREATE TABLE IF NOT EXISTS dmd (dmdcod INTEGER PRIMARY KEY);
 -- part 023: ccpar
 CREATE TABLE IF NOT EXISTS ccpar (ccparcod INTEGER PRIMARY KEY, ccparusr INTEGER, ccpardesc TEXT, ccparDeb TEXT, ccparCre TEXT, ccparhis TEXT, ccpardtalt DATETIME);
+-- part 023: cccon
+CREATE TABLE IF NOT EXISTS cccon (dbcocod INTEGER, cccon INTEGER, ccnome TEXT, ccdv TEXT, ccsaldo NUMERIC, ccAtiva TEXT, ccnrext INTEGER, ccusr INTEGER, ccuf TEXT, ccdtext DATETIME, PRIMARY KEY (dbcocod, cccon));

@@ -8,6 +8,9 @@ using System.IO;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
+using GeneXus.Windows;
+using com.genexus.ui;
+using com.genexus.uifactory;
 using Mono.Data.Sqlite;
 using Xunit;
 
@@ -76,7 +79,7 @@ namespace Tests
 		{
 			Sql("INSERT INTO dest (destcod, destfan) VALUES (1, 'POSTO CENTRAL')");
 			Sql("INSERT INTO dbco (dbcocod, dbconome) VALUES (237, 'BRADESCO')");
-			Sql("INSERT INTO cc (dbcocod, cccon, ccnome) VALUES (237, 12345, 'CONTA MOVIMENTO')");
+			Sql("INSERT INTO cccon (dbcocod, cccon, ccnome) VALUES (237, 12345, 'CONTA MOVIMENTO')");
 		}
 
 		[Fact]
@@ -191,7 +194,7 @@ namespace Tests
 			{
 				GxContext context = Open(s);
 				Account();
-				Sql("UPDATE cc SET ccsaldo = 1000, ccdv = '7' WHERE dbcocod = 237 AND cccon = 12345");
+				Sql("UPDATE cccon SET ccsaldo = 1000, ccdv = '7' WHERE dbcocod = 237 AND cccon = 12345");
 				Sql("INSERT INTO ccsal (dbcocod, cccon, ccsdata, ccssaldo) VALUES (237, 12345, '2024-02-28 00:00:00', 200), (237, 12345, '2024-03-05 00:00:00', 70)");
 				Entry("DP", 10, "D", 150m, "DEPOSITO LOJA", new DateTime(2024, 3, 2));
 				Entry("CH", 11, "C", 80m, "CHEQUE FORNECEDOR", new DateTime(2024, 3, 5));
@@ -210,6 +213,50 @@ namespace Tests
 				Assert.DoesNotContain(lines, l => l.Contains("FORA DO PERIODO"));
 				Assert.Contains("text 977,212,1124,230 [Arial 10 bold] \"1,270.00\"", lines);
 			}
+		}
+
+		// An entry typed on the account entries screen (tcclan, opened for bank 237 and account
+		// 12345 as the statement window opens it): a deposit is a debit ("D") of the logged-in
+		// user, written into cclan and added to the day's balance through 032's picclan.
+		[Fact]
+		public void EntryIsSavedAndAddedToTheDaysBalance()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Sql("INSERT INTO ccpar (ccparcod, ccpardesc) VALUES (1, 'MOVIMENTO')");
+				// The parameter P-GCSTART 2: saves allowed, no follow-up window after each one.
+				Sql("INSERT INTO gobj (gobjCod, gobjmodo) VALUES ('P-GCSTART', 2)");
+				short modo = 1, usr = 5, bco = 237;
+				int con = 12345;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new tcclan(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref bco, ref con), p =>
+				{
+					Type(p, "cmbccltipoDoc", "DP");
+					Type(p, "edtccldoc", 55);
+					Type(p, "edtcclseq", 1);
+					Type(p, "edtcclhis", "DEPOSITO LOJA");
+					Screen.Get<GUIObjectDecimal2>(p, "edtcclvrlan").setValue(150m);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtcclvrlan"));
+					Screen.Get<GUIObjectDatetime>(p, "edtccldtlan").setValue(new DateTime(2024, 3, 2));
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtccldtlan"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal("D|DEPOSITO LOJA|150|5|MOVIMENTO", Row("SELECT ccldc, cclhis, cclvrlan, cclusr, ccpardesc FROM cclan JOIN ccpar ON ccpar.ccparcod = cclan.ccparcod WHERE dbcocod = 237 AND cccon = 12345 AND ccltipoDoc = 'DP' AND ccldoc = 55"));
+				Assert.Equal("150", Row("SELECT ccssaldo FROM ccsal WHERE dbcocod = 237 AND cccon = 12345 AND ccsdata = '2024-03-02 00:00:00'"));
+			}
+		}
+
+		private static void Type(GXWorkpanel p, string field, object value)
+		{
+			GUIObject edit = Screen.Get<GUIObject>(p, field);
+			if (value is int) ((GUIObjectInt)edit).setValue((int)value);
+			else ((GUIObjectString)edit).setValue((string)value);
+			p.DispatchLostFocus(edit);
 		}
 
 		private static void Entry(string tipo, int doc, string dc, decimal vr, string his, DateTime dtlan)
