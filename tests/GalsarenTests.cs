@@ -251,6 +251,63 @@ namespace Tests
 			}
 		}
 
+		// The parameters screen (tccpar, menu "Parâmetros") saves a parameter of the entries with
+		// the logged-in user and the server's time.
+		[Fact]
+		public void ParameterIsSavedWithItsUser()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new tccpar(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(), p =>
+				{
+					Type(p, "edtccparcod", 3);
+					Type(p, "edtccpardesc", "TARIFAS");
+					Type(p, "edtccparhis", "TARIFA BANCARIA");
+					Type(p, "edtccparDeb", "3.1.09");
+					Type(p, "edtccparCre", "1.1.02");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal("TARIFAS|TARIFA BANCARIA|3.1.09|1.1.02|5|" + DateTime.Now.Year, Row("SELECT ccpardesc, ccparhis, ccparDeb, ccparCre, ccparusr, strftime('%Y', ccpardtalt) FROM ccpar WHERE ccparcod = 3"));
+			}
+		}
+
+		// The start's version check (umcc runs pvalida_versao "GALSAREN" "160427"): GALSAREN is
+		// not a free module and this database holds no licence key for it (gobj "GALSAREN"), so
+		// the check refuses and the start ends there.
+		[Fact]
+		public void VersionCheckRefusesGalsarenWithoutItsModuleKey()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				string modulo = "GALSAREN", versao = "160427";
+				short ok01 = 0;
+				// The connection profile of the current folder names this machine as its own server
+				// (pprocpdv, run first, then starts no update).
+				SdtDBconn_DBconnItem profile = new SdtDBconn_DBconnItem(context);
+				profile.gxTpr_Odbcdriver = "127.0.0.1";
+				File.WriteAllText(Path.Combine(s.Root, "MICRODB.XML"), profile.ToXml(false, true, "DBconn.DBconnItem", "siawk603_P6X"));
+				string folder = Environment.CurrentDirectory;
+				Environment.CurrentDirectory = s.Root;
+				try
+				{
+					new pvalida_versao(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref modulo, ref versao, ref ok01);
+				}
+				finally
+				{
+					Environment.CurrentDirectory = folder;
+				}
+				Assert.Equal(0, ok01);
+				Assert.Contains("O Aplicativo Não está Liberado para Uso !!!", s.Messages);
+			}
+		}
+
 		private static void Type(GXWorkpanel p, string field, object value)
 		{
 			GUIObject edit = Screen.Get<GUIObject>(p, field);

@@ -2248,46 +2248,46 @@ namespace GeneXus.Programs {
        switch ( cursor )
        {
              case 0 :
-                stmt.SetParameter(0, (int)parms[0]);
+                stmt.SetParameter(1, (int)parms[0]);
                 return;
              case 1 :
-                stmt.SetParameter(0, (int)parms[0]);
+                stmt.SetParameter(1, (int)parms[0]);
                 return;
              case 2 :
-                stmt.SetParameter(0, (int)parms[0]);
+                stmt.SetParameter(1, (int)parms[0]);
                 return;
              case 3 :
-                stmt.SetParameter(0, (int)parms[0]);
+                stmt.SetParameter(1, (int)parms[0]);
                 return;
              case 4 :
-                stmt.SetParameter(0, (int)parms[0]);
+                stmt.SetParameter(1, (int)parms[0]);
                 return;
              case 5 :
-                stmt.SetParameter(0, (int)parms[0]);
+                stmt.SetParameter(1, (int)parms[0]);
                 return;
              case 6 :
-                stmt.SetParameter(0, (int)parms[0]);
-                stmt.SetParameter(1, (short)parms[1]);
-                stmt.SetParameter(2, (string)parms[2]);
-                stmt.SetParameter(3, (string)parms[3]);
-                stmt.SetParameter(4, (string)parms[4]);
-                stmt.SetParameter(5, (String)parms[5]);
-                stmt.SetParameter(6, (DateTime)parms[6]);
+                stmt.SetParameter(1, (int)parms[0]);
+                stmt.SetParameter(2, (short)parms[1]);
+                stmt.SetParameter(3, (string)parms[2]);
+                stmt.SetParameter(4, (string)parms[3]);
+                stmt.SetParameter(5, (string)parms[4]);
+                stmt.SetParameter(6, (String)parms[5]);
+                stmt.SetParameter(7, (DateTime)parms[6]);
                 return;
              case 7 :
-                stmt.SetParameter(0, (short)parms[0]);
-                stmt.SetParameter(1, (string)parms[1]);
-                stmt.SetParameter(2, (string)parms[2]);
-                stmt.SetParameter(3, (string)parms[3]);
-                stmt.SetParameter(4, (String)parms[4]);
-                stmt.SetParameter(5, (DateTime)parms[5]);
-                stmt.SetParameter(6, (int)parms[6]);
+                stmt.SetParameter(1, (short)parms[0]);
+                stmt.SetParameter(2, (string)parms[1]);
+                stmt.SetParameter(3, (string)parms[2]);
+                stmt.SetParameter(4, (string)parms[3]);
+                stmt.SetParameter(5, (String)parms[4]);
+                stmt.SetParameter(6, (DateTime)parms[5]);
+                stmt.SetParameter(7, (int)parms[6]);
                 return;
              case 8 :
-                stmt.SetParameter(0, (int)parms[0]);
+                stmt.SetParameter(1, (int)parms[0]);
                 return;
              case 9 :
-                stmt.SetParameter(0, (int)parms[0]);
+                stmt.SetParameter(1, (int)parms[0]);
                 return;
        }
     }
