@@ -33,7 +33,7 @@ CREATE TABLE IF NOT EXISTS telmerel (mtabcod INTEGER PRIMARY KEY, mtabBase INTEG
 -- part 022: cacx
 CREATE TABLE IF NOT EXISTS cacx (cacaixa INTEGER PRIMARY KEY, caTipo INTEGER, canome TEXT, caDestcod INTEGER, caccontabil TEXT, caTipoData059 INTEGER, cadtultcx DATETIME);
 -- part 022: calan
-CREATE TABLE IF NOT EXISTS calan (destcod INTEGER, catrans INTEGER, caldoc INTEGER, calser TEXT, caltabRP INTEGER, calclifor INTEGER, cacaixa INTEGER, calcaixaD INTEGER, caldtlan DATETIME, caldoctipo TEXT, dcccod INTEGER, dccdepto INTEGER, calvrlan NUMERIC, calcontad TEXT, calcontac TEXT, callan05 INTEGER, calhis1 TEXT, caldtalt DATETIME, calusr INTEGER, calSeq INTEGER, calnrCH INTEGER, PRIMARY KEY (destcod, catrans, caldoc, calser, caltabRP, calclifor));
+CREATE TABLE IF NOT EXISTS calan (destcod INTEGER, catrans INTEGER, caldoc INTEGER, calser TEXT, caltabRP INTEGER, calclifor INTEGER, cacaixa INTEGER, calcaixaD INTEGER, caldtlan DATETIME, caldoctipo TEXT, dcccod INTEGER, dccdepto INTEGER, calvrlan NUMERIC, calcontad TEXT, calcontac TEXT, callan05 INTEGER, calhis1 TEXT, caldtalt DATETIME, calusr INTEGER, calSeq INTEGER, calnrCH INTEGER, calGClote INTEGER, PRIMARY KEY (destcod, catrans, caldoc, calser, caltabRP, calclifor));
 -- part 022: casal
 CREATE TABLE IF NOT EXISTS casal (cacaixa INTEGER, casdata DATETIME, caslan05 INTEGER, cassaldo NUMERIC, cassaldo5 NUMERIC, PRIMARY KEY (cacaixa, casdata, caslan05));
 -- part 022: gobj
@@ -101,9 +101,9 @@ CREATE TABLE IF NOT EXISTS gpLanLT (destcod INTEGER, gpLnrCx INTEGER, gpLTseq IN
 -- part 023: cc
 CREATE TABLE IF NOT EXISTS cc (dbcocod INTEGER, cccon INTEGER, ccnome TEXT, PRIMARY KEY (dbcocod, cccon));
 -- part 023: CGcopia
-CREATE TABLE IF NOT EXISTS CGcopia (dbcocod INTEGER, cccon INTEGER, cgcheque INTEGER, cgcontaC TEXT, cgvrlan NUMERIC, cghis TEXT, cgdtlan DATETIME, cgdtcx DATETIME, cgcx INTEGER, cgcontaD TEXT, cgbenef TEXT, cgsta TEXT, PRIMARY KEY (dbcocod, cccon, cgcheque));
+CREATE TABLE IF NOT EXISTS CGcopia (dbcocod INTEGER, cccon INTEGER, cgcheque INTEGER, cgcontaC TEXT, cgvrlan NUMERIC, cghis TEXT, cgdtlan DATETIME, cgdtcx DATETIME, cgcx INTEGER, cgcontaD TEXT, cgbenef TEXT, cgsta TEXT, cglan05 INTEGER, cgdtalt DATETIME, cgusr INTEGER, PRIMARY KEY (dbcocod, cccon, cgcheque));
 -- part 023: CGcopiaH
-CREATE TABLE IF NOT EXISTS CGcopiaH (dbcocod INTEGER, cccon INTEGER, cgcheque INTEGER, cgseqH INTEGER, cgforH INTEGER, cgsacH TEXT, cgTransH INTEGER, cgVrpgH NUMERIC, cGpar4H TEXT, cgvrH NUMERIC, cgobsH TEXT, cgdtH DATETIME, cgdocH INTEGER, PRIMARY KEY (dbcocod, cccon, cgcheque, cgseqH));
+CREATE TABLE IF NOT EXISTS CGcopiaH (dbcocod INTEGER, cccon INTEGER, cgcheque INTEGER, cgseqH INTEGER, cgforH INTEGER, cgsacH TEXT, cgTransH INTEGER, cgVrpgH NUMERIC, cGpar4H TEXT, cgvrH NUMERIC, cgobsH TEXT, cgdtH DATETIME, cgdocH INTEGER, cgDest INTEGER, cgSerH TEXT, PRIMARY KEY (dbcocod, cccon, cgcheque, cgseqH));
 -- part 023: cclan
 CREATE TABLE IF NOT EXISTS cclan (dbcocod INTEGER, cccon INTEGER, ccltipoDoc TEXT, ccldoc INTEGER, cclser TEXT, cclseq INTEGER, ccparcod INTEGER, ccldtlan DATETIME, ccldc TEXT, cclhis TEXT, cclrecon2 INTEGER, ccldtrecon DATETIME, cclvrlan NUMERIC, ccldtalt DATETIME, cclusr INTEGER, cclcontab09 INTEGER, ccLcontaD TEXT, ccLcontaC TEXT, ccLhis2 TEXT, ccLdtemi DATETIME, ccLdforcod INTEGER, cclRPL INTEGER, cclrecon TEXT, ccLGClote INTEGER, ccLcaixa INTEGER, ccLcatrans INTEGER, ccLestorno01 INTEGER, ccLvroriginal NUMERIC, PRIMARY KEY (dbcocod, cccon, ccltipoDoc, ccldoc, cclser, cclseq, ccparcod));
 -- part 023: ccsal
@@ -136,3 +136,11 @@ CREATE TABLE IF NOT EXISTS dmd (dmdcod INTEGER PRIMARY KEY);
 CREATE TABLE IF NOT EXISTS ccpar (ccparcod INTEGER PRIMARY KEY, ccparusr INTEGER, ccpardesc TEXT, ccparDeb TEXT, ccparCre TEXT, ccparhis TEXT, ccpardtalt DATETIME);
 -- part 023: cccon
 CREATE TABLE IF NOT EXISTS cccon (dbcocod INTEGER, cccon INTEGER, ccnome TEXT, ccdv TEXT, ccsaldo NUMERIC, ccAtiva TEXT, ccnrext INTEGER, ccusr INTEGER, ccuf TEXT, ccdtext DATETIME, PRIMARY KEY (dbcocod, cccon));
+-- part 023: CGlan
+CREATE TABLE IF NOT EXISTS CGlan (dbcocod INTEGER, cccon INTEGER, cglnrlan INTEGER, cglcx INTEGER, cgldtcx DATETIME, cgldtlan DATETIME, cglvrlan NUMERIC, cglbenef TEXT, cgLhis TEXT, cglcontaD TEXT, cglcontaC TEXT, cgllan05 INTEGER, cgldtalt DATETIME, cglusr INTEGER, PRIMARY KEY (dbcocod, cccon, cglnrlan));
+-- part 023: CGlanH
+CREATE TABLE IF NOT EXISTS CGlanH (dbcocod INTEGER, cccon INTEGER, cglnrlan INTEGER, cglseqH INTEGER, cgldocH INTEGER, cglsacH TEXT, cgldtH DATETIME, cglvrH NUMERIC, cgLvrPG NUMERIC, catrans INTEGER, cgLfor INTEGER, cgLser TEXT, cgLcc INTEGER, cgLdepto INTEGER, cgLpaghis TEXT, cgLdest INTEGER, PRIMARY KEY (dbcocod, cccon, cglnrlan, cglseqH));
+-- part 023: ppag
+CREATE TABLE IF NOT EXISTS ppag (ppagtit INTEGER, ppagser TEXT, dforcod INTEGER, ppagtipo TEXT, pparcod INTEGER, ppagdtemi DATETIME, ppagdtven DATETIME, ppagvrtit NUMERIC, ppagtipodoc TEXT, ppagsit TEXT, ppagbco INTEGER, ppaglan05 INTEGER, ppaghis TEXT, ppagEst INTEGER, ppagCC INTEGER, ppagDepto INTEGER, PRIMARY KEY (ppagtit, ppagser, dforcod, ppagtipo, pparcod));
+-- part 023: ptit
+CREATE TABLE IF NOT EXISTS ptit (ptitcod INTEGER, ptitser TEXT, dforcod INTEGER, rdoctipo TEXT, dcccod INTEGER, dccdepto INTEGER, ptitbco INTEGER, ptitsit TEXT, ptitdtemi DATETIME, ptitdtven DATETIME, ptitvrtit NUMERIC, ptitvrab NUMERIC, ptitlan05 INTEGER, ptithis TEXT, ptitusr INTEGER, ptitRPL INTEGER, ptitEst INTEGER, PRIMARY KEY (ptitcod, ptitser, dforcod));

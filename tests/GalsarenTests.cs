@@ -308,6 +308,33 @@ namespace Tests
 			}
 		}
 
+		// A cheque cancelled (pmchcancela, from the cheque copies window of MCHEQUE) once the user
+		// confirms: copied with its bill into the history (CGlan, CGlanH) under the next CGLAN
+		// serial, marked "X", its bank book line of the cash date removed and posted back to the
+		// day's balance on the other side.
+		[Fact]
+		public void CancelledChequeGoesToHistoryAndLeavesTheBankBook()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Cheque(100, 500m, "I", "Distribuidora Sul");
+				Bill(100, 1, 500m, 480m, 110, "Distribuidora Sul");
+				Sql("INSERT INTO cclan (dbcocod, cccon, ccltipoDoc, ccldoc, cclser, cclseq, ccparcod, ccldtlan, ccldc, cclhis, cclvrlan) VALUES (237, 12345, 'CH', 100, '', 0, 1, '2024-03-05 00:00:00', 'C', 'CHEQUE 100', 500)");
+				Sql("INSERT INTO ccsal (dbcocod, cccon, ccsdata, ccssaldo) VALUES (237, 12345, '2024-03-05 00:00:00', -500)");
+				short bco = 237, usr = 5, flag01 = 0;
+				int con = 12345, cheque = 100;
+				new pmchcancela(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref bco, ref con, ref cheque, ref usr, ref flag01);
+				Assert.Equal(new[] { "Confirma Cancelamento do Cheque ?", "Processamento Concluido !!!" }, s.Messages.ToArray());
+				Assert.Equal("X", Row("SELECT cgsta FROM CGcopia WHERE cgcheque = 100"));
+				Assert.Equal("500|Distribuidora Sul", Row("SELECT cglvrlan, cglbenef FROM CGlan WHERE dbcocod = 237 AND cccon = 12345"));
+				Assert.Equal("1|480", Row("SELECT cglseqH, cgLvrPG FROM CGlanH WHERE dbcocod = 237 AND cccon = 12345"));
+				Assert.Null(Row("SELECT ccldoc FROM cclan WHERE ccldoc = 100"));
+				Assert.Equal("0", Row("SELECT ccssaldo FROM ccsal WHERE dbcocod = 237 AND cccon = 12345"));
+			}
+		}
+
 		private static void Type(GXWorkpanel p, string field, object value)
 		{
 			GUIObject edit = Screen.Get<GUIObject>(p, field);
