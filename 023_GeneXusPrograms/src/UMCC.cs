@@ -22,7 +22,7 @@ namespace GeneXus.Programs {
 					// the user and password stay at positions 0 and 1 wherever it appears.
 					// Substring(8) drops the eight characters of the prefix.
 					if (arg.StartsWith(@"\config:"))
-						Config.ConfigFileName = arg.Substring(8);
+						GeneXus.Configuration.Config.ConfigFileName = arg.Substring(8);
 					else
 						oArgs.Add(arg);
 				}
@@ -503,19 +503,19 @@ namespace GeneXus.Programs {
 			GXPanel1.refreshFrame();
 			edtavDestfan = new com.genexus.ui.GUIObjectString(new com.genexus.ui.GXEdit(30, "", UIFactory.getFont("Arial", 1, 12), 502, 384, 250, 26, GXPanel1, false, 2, com.genexus.GXTypeConstants.CHAR, false, true), GXPanel1, (int)(502), (int)(384), (int)(250), (int)(26), (int)(UIFactory.getColor(24)), (int)(UIFactory.getColor(8)), UIFactory.getFont("Arial", 1, 12), (bool)(false), (String)("AV6destFAn"));
 			((com.genexus.ui.GXEdit)(Object)((edtavDestfan).getGXComponent())).setAlignment(0);
-			((edtavDestfan).addFocusListener(this));
+			(edtavDestfan).addFocusListener(this);
 			((edtavDestfan).getGXComponent()).setHelpId("HLP_Galsaren.htm");
 			edtavUsr = new com.genexus.ui.GUIObjectShort(new com.genexus.ui.GXEdit(4, "ZZZ9", UIFactory.getFont("Arial", 1, 12), 565, 418, 44, 25, GXPanel1, false, 2, com.genexus.GXTypeConstants.NUMERIC, false, true), GXPanel1, (int)(565), (int)(418), (int)(44), (int)(25), (int)(UIFactory.getColor(24)), (int)(UIFactory.getColor(8)), UIFactory.getFont("Arial", 1, 12), (bool)(false), (String)("AV7usr"));
 			((com.genexus.ui.GXEdit)(Object)((edtavUsr).getGXComponent())).setAlignment(1);
-			((edtavUsr).addFocusListener(this));
+			(edtavUsr).addFocusListener(this);
 			((edtavUsr).getGXComponent()).setHelpId("HLP_Galsaren.htm");
 			edtavUsrnome = new com.genexus.ui.GUIObjectString(new com.genexus.ui.GXEdit(20, "", UIFactory.getFont("Arial", 1, 12), 612, 418, 140, 25, GXPanel1, false, 2, com.genexus.GXTypeConstants.CHAR, false, true), GXPanel1, (int)(612), (int)(418), (int)(140), (int)(25), (int)(UIFactory.getColor(24)), (int)(UIFactory.getColor(8)), UIFactory.getFont("Arial", 1, 12), (bool)(false), (String)("AV8usrnome"));
 			((com.genexus.ui.GXEdit)(Object)((edtavUsrnome).getGXComponent())).setAlignment(0);
-			((edtavUsrnome).addFocusListener(this));
+			(edtavUsrnome).addFocusListener(this);
 			((edtavUsrnome).getGXComponent()).setHelpId("HLP_Galsaren.htm");
 			edtavDestcod = new com.genexus.ui.GUIObjectShort(new com.genexus.ui.GXEdit(2, "Z9", UIFactory.getFont("Arial", 1, 8), 502, 424, 22, 20, GXPanel1, false, 2, com.genexus.GXTypeConstants.NUMERIC, false, true), GXPanel1, (int)(502), (int)(424), (int)(22), (int)(20), (int)(UIFactory.getColor(24)), (int)(UIFactory.getColor(8)), UIFactory.getFont("Arial", 1, 8), (bool)(false), (String)("AV5destcod"));
 			((com.genexus.ui.GXEdit)(Object)((edtavDestcod).getGXComponent())).setAlignment(1);
-			((edtavDestcod).addFocusListener(this));
+			(edtavDestcod).addFocusListener(this);
 			((edtavDestcod).getGXComponent()).setHelpId("HLP_Galsaren.htm");
 			lblLabelelement6 = UIFactory.getLabel(GXPanel1, "System Integration of Automation", 0, GeneXus.Windows.Integer.MAX_VALUE, UIFactory.getColor(0, 0, 0), UIFactory.getFont("Courier New", 1, 8), (bool)(false), 0, 542, 36, 224, 14);
 			lblLabelelement2 = UIFactory.getLabel(GXPanel1, "®", 0, GeneXus.Windows.Integer.MAX_VALUE, UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 0, 8), (bool)(false), 0, 746, 302, 8, 13);
