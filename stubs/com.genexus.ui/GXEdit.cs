@@ -49,11 +49,18 @@ namespace com.genexus.ui
 			// A number shows as many decimals as its picture has ("ZZZ9.99": two).
 			int point = picture.IndexOf('.');
 			string format = point < 0 || !(value is decimal) ? "" : "0." + new string('0', picture.Length - point - 1);
-			// A date shows day/month/year, the order GUIObjectDate reads it back in.
-			string text = value is decimal ? ((decimal)value).ToString(format, System.Globalization.CultureInfo.InvariantCulture) : value is System.DateTime ? ((System.DateTime)value).ToString(((System.DateTime)value).TimeOfDay.Ticks == 0 ? "dd/MM/yyyy" : "dd/MM/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) : System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
+			// A date shows day/month/year, the order GUIObjectDate reads it back in; the empty date
+			// shows blank.
+			string text = value is decimal ? ((decimal)value).ToString(format, System.Globalization.CultureInfo.InvariantCulture) : value is System.DateTime ? DateText((System.DateTime)value) : System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
 			if (Control.CharacterCasing == CharacterCasing.Upper && text != null)
 				text = text.ToUpperInvariant();
 			Control.Text = text ?? "";
+		}
+
+		private static string DateText(System.DateTime d)
+		{
+			if (d == System.DateTime.MinValue) return "";
+			return d.ToString(d.TimeOfDay.Ticks == 0 ? "dd/MM/yyyy" : "dd/MM/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
 		}
 
 	}
