@@ -228,10 +228,9 @@ namespace Tests
 				Sql("INSERT INTO ccpar (ccparcod, ccpardesc) VALUES (1, 'MOVIMENTO')");
 				// The parameter P-GCSTART 2: saves allowed, no follow-up window after each one.
 				Sql("INSERT INTO gobj (gobjCod, gobjmodo) VALUES ('P-GCSTART', 2)");
-				short modo = 1, usr = 5, bco = 237;
+				short bco = 237;
 				int con = 12345;
-				string modulo = "", maquina = "", p01 = "", p02 = "";
-				new pglobal(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				Login(context, 5);
 				s.Run(() => new tcclan(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref bco, ref con), p =>
 				{
 					Type(p, "cmbccltipoDoc", "DP");
@@ -259,9 +258,7 @@ namespace Tests
 			using (Screen s = new Screen())
 			{
 				GxContext context = Open(s);
-				short modo = 1, usr = 5;
-				string modulo = "", maquina = "", p01 = "", p02 = "";
-				new pglobal(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				Login(context, 5);
 				s.Run(() => new tccpar(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(), p =>
 				{
 					Type(p, "edtccparcod", 3);
@@ -333,6 +330,42 @@ namespace Tests
 				Assert.Null(Row("SELECT ccldoc FROM cclan WHERE ccldoc = 100"));
 				Assert.Equal("0", Row("SELECT ccssaldo FROM ccsal WHERE dbcocod = 237 AND cccon = 12345"));
 			}
+		}
+
+		// The cheque deposit window (wcclanch, "Inclusão de Cheques", which tcclan opens after each
+		// entry): a scanned code line gives the cheque number (its 14th to 19th characters) and the
+		// description (bank and account of the line); Confirma books it through pcclanch.
+		[Fact]
+		public void ScannedChequeIsBookedAsADeposit()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				short bco = 237, usr = 5;
+				int con = 12345;
+				string bconome = "BRADESCO", ccnome = "CONTA MOVIMENTO";
+				Login(context, usr);
+				s.Run(() => new wcclanch(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref bco, ref bconome, ref con, ref ccnome, ref usr), p =>
+				{
+					Type(p, "edtavVaux", "<2370001<0180000123>5000001234567:");
+					Assert.Equal(123, Screen.Get<GUIObjectInt>(p, "edtavCcldoc").getValue());
+					Screen.Get<GUIObjectDecimal2>(p, "edtavCclvrlan").setValue(80.5m);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavCclvrlan"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal("DP|BCO:237 CONTA:12345|80.5|D|5", Row("SELECT ccltipoDoc, cclhis, cclvrlan, ccldc, cclusr FROM cclan WHERE dbcocod = 237 AND cccon = 12345 AND ccldoc = 123"));
+				Assert.Equal("80.5", Row("SELECT ccssaldo FROM ccsal WHERE dbcocod = 237 AND cccon = 12345"));
+			}
+		}
+
+		// The user the login leaves for the program's windows (pglobal).
+		private static void Login(GxContext context, short usr)
+		{
+			short modo = 1;
+			string modulo = "", maquina = "", p01 = "", p02 = "";
+			new pglobal(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
 		}
 
 		private static void Type(GXWorkpanel p, string field, object value)
