@@ -360,6 +360,28 @@ namespace Tests
 			}
 		}
 
+		// A bill whose cash book line (calan: its establishment, transaction, document, series, RP
+		// table from the bill's parameter and supplier) has gone to accounting (a batch number)
+		// stops the cancellation: the cheque keeps its status.
+		[Fact]
+		public void ChequeOfABillAlreadyInTheAccountsIsNotCancelled()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Cheque(100, 500m, "I", "Distribuidora Sul");
+				Bill(100, 1, 500m, 480m, 110, "Distribuidora Sul");
+				Sql("INSERT INTO calan (destcod, catrans, caldoc, calser, caltabRP, calclifor, caldtlan, calGClote) VALUES (0, 110, 9001, '', 3, 55, '2024-03-05 00:00:00', 7)");
+				short bco = 237, usr = 5, flag01 = 0;
+				int con = 12345, cheque = 100;
+				new pmchcancela(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref bco, ref con, ref cheque, ref usr, ref flag01);
+				Assert.Equal(new[] { "Confirma Cancelamento do Cheque ?", "Este Lançamento Já Foi Contabilizado - Cancelamento NÃO Permitido!!!" }, s.Messages.ToArray());
+				Assert.Equal("I", Row("SELECT cgsta FROM CGcopia WHERE cgcheque = 100"));
+				Assert.Equal("7", Row("SELECT calGClote FROM calan WHERE caldoc = 9001"));
+			}
+		}
+
 		// The user the login leaves for the program's windows (pglobal).
 		private static void Login(GxContext context, short usr)
 		{
