@@ -382,6 +382,60 @@ namespace Tests
 			}
 		}
 
+		// The parameter P-GCSTART 1 leaves the entries screen for looking only: a save is refused.
+		[Fact]
+		public void EntryIsRefusedWhenTheScreenIsForLookingOnly()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Sql("INSERT INTO ccpar (ccparcod, ccpardesc) VALUES (1, 'MOVIMENTO')");
+				Sql("INSERT INTO gobj (gobjCod, gobjmodo) VALUES ('P-GCSTART', 1)");
+				short bco = 237;
+				int con = 12345;
+				Login(context, 5);
+				s.Run(() => new tcclan(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref bco, ref con), p =>
+				{
+					Type(p, "cmbccltipoDoc", "DB");
+					Type(p, "edtccldoc", 56);
+					Type(p, "edtcclhis", "TARIFA");
+					Screen.Get<GUIObjectDecimal2>(p, "edtcclvrlan").setValue(12m);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtcclvrlan"));
+					Screen.Get<GUIObjectDatetime>(p, "edtccldtlan").setValue(new DateTime(2024, 3, 2));
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtccldtlan"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Contains("Permissão: Consulta (MGC-Contabilidade) !!!", s.Messages);
+				Assert.Null(Row("SELECT ccldoc FROM cclan"));
+				Assert.Null(Row("SELECT ccssaldo FROM ccsal"));
+			}
+		}
+
+		// The statement of the bank check ("C") first looks for entries before the start date not
+		// yet reconciled: when there is one, only the warning is printed.
+		[Fact]
+		public void BankCheckStatementStopsAtEntriesNotReconciledBeforeTheStart()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Entry("CH", 9, "C", 40m, "CHEQUE ANTIGO", new DateTime(2024, 2, 20));
+				Entry("DP", 10, "D", 150m, "DEPOSITO LOJA", new DateTime(2024, 3, 2));
+				short bco = 237;
+				int con = 12345;
+				DateTime dtlanI = new DateTime(2024, 3, 1), dtlanF = new DateTime(2024, 3, 31);
+				string tipoDoc = "", csdant = "S", lanRNA = "C";
+				new rccext(context, -1, new com.genexus.ModelContext(typeof(rccext))).execute(ref bco, ref con, ref dtlanI, ref dtlanF, ref tipoDoc, ref csdant, ref lanRNA);
+				string[] lines = File.ReadAllLines(Path.Combine(s.Root, "reports", "rccext.txt"));
+				Assert.Contains(lines, l => l.EndsWith("\"Existe(m) Lancto(s) NÃO Reconciliados anterior à Dt.Inicial - Opcao de Conferencia-Bco!!!\""));
+				Assert.DoesNotContain(lines, l => l.Contains("DEPOSITO LOJA"));
+			}
+		}
+
 		// The user the login leaves for the program's windows (pglobal).
 		private static void Login(GxContext context, short usr)
 		{
