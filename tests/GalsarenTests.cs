@@ -8,6 +8,9 @@ using System.IO;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
+using GeneXus.Windows;
+using com.genexus.ui;
+using com.genexus.uifactory;
 using Mono.Data.Sqlite;
 using Xunit;
 
@@ -76,7 +79,7 @@ namespace Tests
 		{
 			Sql("INSERT INTO dest (destcod, destfan) VALUES (1, 'POSTO CENTRAL')");
 			Sql("INSERT INTO dbco (dbcocod, dbconome) VALUES (237, 'BRADESCO')");
-			Sql("INSERT INTO cc (dbcocod, cccon, ccnome) VALUES (237, 12345, 'CONTA MOVIMENTO')");
+			Sql("INSERT INTO cccon (dbcocod, cccon, ccnome) VALUES (237, 12345, 'CONTA MOVIMENTO')");
 		}
 
 		[Fact]
@@ -191,7 +194,7 @@ namespace Tests
 			{
 				GxContext context = Open(s);
 				Account();
-				Sql("UPDATE cc SET ccsaldo = 1000, ccdv = '7' WHERE dbcocod = 237 AND cccon = 12345");
+				Sql("UPDATE cccon SET ccsaldo = 1000, ccdv = '7' WHERE dbcocod = 237 AND cccon = 12345");
 				Sql("INSERT INTO ccsal (dbcocod, cccon, ccsdata, ccssaldo) VALUES (237, 12345, '2024-02-28 00:00:00', 200), (237, 12345, '2024-03-05 00:00:00', 70)");
 				Entry("DP", 10, "D", 150m, "DEPOSITO LOJA", new DateTime(2024, 3, 2));
 				Entry("CH", 11, "C", 80m, "CHEQUE FORNECEDOR", new DateTime(2024, 3, 5));
@@ -210,6 +213,243 @@ namespace Tests
 				Assert.DoesNotContain(lines, l => l.Contains("FORA DO PERIODO"));
 				Assert.Contains("text 977,212,1124,230 [Arial 10 bold] \"1,270.00\"", lines);
 			}
+		}
+
+		// An entry typed on the account entries screen (tcclan, opened for bank 237 and account
+		// 12345 as the statement window opens it): a deposit is a debit ("D") of the logged-in
+		// user, written into cclan and added to the day's balance through 032's picclan.
+		[Fact]
+		public void EntryIsSavedAndAddedToTheDaysBalance()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Sql("INSERT INTO ccpar (ccparcod, ccpardesc) VALUES (1, 'MOVIMENTO')");
+				// The parameter P-GCSTART 2: saves allowed, no follow-up window after each one.
+				Sql("INSERT INTO gobj (gobjCod, gobjmodo) VALUES ('P-GCSTART', 2)");
+				short bco = 237;
+				int con = 12345;
+				Login(context, 5);
+				s.Run(() => new tcclan(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref bco, ref con), p =>
+				{
+					Type(p, "cmbccltipoDoc", "DP");
+					Type(p, "edtccldoc", 55);
+					Type(p, "edtcclseq", 1);
+					Type(p, "edtcclhis", "DEPOSITO LOJA");
+					Screen.Get<GUIObjectDecimal2>(p, "edtcclvrlan").setValue(150m);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtcclvrlan"));
+					Screen.Get<GUIObjectDatetime>(p, "edtccldtlan").setValue(new DateTime(2024, 3, 2));
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtccldtlan"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal("D|DEPOSITO LOJA|150|5|MOVIMENTO", Row("SELECT ccldc, cclhis, cclvrlan, cclusr, ccpardesc FROM cclan JOIN ccpar ON ccpar.ccparcod = cclan.ccparcod WHERE dbcocod = 237 AND cccon = 12345 AND ccltipoDoc = 'DP' AND ccldoc = 55"));
+				Assert.Equal("150", Row("SELECT ccssaldo FROM ccsal WHERE dbcocod = 237 AND cccon = 12345 AND ccsdata = '2024-03-02 00:00:00'"));
+			}
+		}
+
+		// The parameters screen (tccpar, menu "Parâmetros") saves a parameter of the entries with
+		// the logged-in user and the server's time.
+		[Fact]
+		public void ParameterIsSavedWithItsUser()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Login(context, 5);
+				s.Run(() => new tccpar(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(), p =>
+				{
+					Type(p, "edtccparcod", 3);
+					Type(p, "edtccpardesc", "TARIFAS");
+					Type(p, "edtccparhis", "TARIFA BANCARIA");
+					Type(p, "edtccparDeb", "3.1.09");
+					Type(p, "edtccparCre", "1.1.02");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal("TARIFAS|TARIFA BANCARIA|3.1.09|1.1.02|5|" + DateTime.Now.Year, Row("SELECT ccpardesc, ccparhis, ccparDeb, ccparCre, ccparusr, strftime('%Y', ccpardtalt) FROM ccpar WHERE ccparcod = 3"));
+			}
+		}
+
+		// The start's version check (umcc runs pvalida_versao "GALSAREN" "160427"): GALSAREN is
+		// not a free module and this database holds no licence key for it (gobj "GALSAREN"), so
+		// the check refuses and the start ends there.
+		[Fact]
+		public void VersionCheckRefusesGalsarenWithoutItsModuleKey()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				string modulo = "GALSAREN", versao = "160427";
+				short ok01 = 0;
+				// The connection profile of the current folder names this machine as its own server
+				// (pprocpdv, run first, then starts no update).
+				SdtDBconn_DBconnItem profile = new SdtDBconn_DBconnItem(context);
+				profile.gxTpr_Odbcdriver = "127.0.0.1";
+				File.WriteAllText(Path.Combine(s.Root, "MICRODB.XML"), profile.ToXml(false, true, "DBconn.DBconnItem", "siawk603_P6X"));
+				string folder = Environment.CurrentDirectory;
+				Environment.CurrentDirectory = s.Root;
+				try
+				{
+					new pvalida_versao(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref modulo, ref versao, ref ok01);
+				}
+				finally
+				{
+					Environment.CurrentDirectory = folder;
+				}
+				Assert.Equal(0, ok01);
+				Assert.Contains("O Aplicativo Não está Liberado para Uso !!!", s.Messages);
+			}
+		}
+
+		// A cheque cancelled (pmchcancela, from the cheque copies window of MCHEQUE) once the user
+		// confirms: copied with its bill into the history (CGlan, CGlanH) under the next CGLAN
+		// serial, marked "X", its bank book line of the cash date removed and posted back to the
+		// day's balance on the other side.
+		[Fact]
+		public void CancelledChequeGoesToHistoryAndLeavesTheBankBook()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Cheque(100, 500m, "I", "Distribuidora Sul");
+				Bill(100, 1, 500m, 480m, 110, "Distribuidora Sul");
+				Sql("INSERT INTO cclan (dbcocod, cccon, ccltipoDoc, ccldoc, cclser, cclseq, ccparcod, ccldtlan, ccldc, cclhis, cclvrlan) VALUES (237, 12345, 'CH', 100, '', 0, 1, '2024-03-05 00:00:00', 'C', 'CHEQUE 100', 500)");
+				Sql("INSERT INTO ccsal (dbcocod, cccon, ccsdata, ccssaldo) VALUES (237, 12345, '2024-03-05 00:00:00', -500)");
+				short bco = 237, usr = 5, flag01 = 0;
+				int con = 12345, cheque = 100;
+				new pmchcancela(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref bco, ref con, ref cheque, ref usr, ref flag01);
+				Assert.Equal(new[] { "Confirma Cancelamento do Cheque ?", "Processamento Concluido !!!" }, s.Messages.ToArray());
+				Assert.Equal("X", Row("SELECT cgsta FROM CGcopia WHERE cgcheque = 100"));
+				Assert.Equal("500|Distribuidora Sul", Row("SELECT cglvrlan, cglbenef FROM CGlan WHERE dbcocod = 237 AND cccon = 12345"));
+				Assert.Equal("1|480", Row("SELECT cglseqH, cgLvrPG FROM CGlanH WHERE dbcocod = 237 AND cccon = 12345"));
+				Assert.Null(Row("SELECT ccldoc FROM cclan WHERE ccldoc = 100"));
+				Assert.Equal("0", Row("SELECT ccssaldo FROM ccsal WHERE dbcocod = 237 AND cccon = 12345"));
+			}
+		}
+
+		// The cheque deposit window (wcclanch, "Inclusão de Cheques", which tcclan opens after each
+		// entry): a scanned code line gives the cheque number (its 14th to 19th characters) and the
+		// description (bank and account of the line); Confirma books it through pcclanch.
+		[Fact]
+		public void ScannedChequeIsBookedAsADeposit()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				short bco = 237, usr = 5;
+				int con = 12345;
+				string bconome = "BRADESCO", ccnome = "CONTA MOVIMENTO";
+				Login(context, usr);
+				s.Run(() => new wcclanch(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref bco, ref bconome, ref con, ref ccnome, ref usr), p =>
+				{
+					Type(p, "edtavVaux", "<2370001<0180000123>5000001234567:");
+					Assert.Equal(123, Screen.Get<GUIObjectInt>(p, "edtavCcldoc").getValue());
+					Screen.Get<GUIObjectDecimal2>(p, "edtavCclvrlan").setValue(80.5m);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavCclvrlan"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal("DP|BCO:237 CONTA:12345|80.5|D|5", Row("SELECT ccltipoDoc, cclhis, cclvrlan, ccldc, cclusr FROM cclan WHERE dbcocod = 237 AND cccon = 12345 AND ccldoc = 123"));
+				Assert.Equal("80.5", Row("SELECT ccssaldo FROM ccsal WHERE dbcocod = 237 AND cccon = 12345"));
+			}
+		}
+
+		// A bill whose cash book line (calan: its establishment, transaction, document, series, RP
+		// table from the bill's parameter and supplier) has gone to accounting (a batch number)
+		// stops the cancellation: the cheque keeps its status.
+		[Fact]
+		public void ChequeOfABillAlreadyInTheAccountsIsNotCancelled()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Cheque(100, 500m, "I", "Distribuidora Sul");
+				Bill(100, 1, 500m, 480m, 110, "Distribuidora Sul");
+				Sql("INSERT INTO calan (destcod, catrans, caldoc, calser, caltabRP, calclifor, caldtlan, calGClote) VALUES (0, 110, 9001, '', 3, 55, '2024-03-05 00:00:00', 7)");
+				short bco = 237, usr = 5, flag01 = 0;
+				int con = 12345, cheque = 100;
+				new pmchcancela(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref bco, ref con, ref cheque, ref usr, ref flag01);
+				Assert.Equal(new[] { "Confirma Cancelamento do Cheque ?", "Este Lançamento Já Foi Contabilizado - Cancelamento NÃO Permitido!!!" }, s.Messages.ToArray());
+				Assert.Equal("I", Row("SELECT cgsta FROM CGcopia WHERE cgcheque = 100"));
+				Assert.Equal("7", Row("SELECT calGClote FROM calan WHERE caldoc = 9001"));
+			}
+		}
+
+		// The parameter P-GCSTART 1 leaves the entries screen for looking only: a save is refused.
+		[Fact]
+		public void EntryIsRefusedWhenTheScreenIsForLookingOnly()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Sql("INSERT INTO ccpar (ccparcod, ccpardesc) VALUES (1, 'MOVIMENTO')");
+				Sql("INSERT INTO gobj (gobjCod, gobjmodo) VALUES ('P-GCSTART', 1)");
+				short bco = 237;
+				int con = 12345;
+				Login(context, 5);
+				s.Run(() => new tcclan(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref bco, ref con), p =>
+				{
+					Type(p, "cmbccltipoDoc", "DB");
+					Type(p, "edtccldoc", 56);
+					Type(p, "edtcclhis", "TARIFA");
+					Screen.Get<GUIObjectDecimal2>(p, "edtcclvrlan").setValue(12m);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtcclvrlan"));
+					Screen.Get<GUIObjectDatetime>(p, "edtccldtlan").setValue(new DateTime(2024, 3, 2));
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtccldtlan"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Contains("Permissão: Consulta (MGC-Contabilidade) !!!", s.Messages);
+				Assert.Null(Row("SELECT ccldoc FROM cclan"));
+				Assert.Null(Row("SELECT ccssaldo FROM ccsal"));
+			}
+		}
+
+		// The statement of the bank check ("C") first looks for entries before the start date not
+		// yet reconciled: when there is one, only the warning is printed.
+		[Fact]
+		public void BankCheckStatementStopsAtEntriesNotReconciledBeforeTheStart()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Entry("CH", 9, "C", 40m, "CHEQUE ANTIGO", new DateTime(2024, 2, 20));
+				Entry("DP", 10, "D", 150m, "DEPOSITO LOJA", new DateTime(2024, 3, 2));
+				short bco = 237;
+				int con = 12345;
+				DateTime dtlanI = new DateTime(2024, 3, 1), dtlanF = new DateTime(2024, 3, 31);
+				string tipoDoc = "", csdant = "S", lanRNA = "C";
+				new rccext(context, -1, new com.genexus.ModelContext(typeof(rccext))).execute(ref bco, ref con, ref dtlanI, ref dtlanF, ref tipoDoc, ref csdant, ref lanRNA);
+				string[] lines = File.ReadAllLines(Path.Combine(s.Root, "reports", "rccext.txt"));
+				Assert.Contains(lines, l => l.EndsWith("\"Existe(m) Lancto(s) NÃO Reconciliados anterior à Dt.Inicial - Opcao de Conferencia-Bco!!!\""));
+				Assert.DoesNotContain(lines, l => l.Contains("DEPOSITO LOJA"));
+			}
+		}
+
+		// The user the login leaves for the program's windows (pglobal).
+		private static void Login(GxContext context, short usr)
+		{
+			short modo = 1;
+			string modulo = "", maquina = "", p01 = "", p02 = "";
+			new pglobal(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+		}
+
+		private static void Type(GXWorkpanel p, string field, object value)
+		{
+			GUIObject edit = Screen.Get<GUIObject>(p, field);
+			if (value is int) ((GUIObjectInt)edit).setValue((int)value);
+			else ((GUIObjectString)edit).setValue((string)value);
+			p.DispatchLostFocus(edit);
 		}
 
 		private static void Entry(string tipo, int doc, string dc, decimal vr, string his, DateTime dtlan)
