@@ -50,7 +50,7 @@ namespace GeneXus.Data.NTier.ADO
 			Helper = helper;
 		}
 
-		private static object[] NamesIn(string sql)
+		internal static object[] NamesIn(string sql)
 		{
 			System.Collections.Generic.List<object> names = new System.Collections.Generic.List<object>();
 			System.Collections.Generic.HashSet<string> seen = new System.Collections.Generic.HashSet<string>();

@@ -9,6 +9,7 @@ namespace GeneXus.Data.NTier
 	public class FieldGetter : IFieldGetter
 	{
 		private readonly SqliteDataReader reader;
+		private int last;
 
 		public FieldGetter(SqliteDataReader reader)
 		{
@@ -17,11 +18,14 @@ namespace GeneXus.Data.NTier
 
 		private object Value(int i)
 		{
+			last = i;
 			object v = reader.GetValue(i - 1);
 			return v is DBNull ? null : v;
 		}
 
 		public bool wasNull(int i) { return Value(i) == null; }
+		// Whether the column read last was null.
+		public bool wasNull() { return last > 0 && Value(last) == null; }
 
 		private decimal Number(int i)
 		{

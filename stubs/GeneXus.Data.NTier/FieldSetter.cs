@@ -57,5 +57,7 @@ namespace GeneXus.Data.NTier
 		public void SetParameterDatetime(int i, DateTime value, bool hasMilliseconds) { Bind(i, DateText(value)); }
 		public void SetParameterLongVarchar(int i, string value) { Bind(i, value ?? ""); }
 		public void setNull(int i, SqlDbType type) { Bind(i, null); }
+		// Parameter i is null when the flag says so; else its value comes with its own SetParameter.
+		public void SetParameterNull(int i, bool isNull) { if (isNull) Bind(i, null); }
 	}
 }

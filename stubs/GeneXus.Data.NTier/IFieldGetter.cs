@@ -18,5 +18,6 @@ namespace GeneXus.Data.NTier
 		string getBLOBFile(int i, string extension);
 		string getBLOBFile(int i);
 		bool wasNull(int i);
+		bool wasNull();
 	}
 }

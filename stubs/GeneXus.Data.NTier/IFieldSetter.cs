@@ -18,5 +18,6 @@ namespace GeneXus.Data.NTier
 		void SetParameterDatetime(int i, System.DateTime value, bool hasMilliseconds);
 		void SetParameterLongVarchar(int i, string value);
 		void setNull(int i, SqlDbType type);
+		void SetParameterNull(int i, bool isNull);
 	}
 }

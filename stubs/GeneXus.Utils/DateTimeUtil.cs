@@ -72,6 +72,12 @@ namespace GeneXus.Utils
 			return d == DateTime.MinValue ? d : d.AddMonths(months);
 		}
 
+		// The last day of d's month.
+		public static DateTime DateEndOfMonth(DateTime d)
+		{
+			return d == DateTime.MinValue ? d : new DateTime(d.Year, d.Month, DateTime.DaysInMonth(d.Year, d.Month));
+		}
+
 		// Days from b to a.
 		public static int DDiff(DateTime a, DateTime b)
 		{
