@@ -273,7 +273,6 @@ namespace GeneXus.Programs {
          AV29Parm1 = "";
          AV37impPorta = "";
          AV39Parm2 = "";
-         AV41lfES = "";
          AV43lfserie = "";
          AV49dtECF = DateTime.MinValue;
          AV50dempSIC = "";

@@ -55,7 +55,7 @@ namespace GeneXus.Data.NTier.ADO
 			SqliteCommand cmd = new SqliteCommand(SqlDialect.ToSqlite(sql), store.Connection);
 			if (IsChange)
 				cmd.Transaction = store.Transaction;
-			provider.Helper.setParameters(index, new FieldSetter(cmd, names), all.ToArray());
+			provider.Helper.setParameters(index, new FieldSetter(cmd, names, def.NamesFromSql), all.ToArray());
 			return cmd;
 		}
 

@@ -10,6 +10,8 @@ namespace GeneXus.Data.NTier.ADO
 		public readonly int ErrorMask;
 		public readonly object[] Parameters;
 		public readonly GeneXus.Data.NTier.IDataStoreHelper Helper;
+		// The parameters were taken from the @names of the SQL (the definition lists none).
+		public bool NamesFromSql;
 
 		public CursorDef(string name, string sql, int errorMask, object[] parameters)
 		{
@@ -48,6 +50,7 @@ namespace GeneXus.Data.NTier.ADO
 			: this(name, sql, errorMask, NamesIn(sql))
 		{
 			Helper = helper;
+			NamesFromSql = true;
 		}
 
 		internal static object[] NamesIn(string sql)
@@ -72,6 +75,7 @@ namespace GeneXus.Data.NTier.ADO
 			: this(name, sql, errorMask, NamesIn(sql))
 		{
 			Helper = helper;
+			NamesFromSql = true;
 		}
 
 		// A definition whose parameters come from its helper's getParameters, with the columns it

@@ -7,6 +7,7 @@ namespace GeneXus.Data.NTier.ADO
 		public UpdateCursorDef(string name, string sql, int errorMask)
 			: base(name, sql, errorMask, NamesIn(sql))
 		{
+			NamesFromSql = true;
 		}
 	}
 }

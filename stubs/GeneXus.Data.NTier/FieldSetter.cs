@@ -13,10 +13,20 @@ namespace GeneXus.Data.NTier
 		private readonly SqliteCommand command;
 		private readonly List<string> names;
 
+		private readonly bool namesFromSql;
+
 		public FieldSetter(SqliteCommand command, List<string> names)
 		{
 			this.command = command;
 			this.names = names;
+		}
+
+		// A statement whose definition lists no parameters has only the @names of its SQL: a value
+		// the helper sets beyond them has no place in it and is not used.
+		public FieldSetter(SqliteCommand command, List<string> names, bool namesFromSql)
+			: this(command, names)
+		{
+			this.namesFromSql = namesFromSql;
 		}
 
 		// How many parameters the statement's SQL holds.
@@ -24,6 +34,8 @@ namespace GeneXus.Data.NTier
 
 		private void Bind(int i, object value)
 		{
+			if (namesFromSql && i > names.Count)
+				return;
 			if (i < 1 || i > names.Count)
 				throw new ArgumentOutOfRangeException("i", "parameter " + i + " of " + names.Count);
 			command.Parameters.Add(new SqliteParameter(names[i - 1], value ?? DBNull.Value));

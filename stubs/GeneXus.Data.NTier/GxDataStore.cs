@@ -33,6 +33,12 @@ namespace GeneXus.Data.NTier
 			get { return Connection; }
 		}
 
+		// The functions SQLite lacks that the code's SQL calls (SqlDialect), known to every connection.
+		static GxDataStore()
+		{
+			SqliteFunction.RegisterFunction(typeof(SqlMd5));
+		}
+
 		private SqliteConnection OpenConnection()
 		{
 			{

@@ -1,5 +1,6 @@
 // Stand-in for SQL Server's dialect on SQLite: changes only what SQLite lacks in the code's SQL
-// (table hints, the row-lock mark {UPDLOCK}, TOP n, OPTION (...), convert( DATETIME, 'yyyymmdd', 112 ), convert(int, 0) on a literal).
+// (table hints, the row-lock mark {UPDLOCK}, TOP n, OPTION (...), convert( DATETIME, 'yyyymmdd', 112 ), convert(int, 0) on a literal,
+// the MD5 of a text that ppafmd5 asks of master.dbo.fn_md5 through two derived tables).
 using System.Text.RegularExpressions;
 
 namespace GeneXus.Data.NTier
@@ -14,9 +15,22 @@ namespace GeneXus.Data.NTier
 
 		private static readonly Regex ConvertLiteral = new Regex(@"convert\s*\(\s*(int|smallint|bigint|tinyint|bit|decimal|numeric)(\s*\([^)]*\))?\s*,\s*(-?\d+(\.\d+)?)\s*\)", RegexOptions.IgnoreCase);
 
+		// SELECT orcsvchar6000.orcsvchar6000 AS X, T1.[M] FROM ((SELECT CONVERT(VARCHAR(n), @p) AS orcsvchar6000) orcsvchar6000, (SELECT expr AS M ) T1)
+		// becomes SELECT @p AS X, expr AS M, with expr in SQLite's words (substr, fn_md5, ||).
+		private static readonly Regex Md5Select = new Regex(@"^\s*SELECT orcsvchar6000\.orcsvchar6000 AS (\w+), T1\.\[(\w+)\] FROM \(\(SELECT CONVERT\(VARCHAR\(\d+\), (@\w+)\) AS orcsvchar6000\) orcsvchar6000,\s*\(SELECT (.*) AS \2 \) T1\)\s*$", RegexOptions.Singleline);
+
+		private static string Md5(Match m)
+		{
+			string e = m.Groups[4].Value.Replace("orcsvchar6000.orcsvchar6000", m.Groups[3].Value).Replace("master.dbo.fn_md5", "fn_md5");
+			e = Regex.Replace(e, @"\bSUBSTRING\s*\(", "substr(");
+			e = Regex.Replace(e, @"\)\s*\+\s*CAST", ") || CAST");
+			return "SELECT " + m.Groups[3].Value + " AS " + m.Groups[1].Value + ", " + e + " AS " + m.Groups[2].Value;
+		}
+
 		public static string ToSqlite(string sql)
 		{
-			string s = Hints.Replace(sql, "");
+			string s = Md5Select.Replace(sql, Md5);
+			s = Hints.Replace(s, "");
 			s = LockMark.Replace(s, "");
 			s = Option.Replace(s, "");
 			s = ConvertDate.Replace(s, "'$1-$2-$3 00:00:00'");
