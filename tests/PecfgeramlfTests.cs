@@ -1,6 +1,6 @@
 // pecfgeramlf (part 035): a fiscal coupon's sale (caped, its items in capedP, its payments in
-// NordeNorD) booked into the fiscal books lflan / lflanPro / lflanICM / lflanFat, against a
-// database made from schema/schema.sql.
+// NordeNorD) booked into the fiscal books lflan / lflanPro / lflanICM / lflanFat, and a cash
+// withdrawal booked with the fiscal printer's data, against a database made from schema/schema.sql.
 using System;
 using com.genexus;
 using GeneXus.Application;
@@ -81,6 +81,26 @@ namespace Tests
 				Book(db, 3, "F", 123, 0);
 				Assert.Equal(1L, Screen.Scalar("SELECT COUNT(*) FROM lflan WHERE dempcod = 3 AND lfES = 'F' AND lfdoc = 123"));
 				Assert.Equal(2L, Screen.Scalar("SELECT COUNT(*) FROM lflanPro WHERE dempcod = 3 AND lfES = 'F' AND lfdoc = 123"));
+			}
+		}
+
+		[Fact]
+		public void AWithdrawalIsBookedAsAnEntryOfTheFiscalPrintersOtherDocuments()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				short destcod = 3, cancela01 = 6, nrECF = 0, tipolan015 = 1, impMod = 4;
+				string lfES = "O";
+				int capcod = 0;
+				decimal valor = 25m;
+				long lote = 0;
+				new pecfgeramlf(db, -1, new ModelContext(typeof(PecfgeramlfTests))).execute(ref destcod, ref lfES, ref capcod, ref valor, ref cancela01, ref nrECF, ref lote, ref tipolan015, ref impMod);
+				// What telrolor's cash windows do for a withdrawal: an "O" entry of species "CN" with the
+				// value, stamped with the serial the fiscal printer (model 4, its stand-in) answers.
+				Assert.Equal(25m, Convert.ToDecimal(Screen.Scalar("SELECT lfvrcont FROM lflan WHERE dempcod = 3 AND lfES = 'O'")));
+				Assert.Equal("CN", Screen.Scalar("SELECT lfespecie FROM lflan WHERE dempcod = 3 AND lfES = 'O'"));
+				Assert.Equal("STANDIN0000000000001", Screen.Scalar("SELECT lfECFnrSerie FROM lflan WHERE dempcod = 3 AND lfES = 'O'"));
 			}
 		}
 	}
