@@ -19,7 +19,7 @@ CREATE TABLE IF NOT EXISTS dcep (dcepcod INTEGER PRIMARY KEY, dcepIBGE INTEGER, 
 -- part 025: dIBGE
 CREATE TABLE IF NOT EXISTS dIBGE (dcepIBGE INTEGER PRIMARY KEY, dcepcid TEXT, dufcod TEXT, dceppais TEXT);
 -- part 022: dest
-CREATE TABLE IF NOT EXISTS dest (destcod INTEGER PRIMARY KEY, destnome TEXT, destfan TEXT, destAPcom TEXT, destRPL INTEGER, destPar40 INTEGER, destAtivo01 INTEGER, destpar51 INTEGER, destImpPorta TEXT, destPar30 TEXT, destcodA INTEGER, destcodB INTEGER, destSIC TEXT, destend TEXT, destbase INTEGER, destCEstoq INTEGER, destID TEXT, destIMP04 INTEGER, destImpConf TEXT, destImpFis INTEGER, destImpECF INTEGER, destImpPR01 INTEGER, destGav01 INTEGER, destTcobLaser INTEGER, destTEF INTEGER, destMedidorTipo INTEGER, destPar27 TEXT, destpar53 INTEGER);
+CREATE TABLE IF NOT EXISTS dest (destcod INTEGER PRIMARY KEY, destnome TEXT, destfan TEXT, destAPcom TEXT, destRPL INTEGER, destPar40 INTEGER, destAtivo01 INTEGER, destpar51 INTEGER, destImpPorta TEXT, destPar30 TEXT, destcodA INTEGER, destcodB INTEGER, destSIC TEXT, destend TEXT, destbase INTEGER, destCEstoq INTEGER, destID TEXT, destIMP04 INTEGER, destImpConf TEXT, destImpFis INTEGER, destImpECF INTEGER, destImpPR01 INTEGER, destGav01 INTEGER, destTcobLaser INTEGER, destTEF INTEGER, destMedidorTipo INTEGER, destPar27 TEXT, destpar53 INTEGER, destVP101 INTEGER);
 -- part 022: dser
 CREATE TABLE IF NOT EXISTS dser (dserEst INTEGER, dserpar TEXT, dsernome TEXT, dserserial INTEGER, dserdtalt DATETIME, dserusr INTEGER, dserpar1 INTEGER, dserpar2 INTEGER, dserpar3 INTEGER, dserpar4 TEXT, dserHis TEXT, PRIMARY KEY (dserEst, dserpar));
 -- part 022: gpLan
@@ -87,9 +87,9 @@ CREATE TABLE IF NOT EXISTS gpLanLM (destcod INTEGER, gpLnrCx INTEGER, gpLMnrlan 
 -- part 029: rtit
 CREATE TABLE IF NOT EXISTS rtit (destcod INTEGER, rtitcod INTEGER, rtitser TEXT, rtitnrECF INTEGER, rtitrep INTEGER, rtitcc INTEGER, dclicod INTEGER, rdoctipo TEXT, rtitbco INTEGER, PRIMARY KEY (destcod, rtitcod, rtitser));
 -- part 045: gpBico
-CREATE TABLE IF NOT EXISTS gpBico (destcod INTEGER, gpBico INTEGER, gpBcanal TEXT, gpBencAlt NUMERIC, mprocod TEXT, gpBvTot INTEGER, PRIMARY KEY (destcod, gpBico));
+CREATE TABLE IF NOT EXISTS gpBico (destcod INTEGER, gpBico INTEGER, gpBcanal TEXT, gpBencAlt NUMERIC, mprocod TEXT, gpBvTot INTEGER, gpBencLt NUMERIC, PRIMARY KEY (destcod, gpBico));
 -- part 045: mpro
-CREATE TABLE IF NOT EXISTS mpro (mprocod TEXT PRIMARY KEY, mproprven NUMERIC, mpronome TEXT, mproprcusM NUMERIC, mumcod TEXT, mtipcod TEXT, mcfcod TEXT, mproEAN TEXT, mproapli TEXT, mproNCM TEXT, mctcod TEXT, mproprcom NUMERIC, mgrcod INTEGER, mfamcod INTEGER, mprocompro TEXT, mNatRcod TEXT, mproprcus NUMERIC, mprocms NUMERIC, mproIAT INTEGER);
+CREATE TABLE IF NOT EXISTS mpro (mprocod TEXT PRIMARY KEY, mproprven NUMERIC, mpronome TEXT, mproprcusM NUMERIC, mumcod TEXT, mtipcod TEXT, mcfcod TEXT, mproEAN TEXT, mproapli TEXT, mproNCM TEXT, mctcod TEXT, mproprcom NUMERIC, mgrcod INTEGER, mfamcod INTEGER, mprocompro TEXT, mNatRcod TEXT, mproprcus NUMERIC, mprocms NUMERIC, mproIAT INTEGER, mprocmc NUMERIC, mprocp NUMERIC, mproativo TEXT);
 -- part 033: fnota
 CREATE TABLE IF NOT EXISTS fnota (destcod INTEGER, fncod INTEGER, fnserie TEXT, fnNFeID TEXT, fnNFeCodStatus INTEGER, fnNFeDescStatus TEXT, fnNFeDataHRec DATETIME, fnNFeNrRecibo INTEGER, NfeLote INTEGER, fnRPL INTEGER, PRIMARY KEY (destcod, fncod, fnserie));
 -- part 033: NfeLote
@@ -127,7 +127,7 @@ CREATE TABLE IF NOT EXISTS [Div-Estados] (dufcod TEXT PRIMARY KEY);
 -- part 045: Div-C.E.P.   (RPL)
 CREATE TABLE IF NOT EXISTS [Div-C.E.P.   (RPL)] (RPLdcepcod INTEGER PRIMARY KEY, RPLdcepcid TEXT, RPLdceppais TEXT, RPLdcepvrfrete NUMERIC, RPLdcepperFrete NUMERIC, RPLdcepddd TEXT, RPLdIBGEpar1 INTEGER, RPLdIBGEpar2 NUMERIC, RPLdIBGEpar3 DATETIME, RPLdIBGEpar4 TEXT, RPLdIBGErpl INTEGER, RPLdIBGEusr INTEGER, RPLdIBGEdtalt DATETIME, RPLdufcod TEXT);
 -- part 022: ECF
-CREATE TABLE IF NOT EXISTS ECF (ECFdestcod INTEGER, ECFSeq INTEGER, ECFNrSerie TEXT, ECFMarca TEXT, ECFModelo TEXT, ECFNumero INTEGER, ECFCodCNIE TEXT, ECFpar29 INTEGER, ECFultimoMovCRO INTEGER, ECFTipo INTEGER, ECFpar3 TEXT, ECFpar4 TEXT, ECFpar1 INTEGER, ECFpar8 INTEGER, ECFpar9 INTEGER, ECFpar7 INTEGER, ECFultimoMovCRZ INTEGER, ECFultimoMovVB TEXT, ECFultimoMovData DATETIME, ECFultimoMovCOO TEXT, PRIMARY KEY (ECFdestcod, ECFSeq));
+CREATE TABLE IF NOT EXISTS ECF (ECFdestcod INTEGER, ECFSeq INTEGER, ECFNrSerie TEXT, ECFMarca TEXT, ECFModelo TEXT, ECFNumero INTEGER, ECFCodCNIE TEXT, ECFpar29 INTEGER, ECFultimoMovCRO INTEGER, ECFTipo INTEGER, ECFpar3 TEXT, ECFpar4 TEXT, ECFpar1 INTEGER, ECFpar8 INTEGER, ECFpar9 INTEGER, ECFpar7 INTEGER, ECFultimoMovCRZ INTEGER, ECFultimoMovVB TEXT, ECFultimoMovData DATETIME, ECFultimoMovCOO TEXT, ECFestoqueCongelado INTEGER, PRIMARY KEY (ECFdestcod, ECFSeq));
 -- part 035: agenda
 CREATE TABLE IF NOT EXISTS agenda (agdcod INTEGER PRIMARY KEY, agdRPL INTEGER, agdusr INTEGER, agdnome TEXT, agdend TEXT, agdEndNr TEXT, agdEndCompl TEXT, agdbai TEXT, agdcid TEXT, agduf TEXT, agdcep INTEGER, agdemail TEXT, agdsite TEXT, agdativ TEXT, agduf1 TEXT, agduf2 TEXT, agduf3 TEXT, agduf4 TEXT, agduf5 TEXT, agdtel1 NUMERIC, agdtel2 NUMERIC, agdtel3 NUMERIC, agdtel4 NUMERIC, agdtel5 NUMERIC, agdddd1 TEXT, agdddd2 TEXT, agdddd3 TEXT, agdddd4 TEXT, agdddd5 TEXT, agdcont1 TEXT, agdcont2 TEXT, agdcont3 TEXT, agdcont4 TEXT, agdcont5 TEXT, agdobs TEXT, agdobs2 TEXT, agddtalt DATETIME, dmdcod INTEGER);
 -- part 035: dmd
@@ -135,7 +135,7 @@ CREATE TABLE IF NOT EXISTS dmd (dmdcod INTEGER PRIMARY KEY);
 -- part 035: capedP
 CREATE TABLE IF NOT EXISTS capedP (mprocod TEXT, capqtped NUMERIC, capcod INTEGER, destcod INTEGER, capprTot NUMERIC, capSEQitem INTEGER, capVrdesctoItem NUMERIC, capprliq NUMERIC, capBico INTEGER, capBomba INTEGER, capTanque INTEGER, capEncerranteI NUMERIC, capEncerrante NUMERIC, capDtpelmefen DATETIME, capSeqECF INTEGER, capIPICodEnquadramento TEXT, capPicms4 NUMERIC, capPpar47 INTEGER, capprcusM NUMERIC, capprcusS NUMERIC, capNat INTEGER, capqtfat NUMERIC, capseq INTEGER, capLF TEXT, PRIMARY KEY (destcod, capcod, capSEQitem, mprocod));
 -- part 035: mtip
-CREATE TABLE IF NOT EXISTS mtip (mtipEstoque TEXT, mtipcod TEXT, mtipPar5 INTEGER, PRIMARY KEY (mtipcod));
+CREATE TABLE IF NOT EXISTS mtip (mtipEstoque TEXT, mtipcod TEXT, mtipPar5 INTEGER, mtipcreicm TEXT, PRIMARY KEY (mtipcod));
 -- part 035: lflanFat
 CREATE TABLE IF NOT EXISTS lflanFat (dempcod INTEGER, lfES TEXT, lfdoc INTEGER, lfserie TEXT, lfclifor INTEGER, lfFatCod INTEGER, lfFatSer TEXT, lfFatdtven DATETIME, lfFatVr NUMERIC, lfFatvrLiq NUMERIC, lfFatDocTipo TEXT, lfFatECFCoo INTEGER, lfFatECFgnf INTEGER, lfFatpar2 INTEGER, lfFatMD5 TEXT, lfFatDataHecf DATETIME, lfFatpar6 INTEGER, lfFatpar5 DATETIME, lfFatpar4 TEXT, lfFatpar3 NUMERIC, lfFatpar1 NUMERIC, lfFathis TEXT, lfFatdtcomp DATETIME, lfFatcsll NUMERIC, lfFatCofins NUMERIC, lfFatPis NUMERIC, lfFatISS NUMERIC, lfFatIRRF NUMERIC, PRIMARY KEY (dempcod, lfES, lfdoc, lfserie, lfclifor, lfFatCod, lfFatSer));
 -- part 035: NordeNorD
@@ -143,8 +143,26 @@ CREATE TABLE IF NOT EXISTS NordeNorD (mtsDoc INTEGER, mtsDoctipo TEXT, mtsDocVen
 -- part 035: mncm
 CREATE TABLE IF NOT EXISTS mncm (mproNCMex TEXT, mproNCMgenero TEXT, mproNCTelmerelPIS TEXT, mproNCTelmerelPISaliq NUMERIC, mproNCTelmerelCOFINS TEXT, mproNCTelmerelCOFINSaliq NUMERIC, mproNCM TEXT, PRIMARY KEY (mproNCM));
 -- part 035: mct
-CREATE TABLE IF NOT EXISTS mct (mctOrigem01 INTEGER, mctcodST TEXT, mctPerICMSecf NUMERIC, mctTabPIS TEXT, mctTabPISaliq NUMERIC, mctTabCOFINS TEXT, mctTabCOFINSaliq NUMERIC, mctpar50 INTEGER, mctcod TEXT, PRIMARY KEY (mctcod));
+CREATE TABLE IF NOT EXISTS mct (mctOrigem01 INTEGER, mctcodST TEXT, mctPerICMSecf NUMERIC, mctTabPIS TEXT, mctTabPISaliq NUMERIC, mctTabCOFINS TEXT, mctTabCOFINSaliq NUMERIC, mctpar50 INTEGER, mctcod TEXT, mctticm TEXT, mctcodNF TEXT, PRIMARY KEY (mctcod));
 -- part 035: lflanICM
 CREATE TABLE IF NOT EXISTS lflanICM (lfserie TEXT, lficmMD5 TEXT, lfIcmOpNaoFiscais NUMERIC, lfIcmTipo INTEGER, lfIcmTTcancelamento NUMERIC, lfIcmTTacrescimo NUMERIC, lfIcmTTdescto NUMERIC, lfIcmIPIvr NUMERIC, lfIcmIPIperc INTEGER, lfIcmpar6 TEXT, lfIcmECFct TEXT, lfIcmsPar5 DATETIME, lfIcmsPar4 TEXT, lfIpar5 TEXT, lfIpar4 TEXT, lfIaliqX TEXT, lfIcmPar3 NUMERIC, lfIcmPar2 NUMERIC, lfIcmPar1 INTEGER, lfIcmTrib TEXT, lfIcmVrST NUMERIC, lfIcmBaseST NUMERIC, lfIcmBaseO NUMERIC, lfIcmBaseI NUMERIC, lfIcmVr NUMERIC, lfIcmBase NUMERIC, lfIcmAliq NUMERIC, lfclifor INTEGER, lfdoc INTEGER, lfES TEXT, dempcod INTEGER, PRIMARY KEY (dempcod, lfES, lfdoc, lfserie, lfclifor, lfIcmAliq));
 -- part 035: auditoria
 CREATE TABLE IF NOT EXISTS auditoria (taDest INTEGER, taTab TEXT, taDataH DATETIME, taSEQ INTEGER, taModo INTEGER, taDoc INTEGER, taRPL TEXT, taObs TEXT, taDocX TEXT, PRIMARY KEY (taDest, taTab, taDataH, taSEQ));
+-- part 035: lfinv
+CREATE TABLE IF NOT EXISTS lfinv (lfIdata DATETIME, dempcod INTEGER, lfIqtfis NUMERIC, lfImpro TEXT, lfInome TEXT, lfIcf INTEGER, mtipcod TEXT, mumcod TEXT, lfImes INTEGER, lfIano INTEGER, lfIcmedio NUMERIC, lfIpar02 NUMERIC, lfIvricm NUMERIC, lfIdtalt DATETIME, lfIRPL INTEGER, lfIct TEXT, lfIpar03 NUMERIC, lfIpar11 TEXT, lfIpar04 NUMERIC, lfIprMedioG NUMERIC, lfIncm TEXT, PRIMARY KEY (dempcod, lfIdata, lfImpro));
+-- part 035: lfinvData
+CREATE TABLE IF NOT EXISTS lfinvData (lfIDecfDataEstoque DATETIME, lfIDecfNrSerie TEXT, dempcod INTEGER, lfIdata DATETIME, lfIDmd5 TEXT, lfIDpar1 INTEGER, lfIDrpl INTEGER, PRIMARY KEY (dempcod, lfIdata));
+-- part 035: duf
+CREATE TABLE IF NOT EXISTS duf (dufcod TEXT, duficmST NUMERIC, dufpar04 NUMERIC, PRIMARY KEY (dufcod));
+-- part 035: gpTan
+CREATE TABLE IF NOT EXISTS gpTan (gpTan INTEGER, mprocod TEXT, gpTdestcod INTEGER, gpTpar4 NUMERIC, PRIMARY KEY (gpTdestcod, gpTan));
+-- part 035: gpLanBL
+CREATE TABLE IF NOT EXISTS gpLanBL (gpBico INTEGER, gpLnrCx INTEGER, gpLBmprocod TEXT, destcod INTEGER, gpLBttcbLT NUMERIC, gpLBafe NUMERIC, gpLBencLT NUMERIC, PRIMARY KEY (destcod, gpLnrCx, gpBico));
+-- part 035: gpLanM
+CREATE TABLE IF NOT EXISTS gpLanM (gpLnrCx INTEGER, gpLMqtven NUMERIC, destcod INTEGER, gpLMmprocod TEXT, PRIMARY KEY (destcod, gpLnrCx, gpLMmprocod));
+-- part 035: gpCOM
+CREATE TABLE IF NOT EXISTS gpCOM (gpCOMdestcod INTEGER, gpCOMped INTEGER, PRIMARY KEY (gpCOMdestcod, gpCOMped));
+-- part 035: mest
+CREATE TABLE IF NOT EXISTS mest (mprocod TEXT, destcod INTEGER, mestqtdis NUMERIC, mdepcod INTEGER, PRIMARY KEY (destcod, mprocod, mdepcod));
+-- part 035: mkar
+CREATE TABLE IF NOT EXISTS mkar (mkardtlan DATETIME, mprocod TEXT, mkarest INTEGER, mkarES TEXT, mkarqtde NUMERIC, mkarsis TEXT, mkardoc INTEGER, mkarser TEXT, mkarclifor INTEGER, mkarDep INTEGER);
