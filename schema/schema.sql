@@ -51,7 +51,7 @@ CREATE TABLE IF NOT EXISTS lflanPro (dempcod INTEGER, lfES TEXT, lfdoc INTEGER, 
 -- part 024: MICROdoc
 CREATE TABLE IF NOT EXISTS MICROdoc (dempcod INTEGER, docEmodulo TEXT, docEcodigo INTEGER, docEtipo TEXT, docEseq INTEGER, docEusr INTEGER, docEdados TEXT, docEnome TEXT, docEextensao TEXT, docEdata DATETIME, PRIMARY KEY (dempcod, docEmodulo, docEcodigo, docEtipo, docEseq));
 -- part 035: rdoc
-CREATE TABLE IF NOT EXISTS rdoc (rdoctipo TEXT PRIMARY KEY, rdocECF INTEGER, rdocIncluiPDV INTEGER, rdocXvrlan NUMERIC);
+CREATE TABLE IF NOT EXISTS rdoc (rdoctipo TEXT PRIMARY KEY, rdocECF INTEGER, rdocIncluiPDV INTEGER, rdocXvrlan NUMERIC, rdocFatorB NUMERIC, rdocPadrao TEXT, rdocDiasV INTEGER, rdocTEF INTEGER, rdocTroco INTEGER, rdocEstB INTEGER, rdocdesc TEXT, rdocGCconta TEXT, rdocusr INTEGER, rdocdtalt DATETIME);
 -- part 035: catrans
 CREATE TABLE IF NOT EXISTS catrans (catrans INTEGER PRIMARY KEY, catcx INTEGER);
 -- part 035: BABUSUA (psenhan's users)

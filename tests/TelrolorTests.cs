@@ -185,6 +185,30 @@ namespace Tests
 			}
 		}
 
+		[Fact]
+		public void TypingWindowShowsTheRegistersWithdrawalsAndClosesThem()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO gpLan (destcod, gpLnrCx, gpLfech, gpLdrep, gpLdata) VALUES (83, 6, 'N', 0, @p0)", day);
+				Sql(db, "INSERT INTO gpLanLA (destcod, gpLnrCx, gpLAfrentista, gpLAdoc, gpLAvr, gpLAvrON, gpLAvrSangria, gpLAvrGNV, gpLAfecha) VALUES (83, 6, 11, 'DN', 50, 50, 50, 0, 0)");
+				Sql(db, "INSERT INTO gpLanLA (destcod, gpLnrCx, gpLAfrentista, gpLAdoc, gpLAvr, gpLAvrON, gpLAvrSangria, gpLAvrGNV, gpLAfecha) VALUES (83, 6, 11, 'CH', 30, 30, 30, 0, 0)");
+				short destcod = 83, impMod = 0, flagPAF = 0, cxDiv = 0, usr = 7, retaguarda = 0;
+				int nrCaixa = 6;
+				s.Run(() => new wtelrolordigita(db, -1, Model()).execute(ref destcod, ref nrCaixa, ref impMod, ref flagPAF, ref cxDiv, ref usr, ref retaguarda), p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGrid");
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+					Assert.Equal(2, view.Rows.Count);
+					Assert.Equal("CH", ((string)view.Rows[0].Cells[1].Value).Trim());
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement2"));
+				});
+				Assert.Contains("Lançamentos fechados com sucesso !!!", s.Messages);
+				Assert.Equal(2L, Scalar(db, "SELECT COUNT(*) FROM gpLanLA WHERE destcod = 83 AND gpLnrCx = 6 AND gpLAfecha = 1"));
+			}
+		}
+
 		// The start asks for user and password (wsenhaa), scrambles the password (psenhac) and
 		// checks it against the user's row (psenhat).
 		private static string Scrambled(IGxContext context, string senha)

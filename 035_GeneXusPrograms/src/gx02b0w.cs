@@ -883,7 +883,7 @@ public class gx02b0w__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.
 			// ordered by code. NOLOCK reads without shared locks, so rows under change by other
 			// sessions may be seen.
 			def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-				new GeneXus.Data.NTier.ADO.CursorDef("W00262", "SELECT [rdocEstB], [rdocIncluiPDV], [rdocusr], [rdocdtalt], [rdocdesc], [rdoctipo] FROM [rdoc] WITH (NOLOCK) WHERE ([rdocEstB] = 0 or [rdocEstB] = @AV13destcod) AND ([rdocIncluiPDV] = @AV14tipoDoc01) ORDER BY [rdoctipo]  OPTION (FAST 12)",false, GeneXus.Data.GxErrorMask.GX_NOMASK | GeneXus.Data.GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00262,12,0,true,false )
+				new GeneXus.Data.NTier.ADO.CursorDef("W00262", "SELECT [rdocEstB], [rdocIncluiPDV], [rdocusr], [rdocdtalt], [rdocdesc], [rdoctipo] FROM [rdoc] WITH (NOLOCK) WHERE ([rdocEstB] = 0 or [rdocEstB] = @AV13destcod) AND ([rdocIncluiPDV] = @AV14tipoDoc01) ORDER BY [rdoctipo]  OPTION (FAST 12)",false, GeneXus.Data.NTier.GxErrorMask.GX_NOMASK | GeneXus.Data.NTier.GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00262,12,0,true,false )
 			};
 		}
 	}

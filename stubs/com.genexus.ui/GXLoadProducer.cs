@@ -2,7 +2,7 @@
 // puts the current row into the grid (loadToBuffer) and closes its cursors.
 namespace com.genexus.ui
 {
-	public abstract class GXLoadProducer
+	public abstract class GXLoadProducer : ILoadProducer
 	{
 		public abstract void loadToBuffer();
 		public abstract void runLoad();

@@ -21,7 +21,20 @@ namespace com.genexus.ui
 		private bool drawing;
 		private bool sortOnClick;
 
+		// Column i of the grid as a place for the focus: the grid, its current cell in that column.
+		public override IFocusableControl getColumn(int i)
+		{
+			if (grid != null && grid.CurrentRow != null && i < grid.ColumnCount)
+				grid.CurrentCell = grid.CurrentRow.Cells[i];
+			return this;
+		}
+
 		public GXSubfile()
+		{
+		}
+
+		public GXSubfile(ILoadProducer load, GXSubfileFlow flow, bool haveFilters, GXColumnDefinition[] cols, int visibleRows, int headerHeight, GXPanel panel, int x, int y, int width, int height, int rowHeight)
+			: this((GXLoadProducer)load, flow, haveFilters, cols, visibleRows, headerHeight, panel, x, y, width, height, rowHeight)
 		{
 		}
 

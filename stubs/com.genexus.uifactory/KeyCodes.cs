@@ -12,6 +12,7 @@ namespace com.genexus.uifactory
 		public int getF5() { return (int)Keys.F5; }
 		public int getF6() { return (int)Keys.F6; }
 		public int getF9() { return (int)Keys.F9; }
+		public int getF10() { return (int)Keys.F10; }
 		public int getF12() { return (int)Keys.F12; }
 	}
 }
