@@ -21,12 +21,12 @@ namespace com.genexus.ui
 		private bool drawing;
 		private bool sortOnClick;
 
-		// Column i of the grid as a place for the focus: the grid, its current cell in that column.
-		public override IFocusableControl getColumn(int i)
+		// Column i of the grid: its screen variable, the grid's current cell moved to that column.
+		public override GUIObject getColumn(int i)
 		{
 			if (grid != null && grid.CurrentRow != null && i < grid.ColumnCount)
 				grid.CurrentCell = grid.CurrentRow.Cells[i];
-			return this;
+			return columns[i].getPairComponent();
 		}
 
 		public GXSubfile()
@@ -78,7 +78,6 @@ namespace com.genexus.ui
 		}
 
 		public GXColumna[] getColumns() { return columns; }
-		public GUIObject getColumn(int i) { return columns[i].getPairComponent(); }
 		public GXSubfileFlow getFlow() { return flow; }
 
 		public override Control GetControl() { return grid; }
