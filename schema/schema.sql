@@ -1,9 +1,9 @@
 -- The tables the programs' jobs use, in their plainest form: columns named as the code names
 -- them. A new database file (setting GX_DB) is made from this file. Each part adds its tables.
 -- part 037: drep
-CREATE TABLE IF NOT EXISTS drep (drepcod INTEGER PRIMARY KEY, drepnome TEXT, drepest INTEGER, drepAtivo INTEGER, drepFoto TEXT, drepEmpB INTEGER);
+CREATE TABLE IF NOT EXISTS drep (drepcod INTEGER PRIMARY KEY, drepnome TEXT, drepest INTEGER, drepAtivo INTEGER, drepFoto TEXT, drepEmpB INTEGER, dmdcod INTEGER);
 -- part 037: dcli
-CREATE TABLE IF NOT EXISTS dcli (dclicod INTEGER PRIMARY KEY, dclipar40 INTEGER, dclicgccpf TEXT, dcliend TEXT, dclibai TEXT, dcepcod INTEGER, dclinome TEXT, dcliNFeEmail TEXT, dclipar41 INTEGER, dclirefD2 INTEGER, dclidtProc DATETIME, dcliID TEXT, dcliETav INTEGER, dcliETdp INTEGER, dcliRPL INTEGER, dclimd INTEGER);
+CREATE TABLE IF NOT EXISTS dcli (dclicod INTEGER PRIMARY KEY, dclipar40 INTEGER, dclicgccpf TEXT, dcliend TEXT, dclibai TEXT, dcepcod INTEGER, dclinome TEXT, dcliNFeEmail TEXT, dclipar41 INTEGER, dclirefD2 INTEGER, dclidtProc DATETIME, dcliID TEXT, dcliETav INTEGER, dcliETdp INTEGER, dcliRPL INTEGER, dclimd INTEGER, dmdcod INTEGER);
 -- part 037: dcliFrota
 CREATE TABLE IF NOT EXISTS dcliFrota (dclicod INTEGER, dcliFtipoReg INTEGER, dcliFplaca TEXT, dcliFpar02 INTEGER, dcliFpar04 TEXT, dcliFdtcontato DATETIME, dcliFmodelo TEXT, dcliFmotor TEXT, dcliFano TEXT, dcliFativo INTEGER, dcliFpar20 INTEGER, dcliFpar21 INTEGER, dcliFpar22 INTEGER, dcliFpar23 DATETIME, dcliFpar24 TEXT, dcliFserie TEXT, dcliFuf TEXT, dcliFpar10 INTEGER, dcliFpar11 INTEGER, dcliFpar12 DATETIME, dclIFpar13 INTEGER, dcliFvei TEXT, dcliFkm INTEGER, dcliFMedia INTEGER, dcliFRPL INTEGER, dcliFnomeO TEXT, dcliFfrota INTEGER, dcliFdt DATETIME, dcliFobs TEXT, dcliFpar01 INTEGER, dcliFpar03 DATETIME, dcliFtelefone1 INTEGER, dcliFtelefone2 INTEGER, dcliFemail TEXT, PRIMARY KEY (dclicod, dcliFtipoReg, dcliFplaca));
 -- part 028: gpLMC1
@@ -13,9 +13,9 @@ CREATE TABLE IF NOT EXISTS gpLMC2 (gpMdestcod INTEGER, gpMdata DATETIME, mprocod
 -- part 036: nordenor
 CREATE TABLE IF NOT EXISTS nordenor (destcod INTEGER, capcod INTEGER, mpsseq INTEGER, mpsCod TEXT, capXgrade TEXT, PRIMARY KEY (destcod, capcod, mpsseq));
 -- part 036: caped
-CREATE TABLE IF NOT EXISTS caped (destcod INTEGER, capcod INTEGER, capttliq NUMERIC, dclicod INTEGER, capFfreteED TEXT, capnrNF INTEGER, capNrCx INTEGER, PRIMARY KEY (destcod, capcod));
+CREATE TABLE IF NOT EXISTS caped (destcod INTEGER, capcod INTEGER, capttliq NUMERIC, dclicod INTEGER, capFfreteED TEXT, capnrNF INTEGER, capNrCx INTEGER, dtracod INTEGER, focod INTEGER, dcepcod INTEGER, PRIMARY KEY (destcod, capcod));
 -- part 025: dcep
-CREATE TABLE IF NOT EXISTS dcep (dcepcod INTEGER PRIMARY KEY, dcepIBGE INTEGER, dcepuf TEXT);
+CREATE TABLE IF NOT EXISTS dcep (dcepcod INTEGER PRIMARY KEY, dcepIBGE INTEGER, dcepuf TEXT, dcepRPL INTEGER, dcepusr INTEGER, dcepRua TEXT, dcepPar1 NUMERIC, dcepPar2 TEXT, dceppar3 NUMERIC, dceppar4 NUMERIC, dceppar5 NUMERIC, dcepObs TEXT, dcepxqtde NUMERIC, dcepxvr1 NUMERIC, dcepxvr2 NUMERIC, dcepxvr3 NUMERIC, dcepxvr4 NUMERIC, dcepxvr5 INTEGER, dcepIPInfeSaida TEXT, dcepIPInfeEntrada TEXT, dcepdtalt DATETIME);
 -- part 025: dIBGE
 CREATE TABLE IF NOT EXISTS dIBGE (dcepIBGE INTEGER PRIMARY KEY, dcepcid TEXT, dufcod TEXT, dceppais TEXT);
 -- part 022: dest
@@ -45,7 +45,7 @@ CREATE TABLE IF NOT EXISTS demp (dempcod INTEGER PRIMARY KEY, dcepcod INTEGER, d
 -- part 024: CAP
 CREATE TABLE IF NOT EXISTS CAP (destcod INTEGER, capcod INTEGER, dclicod INTEGER, capttliq NUMERIC, capobsC TEXT, capplaca TEXT, capkm INTEGER, PRIMARY KEY (destcod, capcod));
 -- part 024: lflan
-CREATE TABLE IF NOT EXISTS lflan (dempcod INTEGER, lfES TEXT, lfdoc INTEGER, lfserie TEXT, lfclifor INTEGER, lfECFimp01 INTEGER, lfvrcont NUMERIC, lfespecie TEXT, lfNFeID TEXT, lfdtcon DATETIME, lfECFcupom INTEGER, lfSit INTEGER, lfECFhora DATETIME, lfdtalt DATETIME, lfpar06 INTEGER, lfcgc TEXT, lfCliforTipo TEXT, PRIMARY KEY (dempcod, lfES, lfdoc, lfserie, lfclifor));
+CREATE TABLE IF NOT EXISTS lflan (dempcod INTEGER, lfES TEXT, lfdoc INTEGER, lfserie TEXT, lfclifor INTEGER, lfECFimp01 INTEGER, lfvrcont NUMERIC, lfespecie TEXT, lfNFeID TEXT, lfdtcon DATETIME, lfECFcupom INTEGER, lfSit INTEGER, lfECFhora DATETIME, lfdtalt DATETIME, lfpar06 INTEGER, lfcgc TEXT, lfCliforTipo TEXT, focod INTEGER, PRIMARY KEY (dempcod, lfES, lfdoc, lfserie, lfclifor));
 -- part 024: lflanPro
 CREATE TABLE IF NOT EXISTS lflanPro (dempcod INTEGER, lfES TEXT, lfdoc INTEGER, lfserie TEXT, lfclifor INTEGER, lfProSeqItem INTEGER, lfProduto TEXT, lfProQtde NUMERIC, lfProPrLiq NUMERIC, lfProPrtot NUMERIC, lfProNome TEXT, lfProCt TEXT, mtipcod TEXT, PRIMARY KEY (dempcod, lfES, lfdoc, lfserie, lfclifor, lfProSeqItem, lfProduto));
 -- part 024: MICROdoc
@@ -91,7 +91,7 @@ CREATE TABLE IF NOT EXISTS gpBico (destcod INTEGER, gpBico INTEGER, gpBcanal TEX
 -- part 045: mpro
 CREATE TABLE IF NOT EXISTS mpro (mprocod TEXT PRIMARY KEY, mproprven NUMERIC, mpronome TEXT, mproprcusM NUMERIC, mumcod TEXT, mtipcod TEXT, mcfcod TEXT, mNatRcod TEXT, mcolecao INTEGER, mfamcod INTEGER);
 -- part 033: fnota
-CREATE TABLE IF NOT EXISTS fnota (destcod INTEGER, fncod INTEGER, fnserie TEXT, fnNFeID TEXT, fnNFeCodStatus INTEGER, fnNFeDescStatus TEXT, fnNFeDataHRec DATETIME, fnNFeNrRecibo INTEGER, NfeLote INTEGER, fnRPL INTEGER, PRIMARY KEY (destcod, fncod, fnserie));
+CREATE TABLE IF NOT EXISTS fnota (destcod INTEGER, fncod INTEGER, fnserie TEXT, fnNFeID TEXT, fnNFeCodStatus INTEGER, fnNFeDescStatus TEXT, fnNFeDataHRec DATETIME, fnNFeNrRecibo INTEGER, NfeLote INTEGER, fnRPL INTEGER, dtracod INTEGER, focod INTEGER, PRIMARY KEY (destcod, fncod, fnserie));
 -- part 033: NfeLote
 CREATE TABLE IF NOT EXISTS NfeLote (destcod INTEGER, NfeLote INTEGER, NfeLRetornoStatus INTEGER, NfeLRetornoDesc TEXT, NfeLRetornoData DATETIME, NfeLnrRecibo INTEGER, NfeLStatus01 INTEGER, PRIMARY KEY (destcod, NfeLote));
 -- part 027: gpCaixa
@@ -131,7 +131,7 @@ CREATE TABLE IF NOT EXISTS ECF (ECFdestcod INTEGER, ECFSeq INTEGER, ECFNrSerie T
 -- part 035: agenda
 CREATE TABLE IF NOT EXISTS agenda (agdcod INTEGER PRIMARY KEY, agdRPL INTEGER, agdusr INTEGER, agdnome TEXT, agdend TEXT, agdEndNr TEXT, agdEndCompl TEXT, agdbai TEXT, agdcid TEXT, agduf TEXT, agdcep INTEGER, agdemail TEXT, agdsite TEXT, agdativ TEXT, agduf1 TEXT, agduf2 TEXT, agduf3 TEXT, agduf4 TEXT, agduf5 TEXT, agdtel1 NUMERIC, agdtel2 NUMERIC, agdtel3 NUMERIC, agdtel4 NUMERIC, agdtel5 NUMERIC, agdddd1 TEXT, agdddd2 TEXT, agdddd3 TEXT, agdddd4 TEXT, agdddd5 TEXT, agdcont1 TEXT, agdcont2 TEXT, agdcont3 TEXT, agdcont4 TEXT, agdcont5 TEXT, agdobs TEXT, agdobs2 TEXT, agddtalt DATETIME, dmdcod INTEGER);
 -- part 035: dmd
-CREATE TABLE IF NOT EXISTS dmd (dmdcod INTEGER PRIMARY KEY);
+CREATE TABLE IF NOT EXISTS dmd (dmdcod INTEGER PRIMARY KEY, dmdnome TEXT, dmdRPL INTEGER, dmdusr INTEGER, dmdtdoc1 TEXT, dmdtdoc2 TEXT, dmdtdoc3 TEXT, dmddt1 DATETIME, dmddt2 DATETIME, dmdpar01 INTEGER, dmdpar02 NUMERIC, dmdpar03 INTEGER, dmdpar05 INTEGER, dmdpar06 TEXT, dmddtalt DATETIME);
 -- part 045: mum
 CREATE TABLE IF NOT EXISTS mum (mumcod TEXT, mumusr INTEGER, mumnome TEXT, mumvendas TEXT, mumdtalt DATETIME, mumxsel01 INTEGER, mumpar1 INTEGER, mumpar2 NUMERIC, mumpar3 NUMERIC, PRIMARY KEY (mumcod));
 -- part 045: lfinv
@@ -147,7 +147,7 @@ CREATE TABLE IF NOT EXISTS ebl (eBLreg INTEGER, mcolecao INTEGER);
 -- part 045: drota
 CREATE TABLE IF NOT EXISTS drota (drotacod INTEGER, drotaRPL INTEGER, drotausr INTEGER, drotanome TEXT, drotacid TEXT, drotameta NUMERIC, drotaqtvis INTEGER, drotaxvr1 NUMERIC, drotaXvr2 NUMERIC, drotadtalt DATETIME, PRIMARY KEY (drotacod));
 -- part 045: V_ROTAROJA
-CREATE TABLE IF NOT EXISTS V_ROTAROJA (dclicod INTEGER, drotacod INTEGER);
+CREATE TABLE IF NOT EXISTS V_ROTAROJA (dclicod INTEGER, drotacod INTEGER, drepcod INTEGER, dcepcod INTEGER);
 -- part 045: fmsg
 CREATE TABLE IF NOT EXISTS fmsg (fmDestcod INTEGER, fmcod INTEGER, fmRPL INTEGER, fmusr INTEGER, fmdesc TEXT, fmvalor INTEGER, fmhis TEXT, fmpar1 INTEGER, fmNFitens INTEGER, fmpar10 INTEGER, fmpar11 INTEGER, fmpar12 INTEGER, fmpar13 INTEGER, fmpar14 NUMERIC, fmpar15 DATETIME, fmpar16 TEXT, fmdtalt DATETIME, PRIMARY KEY (fmDestcod, fmcod));
 -- part 045: mfam
@@ -158,3 +158,33 @@ CREATE TABLE IF NOT EXISTS mcpFam (mcpcod INTEGER, mcpFcod INTEGER, mfamcod INTE
 CREATE TABLE IF NOT EXISTS duf (dufcod TEXT, dufRPL INTEGER, dufusr INTEGER, dufnome TEXT, duficmj NUMERIC, duficmf NUMERIC, duficmST NUMERIC, duficmST2 INTEGER, dufperfrete NUMERIC, dufredicmj NUMERIC, dufredicmf NUMERIC, dufInscST TEXT, dufCodIBGE TEXT, dufpar01 INTEGER, dufpar02 NUMERIC, dufpar03 NUMERIC, dufpar04 NUMERIC, dufpar05 NUMERIC, dufpar06 NUMERIC, dufpar07 NUMERIC, dufInscST2 TEXT, dufvrFrete NUMERIC, dufvrFreteMin NUMERIC, dufdtalt DATETIME, PRIMARY KEY (dufcod));
 -- part 045: MMVA
 CREATE TABLE IF NOT EXISTS MMVA (mproNCM TEXT, dufcod TEXT, mmvaUFdes TEXT, mmvaST TEXT);
+-- part 045: dtra
+CREATE TABLE IF NOT EXISTS dtra (dtracod INTEGER, dtrausr INTEGER, dtraRPL INTEGER, dtranome TEXT, dtrafan TEXT, dtraend TEXT, dtraEndNr TEXT, dtraEndCompl TEXT, dtrabai TEXT, dtracid TEXT, dtrapais TEXT, dtraddd TEXT, dtratel INTEGER, dtrafax INTEGER, dtraemail TEXT, dtrasite TEXT, dtratipofj TEXT, dtracgccpf TEXT, dtrainscest TEXT, dtraobs TEXT, dtraANTT TEXT, dtraICMSisento INTEGER, dtradtalt DATETIME, dtracep INTEGER, dtramd INTEGER, dmdcod INTEGER, PRIMARY KEY (dtracod));
+-- part 045: coc
+CREATE TABLE IF NOT EXISTS coc (coccod INTEGER, dtracod INTEGER);
+-- part 045: cbx
+CREATE TABLE IF NOT EXISTS cbx (cbxdoc INTEGER, cbxser TEXT, cbxfor INTEGER, dtracod INTEGER);
+-- part 045: fnat
+CREATE TABLE IF NOT EXISTS fnat (focod INTEGER, foRPL INTEGER, fousr INTEGER, fonome TEXT, focontaDV TEXT, focontaCV TEXT, focontaDP TEXT, focontaCP TEXT, fohisV TEXT, fohisP TEXT, foSimples INTEGER, foEntrada INTEGER, foPar1 NUMERIC, foPar2 NUMERIC, foPar3 NUMERIC, foPar4 NUMERIC, foPar5 NUMERIC, foPar6 NUMERIC, foTipoUsoEMP TEXT, fodtalt DATETIME, PRIMARY KEY (focod));
+-- part 045: CTe
+CREATE TABLE IF NOT EXISTS CTe (dempcod INTEGER, CTECod INTEGER, CTEserie TEXT, focod INTEGER);
+-- part 045: LF-Demostrativo IPI
+CREATE TABLE IF NOT EXISTS [LF-Demostrativo IPI] (dempcod INTEGER, lfdAno INTEGER, lfdMes INTEGER, focod INTEGER, lfDcf INTEGER);
+-- part 045: epro
+CREATE TABLE IF NOT EXISTS epro (ePcod INTEGER, dcepcod INTEGER);
+-- part 045: RH-Funcionarios
+CREATE TABLE IF NOT EXISTS [RH-Funcionarios] (dempcod INTEGER, rhFmat INTEGER, dcepcod INTEGER);
+-- part 045: MICROCPF - CPF
+CREATE TABLE IF NOT EXISTS [MICROCPF - CPF] (wCPF INTEGER, dcepcod INTEGER);
+-- part 045: AEv-Vestibular-Inscrições
+CREATE TABLE IF NOT EXISTS [AEv-Vestibular-Inscrições] (eVano INTEGER, eVetapa INTEGER, eVprot INTEGER, dcepcod INTEGER);
+-- part 045: maladir
+CREATE TABLE IF NOT EXISTS maladir (destcod INTEGER, mdcod INTEGER, dcepcod INTEGER);
+-- part 045: LAT-glpro
+CREATE TABLE IF NOT EXISTS [LAT-glpro] (glMat INTEGER, dcepcod INTEGER, dmdcod INTEGER);
+-- part 045: dfor
+CREATE TABLE IF NOT EXISTS dfor (dforcod INTEGER, dcepcod INTEGER, dmdcod INTEGER);
+-- part 045: mdep
+CREATE TABLE IF NOT EXISTS mdep (mdepcod INTEGER, mdepusr INTEGER, mdepRPL INTEGER, mdepnome TEXT, mdepAtivo INTEGER, mdepusrI INTEGER, mdepusrF INTEGER, mdepEmpB INTEGER, mdepView01 INTEGER, mdepPar01 INTEGER, mdepPar02 INTEGER, mdepPar03 NUMERIC, mdepUsr1 INTEGER, mdepUsr2 INTEGER, mdepUsr3 INTEGER, mdepdtalt DATETIME, destcod INTEGER, PRIMARY KEY (destcod, mdepcod));
+-- part 045: MESTOQUES
+CREATE TABLE IF NOT EXISTS MESTOQUES (destcod INTEGER, mdepcod INTEGER, mprocod TEXT);

@@ -161,3 +161,7 @@ namespace GeneXus.IO { internal class NamespaceMarker { } }
 namespace Genexus.Events { internal class NamespaceMarker { } }
 namespace Genexus.Events.Client { internal class NamespaceMarker { } }
 namespace GeneXus.Sessions { internal class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.Adapters { internal class NamespaceMarker { } }
+namespace GeneXus.Windows.Http { internal class NamespaceMarker { } }
+namespace GeneXus.Windows.Http.Client { internal class NamespaceMarker { } }
+namespace GeneXus.Procedures { internal class NamespaceMarker { } }

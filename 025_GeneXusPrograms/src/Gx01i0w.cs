@@ -805,7 +805,7 @@ namespace GeneXus.Programs
 				new Object[] {"@AV11C1201",SqlDbType.DateTime,10,8}
 				} ;
 				 def = new GeneXus.Data.NTier.ADO.CursorDef[] { 
-				 new GeneXus.Data.NTier.ADO.CursorDef("W00D52", "SELECT [focontaDV], [focontaCV], [focontaDP], [focontaCP], [fousr], [fodtalt], [foEntrada], [fonome], [focod] FROM [fnat] WITH (NOLOCK) WHERE ([focod] >= @AV5C1193) AND ([fonome] like @lV6C1194) AND ([focontaDV] like @lV7C1195) AND ([focontaCV] like @lV8C1196) AND ([focontaDP] like @lV9C1197) AND ([focontaCP] like @lV10C1198) AND ([fodtalt] >= @AV11C1201) ORDER BY [focod]  OPTION (FAST 12)", false, GeneXus.Data.GxErrorMask.GX_NOMASK | GeneXus.Data.GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00D52,(short)12,(short)0 ,true,false )
+				 new GeneXus.Data.NTier.ADO.CursorDef("W00D52", "SELECT [focontaDV], [focontaCV], [focontaDP], [focontaCP], [fousr], [fodtalt], [foEntrada], [fonome], [focod] FROM [fnat] WITH (NOLOCK) WHERE ([focod] >= @AV5C1193) AND ([fonome] like @lV6C1194) AND ([focontaDV] like @lV7C1195) AND ([focontaCV] like @lV8C1196) AND ([focontaDP] like @lV9C1197) AND ([focontaCP] like @lV10C1198) AND ([fodtalt] >= @AV11C1201) ORDER BY [focod]  OPTION (FAST 12)", false, GeneXus.Data.NTier.GxErrorMask.GX_NOMASK | GeneXus.Data.NTier.GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00D52,(short)12,(short)0 ,true,false )
 				 };
 			 }
 		}

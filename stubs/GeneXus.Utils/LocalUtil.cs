@@ -67,6 +67,11 @@ namespace GeneXus.Utils
 			return sb.ToString();
 		}
 
+		public DateTime YMDToD(int year, int month, int day)
+		{
+			return new DateTime(year, month, day);
+		}
+
 		public DateTime CToD(string text, int dateFormat)
 		{
 			return CToT(text, dateFormat).Date;

@@ -12,7 +12,9 @@ namespace com.genexus.ui
 		}
 
 		public GUIObject getPairComponent() { return pair; }
+		public GXComponent getGXComponent() { return pair.getGXComponent(); }
 		public bool isVisible() { return visible; }
 		public void setVisible(bool visible) { this.visible = visible; }
+		public void setEnabled(int enabled) { pair.setEnabled(enabled); }
 	}
 }

@@ -19,6 +19,14 @@ namespace com.genexus.ui
 			Control.SelectionChangeCommitted += (s, e) => value = Control.SelectedIndex < 0 ? null : values[Control.SelectedIndex];
 		}
 
+		public GXComboBox(GXPanel panel, object listener, int unused) : this(panel)
+		{
+		}
+
+		public GXComboBox(GXPanel panel, bool unused) : this(panel)
+		{
+		}
+
 		public override Control GetControl() { return Control; }
 
 		public void addItem(object value, string text, int unused)
@@ -32,6 +40,11 @@ namespace com.genexus.ui
 		public void addItem(object value, string text)
 		{
 			addItem(value, text, 0);
+		}
+
+		public void addItem(java.math.BigDecimal value, string text)
+		{
+			addItem(value.ToDecimal(), text, 0);
 		}
 
 		public void removeAllItems()

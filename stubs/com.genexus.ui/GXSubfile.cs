@@ -65,6 +65,7 @@ namespace com.genexus.ui
 		}
 
 		public GXColumna[] getColumns() { return columns; }
+		public override GXColumna getColumn(int index) { return columns[index]; }
 		public GXSubfileFlow getFlow() { return flow; }
 
 		public override Control GetControl() { return grid; }

@@ -18,5 +18,6 @@ namespace com.genexus.ui
 		public abstract void setSortOnClick(bool sort);
 		public abstract bool isLoading();
 		public abstract void repaint();
+		public abstract GXColumna getColumn(int index);
 	}
 }

@@ -10,7 +10,7 @@ namespace com.genexus.uifactory
 	{
 		public readonly GroupBox Control = new GroupBox();
 		private readonly List<RadioButton> buttons = new List<RadioButton>();
-		private readonly List<short> values = new List<short>();
+		private readonly List<object> values = new List<object>();
 		private object value;
 
 		public IGXRadioButton(string title)
@@ -22,15 +22,34 @@ namespace com.genexus.uifactory
 
 		public void addButton(java.lang.Short value, string text)
 		{
+			addButton((object)value.shortValue(), text);
+		}
+
+		// A group whose values are texts (a character attribute).
+		public void addButton(string value, string text)
+		{
+			addButton((object)value, text);
+		}
+
+		private void addButton(object v, string text)
+		{
 			RadioButton b = new RadioButton();
 			b.Text = text;
 			b.SetBounds(8, 16 + 18 * buttons.Count, 90, 17);
-			short v = value.shortValue();
 			b.CheckedChanged += (s, e) => { if (b.Checked) this.value = v; };
 			buttons.Add(b);
 			values.Add(v);
 			Control.Controls.Add(b);
-			b.Checked = this.value != null && System.Convert.ToDecimal(this.value) == v;
+			b.Checked = Same(this.value, v);
+		}
+
+		private static bool Same(object a, object b)
+		{
+			if (a == null || b == null)
+				return false;
+			if (a is string || b is string)
+				return System.Convert.ToString(a).Trim() == System.Convert.ToString(b).Trim();
+			return System.Convert.ToDecimal(a) == System.Convert.ToDecimal(b);
 		}
 
 		public override object getValueObject()
@@ -42,7 +61,7 @@ namespace com.genexus.uifactory
 		{
 			this.value = value;
 			for (int i = 0; i < buttons.Count; i++)
-				buttons[i].Checked = value != null && System.Convert.ToDecimal(value) == values[i];
+				buttons[i].Checked = Same(value, values[i]);
 		}
 	}
 }

@@ -11,6 +11,9 @@ namespace com.genexus
 		public static System.Func<string, bool, bool> Answer;
 
 		public static string trim(string s) { return GeneXus.Utils.StringUtil.Trim(s); }
+		public static long lval(string s) { return (long)GeneXus.Utils.NumberUtil.Val(s); }
+		public static string Trim(string s) { return GeneXus.Utils.StringUtil.Trim(s); }
+		public static int StringSearch(string s, string find, int start) { return GeneXus.Utils.StringUtil.StringSearch(s, find, start); }
 		public static int len(string s) { return GeneXus.Utils.StringUtil.Len(s); }
 		// Compares two dates: -1, 0 or 1.
 		public static int datecmp(java.util.Date a, java.util.Date b)

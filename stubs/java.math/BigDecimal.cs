@@ -15,6 +15,11 @@ namespace java.math
 			this.value = value;
 		}
 
+		public BigDecimal(double value)
+		{
+			this.value = (decimal)value;
+		}
+
 		public decimal ToDecimal()
 		{
 			return value;
