@@ -165,3 +165,4 @@ namespace GeneXus.Data.NTier.Adapters { internal class NamespaceMarker { } }
 namespace GeneXus.Windows.Http { internal class NamespaceMarker { } }
 namespace GeneXus.Windows.Http.Client { internal class NamespaceMarker { } }
 namespace GeneXus.Procedures { internal class NamespaceMarker { } }
+namespace GeneXus.Classes { internal class NamespaceMarker { } }

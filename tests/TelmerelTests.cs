@@ -182,5 +182,34 @@ namespace Tests
 				});
 			}
 		}
+
+		// The carriers screen (tdtra) takes the city and state of the C.E.P. typed from the CEP
+		// and IBGE tables, and does not take a C.E.P. that is in neither.
+		[Fact]
+		public void CarrierTakesTheCityOfItsCep()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Scalar(context, "INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (@p0, @p1)", 1310100, 3550308);
+				Scalar(context, "INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod, dceppais) VALUES (@p0, @p1, @p2, @p3)", 3550308, "SAO PAULO", "SP", "BRASIL");
+				Scalar(context, "INSERT INTO dmd (dmdcod, dmdnome) VALUES (@p0, @p1)", 1, "GERAL");
+				s.Run(() => new tdtra(context, -1, new ModelContext(typeof(TelmerelTests))).execute(), p =>
+				{
+					Type(p, "edtdtracod", 7);
+					Type(p, "edtdtranome", "RAPIDO SUL");
+					Type(p, "edtdtracep", 1310100);
+					Assert.Equal("SAO PAULO", Screen.Get<GUIObjectString>(p, "edtdcepcid").getValue().Trim());
+					Assert.Equal("SP", Screen.Get<GUIObjectString>(p, "edtdufcod").getValue().Trim());
+					Type(p, "dyndtramd", 1);
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					Assert.Equal(1310100L, Convert.ToInt64(Scalar(context, "SELECT dtracep FROM dtra WHERE dtracod = @p0", 7)));
+					Type(p, "edtdtracep", 9999999);
+					Assert.Contains("Não existe 'Transportadora - CEP'.", s.Messages);
+					p.cleanup();
+				});
+			}
+		}
 	}
 }

@@ -6,6 +6,8 @@ namespace com.genexus.ui
 	public abstract class GXComponent
 	{
 		public abstract Control GetControl();
+		// The text the control shows (a combo box: its chosen item's text).
+		public string getText() { return GetControl().Text; }
 		// The screen variable the component belongs to.
 		internal GUIObject Owner;
 		public abstract object getValueObject();
