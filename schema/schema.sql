@@ -43,7 +43,7 @@ CREATE TABLE IF NOT EXISTS tabtmp (txflag INTEGER, txgr TEXT, txref TEXT, txref2
 -- part 024: demp
 CREATE TABLE IF NOT EXISTS demp (dempcod INTEGER PRIMARY KEY, dcepcod INTEGER, dempfan TEXT, dempnome TEXT, dempddd TEXT, demptel INTEGER, dempcgc INTEGER, dempEmailAddress TEXT, dempEmailAuth INTEGER, dempEmailNome TEXT, dempEmailHost TEXT, dempEmailUser TEXT, dempEmailPassword TEXT, dempEmailSecure INTEGER, dempEmailPort INTEGER, dempGrupo INTEGER, dempend TEXT, dempSIC TEXT, demppar86 DATETIME, dempLogoBext TEXT, dempLogoB BLOB, dempinscest TEXT, dempinscmun TEXT, dempGerNome TEXT);
 -- part 024: CAP
-CREATE TABLE IF NOT EXISTS CAP (destcod INTEGER, capcod INTEGER, dclicod INTEGER, capttliq NUMERIC, capobsC TEXT, capplaca TEXT, capkm INTEGER, PRIMARY KEY (destcod, capcod));
+CREATE TABLE IF NOT EXISTS CAP (destcod INTEGER, capcod INTEGER, dclicod INTEGER, capttliq NUMERIC, capobsC TEXT, capplaca TEXT, capkm INTEGER, dcccod INTEGER, dccdepto INTEGER, PRIMARY KEY (destcod, capcod));
 -- part 024: lflan
 CREATE TABLE IF NOT EXISTS lflan (dempcod INTEGER, lfES TEXT, lfdoc INTEGER, lfserie TEXT, lfclifor INTEGER, lfECFimp01 INTEGER, lfvrcont NUMERIC, lfespecie TEXT, lfNFeID TEXT, lfdtcon DATETIME, lfECFcupom INTEGER, lfSit INTEGER, lfECFhora DATETIME, lfdtalt DATETIME, lfpar06 INTEGER, lfcgc TEXT, lfCliforTipo TEXT, focod INTEGER, PRIMARY KEY (dempcod, lfES, lfdoc, lfserie, lfclifor));
 -- part 024: lflanPro
@@ -91,7 +91,7 @@ CREATE TABLE IF NOT EXISTS gpBico (destcod INTEGER, gpBico INTEGER, gpBcanal TEX
 -- part 045: mpro
 CREATE TABLE IF NOT EXISTS mpro (mprocod TEXT PRIMARY KEY, mproprven NUMERIC, mpronome TEXT, mproprcusM NUMERIC, mumcod TEXT, mtipcod TEXT, mcfcod TEXT, mNatRcod TEXT, mcolecao INTEGER, mfamcod INTEGER);
 -- part 033: fnota
-CREATE TABLE IF NOT EXISTS fnota (destcod INTEGER, fncod INTEGER, fnserie TEXT, fnNFeID TEXT, fnNFeCodStatus INTEGER, fnNFeDescStatus TEXT, fnNFeDataHRec DATETIME, fnNFeNrRecibo INTEGER, NfeLote INTEGER, fnRPL INTEGER, dtracod INTEGER, focod INTEGER, PRIMARY KEY (destcod, fncod, fnserie));
+CREATE TABLE IF NOT EXISTS fnota (destcod INTEGER, fncod INTEGER, fnserie TEXT, fnNFeID TEXT, fnNFeCodStatus INTEGER, fnNFeDescStatus TEXT, fnNFeDataHRec DATETIME, fnNFeNrRecibo INTEGER, NfeLote INTEGER, fnRPL INTEGER, dtracod INTEGER, focod INTEGER, dcccod INTEGER, dccdepto INTEGER, PRIMARY KEY (destcod, fncod, fnserie));
 -- part 033: NfeLote
 CREATE TABLE IF NOT EXISTS NfeLote (destcod INTEGER, NfeLote INTEGER, NfeLRetornoStatus INTEGER, NfeLRetornoDesc TEXT, NfeLRetornoData DATETIME, NfeLnrRecibo INTEGER, NfeLStatus01 INTEGER, PRIMARY KEY (destcod, NfeLote));
 -- part 027: gpCaixa
@@ -161,9 +161,9 @@ CREATE TABLE IF NOT EXISTS MMVA (mproNCM TEXT, dufcod TEXT, mmvaUFdes TEXT, mmva
 -- part 045: dtra
 CREATE TABLE IF NOT EXISTS dtra (dtracod INTEGER, dtrausr INTEGER, dtraRPL INTEGER, dtranome TEXT, dtrafan TEXT, dtraend TEXT, dtraEndNr TEXT, dtraEndCompl TEXT, dtrabai TEXT, dtracid TEXT, dtrapais TEXT, dtraddd TEXT, dtratel INTEGER, dtrafax INTEGER, dtraemail TEXT, dtrasite TEXT, dtratipofj TEXT, dtracgccpf TEXT, dtrainscest TEXT, dtraobs TEXT, dtraANTT TEXT, dtraICMSisento INTEGER, dtradtalt DATETIME, dtracep INTEGER, dtramd INTEGER, dmdcod INTEGER, PRIMARY KEY (dtracod));
 -- part 045: coc
-CREATE TABLE IF NOT EXISTS coc (coccod INTEGER, dtracod INTEGER);
+CREATE TABLE IF NOT EXISTS coc (coccod INTEGER, dtracod INTEGER, dcccod INTEGER, dccdepto INTEGER);
 -- part 045: cbx
-CREATE TABLE IF NOT EXISTS cbx (cbxdoc INTEGER, cbxser TEXT, cbxfor INTEGER, dtracod INTEGER);
+CREATE TABLE IF NOT EXISTS cbx (cbxdoc INTEGER, cbxser TEXT, cbxfor INTEGER, dtracod INTEGER, dcccod INTEGER, dccdepto INTEGER);
 -- part 045: fnat
 CREATE TABLE IF NOT EXISTS fnat (focod INTEGER, foRPL INTEGER, fousr INTEGER, fonome TEXT, focontaDV TEXT, focontaCV TEXT, focontaDP TEXT, focontaCP TEXT, fohisV TEXT, fohisP TEXT, foSimples INTEGER, foEntrada INTEGER, foPar1 NUMERIC, foPar2 NUMERIC, foPar3 NUMERIC, foPar4 NUMERIC, foPar5 NUMERIC, foPar6 NUMERIC, foTipoUsoEMP TEXT, fodtalt DATETIME, PRIMARY KEY (focod));
 -- part 045: CTe
@@ -173,7 +173,7 @@ CREATE TABLE IF NOT EXISTS [LF-Demostrativo IPI] (dempcod INTEGER, lfdAno INTEGE
 -- part 045: epro
 CREATE TABLE IF NOT EXISTS epro (ePcod INTEGER, dcepcod INTEGER);
 -- part 045: RH-Funcionarios
-CREATE TABLE IF NOT EXISTS [RH-Funcionarios] (dempcod INTEGER, rhFmat INTEGER, dcepcod INTEGER);
+CREATE TABLE IF NOT EXISTS [RH-Funcionarios] (dempcod INTEGER, rhFmat INTEGER, dcepcod INTEGER, dcccod INTEGER, dccdepto INTEGER);
 -- part 045: MICROCPF - CPF
 CREATE TABLE IF NOT EXISTS [MICROCPF - CPF] (wCPF INTEGER, dcepcod INTEGER);
 -- part 045: AEv-Vestibular-Inscrições
@@ -188,3 +188,17 @@ CREATE TABLE IF NOT EXISTS dfor (dforcod INTEGER, dcepcod INTEGER, dmdcod INTEGE
 CREATE TABLE IF NOT EXISTS mdep (mdepcod INTEGER, mdepusr INTEGER, mdepRPL INTEGER, mdepnome TEXT, mdepAtivo INTEGER, mdepusrI INTEGER, mdepusrF INTEGER, mdepEmpB INTEGER, mdepView01 INTEGER, mdepPar01 INTEGER, mdepPar02 INTEGER, mdepPar03 NUMERIC, mdepUsr1 INTEGER, mdepUsr2 INTEGER, mdepUsr3 INTEGER, mdepdtalt DATETIME, destcod INTEGER, PRIMARY KEY (destcod, mdepcod));
 -- part 045: MESTOQUES
 CREATE TABLE IF NOT EXISTS MESTOQUES (destcod INTEGER, mdepcod INTEGER, mprocod TEXT);
+-- part 045: dccd
+CREATE TABLE IF NOT EXISTS dccd (dcccod INTEGER, dccdepto INTEGER, dccdnome TEXT, dccdacitra NUMERIC, dccdencargos NUMERIC, dccdrateio NUMERIC, dccdtipoPI TEXT, dccdobjetivo NUMERIC, dccxvrlan NUMERIC, dccxvrcom NUMERIC, dccxvrjr NUMERIC, dccxvrdescto NUMERIC, dccdGCconta TEXT, dccdGCconta2 TEXT, dccDpar1 NUMERIC, dccDativo01 INTEGER, dccDusr INTEGER, dccDdtAlt DATETIME, dccdRPL INTEGER);
+-- part 045: dcc
+CREATE TABLE IF NOT EXISTS dcc (dcccod INTEGER, dccRPL INTEGER, dccusr INTEGER, dccnome TEXT, dccdtalt DATETIME, dccEstab INTEGER, dccpar1 NUMERIC, dccGCconta TEXT, dccGCconta2 TEXT, dccGCtipo TEXT, dccAtivo01 INTEGER, dccpar02 INTEGER, dccpar03 INTEGER, dccpar04 NUMERIC, dccpar05 DATETIME, dccRepModelo INTEGER, dccRepIP TEXT, dccRepPorta INTEGER, dccPar80 INTEGER, dccPar81 INTEGER, dccPar83 NUMERIC, dccPar84 DATETIME, dccPar85 TEXT, PRIMARY KEY (dcccod));
+-- part 045: RH-Parâmetros
+CREATE TABLE IF NOT EXISTS [RH-Parâmetros] (gcPMcod INTEGER, rhPcc INTEGER, dcccod INTEGER);
+-- part 045: RH-Movimento-CC
+CREATE TABLE IF NOT EXISTS [RH-Movimento-CC] (rhMemp INTEGER, rhMmat INTEGER, rhPcod INTEGER, rhMCcod INTEGER, rhMCdepto INTEGER, dcccod INTEGER);
+-- part 045: mkar
+CREATE TABLE IF NOT EXISTS mkar (mprocod TEXT, mkarest INTEGER, mkarsis TEXT, mkardoc INTEGER, mkarser TEXT, mkarclifor INTEGER, mkarDep INTEGER, dcccod INTEGER, dccdepto INTEGER);
+-- part 045: GCi-Bens Imobilizado
+CREATE TABLE IF NOT EXISTS [GCi-Bens Imobilizado] (dempcod INTEGER, gcIcod INTEGER, dcccod INTEGER, dccdepto INTEGER);
+-- part 045: ptit
+CREATE TABLE IF NOT EXISTS ptit (ptitcod INTEGER, ptitser TEXT, dforcod INTEGER, dcccod INTEGER, dccdepto INTEGER);
