@@ -135,7 +135,7 @@ CREATE TABLE IF NOT EXISTS dmd (dmdcod INTEGER PRIMARY KEY, dmdnome TEXT, dmdRPL
 -- part 045: mum
 CREATE TABLE IF NOT EXISTS mum (mumcod TEXT, mumusr INTEGER, mumnome TEXT, mumvendas TEXT, mumdtalt DATETIME, mumxsel01 INTEGER, mumpar1 INTEGER, mumpar2 NUMERIC, mumpar3 NUMERIC, PRIMARY KEY (mumcod));
 -- part 045: lfinv
-CREATE TABLE IF NOT EXISTS lfinv (dempcod INTEGER, lfIdata DATETIME, lfImpro TEXT, mumcod TEXT);
+CREATE TABLE IF NOT EXISTS lfinv (dempcod INTEGER, lfIdata DATETIME, lfImpro TEXT, mumcod TEXT, mtipcod TEXT);
 -- part 045: mtip
 CREATE TABLE IF NOT EXISTS mtip (mtipcod TEXT, mtipusr INTEGER, mtipRPL INTEGER, mtipnome TEXT, mtipcreicm TEXT, mtipdebicm NUMERIC, mtipcreipi TEXT, mtipfornp INTEGER, mtipxvrab NUMERIC, mtipxvrbx NUMERIC, mtipcusto INTEGER, mtippar1 INTEGER, mtippar2 NUMERIC, mtipDestcod INTEGER, mtipCrePIS TEXT, mtipCreCOFINS TEXT, mtipPIS NUMERIC, mtipCOFINS NUMERIC, mtippar3 NUMERIC, mtippar4 NUMERIC, mtipEstoque TEXT, mtipGCmovE TEXT, mtipGCmovS TEXT, mtipGCmovD TEXT, mtipGCmov9 TEXT, mtipGCmov8 TEXT, mtipGCmovpar1 TEXT, mtipGCmovpar2 TEXT, mtipGCcc INTEGER, mtipGCtipo TEXT, mtipTipi TEXT, mtipPar5 INTEGER, mtiPar6 TEXT, mtipdtalt DATETIME, PRIMARY KEY (mtipcod));
 -- part 045: mNatR
