@@ -211,5 +211,35 @@ namespace Tests
 				});
 			}
 		}
+
+		// The invoice messages screen (tfmsg), keyed by establishment and code, steps to the next
+		// and the previous message in the order of both parts of the key.
+		[Fact]
+		public void MessagesAreSteppedInKeyOrder()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(TelmerelTests))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				foreach (object[] row in new[] { new object[] { 1, 5, "CINCO" }, new object[] { 1, 9, "NOVE" }, new object[] { 2, 1, "OUTRA LOJA" } })
+					Scalar(context, "INSERT INTO fmsg (fmDestcod, fmcod, fmdesc) VALUES (@p0, @p1, @p2)", row);
+				s.Run(() => new tfmsg(context, -1, new ModelContext(typeof(TelmerelTests))).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "edtfmDestcod").setValue((short)1);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtfmDestcod"));
+					Type(p, "edtfmcod", 5);
+					Assert.Equal("CINCO", Screen.Get<GUIObjectString>(p, "edtfmdesc").getValue().Trim());
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_next"));
+					Assert.Equal("NOVE", Screen.Get<GUIObjectString>(p, "edtfmdesc").getValue().Trim());
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_next"));
+					Assert.Equal("OUTRA LOJA", Screen.Get<GUIObjectString>(p, "edtfmdesc").getValue().Trim());
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_previo"));
+					Assert.Equal("NOVE", Screen.Get<GUIObjectString>(p, "edtfmdesc").getValue().Trim());
+					p.cleanup();
+				});
+			}
+		}
 	}
 }
