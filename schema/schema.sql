@@ -1,9 +1,9 @@
 -- The tables the programs' jobs use, in their plainest form: columns named as the code names
 -- them. A new database file (setting GX_DB) is made from this file. Each part adds its tables.
 -- part 037: drep
-CREATE TABLE IF NOT EXISTS drep (drepcod INTEGER PRIMARY KEY, drepnome TEXT, drepest INTEGER, drepAtivo INTEGER, drepFoto TEXT, drepEmpB INTEGER, drepcoma NUMERIC);
+CREATE TABLE IF NOT EXISTS drep (drepcod INTEGER PRIMARY KEY, drepnome TEXT, drepest INTEGER, drepAtivo INTEGER, drepFoto TEXT, drepEmpB INTEGER, drepcoma NUMERIC, dmdcod INTEGER);
 -- part 037: dcli
-CREATE TABLE IF NOT EXISTS dcli (dclicod INTEGER PRIMARY KEY, dclipar40 INTEGER, dclicgccpf TEXT, dcliend TEXT, dclibai TEXT, dcepcod INTEGER, dclinome TEXT, dcliNFeEmail TEXT, dclipar41 INTEGER, dclirefD2 INTEGER, dclidtProc DATETIME, dcliID TEXT, dcliETav INTEGER, dcliETdp INTEGER, dcliRPL INTEGER, dclimd INTEGER, dcliSitCPDF TEXT, dclidtnas DATETIME, dclitel INTEGER, dcliddd TEXT, dclidesctoNF NUMERIC, dclibco2 INTEGER, dclisd NUMERIC DEFAULT 0, dclicomp NUMERIC DEFAULT 0, dcliqtdebol INTEGER DEFAULT 0, dclisaldodv NUMERIC, dclitipocre INTEGER, dcliinscest TEXT);
+CREATE TABLE IF NOT EXISTS dcli (dclicod INTEGER PRIMARY KEY, dclipar40 INTEGER, dclicgccpf TEXT, dcliend TEXT, dclibai TEXT, dcepcod INTEGER, dclinome TEXT, dcliNFeEmail TEXT, dclipar41 INTEGER, dclirefD2 INTEGER, dclidtProc DATETIME, dcliID TEXT, dcliETav INTEGER, dcliETdp INTEGER, dcliRPL INTEGER, dclimd INTEGER, dcliSitCPDF TEXT, dclidtnas DATETIME, dclitel INTEGER, dcliddd TEXT, dclidesctoNF NUMERIC, dclibco2 INTEGER, dclisd NUMERIC DEFAULT 0, dclicomp NUMERIC DEFAULT 0, dcliqtdebol INTEGER DEFAULT 0, dclisaldodv NUMERIC, dclitipocre INTEGER, dcliinscest TEXT, dmdcod INTEGER);
 -- part 037: dcliFrota
 CREATE TABLE IF NOT EXISTS dcliFrota (dclicod INTEGER, dcliFtipoReg INTEGER, dcliFplaca TEXT, dcliFpar02 INTEGER, dcliFpar04 TEXT, dcliFdtcontato DATETIME, dcliFmodelo TEXT, dcliFmotor TEXT, dcliFano TEXT, dcliFativo INTEGER, dcliFpar20 INTEGER, dcliFpar21 INTEGER, dcliFpar22 INTEGER, dcliFpar23 DATETIME, dcliFpar24 TEXT, dcliFserie TEXT, dcliFuf TEXT, dcliFpar10 INTEGER, dcliFpar11 INTEGER, dcliFpar12 DATETIME, dclIFpar13 INTEGER, dcliFvei TEXT, dcliFkm INTEGER, dcliFMedia INTEGER, dcliFRPL INTEGER, dcliFnomeO TEXT, dcliFfrota INTEGER, dcliFdt DATETIME, dcliFobs TEXT, dcliFpar01 INTEGER, dcliFpar03 DATETIME, dcliFtelefone1 INTEGER, dcliFtelefone2 INTEGER, dcliFemail TEXT, PRIMARY KEY (dclicod, dcliFtipoReg, dcliFplaca));
 -- part 028: gpLMC1
@@ -13,9 +13,9 @@ CREATE TABLE IF NOT EXISTS gpLMC2 (gpMdestcod INTEGER, gpMdata DATETIME, mprocod
 -- part 036: nordenor
 CREATE TABLE IF NOT EXISTS nordenor (destcod INTEGER, capcod INTEGER, mpsseq INTEGER, mpsCod TEXT, capXgrade TEXT, PRIMARY KEY (destcod, capcod, mpsseq));
 -- part 036: caped
-CREATE TABLE IF NOT EXISTS caped (destcod INTEGER, capcod INTEGER, capttliq NUMERIC, dclicod INTEGER, capFfreteED TEXT, capnrNF INTEGER, capNrCx INTEGER, capNrDev INTEGER, capCupomSerie TEXT, capECFnrCCF INTEGER, cappar34 NUMERIC, capCupomSubSerie TEXT, capVrDescto NUMERIC, capdoctipo TEXT, capnrECF INTEGER, capECFproprietario INTEGER, capECFModelo TEXT, capECFdataH DATETIME, focod INTEGER, capFdtsai DATETIME, capdtemi DATETIME, capECFNrSerie TEXT, capECFoffLine INTEGER, cappar35 NUMERIC, capECFtotalizado INTEGER, capObsG TEXT, capObsNFe TEXT, capTP TEXT, calcp INTEGER, capPar65 DATETIME, capVrPago NUMERIC, PRIMARY KEY (destcod, capcod));
+CREATE TABLE IF NOT EXISTS caped (destcod INTEGER, capcod INTEGER, capttliq NUMERIC, dclicod INTEGER, capFfreteED TEXT, capnrNF INTEGER, capNrCx INTEGER, capNrDev INTEGER, capCupomSerie TEXT, capECFnrCCF INTEGER, cappar34 NUMERIC, capCupomSubSerie TEXT, capVrDescto NUMERIC, capdoctipo TEXT, capnrECF INTEGER, capECFproprietario INTEGER, capECFModelo TEXT, capECFdataH DATETIME, focod INTEGER, capFdtsai DATETIME, capdtemi DATETIME, capECFNrSerie TEXT, capECFoffLine INTEGER, cappar35 NUMERIC, capECFtotalizado INTEGER, capObsG TEXT, capObsNFe TEXT, capTP TEXT, calcp INTEGER, capPar65 DATETIME, capVrPago NUMERIC, dtracod INTEGER, dcepcod INTEGER, PRIMARY KEY (destcod, capcod));
 -- part 025: dcep
-CREATE TABLE IF NOT EXISTS dcep (dcepcod INTEGER PRIMARY KEY, dcepIBGE INTEGER, dcepuf TEXT, dufcod TEXT);
+CREATE TABLE IF NOT EXISTS dcep (dcepcod INTEGER PRIMARY KEY, dcepIBGE INTEGER, dcepuf TEXT, dufcod TEXT, dcepRPL INTEGER, dcepusr INTEGER, dcepRua TEXT, dcepPar1 NUMERIC, dcepPar2 TEXT, dceppar3 NUMERIC, dceppar4 NUMERIC, dceppar5 NUMERIC, dcepObs TEXT, dcepxqtde NUMERIC, dcepxvr1 NUMERIC, dcepxvr2 NUMERIC, dcepxvr3 NUMERIC, dcepxvr4 NUMERIC, dcepxvr5 INTEGER, dcepIPInfeSaida TEXT, dcepIPInfeEntrada TEXT, dcepdtalt DATETIME);
 -- part 025: dIBGE
 CREATE TABLE IF NOT EXISTS dIBGE (dcepIBGE INTEGER PRIMARY KEY, dcepcid TEXT, dufcod TEXT, dceppais TEXT);
 -- part 022: dest
@@ -43,7 +43,7 @@ CREATE TABLE IF NOT EXISTS tabtmp (txflag INTEGER, txgr TEXT, txref TEXT, txref2
 -- part 024: demp
 CREATE TABLE IF NOT EXISTS demp (dempcod INTEGER PRIMARY KEY, dcepcod INTEGER, dempfan TEXT, dempnome TEXT, dempddd TEXT, demptel INTEGER, dempcgc INTEGER, dempEmailAddress TEXT, dempEmailAuth INTEGER, dempEmailNome TEXT, dempEmailHost TEXT, dempEmailUser TEXT, dempEmailPassword TEXT, dempEmailSecure INTEGER, dempEmailPort INTEGER, dempGrupo INTEGER, dempend TEXT, dempSIC TEXT, demppar86 DATETIME, dempLogoBext TEXT, dempLogoB BLOB, dempinscest TEXT, dempinscmun TEXT, dempGerNome TEXT, dempNFserie TEXT, dempmoeda TEXT, dempsimples INTEGER, dempTabPIS TEXT, dempTabPISaliq NUMERIC, dempTabCOFINSaliq NUMERIC, dempPar15 INTEGER, dempTabCOFINS TEXT);
 -- part 024: CAP
-CREATE TABLE IF NOT EXISTS CAP (destcod INTEGER, capcod INTEGER, dclicod INTEGER, capttliq NUMERIC, capobsC TEXT, capplaca TEXT, capkm INTEGER, PRIMARY KEY (destcod, capcod));
+CREATE TABLE IF NOT EXISTS CAP (destcod INTEGER, capcod INTEGER, dclicod INTEGER, capttliq NUMERIC, capobsC TEXT, capplaca TEXT, capkm INTEGER, dcccod INTEGER, dccdepto INTEGER, PRIMARY KEY (destcod, capcod));
 -- part 024: lflan
 CREATE TABLE IF NOT EXISTS lflan (dempcod INTEGER, lfES TEXT, lfdoc INTEGER, lfserie TEXT, lfclifor INTEGER, lfECFimp01 INTEGER, lfvrcont NUMERIC, lfespecie TEXT, lfNFeID TEXT, lfdtcon DATETIME, lfECFcupom INTEGER, lfSit INTEGER, lfECFhora DATETIME, lfdtalt DATETIME, lfpar06 INTEGER, lfcgc TEXT, lfCliforTipo TEXT, lfECFnrSerie TEXT, lfTRcont09 INTEGER, lfpar80 INTEGER, lfRPL INTEGER, lfVrMerc NUMERIC, lfpar02 NUMERIC, lfECFcrz INTEGER, lfECFcro INTEGER, lfPIS NUMERIC, lfCOFINS NUMERIC, lfPisST NUMERIC, lfCOFINSST NUMERIC, lfdtemi DATETIME, focod INTEGER, lfECFmodelo TEXT, lfECFproprietario INTEGER, lfECFnrSeriePAF TEXT, lfnomeCF TEXT, lfinscEst TEXT, lfUF TEXT, lfnfser TEXT, lfcontaC TEXT, lfusr INTEGER, lfhis TEXT, lfcontaD1 TEXT, lfTfrete INTEGER, lfcodAntecip INTEGER, lfGClote INTEGER, lfpar11 INTEGER, lfTipoDoc TEXT, lfCP INTEGER, lfGClote2 INTEGER, lfECFnr INTEGER, lfGClote3 INTEGER, lfGClote4 INTEGER, lfGClote5 INTEGER, lfGClote6 INTEGER, lfGClote7 INTEGER, lfECFccf INTEGER, lfVrDescto NUMERIC, lfCupomSubSerie TEXT, lfCupomSerie TEXT, lfECFoffLine INTEGER, lfECFinfoComp TEXT, lfCEP INTEGER, lfEnd TEXT, lfEndNr TEXT, lfECFtotalizado INTEGER, lfECFloja TEXT, lfValidado INTEGER, lfProtocolo INTEGER, lfBanco INTEGER, lfpar10 INTEGER, lfCSLL NUMERIC, lfpar07 INTEGER, lfECFcooF INTEGER, lfECFcooI INTEGER, lfIPI50 NUMERIC, lfIPIprazo DATETIME, lfOrgaoPub INTEGER, lfcodServiso INTEGER, lfISStipoTrib INTEGER, lfISStipoNota INTEGER, lfpar05 INTEGER, lfpar04 INTEGER, lfvrAcess NUMERIC, lfseloFis TEXT, lfhis1 TEXT, lfvrDeb5 NUMERIC, lfvrDeb4 NUMERIC, lfvrDeb3 NUMERIC, lfvrDeb2 NUMERIC, lfvrDeb1 NUMERIC, lfcontaD5 TEXT, lfcontaD4 TEXT, lfcontaD3 TEXT, lfcontaD2 TEXT, lfpar03 NUMERIC, lfpar01 NUMERIC, lfvricmRet NUMERIC, lfbicmRet NUMERIC, lfGClan INTEGER, lfhisC TEXT, lfCodHis INTEGER, lfobs TEXT, lfacumula INTEGER, lfvripi NUMERIC, lfbipiO NUMERIC, lfbipiI NUMERIC, lfbipi NUMERIC, lfvricm NUMERIC, lfbicmO NUMERIC, lfbicmI NUMERIC, lfbicm NUMERIC, lficm NUMERIC, lfECFhoraCancel DATETIME, lfpar83 NUMERIC, lfpar82 NUMERIC, lfpar81 NUMERIC, lfRPSnumero TEXT, lfinssVr NUMERIC, lfinssBase NUMERIC, lfNFeIdEstrangeiro TEXT, lfNFeIndIEDest INTEGER, lfNFeIndPres INTEGER, lfNFeIndFinal INTEGER, lfNFeIdDest INTEGER, lfISSRetCOFINS NUMERIC, lfISSRetPIS NUMERIC, lfISSRetCSLL NUMERIC, lfISSRetIR NUMERIC, lfPV INTEGER, lfGClote15 INTEGER, lfGClote14 INTEGER, lfGClote13 INTEGER, lfGClote12 INTEGER, lfMD5par4 TEXT, lfMD5par3 TEXT, lfTabCOFINS TEXT, lfTabPIS TEXT, lfMD5par2 TEXT, lfMD5par1 TEXT, lfMD5R07 TEXT, lfMD5R01 TEXT, lfMD5R06 TEXT, lfMD5R05 TEXT, lfMD5R04 TEXT, lfMD5R03 TEXT, lfMD5R02 TEXT, lfSuframaDtval DATETIME, lfSuframa TEXT, lfEndBairro TEXT, lfEndComp TEXT, lfGClote11 INTEGER, lfGClote10 INTEGER, lfGClote9 INTEGER, lfGClote8 INTEGER, lfpar43 NUMERIC, lfpar42 NUMERIC, lfVrSeguro NUMERIC, lfVrfrete NUMERIC, lfNatNome TEXT, lfNFeDescStatus TEXT, lfNFecodStatus INTEGER, lfNFeDigestvalue TEXT, lfNFEnrRecibo INTEGER, lfNFeDataHRec DATETIME, lfNFeVersao TEXT, lfNFexml NUMERIC, lfECFtipo TEXT, lfECFmarca TEXT, lfECFdesctoISS INTEGER, lfECFversaoSBdtH DATETIME, lfECFversaoSB TEXT, lfECFcdc INTEGER, lfECFgrg INTEGER, lfECFgnf INTEGER, lfCC INTEGER, lfECFgt NUMERIC, lfISSbaseTer NUMERIC, lfISSvalorTer NUMERIC, lfISSpar04 DATETIME, lfISSpar03 TEXT, lfISSpar02 NUMERIC, lfISSpar01 INTEGER, lfISSvalor NUMERIC, lfISSbase NUMERIC, lfISSaliquota NUMERIC, PRIMARY KEY (dempcod, lfES, lfdoc, lfserie, lfclifor));
 -- part 024: lflanPro
@@ -91,7 +91,7 @@ CREATE TABLE IF NOT EXISTS gpBico (destcod INTEGER, gpBico INTEGER, gpBcanal TEX
 -- part 045: mpro
 CREATE TABLE IF NOT EXISTS mpro (mprocod TEXT PRIMARY KEY, mproprven NUMERIC, mpronome TEXT, mproprcusM NUMERIC, mumcod TEXT, mtipcod TEXT, mcfcod TEXT, mNatRcod TEXT, mcolecao INTEGER, mfamcod INTEGER, mctcod TEXT, mprocp NUMERIC, mprocmc NUMERIC, mprocms NUMERIC, mproativo TEXT, mproNCM TEXT, mproEAN TEXT, mproNCMpar12 NUMERIC, mproprcom NUMERIC, mproapli TEXT, mgrcod INTEGER, mprocompro TEXT, mproprcus NUMERIC, mproIAT INTEGER);
 -- part 033: fnota
-CREATE TABLE IF NOT EXISTS fnota (destcod INTEGER, fncod INTEGER, fnserie TEXT, fnNFeID TEXT, fnNFeCodStatus INTEGER, fnNFeDescStatus TEXT, fnNFeDataHRec DATETIME, fnNFeNrRecibo INTEGER, NfeLote INTEGER, fnRPL INTEGER, fndtemi DATETIME, PRIMARY KEY (destcod, fncod, fnserie));
+CREATE TABLE IF NOT EXISTS fnota (destcod INTEGER, fncod INTEGER, fnserie TEXT, fnNFeID TEXT, fnNFeCodStatus INTEGER, fnNFeDescStatus TEXT, fnNFeDataHRec DATETIME, fnNFeNrRecibo INTEGER, NfeLote INTEGER, fnRPL INTEGER, fndtemi DATETIME, dtracod INTEGER, focod INTEGER, dcccod INTEGER, dccdepto INTEGER, PRIMARY KEY (destcod, fncod, fnserie));
 -- part 033: NfeLote
 CREATE TABLE IF NOT EXISTS NfeLote (destcod INTEGER, NfeLote INTEGER, NfeLRetornoStatus INTEGER, NfeLRetornoDesc TEXT, NfeLRetornoData DATETIME, NfeLnrRecibo INTEGER, NfeLStatus01 INTEGER, PRIMARY KEY (destcod, NfeLote));
 -- part 027: gpCaixa
@@ -131,7 +131,7 @@ CREATE TABLE IF NOT EXISTS ECF (ECFdestcod INTEGER, ECFSeq INTEGER, ECFNrSerie T
 -- part 035: agenda
 CREATE TABLE IF NOT EXISTS agenda (agdcod INTEGER PRIMARY KEY, agdRPL INTEGER, agdusr INTEGER, agdnome TEXT, agdend TEXT, agdEndNr TEXT, agdEndCompl TEXT, agdbai TEXT, agdcid TEXT, agduf TEXT, agdcep INTEGER, agdemail TEXT, agdsite TEXT, agdativ TEXT, agduf1 TEXT, agduf2 TEXT, agduf3 TEXT, agduf4 TEXT, agduf5 TEXT, agdtel1 NUMERIC, agdtel2 NUMERIC, agdtel3 NUMERIC, agdtel4 NUMERIC, agdtel5 NUMERIC, agdddd1 TEXT, agdddd2 TEXT, agdddd3 TEXT, agdddd4 TEXT, agdddd5 TEXT, agdcont1 TEXT, agdcont2 TEXT, agdcont3 TEXT, agdcont4 TEXT, agdcont5 TEXT, agdobs TEXT, agdobs2 TEXT, agddtalt DATETIME, dmdcod INTEGER);
 -- part 035: dmd
-CREATE TABLE IF NOT EXISTS dmd (dmdcod INTEGER PRIMARY KEY, dmdnome TEXT);
+CREATE TABLE IF NOT EXISTS dmd (dmdcod INTEGER PRIMARY KEY, dmdnome TEXT, dmdRPL INTEGER, dmdusr INTEGER, dmdtdoc1 TEXT, dmdtdoc2 TEXT, dmdtdoc3 TEXT, dmddt1 DATETIME, dmddt2 DATETIME, dmdpar01 INTEGER, dmdpar02 NUMERIC, dmdpar03 INTEGER, dmdpar05 INTEGER, dmdpar06 TEXT, dmddtalt DATETIME);
 -- part 028: gpLanLB
 CREATE TABLE IF NOT EXISTS gpLanLB (destcod INTEGER, gpLnrCx INTEGER, gpBico INTEGER, gpLBencLtant NUMERIC, gpLBencLT NUMERIC, gpLBttcbLT NUMERIC, gpLBttcbVR NUMERIC, gpLBafe NUMERIC, PRIMARY KEY (destcod, gpLnrCx, gpBico));
 -- part 045: mum
@@ -149,7 +149,7 @@ CREATE TABLE IF NOT EXISTS ebl (eBLreg INTEGER, mcolecao INTEGER);
 -- part 045: drota
 CREATE TABLE IF NOT EXISTS drota (drotacod INTEGER, drotaRPL INTEGER, drotausr INTEGER, drotanome TEXT, drotacid TEXT, drotameta NUMERIC, drotaqtvis INTEGER, drotaxvr1 NUMERIC, drotaXvr2 NUMERIC, drotadtalt DATETIME, PRIMARY KEY (drotacod));
 -- part 045: V_ROTAROJA
-CREATE TABLE IF NOT EXISTS V_ROTAROJA (dclicod INTEGER, drotacod INTEGER);
+CREATE TABLE IF NOT EXISTS V_ROTAROJA (dclicod INTEGER, drotacod INTEGER, drepcod INTEGER, dcepcod INTEGER);
 -- part 045: fmsg
 CREATE TABLE IF NOT EXISTS fmsg (fmDestcod INTEGER, fmcod INTEGER, fmRPL INTEGER, fmusr INTEGER, fmdesc TEXT, fmvalor INTEGER, fmhis TEXT, fmpar1 INTEGER, fmNFitens INTEGER, fmpar10 INTEGER, fmpar11 INTEGER, fmpar12 INTEGER, fmpar13 INTEGER, fmpar14 NUMERIC, fmpar15 DATETIME, fmpar16 TEXT, fmdtalt DATETIME, PRIMARY KEY (fmDestcod, fmcod));
 -- part 045: mfam
@@ -161,7 +161,7 @@ CREATE TABLE IF NOT EXISTS duf (dufcod TEXT, dufRPL INTEGER, dufusr INTEGER, duf
 -- part 045: MMVA
 CREATE TABLE IF NOT EXISTS MMVA (mproNCM TEXT, dufcod TEXT, mmvaUFdes TEXT, mmvaST TEXT);
 -- part 032: dccd
-CREATE TABLE IF NOT EXISTS dccd (dcccod INTEGER, dccdepto INTEGER, dccdnome TEXT, PRIMARY KEY (dcccod, dccdepto));
+CREATE TABLE IF NOT EXISTS dccd (dcccod INTEGER, dccdepto INTEGER, dccdnome TEXT, dccdacitra NUMERIC, dccdencargos NUMERIC, dccdrateio NUMERIC, dccdtipoPI TEXT, dccdobjetivo NUMERIC, dccxvrlan NUMERIC, dccxvrcom NUMERIC, dccxvrjr NUMERIC, dccxvrdescto NUMERIC, dccdGCconta TEXT, dccdGCconta2 TEXT, dccDpar1 NUMERIC, dccDativo01 INTEGER, dccDusr INTEGER, dccDdtAlt DATETIME, dccdRPL INTEGER, PRIMARY KEY (dcccod, dccdepto));
 -- part 035: capedP
 CREATE TABLE IF NOT EXISTS capedP (destcod INTEGER, capcod INTEGER, capSEQitem INTEGER, mprocod TEXT, capqtped NUMERIC, capprTot NUMERIC, capVrdesctoItem NUMERIC, capprliq NUMERIC, capBico INTEGER, capBomba INTEGER, capTanque INTEGER, capEncerranteI NUMERIC, capEncerrante NUMERIC, capDtpelmefen DATETIME, capSeqECF INTEGER, capIPICodEnquadramento TEXT, capPicms4 NUMERIC, capPpar47 INTEGER, capprcusM NUMERIC, capprcusS NUMERIC, capNat INTEGER, capqtfat NUMERIC, capseq INTEGER, capLF TEXT, PRIMARY KEY (destcod, capcod, capSEQitem));
 -- part 035: eBAgenda
@@ -189,7 +189,7 @@ CREATE TABLE IF NOT EXISTS ccpar (ccparcod INTEGER PRIMARY KEY, ccparusr INTEGER
 -- part 044: mncm
 CREATE TABLE IF NOT EXISTS mncm (mproNCM TEXT PRIMARY KEY, mproNCTelmerelPISe TEXT, mproNCTelmerelPIS TEXT, mproNCMex TEXT, mproNCMgenero TEXT, mproNCTelmerelPISaliq NUMERIC, mproNCTelmerelCOFINS TEXT, mproNCTelmerelCOFINSaliq NUMERIC);
 -- part 044: fnat
-CREATE TABLE IF NOT EXISTS fnat (focod INTEGER PRIMARY KEY, fonome TEXT, foPar4 NUMERIC);
+CREATE TABLE IF NOT EXISTS fnat (focod INTEGER PRIMARY KEY, fonome TEXT, foPar4 NUMERIC, foRPL INTEGER, fousr INTEGER, focontaDV TEXT, focontaCV TEXT, focontaDP TEXT, focontaCP TEXT, fohisV TEXT, fohisP TEXT, foSimples INTEGER, foEntrada INTEGER, foPar1 NUMERIC, foPar2 NUMERIC, foPar3 NUMERIC, foPar5 NUMERIC, foPar6 NUMERIC, foTipoUsoEMP TEXT, fodtalt DATETIME);
 -- part 023: cccon
 CREATE TABLE IF NOT EXISTS cccon (dbcocod INTEGER, cccon INTEGER, ccnome TEXT, ccdv TEXT, ccsaldo NUMERIC, ccAtiva TEXT, ccnrext INTEGER, ccusr INTEGER, ccuf TEXT, ccdtext DATETIME, PRIMARY KEY (dbcocod, cccon));
 -- part 023: CGlan
@@ -212,3 +212,39 @@ CREATE TABLE IF NOT EXISTS gpTan (gpTan INTEGER, mprocod TEXT, gpTdestcod INTEGE
 CREATE TABLE IF NOT EXISTS gpLanBL (gpBico INTEGER, gpLnrCx INTEGER, gpLBmprocod TEXT, destcod INTEGER, gpLBttcbLT NUMERIC, gpLBafe NUMERIC, gpLBencLT NUMERIC, PRIMARY KEY (destcod, gpLnrCx, gpBico));
 -- part 035: gpCOM
 CREATE TABLE IF NOT EXISTS gpCOM (gpCOMdestcod INTEGER, gpCOMped INTEGER, PRIMARY KEY (gpCOMdestcod, gpCOMped));
+-- part 045: dtra
+CREATE TABLE IF NOT EXISTS dtra (dtracod INTEGER, dtrausr INTEGER, dtraRPL INTEGER, dtranome TEXT, dtrafan TEXT, dtraend TEXT, dtraEndNr TEXT, dtraEndCompl TEXT, dtrabai TEXT, dtracid TEXT, dtrapais TEXT, dtraddd TEXT, dtratel INTEGER, dtrafax INTEGER, dtraemail TEXT, dtrasite TEXT, dtratipofj TEXT, dtracgccpf TEXT, dtrainscest TEXT, dtraobs TEXT, dtraANTT TEXT, dtraICMSisento INTEGER, dtradtalt DATETIME, dtracep INTEGER, dtramd INTEGER, dmdcod INTEGER, PRIMARY KEY (dtracod));
+-- part 045: coc
+CREATE TABLE IF NOT EXISTS coc (coccod INTEGER, dtracod INTEGER, dcccod INTEGER, dccdepto INTEGER);
+-- part 045: cbx
+CREATE TABLE IF NOT EXISTS cbx (cbxdoc INTEGER, cbxser TEXT, cbxfor INTEGER, dtracod INTEGER, dcccod INTEGER, dccdepto INTEGER);
+-- part 045: CTe
+CREATE TABLE IF NOT EXISTS CTe (dempcod INTEGER, CTECod INTEGER, CTEserie TEXT, focod INTEGER);
+-- part 045: LF-Demostrativo IPI
+CREATE TABLE IF NOT EXISTS [LF-Demostrativo IPI] (dempcod INTEGER, lfdAno INTEGER, lfdMes INTEGER, focod INTEGER, lfDcf INTEGER);
+-- part 045: epro
+CREATE TABLE IF NOT EXISTS epro (ePcod INTEGER, dcepcod INTEGER);
+-- part 045: RH-Funcionarios
+CREATE TABLE IF NOT EXISTS [RH-Funcionarios] (dempcod INTEGER, rhFmat INTEGER, dcepcod INTEGER, dcccod INTEGER, dccdepto INTEGER);
+-- part 045: MICROCPF - CPF
+CREATE TABLE IF NOT EXISTS [MICROCPF - CPF] (wCPF INTEGER, dcepcod INTEGER);
+-- part 045: AEv-Vestibular-Inscrições
+CREATE TABLE IF NOT EXISTS [AEv-Vestibular-Inscrições] (eVano INTEGER, eVetapa INTEGER, eVprot INTEGER, dcepcod INTEGER);
+-- part 045: maladir
+CREATE TABLE IF NOT EXISTS maladir (destcod INTEGER, mdcod INTEGER, dcepcod INTEGER);
+-- part 045: LAT-glpro
+CREATE TABLE IF NOT EXISTS [LAT-glpro] (glMat INTEGER, dcepcod INTEGER, dmdcod INTEGER);
+-- part 045: dfor
+CREATE TABLE IF NOT EXISTS dfor (dforcod INTEGER, dcepcod INTEGER, dmdcod INTEGER);
+-- part 045: mdep
+CREATE TABLE IF NOT EXISTS mdep (mdepcod INTEGER, mdepusr INTEGER, mdepRPL INTEGER, mdepnome TEXT, mdepAtivo INTEGER, mdepusrI INTEGER, mdepusrF INTEGER, mdepEmpB INTEGER, mdepView01 INTEGER, mdepPar01 INTEGER, mdepPar02 INTEGER, mdepPar03 NUMERIC, mdepUsr1 INTEGER, mdepUsr2 INTEGER, mdepUsr3 INTEGER, mdepdtalt DATETIME, destcod INTEGER, PRIMARY KEY (destcod, mdepcod));
+-- part 045: MESTOQUES
+CREATE TABLE IF NOT EXISTS MESTOQUES (destcod INTEGER, mdepcod INTEGER, mprocod TEXT);
+-- part 045: dcc
+CREATE TABLE IF NOT EXISTS dcc (dcccod INTEGER, dccRPL INTEGER, dccusr INTEGER, dccnome TEXT, dccdtalt DATETIME, dccEstab INTEGER, dccpar1 NUMERIC, dccGCconta TEXT, dccGCconta2 TEXT, dccGCtipo TEXT, dccAtivo01 INTEGER, dccpar02 INTEGER, dccpar03 INTEGER, dccpar04 NUMERIC, dccpar05 DATETIME, dccRepModelo INTEGER, dccRepIP TEXT, dccRepPorta INTEGER, dccPar80 INTEGER, dccPar81 INTEGER, dccPar83 NUMERIC, dccPar84 DATETIME, dccPar85 TEXT, PRIMARY KEY (dcccod));
+-- part 045: RH-Parâmetros
+CREATE TABLE IF NOT EXISTS [RH-Parâmetros] (gcPMcod INTEGER, rhPcc INTEGER, dcccod INTEGER);
+-- part 045: RH-Movimento-CC
+CREATE TABLE IF NOT EXISTS [RH-Movimento-CC] (rhMemp INTEGER, rhMmat INTEGER, rhPcod INTEGER, rhMCcod INTEGER, rhMCdepto INTEGER, dcccod INTEGER);
+-- part 045: GCi-Bens Imobilizado
+CREATE TABLE IF NOT EXISTS [GCi-Bens Imobilizado] (dempcod INTEGER, gcIcod INTEGER, dcccod INTEGER, dccdepto INTEGER);

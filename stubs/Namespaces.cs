@@ -167,3 +167,8 @@ namespace GeneXus.Sessions { internal class NamespaceMarker { } }
 namespace GeneXus.Data.Categories { internal class NamespaceMarker { } }
 namespace GeneXus.Webservice.WebView { internal class NamespaceMarker { } }
 namespace GeneXus.Controller { internal class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.Adapters { internal class NamespaceMarker { } }
+namespace GeneXus.Windows.Http { internal class NamespaceMarker { } }
+namespace GeneXus.Windows.Http.Client { internal class NamespaceMarker { } }
+namespace GeneXus.Procedures { internal class NamespaceMarker { } }
+namespace GeneXus.Classes { internal class NamespaceMarker { } }

@@ -182,5 +182,64 @@ namespace Tests
 				});
 			}
 		}
+
+		// The carriers screen (tdtra) takes the city and state of the C.E.P. typed from the CEP
+		// and IBGE tables, and does not take a C.E.P. that is in neither.
+		[Fact]
+		public void CarrierTakesTheCityOfItsCep()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Scalar(context, "INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (@p0, @p1)", 1310100, 3550308);
+				Scalar(context, "INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod, dceppais) VALUES (@p0, @p1, @p2, @p3)", 3550308, "SAO PAULO", "SP", "BRASIL");
+				Scalar(context, "INSERT INTO dmd (dmdcod, dmdnome) VALUES (@p0, @p1)", 1, "GERAL");
+				s.Run(() => new tdtra(context, -1, new ModelContext(typeof(TelmerelTests))).execute(), p =>
+				{
+					Type(p, "edtdtracod", 7);
+					Type(p, "edtdtranome", "RAPIDO SUL");
+					Type(p, "edtdtracep", 1310100);
+					Assert.Equal("SAO PAULO", Screen.Get<GUIObjectString>(p, "edtdcepcid").getValue().Trim());
+					Assert.Equal("SP", Screen.Get<GUIObjectString>(p, "edtdufcod").getValue().Trim());
+					Type(p, "dyndtramd", 1);
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					Assert.Equal(1310100L, Convert.ToInt64(Scalar(context, "SELECT dtracep FROM dtra WHERE dtracod = @p0", 7)));
+					Type(p, "edtdtracep", 9999999);
+					Assert.Contains("Não existe 'Transportadora - CEP'.", s.Messages);
+					p.cleanup();
+				});
+			}
+		}
+
+		// The invoice messages screen (tfmsg), keyed by establishment and code, steps to the next
+		// and the previous message in the order of both parts of the key.
+		[Fact]
+		public void MessagesAreSteppedInKeyOrder()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(TelmerelTests))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				foreach (object[] row in new[] { new object[] { 1, 5, "CINCO" }, new object[] { 1, 9, "NOVE" }, new object[] { 2, 1, "OUTRA LOJA" } })
+					Scalar(context, "INSERT INTO fmsg (fmDestcod, fmcod, fmdesc) VALUES (@p0, @p1, @p2)", row);
+				s.Run(() => new tfmsg(context, -1, new ModelContext(typeof(TelmerelTests))).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "edtfmDestcod").setValue((short)1);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtfmDestcod"));
+					Type(p, "edtfmcod", 5);
+					Assert.Equal("CINCO", Screen.Get<GUIObjectString>(p, "edtfmdesc").getValue().Trim());
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_next"));
+					Assert.Equal("NOVE", Screen.Get<GUIObjectString>(p, "edtfmdesc").getValue().Trim());
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_next"));
+					Assert.Equal("OUTRA LOJA", Screen.Get<GUIObjectString>(p, "edtfmdesc").getValue().Trim());
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_previo"));
+					Assert.Equal("NOVE", Screen.Get<GUIObjectString>(p, "edtfmdesc").getValue().Trim());
+					p.cleanup();
+				});
+			}
+		}
 	}
 }

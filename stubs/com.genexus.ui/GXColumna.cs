@@ -15,5 +15,6 @@ namespace com.genexus.ui
 		public GXComponent getGXComponent() { return pair.getGXComponent(); }
 		public bool isVisible() { return visible; }
 		public void setVisible(bool visible) { this.visible = visible; }
+		public void setEnabled(int enabled) { pair.setEnabled(enabled); }
 	}
 }
