@@ -1,7 +1,9 @@
-// solvaro (part 037): the card registry procedure ppelmefenidentfid, as the attendant and customer
+// solvaro (part 037): the start from the launcher, the agenda it opens, and
+// the card registry procedure ppelmefenidentfid, as the attendant and customer
 // card screens call it: a 16-character card goes to an attendant (drep) or to a customer's vehicle
 // (dcliFrota); a card another holder has is moved only when the person confirms.
 using System;
+using System.Linq;
 using System.Threading;
 using com.genexus.ui;
 using com.genexus.uifactory;
@@ -78,6 +80,95 @@ namespace Tests
 			{
 				stop = true;
 				thread.Join();
+			}
+		}
+
+		// A field typed and left, as the person does it.
+		private static void Type(GXWorkpanel p, string field, object value)
+		{
+			GUIObject edit = Screen.Get<GUIObject>(p, field);
+			if (value is long) ((GUIObjectLong)edit).setValue((long)value);
+			else ((GUIObjectString)edit).setValue((string)value);
+			p.DispatchLostFocus(edit);
+		}
+
+		// The start from the launcher, behind its checks passed the program's own way: a connection
+		// profile MICRODB.XML naming 127.0.0.1 in the current folder (pvalida_versao through
+		// pprocpdv), the licence's first run (plockver grants 31 days and shows wlockstart), the
+		// login (wsenhaa) of a user of dusr, and the level of IDENTIFID (psenha5, GOBJS); then the
+		// main window shows and the steps given work it and the windows it opens.
+		private static void Start(Screen s, params Action<GXWorkpanel>[] steps)
+		{
+			SdtDBconn_DBconnItem profile = new SdtDBconn_DBconnItem(new GxContext());
+			profile.gxTpr_Odbcdriver = "127.0.0.1";
+			System.IO.File.WriteAllText(System.IO.Path.Combine(s.Root, "MICRODB.XML"), profile.ToXml(false, true, "DBconn.DBconnItem", "siawk603_P6X"));
+			Sql("INSERT INTO dest (destcod, destnome, destFAn) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+			Sql("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('IDENTIFID', 0)");
+			string senha = "ABC123";
+			new psenhac(new GxContext(), -1, null).execute(ref senha);
+			Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrsenha, dusrstabl, dusrConect01) VALUES (7, 'ANA', @p0, 'A', 0)", senha);
+			Action<GXWorkpanel> login = p =>
+			{
+				Screen.Get<GUIObjectShort>(p, "edtavUsr").setValue((short)7);
+				Screen.Get<GUIObjectString>(p, "edtavSenha").setValue("ABC123");
+				p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+			};
+			string folder = Environment.CurrentDirectory;
+			Environment.CurrentDirectory = s.Root;
+			try
+			{
+				s.Run(() => call_solvaro.Main(new string[0]), new Action<GXWorkpanel>[] { lockstart => lockstart.cleanup(), login }.Concat(steps).ToArray());
+			}
+			finally
+			{
+				Environment.CurrentDirectory = folder;
+			}
+			Assert.Contains("Sistema Liberado para Processamento nos Próximos 30 Dias !!!", s.Messages);
+		}
+
+		[Fact]
+		public void StartFromTheLauncherLogsInAndShowsTheStationAndTheUser()
+		{
+			using (Screen s = new Screen())
+			{
+				Open(s);
+				Start(s, p =>
+				{
+					Assert.Equal("usolvaro", p.GetType().Name);
+					Assert.Equal("POSTO CENTRAL", Screen.Get<GUIObjectString>(p, "edtavDestfan").getValue().Trim());
+					Assert.Equal("ANA", Screen.Get<GUIObjectString>(p, "edtavUsrnome").getValue().Trim());
+					p.cleanup();
+				});
+			}
+		}
+
+		// AGENDA (or Enter) opens the contact book; Incluir opens the contact transaction tagenda,
+		// whose Confirma saves the contact under the next code of the "AGD" series and closes.
+		[Fact]
+		public void AgendaSavesANewContactThroughTheContactTransaction()
+		{
+			using (Screen s = new Screen())
+			{
+				Open(s);
+				Sql("INSERT INTO dmd (dmdcod) VALUES (1)");
+				Start(s, p =>
+					{
+						p.DispatchAction(Screen.Get<IGXButton>(p, "bttButtonelement1"));
+						p.cleanup();
+					}, agenda =>
+					{
+						agenda.DispatchAction(Screen.Get<IGXButton>(agenda, "bttBtn_dcliin"));
+						agenda.cleanup();
+					},
+					contato =>
+					{
+						Assert.Equal("tagenda", contato.GetType().Name);
+						Type(contato, "edtagdnome", "OFICINA DO ZE");
+						Type(contato, "edtagdddd1", "0011");
+						Type(contato, "edtagdtel1", 33334444L);
+						contato.DispatchAction(Screen.Get<IGXButton>(contato, "bttBtn_enter"));
+					});
+				Assert.Equal("1|OFICINA DO ZE|0011|33334444|7|1", Row("SELECT agdcod, agdnome, agdddd1, agdtel1, agdusr, dmdcod FROM agenda"));
 			}
 		}
 
