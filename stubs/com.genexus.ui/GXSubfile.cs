@@ -107,6 +107,12 @@ namespace com.genexus.ui
 			repaint();
 		}
 
+		// The flow reloads the grid when the values it is read by have changed since its last load.
+		public void autoRefresh()
+		{
+			Flow("autoRefresh", this, true);
+		}
+
 		// The panel's Load event puts its current row into the grid.
 		public void loadCommand()
 		{

@@ -271,12 +271,16 @@ namespace com.genexus.ui
 		}
 
 		// Each event runs as the panel's code says; an error it raises is shown, not thrown
-		// into the window's message loop.
+		// into the window's message loop. After it each grid reloads if the values it is read by
+		// have changed (its flow's autoRefresh).
 		private void Run(Action a)
 		{
 			try
 			{
 				a();
+				if (!cleanedUp)
+					foreach (GXSubfile subfile in subfiles.ToArray())
+						subfile.autoRefresh();
 			}
 			catch (Exception ex)
 			{
