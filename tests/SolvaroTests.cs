@@ -63,13 +63,14 @@ namespace Tests
 			private readonly Thread thread;
 			private volatile bool stop;
 
-			public Controller(string group, int slot)
+			public Controller(int slot, params string[] groups)
 			{
 				thread = new Thread(() =>
 				{
 					while (!stop)
 					{
-						Sql("UPDATE tabtmp SET txVr1 = 1, txVr2 = @p1, txqtde1 = 1 WHERE txgr = @p0 AND txVr1 = 0", group, slot);
+						foreach (string group in groups)
+							Sql("UPDATE tabtmp SET txVr1 = 1, txVr2 = @p1, txqtde1 = 1 WHERE txgr = @p0 AND txVr1 = 0", group, slot);
 						Thread.Sleep(200);
 					}
 				});
@@ -172,6 +173,29 @@ namespace Tests
 			}
 		}
 
+		// "Carga para CBC": the controller is reset, then every 16-character card of the station's
+		// active attendants and of the customers' vehicles is written to it, and the slot it answers
+		// is stored with the card.
+		[Fact]
+		public void LoadingTheControllerWritesEveryCardAndStoresTheSlotsItAnswers()
+		{
+			using (Screen s = new Screen())
+			{
+				Open(s);
+				Sql("INSERT INTO drep (drepcod, drepnome, drepest, drepAtivo, drepFoto, drepEmpB) VALUES (5, 'BIA', 1, 1, @p0, 3)", Card);
+				Sql("INSERT INTO dcliFrota (dclicod, dcliFtipoReg, dcliFplaca, dcliFativo, dcliFpar02, dcliFpar04) VALUES (40, 0, 'ABC-1234', 0, 7, 'FEDCBA0987654321')");
+				using (new Controller(11, "RESETCARTOES", "GRAVACARTAO", "GRAVACARTAOCLI"))
+					Start(s, p =>
+					{
+						p.DispatchAction(Screen.Get<IGXButton>(p, "bttButtonelement6"));
+						p.cleanup();
+					});
+				Assert.Equal("Processamento concluído !!!", s.Messages[s.Messages.Count - 1]);
+				Assert.Equal(Card + "|11", Row("SELECT drepFoto, drepEmpB FROM drep WHERE drepcod = @p0", 5));
+				Assert.Equal("FEDCBA0987654321|11", Row("SELECT dcliFpar04, dcliFpar02 FROM dcliFrota WHERE dclicod = @p0", 40));
+			}
+		}
+
 		[Fact]
 		public void AttendantScreenListsTheStationsAttendantsAndWritesTheTypedCardThroughTheController()
 		{
@@ -186,7 +210,7 @@ namespace Tests
 				GxContext context = new GxContext();
 				DataStoreUtil.LoadDataStores(context);
 				short dest = 1, usr = 0, modo = 5;
-				using (new Controller("GRAVACARTAO", 3))
+				using (new Controller(3, "GRAVACARTAO"))
 					s.Run(() => new wpelmefenidentfid(context, -1, null).execute(ref dest, ref usr, ref modo), p =>
 					{
 						System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)Screen.Get<GXSubfile>(p, "subGridelement1").GetControl();
@@ -216,7 +240,7 @@ namespace Tests
 				GxContext context = new GxContext();
 				DataStoreUtil.LoadDataStores(context);
 				short dest = 1, usr = 0, modo = 5;
-				using (new Controller("GRAVACARTAOCLI", 7))
+				using (new Controller(7, "GRAVACARTAOCLI"))
 					s.Run(() => new wpelmefenidentfidcli(context, -1, null).execute(ref dest, ref usr, ref modo), p =>
 					{
 						GUIObjectInt cliente = Screen.Get<GUIObjectInt>(p, "edtavDclicod");
