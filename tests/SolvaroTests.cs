@@ -196,6 +196,27 @@ namespace Tests
 			}
 		}
 
+		// "Reset CBC": once the controller has cleared its cards, a second yes clears them in the
+		// attendants' and customers' registers too.
+		[Fact]
+		public void ResettingTheControllerClearsTheCardsOfTheRegistersWhenAsked()
+		{
+			using (Screen s = new Screen())
+			{
+				Open(s);
+				Sql("INSERT INTO drep (drepcod, drepnome, drepest, drepAtivo, drepFoto, drepEmpB) VALUES (5, 'BIA', 1, 1, @p0, 3)", Card);
+				using (new Controller(0, "RESETCARTOES"))
+					Start(s, p =>
+					{
+						p.DispatchAction(Screen.Get<IGXButton>(p, "bttButtonelement5"));
+						p.cleanup();
+					});
+				Assert.Contains("Deseja limpar os cartões no cadastro dos Frentistas / Cliente ? Em caso positivo, deverá ser gravado novamente TODOS os cartões: UM a UM !!!", s.Messages);
+				Assert.Equal("|0", Row("SELECT drepFoto, drepEmpB FROM drep WHERE drepcod = @p0", 5));
+				Assert.Null(Row("SELECT txgr FROM tabtmp"));
+			}
+		}
+
 		[Fact]
 		public void AttendantScreenListsTheStationsAttendantsAndWritesTheTypedCardThroughTheController()
 		{
