@@ -1,7 +1,9 @@
-// solvaro (part 037): the card registry procedure ppelmefenidentfid, as the attendant and customer
+// solvaro (part 037): the start from the launcher, the agenda it opens, and
+// the card registry procedure ppelmefenidentfid, as the attendant and customer
 // card screens call it: a 16-character card goes to an attendant (drep) or to a customer's vehicle
 // (dcliFrota); a card another holder has is moved only when the person confirms.
 using System;
+using System.Linq;
 using System.Threading;
 using com.genexus.ui;
 using com.genexus.uifactory;
@@ -61,13 +63,14 @@ namespace Tests
 			private readonly Thread thread;
 			private volatile bool stop;
 
-			public Controller(string group, int slot)
+			public Controller(int slot, params string[] groups)
 			{
 				thread = new Thread(() =>
 				{
 					while (!stop)
 					{
-						Sql("UPDATE tabtmp SET txVr1 = 1, txVr2 = @p1, txqtde1 = 1 WHERE txgr = @p0 AND txVr1 = 0", group, slot);
+						foreach (string group in groups)
+							Sql("UPDATE tabtmp SET txVr1 = 1, txVr2 = @p1, txqtde1 = 1 WHERE txgr = @p0 AND txVr1 = 0", group, slot);
 						Thread.Sleep(200);
 					}
 				});
@@ -78,6 +81,139 @@ namespace Tests
 			{
 				stop = true;
 				thread.Join();
+			}
+		}
+
+		// A field typed and left, as the person does it.
+		private static void Type(GXWorkpanel p, string field, object value)
+		{
+			GUIObject edit = Screen.Get<GUIObject>(p, field);
+			if (value is long) ((GUIObjectLong)edit).setValue((long)value);
+			else ((GUIObjectString)edit).setValue((string)value);
+			p.DispatchLostFocus(edit);
+		}
+
+		// The start from the launcher, behind its checks passed the program's own way: a connection
+		// profile MICRODB.XML naming 127.0.0.1 in the current folder (pvalida_versao through
+		// pprocpdv), the licence's first run (plockver grants 31 days and shows wlockstart), the
+		// login (wsenhaa) of a user of dusr, and the level of IDENTIFID (psenha5, GOBJS); then the
+		// main window shows and the steps given work it and the windows it opens.
+		private static void Start(Screen s, params Action<GXWorkpanel>[] steps)
+		{
+			SdtDBconn_DBconnItem profile = new SdtDBconn_DBconnItem(new GxContext());
+			profile.gxTpr_Odbcdriver = "127.0.0.1";
+			System.IO.File.WriteAllText(System.IO.Path.Combine(s.Root, "MICRODB.XML"), profile.ToXml(false, true, "DBconn.DBconnItem", "siawk603_P6X"));
+			Sql("INSERT INTO dest (destcod, destnome, destFAn) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+			Sql("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('IDENTIFID', 0)");
+			string senha = "ABC123";
+			new psenhac(new GxContext(), -1, null).execute(ref senha);
+			Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrsenha, dusrstabl, dusrConect01) VALUES (7, 'ANA', @p0, 'A', 0)", senha);
+			Action<GXWorkpanel> login = p =>
+			{
+				Screen.Get<GUIObjectShort>(p, "edtavUsr").setValue((short)7);
+				Screen.Get<GUIObjectString>(p, "edtavSenha").setValue("ABC123");
+				p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+			};
+			string folder = Environment.CurrentDirectory;
+			Environment.CurrentDirectory = s.Root;
+			try
+			{
+				s.Run(() => call_solvaro.Main(new string[0]), new Action<GXWorkpanel>[] { lockstart => lockstart.cleanup(), login }.Concat(steps).ToArray());
+			}
+			finally
+			{
+				Environment.CurrentDirectory = folder;
+			}
+			Assert.Contains("Sistema Liberado para Processamento nos Próximos 30 Dias !!!", s.Messages);
+		}
+
+		[Fact]
+		public void StartFromTheLauncherLogsInAndShowsTheStationAndTheUser()
+		{
+			using (Screen s = new Screen())
+			{
+				Open(s);
+				Start(s, p =>
+				{
+					Assert.Equal("usolvaro", p.GetType().Name);
+					Assert.Equal("POSTO CENTRAL", Screen.Get<GUIObjectString>(p, "edtavDestfan").getValue().Trim());
+					Assert.Equal("ANA", Screen.Get<GUIObjectString>(p, "edtavUsrnome").getValue().Trim());
+					p.cleanup();
+				});
+			}
+		}
+
+		// AGENDA (or Enter) opens the contact book; Incluir opens the contact transaction tagenda,
+		// whose Confirma saves the contact under the next code of the "AGD" series and closes.
+		[Fact]
+		public void AgendaSavesANewContactThroughTheContactTransaction()
+		{
+			using (Screen s = new Screen())
+			{
+				Open(s);
+				Sql("INSERT INTO dmd (dmdcod) VALUES (1)");
+				Start(s, p =>
+					{
+						p.DispatchAction(Screen.Get<IGXButton>(p, "bttButtonelement1"));
+						p.cleanup();
+					}, agenda =>
+					{
+						agenda.DispatchAction(Screen.Get<IGXButton>(agenda, "bttBtn_dcliin"));
+						agenda.cleanup();
+					},
+					contato =>
+					{
+						Assert.Equal("tagenda", contato.GetType().Name);
+						Type(contato, "edtagdnome", "OFICINA DO ZE");
+						Type(contato, "edtagdddd1", "0011");
+						Type(contato, "edtagdtel1", 33334444L);
+						contato.DispatchAction(Screen.Get<IGXButton>(contato, "bttBtn_enter"));
+					});
+				Assert.Equal("1|OFICINA DO ZE|0011|33334444|7|1", Row("SELECT agdcod, agdnome, agdddd1, agdtel1, agdusr, dmdcod FROM agenda"));
+			}
+		}
+
+		// "Carga para CBC": the controller is reset, then every 16-character card of the station's
+		// active attendants and of the customers' vehicles is written to it, and the slot it answers
+		// is stored with the card.
+		[Fact]
+		public void LoadingTheControllerWritesEveryCardAndStoresTheSlotsItAnswers()
+		{
+			using (Screen s = new Screen())
+			{
+				Open(s);
+				Sql("INSERT INTO drep (drepcod, drepnome, drepest, drepAtivo, drepFoto, drepEmpB) VALUES (5, 'BIA', 1, 1, @p0, 3)", Card);
+				Sql("INSERT INTO dcliFrota (dclicod, dcliFtipoReg, dcliFplaca, dcliFativo, dcliFpar02, dcliFpar04) VALUES (40, 0, 'ABC-1234', 0, 7, 'FEDCBA0987654321')");
+				using (new Controller(11, "RESETCARTOES", "GRAVACARTAO", "GRAVACARTAOCLI"))
+					Start(s, p =>
+					{
+						p.DispatchAction(Screen.Get<IGXButton>(p, "bttButtonelement6"));
+						p.cleanup();
+					});
+				Assert.Equal("Processamento concluído !!!", s.Messages[s.Messages.Count - 1]);
+				Assert.Equal(Card + "|11", Row("SELECT drepFoto, drepEmpB FROM drep WHERE drepcod = @p0", 5));
+				Assert.Equal("FEDCBA0987654321|11", Row("SELECT dcliFpar04, dcliFpar02 FROM dcliFrota WHERE dclicod = @p0", 40));
+			}
+		}
+
+		// "Reset CBC": once the controller has cleared its cards, a second yes clears them in the
+		// attendants' and customers' registers too.
+		[Fact]
+		public void ResettingTheControllerClearsTheCardsOfTheRegistersWhenAsked()
+		{
+			using (Screen s = new Screen())
+			{
+				Open(s);
+				Sql("INSERT INTO drep (drepcod, drepnome, drepest, drepAtivo, drepFoto, drepEmpB) VALUES (5, 'BIA', 1, 1, @p0, 3)", Card);
+				using (new Controller(0, "RESETCARTOES"))
+					Start(s, p =>
+					{
+						p.DispatchAction(Screen.Get<IGXButton>(p, "bttButtonelement5"));
+						p.cleanup();
+					});
+				Assert.Contains("Deseja limpar os cartões no cadastro dos Frentistas / Cliente ? Em caso positivo, deverá ser gravado novamente TODOS os cartões: UM a UM !!!", s.Messages);
+				Assert.Equal("|0", Row("SELECT drepFoto, drepEmpB FROM drep WHERE drepcod = @p0", 5));
+				Assert.Null(Row("SELECT txgr FROM tabtmp"));
 			}
 		}
 
@@ -95,7 +231,7 @@ namespace Tests
 				GxContext context = new GxContext();
 				DataStoreUtil.LoadDataStores(context);
 				short dest = 1, usr = 0, modo = 5;
-				using (new Controller("GRAVACARTAO", 3))
+				using (new Controller(3, "GRAVACARTAO"))
 					s.Run(() => new wpelmefenidentfid(context, -1, null).execute(ref dest, ref usr, ref modo), p =>
 					{
 						System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)Screen.Get<GXSubfile>(p, "subGridelement1").GetControl();
@@ -125,7 +261,7 @@ namespace Tests
 				GxContext context = new GxContext();
 				DataStoreUtil.LoadDataStores(context);
 				short dest = 1, usr = 0, modo = 5;
-				using (new Controller("GRAVACARTAOCLI", 7))
+				using (new Controller(7, "GRAVACARTAOCLI"))
 					s.Run(() => new wpelmefenidentfidcli(context, -1, null).execute(ref dest, ref usr, ref modo), p =>
 					{
 						GUIObjectInt cliente = Screen.Get<GUIObjectInt>(p, "edtavDclicod");
