@@ -3,7 +3,7 @@
 -- part 037: drep
 CREATE TABLE IF NOT EXISTS drep (drepcod INTEGER PRIMARY KEY, drepnome TEXT, drepest INTEGER, drepAtivo INTEGER, drepFoto TEXT, drepEmpB INTEGER, drepcoma NUMERIC);
 -- part 037: dcli
-CREATE TABLE IF NOT EXISTS dcli (dclicod INTEGER PRIMARY KEY, dclipar40 INTEGER, dclicgccpf TEXT, dcliend TEXT, dclibai TEXT, dcepcod INTEGER, dclinome TEXT, dcliNFeEmail TEXT, dclipar41 INTEGER, dclirefD2 INTEGER, dclidtProc DATETIME, dcliID TEXT, dcliETav INTEGER, dcliETdp INTEGER, dcliRPL INTEGER, dclimd INTEGER, dcliSitCPDF TEXT, dclidtnas DATETIME, dclitel INTEGER, dcliddd TEXT, dclidesctoNF NUMERIC, dclibco2 INTEGER, dclisd NUMERIC DEFAULT 0, dclicomp NUMERIC DEFAULT 0, dcliqtdebol INTEGER DEFAULT 0);
+CREATE TABLE IF NOT EXISTS dcli (dclicod INTEGER PRIMARY KEY, dclipar40 INTEGER, dclicgccpf TEXT, dcliend TEXT, dclibai TEXT, dcepcod INTEGER, dclinome TEXT, dcliNFeEmail TEXT, dclipar41 INTEGER, dclirefD2 INTEGER, dclidtProc DATETIME, dcliID TEXT, dcliETav INTEGER, dcliETdp INTEGER, dcliRPL INTEGER, dclimd INTEGER, dcliSitCPDF TEXT, dclidtnas DATETIME, dclitel INTEGER, dcliddd TEXT, dclidesctoNF NUMERIC, dclibco2 INTEGER, dclisd NUMERIC DEFAULT 0, dclicomp NUMERIC DEFAULT 0, dcliqtdebol INTEGER DEFAULT 0, dcliAEturma TEXT, eCPeriodo INTEGER, eCcod INTEGER, drotacod INTEGER, dclicasaP TEXT, dclitipocre INTEGER, dclifax INTEGER, dcliecivil TEXT, dclimae TEXT, dcliemail TEXT, dcliVrprod NUMERIC, destcod INTEGER, dclisaldodv NUMERIC, dcliGrec INTEGER, dclirenda NUMERIC);
 -- part 037: dcliFrota
 CREATE TABLE IF NOT EXISTS dcliFrota (dclicod INTEGER, dcliFtipoReg INTEGER, dcliFplaca TEXT, dcliFpar02 INTEGER, dcliFpar04 TEXT, dcliFdtcontato DATETIME, dcliFmodelo TEXT, dcliFmotor TEXT, dcliFano TEXT, dcliFativo INTEGER, dcliFpar20 INTEGER, dcliFpar21 INTEGER, dcliFpar22 INTEGER, dcliFpar23 DATETIME, dcliFpar24 TEXT, dcliFserie TEXT, dcliFuf TEXT, dcliFpar10 INTEGER, dcliFpar11 INTEGER, dcliFpar12 DATETIME, dclIFpar13 INTEGER, dcliFvei TEXT, dcliFkm INTEGER, dcliFMedia INTEGER, dcliFRPL INTEGER, dcliFnomeO TEXT, dcliFfrota INTEGER, dcliFdt DATETIME, dcliFobs TEXT, dcliFpar01 INTEGER, dcliFpar03 DATETIME, dcliFtelefone1 INTEGER, dcliFtelefone2 INTEGER, dcliFemail TEXT, PRIMARY KEY (dclicod, dcliFtipoReg, dcliFplaca));
 -- part 028: gpLMC1
@@ -15,11 +15,11 @@ CREATE TABLE IF NOT EXISTS nordenor (destcod INTEGER, capcod INTEGER, mpsseq INT
 -- part 036: caped
 CREATE TABLE IF NOT EXISTS caped (destcod INTEGER, capcod INTEGER, capttliq NUMERIC, dclicod INTEGER, capFfreteED TEXT, capnrNF INTEGER, capNrCx INTEGER, PRIMARY KEY (destcod, capcod));
 -- part 025: dcep
-CREATE TABLE IF NOT EXISTS dcep (dcepcod INTEGER PRIMARY KEY, dcepIBGE INTEGER, dcepuf TEXT);
+CREATE TABLE IF NOT EXISTS dcep (dcepcod INTEGER PRIMARY KEY, dcepIBGE INTEGER, dcepuf TEXT, dcepcid TEXT);
 -- part 025: dIBGE
 CREATE TABLE IF NOT EXISTS dIBGE (dcepIBGE INTEGER PRIMARY KEY, dcepcid TEXT, dufcod TEXT, dceppais TEXT);
 -- part 022: dest
-CREATE TABLE IF NOT EXISTS dest (destcod INTEGER PRIMARY KEY, destnome TEXT, destfan TEXT, destAPcom TEXT, destRPL INTEGER, destPar40 INTEGER, destAtivo01 INTEGER, destpar51 INTEGER, destImpPorta TEXT, destPar30 TEXT, destcodA INTEGER, destcodB INTEGER, destSIC TEXT, destend TEXT, destbase INTEGER, destCEstoq INTEGER, destID TEXT, destIMP04 INTEGER, destImpConf TEXT, destImpFis INTEGER, destImpECF INTEGER, destImpPR01 INTEGER, destGav01 INTEGER, destTcobLaser INTEGER, destTEF INTEGER, destMedidorTipo INTEGER, destPar27 TEXT, destpar53 INTEGER, destPmora NUMERIC, destPdescto NUMERIC, destAEcent INTEGER);
+CREATE TABLE IF NOT EXISTS dest (destcod INTEGER PRIMARY KEY, destnome TEXT, destfan TEXT, destAPcom TEXT, destRPL INTEGER, destPar40 INTEGER, destAtivo01 INTEGER, destpar51 INTEGER, destImpPorta TEXT, destPar30 TEXT, destcodA INTEGER, destcodB INTEGER, destSIC TEXT, destend TEXT, destbase INTEGER, destCEstoq INTEGER, destID TEXT, destIMP04 INTEGER, destImpConf TEXT, destImpFis INTEGER, destImpECF INTEGER, destImpPR01 INTEGER, destGav01 INTEGER, destTcobLaser INTEGER, destTEF INTEGER, destMedidorTipo INTEGER, destPar27 TEXT, destpar53 INTEGER, destPmora NUMERIC, destPdescto NUMERIC, destAEcent INTEGER, destVrcarta NUMERIC, destAtraso INTEGER, destJrsjr INTEGER, destMulta NUMERIC, destGrupoEmp INTEGER);
 -- part 022: dser
 CREATE TABLE IF NOT EXISTS dser (dserEst INTEGER, dserpar TEXT, dsernome TEXT, dserserial INTEGER, dserdtalt DATETIME, dserusr INTEGER, dserpar1 INTEGER, dserpar2 INTEGER, dserpar3 INTEGER, dserpar4 TEXT, dserHis TEXT, PRIMARY KEY (dserEst, dserpar));
 -- part 022: gpLan
@@ -51,7 +51,7 @@ CREATE TABLE IF NOT EXISTS lflanPro (dempcod INTEGER, lfES TEXT, lfdoc INTEGER, 
 -- part 024: MICROdoc
 CREATE TABLE IF NOT EXISTS MICROdoc (dempcod INTEGER, docEmodulo TEXT, docEcodigo INTEGER, docEtipo TEXT, docEseq INTEGER, docEusr INTEGER, docEdados TEXT, docEnome TEXT, docEextensao TEXT, docEdata DATETIME, PRIMARY KEY (dempcod, docEmodulo, docEcodigo, docEtipo, docEseq));
 -- part 035: rdoc
-CREATE TABLE IF NOT EXISTS rdoc (rdoctipo TEXT PRIMARY KEY, rdocECF INTEGER, rdocIncluiPDV INTEGER, rdocXvrlan NUMERIC);
+CREATE TABLE IF NOT EXISTS rdoc (rdoctipo TEXT PRIMARY KEY, rdocECF INTEGER, rdocIncluiPDV INTEGER, rdocXvrlan NUMERIC, rdocTxAdm NUMERIC);
 -- part 035: catrans
 CREATE TABLE IF NOT EXISTS catrans (catrans INTEGER PRIMARY KEY, catcx INTEGER);
 -- part 035: BABUSUA (psenhan's users)
@@ -69,7 +69,7 @@ CREATE TABLE IF NOT EXISTS RGOBJ (dusrcod INTEGER, gobjCod TEXT, gObjUnivel INTE
 -- part 035: gravaSessao (the stored procedure pdbopen calls: one row a call, see CallCursor)
 CREATE TABLE IF NOT EXISTS gravaSessao (info TEXT);
 -- part 032: dbco
-CREATE TABLE IF NOT EXISTS dbco (dbcocod INTEGER PRIMARY KEY, dbcoident TEXT, dbcoLxnNR TEXT, dbconome TEXT);
+CREATE TABLE IF NOT EXISTS dbco (dbcocod INTEGER PRIMARY KEY, dbcoident TEXT, dbcoLxnNR TEXT, dbconome TEXT, dbcoLtipoCob INTEGER, dbcoCobDiasProtesto INTEGER, dbcoEDIenv INTEGER, dbcoPar51 INTEGER, dbcoAtraso INTEGER, dbcoPerCob NUMERIC);
 -- part 035: pplano
 CREATE TABLE IF NOT EXISTS pplano (ppcod INTEGER PRIMARY KEY, ppdata DATETIME, ppdtalt DATETIME, ppusr INTEGER, pppar01 INTEGER, ppGeradoDataH DATETIME, ppGeradoUsr INTEGER, ppobs TEXT, ppsta019 INTEGER);
 -- part 035: pplanoF
@@ -85,7 +85,7 @@ CREATE TABLE IF NOT EXISTS gpLanLC (destcod INTEGER, gpLnrCx INTEGER, gpLCnrlan 
 -- part 029: gpLanLM
 CREATE TABLE IF NOT EXISTS gpLanLM (destcod INTEGER, gpLnrCx INTEGER, gpLMnrlan INTEGER, gpLMecfNr INTEGER, PRIMARY KEY (destcod, gpLnrCx, gpLMnrlan));
 -- part 029: rtit
-CREATE TABLE IF NOT EXISTS rtit (destcod INTEGER, rtitcod INTEGER, rtitser TEXT, rtitnrECF INTEGER, rtitrep INTEGER, rtitcc INTEGER, dclicod INTEGER, rdoctipo TEXT, rtitbco INTEGER, rtitdtemi DATETIME, rtitdtven DATETIME, rtitvrtit NUMERIC, rtitvrab NUMERIC, rtitsit TEXT, rtitvrabt NUMERIC, rtitlan05 INTEGER, rtitaviso INTEGER, rtitemidup INTEGER, rtitpermora NUMERIC, rtitpercom NUMERIC, rtitperlucro NUMERIC, rtithis TEXT, rtitbor INTEGER, rtitdepto INTEGER, rtitCCcon INTEGER, rtitdtalt DATETIME, rtitusr INTEGER, rtitvrateV NUMERIC, PRIMARY KEY (destcod, rtitcod, rtitser));
+CREATE TABLE IF NOT EXISTS rtit (destcod INTEGER, rtitcod INTEGER, rtitser TEXT, rtitnrECF INTEGER, rtitrep INTEGER, rtitcc INTEGER, dclicod INTEGER, rdoctipo TEXT, rtitbco INTEGER, rtitdtemi DATETIME, rtitdtven DATETIME, rtitvrtit NUMERIC, rtitvrab NUMERIC, rtitsit TEXT, rtitvrabt NUMERIC, rtitlan05 INTEGER, rtitaviso INTEGER, rtitemidup INTEGER, rtitpermora NUMERIC, rtitpercom NUMERIC, rtitperlucro NUMERIC, rtithis TEXT, rtitbor INTEGER, rtitdepto INTEGER, rtitCCcon INTEGER, rtitdtalt DATETIME, rtitusr INTEGER, rtitvrateV NUMERIC, rtitcenrbco INTEGER, rtitcedac TEXT, rtitceag INTEGER, rtitjrpro NUMERIC, rtitGCcon TEXT, rtitvrpar2 NUMERIC, rtitGClote INTEGER, PRIMARY KEY (destcod, rtitcod, rtitser));
 -- part 045: gpBico
 CREATE TABLE IF NOT EXISTS gpBico (destcod INTEGER, gpBico INTEGER, gpBcanal TEXT, PRIMARY KEY (destcod, gpBico));
 -- part 045: mpro
@@ -134,3 +134,23 @@ CREATE TABLE IF NOT EXISTS agenda (agdcod INTEGER PRIMARY KEY, agdRPL INTEGER, a
 CREATE TABLE IF NOT EXISTS dmd (dmdcod INTEGER PRIMARY KEY, dmdnome TEXT);
 -- part 032: dccd
 CREATE TABLE IF NOT EXISTS dccd (dcccod INTEGER, dccdepto INTEGER, dccdnome TEXT, PRIMARY KEY (dcccod, dccdepto));
+-- part 032: dbcoi
+CREATE TABLE IF NOT EXISTS dbcoi (dbcoins INTEGER, dbcocod INTEGER, dbcoInome TEXT, PRIMARY KEY (dbcocod, dbcoins));
+-- part 032: extclientesExtCurso
+CREATE TABLE IF NOT EXISTS extclientesExtCurso (eCcod INTEGER, eCnome TEXT, eCativo01 INTEGER, eCtensino INTEGER, eCsigla TEXT, eCVrMes NUMERIC, eCvrMesdtV NUMERIC, eCperFIES NUMERIC, eCqtMens INTEGER, PRIMARY KEY (eCcod));
+-- part 032: rlan
+CREATE TABLE IF NOT EXISTS rlan (destcod INTEGER, rtitcod INTEGER, rtitser TEXT, rlantipo TEXT, rparcod INTEGER, rlandtlan DATETIME, rlanlote INTEGER, rlandtpro DATETIME, rlanjrpro NUMERIC, rlanvrpgcon NUMERIC, rlansit TEXT, rlanjrmora NUMERIC, rlanemitedup TEXT, rlanCEnrbco INTEGER, rlanCEdac TEXT, rlanbco INTEGER, rlanCEi11 TEXT, rlanCEi12 INTEGER, rlanCEi21 INTEGER, rlanCEi22 INTEGER, PRIMARY KEY (destcod, rtitcod, rtitser, rlantipo));
+-- part 032: mdep
+CREATE TABLE IF NOT EXISTS mdep (mdepAtivo INTEGER, destcod INTEGER, mdepnome TEXT, mdepcod INTEGER, PRIMARY KEY (destcod, mdepcod));
+-- part 032: mkar
+CREATE TABLE IF NOT EXISTS mkar (mkarTransf01 INTEGER, mkarDep INTEGER, mkarclifor INTEGER, mkarest INTEGER, mkarES TEXT, mprocod TEXT, mkarsis TEXT, mkardoc INTEGER, mkarser TEXT);
+-- part 032: extclientesExtCursoPeriodo
+CREATE TABLE IF NOT EXISTS extclientesExtCursoPeriodo (eCcod INTEGER, eCPeriodo INTEGER, eCPvrmes NUMERIC, eCPvrmesV NUMERIC, PRIMARY KEY (eCcod, eCPeriodo));
+-- part 032: extclientesExtTurma
+CREATE TABLE IF NOT EXISTS extclientesExtTurma (eCcod INTEGER, eTdestcod INTEGER, eTurma TEXT, eCPeriodo INTEGER, eTpar1 INTEGER, eTstatus INTEGER, eTobs TEXT, eTensino INTEGER, PRIMARY KEY (eTurma));
+-- part 032: rpag
+CREATE TABLE IF NOT EXISTS rpag (rpagser TEXT, rpagtit INTEGER, destcod INTEGER, rpagtipo TEXT, rparcod INTEGER, PRIMARY KEY (destcod, rpagtit, rpagser, rpagtipo, rparcod));
+-- part 032: rpar
+CREATE TABLE IF NOT EXISTS rpar (rparcod INTEGER, rpardesc TEXT, dbcocod INTEGER, cccon INTEGER, PRIMARY KEY (rparcod));
+-- part 032: dusrcurso
+CREATE TABLE IF NOT EXISTS dusrcurso (dusrcod INTEGER, eCcod INTEGER, PRIMARY KEY (dusrcod, eCcod));

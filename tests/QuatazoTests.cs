@@ -119,9 +119,7 @@ namespace Tests
 				Sql(db, "INSERT INTO drep (drepcod, drepnome, drepest, drepAtivo, drepcoma) VALUES (1, 'VENDEDOR', 0, 0, 0)");
 				Sql(db, "INSERT INTO dmd (dmdcod, dmdnome) VALUES (1, 'GERAL')");
 				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dclimd, dcliSitCPDF, dclitel, dcliddd, dclidesctoNF, dclibco2, dclisd, dclicomp, dcliqtdebol) VALUES (42, 'CLIENTE A', 1, '', 33334444, '0011', 0, 0, 10, 0, 0)");
-				short op = 1, usr = 9001;
-				string modulo = "QUATAZO", a = "", b = "", c = "";
-				new pglobal(db, -1, new ModelContext(typeof(QuatazoTests))).execute(ref op, ref usr, ref modulo, ref a, ref b, ref c);
+				LogIn(db);
 				s.Run(() => new wiegeracobbol3(db, -1, new ModelContext(typeof(QuatazoTests))).execute(), p =>
 				{
 					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtvenc").setValue(new DateTime(2026, 5, 10));
@@ -134,6 +132,44 @@ namespace Tests
 				Assert.Equal(1L, Screen.Scalar("SELECT count(*) FROM rtit WHERE destcod = 1 AND dclicod = 42"));
 				Assert.Equal(150m, Convert.ToDecimal(Screen.Scalar("SELECT rtitvrtit FROM rtit WHERE dclicod = 42")));
 				Assert.Equal(160m, Convert.ToDecimal(Screen.Scalar("SELECT dclisd FROM dcli WHERE dclicod = 42")));
+			}
+		}
+
+		// Logs user 9001 in the way the start does (pglobal), so the screens' access check
+		// (psenhan) gives a level.
+		private static void LogIn(IGxContext db)
+		{
+			short op = 1, usr = 9001;
+			string modulo = "QUATAZO", a = "", b = "", c = "";
+			new pglobal(db, -1, new ModelContext(typeof(QuatazoTests))).execute(ref op, ref usr, ref modulo, ref a, ref b, ref c);
+		}
+
+		// The batch screen (wiegeralote, "lote"): Confirma sends each open title of the ranges to
+		// the bank through piegeralote, one remittance entry (rlan) of the batch with the bank and
+		// the situation chosen.
+		[Fact]
+		public void BatchScreenPutsTheOpenTitlesIntoTheRemittanceOfTheBank()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome, destfan, destPmora, destVrcarta, destAtraso, destJrsjr, destMulta, destPdescto) VALUES (1, 'LOJA', 'LOJA', 2, 0, 0, 0, 0, 0)");
+				Sql(db, "INSERT INTO dbco (dbcocod, dbconome, dbcoLtipoCob, dbcoCobDiasProtesto, dbcoEDIenv, dbcoPar51, dbcoAtraso, dbcoPerCob) VALUES (104, 'CAIXA', 0, 0, 0, 0, 0, 0)");
+				Sql(db, "INSERT INTO rpar (rparcod, rpardesc, dbcocod, cccon) VALUES (1, 'COBRANCA CAIXA', 104, 5555)");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dclimd, dcliSitCPDF, dclitel, dclidesctoNF, dclicasaP) VALUES (42, 'CLIENTE A', 1, 'A', 33334444, 0, 'N')");
+				Sql(db, "INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rdoctipo, rtitsit, rtitbco, rtitrep, rtitcc, rtitdtemi, rtitdtven, rtitvrtit, rtitvrab, rtitpermora, rtitpercom, rtitcenrbco, rtitcedac, rtitceag, rtitjrpro) VALUES (1, 501, 'A', 42, 'BL', '10', 104, 1, 1, @p0, @p1, 150, 150, 0, 0, 0, '', 0, 0)", new DateTime(2026, 5, 1), new DateTime(2026, 6, 10));
+				Sql(db, "INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rdoctipo, rtitsit, rtitbco, rtitrep, rtitcc, rtitdtemi, rtitdtven, rtitvrtit, rtitvrab, rtitpermora, rtitpercom, rtitcenrbco, rtitcedac, rtitceag, rtitjrpro) VALUES (1, 502, 'A', 42, 'BL', '40', 104, 1, 1, @p0, @p1, 90, 90, 0, 0, 0, '', 0, 0)", new DateTime(2026, 5, 1), new DateTime(2026, 6, 10));
+				LogIn(db);
+				s.Run(() => new wiegeralote(db, -1, new ModelContext(typeof(QuatazoTests))).execute(), p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObject>(p, "dynavBanco").setValue((short)104);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(1L, Screen.Scalar("SELECT count(*) FROM rlan"));
+				Assert.Equal(104L, Screen.Scalar("SELECT rlanbco FROM rlan WHERE destcod = 1 AND rtitcod = 501 AND rtitser = 'A'"));
+				Assert.Equal(1L, Screen.Scalar("SELECT rparcod FROM rlan WHERE rtitcod = 501"));
+				Assert.Equal("11", Screen.Scalar("SELECT rlansit FROM rlan WHERE rtitcod = 501"));
 			}
 		}
 }
