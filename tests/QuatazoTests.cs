@@ -144,9 +144,10 @@ namespace Tests
 			new pglobal(db, -1, new ModelContext(typeof(QuatazoTests))).execute(ref op, ref usr, ref modulo, ref a, ref b, ref c);
 		}
 
-		// The batch screen (wiegeralote, "lote"): Confirma sends each open title of the ranges to
-		// the bank through piegeralote, one remittance entry (rlan) of the batch with the bank and
-		// the situation chosen.
+		// The batch screen (wiegeralote, "lote"): Confirma sends each title of situation 10 issued
+		// in the range given (today unless changed) to the bank through piegeralote: one
+		// remittance entry (rlan) of the batch, with the bank and the situation chosen; a title of
+		// another situation stays out.
 		[Fact]
 		public void BatchScreenPutsTheOpenTitlesIntoTheRemittanceOfTheBank()
 		{
@@ -162,6 +163,8 @@ namespace Tests
 				LogIn(db);
 				s.Run(() => new wiegeralote(db, -1, new ModelContext(typeof(QuatazoTests))).execute(), p =>
 				{
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavDtemii").setValue(new DateTime(2026, 5, 1));
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavDtemif").setValue(new DateTime(2026, 5, 31));
 					Screen.Get<com.genexus.ui.GUIObject>(p, "dynavBanco").setValue((short)104);
 					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
 					p.cleanup();
@@ -170,6 +173,47 @@ namespace Tests
 				Assert.Equal(104L, Screen.Scalar("SELECT rlanbco FROM rlan WHERE destcod = 1 AND rtitcod = 501 AND rtitser = 'A'"));
 				Assert.Equal(1L, Screen.Scalar("SELECT rparcod FROM rlan WHERE rtitcod = 501"));
 				Assert.Equal("11", Screen.Scalar("SELECT rlansit FROM rlan WHERE rtitcod = 501"));
+			}
+		}
+
+		// The school's slips screen (WieGeraCobAE, the "boletos" image of a site of type "E"): its
+		// grid lists the active courses; "fixed" slips (piegeracobfixo) of an additional value
+		// (document SD) make the pupil's title numbered by pupil, month and year (4205, series 26)
+		// and raise its balance.
+		[Fact]
+		public void SchoolSlipsScreenListsTheActiveCoursesAndMakesFixedSlipsForAPupil()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome, destfan, destPmora, destPdescto, destSIC) VALUES (1, 'ESCOLA', 'ESCOLA', 2, 0, 'E')");
+				Sql(db, "INSERT INTO dbco (dbcocod, dbconome) VALUES (104, 'CAIXA')");
+				Sql(db, "INSERT INTO extclientesExtCurso (eCcod, eCnome, eCativo01, eCtensino, eCsigla, eCVrMes) VALUES (1, 'MATEMATICA', 1, 5, 'MAT', 300)");
+				Sql(db, "INSERT INTO extclientesExtCurso (eCcod, eCnome, eCativo01, eCtensino, eCsigla, eCVrMes) VALUES (2, 'LATIM', 0, 5, 'LAT', 300)");
+				Sql(db, "INSERT INTO extclientesExtCurso (eCcod, eCnome, eCativo01, eCtensino, eCsigla, eCVrMes) VALUES (3, 'FISICA', 1, 5, 'FIS', 300)");
+				Sql(db, "INSERT INTO extclientesExtCursoPeriodo (eCcod, eCPeriodo, eCPvrmes, eCPvrmesV) VALUES (1, 1, 300, 280)");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dcliSitCPDF, dclitel, dcliddd, dclidesctoNF, destcod, dclisd, dclicomp) VALUES (42, 'ALUNO A', 'A', 33334444, '0011', 0, 1, 0, 0)");
+				LogIn(db);
+				s.Run(() => new wiegeracobae(db, -1, new ModelContext(typeof(QuatazoTests))).execute(), p =>
+				{
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid1").GetControl();
+					Assert.Equal(2, view.Rows.Count);
+					Assert.Equal("FISICA", ((string)view.Rows[0].Cells[1].Value).Trim());
+					Assert.Equal("MATEMATICA", ((string)view.Rows[1].Cells[1].Value).Trim());
+					view.CurrentCell = view.Rows[1].Cells[0];
+					p.DispatchItem(Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid1"));
+					Assert.Equal(1, ((System.Windows.Forms.DataGridView)Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid_turma").GetControl()).Rows.Count);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtvenc").setValue(new DateTime(2026, 5, 10));
+					Screen.Get<com.genexus.ui.GUIObject>(p, "dynavBanco").setValue((short)104);
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavDoctipo").setValue("SD");
+					Screen.Get<GeneXus.Windows.GUIObjectDecimal2>(p, "edtavVrtitsd").setValue(80m);
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavMat").setValue(42);
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavQtdebloq").setValue((short)1);
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement2"));
+					p.cleanup();
+				});
+				Assert.Equal(80m, Convert.ToDecimal(Screen.Scalar("SELECT rtitvrtit FROM rtit WHERE destcod = 1 AND rtitcod = 4205 AND rtitser = '26' AND dclicod = 42 AND rdoctipo = 'SD'")));
+				Assert.Equal(80m, Convert.ToDecimal(Screen.Scalar("SELECT dclisd FROM dcli WHERE dclicod = 42")));
 			}
 		}
 }

@@ -49,11 +49,23 @@ namespace com.genexus.ui
 			// A number shows as many decimals as its picture has ("ZZZ9.99": two).
 			int point = picture.IndexOf('.');
 			string format = point < 0 || !(value is decimal) ? "" : "0." + new string('0', picture.Length - point - 1);
-			string text = value is decimal ? ((decimal)value).ToString(format, System.Globalization.CultureInfo.InvariantCulture) : System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
+			string text = value is decimal ? ((decimal)value).ToString(format, System.Globalization.CultureInfo.InvariantCulture) : value is System.DateTime ? DateText((System.DateTime)value) : System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
 			if (Control.CharacterCasing == CharacterCasing.Upper && text != null)
 				text = text.ToUpperInvariant();
 			Control.Text = text ?? "";
 		}
 
+		// A date shows day/month/year as its picture has it ("99/99/9999" or "99/99/99", a time
+		// after it when the picture has one), as the date fields read it back; the empty date
+		// shows blank.
+		private string DateText(System.DateTime d)
+		{
+			if (d == System.DateTime.MinValue)
+				return "";
+			string format = picture.StartsWith("99/99/9999") ? "dd/MM/yyyy" : "dd/MM/yy";
+			if (picture.Contains(":"))
+				format += " HH:mm" + (picture.LastIndexOf(':') > picture.IndexOf(':') ? ":ss" : "");
+			return d.ToString(format, System.Globalization.CultureInfo.InvariantCulture);
+		}
 	}
 }
