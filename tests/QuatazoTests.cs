@@ -216,5 +216,40 @@ namespace Tests
 				Assert.Equal(80m, Convert.ToDecimal(Screen.Scalar("SELECT dclisd FROM dcli WHERE dclicod = 42")));
 			}
 		}
+
+		// The school's slips by class (WieGeraCobAE's first button, PieGeraCobAE): for the course
+		// and period chosen, each pupil of the course's classes gets the course's monthly title
+		// (numbered by pupil, month and year) added to its balance; a pupil of another class none.
+		[Fact]
+		public void SchoolSlipsByClassGiveEachPupilOfTheClassTheMonthlyTitle()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome, destfan, destPmora, destPdescto, destAEcent, destSIC) VALUES (1, 'ESCOLA', 'ESCOLA', 2, 0, 0, 'E')");
+				Sql(db, "INSERT INTO dbco (dbcocod, dbconome) VALUES (104, 'CAIXA')");
+				Sql(db, "INSERT INTO extclientesExtCurso (eCcod, eCnome, eCativo01, eCtensino, eCsigla, eCVrMes, eCvrMesdtV, eCperFIES) VALUES (1, 'MATEMATICA', 1, 5, 'MAT', 300, 280, 0)");
+				Sql(db, "INSERT INTO extclientesExtCursoPeriodo (eCcod, eCPeriodo, eCPvrmes, eCPvrmesV) VALUES (1, 1, 0, 0)");
+				Sql(db, "INSERT INTO extclientesExtTurma (eCcod, eCPeriodo, eTurma, eTdestcod, eTstatus, eTensino) VALUES (1, 1, 'MAT1A', 1, 1, 1)");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dcliSitCPDF, dclitel, dcliddd, dclidesctoNF, dcliVrprod, dclicasaP, dclibco2, destcod, dcliAEturma, dclisaldodv, dcliGrec) VALUES (42, 'ALUNO A', 'A', 33334444, '0011', 0, 0, 'N', 0, 1, 'MAT1A', 0, 0)");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dcliSitCPDF, dclitel, dcliddd, dclidesctoNF, dcliVrprod, dclicasaP, dclibco2, destcod, dcliAEturma, dclisaldodv, dcliGrec) VALUES (43, 'ALUNO B', 'A', 33334444, '0011', 0, 0, 'N', 0, 1, 'FIS1A', 0, 0)");
+				LogIn(db);
+				s.Run(() => new wiegeracobae(db, -1, new ModelContext(typeof(QuatazoTests))).execute(), p =>
+				{
+					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid1");
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+					view.CurrentCell = view.Rows[0].Cells[0];
+					p.DispatchItem(grid);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtvenc").setValue(new DateTime(2026, 5, 10));
+					Screen.Get<com.genexus.ui.GUIObject>(p, "dynavBanco").setValue((short)104);
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavQtdebloq").setValue((short)1);
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement1"));
+					p.cleanup();
+				});
+				Assert.Equal(300m, Convert.ToDecimal(Screen.Scalar("SELECT rtitvrtit FROM rtit WHERE destcod = 1 AND dclicod = 42")));
+				Assert.Equal(0L, Screen.Scalar("SELECT count(*) FROM rtit WHERE dclicod = 43"));
+				Assert.Equal(300m, Convert.ToDecimal(Screen.Scalar("SELECT dclisaldodv FROM dcli WHERE dclicod = 42")));
+			}
+		}
 }
 }
