@@ -251,5 +251,35 @@ namespace Tests
 				Assert.Equal(300m, Convert.ToDecimal(Screen.Scalar("SELECT dclisaldodv FROM dcli WHERE dclicod = 42")));
 			}
 		}
+
+		// The school's advance slips (wiegeracobadv2, opened from WieGeraCobAE's third button;
+		// piegeracobadv2): each pupil of the course given gets the course's monthly title.
+		[Fact]
+		public void AdvanceSlipsGiveThePupilsOfTheCourseItsMonthlyTitle()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome, destfan, destPmora, destPdescto, destAEcent, destSIC) VALUES (1, 'ESCOLA', 'ESCOLA', 2, 0, 0, 'E')");
+				Sql(db, "INSERT INTO dbco (dbcocod, dbconome) VALUES (104, 'CAIXA')");
+				Sql(db, "INSERT INTO extclientesExtCurso (eCcod, eCnome, eCativo01, eCVrMes, eCvrMesdtV, eCperFIES, eCqtMens) VALUES (1, 'MATEMATICA', 1, 300, 280, 0, 0)");
+				Sql(db, "INSERT INTO extclientesExtCurso (eCcod, eCnome, eCativo01, eCVrMes, eCvrMesdtV, eCperFIES, eCqtMens) VALUES (2, 'FISICA', 1, 250, 250, 0, 0)");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dcliSitCPDF, dclitel, dcliddd, dclidesctoNF, dclicasaP, dclirenda, dclibco2, destcod, eCcod, eCPeriodo, dcliAEturma, dcliGrec, dclisd, dclicomp, dcliqtdebol) VALUES (42, 'ALUNO A', 'A', 33334444, '0011', 0, 'N', 0, 0, 1, 1, 1, 'MAT1A', 0, 0, 0, 0)");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dcliSitCPDF, dclitel, dcliddd, dclidesctoNF, dclicasaP, dclirenda, dclibco2, destcod, eCcod, eCPeriodo, dcliAEturma, dcliGrec, dclisd, dclicomp, dcliqtdebol) VALUES (43, 'ALUNO B', 'A', 33334444, '0011', 0, 'N', 0, 0, 1, 2, 1, 'FIS1A', 0, 0, 0, 0)");
+				LogIn(db);
+				s.Run(() => new wiegeracobadv2(db, -1, new ModelContext(typeof(QuatazoTests))).execute(), p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavEccod").setValue((short)1);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtvenc").setValue(new DateTime(2026, 5, 10));
+					Screen.Get<com.genexus.ui.GUIObject>(p, "dynavBanco").setValue((short)104);
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavQtdebloq").setValue((short)1);
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement1"));
+					p.cleanup();
+				});
+				Assert.Equal(300m, Convert.ToDecimal(Screen.Scalar("SELECT rtitvrtit FROM rtit WHERE destcod = 1 AND dclicod = 42")));
+				Assert.Equal(0L, Screen.Scalar("SELECT count(*) FROM rtit WHERE dclicod = 43"));
+				Assert.Equal(300m, Convert.ToDecimal(Screen.Scalar("SELECT dclisd FROM dcli WHERE dclicod = 42")));
+			}
+		}
 }
 }
