@@ -281,5 +281,30 @@ namespace Tests
 				Assert.Equal(300m, Convert.ToDecimal(Screen.Scalar("SELECT dclisd FROM dcli WHERE dclicod = 42")));
 			}
 		}
+
+		// The batch screen's list (its second button, the report rrtit): the titles of the ranges
+		// with their client, as a page of the report.
+		[Fact]
+		public void BatchScreenListsTheTitlesOfTheRanges()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome, destfan, destPmora, destGrupoEmp) VALUES (1, 'LOJA', 'LOJA', 2, 0)");
+				Sql(db, "INSERT INTO rdoc (rdoctipo, rdocECF, rdocTxAdm) VALUES ('BL', 0, 0)");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dclimd, dcliSitCPDF, dclitel, dclidesctoNF, dclicasaP) VALUES (42, 'CLIENTE A', 1, 'A', 33334444, 0, 'N')");
+				Sql(db, "INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rdoctipo, rtitsit, rtitbco, rtitrep, rtitcc, rtitdtemi, rtitdtven, rtitvrtit, rtitvrab, rtitpermora, rtitpercom, rtitlan05, rtitbor, rtitdepto, rtitCCcon, rtitGClote) VALUES (1, 501, 'A', 42, 'BL', '10', 104, 1, 1, @p0, @p1, 150, 150, 0, 0, 0, 0, 1, 0, 0)", DateTime.Today, new DateTime(2026, 6, 10));
+				LogIn(db);
+				s.Run(() => new wiegeralote(db, -1, new ModelContext(typeof(QuatazoTests))).execute(), p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter2"));
+					p.cleanup();
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rrtit.txt"));
+				Assert.Contains("[Arial 8] \"CLIENTE A\"", report);
+				Assert.Contains("[Arial 8 bold] \"501\"", report);
+				Assert.Contains("[Arial 8 bold] \"150.00\"", report);
+			}
+		}
 }
 }
