@@ -36,6 +36,13 @@ namespace GeneXus.Data.NTier.ADO
 			Helper = helper;
 		}
 
+		// The same with only the hold flag after the parameters.
+		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, object[] parameters, bool hold)
+			: this(name, sql, errorMask, parameters)
+		{
+			Helper = helper;
+		}
+
 		// The same without the nested-cursors flag.
 		public CursorDef(string name, string sql, bool generated, int errorMask, GeneXus.Data.NTier.IDataStoreHelper helper, object[] parameters, int blockSize, int cacheFrequency, bool hold, bool uniqueRow)
 			: this(name, sql, errorMask, parameters)
