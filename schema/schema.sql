@@ -69,7 +69,7 @@ CREATE TABLE IF NOT EXISTS RGOBJ (dusrcod INTEGER, gobjCod TEXT, gObjUnivel INTE
 -- part 035: gravaSessao (the stored procedure pdbopen calls: one row a call, see CallCursor)
 CREATE TABLE IF NOT EXISTS gravaSessao (info TEXT);
 -- part 032: dbco
-CREATE TABLE IF NOT EXISTS dbco (dbcocod INTEGER PRIMARY KEY, dbcoident TEXT, dbcoLxnNR TEXT, dbconome TEXT, dbcoLtipoCob INTEGER, dbcoCobDiasProtesto INTEGER, dbcoEDIenv INTEGER, dbcoPar51 INTEGER, dbcoAtraso INTEGER, dbcoPerCob NUMERIC);
+CREATE TABLE IF NOT EXISTS dbco (dbcocod INTEGER PRIMARY KEY, dbcoident TEXT, dbcoLxnNR TEXT, dbconome TEXT, dbcoLtipoCob INTEGER, dbcoCobDiasProtesto INTEGER, dbcoEDIenv INTEGER, dbcoPar51 INTEGER, dbcoAtraso INTEGER, dbcoPerCob NUMERIC, dbcoLcon INTEGER, dbcoLproduto TEXT, dbcoLag INTEGER, dbcoLdestcod INTEGER);
 -- part 035: pplano
 CREATE TABLE IF NOT EXISTS pplano (ppcod INTEGER PRIMARY KEY, ppdata DATETIME, ppdtalt DATETIME, ppusr INTEGER, pppar01 INTEGER, ppGeradoDataH DATETIME, ppGeradoUsr INTEGER, ppobs TEXT, ppsta019 INTEGER);
 -- part 035: pplanoF
@@ -139,7 +139,7 @@ CREATE TABLE IF NOT EXISTS dbcoi (dbcoins INTEGER, dbcocod INTEGER, dbcoInome TE
 -- part 032: extclientesExtCurso
 CREATE TABLE IF NOT EXISTS extclientesExtCurso (eCcod INTEGER, eCnome TEXT, eCativo01 INTEGER, eCtensino INTEGER, eCsigla TEXT, eCVrMes NUMERIC, eCvrMesdtV NUMERIC, eCperFIES NUMERIC, eCqtMens INTEGER, PRIMARY KEY (eCcod));
 -- part 032: rlan
-CREATE TABLE IF NOT EXISTS rlan (destcod INTEGER, rtitcod INTEGER, rtitser TEXT, rlantipo TEXT, rparcod INTEGER, rlandtlan DATETIME, rlanlote INTEGER, rlandtpro DATETIME, rlanjrpro NUMERIC, rlanvrpgcon NUMERIC, rlansit TEXT, rlanjrmora NUMERIC, rlanemitedup TEXT, rlanCEnrbco INTEGER, rlanCEdac TEXT, rlanbco INTEGER, rlanCEi11 TEXT, rlanCEi12 INTEGER, rlanCEi21 INTEGER, rlanCEi22 INTEGER, PRIMARY KEY (destcod, rtitcod, rtitser, rlantipo));
+CREATE TABLE IF NOT EXISTS rlan (destcod INTEGER, rtitcod INTEGER, rtitser TEXT, rlantipo TEXT, rparcod INTEGER, rlandtlan DATETIME, rlanlote INTEGER, rlandtpro DATETIME, rlanjrpro NUMERIC, rlanvrpgcon NUMERIC, rlansit TEXT, rlanjrmora NUMERIC, rlanemitedup TEXT, rlanCEnrbco INTEGER, rlanCEdac TEXT, rlanbco INTEGER, rlanCEi11 TEXT, rlanCEi12 INTEGER, rlanCEi21 INTEGER, rlanCEi22 INTEGER, rlanvrpg9 NUMERIC, rlanvrtit NUMERIC, rlanvrabt9 NUMERIC, rlanvrjrp9 NUMERIC, rlanCEbco INTEGER, rlanCEag INTEGER, rlanCEcar INTEGER, rlanCEocorr INTEGER, PRIMARY KEY (destcod, rtitcod, rtitser, rlantipo));
 -- part 032: mdep
 CREATE TABLE IF NOT EXISTS mdep (mdepAtivo INTEGER, destcod INTEGER, mdepnome TEXT, mdepcod INTEGER, PRIMARY KEY (destcod, mdepcod));
 -- part 032: mkar

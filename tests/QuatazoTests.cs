@@ -306,5 +306,41 @@ namespace Tests
 				Assert.Contains("[Arial 8 bold] \"150.00\"", report);
 			}
 		}
+
+		// A 400-column line of a CNAB file: blanks with the fields given at their 1-based columns.
+		private static string Cnab(params object[] fields)
+		{
+			char[] line = new string(' ', 400).ToCharArray();
+			for (int i = 0; i < fields.Length; i += 2)
+				((string)fields[i + 1]).CopyTo(0, line, (int)fields[i] - 1, ((string)fields[i + 1]).Length);
+			return new string(line);
+		}
+
+		// Caixa's return file (piearqretorno104, the return button of WieARQxxx): a paid slip
+		// (occurrence 06) found by its title code and series becomes the title's settlement entry
+		// (rlan type 9) with the value, the amount paid and the date of the file.
+		[Fact]
+		public void CaixaReturnFileRecordsThePaymentOfTheTitle()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome) VALUES (1, 'LOJA')");
+				Sql(db, "INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rtitbco, rtitcenrbco) VALUES (1, 4205, '26', 42, 104, 0)");
+				string arq = System.IO.Path.Combine(s.Root, "RET104.TXT");
+				System.IO.File.WriteAllLines(arq, new[] {
+					Cnab(1, "02", 10, "01", 77, "104", 395, "000001"),
+					Cnab(1, "1", 63, "00000004205", 107, "01", 109, "06", 111, "150526", 117, "00004205", 125, "26", 153, "0000000015000", 166, "104", 169, "01234", 176, "0000000000000", 228, "0000000000000", 254, "0000000015000", 267, "0000000000000", 280, "0000000000000", 395, "000002"),
+					Cnab(1, "9", 395, "000003") });
+				short destcod = 1, banco = 104, seq = 1;
+				new piearqretorno104(db, -1, new ModelContext(typeof(QuatazoTests))).execute(ref destcod, ref banco, ref arq, ref seq);
+				Assert.Equal("9", Screen.Scalar("SELECT rlantipo FROM rlan WHERE destcod = 1 AND rtitcod = 4205 AND rtitser = '26'"));
+				Assert.Equal(150m, Convert.ToDecimal(Screen.Scalar("SELECT rlanvrtit FROM rlan WHERE rtitcod = 4205")));
+				Assert.Equal(150m, Convert.ToDecimal(Screen.Scalar("SELECT rlanvrpg9 FROM rlan WHERE rtitcod = 4205")));
+				Assert.Equal(6L, Screen.Scalar("SELECT rlanCEocorr FROM rlan WHERE rtitcod = 4205"));
+				Assert.Equal(9104L, Screen.Scalar("SELECT rparcod FROM rlan WHERE rtitcod = 4205"));
+				Assert.Equal(new DateTime(2026, 5, 15), Convert.ToDateTime(Screen.Scalar("SELECT rlandtlan FROM rlan WHERE rtitcod = 4205")));
+			}
+		}
 }
 }
