@@ -119,9 +119,7 @@ namespace Tests
 				Sql(db, "INSERT INTO drep (drepcod, drepnome, drepest, drepAtivo, drepcoma) VALUES (1, 'VENDEDOR', 0, 0, 0)");
 				Sql(db, "INSERT INTO dmd (dmdcod, dmdnome) VALUES (1, 'GERAL')");
 				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dclimd, dcliSitCPDF, dclitel, dcliddd, dclidesctoNF, dclibco2, dclisd, dclicomp, dcliqtdebol) VALUES (42, 'CLIENTE A', 1, '', 33334444, '0011', 0, 0, 10, 0, 0)");
-				short op = 1, usr = 9001;
-				string modulo = "QUATAZO", a = "", b = "", c = "";
-				new pglobal(db, -1, new ModelContext(typeof(QuatazoTests))).execute(ref op, ref usr, ref modulo, ref a, ref b, ref c);
+				LogIn(db);
 				s.Run(() => new wiegeracobbol3(db, -1, new ModelContext(typeof(QuatazoTests))).execute(), p =>
 				{
 					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtvenc").setValue(new DateTime(2026, 5, 10));
@@ -134,6 +132,214 @@ namespace Tests
 				Assert.Equal(1L, Screen.Scalar("SELECT count(*) FROM rtit WHERE destcod = 1 AND dclicod = 42"));
 				Assert.Equal(150m, Convert.ToDecimal(Screen.Scalar("SELECT rtitvrtit FROM rtit WHERE dclicod = 42")));
 				Assert.Equal(160m, Convert.ToDecimal(Screen.Scalar("SELECT dclisd FROM dcli WHERE dclicod = 42")));
+			}
+		}
+
+		// Logs user 9001 in the way the start does (pglobal), so the screens' access check
+		// (psenhan) gives a level.
+		private static void LogIn(IGxContext db)
+		{
+			short op = 1, usr = 9001;
+			string modulo = "QUATAZO", a = "", b = "", c = "";
+			new pglobal(db, -1, new ModelContext(typeof(QuatazoTests))).execute(ref op, ref usr, ref modulo, ref a, ref b, ref c);
+		}
+
+		// The batch screen (wiegeralote, "lote"): Confirma sends each title of situation 10 issued
+		// in the range given (today unless changed) to the bank through piegeralote: one
+		// remittance entry (rlan) of the batch, with the bank and the situation chosen; a title of
+		// another situation stays out.
+		[Fact]
+		public void BatchScreenPutsTheOpenTitlesIntoTheRemittanceOfTheBank()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome, destfan, destPmora, destVrcarta, destAtraso, destJrsjr, destMulta, destPdescto) VALUES (1, 'LOJA', 'LOJA', 2, 0, 0, 0, 0, 0)");
+				Sql(db, "INSERT INTO dbco (dbcocod, dbconome, dbcoLtipoCob, dbcoCobDiasProtesto, dbcoEDIenv, dbcoPar51, dbcoAtraso, dbcoPerCob) VALUES (104, 'CAIXA', 0, 0, 0, 0, 0, 0)");
+				Sql(db, "INSERT INTO rpar (rparcod, rpardesc, dbcocod, cccon) VALUES (1, 'COBRANCA CAIXA', 104, 5555)");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dclimd, dcliSitCPDF, dclitel, dclidesctoNF, dclicasaP) VALUES (42, 'CLIENTE A', 1, 'A', 33334444, 0, 'N')");
+				Sql(db, "INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rdoctipo, rtitsit, rtitbco, rtitrep, rtitcc, rtitdtemi, rtitdtven, rtitvrtit, rtitvrab, rtitpermora, rtitpercom, rtitcenrbco, rtitcedac, rtitceag, rtitjrpro) VALUES (1, 501, 'A', 42, 'BL', '10', 104, 1, 1, @p0, @p1, 150, 150, 0, 0, 0, '', 0, 0)", new DateTime(2026, 5, 1), new DateTime(2026, 6, 10));
+				Sql(db, "INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rdoctipo, rtitsit, rtitbco, rtitrep, rtitcc, rtitdtemi, rtitdtven, rtitvrtit, rtitvrab, rtitpermora, rtitpercom, rtitcenrbco, rtitcedac, rtitceag, rtitjrpro) VALUES (1, 502, 'A', 42, 'BL', '40', 104, 1, 1, @p0, @p1, 90, 90, 0, 0, 0, '', 0, 0)", new DateTime(2026, 5, 1), new DateTime(2026, 6, 10));
+				LogIn(db);
+				s.Run(() => new wiegeralote(db, -1, new ModelContext(typeof(QuatazoTests))).execute(), p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavDtemii").setValue(new DateTime(2026, 5, 1));
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavDtemif").setValue(new DateTime(2026, 5, 31));
+					Screen.Get<com.genexus.ui.GUIObject>(p, "dynavBanco").setValue((short)104);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(1L, Screen.Scalar("SELECT count(*) FROM rlan"));
+				Assert.Equal(104L, Screen.Scalar("SELECT rlanbco FROM rlan WHERE destcod = 1 AND rtitcod = 501 AND rtitser = 'A'"));
+				Assert.Equal(1L, Screen.Scalar("SELECT rparcod FROM rlan WHERE rtitcod = 501"));
+				Assert.Equal("11", Screen.Scalar("SELECT rlansit FROM rlan WHERE rtitcod = 501"));
+			}
+		}
+
+		// The school's slips screen (WieGeraCobAE, the "boletos" image of a site of type "E"): its
+		// grid lists the active courses; "fixed" slips (piegeracobfixo) of an additional value
+		// (document SD) make the pupil's title numbered by pupil, month and year (4205, series 26)
+		// and raise its balance.
+		[Fact]
+		public void SchoolSlipsScreenListsTheActiveCoursesAndMakesFixedSlipsForAPupil()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome, destfan, destPmora, destPdescto, destSIC) VALUES (1, 'ESCOLA', 'ESCOLA', 2, 0, 'E')");
+				Sql(db, "INSERT INTO dbco (dbcocod, dbconome) VALUES (104, 'CAIXA')");
+				Sql(db, "INSERT INTO extclientesExtCurso (eCcod, eCnome, eCativo01, eCtensino, eCsigla, eCVrMes) VALUES (1, 'MATEMATICA', 1, 5, 'MAT', 300)");
+				Sql(db, "INSERT INTO extclientesExtCurso (eCcod, eCnome, eCativo01, eCtensino, eCsigla, eCVrMes) VALUES (2, 'LATIM', 0, 5, 'LAT', 300)");
+				Sql(db, "INSERT INTO extclientesExtCurso (eCcod, eCnome, eCativo01, eCtensino, eCsigla, eCVrMes) VALUES (3, 'FISICA', 1, 5, 'FIS', 300)");
+				Sql(db, "INSERT INTO extclientesExtCursoPeriodo (eCcod, eCPeriodo, eCPvrmes, eCPvrmesV) VALUES (1, 1, 300, 280)");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dcliSitCPDF, dclitel, dcliddd, dclidesctoNF, destcod, dclisd, dclicomp) VALUES (42, 'ALUNO A', 'A', 33334444, '0011', 0, 1, 0, 0)");
+				LogIn(db);
+				s.Run(() => new wiegeracobae(db, -1, new ModelContext(typeof(QuatazoTests))).execute(), p =>
+				{
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid1").GetControl();
+					Assert.Equal(2, view.Rows.Count);
+					Assert.Equal("FISICA", ((string)view.Rows[0].Cells[1].Value).Trim());
+					Assert.Equal("MATEMATICA", ((string)view.Rows[1].Cells[1].Value).Trim());
+					view.CurrentCell = view.Rows[1].Cells[0];
+					p.DispatchItem(Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid1"));
+					Assert.Equal(1, ((System.Windows.Forms.DataGridView)Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid_turma").GetControl()).Rows.Count);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtvenc").setValue(new DateTime(2026, 5, 10));
+					Screen.Get<com.genexus.ui.GUIObject>(p, "dynavBanco").setValue((short)104);
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavDoctipo").setValue("SD");
+					Screen.Get<GeneXus.Windows.GUIObjectDecimal2>(p, "edtavVrtitsd").setValue(80m);
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavMat").setValue(42);
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavQtdebloq").setValue((short)1);
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement2"));
+					p.cleanup();
+				});
+				Assert.Equal(80m, Convert.ToDecimal(Screen.Scalar("SELECT rtitvrtit FROM rtit WHERE destcod = 1 AND rtitcod = 4205 AND rtitser = '26' AND dclicod = 42 AND rdoctipo = 'SD'")));
+				Assert.Equal(80m, Convert.ToDecimal(Screen.Scalar("SELECT dclisd FROM dcli WHERE dclicod = 42")));
+			}
+		}
+
+		// The school's slips by class (WieGeraCobAE's first button, PieGeraCobAE): for the course
+		// and period chosen, each pupil of the course's classes gets the course's monthly title
+		// (numbered by pupil, month and year) added to its balance; a pupil of another class none.
+		[Fact]
+		public void SchoolSlipsByClassGiveEachPupilOfTheClassTheMonthlyTitle()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome, destfan, destPmora, destPdescto, destAEcent, destSIC) VALUES (1, 'ESCOLA', 'ESCOLA', 2, 0, 0, 'E')");
+				Sql(db, "INSERT INTO dbco (dbcocod, dbconome) VALUES (104, 'CAIXA')");
+				Sql(db, "INSERT INTO extclientesExtCurso (eCcod, eCnome, eCativo01, eCtensino, eCsigla, eCVrMes, eCvrMesdtV, eCperFIES) VALUES (1, 'MATEMATICA', 1, 5, 'MAT', 300, 280, 0)");
+				Sql(db, "INSERT INTO extclientesExtCursoPeriodo (eCcod, eCPeriodo, eCPvrmes, eCPvrmesV) VALUES (1, 1, 0, 0)");
+				Sql(db, "INSERT INTO extclientesExtTurma (eCcod, eCPeriodo, eTurma, eTdestcod, eTstatus, eTensino) VALUES (1, 1, 'MAT1A', 1, 1, 1)");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dcliSitCPDF, dclitel, dcliddd, dclidesctoNF, dcliVrprod, dclicasaP, dclibco2, destcod, dcliAEturma, dclisaldodv, dcliGrec) VALUES (42, 'ALUNO A', 'A', 33334444, '0011', 0, 0, 'N', 0, 1, 'MAT1A', 0, 0)");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dcliSitCPDF, dclitel, dcliddd, dclidesctoNF, dcliVrprod, dclicasaP, dclibco2, destcod, dcliAEturma, dclisaldodv, dcliGrec) VALUES (43, 'ALUNO B', 'A', 33334444, '0011', 0, 0, 'N', 0, 1, 'FIS1A', 0, 0)");
+				LogIn(db);
+				s.Run(() => new wiegeracobae(db, -1, new ModelContext(typeof(QuatazoTests))).execute(), p =>
+				{
+					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid1");
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+					view.CurrentCell = view.Rows[0].Cells[0];
+					p.DispatchItem(grid);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtvenc").setValue(new DateTime(2026, 5, 10));
+					Screen.Get<com.genexus.ui.GUIObject>(p, "dynavBanco").setValue((short)104);
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavQtdebloq").setValue((short)1);
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement1"));
+					p.cleanup();
+				});
+				Assert.Equal(300m, Convert.ToDecimal(Screen.Scalar("SELECT rtitvrtit FROM rtit WHERE destcod = 1 AND dclicod = 42")));
+				Assert.Equal(0L, Screen.Scalar("SELECT count(*) FROM rtit WHERE dclicod = 43"));
+				Assert.Equal(300m, Convert.ToDecimal(Screen.Scalar("SELECT dclisaldodv FROM dcli WHERE dclicod = 42")));
+			}
+		}
+
+		// The school's advance slips (wiegeracobadv2, opened from WieGeraCobAE's third button;
+		// piegeracobadv2): each pupil of the course given gets the course's monthly title.
+		[Fact]
+		public void AdvanceSlipsGiveThePupilsOfTheCourseItsMonthlyTitle()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome, destfan, destPmora, destPdescto, destAEcent, destSIC) VALUES (1, 'ESCOLA', 'ESCOLA', 2, 0, 0, 'E')");
+				Sql(db, "INSERT INTO dbco (dbcocod, dbconome) VALUES (104, 'CAIXA')");
+				Sql(db, "INSERT INTO extclientesExtCurso (eCcod, eCnome, eCativo01, eCVrMes, eCvrMesdtV, eCperFIES, eCqtMens) VALUES (1, 'MATEMATICA', 1, 300, 280, 0, 0)");
+				Sql(db, "INSERT INTO extclientesExtCurso (eCcod, eCnome, eCativo01, eCVrMes, eCvrMesdtV, eCperFIES, eCqtMens) VALUES (2, 'FISICA', 1, 250, 250, 0, 0)");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dcliSitCPDF, dclitel, dcliddd, dclidesctoNF, dclicasaP, dclirenda, dclibco2, destcod, eCcod, eCPeriodo, dcliAEturma, dcliGrec, dclisd, dclicomp, dcliqtdebol) VALUES (42, 'ALUNO A', 'A', 33334444, '0011', 0, 'N', 0, 0, 1, 1, 1, 'MAT1A', 0, 0, 0, 0)");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dcliSitCPDF, dclitel, dcliddd, dclidesctoNF, dclicasaP, dclirenda, dclibco2, destcod, eCcod, eCPeriodo, dcliAEturma, dcliGrec, dclisd, dclicomp, dcliqtdebol) VALUES (43, 'ALUNO B', 'A', 33334444, '0011', 0, 'N', 0, 0, 1, 2, 1, 'FIS1A', 0, 0, 0, 0)");
+				LogIn(db);
+				s.Run(() => new wiegeracobadv2(db, -1, new ModelContext(typeof(QuatazoTests))).execute(), p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavEccod").setValue((short)1);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtvenc").setValue(new DateTime(2026, 5, 10));
+					Screen.Get<com.genexus.ui.GUIObject>(p, "dynavBanco").setValue((short)104);
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavQtdebloq").setValue((short)1);
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement1"));
+					p.cleanup();
+				});
+				Assert.Equal(300m, Convert.ToDecimal(Screen.Scalar("SELECT rtitvrtit FROM rtit WHERE destcod = 1 AND dclicod = 42")));
+				Assert.Equal(0L, Screen.Scalar("SELECT count(*) FROM rtit WHERE dclicod = 43"));
+				Assert.Equal(300m, Convert.ToDecimal(Screen.Scalar("SELECT dclisd FROM dcli WHERE dclicod = 42")));
+			}
+		}
+
+		// The batch screen's list (its second button, the report rrtit): the titles of the ranges
+		// with their client, as a page of the report.
+		[Fact]
+		public void BatchScreenListsTheTitlesOfTheRanges()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome, destfan, destPmora, destGrupoEmp) VALUES (1, 'LOJA', 'LOJA', 2, 0)");
+				Sql(db, "INSERT INTO rdoc (rdoctipo, rdocECF, rdocTxAdm) VALUES ('BL', 0, 0)");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dclimd, dcliSitCPDF, dclitel, dclidesctoNF, dclicasaP) VALUES (42, 'CLIENTE A', 1, 'A', 33334444, 0, 'N')");
+				Sql(db, "INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rdoctipo, rtitsit, rtitbco, rtitrep, rtitcc, rtitdtemi, rtitdtven, rtitvrtit, rtitvrab, rtitpermora, rtitpercom, rtitlan05, rtitbor, rtitdepto, rtitCCcon, rtitGClote) VALUES (1, 501, 'A', 42, 'BL', '10', 104, 1, 1, @p0, @p1, 150, 150, 0, 0, 0, 0, 1, 0, 0)", DateTime.Today, new DateTime(2026, 6, 10));
+				LogIn(db);
+				s.Run(() => new wiegeralote(db, -1, new ModelContext(typeof(QuatazoTests))).execute(), p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter2"));
+					p.cleanup();
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rrtit.txt"));
+				Assert.Contains("[Arial 8] \"CLIENTE A\"", report);
+				Assert.Contains("[Arial 8 bold] \"501\"", report);
+				Assert.Contains("[Arial 8 bold] \"150.00\"", report);
+			}
+		}
+
+		// A 400-column line of a CNAB file: blanks with the fields given at their 1-based columns.
+		private static string Cnab(params object[] fields)
+		{
+			char[] line = new string(' ', 400).ToCharArray();
+			for (int i = 0; i < fields.Length; i += 2)
+				((string)fields[i + 1]).CopyTo(0, line, (int)fields[i] - 1, ((string)fields[i + 1]).Length);
+			return new string(line);
+		}
+
+		// Caixa's return file (piearqretorno104, the return button of WieARQxxx): a paid slip
+		// (occurrence 06) found by its title code and series becomes the title's settlement entry
+		// (rlan type 9) with the value, the amount paid and the date of the file.
+		[Fact]
+		public void CaixaReturnFileRecordsThePaymentOfTheTitle()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome) VALUES (1, 'LOJA')");
+				Sql(db, "INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rtitbco, rtitcenrbco) VALUES (1, 4205, '26', 42, 104, 0)");
+				string arq = System.IO.Path.Combine(s.Root, "RET104.TXT");
+				System.IO.File.WriteAllLines(arq, new[] {
+					Cnab(1, "02", 10, "01", 77, "104", 395, "000001"),
+					Cnab(1, "1", 63, "00000004205", 107, "01", 109, "06", 111, "150526", 117, "00004205", 125, "26", 153, "0000000015000", 166, "104", 169, "01234", 176, "0000000000000", 228, "0000000000000", 254, "0000000015000", 267, "0000000000000", 280, "0000000000000", 395, "000002"),
+					Cnab(1, "9", 395, "000003") });
+				short destcod = 1, banco = 104, seq = 1;
+				new piearqretorno104(db, -1, new ModelContext(typeof(QuatazoTests))).execute(ref destcod, ref banco, ref arq, ref seq);
+				Assert.Equal("9", Screen.Scalar("SELECT rlantipo FROM rlan WHERE destcod = 1 AND rtitcod = 4205 AND rtitser = '26'"));
+				Assert.Equal(150m, Convert.ToDecimal(Screen.Scalar("SELECT rlanvrtit FROM rlan WHERE rtitcod = 4205")));
+				Assert.Equal(150m, Convert.ToDecimal(Screen.Scalar("SELECT rlanvrpg9 FROM rlan WHERE rtitcod = 4205")));
+				Assert.Equal(6L, Screen.Scalar("SELECT rlanCEocorr FROM rlan WHERE rtitcod = 4205"));
+				Assert.Equal(9104L, Screen.Scalar("SELECT rparcod FROM rlan WHERE rtitcod = 4205"));
+				Assert.Equal(new DateTime(2026, 5, 15), Convert.ToDateTime(Screen.Scalar("SELECT rlandtlan FROM rlan WHERE rtitcod = 4205")));
 			}
 		}
 }
