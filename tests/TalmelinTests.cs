@@ -32,6 +32,14 @@ namespace Tests
 			return new ModelContext(typeof(TalmelinTests));
 		}
 
+		// What the start records before the menu opens: user 7 in module MFATGP (pglobal).
+		private static void Started(IGxContext context)
+		{
+			short modo = 1, usr = 7;
+			string modulo = "MFATGP", maquina = "", p01 = "", p02 = "";
+			new pglobal(context, -1, Model()).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+		}
+
 		private static void Lot(IGxContext context, int nota, string nome, short sis09)
 		{
 			short destcod = 1, usr = 7;
@@ -307,6 +315,34 @@ namespace Tests
 				Assert.Equal(2L, Scalar(context, "SELECT dclitipocre FROM dcli WHERE dclicod = 5"));
 				Assert.Equal(0L, Scalar(context, "SELECT dcliRPL FROM dcli WHERE dclicod = 5"));
 				Assert.Equal(0L, Scalar(context, "SELECT dclitipocre FROM dcli WHERE dclicod = 6"));
+			}
+		}
+
+		// Menu "Relatórios / N.Fiscais x Cupons" (wfatecf): the invoices of the branch from one
+		// number to another are printed with their client (rfatecf); the edits keep the range.
+		[Fact]
+		public void InvoicesOfCouponsArePrintedForTheRange()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destfan) VALUES (1, 'POSTO CENTRAL')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclicgccpf) VALUES (5, 'TRANSPORTES SUL', '12345678000199')");
+				foreach (int nota in new[] { 10, 11, 30 })
+					Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnobsNFe, fnSit019, fnmarvol) VALUES (1, @p0, '1', 5, @p1, 0, '')", nota, "CUPONS DA NOTA " + nota);
+				Started(context);
+				s.Run(() => new wfatecf(context, -1, Model()).execute(), p =>
+				{
+					Screen.Get<GUIObjectInt>(p, "edtavNotai").setValue(10);
+					Screen.Get<GUIObjectInt>(p, "edtavNotaf").setValue(20);
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					Assert.Equal(20, Screen.Get<GUIObjectInt>(p, "edtavNotaf").getValue());
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cance1"));
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rfatecf.txt"));
+				Assert.Contains("\"TRANSPORTES SUL\"", report);
+				Assert.Contains("CUPONS DA NOTA 11", report);
+				Assert.DoesNotContain("CUPONS DA NOTA 30", report);
 			}
 		}
 	}

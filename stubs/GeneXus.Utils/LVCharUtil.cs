@@ -12,6 +12,11 @@ namespace GeneXus.Utils
 			return Lines(text, width).Count;
 		}
 
+		public static int LinesWrap(string text, decimal width)
+		{
+			return LinesWrap(text, (int)width);
+		}
+
 		public static string GetLineWrap(string text, int line, int width)
 		{
 			List<string> lines = Lines(text, width);
