@@ -345,5 +345,34 @@ namespace Tests
 				Assert.DoesNotContain("CUPONS DA NOTA 30", report);
 			}
 		}
+
+		// Menu "Duplica Pedido" (wfatpeddup → pfatpeddup): order 500 of branch 1 is copied with its
+		// item to branch 81 (the origin + 80 the screen offers) under that branch's next order
+		// number; the origin stays as it was.
+		[Fact]
+		public void OrderIsDuplicatedToAnotherBranch()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome) VALUES (1, 'ORIGEM'), (81, 'DESTINO')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (5, 'TRANSPORTES SUL')");
+				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod, capttliq, capdtemi, capdoctipo, capMPFplano) VALUES (1, 500, 5, 50, @p0, 'NF', 0)", new DateTime(2026, 12, 1));
+				Screen.Sql("INSERT INTO capedP (destcod, capcod, capSEQitem, mprocod, capqtped, capprliq, capprTot, capxqtDv) VALUES (1, 500, 1, 'GAS', 10, 5, 50, 0)");
+				Started(context);
+				s.Run(() => new wfatpeddup(context, -1, Model()).execute(), p =>
+				{
+					Assert.Equal((short)1, Screen.Get<GUIObjectShort>(p, "edtavDestcodo").getValue());
+					Screen.Get<GUIObjectInt>(p, "edtavCapcod").setValue(500);
+					Screen.Get<GUIObjectShort>(p, "edtavDestcodd").setValue((short)81);
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cance1"));
+				});
+				Assert.Contains("Processamento Concluído !!!", s.Messages);
+				Assert.Equal(1L, Scalar(context, "SELECT COUNT(*) FROM caped WHERE destcod = 81 AND dclicod = 5"));
+				Assert.Equal("GAS", Scalar(context, "SELECT p.mprocod FROM capedP p JOIN caped c ON c.destcod = p.destcod AND c.capcod = p.capcod WHERE c.destcod = 81"));
+				Assert.Equal(1L, Scalar(context, "SELECT COUNT(*) FROM caped WHERE destcod = 1"));
+			}
+		}
 	}
 }
