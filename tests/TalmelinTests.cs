@@ -374,5 +374,39 @@ namespace Tests
 				Assert.Equal(1L, Scalar(context, "SELECT COUNT(*) FROM caped WHERE destcod = 1"));
 			}
 		}
+
+		// Menu "Relatórios / Notas Fiscais GP" (wfatgpnota → rfatgpnota): "Ambos" prints the invoices of the range (one client's only, when given) and their
+		// products summed.
+		[Fact]
+		public void StationInvoicesArePrintedWithTheirProducts()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destfan) VALUES (1, 'POSTO CENTRAL')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (5, 'TRANSPORTES SUL'), (6, 'OUTRO CLIENTE')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome) VALUES ('GAS', 'GASOLINA COMUM')");
+				foreach (int nota in new[] { 10, 11, 12 })
+				{
+					Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fndtemi, fnConPag, fnttnf) VALUES (1, @p0, '1', @p1, @p2, 1, 100)", nota, nota == 12 ? 6 : 5, new DateTime(2026, 11, 20));
+					Screen.Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprToT) VALUES (1, @p0, '1', 1, 'GAS', 20, 100)", nota);
+				}
+				Started(context);
+				s.Run(() => new wfatgpnota(context, -1, Model()).execute(), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemii").setValue(new DateTime(2026, 11, 1));
+					Screen.Get<GUIObjectInt>(p, "edtavDclicod").setValue(5);
+					Screen.Get<GUIObjectShort>(p, "radavImp123").setValue((short)3);
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter1"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cance1"));
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rfatgpnota.txt"));
+				Assert.Contains("\"TRANSPORTES SUL\"", report);
+				Assert.DoesNotContain("OUTRO CLIENTE", report);
+				Assert.Contains("\"Notas: 2\"", report);
+				Assert.Contains("\"GASOLINA COMUM\"", report);
+				Assert.Contains("\"40.000\"", report);
+			}
+		}
 	}
 }
