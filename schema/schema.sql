@@ -3,7 +3,7 @@
 -- part 037: drep
 CREATE TABLE IF NOT EXISTS drep (drepcod INTEGER PRIMARY KEY, drepnome TEXT, drepest INTEGER, drepAtivo INTEGER, drepFoto TEXT, drepEmpB INTEGER);
 -- part 037: dcli
-CREATE TABLE IF NOT EXISTS dcli (dclicod INTEGER PRIMARY KEY, dclipar40 INTEGER, dclicgccpf TEXT, dcliend TEXT, dclibai TEXT, dcepcod INTEGER, dclinome TEXT, dcliNFeEmail TEXT, dclipar41 INTEGER, dclirefD2 INTEGER, dclidtProc DATETIME, dcliID TEXT, dcliETav INTEGER, dcliETdp INTEGER, dcliRPL INTEGER, dclimd INTEGER, dclisaldodv NUMERIC, dclitipocre INTEGER);
+CREATE TABLE IF NOT EXISTS dcli (dclicod INTEGER PRIMARY KEY, dclipar40 INTEGER, dclicgccpf TEXT, dcliend TEXT, dclibai TEXT, dcepcod INTEGER, dclinome TEXT, dcliNFeEmail TEXT, dclipar41 INTEGER, dclirefD2 INTEGER, dclidtProc DATETIME, dcliID TEXT, dcliETav INTEGER, dcliETdp INTEGER, dcliRPL INTEGER, dclimd INTEGER, dclisaldodv NUMERIC, dclitipocre INTEGER, dcliAEturma TEXT, eCcod INTEGER, eCPeriodo INTEGER, dcliaval TEXT, dcliendcobNR TEXT, dcliendcob TEXT, dclibaicob TEXT, dclicepcob INTEGER, dclicidcob TEXT, dcliufcob TEXT, dcliendNR TEXT, dclidtnas DATETIME, dcliendCobCompl TEXT, dcliendCompl TEXT, dcliIndex INTEGER, dclirep INTEGER, dcliXvr1 NUMERIC, dclicon TEXT, destcod INTEGER);
 -- part 037: dcliFrota
 CREATE TABLE IF NOT EXISTS dcliFrota (dclicod INTEGER, dcliFtipoReg INTEGER, dcliFplaca TEXT, dcliFpar02 INTEGER, dcliFpar04 TEXT, dcliFdtcontato DATETIME, dcliFmodelo TEXT, dcliFmotor TEXT, dcliFano TEXT, dcliFativo INTEGER, dcliFpar20 INTEGER, dcliFpar21 INTEGER, dcliFpar22 INTEGER, dcliFpar23 DATETIME, dcliFpar24 TEXT, dcliFserie TEXT, dcliFuf TEXT, dcliFpar10 INTEGER, dcliFpar11 INTEGER, dcliFpar12 DATETIME, dclIFpar13 INTEGER, dcliFvei TEXT, dcliFkm INTEGER, dcliFMedia INTEGER, dcliFRPL INTEGER, dcliFnomeO TEXT, dcliFfrota INTEGER, dcliFdt DATETIME, dcliFobs TEXT, dcliFpar01 INTEGER, dcliFpar03 DATETIME, dcliFtelefone1 INTEGER, dcliFtelefone2 INTEGER, dcliFemail TEXT, PRIMARY KEY (dclicod, dcliFtipoReg, dcliFplaca));
 -- part 028: gpLMC1
@@ -85,7 +85,7 @@ CREATE TABLE IF NOT EXISTS gpLanLC (destcod INTEGER, gpLnrCx INTEGER, gpLCnrlan 
 -- part 029: gpLanLM
 CREATE TABLE IF NOT EXISTS gpLanLM (destcod INTEGER, gpLnrCx INTEGER, gpLMnrlan INTEGER, gpLMecfNr INTEGER, PRIMARY KEY (destcod, gpLnrCx, gpLMnrlan));
 -- part 029: rtit
-CREATE TABLE IF NOT EXISTS rtit (destcod INTEGER, rtitcod INTEGER, rtitser TEXT, rtitnrECF INTEGER, rtitrep INTEGER, rtitcc INTEGER, dclicod INTEGER, rdoctipo TEXT, rtitbco INTEGER, rtitvrab NUMERIC, rtitdtven DATETIME, PRIMARY KEY (destcod, rtitcod, rtitser));
+CREATE TABLE IF NOT EXISTS rtit (destcod INTEGER, rtitcod INTEGER, rtitser TEXT, rtitnrECF INTEGER, rtitrep INTEGER, rtitcc INTEGER, dclicod INTEGER, rdoctipo TEXT, rtitbco INTEGER, rtitvrab NUMERIC, rtitdtven DATETIME, rtitemidup TEXT, rtitdtemi DATETIME, rtithis TEXT, rtitcenrbco INTEGER, PRIMARY KEY (destcod, rtitcod, rtitser));
 -- part 045: gpBico
 CREATE TABLE IF NOT EXISTS gpBico (destcod INTEGER, gpBico INTEGER, gpBcanal TEXT, gpBencLt NUMERIC, PRIMARY KEY (destcod, gpBico));
 -- part 045: mpro
@@ -162,3 +162,5 @@ CREATE TABLE IF NOT EXISTS gpLanM (destcod INTEGER, gpLnrCx INTEGER, mprocod TEX
 CREATE TABLE IF NOT EXISTS mpros (mprocod TEXT, mpsCod TEXT, mPSpar1 NUMERIC, PRIMARY KEY (mprocod, mpsCod));
 -- part 026: fnotaP
 CREATE TABLE IF NOT EXISTS fnotaP (destcod INTEGER, fncod INTEGER, fnserie TEXT, fnPseqItem INTEGER, mprocod TEXT, fnpqtfat NUMERIC, fnpprToT NUMERIC, PRIMARY KEY (destcod, fncod, fnserie, fnPseqItem));
+-- part 026: dbcoi
+CREATE TABLE IF NOT EXISTS dbcoi (dbcocod INTEGER, dbcoins INTEGER, dbcoInome TEXT, PRIMARY KEY (dbcocod, dbcoins));

@@ -160,3 +160,4 @@ namespace GeneXus.WebComponents { internal class NamespaceMarker { } }
 namespace GeneXus.IO { internal class NamespaceMarker { } }
 namespace GeneXus.Webservice.WebView { internal class NamespaceMarker { } }
 namespace GeneXus.Controller { internal class NamespaceMarker { } }
+namespace GeneXus.Builder { internal class NamespaceMarker { } }

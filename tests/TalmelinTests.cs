@@ -408,5 +408,105 @@ namespace Tests
 				Assert.Contains("\"40.000\"", report);
 			}
 		}
+
+		// Menu "Bloquetos" (wrbloq → prbloq), run for real (mode 1) from slip number 500: the title
+		// still to be issued is printed with its client's billing address, marked issued ("N") with
+		// its slip number, and its client's slip label is flagged; a title already issued is not
+		// printed again.
+		[Fact]
+		public void SlipsArePrintedAndTheirTitlesMarkedIssued()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destSIC) VALUES (1, 'P')");
+				Screen.Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (4314902, 'PORTO ALEGRE', 'RS')");
+				Screen.Sql("INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (90000000, 4314902)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dcepcod, dcliend, dcliendNR, dclibai, dcliendcob, dclicgccpf, dcliETdp) VALUES (5, 'TRANSPORTES SUL', 90000000, 'RUA A', '10', 'CENTRO', '', '12345678000199', 0)");
+				foreach (int tit in new[] { 700, 701 })
+					Screen.Sql("INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rtitbco, rtitemidup, rdoctipo, rtitdtemi, rtitdtven, rtitvrab, rtithis, rtitcenrbco) VALUES (1, @p0, 'A', 5, 341, @p1, 'DP', @p2, @p3, 250, 'DUPLICATA', 0)", tit, tit == 700 ? "S" : "N", new DateTime(2026, 12, 1), new DateTime(2026, 12, 31));
+				Started(context);
+				s.Run(() => new wrbloq(context, -1, Model()).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "radavModo91").setValue((short)1);
+					Screen.Get<GUIObjectInt>(p, "edtavNrbloq").setValue(500);
+					Screen.Get<GUIObjectInt>(p, "edtavImppausa").setValue(3);
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter1"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cance1"));
+				});
+				Assert.Equal("N", Scalar(context, "SELECT rtitemidup FROM rtit WHERE rtitcod = 700"));
+				Assert.Equal(500L, Scalar(context, "SELECT rtitcenrbco FROM rtit WHERE rtitcod = 700"));
+				Assert.Equal(0L, Scalar(context, "SELECT rtitcenrbco FROM rtit WHERE rtitcod = 701"));
+				Assert.Equal(1L, Scalar(context, "SELECT dcliETdp FROM dcli WHERE dclicod = 5"));
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "prbloq.txt"));
+				Assert.Contains("TRANSPORTES SUL", report);
+			}
+		}
+
+		// Clients with their address, as the label reports read them (dcli, dcep, dIBGE).
+		private static void Client(int dclicod, string nome, string flag, int value)
+		{
+			Screen.Sql("INSERT OR IGNORE INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (4314902, 'PORTO ALEGRE', 'RS')");
+			Screen.Sql("INSERT OR IGNORE INTO dcep (dcepcod, dcepIBGE) VALUES (90000000, 4314902)");
+			Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dcepcod, dcliend, dcliendNR, dclibai, dcliendcob, " + flag + ") VALUES (@p0, @p1, 90000000, 'RUA A', '10', 'CENTRO', '', @p2)", dclicod, nome, value);
+		}
+
+		// "Bloquetos" → "Avisos" (wravisoet), size 1: the slip labels (prbloqet) of the clients
+		// flagged by the slips are printed, two across; "Zera" (prbloqet9) then clears the flags.
+		[Fact]
+		public void SlipLabelsArePrintedFromTheNoticesWindow()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destSIC) VALUES (1, 'P')");
+				Client(5, "TRANSPORTES SUL", "dcliETdp", 1);
+				Client(6, "OUTRO CLIENTE", "dcliETdp", 0);
+				Started(context);
+				s.Run(() => new wrbloq(context, -1, Model()).execute(), p =>
+				{
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttButtonelement1"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cance1"));
+				}, p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "radavTameti").setValue((short)1);
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttButtonelement1"));
+					Assert.Equal(1L, Scalar(context, "SELECT dcliETdp FROM dcli WHERE dclicod = 5"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttButtonelement3"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cance1"));
+				});
+				Assert.Contains("Operação Realizada !!!", s.Messages);
+				Assert.Equal(0L, Scalar(context, "SELECT dcliETdp FROM dcli WHERE dclicod = 5"));
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "prbloqet.txt"));
+				Assert.Contains("TRANSPORTES SUL", report);
+				Assert.DoesNotContain("OUTRO CLIENTE", report);
+			}
+		}
+
+		// "Avisos", size 3 (laser, pravisoetqg): each client whose notice label is due gets the
+		// quantity of labels asked for, with the message, and is marked printed (9).
+		[Fact]
+		public void NoticeLabelsArePrintedInTheQuantityAsked()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destSIC) VALUES (1, 'P')");
+				Client(5, "TRANSPORTES SUL", "dcliETav", 1);
+				Started(context);
+				s.Run(() => new wravisoet(context, -1, Model()).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "radavTameti").setValue((short)3);
+					Screen.Get<GUIObjectShort>(p, "edtavQtetq").setValue((short)2);
+					Screen.Get<GUIObjectString>(p, "edtavMsgge").setValue("AVISO DE COBRANCA");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_imp"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cance1"));
+				});
+				Assert.Equal(9L, Scalar(context, "SELECT dcliETav FROM dcli WHERE dclicod = 5"));
+				string[] lines = System.IO.File.ReadAllLines(System.IO.Path.Combine(s.Root, "reports", "pravisoetqg.txt"));
+				Assert.Equal(2, System.Linq.Enumerable.Count(lines, l => l.Contains("\"TRANSPORTES SUL\"")));
+				Assert.Contains(lines, l => l.Contains("\"AVISO DE COBRANCA\""));
+			}
+		}
 	}
 }

@@ -640,59 +640,6 @@ public class wravisoet : GXWorkpanel
    protected bool returnInSub ;
 }
 
-/// <summary>
-/// Standard view and help menus plus a toolbar; menuActionPerformed returns false, so no action is
-/// handled here.
-/// </summary>
-public class bmicroall : GXWinMenuBar
-{
-   public bmicroall( IGxContext context ,
-                     GXWorkpanel wp ) : base(context, wp)
-   {
-   }
-
-   public bmicroall( IGxContext context ,
-                     Object wp ) : base(context, wp)
-   {
-   }
-
-   public override void initMenuBar( )
-   {
-      IMenu view = UIFactory.getMenu("&Visualizar", "gx_view", "", 0, true);
-      add( view);
-      addMenuItem( view, "&Anterior", "gx_prev", "", 0, false, true, false, 0);
-      addMenuItem( view, "A&vançar", "gx_next", "", 0, false, true, false, 0);
-      addMenuItem( view, "&Primeiro", "gx_first", "", 0, false, true, false, 0);
-      addMenuItem( view, "&Último", "gx_last", "", 0, false, true, false, 0);
-      // Empty caption with the separator flag set adds a divider line.
-      addMenuItem( view, "", "", "", 0, false, true, true, 0);
-      addMenuItem( view, "&Barra de Ferramentas", "gx_toolbar", "", 0, false, true, false, 0);
-      addMenuItem( view, "&Barra de Status", "gx_statusbar", "", 0, false, true, false, 0);
-      IMenu help = UIFactory.getMenu("Ajuda", "gx_help", "", 0, true);
-      add( help);
-      addMenuItem( help, "&Conteúdo", "gx_index", "", 0, false, true, false, 0);
-      addMenuItem( help, "&Procurar ...", "gx_search", "", 0, false, true, false, 0);
-      addMenuItem( help, "", "", "", 0, false, true, true, 0);
-      addMenuItem( help, "&Sobre", "gx_about", "", 0, false, true, false, 0);
-      addToolBarButton( context.GetImagePath( "b8b25a17-5ab7-407e-9baf-1b030e510666", "", context.GetTheme( ) ), "gx_cut", "Recortar", true, false);
-      addToolBarButton( context.GetImagePath( "a0e24f71-e5e9-4c3e-853b-93c5284285e3", "", context.GetTheme( ) ), "gx_copy", "Copiar", true, false);
-      addToolBarButton( context.GetImagePath( "e7c34c1c-445e-404e-a684-d3910fd32e88", "", context.GetTheme( ) ), "gx_paste", "Colar", true, false);
-      addToolBarButton( "", "", "", true, true);
-      addToolBarButton( context.GetImagePath( "787900c2-a190-4969-bbf6-3c286dc4a6cf", "", context.GetTheme( ) ), "gx_refresh", "Renovar", true, false);
-      addToolBarButton( "", "", "", true, true);
-      addToolBarButton( context.GetImagePath( "ff74924a-3193-495c-a290-4a1e04541632", "", context.GetTheme( ) ), "gx_help", "Ajuda", true, false);
-   }
-
-   public override bool menuActionPerformed( string action )
-   {
-      return false;
-   }
-
-   public override void initialize( )
-   {
-   }
-}
-
 public class prbloq_wrapper : GXJWin
 {
    public prbloq_wrapper( int hnd ,

@@ -17,6 +17,11 @@ namespace GeneXus.Data.NTier
 			Decimals = decimals;
 		}
 
+		public ParDef(string name, GeneXus.Data.GxDbType type, int length, int decimals)
+			: this(name, GeneXus.Data.GXType.Int32, length, decimals)
+		{
+		}
+
 		// The older form of the same definition, typed as SQL Server's column type.
 		public ParDef(string name, System.Data.SqlDbType type, int length, int decimals)
 			: this(name, type == System.Data.SqlDbType.SmallInt ? GeneXus.Data.GXType.Int16 : type == System.Data.SqlDbType.Int ? GeneXus.Data.GXType.Int32 : type == System.Data.SqlDbType.BigInt ? GeneXus.Data.GXType.Int64 : type == System.Data.SqlDbType.Decimal ? GeneXus.Data.GXType.Decimal : type == System.Data.SqlDbType.DateTime ? GeneXus.Data.GXType.DateTime : type == System.Data.SqlDbType.VarChar ? GeneXus.Data.GXType.VarChar : GeneXus.Data.GXType.Char, length, decimals)

@@ -4,6 +4,7 @@ namespace GeneXus.Utils
 	public class TypeConstants
 	{
 		public const int SHORT = 1;
+		public const int INT = 2;
 		public const int LONG = 3;
 		public const int STRING = 8;
 		public const int DATE = 9;

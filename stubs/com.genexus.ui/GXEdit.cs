@@ -20,6 +20,12 @@ namespace com.genexus.ui
 			if (password) Control.PasswordChar = '*';
 		}
 
+		// A field on no panel (the fields of an ask dialog).
+		public GXEdit(int length, string picture, int type)
+			: this(length, picture, null, null, false)
+		{
+		}
+
 		public GXEdit(int length, string picture, IFont font, int x, int y, int width, int height, GXPanel panel, bool password, int border, int type, bool multiline, bool enabled)
 			: this(length, picture, font, panel, password)
 		{

@@ -10,7 +10,7 @@ namespace com.genexus.uifactory
 	{
 		public readonly GroupBox Control = new GroupBox();
 		private readonly List<RadioButton> buttons = new List<RadioButton>();
-		private readonly List<short> values = new List<short>();
+		private readonly List<object> values = new List<object>();
 		private object value;
 
 		public IGXRadioButton(string title)
@@ -22,15 +22,32 @@ namespace com.genexus.uifactory
 
 		public void addButton(java.lang.Short value, string text)
 		{
+			Add(value.shortValue(), text);
+		}
+
+		// A button whose value is a character code.
+		public void addButton(string value, string text)
+		{
+			Add(value, text);
+		}
+
+		private void Add(object v, string text)
+		{
 			RadioButton b = new RadioButton();
 			b.Text = text;
 			b.SetBounds(8, 16 + 18 * buttons.Count, 90, 17);
-			short v = value.shortValue();
 			b.CheckedChanged += (s, e) => { if (b.Checked) this.value = v; };
 			buttons.Add(b);
 			values.Add(v);
 			Control.Controls.Add(b);
-			b.Checked = this.value != null && System.Convert.ToDecimal(this.value) == v;
+			b.Checked = Same(this.value, v);
+		}
+
+		private static bool Same(object value, object v)
+		{
+			if (value == null) return false;
+			if (v is string) return System.Convert.ToString(value).Trim() == ((string)v).Trim();
+			return System.Convert.ToDecimal(value) == System.Convert.ToDecimal(v);
 		}
 
 		public override object getValueObject()
@@ -42,7 +59,7 @@ namespace com.genexus.uifactory
 		{
 			this.value = value;
 			for (int i = 0; i < buttons.Count; i++)
-				buttons[i].Checked = value != null && System.Convert.ToDecimal(value) == values[i];
+				buttons[i].Checked = Same(value, values[i]);
 		}
 	}
 }
