@@ -10,8 +10,8 @@ using GeneXus.Windows;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// "Grava Par.Impressao" of wmdclicb, written from its caller: marks for the mailing labels
-	/// (dcliXvr1 1, what rmdclicb prints and pmdcliz clears) the clients of a code range, born in
+	/// "Grava Par.Impressao" of wmdclicb, written from its caller: gives one mailing label (the label
+	/// quantity dcliXvr1 that rmdclicb prints and pmdcliz zeroes) to the clients of a code range, born in
 	/// a date range, of a mailing group and of a salesman; an end code of 0 reaches 999999, an
 	/// empty end date takes the start date, a date range left empty and groups or salesmen of 0
 	/// take all. The adjusted bounds go back to the screen.

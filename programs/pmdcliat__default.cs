@@ -7,8 +7,8 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Cursor definitions of pmdcliat: marks for the mailing (dcliXvr1 1) the clients of a code,
-   /// mailing group and salesman range, born in a date range when one is given.
+   /// Cursor definitions of pmdcliat: gives one mailing label (dcliXvr1, the label quantity) to the
+   /// clients of a code, mailing group and salesman range, born in a date range when one is given.
    /// </summary>
    public class pmdcliat__default : DataStoreHelperBase, IDataStoreHelper
    {

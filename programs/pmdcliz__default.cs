@@ -7,7 +7,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Cursor definition of pmdcliz ("Limpa F2"): clears the mailing mark (dcliXvr1) of every client.
+   /// Cursor definition of pmdcliz ("Limpa F2", "Zera Qtde Etiqueta Cliente"): clears every client's label quantity (dcliXvr1).
    /// </summary>
    public class pmdcliz__default : DataStoreHelperBase, IDataStoreHelper
    {

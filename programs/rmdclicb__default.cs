@@ -8,7 +8,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// Cursor definitions of rmdclicb (mailing labels with bar code): the branch's trade name and the
-   /// clients marked for the mailing (dcliXvr1 1, as pmdcliat marks them).
+   /// clients with a label quantity (dcliXvr1 above 0, as pmdcliat sets it).
    /// </summary>
    public class rmdclicb__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -35,7 +35,7 @@ namespace GeneXus.Programs {
             };
             def= new CursorDef[] {
                 new CursorDef("P012F2", "SELECT TOP 1 [destcod], [destfan] FROM [dest] WITH (NOLOCK) WHERE [destcod] = @AV11destcod ORDER BY [destcod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP012F2,1,GxCacheFrequency.OFF ,false,true )
-               ,new CursorDef("P012F3", "SELECT [dcliXvr1], [dclicgccpf], [dclinome], [dclicon], [dclidtnas], [destcod], [dclicod] FROM [dcli] WITH (NOLOCK) WHERE [dcliXvr1] = 1 ORDER BY [dclinome] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP012F3,100,GxCacheFrequency.OFF ,false,false )
+               ,new CursorDef("P012F3", "SELECT [dcliXvr1], [dclicgccpf], [dclinome], [dclicon], [dclidtnas], [destcod], [dclicod] FROM [dcli] WITH (NOLOCK) WHERE [dcliXvr1] > 0 ORDER BY [dclinome] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP012F3,100,GxCacheFrequency.OFF ,false,false )
             };
          }
       }

@@ -11,8 +11,8 @@ namespace GeneXus.Programs
 {
 	/// <summary>
 	/// Thermal bar-code labels of the mailing (wmdclicb, only for the branch of ID "0036"), written
-	/// from its caller in the manner of rmdclicb and with its cursors: one label per client marked
-	/// for the mailing (dcliXvr1 1), by name, with the client's code as bar code text, its name,
+	/// from its caller in the manner of rmdclicb and with its cursors: one label per client with a
+	/// label quantity (dcliXvr1 above 0), by name, with the client's code as bar code text, its name,
 	/// and its spouse (dclicon) when conjuge01 is 1; at most imppausa labels when it is above 0.
 	/// </summary>
 	public class rmdclicbt0036 : GXWinProcedure

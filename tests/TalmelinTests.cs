@@ -508,5 +508,71 @@ namespace Tests
 				Assert.Contains(lines, l => l.Contains("\"AVISO DE COBRANCA\""));
 			}
 		}
+
+		// "Avisos" → mailing → bar-code labels (wmdclicb): "Grava" gives the clients of the code
+		// range one label (pmdcliat), the labels are printed for them (rmdclicb), and "Limpa"
+		// (pmdcliz), once confirmed with "S", zeroes every client's label quantity.
+		[Fact]
+		public void MailingLabelsAreGivenPrintedAndCleared()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destfan) VALUES (1, 'POSTO CENTRAL')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclimd, dclirep, dcliXvr1) VALUES (5, 'TRANSPORTES SUL', 0, 0, 0), (6, 'OUTRO CLIENTE', 0, 0, 0)");
+				Started(context);
+				GXAsk.Type = prompt => prompt == "Confirma Limpeza ?" ? "S" : null;
+				try
+				{
+					s.Run(() => new wmdclicb(context, -1, Model()).execute(), p =>
+					{
+						Screen.Get<GUIObjectInt>(p, "edtavDclicodi").setValue(5);
+						Screen.Get<GUIObjectInt>(p, "edtavDclicodf").setValue(5);
+						p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+						Assert.Equal(1L, Convert.ToInt64(Scalar(context, "SELECT dcliXvr1 FROM dcli WHERE dclicod = 5")));
+						Assert.Equal(0L, Convert.ToInt64(Scalar(context, "SELECT dcliXvr1 FROM dcli WHERE dclicod = 6")));
+						Screen.Get<GUIObjectInt>(p, "edtavImppausa").setValue(10);
+						p.DispatchAction(Screen.Get<IGXButton>(p, "bttButtonelement1"));
+						p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_imp"));
+						p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cance2"));
+					});
+				}
+				finally
+				{
+					GXAsk.Type = null;
+				}
+				Assert.Equal(0L, Scalar(context, "SELECT COUNT(*) FROM dcli WHERE dcliXvr1 <> 0"));
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rmdclicb.txt"));
+				Assert.Contains("TRANSPORTES SUL", report);
+				Assert.DoesNotContain("OUTRO CLIENTE", report);
+			}
+		}
+
+		// "Avisos" → mailing (wmddcli), size 6: the labels of the clients of a code range are
+		// printed two across (rmddclig2).
+		[Fact]
+		public void MailingLabelsOfACodeRangeArePrinted()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod) VALUES (1)");
+				Client(5, "TRANSPORTES SUL", "dclimd", 0);
+				Client(6, "OUTRO CLIENTE", "dclimd", 0);
+				Screen.Sql("UPDATE dcli SET dclirep = 0");
+				Started(context);
+				s.Run(() => new wmddcli(context, -1, Model()).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "radavTameti").setValue((short)6);
+					Screen.Get<GUIObjectInt>(p, "edtavDclicodi").setValue(5);
+					Screen.Get<GUIObjectInt>(p, "edtavDclicodf").setValue(5);
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_imp"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cance1"));
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rmddclig2.txt"));
+				Assert.Contains("TRANSPORTES SUL", report);
+				Assert.DoesNotContain("OUTRO CLIENTE", report);
+			}
+		}
 	}
 }
