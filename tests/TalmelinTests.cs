@@ -375,7 +375,8 @@ namespace Tests
 			}
 		}
 
-		// Menu "Relatórios / Notas Fiscais GP" (wfatgpnota → rfatgpnota): "Ambos" prints the invoices of the range (one client's only, when given) and their
+		// Menu "Relatórios / Notas Fiscais GP" (wfatgpnota → rfatgpnota): the start date defaults to
+		// today; "Ambos" prints the invoices of the range (one client's only, when given) and their
 		// products summed.
 		[Fact]
 		public void StationInvoicesArePrintedWithTheirProducts()
@@ -394,6 +395,7 @@ namespace Tests
 				Started(context);
 				s.Run(() => new wfatgpnota(context, -1, Model()).execute(), p =>
 				{
+					Assert.Equal(DateTime.Today, Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemii").getValue());
 					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemii").setValue(new DateTime(2026, 11, 1));
 					Screen.Get<GUIObjectInt>(p, "edtavDclicod").setValue(5);
 					Screen.Get<GUIObjectShort>(p, "radavImp123").setValue((short)3);

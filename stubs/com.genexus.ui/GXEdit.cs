@@ -56,6 +56,13 @@ namespace com.genexus.ui
 			int point = picture.IndexOf('.');
 			string format = point < 0 || !(value is decimal) ? "" : "0." + new string('0', picture.Length - point - 1);
 			string text = value is decimal ? ((decimal)value).ToString(format, System.Globalization.CultureInfo.InvariantCulture) : System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
+			// A date shows day first, as it is typed and read back (GUIObjectDate); the empty date
+			// shows nothing.
+			if (value is System.DateTime)
+			{
+				System.DateTime d = (System.DateTime)value;
+				text = d == System.DateTime.MinValue ? "" : d.ToString(d.TimeOfDay == System.TimeSpan.Zero ? "dd/MM/yyyy" : "dd/MM/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
+			}
 			if (Control.CharacterCasing == CharacterCasing.Upper && text != null)
 				text = text.ToUpperInvariant();
 			Control.Text = text ?? "";
