@@ -576,5 +576,37 @@ namespace Tests
 				Assert.DoesNotContain("OUTRO CLIENTE", report);
 			}
 		}
+
+		// The month's steps of the day's processing (pprocdia S211) for a fuel station (destSIC "P")
+		// in a currency that keeps inventory: the month is recorded under PROCMES, the inventory
+		// register of last month is made (plfinvgera: the product's stock), and sale orders (document DN) issued up to
+		// the end of that month a year back are removed with their items; newer ones stay.
+		[Fact]
+		public void MonthlyStepsClearOldSalesOfAFuelStation()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destSIC, destBibDres, destImpPorta, destVP101) VALUES (1, 'P', 0, '', 1)");
+				Screen.Sql("INSERT INTO demp (dempcod, dempmoeda) VALUES (1, 'P')");
+				Screen.Sql("INSERT INTO rdoc (rdoctipo, rdocECF) VALUES ('DN', 0)");
+				Screen.Sql("INSERT INTO mtip (mtipcod, mtipEstoque) VALUES ('C', 'P')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mumcod, mtipcod, mproEAN, mprocms) VALUES ('GAS', 'GASOLINA COMUM', 'LT', 'C', '7890000000001', 5)");
+				Screen.Sql("INSERT INTO mest (destcod, mdepcod, mprocod, mestqtdis, mestqtres, mestQtEmb) VALUES (1, 1, 'GAS', 1000, 0, 0)");
+				DateTime old = DateTime.Today.AddYears(-3), recent = DateTime.Today.AddDays(-1);
+				foreach (int cap in new[] { 1, 2 })
+				{
+					Screen.Sql("INSERT INTO caped (destcod, capcod, capdoctipo, capdtemi, dclicod) VALUES (1, @p0, 'DN', @p1, 5)", cap, cap == 1 ? old : recent);
+					Screen.Sql("INSERT INTO capedP (destcod, capcod, capSEQitem, mprocod) VALUES (1, @p0, 1, 'GAS')", cap);
+				}
+				short flag09 = 0;
+				new pprocdia(context, -1, Model()).execute(ref flag09);
+				Assert.Equal(long.Parse(DateTime.Today.ToString("yyyyMM")), Convert.ToInt64(Scalar(context, "SELECT dserserial FROM dser WHERE dserpar = 'PROCMES'")));
+				Assert.Equal(1L, Scalar(context, "SELECT COUNT(*) FROM lfinvData WHERE dempcod = 1"));
+				Assert.Equal(1000m, Convert.ToDecimal(Scalar(context, "SELECT lfIqtfis FROM lfinv WHERE lfImpro = 'GAS'")));
+				Assert.Equal(2L, Scalar(context, "SELECT capcod FROM caped"));
+				Assert.Equal(2L, Scalar(context, "SELECT capcod FROM capedP"));
+			}
+		}
 	}
 }

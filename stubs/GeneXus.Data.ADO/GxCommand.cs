@@ -20,7 +20,7 @@ namespace GeneXus.Data.ADO
 		public void ExecuteStmt()
 		{
 			SqliteTransaction tx = store.Transaction;
-			using (SqliteCommand cmd = new SqliteCommand(sql, tx.Connection, tx))
+			using (SqliteCommand cmd = new SqliteCommand(GeneXus.Data.NTier.SqlDialect.ToSqlite(sql), tx.Connection, tx))
 				cmd.ExecuteNonQuery();
 		}
 

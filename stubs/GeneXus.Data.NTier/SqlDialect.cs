@@ -1,5 +1,6 @@
 // Stand-in for SQL Server's dialect on SQLite: changes only what SQLite lacks in the code's SQL
-// (table hints, the row-lock mark {UPDLOCK}, TOP n, OPTION (...), convert( DATETIME, 'yyyymmdd', 112 ), convert(int, 0) on a literal).
+// (table hints, the row-lock mark {UPDLOCK}, TOP n, OPTION (...), convert( DATETIME, 'yyyymmdd', 112 ), convert(int, 0) on a literal,
+// the join delete "DELETE T FROM T a, U b WHERE ...", a date column compared with a 'yyyymmdd' literal).
 using System.Text.RegularExpressions;
 
 namespace GeneXus.Data.NTier
@@ -14,8 +15,25 @@ namespace GeneXus.Data.NTier
 
 		private static readonly Regex ConvertLiteral = new Regex(@"convert\s*\(\s*(int|smallint|bigint|tinyint|bit|decimal|numeric)(\s*\([^)]*\))?\s*,\s*(-?\d+(\.\d+)?)\s*\)", RegexOptions.IgnoreCase);
 
+		private static readonly Regex DeleteJoin = new Regex(@"^\s*DELETE\s+(\w+)\s+FROM\s+(.+?)\s+WHERE\s+(.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+		private static readonly Regex DateLiteral = new Regex(@"(\b\w*dt\w*\s*(<=|>=|<>|=|<|>)\s*)'(\d{4})(0[1-9]|1[0-2])(0[1-9]|[12]\d|3[01])'", RegexOptions.IgnoreCase);
+
 		public static string ToSqlite(string sql)
 		{
+			Match join = DeleteJoin.Match(sql);
+			if (join.Success)
+			{
+				// The rows of the target (the table named first) that the join selects, by rowid.
+				string alias = join.Groups[1].Value;
+				foreach (string source in join.Groups[2].Value.Split(','))
+				{
+					string[] words = source.Trim().Split(new[] { ' ' }, System.StringSplitOptions.RemoveEmptyEntries);
+					if (words.Length == 2 && string.Equals(words[0], join.Groups[1].Value, System.StringComparison.OrdinalIgnoreCase))
+						alias = words[1];
+				}
+				sql = "DELETE FROM " + join.Groups[1].Value + " WHERE rowid IN (SELECT " + alias + ".rowid FROM " + join.Groups[2].Value + " WHERE " + join.Groups[3].Value + ")";
+			}
+			sql = DateLiteral.Replace(sql, "$1'$3-$4-$5 00:00:00'");
 			string s = Hints.Replace(sql, "");
 			s = LockMark.Replace(s, "");
 			s = Option.Replace(s, "");
