@@ -608,5 +608,34 @@ namespace Tests
 				Assert.Equal(2L, Scalar(context, "SELECT capcod FROM capedP"));
 			}
 		}
+
+		// The stock card cleanup of the month's second step (pprocdia S221 → plimpamkar, from the
+		// 15th on): a product's movements up to the cut-off, with their batch details, give way to
+		// one entry and one exit of system AUT dated the cut-off; a movement after it stays; a
+		// second pass finds nothing more and says so (exit01 1), which ends pprocdia's loop.
+		[Fact]
+		public void StockCardMovementsUpToTheCutOffAreConsolidated()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				DateTime cut = new DateTime(2025, 11, 30);
+				int doc = 1;
+				foreach (object[] m in new[] { new object[] { "E", 100m, cut.AddDays(-10) }, new object[] { "E", 50m, cut.AddDays(-5) }, new object[] { "S", 30m, cut.AddDays(-1) }, new object[] { "S", 7m, cut.AddDays(3) } })
+					Screen.Sql("INSERT INTO mkar (mprocod, mkarest, mkarsis, mkardoc, mkarser, mkarclifor, mkarDep, mkarES, mkartipolan, mkarqtde, mkardtlan) VALUES ('GAS', 1, 'FAT', @p0, '1', 5, 1, @p1, @p1, @p2, @p3)", doc++, m[0], m[1], m[2]);
+				Screen.Sql("INSERT INTO mkarPP (mprocod, mkarest, mkarsis, mkardoc, mkarser, mkarclifor, mkarDep, mkarPPdtval, mkarPPlote, mkarPPdoc, mkarPPqtdis) VALUES ('GAS', 1, 'FAT', 1, '1', 5, 1, @p0, 'L1', 1, 100)", cut);
+				string mprocod = "GAS";
+				DateTime dtH = DateTime.Now;
+				short usr = 7, exit01 = 0;
+				new plimpamkar(context, -1, Model()).execute(ref mprocod, ref cut, ref dtH, ref usr, ref exit01);
+				Assert.Equal(0, exit01);
+				Assert.Equal(150m, Convert.ToDecimal(Scalar(context, "SELECT mkarqtde FROM mkar WHERE mkarsis = 'AUT' AND mkarES = 'E'")));
+				Assert.Equal(30m, Convert.ToDecimal(Scalar(context, "SELECT mkarqtde FROM mkar WHERE mkarsis = 'AUT' AND mkarES = 'S'")));
+				Assert.Equal(1L, Scalar(context, "SELECT COUNT(*) FROM mkar WHERE mkarsis = 'FAT'"));
+				Assert.Equal(0L, Scalar(context, "SELECT COUNT(*) FROM mkarPP"));
+				new plimpamkar(context, -1, Model()).execute(ref mprocod, ref cut, ref dtH, ref usr, ref exit01);
+				Assert.Equal(1, exit01);
+			}
+		}
 	}
 }
