@@ -32,6 +32,14 @@ namespace Tests
 			return new ModelContext(typeof(TalmelinTests));
 		}
 
+		// What the start records before the menu opens: user 7 in module MFATGP (pglobal).
+		private static void Started(IGxContext context)
+		{
+			short modo = 1, usr = 7;
+			string modulo = "MFATGP", maquina = "", p01 = "", p02 = "";
+			new pglobal(context, -1, Model()).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+		}
+
 		private static void Lot(IGxContext context, int nota, string nome, short sis09)
 		{
 			short destcod = 1, usr = 7;
@@ -307,6 +315,326 @@ namespace Tests
 				Assert.Equal(2L, Scalar(context, "SELECT dclitipocre FROM dcli WHERE dclicod = 5"));
 				Assert.Equal(0L, Scalar(context, "SELECT dcliRPL FROM dcli WHERE dclicod = 5"));
 				Assert.Equal(0L, Scalar(context, "SELECT dclitipocre FROM dcli WHERE dclicod = 6"));
+			}
+		}
+
+		// Menu "Relatórios / N.Fiscais x Cupons" (wfatecf): the invoices of the branch from one
+		// number to another are printed with their client (rfatecf); the edits keep the range.
+		[Fact]
+		public void InvoicesOfCouponsArePrintedForTheRange()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destfan) VALUES (1, 'POSTO CENTRAL')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclicgccpf) VALUES (5, 'TRANSPORTES SUL', '12345678000199')");
+				foreach (int nota in new[] { 10, 11, 30 })
+					Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnobsNFe, fnSit019, fnmarvol) VALUES (1, @p0, '1', 5, @p1, 0, '')", nota, "CUPONS DA NOTA " + nota);
+				Started(context);
+				s.Run(() => new wfatecf(context, -1, Model()).execute(), p =>
+				{
+					Screen.Get<GUIObjectInt>(p, "edtavNotai").setValue(10);
+					Screen.Get<GUIObjectInt>(p, "edtavNotaf").setValue(20);
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					Assert.Equal(20, Screen.Get<GUIObjectInt>(p, "edtavNotaf").getValue());
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cance1"));
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rfatecf.txt"));
+				Assert.Contains("\"TRANSPORTES SUL\"", report);
+				Assert.Contains("CUPONS DA NOTA 11", report);
+				Assert.DoesNotContain("CUPONS DA NOTA 30", report);
+			}
+		}
+
+		// Menu "Duplica Pedido" (wfatpeddup → pfatpeddup): order 500 of branch 1 is copied with its
+		// item to branch 81 (the origin + 80 the screen offers) under that branch's next order
+		// number; the origin stays as it was.
+		[Fact]
+		public void OrderIsDuplicatedToAnotherBranch()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome) VALUES (1, 'ORIGEM'), (81, 'DESTINO')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (5, 'TRANSPORTES SUL')");
+				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod, capttliq, capdtemi, capdoctipo, capMPFplano) VALUES (1, 500, 5, 50, @p0, 'NF', 0)", new DateTime(2026, 12, 1));
+				Screen.Sql("INSERT INTO capedP (destcod, capcod, capSEQitem, mprocod, capqtped, capprliq, capprTot, capxqtDv) VALUES (1, 500, 1, 'GAS', 10, 5, 50, 0)");
+				Started(context);
+				s.Run(() => new wfatpeddup(context, -1, Model()).execute(), p =>
+				{
+					Assert.Equal((short)1, Screen.Get<GUIObjectShort>(p, "edtavDestcodo").getValue());
+					Screen.Get<GUIObjectInt>(p, "edtavCapcod").setValue(500);
+					Screen.Get<GUIObjectShort>(p, "edtavDestcodd").setValue((short)81);
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cance1"));
+				});
+				Assert.Contains("Processamento Concluído !!!", s.Messages);
+				Assert.Equal(1L, Scalar(context, "SELECT COUNT(*) FROM caped WHERE destcod = 81 AND dclicod = 5"));
+				Assert.Equal("GAS", Scalar(context, "SELECT p.mprocod FROM capedP p JOIN caped c ON c.destcod = p.destcod AND c.capcod = p.capcod WHERE c.destcod = 81"));
+				Assert.Equal(1L, Scalar(context, "SELECT COUNT(*) FROM caped WHERE destcod = 1"));
+			}
+		}
+
+		// Menu "Relatórios / Notas Fiscais GP" (wfatgpnota → rfatgpnota): the start date defaults to
+		// today; "Ambos" prints the invoices of the range (one client's only, when given) and their
+		// products summed.
+		[Fact]
+		public void StationInvoicesArePrintedWithTheirProducts()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destfan) VALUES (1, 'POSTO CENTRAL')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (5, 'TRANSPORTES SUL'), (6, 'OUTRO CLIENTE')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome) VALUES ('GAS', 'GASOLINA COMUM')");
+				foreach (int nota in new[] { 10, 11, 12 })
+				{
+					Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fndtemi, fnConPag, fnttnf) VALUES (1, @p0, '1', @p1, @p2, 1, 100)", nota, nota == 12 ? 6 : 5, new DateTime(2026, 11, 20));
+					Screen.Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprToT) VALUES (1, @p0, '1', 1, 'GAS', 20, 100)", nota);
+				}
+				Started(context);
+				s.Run(() => new wfatgpnota(context, -1, Model()).execute(), p =>
+				{
+					Assert.Equal(DateTime.Today, Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemii").getValue());
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemii").setValue(new DateTime(2026, 11, 1));
+					Screen.Get<GUIObjectInt>(p, "edtavDclicod").setValue(5);
+					Screen.Get<GUIObjectShort>(p, "radavImp123").setValue((short)3);
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter1"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cance1"));
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rfatgpnota.txt"));
+				Assert.Contains("\"TRANSPORTES SUL\"", report);
+				Assert.DoesNotContain("OUTRO CLIENTE", report);
+				Assert.Contains("\"Notas: 2\"", report);
+				Assert.Contains("\"GASOLINA COMUM\"", report);
+				Assert.Contains("\"40.000\"", report);
+			}
+		}
+
+		// Menu "Bloquetos" (wrbloq → prbloq), run for real (mode 1) from slip number 500: the title
+		// still to be issued is printed with its client's billing address, marked issued ("N") with
+		// its slip number, and its client's slip label is flagged; a title already issued is not
+		// printed again.
+		[Fact]
+		public void SlipsArePrintedAndTheirTitlesMarkedIssued()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destSIC) VALUES (1, 'P')");
+				Screen.Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (4314902, 'PORTO ALEGRE', 'RS')");
+				Screen.Sql("INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (90000000, 4314902)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dcepcod, dcliend, dcliendNR, dclibai, dcliendcob, dclicgccpf, dcliETdp) VALUES (5, 'TRANSPORTES SUL', 90000000, 'RUA A', '10', 'CENTRO', '', '12345678000199', 0)");
+				foreach (int tit in new[] { 700, 701 })
+					Screen.Sql("INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rtitbco, rtitemidup, rdoctipo, rtitdtemi, rtitdtven, rtitvrab, rtithis, rtitcenrbco) VALUES (1, @p0, 'A', 5, 341, @p1, 'DP', @p2, @p3, 250, 'DUPLICATA', 0)", tit, tit == 700 ? "S" : "N", new DateTime(2026, 12, 1), new DateTime(2026, 12, 31));
+				Started(context);
+				s.Run(() => new wrbloq(context, -1, Model()).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "radavModo91").setValue((short)1);
+					Screen.Get<GUIObjectInt>(p, "edtavNrbloq").setValue(500);
+					Screen.Get<GUIObjectInt>(p, "edtavImppausa").setValue(3);
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter1"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cance1"));
+				});
+				Assert.Equal("N", Scalar(context, "SELECT rtitemidup FROM rtit WHERE rtitcod = 700"));
+				Assert.Equal(500L, Scalar(context, "SELECT rtitcenrbco FROM rtit WHERE rtitcod = 700"));
+				Assert.Equal(0L, Scalar(context, "SELECT rtitcenrbco FROM rtit WHERE rtitcod = 701"));
+				Assert.Equal(1L, Scalar(context, "SELECT dcliETdp FROM dcli WHERE dclicod = 5"));
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "prbloq.txt"));
+				Assert.Contains("TRANSPORTES SUL", report);
+			}
+		}
+
+		// Clients with their address, as the label reports read them (dcli, dcep, dIBGE).
+		private static void Client(int dclicod, string nome, string flag, int value)
+		{
+			Screen.Sql("INSERT OR IGNORE INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (4314902, 'PORTO ALEGRE', 'RS')");
+			Screen.Sql("INSERT OR IGNORE INTO dcep (dcepcod, dcepIBGE) VALUES (90000000, 4314902)");
+			Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dcepcod, dcliend, dcliendNR, dclibai, dcliendcob, " + flag + ") VALUES (@p0, @p1, 90000000, 'RUA A', '10', 'CENTRO', '', @p2)", dclicod, nome, value);
+		}
+
+		// "Bloquetos" → "Avisos" (wravisoet), size 1: the slip labels (prbloqet) of the clients
+		// flagged by the slips are printed, two across; "Zera" (prbloqet9) then clears the flags.
+		[Fact]
+		public void SlipLabelsArePrintedFromTheNoticesWindow()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destSIC) VALUES (1, 'P')");
+				Client(5, "TRANSPORTES SUL", "dcliETdp", 1);
+				Client(6, "OUTRO CLIENTE", "dcliETdp", 0);
+				Started(context);
+				s.Run(() => new wrbloq(context, -1, Model()).execute(), p =>
+				{
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttButtonelement1"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cance1"));
+				}, p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "radavTameti").setValue((short)1);
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttButtonelement1"));
+					Assert.Equal(1L, Scalar(context, "SELECT dcliETdp FROM dcli WHERE dclicod = 5"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttButtonelement3"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cance1"));
+				});
+				Assert.Contains("Operação Realizada !!!", s.Messages);
+				Assert.Equal(0L, Scalar(context, "SELECT dcliETdp FROM dcli WHERE dclicod = 5"));
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "prbloqet.txt"));
+				Assert.Contains("TRANSPORTES SUL", report);
+				Assert.DoesNotContain("OUTRO CLIENTE", report);
+			}
+		}
+
+		// "Avisos", size 3 (laser, pravisoetqg): each client whose notice label is due gets the
+		// quantity of labels asked for, with the message, and is marked printed (9).
+		[Fact]
+		public void NoticeLabelsArePrintedInTheQuantityAsked()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destSIC) VALUES (1, 'P')");
+				Client(5, "TRANSPORTES SUL", "dcliETav", 1);
+				Started(context);
+				s.Run(() => new wravisoet(context, -1, Model()).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "radavTameti").setValue((short)3);
+					Screen.Get<GUIObjectShort>(p, "edtavQtetq").setValue((short)2);
+					Screen.Get<GUIObjectString>(p, "edtavMsgge").setValue("AVISO DE COBRANCA");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_imp"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cance1"));
+				});
+				Assert.Equal(9L, Scalar(context, "SELECT dcliETav FROM dcli WHERE dclicod = 5"));
+				string[] lines = System.IO.File.ReadAllLines(System.IO.Path.Combine(s.Root, "reports", "pravisoetqg.txt"));
+				Assert.Equal(2, System.Linq.Enumerable.Count(lines, l => l.Contains("\"TRANSPORTES SUL\"")));
+				Assert.Contains(lines, l => l.Contains("\"AVISO DE COBRANCA\""));
+			}
+		}
+
+		// "Avisos" → mailing → bar-code labels (wmdclicb): "Grava" gives the clients of the code
+		// range one label (pmdcliat), the labels are printed for them (rmdclicb), and "Limpa"
+		// (pmdcliz), once confirmed with "S", zeroes every client's label quantity.
+		[Fact]
+		public void MailingLabelsAreGivenPrintedAndCleared()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destfan) VALUES (1, 'POSTO CENTRAL')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclimd, dclirep, dcliXvr1) VALUES (5, 'TRANSPORTES SUL', 0, 0, 0), (6, 'OUTRO CLIENTE', 0, 0, 0)");
+				Started(context);
+				GXAsk.Type = prompt => prompt == "Confirma Limpeza ?" ? "S" : null;
+				try
+				{
+					s.Run(() => new wmdclicb(context, -1, Model()).execute(), p =>
+					{
+						Screen.Get<GUIObjectInt>(p, "edtavDclicodi").setValue(5);
+						Screen.Get<GUIObjectInt>(p, "edtavDclicodf").setValue(5);
+						p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+						Assert.Equal(1L, Convert.ToInt64(Scalar(context, "SELECT dcliXvr1 FROM dcli WHERE dclicod = 5")));
+						Assert.Equal(0L, Convert.ToInt64(Scalar(context, "SELECT dcliXvr1 FROM dcli WHERE dclicod = 6")));
+						Screen.Get<GUIObjectInt>(p, "edtavImppausa").setValue(10);
+						p.DispatchAction(Screen.Get<IGXButton>(p, "bttButtonelement1"));
+						p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_imp"));
+						p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cance2"));
+					});
+				}
+				finally
+				{
+					GXAsk.Type = null;
+				}
+				Assert.Equal(0L, Scalar(context, "SELECT COUNT(*) FROM dcli WHERE dcliXvr1 <> 0"));
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rmdclicb.txt"));
+				Assert.Contains("TRANSPORTES SUL", report);
+				Assert.DoesNotContain("OUTRO CLIENTE", report);
+			}
+		}
+
+		// "Avisos" → mailing (wmddcli), size 6: the labels of the clients of a code range are
+		// printed two across (rmddclig2).
+		[Fact]
+		public void MailingLabelsOfACodeRangeArePrinted()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod) VALUES (1)");
+				Client(5, "TRANSPORTES SUL", "dclimd", 0);
+				Client(6, "OUTRO CLIENTE", "dclimd", 0);
+				Screen.Sql("UPDATE dcli SET dclirep = 0");
+				Started(context);
+				s.Run(() => new wmddcli(context, -1, Model()).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "radavTameti").setValue((short)6);
+					Screen.Get<GUIObjectInt>(p, "edtavDclicodi").setValue(5);
+					Screen.Get<GUIObjectInt>(p, "edtavDclicodf").setValue(5);
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_imp"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cance1"));
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rmddclig2.txt"));
+				Assert.Contains("TRANSPORTES SUL", report);
+				Assert.DoesNotContain("OUTRO CLIENTE", report);
+			}
+		}
+
+		// The month's steps of the day's processing (pprocdia S211) for a fuel station (destSIC "P")
+		// in a currency that keeps inventory: the month is recorded under PROCMES, the inventory
+		// register of last month is made (plfinvgera: the product's stock), and sale orders (document DN) issued up to
+		// the end of that month a year back are removed with their items; newer ones stay.
+		[Fact]
+		public void MonthlyStepsClearOldSalesOfAFuelStation()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destSIC, destBibDres, destImpPorta, destVP101) VALUES (1, 'P', 0, '', 1)");
+				Screen.Sql("INSERT INTO demp (dempcod, dempmoeda) VALUES (1, 'P')");
+				Screen.Sql("INSERT INTO rdoc (rdoctipo, rdocECF) VALUES ('DN', 0)");
+				Screen.Sql("INSERT INTO mtip (mtipcod, mtipEstoque) VALUES ('C', 'P')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mumcod, mtipcod, mproEAN, mprocms) VALUES ('GAS', 'GASOLINA COMUM', 'LT', 'C', '7890000000001', 5)");
+				Screen.Sql("INSERT INTO mest (destcod, mdepcod, mprocod, mestqtdis, mestqtres, mestQtEmb) VALUES (1, 1, 'GAS', 1000, 0, 0)");
+				DateTime old = DateTime.Today.AddYears(-3), recent = DateTime.Today.AddDays(-1);
+				foreach (int cap in new[] { 1, 2 })
+				{
+					Screen.Sql("INSERT INTO caped (destcod, capcod, capdoctipo, capdtemi, dclicod) VALUES (1, @p0, 'DN', @p1, 5)", cap, cap == 1 ? old : recent);
+					Screen.Sql("INSERT INTO capedP (destcod, capcod, capSEQitem, mprocod) VALUES (1, @p0, 1, 'GAS')", cap);
+				}
+				short flag09 = 0;
+				new pprocdia(context, -1, Model()).execute(ref flag09);
+				Assert.Equal(long.Parse(DateTime.Today.ToString("yyyyMM")), Convert.ToInt64(Scalar(context, "SELECT dserserial FROM dser WHERE dserpar = 'PROCMES'")));
+				Assert.Equal(1L, Scalar(context, "SELECT COUNT(*) FROM lfinvData WHERE dempcod = 1"));
+				Assert.Equal(1000m, Convert.ToDecimal(Scalar(context, "SELECT lfIqtfis FROM lfinv WHERE lfImpro = 'GAS'")));
+				Assert.Equal(2L, Scalar(context, "SELECT capcod FROM caped"));
+				Assert.Equal(2L, Scalar(context, "SELECT capcod FROM capedP"));
+			}
+		}
+
+		// The stock card cleanup of the month's second step (pprocdia S221 → plimpamkar, from the
+		// 15th on): a product's movements up to the cut-off, with their batch details, give way to
+		// one entry and one exit of system AUT dated the cut-off; a movement after it stays; a
+		// second pass finds nothing more and says so (exit01 1), which ends pprocdia's loop.
+		[Fact]
+		public void StockCardMovementsUpToTheCutOffAreConsolidated()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				DateTime cut = new DateTime(2025, 11, 30);
+				int doc = 1;
+				foreach (object[] m in new[] { new object[] { "E", 100m, cut.AddDays(-10) }, new object[] { "E", 50m, cut.AddDays(-5) }, new object[] { "S", 30m, cut.AddDays(-1) }, new object[] { "S", 7m, cut.AddDays(3) } })
+					Screen.Sql("INSERT INTO mkar (mprocod, mkarest, mkarsis, mkardoc, mkarser, mkarclifor, mkarDep, mkarES, mkartipolan, mkarqtde, mkardtlan) VALUES ('GAS', 1, 'FAT', @p0, '1', 5, 1, @p1, @p1, @p2, @p3)", doc++, m[0], m[1], m[2]);
+				Screen.Sql("INSERT INTO mkarPP (mprocod, mkarest, mkarsis, mkardoc, mkarser, mkarclifor, mkarDep, mkarPPdtval, mkarPPlote, mkarPPdoc, mkarPPqtdis) VALUES ('GAS', 1, 'FAT', 1, '1', 5, 1, @p0, 'L1', 1, 100)", cut);
+				string mprocod = "GAS";
+				DateTime dtH = DateTime.Now;
+				short usr = 7, exit01 = 0;
+				new plimpamkar(context, -1, Model()).execute(ref mprocod, ref cut, ref dtH, ref usr, ref exit01);
+				Assert.Equal(0, exit01);
+				Assert.Equal(150m, Convert.ToDecimal(Scalar(context, "SELECT mkarqtde FROM mkar WHERE mkarsis = 'AUT' AND mkarES = 'E'")));
+				Assert.Equal(30m, Convert.ToDecimal(Scalar(context, "SELECT mkarqtde FROM mkar WHERE mkarsis = 'AUT' AND mkarES = 'S'")));
+				Assert.Equal(1L, Scalar(context, "SELECT COUNT(*) FROM mkar WHERE mkarsis = 'FAT'"));
+				Assert.Equal(0L, Scalar(context, "SELECT COUNT(*) FROM mkarPP"));
+				new plimpamkar(context, -1, Model()).execute(ref mprocod, ref cut, ref dtH, ref usr, ref exit01);
+				Assert.Equal(1, exit01);
 			}
 		}
 	}

@@ -1,8 +1,10 @@
-// Stand-in for the runtime's java.lang.Integer: a boxed int (a check box's checked and unchecked values).
+// Stand-in for the runtime's java.lang.Integer: a boxed int (a check box's checked and unchecked values) and its largest value (the "no colour" of the screens).
 namespace java.lang
 {
 	public class Integer
 	{
+		public static readonly int MAX_VALUE = int.MaxValue;
+
 		private readonly int value;
 
 		public Integer(int value)
