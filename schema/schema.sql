@@ -134,3 +134,7 @@ CREATE TABLE IF NOT EXISTS agenda (agdcod INTEGER PRIMARY KEY, agdRPL INTEGER, a
 CREATE TABLE IF NOT EXISTS dmd (dmdcod INTEGER PRIMARY KEY);
 -- part 028: gpLanLB
 CREATE TABLE IF NOT EXISTS gpLanLB (destcod INTEGER, gpLnrCx INTEGER, gpBico INTEGER, gpLBencLtant NUMERIC, gpLBencLT NUMERIC, gpLBttcbLT NUMERIC, gpLBttcbVR NUMERIC, gpLBafe NUMERIC, PRIMARY KEY (destcod, gpLnrCx, gpBico));
+-- part 028: gpTan
+CREATE TABLE IF NOT EXISTS gpTan (gpTdestcod INTEGER, gpTan INTEGER, mprocod TEXT, PRIMARY KEY (gpTdestcod, gpTan));
+-- part 028: gpTanMov
+CREATE TABLE IF NOT EXISTS gpTanMov (gpTdestcod INTEGER, gpTan INTEGER, gpTMdata DATETIME, gpTMfrentista INTEGER, gpTMperda NUMERIC, gpTMperda2 NUMERIC, gpTMsaldo NUMERIC, gpTMsaldo2 NUMERIC, gpTMent NUMERIC, gpTMsai NUMERIC, gpTMdoc INTEGER, gpTMfor INTEGER, gpTMusr INTEGER, gpTMdtalt DATETIME, PRIMARY KEY (gpTdestcod, gpTan, gpTMdata));

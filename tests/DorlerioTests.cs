@@ -224,5 +224,42 @@ namespace Tests
 				Assert.Equal(5150m, Reading("gpLBencLT", 11));
 			}
 		}
+
+		// A tank's movements (TankMovementsPanel, the "Manutenção" of the opening-stock window): the
+		// grid lists the tank's days; Incluir asks for a date, then opens the movement form, whose
+		// save writes the day's stock of the tank (a day of the last 60 up to the server's).
+		[Fact]
+		public void TankMovementsAreListedAndANewDayIsSavedThroughTheMovementForm()
+		{
+			using (Screen s = Open())
+			{
+				Sql("INSERT INTO gpTan (gpTdestcod, gpTan, mprocod) VALUES (1, 2, 'GC')");
+				Sql("INSERT INTO gpTanMov (gpTdestcod, gpTan, gpTMdata, gpTMsaldo, gpTMperda) VALUES (1, 2, @p0, 1500, -3.5)", DateTime.Today.AddDays(-1));
+				Sql("INSERT INTO gpTanMov (gpTdestcod, gpTan, gpTMdata, gpTMsaldo, gpTMperda) VALUES (1, 3, @p0, 900, 0)", DateTime.Today);
+				short station = 1, tank = 2, modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				IGxContext db = new GxContext();
+				new pglobal(db, -1, new com.genexus.ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new TankMovementsPanel(db, -1, new com.genexus.ModelContext(typeof(TankMovementsPanel))).execute(ref station, ref tank), p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGridelement1");
+					Assert.Equal(1, grid.getSize());
+					java.util.Enumeration rows = grid.elements();
+					Assert.Equal(1500m, ((TankMovementSubfileRow)rows.nextElement()).getgpTMsaldo());
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_incluir"));
+					Screen.Get<GUIObject>(p, "edtavGptmdata").setValue(DateTime.Today);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_incluir"));
+					p.cleanup();
+				}, f =>
+				{
+					Screen.Get<GUIObject>(f, "edtgpTMsaldo").setValue(1480m);
+					f.DispatchLostFocus(Screen.Get<GUIObject>(f, "edtgpTMsaldo"));
+					f.DispatchAction(Screen.Get<object>(f, "bttBtn_enter"));
+					f.cleanup();
+				});
+				Assert.Equal(new[] { "Informe Data!!!" }, s.Messages);
+				Assert.Equal(1480m, Convert.ToDecimal(Screen.Scalar("SELECT gpTMsaldo FROM gpTanMov WHERE gpTdestcod = 1 AND gpTan = 2 AND gpTMdata = @p0", DateTime.Today)));
+			}
+		}
 	}
 }

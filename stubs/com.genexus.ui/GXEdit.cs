@@ -46,10 +46,11 @@ namespace com.genexus.ui
 
 		public override void setValueObject(object value)
 		{
-			// A number shows as many decimals as its picture has ("ZZZ9.99": two).
+			// A number shows as many decimals as its picture has ("ZZZ9.99": two); a date shows day first,
+			// as GUIObjectDate reads it back.
 			int point = picture.IndexOf('.');
 			string format = point < 0 || !(value is decimal) ? "" : "0." + new string('0', picture.Length - point - 1);
-			string text = value is decimal ? ((decimal)value).ToString(format, System.Globalization.CultureInfo.InvariantCulture) : System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
+			string text = value is decimal ? ((decimal)value).ToString(format, System.Globalization.CultureInfo.InvariantCulture) : value is System.DateTime ? ((System.DateTime)value).ToString(new System.Globalization.CultureInfo("pt-BR")) : System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
 			if (Control.CharacterCasing == CharacterCasing.Upper && text != null)
 				text = text.ToUpperInvariant();
 			Control.Text = text ?? "";
