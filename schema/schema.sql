@@ -138,3 +138,5 @@ CREATE TABLE IF NOT EXISTS gpLanLB (destcod INTEGER, gpLnrCx INTEGER, gpBico INT
 CREATE TABLE IF NOT EXISTS gpTan (gpTdestcod INTEGER, gpTan INTEGER, mprocod TEXT, PRIMARY KEY (gpTdestcod, gpTan));
 -- part 028: gpTanMov
 CREATE TABLE IF NOT EXISTS gpTanMov (gpTdestcod INTEGER, gpTan INTEGER, gpTMdata DATETIME, gpTMfrentista INTEGER, gpTMperda NUMERIC, gpTMperda2 NUMERIC, gpTMsaldo NUMERIC, gpTMsaldo2 NUMERIC, gpTMent NUMERIC, gpTMsai NUMERIC, gpTMdoc INTEGER, gpTMfor INTEGER, gpTMusr INTEGER, gpTMdtalt DATETIME, PRIMARY KEY (gpTdestcod, gpTan, gpTMdata));
+-- part 028: gcLan
+CREATE TABLE IF NOT EXISTS gcLan (dempcod INTEGER, gcLnrlan INTEGER, gcLvrlan NUMERIC, gcLloteContab INTEGER, gcLpar52 INTEGER, PRIMARY KEY (dempcod, gcLnrlan));

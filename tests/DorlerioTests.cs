@@ -261,5 +261,33 @@ namespace Tests
 				Assert.Equal(1480m, Convert.ToDecimal(Screen.Scalar("SELECT gpTMsaldo FROM gpTanMov WHERE gpTdestcod = 1 AND gpTan = 2 AND gpTMdata = @p0", DateTime.Today)));
 			}
 		}
+
+		// The accounting company's series (pserialgc, drawn by the opening-stock posting and the
+		// cash closing): a new series starts at 1 and each call hands out the next number, passing
+		// over the numbers the accounting entries (gcLan) already use for that series.
+		[Fact]
+		public void AccountingSeriesPassesOverTheNumbersTheEntriesUse()
+		{
+			using (Open())
+			{
+				Sql("INSERT INTO gcLan (dempcod, gcLnrlan, gcLvrlan, gcLloteContab, gcLpar52) VALUES (7, 1, 10, 0, 0), (7, 2, 10, 0, 0), (7, 4, 10, 3, 0), (8, 5, 10, 0, 0)");
+				IGxContext db = new GxContext();
+				short company = 7;
+				string series = "GCLAN";
+				long number = 0;
+				new pserialgc(db, -1, new com.genexus.ModelContext(typeof(pserialgc))).execute(ref company, ref series, ref number);
+				Assert.Equal(3L, number);
+				new pserialgc(db, -1, new com.genexus.ModelContext(typeof(pserialgc))).execute(ref company, ref series, ref number);
+				Assert.Equal(5L, number);
+				Assert.Equal(5L, Screen.Scalar("SELECT dserserial FROM dser WHERE dserEst = 7 AND dserpar = 'GCLAN'"));
+				series = "GCLOTECONTAB";
+				new pserialgc(db, -1, new com.genexus.ModelContext(typeof(pserialgc))).execute(ref company, ref series, ref number);
+				Assert.Equal(1L, number);
+				new pserialgc(db, -1, new com.genexus.ModelContext(typeof(pserialgc))).execute(ref company, ref series, ref number);
+				Assert.Equal(2L, number);
+				new pserialgc(db, -1, new com.genexus.ModelContext(typeof(pserialgc))).execute(ref company, ref series, ref number);
+				Assert.Equal(4L, number);
+			}
+		}
 	}
 }
