@@ -289,5 +289,33 @@ namespace Tests
 				Assert.Equal(4L, number);
 			}
 		}
+
+		// The book's check of a day (ValidaProcedure): flag 0 gives a tank's closing stock of the day,
+		// of the fuel given (none when the tank holds another); flag 1 the fuel's sold stock.
+		[Fact]
+		public void DayCheckGivesATanksClosingStockOrTheFuelsSoldStock()
+		{
+			using (Open())
+			{
+				Sql("INSERT INTO gpLMC1 (gpMdestcod, gpMdata, mprocod, gpMtan, gpMestA, gpMpar11) VALUES (1, @p0, 'GC', 2, 5000, 4200.5), (1, @p0, 'DS', 3, 800, 650), (1, @p1, 'GC', 2, 4200.5, 3900)", Day, Day.AddDays(1));
+				Sql("INSERT INTO gpLMC (gpMdestcod, gpMdata, mprocod, gpMqtab, gpMestV) VALUES (1, @p0, 'GC', 0, 799.5)", Day);
+				short station = 1, tank = 2, flag = 0;
+				DateTime day = Day;
+				string fuel = "GC";
+				decimal stock = 99m;
+				new ValidaProcedure(new GxContext(), -1, new com.genexus.ModelContext(typeof(ValidaProcedure))).execute(ref station, ref day, ref fuel, ref tank, ref stock, ref flag);
+				Assert.Equal(4200.5m, stock);
+				fuel = "DS";
+				new ValidaProcedure(new GxContext(), -1, new com.genexus.ModelContext(typeof(ValidaProcedure))).execute(ref station, ref day, ref fuel, ref tank, ref stock, ref flag);
+				Assert.Equal(0m, stock);
+				fuel = "";
+				new ValidaProcedure(new GxContext(), -1, new com.genexus.ModelContext(typeof(ValidaProcedure))).execute(ref station, ref day, ref fuel, ref tank, ref stock, ref flag);
+				Assert.Equal(4200.5m, stock);
+				fuel = "GC";
+				flag = 1;
+				new ValidaProcedure(new GxContext(), -1, new com.genexus.ModelContext(typeof(ValidaProcedure))).execute(ref station, ref day, ref fuel, ref tank, ref stock, ref flag);
+				Assert.Equal(799.5m, stock);
+			}
+		}
 	}
 }
