@@ -317,5 +317,64 @@ namespace Tests
 				Assert.Equal(799.5m, stock);
 			}
 		}
+
+		// The book's validation (LedgerEntryValidation, "Livro Movimentação Combustíveis"): each day
+		// of the range must open at the day before's closing, per tank and per fuel, and its pumps
+		// must add up to the day's sales; the first error found is shown and nothing is marked,
+		// otherwise every day is marked checked (gpMconf09 9); flag 9 reopens the days.
+		private static void BookDay(DateTime day, decimal opening, decimal sold, decimal closing, decimal pumpStart, decimal pumpEnd)
+		{
+			Sql("INSERT INTO gpLMC1 (gpMdestcod, gpMdata, mprocod, gpMtan, gpMestA, gpMpar11, gpMsqtAb) VALUES (1, @p0, 'GC', 2, @p1, @p2, 0)", day, opening, closing);
+			Sql("INSERT INTO gpLMC (gpMdestcod, gpMdata, mprocod, gpMqtab, gpMvLT, gpMestV, gpMconf09) VALUES (1, @p0, 'GC', @p1, @p2, @p3, 0)", day, opening, sold, closing);
+			Sql("INSERT INTO gpLMC2 (gpMdestcod, gpMdata, mprocod, gpMBico, gpMBvbico, gpMBafe, gpMBencI, gpMBencF) VALUES (1, @p0, 'GC', 1, 5, 0, @p1, @p2)", day, pumpStart, pumpEnd);
+		}
+
+		private static void Validate(short flag, DateTime first, DateTime last)
+		{
+			short station = 1;
+			string fuel = "GC";
+			new LedgerEntryValidation(new GxContext(), -1, new com.genexus.ModelContext(typeof(LedgerEntryValidation))).execute(ref station, ref first, ref last, ref fuel, ref flag);
+		}
+
+		[Fact]
+		public void BookValidationMarksTheDaysOnlyWhenEveryDayAgrees()
+		{
+			using (Screen s = Open())
+			{
+				BookDay(Day.AddDays(-1), 0m, 0m, 5000m, 1000m, 1000m);
+				BookDay(Day, 5000m, 480m, 4520m, 1000m, 1480m);
+				BookDay(Day.AddDays(1), 4520m, 420m, 4100m, 1480m, 1850m);
+				Validate(0, Day, Day.AddDays(1));
+				Assert.Equal(new[] { "Valor das Vendas do dia: 06/03/24 Do produto: GC Não confere com o Informado! ERRO!!!" }, s.Messages);
+				Assert.Equal(0L, Screen.Scalar("SELECT MAX(gpMconf09) FROM gpLMC"));
+				Sql("UPDATE gpLMC2 SET gpMBencF = 1900 WHERE gpMdata = @p0", Day.AddDays(1));
+				Validate(0, Day, Day.AddDays(1));
+				Assert.Equal("Validação Concluída com Sucesso !!!", s.Messages[1]);
+				Assert.Equal(2L, Screen.Scalar("SELECT COUNT(*) FROM gpLMC WHERE gpMconf09 = 9"));
+				Validate(9, Day, Day.AddDays(1));
+				Assert.Equal("Reabertura Concluída com Sucesso !!!", s.Messages[2]);
+				Assert.Equal(0L, Screen.Scalar("SELECT COUNT(*) FROM gpLMC WHERE gpMconf09 = 9"));
+			}
+		}
+
+		// Flag 5 rebuilds a day of the fuel from its tanks: each tank closes at its opening, gains
+		// and notes received less what its pumps sold, and the fuel's day gets the sums.
+		[Fact]
+		public void BookRebuildRecomputesTheTanksClosingAndTheFuelsDay()
+		{
+			using (Open())
+			{
+				BookDay(Day, 5000m, 0m, 0m, 1000m, 1480m);
+				Sql("UPDATE gpLMC1 SET gpMsqtAb = 10");
+				Sql("INSERT INTO gpBico (destcod, gpBico, gpTan) VALUES (1, 1, 2)");
+				Sql("INSERT INTO gpLMC3 (gpMdestcod, gpMdata, mprocod, gpMNtan, gpMNnf, gpMNqtde) VALUES (1, @p0, 'GC', 2, 77, 1000)", Day);
+				Validate(5, Day, Day);
+				Assert.Equal(5530m, Convert.ToDecimal(Screen.Scalar("SELECT gpMpar11 FROM gpLMC1")));
+				Assert.Equal(480m, Convert.ToDecimal(Screen.Scalar("SELECT gpMvLT FROM gpLMC")));
+				Assert.Equal(2400m, Convert.ToDecimal(Screen.Scalar("SELECT gpMvdiaVr FROM gpLMC")));
+				Assert.Equal(5520m, Convert.ToDecimal(Screen.Scalar("SELECT gpMestF FROM gpLMC")));
+				Assert.Equal(5530m, Convert.ToDecimal(Screen.Scalar("SELECT gpMestV FROM gpLMC")));
+			}
+		}
 	}
 }
