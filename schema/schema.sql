@@ -9,7 +9,7 @@ CREATE TABLE IF NOT EXISTS dcliFrota (dclicod INTEGER, dcliFtipoReg INTEGER, dcl
 -- part 028: gpLMC1
 CREATE TABLE IF NOT EXISTS gpLMC1 (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMestA NUMERIC, gpMtan INTEGER, gpMpar11 NUMERIC, gpMsqtAb NUMERIC);
 -- part 028: gpLMC2
-CREATE TABLE IF NOT EXISTS gpLMC2 (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMBico INTEGER, gpMBvbico NUMERIC, gpMBafe NUMERIC, gpMBencI NUMERIC, gpMBencF NUMERIC, PRIMARY KEY (gpMdestcod, gpMdata, mprocod, gpMBico));
+CREATE TABLE IF NOT EXISTS gpLMC2 (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMBico INTEGER, gpMBvbico NUMERIC, gpMBafe NUMERIC, gpMBencI NUMERIC, gpMBencF NUMERIC, gpTan INTEGER, PRIMARY KEY (gpMdestcod, gpMdata, mprocod, gpMBico));
 -- part 036: nordenor
 CREATE TABLE IF NOT EXISTS nordenor (destcod INTEGER, capcod INTEGER, mpsseq INTEGER, mpsCod TEXT, capXgrade TEXT, PRIMARY KEY (destcod, capcod, mpsseq));
 -- part 036: caped
@@ -41,7 +41,7 @@ CREATE TABLE IF NOT EXISTS gobj (gobjCod TEXT PRIMARY KEY, gobjmodo INTEGER, gob
 -- part 024: tabtmp
 CREATE TABLE IF NOT EXISTS tabtmp (txflag INTEGER, txgr TEXT, txref TEXT, txref2 INTEGER, txnome TEXT, txqtde1 NUMERIC, txqtde2 NUMERIC, txpar1 TEXT, txpar2 TEXT, txpar3 TEXT, txpar4 TEXT, txpar5 TEXT, txECFnrSerie TEXT, txNomeProduto TEXT, txrefA TEXT, txflag01 INTEGER, txDataHora DATETIME, txVr1 NUMERIC, txVr2 NUMERIC, txVr3 NUMERIC, txVr4 NUMERIC, txVr5 NUMERIC, txVr6 INTEGER, PRIMARY KEY (txflag, txgr, txref, txref2));
 -- part 024: demp
-CREATE TABLE IF NOT EXISTS demp (dempcod INTEGER PRIMARY KEY, dcepcod INTEGER, dempfan TEXT, dempnome TEXT, dempddd TEXT, demptel INTEGER, dempcgc INTEGER, dempEmailAddress TEXT, dempEmailAuth INTEGER, dempEmailNome TEXT, dempEmailHost TEXT, dempEmailUser TEXT, dempEmailPassword TEXT, dempEmailSecure INTEGER, dempEmailPort INTEGER, dempGrupo INTEGER, dempend TEXT, dempSIC TEXT, demppar86 DATETIME, dempLogoBext TEXT, dempLogoB BLOB, dempinscest TEXT, dempinscmun TEXT, dempGerNome TEXT);
+CREATE TABLE IF NOT EXISTS demp (dempcod INTEGER PRIMARY KEY, dcepcod INTEGER, dempfan TEXT, dempnome TEXT, dempddd TEXT, demptel INTEGER, dempcgc INTEGER, dempEmailAddress TEXT, dempEmailAuth INTEGER, dempEmailNome TEXT, dempEmailHost TEXT, dempEmailUser TEXT, dempEmailPassword TEXT, dempEmailSecure INTEGER, dempEmailPort INTEGER, dempGrupo INTEGER, dempend TEXT, dempSIC TEXT, demppar86 DATETIME, dempLogoBext TEXT, dempLogoB BLOB, dempinscest TEXT, dempinscmun TEXT, dempGerNome TEXT, dempbai TEXT, dempfax INTEGER);
 -- part 024: CAP
 CREATE TABLE IF NOT EXISTS CAP (destcod INTEGER, capcod INTEGER, dclicod INTEGER, capttliq NUMERIC, capobsC TEXT, capplaca TEXT, capkm INTEGER, PRIMARY KEY (destcod, capcod));
 -- part 024: lflan
@@ -141,6 +141,6 @@ CREATE TABLE IF NOT EXISTS gpTanMov (gpTdestcod INTEGER, gpTan INTEGER, gpTMdata
 -- part 028: gcLan
 CREATE TABLE IF NOT EXISTS gcLan (dempcod INTEGER, gcLnrlan INTEGER, gcLvrlan NUMERIC, gcLloteContab INTEGER, gcLpar52 INTEGER, PRIMARY KEY (dempcod, gcLnrlan));
 -- part 028: gpLMC
-CREATE TABLE IF NOT EXISTS gpLMC (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMqtab NUMERIC, gpMestV NUMERIC, gpMvLT NUMERIC, gpMconf09 INTEGER, gpMvdiaVr NUMERIC, gpMestF NUMERIC, PRIMARY KEY (gpMdestcod, gpMdata, mprocod));
+CREATE TABLE IF NOT EXISTS gpLMC (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMqtab NUMERIC, gpMestV NUMERIC, gpMvLT NUMERIC, gpMconf09 INTEGER, gpMvdiaVr NUMERIC, gpMestF NUMERIC, gpMpdv INTEGER, gpMobs TEXT, gpMvmesVr NUMERIC, PRIMARY KEY (gpMdestcod, gpMdata, mprocod));
 -- part 028: gpLMC3
-CREATE TABLE IF NOT EXISTS gpLMC3 (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMNtan INTEGER, gpMNnf INTEGER, gpMNqtde NUMERIC);
+CREATE TABLE IF NOT EXISTS gpLMC3 (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMNtan INTEGER, gpMNnf INTEGER, gpMNqtde NUMERIC, gpMNdtemi DATETIME, gpMNserie TEXT, gpMNesp TEXT);

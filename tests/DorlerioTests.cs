@@ -376,5 +376,34 @@ namespace Tests
 				Assert.Equal(5530m, Convert.ToDecimal(Screen.Scalar("SELECT gpMestV FROM gpLMC")));
 			}
 		}
+
+		// The printed fuel book ("Imprimir", ComputeFuelBookTotals = FuelLogbookReport): a page per
+		// fuel and day with the company, the opening stock per tank, the notes received, the pumps'
+		// readings and the day's sales and closing stock.
+		[Fact]
+		public void PrintedBookShowsTheDaysTanksNotesPumpsAndSales()
+		{
+			using (Screen s = Open())
+			{
+				Company();
+				Sql("INSERT INTO dest (destcod, destnome) VALUES (1, 'POSTO RIO')");
+				Sql("INSERT INTO mpro (mprocod, mpronome) VALUES ('GC', 'GASOLINA COMUM')");
+				BookDay(Day, 5000m, 480m, 5520m, 1000m, 1480m);
+				Sql("UPDATE gpLMC2 SET gpTan = 2");
+				Sql("UPDATE gpLMC SET gpMpdv = 1");
+				Sql("INSERT INTO gpLMC3 (gpMdestcod, gpMdata, mprocod, gpMNtan, gpMNnf, gpMNqtde, gpMNdtemi, gpMNserie, gpMNesp) VALUES (1, @p0, 'GC', 2, 4711, 1000, @p0, '1', 'NF')", Day);
+				DateTime first = Day, last = Day;
+				short pdv = 0, pdvF = 0, tank = 0;
+				int page = 1;
+				string fuel = "GC";
+				new ComputeFuelBookTotals(new GxContext(), -1, new com.genexus.ModelContext(typeof(ComputeFuelBookTotals))).execute(ref first, ref last, ref pdv, ref pdvF, ref page, ref tank, ref fuel);
+				string text = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "ComputeFuelBookTotals.txt"));
+				Assert.Contains("\"POSTO RIO LTDA\"", text);
+				Assert.Contains("\"GASOLINA COMUM\"", text);
+				Assert.Contains("\"4711\"", text);
+				Assert.Contains("\"1480.000\"", text);
+				Assert.Contains("\"5520.000\"", text);
+			}
+		}
 	}
 }

@@ -20,7 +20,7 @@ namespace GeneXus.Programs
 		/// context's connections.
 		/// </summary>
 		public FuelLogbookReport( int remoteHandle ,
-							ModelContext context ) : base( remoteHandle , context )
+							ModelContext jContext ) : base( remoteHandle , jContext )
 		{
 			IsMain = true ;
 			context = new GeneXus.Application.GxContext( ) ;
