@@ -224,5 +224,186 @@ namespace Tests
 				Assert.Equal(5150m, Reading("gpLBencLT", 11));
 			}
 		}
+
+		// A tank's movements (TankMovementsPanel, the "Manutenção" of the opening-stock window): the
+		// grid lists the tank's days; Incluir asks for a date, then opens the movement form, whose
+		// save writes the day's stock of the tank (a day of the last 60 up to the server's).
+		[Fact]
+		public void TankMovementsAreListedAndANewDayIsSavedThroughTheMovementForm()
+		{
+			using (Screen s = Open())
+			{
+				Sql("INSERT INTO gpTan (gpTdestcod, gpTan, mprocod) VALUES (1, 2, 'GC')");
+				Sql("INSERT INTO gpTanMov (gpTdestcod, gpTan, gpTMdata, gpTMsaldo, gpTMperda) VALUES (1, 2, @p0, 1500, -3.5)", DateTime.Today.AddDays(-1));
+				Sql("INSERT INTO gpTanMov (gpTdestcod, gpTan, gpTMdata, gpTMsaldo, gpTMperda) VALUES (1, 3, @p0, 900, 0)", DateTime.Today);
+				short station = 1, tank = 2, modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				IGxContext db = new GxContext();
+				new pglobal(db, -1, new com.genexus.ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new TankMovementsPanel(db, -1, new com.genexus.ModelContext(typeof(TankMovementsPanel))).execute(ref station, ref tank), p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGridelement1");
+					Assert.Equal(1, grid.getSize());
+					java.util.Enumeration rows = grid.elements();
+					Assert.Equal(1500m, ((TankMovementSubfileRow)rows.nextElement()).getgpTMsaldo());
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_incluir"));
+					Screen.Get<GUIObject>(p, "edtavGptmdata").setValue(DateTime.Today);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_incluir"));
+					p.cleanup();
+				}, f =>
+				{
+					Screen.Get<GUIObject>(f, "edtgpTMsaldo").setValue(1480m);
+					f.DispatchLostFocus(Screen.Get<GUIObject>(f, "edtgpTMsaldo"));
+					f.DispatchAction(Screen.Get<object>(f, "bttBtn_enter"));
+					f.cleanup();
+				});
+				Assert.Equal(new[] { "Informe Data!!!" }, s.Messages);
+				Assert.Equal(1480m, Convert.ToDecimal(Screen.Scalar("SELECT gpTMsaldo FROM gpTanMov WHERE gpTdestcod = 1 AND gpTan = 2 AND gpTMdata = @p0", DateTime.Today)));
+			}
+		}
+
+		// The accounting company's series (pserialgc, drawn by the opening-stock posting and the
+		// cash closing): a new series starts at 1 and each call hands out the next number, passing
+		// over the numbers the accounting entries (gcLan) already use for that series.
+		[Fact]
+		public void AccountingSeriesPassesOverTheNumbersTheEntriesUse()
+		{
+			using (Open())
+			{
+				Sql("INSERT INTO gcLan (dempcod, gcLnrlan, gcLvrlan, gcLloteContab, gcLpar52) VALUES (7, 1, 10, 0, 0), (7, 2, 10, 0, 0), (7, 4, 10, 3, 0), (8, 5, 10, 0, 0)");
+				IGxContext db = new GxContext();
+				short company = 7;
+				string series = "GCLAN";
+				long number = 0;
+				new pserialgc(db, -1, new com.genexus.ModelContext(typeof(pserialgc))).execute(ref company, ref series, ref number);
+				Assert.Equal(3L, number);
+				new pserialgc(db, -1, new com.genexus.ModelContext(typeof(pserialgc))).execute(ref company, ref series, ref number);
+				Assert.Equal(5L, number);
+				Assert.Equal(5L, Screen.Scalar("SELECT dserserial FROM dser WHERE dserEst = 7 AND dserpar = 'GCLAN'"));
+				series = "GCLOTECONTAB";
+				new pserialgc(db, -1, new com.genexus.ModelContext(typeof(pserialgc))).execute(ref company, ref series, ref number);
+				Assert.Equal(1L, number);
+				new pserialgc(db, -1, new com.genexus.ModelContext(typeof(pserialgc))).execute(ref company, ref series, ref number);
+				Assert.Equal(2L, number);
+				new pserialgc(db, -1, new com.genexus.ModelContext(typeof(pserialgc))).execute(ref company, ref series, ref number);
+				Assert.Equal(4L, number);
+			}
+		}
+
+		// The book's check of a day (ValidaProcedure): flag 0 gives a tank's closing stock of the day,
+		// of the fuel given (none when the tank holds another); flag 1 the fuel's sold stock.
+		[Fact]
+		public void DayCheckGivesATanksClosingStockOrTheFuelsSoldStock()
+		{
+			using (Open())
+			{
+				Sql("INSERT INTO gpLMC1 (gpMdestcod, gpMdata, mprocod, gpMtan, gpMestA, gpMpar11) VALUES (1, @p0, 'GC', 2, 5000, 4200.5), (1, @p0, 'DS', 3, 800, 650), (1, @p1, 'GC', 2, 4200.5, 3900)", Day, Day.AddDays(1));
+				Sql("INSERT INTO gpLMC (gpMdestcod, gpMdata, mprocod, gpMqtab, gpMestV) VALUES (1, @p0, 'GC', 0, 799.5)", Day);
+				short station = 1, tank = 2, flag = 0;
+				DateTime day = Day;
+				string fuel = "GC";
+				decimal stock = 99m;
+				new ValidaProcedure(new GxContext(), -1, new com.genexus.ModelContext(typeof(ValidaProcedure))).execute(ref station, ref day, ref fuel, ref tank, ref stock, ref flag);
+				Assert.Equal(4200.5m, stock);
+				fuel = "DS";
+				new ValidaProcedure(new GxContext(), -1, new com.genexus.ModelContext(typeof(ValidaProcedure))).execute(ref station, ref day, ref fuel, ref tank, ref stock, ref flag);
+				Assert.Equal(0m, stock);
+				fuel = "";
+				new ValidaProcedure(new GxContext(), -1, new com.genexus.ModelContext(typeof(ValidaProcedure))).execute(ref station, ref day, ref fuel, ref tank, ref stock, ref flag);
+				Assert.Equal(4200.5m, stock);
+				fuel = "GC";
+				flag = 1;
+				new ValidaProcedure(new GxContext(), -1, new com.genexus.ModelContext(typeof(ValidaProcedure))).execute(ref station, ref day, ref fuel, ref tank, ref stock, ref flag);
+				Assert.Equal(799.5m, stock);
+			}
+		}
+
+		// The book's validation (LedgerEntryValidation, "Livro Movimentação Combustíveis"): each day
+		// of the range must open at the day before's closing, per tank and per fuel, and its pumps
+		// must add up to the day's sales; the first error found is shown and nothing is marked,
+		// otherwise every day is marked checked (gpMconf09 9); flag 9 reopens the days.
+		private static void BookDay(DateTime day, decimal opening, decimal sold, decimal closing, decimal pumpStart, decimal pumpEnd)
+		{
+			Sql("INSERT INTO gpLMC1 (gpMdestcod, gpMdata, mprocod, gpMtan, gpMestA, gpMpar11, gpMsqtAb) VALUES (1, @p0, 'GC', 2, @p1, @p2, 0)", day, opening, closing);
+			Sql("INSERT INTO gpLMC (gpMdestcod, gpMdata, mprocod, gpMqtab, gpMvLT, gpMestV, gpMconf09) VALUES (1, @p0, 'GC', @p1, @p2, @p3, 0)", day, opening, sold, closing);
+			Sql("INSERT INTO gpLMC2 (gpMdestcod, gpMdata, mprocod, gpMBico, gpMBvbico, gpMBafe, gpMBencI, gpMBencF) VALUES (1, @p0, 'GC', 1, 5, 0, @p1, @p2)", day, pumpStart, pumpEnd);
+		}
+
+		private static void Validate(short flag, DateTime first, DateTime last)
+		{
+			short station = 1;
+			string fuel = "GC";
+			new LedgerEntryValidation(new GxContext(), -1, new com.genexus.ModelContext(typeof(LedgerEntryValidation))).execute(ref station, ref first, ref last, ref fuel, ref flag);
+		}
+
+		[Fact]
+		public void BookValidationMarksTheDaysOnlyWhenEveryDayAgrees()
+		{
+			using (Screen s = Open())
+			{
+				BookDay(Day.AddDays(-1), 0m, 0m, 5000m, 1000m, 1000m);
+				BookDay(Day, 5000m, 480m, 4520m, 1000m, 1480m);
+				BookDay(Day.AddDays(1), 4520m, 420m, 4100m, 1480m, 1850m);
+				Validate(0, Day, Day.AddDays(1));
+				Assert.Equal(new[] { "Valor das Vendas do dia: 06/03/24 Do produto: GC Não confere com o Informado! ERRO!!!" }, s.Messages);
+				Assert.Equal(0L, Screen.Scalar("SELECT MAX(gpMconf09) FROM gpLMC"));
+				Sql("UPDATE gpLMC2 SET gpMBencF = 1900 WHERE gpMdata = @p0", Day.AddDays(1));
+				Validate(0, Day, Day.AddDays(1));
+				Assert.Equal("Validação Concluída com Sucesso !!!", s.Messages[1]);
+				Assert.Equal(2L, Screen.Scalar("SELECT COUNT(*) FROM gpLMC WHERE gpMconf09 = 9"));
+				Validate(9, Day, Day.AddDays(1));
+				Assert.Equal("Reabertura Concluída com Sucesso !!!", s.Messages[2]);
+				Assert.Equal(0L, Screen.Scalar("SELECT COUNT(*) FROM gpLMC WHERE gpMconf09 = 9"));
+			}
+		}
+
+		// Flag 5 rebuilds a day of the fuel from its tanks: each tank closes at its opening, gains
+		// and notes received less what its pumps sold, and the fuel's day gets the sums.
+		[Fact]
+		public void BookRebuildRecomputesTheTanksClosingAndTheFuelsDay()
+		{
+			using (Open())
+			{
+				BookDay(Day, 5000m, 0m, 0m, 1000m, 1480m);
+				Sql("UPDATE gpLMC1 SET gpMsqtAb = 10");
+				Sql("INSERT INTO gpBico (destcod, gpBico, gpTan) VALUES (1, 1, 2)");
+				Sql("INSERT INTO gpLMC3 (gpMdestcod, gpMdata, mprocod, gpMNtan, gpMNnf, gpMNqtde) VALUES (1, @p0, 'GC', 2, 77, 1000)", Day);
+				Validate(5, Day, Day);
+				Assert.Equal(5530m, Convert.ToDecimal(Screen.Scalar("SELECT gpMpar11 FROM gpLMC1")));
+				Assert.Equal(480m, Convert.ToDecimal(Screen.Scalar("SELECT gpMvLT FROM gpLMC")));
+				Assert.Equal(2400m, Convert.ToDecimal(Screen.Scalar("SELECT gpMvdiaVr FROM gpLMC")));
+				Assert.Equal(5520m, Convert.ToDecimal(Screen.Scalar("SELECT gpMestF FROM gpLMC")));
+				Assert.Equal(5530m, Convert.ToDecimal(Screen.Scalar("SELECT gpMestV FROM gpLMC")));
+			}
+		}
+
+		// The printed fuel book ("Imprimir", ComputeFuelBookTotals = FuelLogbookReport): a page per
+		// fuel and day with the company, the opening stock per tank, the notes received, the pumps'
+		// readings and the day's sales and closing stock.
+		[Fact]
+		public void PrintedBookShowsTheDaysTanksNotesPumpsAndSales()
+		{
+			using (Screen s = Open())
+			{
+				Company();
+				Sql("INSERT INTO dest (destcod, destnome) VALUES (1, 'POSTO RIO')");
+				Sql("INSERT INTO mpro (mprocod, mpronome) VALUES ('GC', 'GASOLINA COMUM')");
+				BookDay(Day, 5000m, 480m, 5520m, 1000m, 1480m);
+				Sql("UPDATE gpLMC2 SET gpTan = 2");
+				Sql("UPDATE gpLMC SET gpMpdv = 1");
+				Sql("INSERT INTO gpLMC3 (gpMdestcod, gpMdata, mprocod, gpMNtan, gpMNnf, gpMNqtde, gpMNdtemi, gpMNserie, gpMNesp) VALUES (1, @p0, 'GC', 2, 4711, 1000, @p0, '1', 'NF')", Day);
+				DateTime first = Day, last = Day;
+				short pdv = 0, pdvF = 0, tank = 0;
+				int page = 1;
+				string fuel = "GC";
+				new ComputeFuelBookTotals(new GxContext(), -1, new com.genexus.ModelContext(typeof(ComputeFuelBookTotals))).execute(ref first, ref last, ref pdv, ref pdvF, ref page, ref tank, ref fuel);
+				string text = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "ComputeFuelBookTotals.txt"));
+				Assert.Contains("\"POSTO RIO LTDA\"", text);
+				Assert.Contains("\"GASOLINA COMUM\"", text);
+				Assert.Contains("\"4711\"", text);
+				Assert.Contains("\"1480.000\"", text);
+				Assert.Contains("\"5520.000\"", text);
+			}
+		}
 	}
 }
