@@ -167,3 +167,5 @@ namespace GeneXus.Sessions { internal class NamespaceMarker { } }
 namespace GeneXus.Data.Categories { internal class NamespaceMarker { } }
 namespace GeneXus.Webservice.WebView { internal class NamespaceMarker { } }
 namespace GeneXus.Controller { internal class NamespaceMarker { } }
+namespace GeneXus.Distributed { internal class NamespaceMarker { } }
+namespace BrazilianNFe { internal class NamespaceMarker { } }

@@ -37,6 +37,14 @@ namespace GeneXus.XML
 			get { EndTag(); return text == null ? "" : text.ToString(); }
 		}
 
+		// The XML declaration; standalone 1 adds standalone="yes".
+		public short WriteStartDocument(string encoding, short standalone)
+		{
+			if (writer == null) return ErrCode = 1;
+			writer.Write("<?xml version=\"1.0\" encoding=\"" + encoding + "\"" + (standalone == 1 ? " standalone=\"yes\"" : "") + "?>");
+			return 0;
+		}
+
 		public short WriteStartElement(string name)
 		{
 			if (writer == null) return ErrCode = 1;
