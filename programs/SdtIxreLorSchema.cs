@@ -15,7 +15,9 @@ namespace GeneXus.Programs
 
 		public bool validaschema(ref string XMLAssinado, ref string Schema, ref string resposta)
 		{
-			return library.ValidaSchema(ref XMLAssinado, ref Schema, ref resposta);
+			// The schema file the code names (C:\…) is found under GX_ROOT.
+			string path = GeneXus.Utils.FileUtil.MapPath(Schema);
+			return library.ValidaSchema(ref XMLAssinado, ref path, ref resposta);
 		}
 	}
 }

@@ -114,12 +114,12 @@ namespace Tests
 		}
 
 		// A PKCS#12 file (key and self-signed certificate, valid 30 days) made with openssl.
-		internal static void MakeCertificate(string pfx)
+		internal static void MakeCertificate(string pfx, string senha = "senha")
 		{
 			string dir = Path.GetDirectoryName(pfx);
 			Directory.CreateDirectory(dir);
 			Run("req -x509 -newkey rsa:2048 -nodes -days 30 -subj /CN=LOJA:12345678000195 -keyout " + dir + "/key.pem -out " + dir + "/cert.pem");
-			Run("pkcs12 -export -inkey " + dir + "/key.pem -in " + dir + "/cert.pem -out " + pfx + " -passout pass:senha -keypbe PBE-SHA1-3DES -certpbe PBE-SHA1-3DES -macalg sha1");
+			Run("pkcs12 -export -inkey " + dir + "/key.pem -in " + dir + "/cert.pem -out " + pfx + " -passout pass:" + senha + " -keypbe PBE-SHA1-3DES -certpbe PBE-SHA1-3DES -macalg sha1");
 		}
 
 		private static void Run(string args)
