@@ -173,3 +173,5 @@ namespace GeneXus.Windows.Http.Client { internal class NamespaceMarker { } }
 namespace GeneXus.Procedures { internal class NamespaceMarker { } }
 namespace GeneXus.Classes { internal class NamespaceMarker { } }
 namespace GeneXus.Builder { internal class NamespaceMarker { } }
+namespace GeneXus.Distributed { internal class NamespaceMarker { } }
+namespace BrazilianNFe { internal class NamespaceMarker { } }
