@@ -41,7 +41,7 @@ CREATE TABLE IF NOT EXISTS gobj (gobjCod TEXT PRIMARY KEY, gobjmodo INTEGER, gob
 -- part 024: tabtmp
 CREATE TABLE IF NOT EXISTS tabtmp (txflag INTEGER, txgr TEXT, txref TEXT, txref2 INTEGER, txnome TEXT, txqtde1 NUMERIC, txqtde2 NUMERIC, txpar1 TEXT, txpar2 TEXT, txpar3 TEXT, txpar4 TEXT, txpar5 TEXT, txECFnrSerie TEXT, txNomeProduto TEXT, txrefA TEXT, txflag01 INTEGER, txDataHora DATETIME, txVr1 NUMERIC, txVr2 NUMERIC, txVr3 NUMERIC, txVr4 NUMERIC, txVr5 NUMERIC, txVr6 INTEGER, txVr13 NUMERIC, txVr10 NUMERIC, txVr11 NUMERIC, txVr7 NUMERIC, txVr12 NUMERIC, txdt1 DATETIME, PRIMARY KEY (txflag, txgr, txref, txref2));
 -- part 024: demp
-CREATE TABLE IF NOT EXISTS demp (dempcod INTEGER PRIMARY KEY, dcepcod INTEGER, dempfan TEXT, dempnome TEXT, dempddd TEXT, demptel INTEGER, dempcgc INTEGER, dempEmailAddress TEXT, dempEmailAuth INTEGER, dempEmailNome TEXT, dempEmailHost TEXT, dempEmailUser TEXT, dempEmailPassword TEXT, dempEmailSecure INTEGER, dempEmailPort INTEGER, dempGrupo INTEGER, dempend TEXT, dempSIC TEXT, demppar86 DATETIME, dempLogoBext TEXT, dempLogoB BLOB, dempinscest TEXT, dempinscmun TEXT, dempGerNome TEXT, dempNFserie TEXT, dempmoeda TEXT, dempsimples INTEGER, dempTabPIS TEXT, dempTabPISaliq NUMERIC, dempTabCOFINSaliq NUMERIC, dempPar15 INTEGER, dempTabCOFINS TEXT, dempbai TEXT, dempfax INTEGER);
+CREATE TABLE IF NOT EXISTS demp (dempcod INTEGER PRIMARY KEY, dcepcod INTEGER, dempfan TEXT, dempnome TEXT, dempddd TEXT, demptel INTEGER, dempcgc INTEGER, dempEmailAddress TEXT, dempEmailAuth INTEGER, dempEmailNome TEXT, dempEmailHost TEXT, dempEmailUser TEXT, dempEmailPassword TEXT, dempEmailSecure INTEGER, dempEmailPort INTEGER, dempGrupo INTEGER, dempend TEXT, dempSIC TEXT, demppar86 DATETIME, dempLogoBext TEXT, dempLogoB BLOB, dempinscest TEXT, dempinscmun TEXT, dempGerNome TEXT, dempNFserie TEXT, dempmoeda TEXT, dempsimples INTEGER, dempTabPIS TEXT, dempTabPISaliq NUMERIC, dempTabCOFINSaliq NUMERIC, dempPar15 INTEGER, dempTabCOFINS TEXT, dempbai TEXT, dempfax INTEGER, dempGCemp INTEGER, dempGCfilial INTEGER, dempGCcc INTEGER, gcPMcod INTEGER);
 -- part 024: CAP
 CREATE TABLE IF NOT EXISTS CAP (destcod INTEGER, capcod INTEGER, dclicod INTEGER, capttliq NUMERIC, capobsC TEXT, capplaca TEXT, capkm INTEGER, dcccod INTEGER, dccdepto INTEGER, PRIMARY KEY (destcod, capcod));
 -- part 024: lflan
@@ -133,7 +133,7 @@ CREATE TABLE IF NOT EXISTS agenda (agdcod INTEGER PRIMARY KEY, agdRPL INTEGER, a
 -- part 035: dmd
 CREATE TABLE IF NOT EXISTS dmd (dmdcod INTEGER PRIMARY KEY, dmdnome TEXT, dmdRPL INTEGER, dmdusr INTEGER, dmdtdoc1 TEXT, dmdtdoc2 TEXT, dmdtdoc3 TEXT, dmddt1 DATETIME, dmddt2 DATETIME, dmdpar01 INTEGER, dmdpar02 NUMERIC, dmdpar03 INTEGER, dmdpar05 INTEGER, dmdpar06 TEXT, dmddtalt DATETIME);
 -- part 028: gpLanLB
-CREATE TABLE IF NOT EXISTS gpLanLB (destcod INTEGER, gpLnrCx INTEGER, gpBico INTEGER, gpLBencLtant NUMERIC, gpLBencLT NUMERIC, gpLBttcbLT NUMERIC, gpLBttcbVR NUMERIC, gpLBafe NUMERIC, PRIMARY KEY (destcod, gpLnrCx, gpBico));
+CREATE TABLE IF NOT EXISTS gpLanLB (destcod INTEGER, gpLnrCx INTEGER, gpBico INTEGER, gpLBencLtant NUMERIC, gpLBencLT NUMERIC, gpLBttcbLT NUMERIC, gpLBttcbVR NUMERIC, gpLBafe NUMERIC, gpLBmprocod TEXT, gpLBpar1 NUMERIC, PRIMARY KEY (destcod, gpLnrCx, gpBico));
 -- part 045: mum
 CREATE TABLE IF NOT EXISTS mum (mumcod TEXT, mumusr INTEGER, mumnome TEXT, mumvendas TEXT, mumdtalt DATETIME, mumxsel01 INTEGER, mumpar1 INTEGER, mumpar2 NUMERIC, mumpar3 NUMERIC, PRIMARY KEY (mumcod));
 -- part 045: lfinv
@@ -207,17 +207,17 @@ CREATE TABLE IF NOT EXISTS NordeNorD (mtsDoc INTEGER, mtsDoctipo TEXT, mtsDocVen
 -- part 035: auditoria
 CREATE TABLE IF NOT EXISTS auditoria (taDest INTEGER, taTab TEXT, taDataH DATETIME, taSEQ INTEGER, taModo INTEGER, taDoc INTEGER, taRPL TEXT, taObs TEXT, taDocX TEXT, PRIMARY KEY (taDest, taTab, taDataH, taSEQ));
 -- part 035: gpTan
-CREATE TABLE IF NOT EXISTS gpTan (gpTan INTEGER, mprocod TEXT, gpTdestcod INTEGER, gpTpar4 NUMERIC, PRIMARY KEY (gpTdestcod, gpTan));
+CREATE TABLE IF NOT EXISTS gpTan (gpTan INTEGER, mprocod TEXT, gpTdestcod INTEGER, gpTpar4 NUMERIC, gpTpar1 INTEGER, gpTQtDis NUMERIC, gpTrpl INTEGER, gpTsituacao TEXT, gpTmedidorAtivo INTEGER, gpTmedidor1 INTEGER, gpTmedidor2 INTEGER, gpTmedidor3 INTEGER, gpTmedidor4 INTEGER, gpTmedidor5 INTEGER, PRIMARY KEY (gpTdestcod, gpTan));
 -- part 035: gpLanBL
 CREATE TABLE IF NOT EXISTS gpLanBL (gpBico INTEGER, gpLnrCx INTEGER, gpLBmprocod TEXT, destcod INTEGER, gpLBttcbLT NUMERIC, gpLBafe NUMERIC, gpLBencLT NUMERIC, PRIMARY KEY (destcod, gpLnrCx, gpBico));
 -- part 035: gpCOM
-CREATE TABLE IF NOT EXISTS gpCOM (gpCOMdestcod INTEGER, gpCOMped INTEGER, PRIMARY KEY (gpCOMdestcod, gpCOMped));
+CREATE TABLE IF NOT EXISTS gpCOM (gpCOMdestcod INTEGER, gpCOMped INTEGER, gpCOMlitros NUMERIC, PRIMARY KEY (gpCOMdestcod, gpCOMped));
 -- part 045: dtra
 CREATE TABLE IF NOT EXISTS dtra (dtracod INTEGER, dtrausr INTEGER, dtraRPL INTEGER, dtranome TEXT, dtrafan TEXT, dtraend TEXT, dtraEndNr TEXT, dtraEndCompl TEXT, dtrabai TEXT, dtracid TEXT, dtrapais TEXT, dtraddd TEXT, dtratel INTEGER, dtrafax INTEGER, dtraemail TEXT, dtrasite TEXT, dtratipofj TEXT, dtracgccpf TEXT, dtrainscest TEXT, dtraobs TEXT, dtraANTT TEXT, dtraICMSisento INTEGER, dtradtalt DATETIME, dtracep INTEGER, dtramd INTEGER, dmdcod INTEGER, PRIMARY KEY (dtracod));
 -- part 045: coc
 CREATE TABLE IF NOT EXISTS coc (coccod INTEGER, dtracod INTEGER, dcccod INTEGER, dccdepto INTEGER);
 -- part 045: cbx
-CREATE TABLE IF NOT EXISTS cbx (cbxdoc INTEGER, cbxser TEXT, cbxfor INTEGER, dtracod INTEGER, dcccod INTEGER, dccdepto INTEGER);
+CREATE TABLE IF NOT EXISTS cbx (cbxdoc INTEGER, cbxser TEXT, cbxfor INTEGER, dtracod INTEGER, dcccod INTEGER, dccdepto INTEGER, cbxdata DATETIME, cbxDestcod INTEGER);
 -- part 045: CTe
 CREATE TABLE IF NOT EXISTS CTe (dempcod INTEGER, CTECod INTEGER, CTEserie TEXT, focod INTEGER);
 -- part 045: LF-Demostrativo IPI
@@ -269,8 +269,18 @@ CREATE TABLE IF NOT EXISTS fnotaP (destcod INTEGER, fncod INTEGER, fnserie TEXT,
 -- part 028: gpTanMov
 CREATE TABLE IF NOT EXISTS gpTanMov (gpTdestcod INTEGER, gpTan INTEGER, gpTMdata DATETIME, gpTMfrentista INTEGER, gpTMperda NUMERIC, gpTMperda2 NUMERIC, gpTMsaldo NUMERIC, gpTMsaldo2 NUMERIC, gpTMent NUMERIC, gpTMsai NUMERIC, gpTMdoc INTEGER, gpTMfor INTEGER, gpTMusr INTEGER, gpTMdtalt DATETIME, PRIMARY KEY (gpTdestcod, gpTan, gpTMdata));
 -- part 028: gcLan
-CREATE TABLE IF NOT EXISTS gcLan (dempcod INTEGER, gcLnrlan INTEGER, gcLvrlan NUMERIC, gcLloteContab INTEGER, gcLpar52 INTEGER, PRIMARY KEY (dempcod, gcLnrlan));
+CREATE TABLE IF NOT EXISTS gcLan (dempcod INTEGER, gcLnrlan INTEGER, gcLvrlan NUMERIC, gcLloteContab INTEGER, gcLpar52 INTEGER, gcLdtlan DATETIME, gcLcc INTEGER, gcGrupo INTEGER, gcPconta TEXT, gcLsitF09 INTEGER, gcLsitG09 INTEGER, gcLdoc INTEGER, gcLdc TEXT, gcL05 INTEGER, gcHcod INTEGER, gcLhis TEXT, gcLdtalt DATETIME, gcLusr INTEGER, gcLRPL INTEGER, gcLfilial INTEGER, PRIMARY KEY (dempcod, gcLnrlan));
 -- part 028: gpLMC
 CREATE TABLE IF NOT EXISTS gpLMC (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMqtab NUMERIC, gpMestV NUMERIC, gpMvLT NUMERIC, gpMconf09 INTEGER, gpMvdiaVr NUMERIC, gpMestF NUMERIC, gpMpdv INTEGER, gpMobs TEXT, gpMvmesVr NUMERIC, PRIMARY KEY (gpMdestcod, gpMdata, mprocod));
 -- part 028: gpLMC3
 CREATE TABLE IF NOT EXISTS gpLMC3 (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMNtan INTEGER, gpMNnf INTEGER, gpMNqtde NUMERIC, gpMNdtemi DATETIME, gpMNserie TEXT, gpMNesp TEXT);
+-- part 035: gcPlano
+CREATE TABLE IF NOT EXISTS gcPlano (gcPMcod INTEGER, gcPconta TEXT, gcPcontaR TEXT, gcPnome TEXT, gcPnat TEXT, gcParCatrans INTEGER, gcParDforcod INTEGER, gcParDiaVencto INTEGER, gcParServico INTEGER, gcParCC INTEGER, gcParDepto INTEGER, gcParHis TEXT, PRIMARY KEY (gcPMcod, gcPconta));
+-- part 027: cbxP
+CREATE TABLE IF NOT EXISTS cbxP (cbxdoc INTEGER, cbxser TEXT, cbxfor INTEGER, mprocod TEXT, cbxPseqItem INTEGER, cbxPct TEXT, cbxgptan INTEGER, cbxgpqtde NUMERIC, cbxgptan2 INTEGER, cbxgpqtde2 NUMERIC, cbxgptan3 INTEGER, cbxgpqtde3 NUMERIC, cbxgptan4 INTEGER, cbxgpqtde4 NUMERIC, PRIMARY KEY (cbxdoc, cbxser, cbxfor, mprocod, cbxPseqItem));
+-- part 028: mestPP
+CREATE TABLE IF NOT EXISTS mestPP (destcod INTEGER, mdepcod INTEGER, mprocod TEXT, mPPdtval DATETIME, mPPlote TEXT, mPPdoc INTEGER, mPPqtdis NUMERIC, mPPfor INTEGER, mPPser TEXT, mPPsis TEXT, mPPobs TEXT, mPPpar1 NUMERIC, mPPpar2 INTEGER, mPPpar3 NUMERIC, PRIMARY KEY (destcod, mdepcod, mprocod, mPPdtval, mPPlote, mPPdoc));
+-- part 028: fnotaPP
+CREATE TABLE IF NOT EXISTS fnotaPP (destcod INTEGER, fncod INTEGER, fnserie TEXT, fnPseqItem INTEGER, mprocod TEXT, fPPdtval DATETIME, fPPlote TEXT, fPPdoc INTEGER, fPPser TEXT, fPPqtdis NUMERIC, fPPfor INTEGER, fPPsis TEXT, fPPpar3 NUMERIC, fPPobs TEXT, PRIMARY KEY (destcod, fncod, fnserie, fnPseqItem, mprocod, fPPdtval, fPPlote, fPPdoc));
+-- part 028: popRas
+CREATE TABLE IF NOT EXISTS popRas (popCod INTEGER, mprocod TEXT, pRasDtval DATETIME, pRasLote TEXT, pRasDoc INTEGER, pRasQtdis NUMERIC, pRasSer TEXT, pRasFor INTEGER, pRasSis TEXT, pRasObs TEXT, PRIMARY KEY (popCod, mprocod, pRasDtval, pRasLote, pRasDoc));

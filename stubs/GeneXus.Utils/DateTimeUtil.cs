@@ -12,6 +12,13 @@ namespace GeneXus.Utils
 			return new DateTime(now.Year, now.Month, now.Day, now.Hour, now.Minute, now.Second);
 		}
 
+		// The date and time of this machine (the runtime's client clock), to the second.
+		public static DateTime Now(GeneXus.Application.IGxContext context)
+		{
+			DateTime now = DateTime.Now;
+			return new DateTime(now.Year, now.Month, now.Day, now.Hour, now.Minute, now.Second);
+		}
+
 		public static DateTime ServerDate(GeneXus.Application.IGxContext context, string dataStore)
 		{
 			return DateTime.Today;

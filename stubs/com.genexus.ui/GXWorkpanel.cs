@@ -119,6 +119,8 @@ namespace com.genexus.ui
 		public virtual void setNoAccept(object control) { }
 
 		public object me() { return this; }
+		// The screen control of a panel variable: here the variable is its control.
+		public GUIObject getCtrlAt(GUIObject control) { return control; }
 		public virtual bool canCleanup() { return true; }
 		protected void stopThreads() { }
 
