@@ -3,6 +3,7 @@ using System.Drawing.Printing;
 using System.Threading;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Programs;

@@ -92,6 +92,13 @@ namespace GeneXus.Data.NTier.ADO
 			NamesFromSql = true;
 		}
 
+		// The newest kind: the (empty) nested update cursors, then the parameters (ParDef each).
+		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, UpdateCursor[] nested, object[] parameters)
+			: this(name, sql, errorMask, parameters)
+		{
+			Helper = helper;
+		}
+
 		// A definition whose parameters come from its helper's getParameters, with the columns it
 		// updates in place.
 		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, UpdateItem[] updates, bool hold)

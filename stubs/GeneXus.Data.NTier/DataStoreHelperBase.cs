@@ -37,6 +37,22 @@ namespace GeneXus.Data.NTier
 
 		// A helper that has no getResults at all: each buffer takes the next column as its own
 		// type; a bool[] buffer after a column is that column's null flag.
+		// The newest helpers may read blocks of rows; here every row is read on its own.
+		public virtual bool getWithMaxBufferSize()
+		{
+			return false;
+		}
+
+		public virtual void getMultiResults(int cursor, IFieldGetter rslt, object[] buf)
+		{
+			getResults(cursor, rslt, buf);
+		}
+
+		public virtual void getResults(int cursor, IFieldGetter rslt, object[] buf, bool isMulti)
+		{
+			getResults(cursor, rslt, buf);
+		}
+
 		private static void ReadByBufferTypes(IFieldGetter rslt, object[] buf)
 		{
 			int col = 0;

@@ -26,6 +26,10 @@ namespace GeneXus.Data.NTier
 		public bool wasNull(int i) { return Value(i) == null; }
 		// Whether the column read last was null.
 		public bool wasNull() { return last > 0 && Value(last) == null; }
+		// Rows are read one at a time from one reader: no block of rows to take apart.
+		public bool isMultiType() { return true; }
+		public long getCurrentRow() { return 0; }
+		public object getMultiHandle() { return reader; }
 
 		private decimal Number(int i)
 		{

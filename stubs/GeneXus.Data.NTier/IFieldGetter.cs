@@ -19,5 +19,8 @@ namespace GeneXus.Data.NTier
 		string getBLOBFile(int i);
 		bool wasNull(int i);
 		bool wasNull();
+		bool isMultiType();
+		long getCurrentRow();
+		object getMultiHandle();
 	}
 }

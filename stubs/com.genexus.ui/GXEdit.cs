@@ -31,6 +31,12 @@ namespace com.genexus.ui
 		{
 		}
 
+		// The same without the bounds (the field object that wraps it places it).
+		public GXEdit(int length, string picture, IFont font, GXPanel panel, bool password, int border, int type, bool multiline, bool enabled)
+			: this(length, picture, font, panel, password)
+		{
+		}
+
 		public override Control GetControl() { return Control; }
 
 		// A password field shows each typed character as '*'.

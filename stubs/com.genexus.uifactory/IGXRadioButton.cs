@@ -31,6 +31,12 @@ namespace com.genexus.uifactory
 			addButton((object)value, text);
 		}
 
+		// The same with the option's image index (none drawn here).
+		public void addButton(object v, string text, int image)
+		{
+			addButton(v, text);
+		}
+
 		public void addButton(object v, string text)
 		{
 			if (v is java.lang.Short) v = ((java.lang.Short)v).shortValue();

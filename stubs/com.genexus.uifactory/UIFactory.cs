@@ -90,6 +90,11 @@ namespace com.genexus.uifactory
 			return b;
 		}
 
+		public static IGXButton getGXButton(GXPanel panel, string caption, int x, int y, int width, int height, IFont font, int border)
+		{
+			return getGXButton(panel, caption, x, y, width, height, font);
+		}
+
 		// A panel's window is gone once it is closed and disposed.
 		public static KeyCodes getKeyCodes()
 		{
