@@ -173,3 +173,5 @@ namespace GeneXus.Windows.Http.Client { internal class NamespaceMarker { } }
 namespace GeneXus.Procedures { internal class NamespaceMarker { } }
 namespace GeneXus.Classes { internal class NamespaceMarker { } }
 namespace GeneXus.Builder { internal class NamespaceMarker { } }
+namespace Registry.Utils.Interop { internal class NamespaceMarker { } }
+namespace RDAWrappers { internal class NamespaceMarker { } }

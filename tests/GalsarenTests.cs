@@ -436,6 +436,80 @@ namespace Tests
 			}
 		}
 
+		// The statement window (wccext, the menu's "Lançamentos"/"Extratos") lists the accounts;
+		// "Reconciliar" opens the reconciliation (wccrecon) of the chosen account with its entries
+		// not yet reconciled; an entry marked "1" with a date is saved through pccrecon: the entry
+		// gets status 1 and the date, and a copy of it on the other side (series "R1", status 9)
+		// is posted on that date and to that day's balance.
+		[Fact]
+		public void ReconciledEntryGetsItsStatusAndACopyOnTheOtherSide()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Sql("UPDATE cccon SET ccAtiva = 'A'");
+				Entry("DP", 10, "D", 150m, "DEPOSITO LOJA", new DateTime(2024, 3, 2));
+				Login(context, 9001);
+				int rows = 0;
+				s.Run(() => new wccext(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(), p =>
+				{
+					Assert.Equal(1, Screen.Get<GXSubfile>(p, "subGridelement1").getSize());
+					// The reconciliation opens 30 days before the statement's start date.
+					Screen.Get<GUIObjectDatetime>(p, "edtavDtlani").setValue(new DateTime(2024, 3, 31));
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavDtlani"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_reconciliar"));
+					p.cleanup();
+				}, p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGridelement1");
+					rows = grid.getSize();
+					subwccrecon18 row = (subwccrecon18)grid.elements().nextElement();
+					row.setVxrecon("1");
+					row.setVxdtrecon(new DateTime(2024, 3, 4));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(1, rows);
+				Assert.Equal("1|2024-03-04|9001", Row("SELECT cclrecon2, date(ccldtrecon), cclusr FROM cclan WHERE ccldoc = 10 AND cclser = ''"));
+				Assert.Equal("C|150|9|2024-03-04|DEPOSITO LOJA", Row("SELECT ccldc, cclvrlan, cclrecon2, date(ccldtlan), cclhis FROM cclan WHERE ccldoc = 10 AND cclser = 'R1'"));
+				Assert.Equal("-150", Row("SELECT ccssaldo FROM ccsal WHERE date(ccsdata) = '2024-03-04'"));
+			}
+		}
+
+		// "Ver Caixa" of the reconciliation prints the cash book (rcalan) of the entry's cash box
+		// on its date, of the entry's transaction only (so no opening balance): transactions below
+		// 200 enter, the others leave.
+		[Fact]
+		public void EntryOfACashBoxShowsThatBoxsTransactionsOfTheDay()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Entry("DP", 10, "D", 150m, "DEPOSITO LOJA", new DateTime(2024, 3, 2));
+				Sql("UPDATE cclan SET ccLcaixa = 3, ccLcatrans = 110");
+				Sql("INSERT INTO cacx (cacaixa, canome) VALUES (3, 'CAIXA LOJA')");
+				Sql("INSERT INTO casal (cacaixa, casdata, caslan05, cassaldo) VALUES (3, '2024-03-01 00:00:00', 0, 500)");
+				Sql("INSERT INTO calan (destcod, catrans, caldoc, calser, caltabRP, calclifor, cacaixa, caldtlan, caldoctipo, calvrlan, callan05, calhis1) VALUES (1, 110, 77, '', 0, 0, 3, '2024-03-02 00:00:00', 'DP', 150, 0, 'DEPOSITO DO DIA'), (1, 210, 78, '', 0, 0, 3, '2024-03-02 00:00:00', 'CH', 40, 0, 'SAQUE'), (1, 110, 79, '', 0, 0, 3, '2024-03-03 00:00:00', 'DP', 60, 0, 'OUTRO DIA')");
+				Login(context, 9001);
+				short bco = 237, destcod = 1;
+				int con = 12345;
+				string bconome = "BRADESCO", ccnome = "CONTA MOVIMENTO", tipodoc = "";
+				DateTime dti = new DateTime(2024, 3, 31), dtf = DateTime.MinValue;
+				s.Run(() => new wccrecon(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref bco, ref bconome, ref con, ref ccnome, ref dti, ref dtf, ref tipodoc, ref destcod), p =>
+				{
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttButtonelement1"));
+					p.cleanup();
+				});
+				string[] lines = File.ReadAllLines(Path.Combine(s.Root, "reports", "rcalan.txt"));
+				Assert.Contains(lines, l => l.EndsWith("\"Movimento do Caixa 3 CAIXA LOJA\""));
+				Assert.Contains(lines, l => l.EndsWith("\"DEPOSITO DO DIA\""));
+				Assert.DoesNotContain(lines, l => l.Contains("SAQUE") || l.Contains("OUTRO DIA"));
+				Assert.Contains(lines, l => l.EndsWith("\"Entradas: 150.00  Saídas: 0.00  Saldo Atual: 150.00\""));
+			}
+		}
+
 		// The user the login leaves for the program's windows (pglobal).
 		private static void Login(GxContext context, short usr)
 		{

@@ -365,40 +365,38 @@ namespace GeneXus.Programs
 			{
 
 				case 0 :
-					// If the cell is not the expected GUIObject type, the as cast yields null and
-					// getValue throws NullReferenceException.
-					return GXutil.strcmp((cell as GUIObjectString).getValue(), getVxrecon()) == 0;
+					return GXutil.strcmp(((GUIObjectString) cell).getValue(), getVxrecon()) == 0;
 				case 1 :
 					return ((GUIObjectDatetime) cell).getValue().Equals( (GxConvert.AnyDateToJDate(getVxdtrecon())) );
 				case 2 :
-					return GXutil.strcmp((cell as GUIObjectString).getValue(), getccltipoDoc()) == 0;
+					return GXutil.strcmp(((GUIObjectString) cell).getValue(), getccltipoDoc()) == 0;
 				case 3 :
-					return (cell as GUIObjectInt).getValue() == getccldoc();
+					return ((GUIObjectInt) cell).getValue() == getccldoc();
 				case 4 :
-					return GXutil.strcmp((cell as GUIObjectString).getValue(), getcclser()) == 0;
+					return GXutil.strcmp(((GUIObjectString) cell).getValue(), getcclser()) == 0;
 				case 5 :
-					return (cell as GUIObjectShort).getValue() == getcclrecon2();
+					return ((GUIObjectShort) cell).getValue() == getcclrecon2();
 				case 6 :
-					return GXutil.strcmp((cell as GUIObjectString).getValue(), getcclhis()) == 0;
+					return GXutil.strcmp(((GUIObjectString) cell).getValue(), getcclhis()) == 0;
 				case 7 :
 					// This is an exact decimal equality, so 1.0 and 1.00 count as the same amount.
 					return ((GUIObjectDecimal2) cell).getValue() == getcclvrlan();
 				case 8 :
 					return ((GUIObjectDatetime) cell).getValue().Equals( (GxConvert.AnyDateToJDate(getccldtlan())) );
 				case 9 :
-					return (cell as GUIObjectShort).getValue() == getccLcaixa();
+					return ((GUIObjectShort) cell).getValue() == getccLcaixa();
 				case 10 :
-					return (cell as GUIObjectShort).getValue() == getccLcatrans();
+					return ((GUIObjectShort) cell).getValue() == getccLcatrans();
 				case 11 :
-					return (cell as GUIObjectShort).getValue() == getcclcontab09();
+					return ((GUIObjectShort) cell).getValue() == getcclcontab09();
 				case 12 :
 					return ((GUIObjectDatetime) cell).getValue().Equals( (GxConvert.AnyDateToJDate(getccldtalt())) );
 				case 13 :
-					return (cell as GUIObjectShort).getValue() == getcclusr();
+					return ((GUIObjectShort) cell).getValue() == getcclusr();
 				case 14 :
 					return ((GUIObjectDatetime) cell).getValue().Equals( (GxConvert.AnyDateToJDate(getccldtrecon())) );
 				case 15 :
-					return (cell as GUIObjectShort).getValue() == getVsel01();
+					return ((GUIObjectShort) cell).getValue() == getVsel01();
 			}
 			return false;
 		}
