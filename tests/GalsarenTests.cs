@@ -510,6 +510,47 @@ namespace Tests
 			}
 		}
 
+		// The report of banks and accounts (wccrel, the menu's "Rel.Bancos/Contas"): F2 in the bank
+		// field opens the banks' pick list (gx00l0w), narrowed by the name typed; the chosen bank's
+		// code comes back with its name, and Enter prints its accounts (rccrel), one marked
+		// inactive.
+		[Fact]
+		public void BankPickedFromTheListIsReportedWithItsAccounts()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Sql("INSERT INTO dbco (dbcocod, dbconome) VALUES (341, 'ITAU')");
+				Sql("INSERT INTO cccon (dbcocod, cccon, ccnome, ccdv, ccAtiva, ccsaldo) VALUES (341, 777, 'CONTA ANTIGA', '3', 'I', 25), (341, 778, 'CONTA NOVA', '4', 'A', 1000)");
+				int listed = 0;
+				s.Run(() => new wccrel(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(), p =>
+				{
+					GUIObject bank = Screen.Get<GUIObject>(p, "edtavDbcocod");
+					p.DispatchGotFocus(bank);
+					p.keyEventDispatch(bank, UIFactory.getKeyCodes().getF2());
+					Assert.Equal("341", Screen.Get<GUIObject>(p, "edtavDbcocod").getValueObject().ToString());
+					Assert.Equal("ITAU", Screen.Get<GUIObjectString>(p, "edtavDbconome").getValue().Trim());
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				}, p =>
+				{
+					Screen.Get<GUIObjectString>(p, "edtavCdbconome").setValue("IT");
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavCdbconome"));
+					p.GXRefresh();
+					listed = Screen.Get<GXSubfile>(p, "subGrid1").getSize();
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+				});
+				Assert.Equal(1, listed);
+				string[] lines = File.ReadAllLines(Path.Combine(s.Root, "reports", "rccrel.txt"));
+				Assert.Contains(lines, l => l.EndsWith("\"341 - ITAU\""));
+				Assert.Contains(lines, l => l.EndsWith("\"CONTA ANTIGA\""));
+				Assert.Contains(lines, l => l.EndsWith("\"Inativa\""));
+				Assert.Contains(lines, l => l.EndsWith("\"1,000.00\""));
+				Assert.DoesNotContain(lines, l => l.Contains("BRADESCO"));
+			}
+		}
+
 		// The user the login leaves for the program's windows (pglobal).
 		private static void Login(GxContext context, short usr)
 		{
