@@ -551,6 +551,36 @@ namespace Tests
 			}
 		}
 
+		// The bank balances (wccsal, the menu's "Rel.Saldos Bancários"): each active account's
+		// balance on the date typed is its own plus its day balances up to that date (rccsal), with
+		// the bank's and the grand total; an inactive account is left out.
+		[Fact]
+		public void BalancesOnADateAddTheDayBalancesUpToIt()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Sql("UPDATE cccon SET ccsaldo = 1000, ccdv = '7', ccAtiva = 'A'");
+				Sql("INSERT INTO cccon (dbcocod, cccon, ccnome, ccdv, ccAtiva, ccsaldo) VALUES (237, 12346, 'CONTA APLICACAO', '1', 'A', 50), (237, 12347, 'CONTA ENCERRADA', '2', 'I', 900)");
+				Sql("INSERT INTO ccsal (dbcocod, cccon, ccsdata, ccssaldo) VALUES (237, 12345, '2024-03-01 00:00:00', 200), (237, 12345, '2024-03-10 00:00:00', -30), (237, 12345, '2024-03-11 00:00:00', 999), (237, 12346, '2024-03-05 00:00:00', 25)");
+				s.Run(() => new wccsal(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(), p =>
+				{
+					Screen.Get<GUIObjectDatetime>(p, "edtavData").setValue(new DateTime(2024, 3, 10));
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavData"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string[] lines = File.ReadAllLines(Path.Combine(s.Root, "reports", "rccsal.txt"));
+				Assert.Contains(lines, l => l.EndsWith("\"Saldos Bancários em 10/03/24\""));
+				Assert.Contains("text 679,55,786,70 [Arial 8] \"1,170.00\"", lines);
+				Assert.Contains("text 679,71,786,86 [Arial 8] \"75.00\"", lines);
+				Assert.Contains(lines, l => l.EndsWith("[Arial 8 bold] \"1,245.00\""));
+				Assert.Contains(lines, l => l.EndsWith("[Arial 9 bold] \"1,245.00\""));
+				Assert.DoesNotContain(lines, l => l.Contains("ENCERRADA"));
+			}
+		}
+
 		// The user the login leaves for the program's windows (pglobal).
 		private static void Login(GxContext context, short usr)
 		{
