@@ -175,3 +175,5 @@ namespace GeneXus.Classes { internal class NamespaceMarker { } }
 namespace GeneXus.Builder { internal class NamespaceMarker { } }
 namespace GeneXus.Distributed { internal class NamespaceMarker { } }
 namespace BrazilianNFe { internal class NamespaceMarker { } }
+namespace Registry.Utils.Interop { internal class NamespaceMarker { } }
+namespace RDAWrappers { internal class NamespaceMarker { } }
