@@ -1,7 +1,7 @@
 -- The tables the programs' jobs use, in their plainest form: columns named as the code names
 -- them. A new database file (setting GX_DB) is made from this file. Each part adds its tables.
 -- part 037: drep
-CREATE TABLE IF NOT EXISTS drep (drepcod INTEGER PRIMARY KEY, drepnome TEXT, drepest INTEGER, drepAtivo INTEGER, drepFoto TEXT, drepEmpB INTEGER, drepcoma NUMERIC, dmdcod INTEGER);
+CREATE TABLE IF NOT EXISTS drep (drepcod INTEGER PRIMARY KEY, drepnome TEXT, drepest INTEGER, drepAtivo INTEGER, drepFoto TEXT, drepEmpB INTEGER, drepcoma NUMERIC, dmdcod INTEGER, drepNrCx INTEGER, drepdtcx DATETIME);
 -- part 037: dcli
 CREATE TABLE IF NOT EXISTS dcli (dclicod INTEGER PRIMARY KEY, dclipar40 INTEGER, dclicgccpf TEXT, dcliend TEXT, dclibai TEXT, dcepcod INTEGER, dclinome TEXT, dcliNFeEmail TEXT, dclipar41 INTEGER, dclirefD2 INTEGER, dclidtProc DATETIME, dcliID TEXT, dcliETav INTEGER, dcliETdp INTEGER, dcliRPL INTEGER, dclimd INTEGER, dcliSitCPDF TEXT, dclidtnas DATETIME, dclitel INTEGER, dcliddd TEXT, dclidesctoNF NUMERIC, dclibco2 INTEGER, dclisd NUMERIC DEFAULT 0, dclicomp NUMERIC DEFAULT 0, dcliqtdebol INTEGER DEFAULT 0, dclisaldodv NUMERIC, dclitipocre INTEGER, dcliinscest TEXT, dmdcod INTEGER, dcliAEturma TEXT, eCPeriodo INTEGER, eCcod INTEGER, drotacod INTEGER, dclicasaP TEXT, dclifax INTEGER, dcliecivil TEXT, dclimae TEXT, dcliemail TEXT, dcliVrprod NUMERIC, destcod INTEGER, dcliGrec INTEGER, dclirenda NUMERIC, dcliaval TEXT, dcliendcobNR TEXT, dcliendcob TEXT, dclibaicob TEXT, dclicepcob INTEGER, dclicidcob TEXT, dcliufcob TEXT, dcliendNR TEXT, dcliendCobCompl TEXT, dcliendCompl TEXT, dcliIndex INTEGER, dclirep INTEGER, dcliXvr1 NUMERIC, dclicon TEXT);
 -- part 037: dcliFrota

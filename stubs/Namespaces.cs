@@ -173,3 +173,11 @@ namespace GeneXus.Windows.Http.Client { internal class NamespaceMarker { } }
 namespace GeneXus.Procedures { internal class NamespaceMarker { } }
 namespace GeneXus.Classes { internal class NamespaceMarker { } }
 namespace GeneXus.Builder { internal class NamespaceMarker { } }
+namespace com.genexus.controls { internal class NamespaceMarker { } }
+namespace GeneXus.ApplicationServices { internal class NamespaceMarker { } }
+namespace GeneXus.Link { internal class NamespaceMarker { } }
+namespace GeneXus.Files { internal class NamespaceMarker { } }
+namespace com.genexus.ws { internal class NamespaceMarker { } }
+namespace GxEncryptionCryptoKeyFactoryInternalUse { internal class NamespaceMarker { } }
+namespace com.genexus.controls.sapwrapper { internal class NamespaceMarker { } }
+namespace GeneXus.ApplicationServices.Themes { internal class NamespaceMarker { } }

@@ -4,6 +4,7 @@ using System;
 using com.genexus;
 using GeneXus.Application;
 using GeneXus.Programs;
+using com.genexus.ui;
 using Xunit;
 
 namespace Tests
@@ -137,6 +138,53 @@ namespace Tests
 				Assert.Equal(2, s.Messages.Count);
 				Assert.Equal("HD EXTERNO", s.Messages[1].Trim());
 			}
+		}
+			// Troco CH/DN (gp_troco): the window lists the station's attendants with their register,
+		// refuses a closed register on leaving the field, and posts the change on Enter.
+		[Fact]
+		public void TheChangeWindowWarnsOfAClosedRegisterAndPostsOnAnOpenOne()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome) VALUES (1, 'POSTO')");
+				Sql(context, "INSERT INTO drep (drepcod, drepnome, drepest, drepNrCx, drepdtcx) VALUES (4, 'JOAO', 1, 13, @p0)", DateTime.Today);
+				Sql(context, "INSERT INTO dser (dserEst, dserpar, dserserial) VALUES (1, 'GPNRCX', 13)");
+				Sql(context, "INSERT INTO gobj (gobjCod, gobjmodo, gobjobs2, gobjHis2, gobjVr1, gobjVr2) VALUES ('P-GPTROCO', 1, '', '', 0, 0)");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLfech) VALUES (1, 12, 'S')");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLfech) VALUES (1, 13, 'N')");
+				Sql(context, "INSERT INTO gpCaixa (destcod, gpLnrCx, gpLfech) VALUES (1, 13, 'N')");
+				s.Run(() => new wgptroco(context, -1, new ModelContext(typeof(wgptroco))).execute(), p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGridelement1");
+					subwgptroco12 row = (subwgptroco12)Assert.Single(Rows(grid));
+					Assert.Equal("JOAO", row.getdrepnome().Trim());
+					Assert.Equal(13, row.getdrepNrCx());
+					GUIObjectInt caixa = Screen.Get<GUIObjectInt>(p, "edtavNrcaixa");
+					Assert.Equal(13L, caixa.getValue());
+					caixa.setValue(12);
+					p.DispatchLostFocus(caixa);
+					Assert.Equal(new[] { "Este Caixa está Fechado ou Não Existe!!!" }, s.Messages);
+					caixa.setValue(13);
+					p.DispatchLostFocus(caixa);
+					Screen.Get<GUIObjectString>(p, "radavCd").setValue("+");
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "radavCd"));
+					Screen.Get<GeneXus.Windows.GUIObjectDecimal2>(p, "edtavValor").setValue(20m);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavValor"));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					p.cleanup();
+				});
+				Assert.Equal("Lançamento Realizado!!!", s.Messages[1]);
+				Assert.Equal(20m, Number(context, "SELECT gpLCVr FROM gpLanLC WHERE destcod = 1 AND gpLnrCx = 13 AND gpLCdoctipo = 'DN'"));
+			}
+		}
+
+		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
+		{
+			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
+			for (java.util.Enumeration e = grid.elements(); e.hasMoreElements(); )
+				rows.Add(e.nextElement());
+			return rows;
 		}
 	}
 }
