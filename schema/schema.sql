@@ -19,7 +19,7 @@ CREATE TABLE IF NOT EXISTS dcep (dcepcod INTEGER PRIMARY KEY, dcepIBGE INTEGER, 
 -- part 025: dIBGE
 CREATE TABLE IF NOT EXISTS dIBGE (dcepIBGE INTEGER PRIMARY KEY, dcepcid TEXT, dufcod TEXT, dceppais TEXT);
 -- part 022: dest
-CREATE TABLE IF NOT EXISTS dest (destcod INTEGER PRIMARY KEY, destnome TEXT, destfan TEXT, destAPcom TEXT, destRPL INTEGER, destPar40 INTEGER, destAtivo01 INTEGER, destpar51 INTEGER, destImpPorta TEXT, destPar30 TEXT, destcodA INTEGER, destcodB INTEGER, destSIC TEXT, destend TEXT, destbase INTEGER, destCEstoq INTEGER, destID TEXT, destIMP04 INTEGER, destImpConf TEXT, destImpFis INTEGER, destImpECF INTEGER, destImpPR01 INTEGER, destGav01 INTEGER, destTcobLaser INTEGER, destTEF INTEGER, destMedidorTipo INTEGER, destPar27 TEXT, destpar53 INTEGER, destPmora NUMERIC, destPdescto NUMERIC, destAEcent INTEGER, destBibDres INTEGER, destVP101 INTEGER, destVrcarta NUMERIC, destAtraso INTEGER, destJrsjr INTEGER, destMulta NUMERIC, destGrupoEmp INTEGER);
+CREATE TABLE IF NOT EXISTS dest (destcod INTEGER PRIMARY KEY, destnome TEXT, destfan TEXT, destAPcom TEXT, destRPL INTEGER, destPar40 INTEGER, destAtivo01 INTEGER, destpar51 INTEGER, destImpPorta TEXT, destPar30 TEXT, destcodA INTEGER, destcodB INTEGER, destSIC TEXT, destend TEXT, destbase INTEGER, destCEstoq INTEGER, destID TEXT, destIMP04 INTEGER, destImpConf TEXT, destImpFis INTEGER, destImpECF INTEGER, destImpPR01 INTEGER, destGav01 INTEGER, destTcobLaser INTEGER, destTEF INTEGER, destMedidorTipo INTEGER, destPar27 TEXT, destpar53 INTEGER, destPmora NUMERIC, destPdescto NUMERIC, destAEcent INTEGER, destBibDres INTEGER, destVP101 INTEGER, destVrcarta NUMERIC, destAtraso INTEGER, destJrsjr INTEGER, destMulta NUMERIC, destGrupoEmp INTEGER, destImpCar TEXT, destAPpar TEXT);
 -- part 022: dser
 CREATE TABLE IF NOT EXISTS dser (dserEst INTEGER, dserpar TEXT, dsernome TEXT, dserserial INTEGER, dserdtalt DATETIME, dserusr INTEGER, dserpar1 INTEGER, dserpar2 INTEGER, dserpar3 INTEGER, dserpar4 TEXT, dserHis TEXT, PRIMARY KEY (dserEst, dserpar));
 -- part 022: gpLan
@@ -177,7 +177,7 @@ CREATE TABLE IF NOT EXISTS lfinvData (dempcod INTEGER, lfIdata DATETIME, lfIDobs
 -- part 035: mct
 CREATE TABLE IF NOT EXISTS mct (mctcod TEXT, mctticm TEXT, mctcodNF TEXT, mctTabPIS TEXT, mctOrigem01 INTEGER, mctcodST TEXT, mctPerICMSecf NUMERIC, mctTabPISaliq NUMERIC, mctTabCOFINS TEXT, mctTabCOFINSaliq NUMERIC, mctpar50 INTEGER, PRIMARY KEY (mctcod));
 -- part 035: mest
-CREATE TABLE IF NOT EXISTS mest (destcod INTEGER, mdepcod INTEGER, mprocod TEXT, mestQtEmb NUMERIC, mestqtres NUMERIC, mestqtdis NUMERIC, PRIMARY KEY (destcod, mdepcod, mprocod));
+CREATE TABLE IF NOT EXISTS mest (destcod INTEGER, mdepcod INTEGER, mprocod TEXT, mestQtEmb NUMERIC, mestqtres NUMERIC, mestqtdis NUMERIC, mestpar2 NUMERIC, mestqtmin NUMERIC, mestqtmax NUMERIC, PRIMARY KEY (destcod, mdepcod, mprocod));
 -- part 035: gpLanB
 CREATE TABLE IF NOT EXISTS gpLanB (destcod INTEGER, gpLnrCx INTEGER, gpBico INTEGER, gpLBmprocod TEXT, gpLBttcbLT NUMERIC, gpLBafe NUMERIC, gpLBencLT NUMERIC, PRIMARY KEY (destcod, gpLnrCx, gpBico));
 -- part 035: gpLanM
@@ -274,3 +274,17 @@ CREATE TABLE IF NOT EXISTS gcLan (dempcod INTEGER, gcLnrlan INTEGER, gcLvrlan NU
 CREATE TABLE IF NOT EXISTS gpLMC (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMqtab NUMERIC, gpMestV NUMERIC, gpMvLT NUMERIC, gpMconf09 INTEGER, gpMvdiaVr NUMERIC, gpMestF NUMERIC, gpMpdv INTEGER, gpMobs TEXT, gpMvmesVr NUMERIC, PRIMARY KEY (gpMdestcod, gpMdata, mprocod));
 -- part 028: gpLMC3
 CREATE TABLE IF NOT EXISTS gpLMC3 (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMNtan INTEGER, gpMNnf INTEGER, gpMNqtde NUMERIC, gpMNdtemi DATETIME, gpMNserie TEXT, gpMNesp TEXT);
+-- part 027: gasPostoTanques
+CREATE TABLE IF NOT EXISTS gasPostoTanques (gpTdestcod INTEGER, gpTan INTEGER, gpTsituacao TEXT, gpTQtDis NUMERIC, gpTpar4 NUMERIC, gpTProCod TEXT, PRIMARY KEY (gpTdestcod, gpTan));
+-- part 027: micropro
+CREATE TABLE IF NOT EXISTS micropro (mprocod TEXT PRIMARY KEY, mpronome TEXT);
+-- part 027: gasPostoTanBico
+CREATE TABLE IF NOT EXISTS gasPostoTanBico (gpBico INTEGER, gpLnrCx INTEGER, gpLBttcbLT NUMERIC);
+-- part 027: gas_tqMovLeituraInsBicos
+CREATE TABLE IF NOT EXISTS gas_tqMovLeituraInsBicos (gpLnrEst INTEGER, gpLnrMov INTEGER, gpEntrada INTEGER);
+-- part 027: gasPostoLanBombas
+CREATE TABLE IF NOT EXISTS gasPostoLanBombas (gpTdestcod INTEGER, gpLnrCx INTEGER, gpTan INTEGER, gpLfech TEXT, gpLBafe NUMERIC, gpLBencLtant NUMERIC, gpLBencLT NUMERIC, gpBencLt NUMERIC);
+-- part 027: gasPostoCOM
+CREATE TABLE IF NOT EXISTS gasPostoCOM (gpCOMDestCod INTEGER, gpCOMPedido INTEGER, gpCOMlitros NUMERIC, gpCOMstatus TEXT);
+-- part 027: microkardex1
+CREATE TABLE IF NOT EXISTS microkardex1 (mprocod TEXT, mkarest INTEGER, mkarTan INTEGER, mkarES TEXT, mkartipolan TEXT, mkarqtde NUMERIC, mkardtlan DATETIME, mkarsis TEXT, mkardoc INTEGER, mkarser TEXT, mkarclifor INTEGER, mkarDep INTEGER);

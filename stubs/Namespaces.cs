@@ -181,3 +181,4 @@ namespace com.genexus.ws { internal class NamespaceMarker { } }
 namespace GxEncryptionCryptoKeyFactoryInternalUse { internal class NamespaceMarker { } }
 namespace com.genexus.controls.sapwrapper { internal class NamespaceMarker { } }
 namespace GeneXus.ApplicationServices.Themes { internal class NamespaceMarker { } }
+namespace com.genexus.management { internal class NamespaceMarker { } }

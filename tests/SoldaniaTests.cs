@@ -179,6 +179,34 @@ namespace Tests
 			}
 		}
 
+		// Inventário dos Tanques (gp_invt): Enter prints the active tanks of the station with their
+		// product, quantity and gauge reading (pgpinvt), to the report file.
+		[Fact]
+		public void TheTankInventoryPrintsTheActiveTanksOfTheStation()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				Sql(context, "INSERT INTO micropro (mprocod, mpronome) VALUES ('GC', 'GASOLINA COMUM')");
+				Sql(context, "INSERT INTO gasPostoTanques (gpTdestcod, gpTan, gpTsituacao, gpTQtDis, gpTpar4, gpTProCod) VALUES (1, 2, 'A', 1500, 1480, 'GC')");
+				Sql(context, "INSERT INTO gasPostoTanques (gpTdestcod, gpTan, gpTsituacao, gpTQtDis, gpTpar4, gpTProCod) VALUES (1, 3, 'I', 700, 690, 'GC')");
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new wgpinvt(context, -1, new ModelContext(typeof(wgpinvt))).execute(), p =>
+				{
+					Assert.Equal(5L, Screen.Get<GUIObjectShort>(p, "edtavQtcom").getValue());
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "pgpinvt.txt"));
+				Assert.Contains("\"GASOLINA COMUM\"", report);
+				Assert.Contains("\"1480.00\"", report);
+				Assert.DoesNotContain("\"690.00\"", report);
+			}
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();

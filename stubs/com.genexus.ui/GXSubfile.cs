@@ -82,6 +82,7 @@ namespace com.genexus.ui
 
 		public override Control GetControl() { return grid; }
 		public override int getSize() { return rows.Count; }
+		public void setVisible(int visible) { if (grid != null) grid.Visible = visible != 0; }
 		public override void addElement(GXSubfileElement element) { rows.Add(element); }
 		public override bool inValidElement() { return current >= 0 && current < rows.Count; }
 		public override GXSubfileElement getCurrentElement() { return inValidElement() ? rows[current] : null; }
