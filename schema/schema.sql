@@ -207,7 +207,7 @@ CREATE TABLE IF NOT EXISTS NordeNorD (mtsDoc INTEGER, mtsDoctipo TEXT, mtsDocVen
 -- part 035: auditoria
 CREATE TABLE IF NOT EXISTS auditoria (taDest INTEGER, taTab TEXT, taDataH DATETIME, taSEQ INTEGER, taModo INTEGER, taDoc INTEGER, taRPL TEXT, taObs TEXT, taDocX TEXT, PRIMARY KEY (taDest, taTab, taDataH, taSEQ));
 -- part 035: gpTan
-CREATE TABLE IF NOT EXISTS gpTan (gpTan INTEGER, mprocod TEXT, gpTdestcod INTEGER, gpTpar4 NUMERIC, PRIMARY KEY (gpTdestcod, gpTan));
+CREATE TABLE IF NOT EXISTS gpTan (gpTan INTEGER, mprocod TEXT, gpTdestcod INTEGER, gpTpar4 NUMERIC, gpTsituacao TEXT, gpTQtDis NUMERIC, gpTQtmax NUMERIC, gpTqtmin NUMERIC, PRIMARY KEY (gpTdestcod, gpTan));
 -- part 035: gpLanBL
 CREATE TABLE IF NOT EXISTS gpLanBL (gpBico INTEGER, gpLnrCx INTEGER, gpLBmprocod TEXT, destcod INTEGER, gpLBttcbLT NUMERIC, gpLBafe NUMERIC, gpLBencLT NUMERIC, PRIMARY KEY (destcod, gpLnrCx, gpBico));
 -- part 035: gpCOM

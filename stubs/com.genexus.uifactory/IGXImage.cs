@@ -27,6 +27,7 @@ namespace com.genexus.uifactory
 		}
 
 		public string getBitmap() { return bitmap; }
+		public void setGXVisible(int visible) { Control.Visible = visible != 0; }
 
 		// A click goes to the listening panel's mouseEventDispatch with the number of clicks.
 		public void addMouseListener(object listener)

@@ -23,5 +23,6 @@ namespace com.genexus.uifactory
 		public void setCaption(string text) { Control.Text = text; }
 		public string getCaption() { return Control.Text; }
 		public void setVisible(bool visible) { Control.Visible = visible; }
+		public void setGXVisible(int visible) { Control.Visible = visible != 0; }
 	}
 }
