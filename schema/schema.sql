@@ -1,7 +1,7 @@
 -- The tables the programs' jobs use, in their plainest form: columns named as the code names
 -- them. A new database file (setting GX_DB) is made from this file. Each part adds its tables.
 -- part 037: drep
-CREATE TABLE IF NOT EXISTS drep (drepcod INTEGER PRIMARY KEY, drepnome TEXT, drepest INTEGER, drepAtivo INTEGER, drepFoto TEXT, drepEmpB INTEGER, drepcoma NUMERIC, dmdcod INTEGER);
+CREATE TABLE IF NOT EXISTS drep (drepcod INTEGER PRIMARY KEY, drepnome TEXT, drepest INTEGER, drepAtivo INTEGER, drepFoto TEXT, drepEmpB INTEGER, drepcoma NUMERIC, dmdcod INTEGER, drepNrCx INTEGER, drepdtcx DATETIME);
 -- part 037: dcli
 CREATE TABLE IF NOT EXISTS dcli (dclicod INTEGER PRIMARY KEY, dclipar40 INTEGER, dclicgccpf TEXT, dcliend TEXT, dclibai TEXT, dcepcod INTEGER, dclinome TEXT, dcliNFeEmail TEXT, dclipar41 INTEGER, dclirefD2 INTEGER, dclidtProc DATETIME, dcliID TEXT, dcliETav INTEGER, dcliETdp INTEGER, dcliRPL INTEGER, dclimd INTEGER, dcliSitCPDF TEXT, dclidtnas DATETIME, dclitel INTEGER, dcliddd TEXT, dclidesctoNF NUMERIC, dclibco2 INTEGER, dclisd NUMERIC DEFAULT 0, dclicomp NUMERIC DEFAULT 0, dcliqtdebol INTEGER DEFAULT 0, dclisaldodv NUMERIC, dclitipocre INTEGER, dcliinscest TEXT, dmdcod INTEGER, dcliAEturma TEXT, eCPeriodo INTEGER, eCcod INTEGER, drotacod INTEGER, dclicasaP TEXT, dclifax INTEGER, dcliecivil TEXT, dclimae TEXT, dcliemail TEXT, dcliVrprod NUMERIC, destcod INTEGER, dcliGrec INTEGER, dclirenda NUMERIC, dcliaval TEXT, dcliendcobNR TEXT, dcliendcob TEXT, dclibaicob TEXT, dclicepcob INTEGER, dclicidcob TEXT, dcliufcob TEXT, dcliendNR TEXT, dcliendCobCompl TEXT, dcliendCompl TEXT, dcliIndex INTEGER, dclirep INTEGER, dcliXvr1 NUMERIC, dclicon TEXT, dclimsgfat TEXT, dclitipofjc TEXT, dclisuframa TEXT, dcliIndIEDest INTEGER);
 -- part 037: dcliFrota
@@ -20,6 +20,7 @@ CREATE TABLE IF NOT EXISTS dcep (dcepcod INTEGER PRIMARY KEY, dcepIBGE INTEGER, 
 CREATE TABLE IF NOT EXISTS dIBGE (dcepIBGE INTEGER PRIMARY KEY, dcepcid TEXT, dufcod TEXT, dceppais TEXT);
 -- part 022: dest
 CREATE TABLE IF NOT EXISTS dest (destcod INTEGER PRIMARY KEY, destnome TEXT, destfan TEXT, destAPcom TEXT, destRPL INTEGER, destPar40 INTEGER, destAtivo01 INTEGER, destpar51 INTEGER, destImpPorta TEXT, destPar30 TEXT, destcodA INTEGER, destcodB INTEGER, destSIC TEXT, destend TEXT, destbase INTEGER, destCEstoq INTEGER, destID TEXT, destIMP04 INTEGER, destImpConf TEXT, destImpFis INTEGER, destImpECF INTEGER, destImpPR01 INTEGER, destGav01 INTEGER, destTcobLaser INTEGER, destTEF INTEGER, destMedidorTipo INTEGER, destPar27 TEXT, destpar53 INTEGER, destPmora NUMERIC, destPdescto NUMERIC, destAEcent INTEGER, destBibDres INTEGER, destVP101 INTEGER, destVrcarta NUMERIC, destAtraso INTEGER, destJrsjr INTEGER, destMulta NUMERIC, destGrupoEmp INTEGER, destTxVA INTEGER);
+CREATE TABLE IF NOT EXISTS dest (destcod INTEGER PRIMARY KEY, destnome TEXT, destfan TEXT, destAPcom TEXT, destRPL INTEGER, destPar40 INTEGER, destAtivo01 INTEGER, destpar51 INTEGER, destImpPorta TEXT, destPar30 TEXT, destcodA INTEGER, destcodB INTEGER, destSIC TEXT, destend TEXT, destbase INTEGER, destCEstoq INTEGER, destID TEXT, destIMP04 INTEGER, destImpConf TEXT, destImpFis INTEGER, destImpECF INTEGER, destImpPR01 INTEGER, destGav01 INTEGER, destTcobLaser INTEGER, destTEF INTEGER, destMedidorTipo INTEGER, destPar27 TEXT, destpar53 INTEGER, destPmora NUMERIC, destPdescto NUMERIC, destAEcent INTEGER, destBibDres INTEGER, destVP101 INTEGER, destVrcarta NUMERIC, destAtraso INTEGER, destJrsjr INTEGER, destMulta NUMERIC, destGrupoEmp INTEGER, destImpCar TEXT, destAPpar TEXT);
 -- part 022: dser
 CREATE TABLE IF NOT EXISTS dser (dserEst INTEGER, dserpar TEXT, dsernome TEXT, dserserial INTEGER, dserdtalt DATETIME, dserusr INTEGER, dserpar1 INTEGER, dserpar2 INTEGER, dserpar3 INTEGER, dserpar4 TEXT, dserHis TEXT, PRIMARY KEY (dserEst, dserpar));
 -- part 022: gpLan
@@ -177,7 +178,7 @@ CREATE TABLE IF NOT EXISTS lfinvData (dempcod INTEGER, lfIdata DATETIME, lfIDobs
 -- part 035: mct
 CREATE TABLE IF NOT EXISTS mct (mctcod TEXT, mctticm TEXT, mctcodNF TEXT, mctTabPIS TEXT, mctOrigem01 INTEGER, mctcodST TEXT, mctPerICMSecf NUMERIC, mctTabPISaliq NUMERIC, mctTabCOFINS TEXT, mctTabCOFINSaliq NUMERIC, mctpar50 INTEGER, PRIMARY KEY (mctcod));
 -- part 035: mest
-CREATE TABLE IF NOT EXISTS mest (destcod INTEGER, mdepcod INTEGER, mprocod TEXT, mestQtEmb NUMERIC, mestqtres NUMERIC, mestqtdis NUMERIC, PRIMARY KEY (destcod, mdepcod, mprocod));
+CREATE TABLE IF NOT EXISTS mest (destcod INTEGER, mdepcod INTEGER, mprocod TEXT, mestQtEmb NUMERIC, mestqtres NUMERIC, mestqtdis NUMERIC, mestpar2 NUMERIC, mestqtmin NUMERIC, mestqtmax NUMERIC, PRIMARY KEY (destcod, mdepcod, mprocod));
 -- part 035: gpLanB
 CREATE TABLE IF NOT EXISTS gpLanB (destcod INTEGER, gpLnrCx INTEGER, gpBico INTEGER, gpLBmprocod TEXT, gpLBttcbLT NUMERIC, gpLBafe NUMERIC, gpLBencLT NUMERIC, PRIMARY KEY (destcod, gpLnrCx, gpBico));
 -- part 035: gpLanM
@@ -208,6 +209,7 @@ CREATE TABLE IF NOT EXISTS NordeNorD (mtsDoc INTEGER, mtsDoctipo TEXT, mtsDocVen
 CREATE TABLE IF NOT EXISTS auditoria (taDest INTEGER, taTab TEXT, taDataH DATETIME, taSEQ INTEGER, taModo INTEGER, taDoc INTEGER, taRPL TEXT, taObs TEXT, taDocX TEXT, PRIMARY KEY (taDest, taTab, taDataH, taSEQ));
 -- part 035: gpTan
 CREATE TABLE IF NOT EXISTS gpTan (gpTan INTEGER, mprocod TEXT, gpTdestcod INTEGER, gpTpar4 NUMERIC, gpTpar1 INTEGER, gpTQtDis NUMERIC, gpTrpl INTEGER, gpTsituacao TEXT, gpTmedidorAtivo INTEGER, gpTmedidor1 INTEGER, gpTmedidor2 INTEGER, gpTmedidor3 INTEGER, gpTmedidor4 INTEGER, gpTmedidor5 INTEGER, PRIMARY KEY (gpTdestcod, gpTan));
+CREATE TABLE IF NOT EXISTS gpTan (gpTan INTEGER, mprocod TEXT, gpTdestcod INTEGER, gpTpar4 NUMERIC, gpTsituacao TEXT, gpTQtDis NUMERIC, gpTQtmax NUMERIC, gpTqtmin NUMERIC, PRIMARY KEY (gpTdestcod, gpTan));
 -- part 035: gpLanBL
 CREATE TABLE IF NOT EXISTS gpLanBL (gpBico INTEGER, gpLnrCx INTEGER, gpLBmprocod TEXT, destcod INTEGER, gpLBttcbLT NUMERIC, gpLBafe NUMERIC, gpLBencLT NUMERIC, PRIMARY KEY (destcod, gpLnrCx, gpBico));
 -- part 035: gpCOM
@@ -288,3 +290,17 @@ CREATE TABLE IF NOT EXISTS mestPP (destcod INTEGER, mdepcod INTEGER, mprocod TEX
 CREATE TABLE IF NOT EXISTS fnotaPP (destcod INTEGER, fncod INTEGER, fnserie TEXT, fnPseqItem INTEGER, mprocod TEXT, fPPdtval DATETIME, fPPlote TEXT, fPPdoc INTEGER, fPPser TEXT, fPPqtdis NUMERIC, fPPfor INTEGER, fPPsis TEXT, fPPpar3 NUMERIC, fPPobs TEXT, PRIMARY KEY (destcod, fncod, fnserie, fnPseqItem, mprocod, fPPdtval, fPPlote, fPPdoc));
 -- part 028: popRas
 CREATE TABLE IF NOT EXISTS popRas (popCod INTEGER, mprocod TEXT, pRasDtval DATETIME, pRasLote TEXT, pRasDoc INTEGER, pRasQtdis NUMERIC, pRasSer TEXT, pRasFor INTEGER, pRasSis TEXT, pRasObs TEXT, PRIMARY KEY (popCod, mprocod, pRasDtval, pRasLote, pRasDoc));
+-- part 027: gasPostoTanques
+CREATE TABLE IF NOT EXISTS gasPostoTanques (gpTdestcod INTEGER, gpTan INTEGER, gpTsituacao TEXT, gpTQtDis NUMERIC, gpTpar4 NUMERIC, gpTProCod TEXT, PRIMARY KEY (gpTdestcod, gpTan));
+-- part 027: micropro
+CREATE TABLE IF NOT EXISTS micropro (mprocod TEXT PRIMARY KEY, mpronome TEXT);
+-- part 027: gasPostoTanBico
+CREATE TABLE IF NOT EXISTS gasPostoTanBico (gpBico INTEGER, gpLnrCx INTEGER, gpLBttcbLT NUMERIC);
+-- part 027: gas_tqMovLeituraInsBicos
+CREATE TABLE IF NOT EXISTS gas_tqMovLeituraInsBicos (gpLnrEst INTEGER, gpLnrMov INTEGER, gpEntrada INTEGER);
+-- part 027: gasPostoLanBombas
+CREATE TABLE IF NOT EXISTS gasPostoLanBombas (gpTdestcod INTEGER, gpLnrCx INTEGER, gpTan INTEGER, gpLfech TEXT, gpLBafe NUMERIC, gpLBencLtant NUMERIC, gpLBencLT NUMERIC, gpBencLt NUMERIC);
+-- part 027: gasPostoCOM
+CREATE TABLE IF NOT EXISTS gasPostoCOM (gpCOMDestCod INTEGER, gpCOMPedido INTEGER, gpCOMlitros NUMERIC, gpCOMstatus TEXT);
+-- part 027: microkardex1
+CREATE TABLE IF NOT EXISTS microkardex1 (mprocod TEXT, mkarest INTEGER, mkarTan INTEGER, mkarES TEXT, mkartipolan TEXT, mkarqtde NUMERIC, mkardtlan DATETIME, mkarsis TEXT, mkardoc INTEGER, mkarser TEXT, mkarclifor INTEGER, mkarDep INTEGER);

@@ -177,3 +177,12 @@ namespace GeneXus.Distributed { internal class NamespaceMarker { } }
 namespace BrazilianNFe { internal class NamespaceMarker { } }
 namespace Registry.Utils.Interop { internal class NamespaceMarker { } }
 namespace RDAWrappers { internal class NamespaceMarker { } }
+namespace com.genexus.controls { internal class NamespaceMarker { } }
+namespace GeneXus.ApplicationServices { internal class NamespaceMarker { } }
+namespace GeneXus.Link { internal class NamespaceMarker { } }
+namespace GeneXus.Files { internal class NamespaceMarker { } }
+namespace com.genexus.ws { internal class NamespaceMarker { } }
+namespace GxEncryptionCryptoKeyFactoryInternalUse { internal class NamespaceMarker { } }
+namespace com.genexus.controls.sapwrapper { internal class NamespaceMarker { } }
+namespace GeneXus.ApplicationServices.Themes { internal class NamespaceMarker { } }
+namespace com.genexus.management { internal class NamespaceMarker { } }

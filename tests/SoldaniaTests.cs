@@ -4,6 +4,7 @@ using System;
 using com.genexus;
 using GeneXus.Application;
 using GeneXus.Programs;
+using com.genexus.ui;
 using Xunit;
 
 namespace Tests
@@ -137,6 +138,81 @@ namespace Tests
 				Assert.Equal(2, s.Messages.Count);
 				Assert.Equal("HD EXTERNO", s.Messages[1].Trim());
 			}
+		}
+			// Troco CH/DN (gp_troco): the window lists the station's attendants with their register,
+		// refuses a closed register on leaving the field, and posts the change on Enter.
+		[Fact]
+		public void TheChangeWindowWarnsOfAClosedRegisterAndPostsOnAnOpenOne()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome) VALUES (1, 'POSTO')");
+				Sql(context, "INSERT INTO drep (drepcod, drepnome, drepest, drepNrCx, drepdtcx) VALUES (4, 'JOAO', 1, 13, @p0)", DateTime.Today);
+				Sql(context, "INSERT INTO dser (dserEst, dserpar, dserserial) VALUES (1, 'GPNRCX', 13)");
+				Sql(context, "INSERT INTO gobj (gobjCod, gobjmodo, gobjobs2, gobjHis2, gobjVr1, gobjVr2) VALUES ('P-GPTROCO', 1, '', '', 0, 0)");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLfech) VALUES (1, 12, 'S')");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLfech) VALUES (1, 13, 'N')");
+				Sql(context, "INSERT INTO gpCaixa (destcod, gpLnrCx, gpLfech) VALUES (1, 13, 'N')");
+				s.Run(() => new wgptroco(context, -1, new ModelContext(typeof(wgptroco))).execute(), p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGridelement1");
+					subwgptroco12 row = (subwgptroco12)Assert.Single(Rows(grid));
+					Assert.Equal("JOAO", row.getdrepnome().Trim());
+					Assert.Equal(13, row.getdrepNrCx());
+					GUIObjectInt caixa = Screen.Get<GUIObjectInt>(p, "edtavNrcaixa");
+					Assert.Equal(13L, caixa.getValue());
+					caixa.setValue(12);
+					p.DispatchLostFocus(caixa);
+					Assert.Equal(new[] { "Este Caixa está Fechado ou Não Existe!!!" }, s.Messages);
+					caixa.setValue(13);
+					p.DispatchLostFocus(caixa);
+					Screen.Get<GUIObjectString>(p, "radavCd").setValue("+");
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "radavCd"));
+					Screen.Get<GeneXus.Windows.GUIObjectDecimal2>(p, "edtavValor").setValue(20m);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavValor"));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					p.cleanup();
+				});
+				Assert.Equal("Lançamento Realizado!!!", s.Messages[1]);
+				Assert.Equal(20m, Number(context, "SELECT gpLCVr FROM gpLanLC WHERE destcod = 1 AND gpLnrCx = 13 AND gpLCdoctipo = 'DN'"));
+			}
+		}
+
+		// Inventário dos Tanques (gp_invt): Enter prints the active tanks of the station with their
+		// product, quantity and gauge reading (pgpinvt), to the report file.
+		[Fact]
+		public void TheTankInventoryPrintsTheActiveTanksOfTheStation()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				Sql(context, "INSERT INTO micropro (mprocod, mpronome) VALUES ('GC', 'GASOLINA COMUM')");
+				Sql(context, "INSERT INTO gasPostoTanques (gpTdestcod, gpTan, gpTsituacao, gpTQtDis, gpTpar4, gpTProCod) VALUES (1, 2, 'A', 1500, 1480, 'GC')");
+				Sql(context, "INSERT INTO gasPostoTanques (gpTdestcod, gpTan, gpTsituacao, gpTQtDis, gpTpar4, gpTProCod) VALUES (1, 3, 'I', 700, 690, 'GC')");
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new wgpinvt(context, -1, new ModelContext(typeof(wgpinvt))).execute(), p =>
+				{
+					Assert.Equal(5L, Screen.Get<GUIObjectShort>(p, "edtavQtcom").getValue());
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "pgpinvt.txt"));
+				Assert.Contains("\"GASOLINA COMUM\"", report);
+				Assert.Contains("\"1480.00\"", report);
+				Assert.DoesNotContain("\"690.00\"", report);
+			}
+		}
+
+		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
+		{
+			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
+			for (java.util.Enumeration e = grid.elements(); e.hasMoreElements(); )
+				rows.Add(e.nextElement());
+			return rows;
 		}
 	}
 }

@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlTypes;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Application;
@@ -821,7 +822,7 @@ namespace GeneXus.Programs
       public ICursor[] getCursors( )
       {
          cursorDefinitions();
-         return new Cursor[] {
+         return new GeneXus.Data.NTier.ADO.Cursor[] {
           new ForEachCursor(def[0])
          ,new ForEachCursor(def[1])
          ,new ForEachCursor(def[2])
