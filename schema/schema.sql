@@ -41,7 +41,7 @@ CREATE TABLE IF NOT EXISTS gobj (gobjCod TEXT PRIMARY KEY, gobjmodo INTEGER, gob
 -- part 024: tabtmp
 CREATE TABLE IF NOT EXISTS tabtmp (txflag INTEGER, txgr TEXT, txref TEXT, txref2 INTEGER, txnome TEXT, txqtde1 NUMERIC, txqtde2 NUMERIC, txpar1 TEXT, txpar2 TEXT, txpar3 TEXT, txpar4 TEXT, txpar5 TEXT, txECFnrSerie TEXT, txNomeProduto TEXT, txrefA TEXT, txflag01 INTEGER, txDataHora DATETIME, txVr1 NUMERIC, txVr2 NUMERIC, txVr3 NUMERIC, txVr4 NUMERIC, txVr5 NUMERIC, txVr6 INTEGER, txVr13 NUMERIC, txVr10 NUMERIC, txVr11 NUMERIC, txVr7 NUMERIC, txVr12 NUMERIC, txdt1 DATETIME, PRIMARY KEY (txflag, txgr, txref, txref2));
 -- part 024: demp
-CREATE TABLE IF NOT EXISTS demp (dempcod INTEGER PRIMARY KEY, dcepcod INTEGER, dempfan TEXT, dempnome TEXT, dempddd TEXT, demptel INTEGER, dempcgc INTEGER, dempEmailAddress TEXT, dempEmailAuth INTEGER, dempEmailNome TEXT, dempEmailHost TEXT, dempEmailUser TEXT, dempEmailPassword TEXT, dempEmailSecure INTEGER, dempEmailPort INTEGER, dempGrupo INTEGER, dempend TEXT, dempSIC TEXT, demppar86 DATETIME, dempLogoBext TEXT, dempLogoB BLOB, dempinscest TEXT, dempinscmun TEXT, dempGerNome TEXT, dempNFserie TEXT, dempmoeda TEXT, dempsimples INTEGER, dempTabPIS TEXT, dempTabPISaliq NUMERIC, dempTabCOFINSaliq NUMERIC, dempPar15 INTEGER, dempTabCOFINS TEXT);
+CREATE TABLE IF NOT EXISTS demp (dempcod INTEGER PRIMARY KEY, dcepcod INTEGER, dempfan TEXT, dempnome TEXT, dempddd TEXT, demptel INTEGER, dempcgc INTEGER, dempEmailAddress TEXT, dempEmailAuth INTEGER, dempEmailNome TEXT, dempEmailHost TEXT, dempEmailUser TEXT, dempEmailPassword TEXT, dempEmailSecure INTEGER, dempEmailPort INTEGER, dempGrupo INTEGER, dempend TEXT, dempSIC TEXT, demppar86 DATETIME, dempLogoBext TEXT, dempLogoB BLOB, dempinscest TEXT, dempinscmun TEXT, dempGerNome TEXT, dempNFserie TEXT, dempmoeda TEXT, dempsimples INTEGER, dempTabPIS TEXT, dempTabPISaliq NUMERIC, dempTabCOFINSaliq NUMERIC, dempPar15 INTEGER, dempTabCOFINS TEXT, gcPMcod INTEGER);
 -- part 024: CAP
 CREATE TABLE IF NOT EXISTS CAP (destcod INTEGER, capcod INTEGER, dclicod INTEGER, capttliq NUMERIC, capobsC TEXT, capplaca TEXT, capkm INTEGER, dcccod INTEGER, dccdepto INTEGER, PRIMARY KEY (destcod, capcod));
 -- part 024: lflan
@@ -248,3 +248,7 @@ CREATE TABLE IF NOT EXISTS [RH-Parâmetros] (gcPMcod INTEGER, rhPcc INTEGER, dcc
 CREATE TABLE IF NOT EXISTS [RH-Movimento-CC] (rhMemp INTEGER, rhMmat INTEGER, rhPcod INTEGER, rhMCcod INTEGER, rhMCdepto INTEGER, dcccod INTEGER);
 -- part 045: GCi-Bens Imobilizado
 CREATE TABLE IF NOT EXISTS [GCi-Bens Imobilizado] (dempcod INTEGER, gcIcod INTEGER, dcccod INTEGER, dccdepto INTEGER);
+-- part 035: gcPlano
+CREATE TABLE IF NOT EXISTS gcPlano (gcPMcod INTEGER, gcPconta TEXT, gcPcontaR TEXT, gcPcorrecao INTEGER, gcPdv TEXT, gcPtipoAS TEXT, gcPgrau INTEGER, gcPnome TEXT, gcPnat TEXT, gcParCatrans INTEGER, gcParDforcod INTEGER, gcParDiaVencto INTEGER, gcParServico INTEGER, gcParCC INTEGER, gcParDepto INTEGER, gcParHis TEXT, PRIMARY KEY (gcPMcod, gcPconta));
+-- part 045: gpCH
+CREATE TABLE IF NOT EXISTS gpCH (gpCHbco INTEGER, gpCHag INTEGER, gpCHnr INTEGER, gpCHcpfcgc INTEGER, gpCHvr NUMERIC, gpCHdt DATETIME, gpCHfundos TEXT, gpCHhis TEXT, gpCHusr INTEGER, gpCHdtalt DATETIME, gpCHcli INTEGER, PRIMARY KEY (gpCHbco, gpCHag, gpCHnr));

@@ -112,6 +112,12 @@ namespace GeneXus.Utils
 			return DateTime.Now.ToString("HH:mm:ss", CultureInfo.InvariantCulture);
 		}
 
+		// This machine's time as hh:mm:ss (reports print it in their header).
+		public string Time()
+		{
+			return DateTime.Now.ToString("HH:mm:ss", CultureInfo.InvariantCulture);
+		}
+
 		public DateTime CToT(string text, int dateFormat)
 		{
 			string[] orders = { "yyyy/MM/dd", "MM/dd/yyyy", "dd/MM/yyyy" };
