@@ -172,3 +172,4 @@ namespace GeneXus.Windows.Http { internal class NamespaceMarker { } }
 namespace GeneXus.Windows.Http.Client { internal class NamespaceMarker { } }
 namespace GeneXus.Procedures { internal class NamespaceMarker { } }
 namespace GeneXus.Classes { internal class NamespaceMarker { } }
+namespace GeneXus.Randomizer { internal class NamespaceMarker { } }

@@ -241,5 +241,44 @@ namespace Tests
 				});
 			}
 		}
+
+		// The cost centres screen (tdcc) saves a centre with the department typed on its grid's
+		// blank line; typed again, the centre shows its department and a new blank line.
+		[Fact]
+		public void CostCentreIsSavedWithItsDepartment()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(TelmerelTests))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new tdcc(context, -1, new ModelContext(typeof(TelmerelTests))).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "edtdcccod").setValue((short)5);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdcccod"));
+					Type(p, "edtdccnome", "VENDAS");
+					GXSubfileTRN grid = Screen.Get<GXSubfileTRN>(p, "subDd");
+					Assert.Equal(1, grid.getItemCount());
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+					foreach (object[] cell in new[] { new object[] { 0, "3" }, new object[] { 1, "LOJA" } })
+					{
+						view.CurrentCell = view.Rows[0].Cells[(int)cell[0]];
+						view.BeginEdit(true);
+						view.EditingControl.Text = (string)cell[1];
+						view.EndEdit();
+					}
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					Assert.Equal("VENDAS", Scalar(context, "SELECT dccnome FROM dcc WHERE dcccod = @p0", 5));
+					Assert.Equal("LOJA", Scalar(context, "SELECT dccdnome FROM dccd WHERE dcccod = @p0 AND dccdepto = @p1", 5, 3));
+					Screen.Get<GUIObjectShort>(p, "edtdcccod").setValue((short)5);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdcccod"));
+					Assert.Equal(2, grid.getItemCount());
+					Assert.Equal(1, grid.getElementAt(0).isLoaded());
+					p.cleanup();
+				});
+			}
+		}
 	}
 }

@@ -22,6 +22,12 @@ namespace com.genexus.ui
 		{
 		}
 
+		// The code may hand the values as objects (boxed java.lang.Short).
+		public GXCheckBox(GXPanel panel, string text, object checkedValue, object uncheckedValue)
+			: this(panel, text, (java.lang.Short)checkedValue, (java.lang.Short)uncheckedValue)
+		{
+		}
+
 		public override Control GetControl() { return Control; }
 
 		public override object getValueObject()

@@ -46,6 +46,12 @@ namespace com.genexus.ui
 			addItem(value, text, 0);
 		}
 
+		// The code may hand the text as an object (a string).
+		public void addItem(object value, object text)
+		{
+			addItem(value, (string)text, 0);
+		}
+
 		public void removeAllItems()
 		{
 			values.Clear();

@@ -12,5 +12,18 @@ namespace com.genexus.ui
 		public virtual string getColumn(int field) { return ""; }
 		public virtual void setField(int i, GXComponent value) { }
 		public virtual void setField(int i, GXSubfileElement element) { }
+
+		// A transaction grid's row state: read from the database by the load (loaded), typed on
+		// by the user (changed), marked for deletion (deleted); 1 = yes, 0 = no.
+		internal int Loaded;
+		internal int Changed;
+		internal int Deleted;
+		public int isLoaded() { return Loaded; }
+		public int isChanged() { return Changed; }
+		public int isDeleted() { return Deleted; }
+		// The mode the row is saved in: a loaded row is updated (or deleted), a new one inserted.
+		public string getTrnMode() { return Loaded == 0 ? "INS" : Deleted != 0 ? "DLT" : "UPD"; }
+		public string getMode() { return getTrnMode(); }
+		internal GXSubfileElement Clone() { return (GXSubfileElement)MemberwiseClone(); }
 	}
 }
