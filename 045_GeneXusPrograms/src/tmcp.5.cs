@@ -605,7 +605,7 @@ namespace GeneXus.Programs {
 		{
 			// The lookup returns the chosen code through the out parameter. The mode is then
 			// picked from whether that code exists.
-			new gx01w0w(context, remoteHandle, context).execute(out A535mcpcod);
+			new gx01w0w(context, remoteHandle, base.context).execute(out A535mcpcod);
 			((GUIObject) edtmcpcod).setValue( (long)A535mcpcod );
 			getEqualNoModal( ) ;
 		}

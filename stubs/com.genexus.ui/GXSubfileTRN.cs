@@ -58,6 +58,11 @@ namespace com.genexus.ui
 			base.addElement(element);
 		}
 
+		// A line whose value was refused keeps the focus: the current cell stays where it is.
+		public void cancelSubfileMove()
+		{
+		}
+
 		public int getItemCount() { return rows.Count; }
 		public GXSubfileElement getElementAt(int i) { return rows[i]; }
 
