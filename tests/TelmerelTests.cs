@@ -280,5 +280,42 @@ namespace Tests
 				});
 			}
 		}
+
+		// The payment conditions screen (tmcp) refuses a condition with no instalments (and no
+		// entry), saves it once it has one, and refuses to delete it while a family line of
+		// "MAT-Cond.Pgto x Família" names it.
+		[Fact]
+		public void PaymentConditionInUseIsNotDeleted()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(TelmerelTests))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new tmcp(context, -1, new ModelContext(typeof(TelmerelTests))).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "edtmcpcod").setValue((short)3);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtmcpcod"));
+					Type(p, "edtmcpnome", "30 DIAS");
+					Screen.Get<GUIObjectShort>(p, "edtmcp1").setValue((short)30);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtmcp1"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					Assert.Contains("Qtde de Parcelas deve ser diferente de Zero, ou marque como Entrada !!!", s.Messages);
+					Assert.Null(Scalar(context, "SELECT mcpcod FROM mcp WHERE mcpcod = @p0", 3));
+					Screen.Get<GUIObjectShort>(p, "edtmcp20").setValue((short)1);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtmcp20"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					Assert.Equal(30L, Convert.ToInt64(Scalar(context, "SELECT mcp1 FROM mcp WHERE mcpcod = @p0", 3)));
+					Scalar(context, "INSERT INTO mcpFam (mcpcod, mcpFcod) VALUES (@p0, @p1)", 3, 1);
+					Screen.Get<GUIObjectShort>(p, "edtmcpcod").setValue((short)3);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtmcpcod"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_delete"));
+					Assert.Equal("30 DIAS", Scalar(context, "SELECT mcpnome FROM mcp WHERE mcpcod = @p0", 3));
+					p.cleanup();
+				});
+			}
+		}
 	}
 }
