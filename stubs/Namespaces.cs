@@ -174,3 +174,5 @@ namespace GeneXus.Procedures { internal class NamespaceMarker { } }
 namespace GeneXus.Classes { internal class NamespaceMarker { } }
 namespace GeneXus.Randomizer { internal class NamespaceMarker { } }
 namespace com.genexus.search { internal class NamespaceMarker { } }
+namespace com.genexus.fileio { internal class NamespaceMarker { } }
+namespace GeneXus.Data.Security { internal class NamespaceMarker { } }

@@ -360,7 +360,7 @@ namespace GeneXus.Programs {
             context.CommitDataStores( "TmGrade");
             // The key-length check runs only after CommitDataStores, so a failing check reports an
             // error but does not roll back the change that has already been written.
-            new GeneXus.Programs.pmgradevalida(context, remoteHandle, context).execute( ref  A4302mGrade, ref  AV9Ok01);
+            new GeneXus.Programs.pmgradevalida(context, remoteHandle, base.context).execute( ref  A4302mGrade, ref  AV9Ok01);
             // The key is pushed back to the edit field and marked not null after the validation
             // procedure, which receives it by reference.
             edtmGrade.setValue( (long)A4302mGrade );
@@ -437,7 +437,7 @@ namespace GeneXus.Programs {
          edtmGusr.setValue( (long)A4344mGusr );
          // The procedure fills A4343mGdtalt by reference. This is the change date written by the
          // update statement.
-         new pdtsrvh(context, remoteHandle, context ).execute( ref  A4343mGdtalt) ;
+         new pdtsrvh(context, remoteHandle, base.context ).execute( ref  A4343mGdtalt) ;
       }
 
       protected void BeforeInsert6F287( )

@@ -18,11 +18,11 @@ namespace GeneXus.Programs {
 				// The (String) cast is a reference conversion. A non-string value from getValue
 				// throws InvalidCastException, while null passes through and leaves the attribute
 				// null.
-				A4302mGrade = (String) (edtmGrade.getValue());
+				A4302mGrade = (short) (edtmGrade.getValue());
 			}
 			else if (((com.genexus.ui.GUIObject) edtmGrade ).isEventSource( eventSource))
 			{
-				A4302mGrade = (String) (edtmGrade.getValue());
+				A4302mGrade = (short) (edtmGrade.getValue());
 			}
 			else if (((com.genexus.ui.GUIObject) edtmGtam01 ).isEventSource( eventSource))
 			{
@@ -196,11 +196,11 @@ namespace GeneXus.Programs {
 			}
 			else if (((com.genexus.ui.GUIObject) edtmGusr ).isEventSource( eventSource))
 			{
-				A4344mGusr = (String) (edtmGusr.getValue());
+				A4344mGusr = (short) (edtmGusr.getValue());
 			}
 			else if (((com.genexus.ui.GUIObject) edtmGusr ).isEventSource( eventSource))
 			{
-				A4344mGusr = (String) (edtmGusr.getValue());
+				A4344mGusr = (short) (edtmGusr.getValue());
 			}
 			else if (((com.genexus.ui.GUIObject) edtmGcor01 ).isEventSource( eventSource))
 			{
@@ -461,7 +461,7 @@ namespace GeneXus.Programs {
 		{
 			// The (String) cast gives both operands the static type string, so != compares
 			// contents, not references. A null on exactly one side counts as a change.
-			if (((com.genexus.ui.GUIObject) edtmGrade ).isEventSource( eventSource) && A4302mGrade != (String) (edtmGrade.getValue()))
+			if (((com.genexus.ui.GUIObject) edtmGrade ).isEventSource( eventSource) && A4302mGrade != (short) (edtmGrade.getValue()))
 			{
 				return true;
 			}
@@ -565,7 +565,7 @@ namespace GeneXus.Programs {
 			{
 				return true;
 			}
-			else if (((com.genexus.ui.GUIObject) edtmGusr ).isEventSource( eventSource) && A4344mGusr != (String) (edtmGusr.getValue()))
+			else if (((com.genexus.ui.GUIObject) edtmGusr ).isEventSource( eventSource) && A4344mGusr != (short) (edtmGusr.getValue()))
 			{
 				return true;
 			}
