@@ -186,3 +186,7 @@ namespace GxEncryptionCryptoKeyFactoryInternalUse { internal class NamespaceMark
 namespace com.genexus.controls.sapwrapper { internal class NamespaceMarker { } }
 namespace GeneXus.ApplicationServices.Themes { internal class NamespaceMarker { } }
 namespace com.genexus.management { internal class NamespaceMarker { } }
+namespace GeneXus.Randomizer { internal class NamespaceMarker { } }
+namespace com.genexus.search { internal class NamespaceMarker { } }
+namespace com.genexus.fileio { internal class NamespaceMarker { } }
+namespace GeneXus.Data.Security { internal class NamespaceMarker { } }
