@@ -581,6 +581,45 @@ namespace Tests
 			}
 		}
 
+		// The cheque books (wmchgera, MCHEQUE's "Geração de Talões"): G E R A on the ticked account
+		// writes a blank cheque ("D") per number of the range (pmchgera); a cheque of the range
+		// already printed asks first and is replaced, with its bill lines; "Relatório" lists the
+		// account's cheques (rmchgerataloes).
+		[Fact]
+		public void ChequeBookReplacesThePrintedChequesOfItsRange()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Cheque(101, 500m, "I", "Distribuidora Sul");
+				Bill(101, 1, 500m, 480m, 110, "Distribuidora Sul");
+				Cheque(200, 70m, "I", "Fora da faixa");
+				// The function MCHEQUE known (psenha5): a user from 9000 on has level 9.
+				Sql("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('MCHEQUE', 1)");
+				Login(context, 9001);
+				s.Run(() => new wmchgera(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(), p =>
+				{
+					Screen.Get<GUIObjectInt>(p, "edtavChequei").setValue(100);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavChequei"));
+					Screen.Get<GUIObjectInt>(p, "edtavChequef").setValue(102);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavChequef"));
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGridelement1");
+					((subwmchgera10)grid.getCurrentElement()).setVsel01(1);
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttButtonelement1"));
+					p.cleanup();
+				});
+				Assert.Equal(new[] { "DUPLICIDADE de Talões, os anteriores serão excluídos. Continua operação ?" }, s.Messages.ToArray());
+				Assert.Equal("3|D", Row("SELECT COUNT(*), MIN(cgsta) FROM CGcopia WHERE cgcheque BETWEEN 100 AND 102 AND cgsta = 'D'"));
+				Assert.Null(Row("SELECT cgcheque FROM CGcopiaH"));
+				Assert.Equal("I", Row("SELECT cgsta FROM CGcopia WHERE cgcheque = 200"));
+				string[] lines = File.ReadAllLines(Path.Combine(s.Root, "reports", "rmchgerataloes.txt"));
+				Assert.Contains(lines, l => l.EndsWith("\"Cheques: 4  Em Branco: 3\""));
+				Assert.Contains(lines, l => l.EndsWith("\"Fora da faixa\""));
+			}
+		}
+
 		// The user the login leaves for the program's windows (pglobal).
 		private static void Login(GxContext context, short usr)
 		{
