@@ -136,10 +136,10 @@ namespace GeneXus.Programs
 			GXPanel1.refreshFrame();
 			edtavData = new GUIObjectDatetime(new GXEdit(8, "99/99/9999", UIFactory.getFont("Arial", 0, 12), 186, 157, 100, 25, GXPanel1, false, 1 , GXTypeConstants.DATE, false, true), GXPanel1, 186, 157, 100, 25, UIFactory.getColor(24), UIFactory.getColor(8), UIFactory.getFont("Arial", 0, 12), true, "AV5data" );
 			((GUIObject)edtavData).addFocusListener(this);
-			bttBtn_enter = UIFactory.getGXButton( GXPanel1 , context.GetImagePath( "1258c24c-9dd1-32c7-1b51-1629cfebe9be", "", context.GetTheme( )), 672, 51, 88, 49);
+			bttBtn_enter = UIFactory.getGXButton( GXPanel1 , "&Confirma", 672, 51, 88, 49, UIFactory.getFont("Microsoft Sans Serif", 0, 8));
 			bttBtn_enter.setTooltip("Confirm");
 			bttBtn_enter.addActionListener(this);
-			bttBtn_cance1 = UIFactory.getGXButton( GXPanel1 , context.GetImagePath( "dbedfae4-c908-2dc7-7329-d2a7973c0156", "", context.GetTheme( )), 672, 211, 88, 49);
+			bttBtn_cance1 = UIFactory.getGXButton( GXPanel1 , "&Fechar", 672, 211, 88, 49, UIFactory.getFont("Microsoft Sans Serif", 0, 8));
 			bttBtn_cance1.setTooltip("Close");
 			bttBtn_cance1.addActionListener(this);
 			bttBtn_cance1.setFiresEvents(false);
