@@ -175,5 +175,3 @@ namespace GeneXus.Classes { internal class NamespaceMarker { } }
 namespace GeneXus.Builder { internal class NamespaceMarker { } }
 namespace Registry.Utils.Interop { internal class NamespaceMarker { } }
 namespace RDAWrappers { internal class NamespaceMarker { } }
-namespace GxClasses.Domain { internal class NamespaceMarker { } }
-namespace GxClasses.Util { internal class NamespaceMarker { } }
