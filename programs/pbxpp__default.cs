@@ -322,6 +322,92 @@ namespace GeneXus.Programs {
          }
       }
 
+      /// <summary>
+      /// The dynamic cursors get one flag for each of their parameters ahead of the values; a
+      /// value whose filter was left out (flag 1) is not bound.
+      /// </summary>
+      public override void setParameters( int cursor ,
+                                          IFieldSetter stmt ,
+                                          Object[] parms )
+      {
+         short sIdx ;
+         switch ( cursor )
+         {
+               case 0 :
+                  sIdx = 0;
+                  if ( (short)parms[0] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (short)parms[6]);
+                  }
+                  if ( (short)parms[1] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (int)parms[7]);
+                  }
+                  if ( (short)parms[2] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (String)parms[8]);
+                  }
+                  if ( (short)parms[3] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (DateTime)parms[9]);
+                  }
+                  if ( (short)parms[4] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (String)parms[10]);
+                  }
+                  if ( (short)parms[5] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (int)parms[11]);
+                  }
+                  return;
+               case 1 :
+                  sIdx = 0;
+                  if ( (short)parms[0] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (short)parms[7]);
+                  }
+                  if ( (short)parms[1] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (int)parms[8]);
+                  }
+                  if ( (short)parms[2] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (String)parms[9]);
+                  }
+                  if ( (short)parms[3] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (DateTime)parms[10]);
+                  }
+                  if ( (short)parms[4] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (DateTime)parms[11]);
+                  }
+                  if ( (short)parms[5] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (String)parms[12]);
+                  }
+                  if ( (short)parms[6] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (int)parms[13]);
+                  }
+                  return;
+         }
+         base.setParameters(cursor, stmt, parms);
+      }
+
    }
 
 }

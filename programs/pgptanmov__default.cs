@@ -291,6 +291,62 @@ namespace GeneXus.Programs {
          }
       }
 
+      /// <summary>
+      /// The dynamic cursors get one flag for each of their parameters ahead of the values; a
+      /// value whose filter was left out (flag 1) is not bound.
+      /// </summary>
+      public override void setParameters( int cursor ,
+                                          IFieldSetter stmt ,
+                                          Object[] parms )
+      {
+         short sIdx ;
+         switch ( cursor )
+         {
+               case 9 :
+                  sIdx = 0;
+                  if ( (short)parms[0] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (short)parms[3]);
+                  }
+                  if ( (short)parms[1] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (short)parms[4]);
+                  }
+                  if ( (short)parms[2] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (String)parms[5]);
+                  }
+                  return;
+               case 14 :
+                  sIdx = 0;
+                  if ( (short)parms[0] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (short)parms[4]);
+                  }
+                  if ( (short)parms[1] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (DateTime)parms[5]);
+                  }
+                  if ( (short)parms[2] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (short)parms[6]);
+                  }
+                  if ( (short)parms[3] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (String)parms[7]);
+                  }
+                  return;
+         }
+         base.setParameters(cursor, stmt, parms);
+      }
+
    }
 
 }

@@ -101,6 +101,35 @@ namespace GeneXus.Programs {
          }
       }
 
+      /// <summary>
+      /// The dynamic cursors get one flag for each of their parameters ahead of the values; a
+      /// value whose filter was left out (flag 1) is not bound.
+      /// </summary>
+      public override void setParameters( int cursor ,
+                                          IFieldSetter stmt ,
+                                          Object[] parms )
+      {
+         short sIdx ;
+         switch ( cursor )
+         {
+               case 0 :
+               case 3 :
+                  sIdx = 0;
+                  if ( (short)parms[0] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (short)parms[2]);
+                  }
+                  if ( (short)parms[1] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (String)parms[3]);
+                  }
+                  return;
+         }
+         base.setParameters(cursor, stmt, parms);
+      }
+
    }
 
 }

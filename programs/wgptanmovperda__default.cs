@@ -78,6 +78,49 @@ namespace GeneXus.Programs {
          }
       }
 
+      /// <summary>
+      /// The dynamic cursors get one flag for each of their parameters ahead of the values; a
+      /// value whose filter was left out (flag 1) is not bound.
+      /// </summary>
+      public override void setParameters( int cursor ,
+                                          IFieldSetter stmt ,
+                                          Object[] parms )
+      {
+         short sIdx ;
+         switch ( cursor )
+         {
+               case 0 :
+                  sIdx = 0;
+                  if ( (short)parms[0] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (short)parms[5]);
+                  }
+                  if ( (short)parms[1] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (DateTime)parms[6]);
+                  }
+                  if ( (short)parms[2] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (String)parms[7]);
+                  }
+                  if ( (short)parms[3] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (DateTime)parms[8]);
+                  }
+                  if ( (short)parms[4] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (String)parms[9]);
+                  }
+                  return;
+         }
+         base.setParameters(cursor, stmt, parms);
+      }
+
    }
 
 }

@@ -169,7 +169,7 @@ CREATE TABLE IF NOT EXISTS eBAgenda (eBAgcod INTEGER, eBAgdata DATETIME, eBAgsit
 -- part 035: lflanICM
 CREATE TABLE IF NOT EXISTS lflanICM (dempcod INTEGER, lfES TEXT, lfdoc INTEGER, lfserie TEXT, lfclifor INTEGER, lfIcmAliq NUMERIC, lfIcmTipo INTEGER, lfIcmBase NUMERIC, lfIcmBaseST NUMERIC, lfIcmBaseO NUMERIC, lfIcmBaseI NUMERIC, lficmMD5 TEXT, lfIcmOpNaoFiscais NUMERIC, lfIcmTTcancelamento NUMERIC, lfIcmTTacrescimo NUMERIC, lfIcmTTdescto NUMERIC, lfIcmIPIvr NUMERIC, lfIcmIPIperc INTEGER, lfIcmpar6 TEXT, lfIcmECFct TEXT, lfIcmsPar5 DATETIME, lfIcmsPar4 TEXT, lfIpar5 TEXT, lfIpar4 TEXT, lfIaliqX TEXT, lfIcmPar3 NUMERIC, lfIcmPar2 NUMERIC, lfIcmPar1 INTEGER, lfIcmTrib TEXT, lfIcmVrST NUMERIC, lfIcmVr NUMERIC, PRIMARY KEY (dempcod, lfES, lfdoc, lfserie, lfclifor, lfIcmAliq, lfIcmTipo));
 -- part 035: mkar
-CREATE TABLE IF NOT EXISTS mkar (mprocod TEXT, mkarest INTEGER, mkarsis TEXT, mkardoc INTEGER, mkarser TEXT, mkarclifor INTEGER, mkarDep INTEGER, mkarqtde NUMERIC, mkarDepdes INTEGER, mkarestdes INTEGER, dcccod INTEGER, dccdepto INTEGER, mkardtlan DATETIME, mkarES TEXT, mkartipolan TEXT, mkarcmc NUMERIC, mkarcms NUMERIC, mkarprvcc NUMERIC, mkarprcus NUMERIC, mkarlan05 INTEGER, mkarhis2 TEXT, mkarTan INTEGER, mkarRPL INTEGER, mkarusr INTEGER, mkardtalt DATETIME, mkarTransf01 INTEGER, PRIMARY KEY (mprocod, mkarest, mkarsis, mkardoc, mkarser, mkarclifor, mkarDep));
+CREATE TABLE IF NOT EXISTS mkar (mprocod TEXT, mkarest INTEGER, mkarsis TEXT, mkardoc INTEGER, mkarser TEXT, mkarclifor INTEGER, mkarDep INTEGER, mkarqtde NUMERIC, mkarDepdes INTEGER, mkarestdes INTEGER, dcccod INTEGER, dccdepto INTEGER, mkardtlan DATETIME, mkarES TEXT, mkartipolan TEXT, mkarcmc NUMERIC, mkarcms NUMERIC, mkarprvcc NUMERIC, mkarprcus NUMERIC, mkarlan05 INTEGER, mkarhis2 TEXT, mkarTan INTEGER, mkarRPL INTEGER, mkarusr INTEGER, mkardtalt DATETIME, mkarTransf01 INTEGER, mkarnum INTEGER, mkaares2 INTEGER, PRIMARY KEY (mprocod, mkarest, mkarsis, mkardoc, mkarser, mkarclifor, mkarDep));
 -- part 035: mkarPP
 CREATE TABLE IF NOT EXISTS mkarPP (mprocod TEXT, mkarest INTEGER, mkarsis TEXT, mkardoc INTEGER, mkarser TEXT, mkarclifor INTEGER, mkarDep INTEGER, mkarPPdtval DATETIME, mkarPPlote TEXT, mkarPPdoc INTEGER, mkarPPqtdis NUMERIC, PRIMARY KEY (mprocod, mkarest, mkarsis, mkardoc, mkarser, mkarclifor, mkarDep, mkarPPdtval, mkarPPlote, mkarPPdoc));
 -- part 035: lfinvData
@@ -177,7 +177,7 @@ CREATE TABLE IF NOT EXISTS lfinvData (dempcod INTEGER, lfIdata DATETIME, lfIDobs
 -- part 035: mct
 CREATE TABLE IF NOT EXISTS mct (mctcod TEXT, mctticm TEXT, mctcodNF TEXT, mctTabPIS TEXT, mctOrigem01 INTEGER, mctcodST TEXT, mctPerICMSecf NUMERIC, mctTabPISaliq NUMERIC, mctTabCOFINS TEXT, mctTabCOFINSaliq NUMERIC, mctpar50 INTEGER, PRIMARY KEY (mctcod));
 -- part 035: mest
-CREATE TABLE IF NOT EXISTS mest (destcod INTEGER, mdepcod INTEGER, mprocod TEXT, mestQtEmb NUMERIC, mestqtres NUMERIC, mestqtdis NUMERIC, PRIMARY KEY (destcod, mdepcod, mprocod));
+CREATE TABLE IF NOT EXISTS mest (destcod INTEGER, mdepcod INTEGER, mprocod TEXT, mestQtEmb NUMERIC, mestqtres NUMERIC, mestqtdis NUMERIC, mestpar2 NUMERIC, mestqtmin NUMERIC, mestqtmax NUMERIC, mestqtEtq NUMERIC, mestXqtinv NUMERIC, mestData DATETIME, mestMD5 TEXT, mdepAtivo INTEGER, PRIMARY KEY (destcod, mdepcod, mprocod));
 -- part 035: gpLanB
 CREATE TABLE IF NOT EXISTS gpLanB (destcod INTEGER, gpLnrCx INTEGER, gpBico INTEGER, gpLBmprocod TEXT, gpLBttcbLT NUMERIC, gpLBafe NUMERIC, gpLBencLT NUMERIC, PRIMARY KEY (destcod, gpLnrCx, gpBico));
 -- part 035: gpLanM
@@ -284,3 +284,5 @@ CREATE TABLE IF NOT EXISTS mestPP (destcod INTEGER, mdepcod INTEGER, mprocod TEX
 CREATE TABLE IF NOT EXISTS fnotaPP (destcod INTEGER, fncod INTEGER, fnserie TEXT, fnPseqItem INTEGER, mprocod TEXT, fPPdtval DATETIME, fPPlote TEXT, fPPdoc INTEGER, fPPser TEXT, fPPqtdis NUMERIC, fPPfor INTEGER, fPPsis TEXT, fPPpar3 NUMERIC, fPPobs TEXT, PRIMARY KEY (destcod, fncod, fnserie, fnPseqItem, mprocod, fPPdtval, fPPlote, fPPdoc));
 -- part 028: popRas
 CREATE TABLE IF NOT EXISTS popRas (popCod INTEGER, mprocod TEXT, pRasDtval DATETIME, pRasLote TEXT, pRasDoc INTEGER, pRasQtdis NUMERIC, pRasSer TEXT, pRasFor INTEGER, pRasSis TEXT, pRasObs TEXT, PRIMARY KEY (popCod, mprocod, pRasDtval, pRasLote, pRasDoc));
+-- part 035: mkardes
+CREATE TABLE IF NOT EXISTS mkardes (mkarnum INTEGER PRIMARY KEY, destcod INTEGER, mdepcod INTEGER);

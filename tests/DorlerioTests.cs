@@ -262,6 +262,43 @@ namespace Tests
 			}
 		}
 
+		// The opening stock of the tanks (WgpTanMov, "Estoque de Abertura - Perdas e Sobras"): the
+		// grid lists the station's active tanks; Confirmar posts each tank's measured stock through
+		// TankMovementPosting (027's pgptanmov): the tank's day in gpTanMov, the tank's quantity,
+		// and the difference as an exit on the stock card (mkar).
+		[Fact]
+		public void OpeningStockPostsTheTanksDayQuantityAndStockCard()
+		{
+			using (Screen s = Open())
+			{
+				Sql("INSERT INTO dest (destcod, destnome, destAPcom) VALUES (1, 'POSTO RIO', '')");
+				Sql("INSERT INTO mtip (mtipcod, mtipEstoque) VALUES ('CB', 'C')");
+				Sql("INSERT INTO mpro (mprocod, mpronome, mumcod, mtipcod, mprocmc, mprocms, mproprcusM) VALUES ('GC', 'GASOLINA COMUM', 'LT', 'CB', 5, 5, 5)");
+				Sql("INSERT INTO gpTan (gpTdestcod, gpTan, mprocod, gpTsituacao, gpTQtDis, gpTmedidorAtivo) VALUES (1, 2, 'GC', 'A', 4000, 0), (1, 3, 'GC', 'I', 100, 0)");
+				short station = 1, flag = 1, modo = 1, usr = 5;
+				DateTime day = DateTime.Today;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				IGxContext db = new GxContext();
+				new pglobal(db, -1, new com.genexus.ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new WgpTanMov(db, -1, new com.genexus.ModelContext(typeof(WgpTanMov))).execute(ref station, ref flag, ref day), p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGrid");
+					Assert.Equal(1, grid.getSize());
+					java.util.Enumeration rows = grid.elements();
+					TankSubfileRow row = (TankSubfileRow)rows.nextElement();
+					Assert.Equal("GASOLINA COMUM", row.getmpronome().Trim());
+					row.setVgpTMsaldo(3900m);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(new[] { "Processamento Concluído !!!" }, s.Messages);
+				Assert.Equal(3900m, Convert.ToDecimal(Screen.Scalar("SELECT gpTMsaldo FROM gpTanMov WHERE gpTdestcod = 1 AND gpTan = 2 AND gpTMdata = @p0", DateTime.Today)));
+				Assert.Equal(3900m, Convert.ToDecimal(Screen.Scalar("SELECT gpTQtDis FROM gpTan WHERE gpTdestcod = 1 AND gpTan = 2")));
+				Assert.Equal("S", Screen.Scalar("SELECT mkarES FROM mkar WHERE mprocod = 'GC' AND mkarTan = 2"));
+				Assert.Equal(100m, Convert.ToDecimal(Screen.Scalar("SELECT mkarqtde FROM mkar WHERE mprocod = 'GC' AND mkarTan = 2")));
+			}
+		}
+
 		// The accounting company's series (pserialgc, drawn by the opening-stock posting and the
 		// cash closing): a new series starts at 1 and each call hands out the next number, passing
 		// over the numbers the accounting entries (gcLan) already use for that series.

@@ -29,11 +29,15 @@ namespace GeneXus.Data.NTier
 		}
 
 		private static readonly Regex DeleteJoin = new Regex(@"^\s*DELETE\s+(\w+)\s+FROM\s+(.+?)\s+WHERE\s+(.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+		// The MD5 of a text as 32 upper-case hex digits (CONVERT(char(32), HashBytes('MD5', x), 2),
+		// 035's pbxest) through fn_md5.
+		private static readonly Regex HashMd5 = new Regex(@"CONVERT\s*\(\s*char\s*\(\s*32\s*\)\s*,\s*HashBytes\s*\(\s*'MD5'\s*,\s*(@\w+)\s*\)\s*,\s*2\s*\)", RegexOptions.IgnoreCase);
 		private static readonly Regex DateLiteral = new Regex(@"(\b\w*dt\w*\s*(<=|>=|<>|=|<|>)\s*)'(\d{4})(0[1-9]|1[0-2])(0[1-9]|[12]\d|3[01])'", RegexOptions.IgnoreCase);
 
 		public static string ToSqlite(string sql)
 		{
 			sql = Md5Select.Replace(sql, Md5);
+			sql = HashMd5.Replace(sql, "upper(fn_md5($1))");
 			Match join = DeleteJoin.Match(sql);
 			if (join.Success)
 			{
