@@ -7,9 +7,9 @@ CREATE TABLE IF NOT EXISTS dcli (dclicod INTEGER PRIMARY KEY, dclipar40 INTEGER,
 -- part 037: dcliFrota
 CREATE TABLE IF NOT EXISTS dcliFrota (dclicod INTEGER, dcliFtipoReg INTEGER, dcliFplaca TEXT, dcliFpar02 INTEGER, dcliFpar04 TEXT, dcliFdtcontato DATETIME, dcliFmodelo TEXT, dcliFmotor TEXT, dcliFano TEXT, dcliFativo INTEGER, dcliFpar20 INTEGER, dcliFpar21 INTEGER, dcliFpar22 INTEGER, dcliFpar23 DATETIME, dcliFpar24 TEXT, dcliFserie TEXT, dcliFuf TEXT, dcliFpar10 INTEGER, dcliFpar11 INTEGER, dcliFpar12 DATETIME, dclIFpar13 INTEGER, dcliFvei TEXT, dcliFkm INTEGER, dcliFMedia INTEGER, dcliFRPL INTEGER, dcliFnomeO TEXT, dcliFfrota INTEGER, dcliFdt DATETIME, dcliFobs TEXT, dcliFpar01 INTEGER, dcliFpar03 DATETIME, dcliFtelefone1 INTEGER, dcliFtelefone2 INTEGER, dcliFemail TEXT, PRIMARY KEY (dclicod, dcliFtipoReg, dcliFplaca));
 -- part 028: gpLMC1
-CREATE TABLE IF NOT EXISTS gpLMC1 (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMestA NUMERIC, gpMtan INTEGER, gpMpar11 NUMERIC, gpMsqtAb NUMERIC);
+CREATE TABLE IF NOT EXISTS gpLMC1 (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMestA NUMERIC, gpMtan INTEGER, gpMpar11 NUMERIC, gpMsqtAb NUMERIC, gpMpar1 INTEGER);
 -- part 028: gpLMC2
-CREATE TABLE IF NOT EXISTS gpLMC2 (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMBico INTEGER, gpMBvbico NUMERIC, gpMBafe NUMERIC, gpMBencI NUMERIC, gpMBencF NUMERIC, gpTan INTEGER, PRIMARY KEY (gpMdestcod, gpMdata, mprocod, gpMBico));
+CREATE TABLE IF NOT EXISTS gpLMC2 (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMBico INTEGER, gpMBvbico NUMERIC, gpMBafe NUMERIC, gpMBencI NUMERIC, gpMBencF NUMERIC, gpTan INTEGER, gpMBpar1 INTEGER, gpMBpar10 INTEGER, gpMBpar11 NUMERIC, gpMBpar12 DATETIME, gpMBpar13 TEXT, gpMBprven NUMERIC, gpMBAfericaoEncerranteI NUMERIC, gpMBAfericaoEncerranteF NUMERIC, gpMBIntervEncerranteI NUMERIC, gpMBIntervEncerranteF NUMERIC, gpMBIntervData DATETIME, gpMBIntervCNPJ TEXT, gpMBIntervTecnico TEXT, gpMBIntervEmpresa INTEGER, PRIMARY KEY (gpMdestcod, gpMdata, mprocod, gpMBico));
 -- part 036: nordenor
 CREATE TABLE IF NOT EXISTS nordenor (destcod INTEGER, capcod INTEGER, mpsseq INTEGER, mpsCod TEXT, capXgrade TEXT, PRIMARY KEY (destcod, capcod, mpsseq));
 -- part 036: caped
@@ -87,7 +87,7 @@ CREATE TABLE IF NOT EXISTS gpLanLM (destcod INTEGER, gpLnrCx INTEGER, gpLMnrlan 
 -- part 029: rtit
 CREATE TABLE IF NOT EXISTS rtit (destcod INTEGER, rtitcod INTEGER, rtitser TEXT, rtitnrECF INTEGER, rtitrep INTEGER, rtitcc INTEGER, dclicod INTEGER, rdoctipo TEXT, rtitbco INTEGER, rtitdtemi DATETIME, rtitdtven DATETIME, rtitvrtit NUMERIC, rtitvrab NUMERIC, rtitsit TEXT, rtitvrabt NUMERIC, rtitlan05 INTEGER, rtitaviso INTEGER, rtitemidup TEXT, rtitpermora NUMERIC, rtitpercom NUMERIC, rtitperlucro NUMERIC, rtithis TEXT, rtitbor INTEGER, rtitdepto INTEGER, rtitCCcon INTEGER, rtitdtalt DATETIME, rtitusr INTEGER, rtitvrateV NUMERIC, rtitcenrbco INTEGER, rtitcedac TEXT, rtitceag INTEGER, rtitjrpro NUMERIC, rtitGCcon TEXT, rtitvrpar2 NUMERIC, rtitGClote INTEGER, PRIMARY KEY (destcod, rtitcod, rtitser));
 -- part 045: gpBico
-CREATE TABLE IF NOT EXISTS gpBico (destcod INTEGER, gpBico INTEGER, gpBcanal TEXT, gpBprven NUMERIC, gpBencLt NUMERIC, gpBencAlt NUMERIC, mprocod TEXT, gpBvTot INTEGER, gpTan INTEGER, PRIMARY KEY (destcod, gpBico));
+CREATE TABLE IF NOT EXISTS gpBico (destcod INTEGER, gpBico INTEGER, gpBcanal TEXT, gpBprven NUMERIC, gpBencLt NUMERIC, gpBencAlt NUMERIC, mprocod TEXT, gpBvTot INTEGER, gpTan INTEGER, gpBativo INTEGER, PRIMARY KEY (destcod, gpBico));
 -- part 045: mpro
 CREATE TABLE IF NOT EXISTS mpro (mprocod TEXT PRIMARY KEY, mproprven NUMERIC, mpronome TEXT, mproprcusM NUMERIC, mumcod TEXT, mtipcod TEXT, mcfcod TEXT, mNatRcod TEXT, mcolecao INTEGER, mfamcod INTEGER, mctcod TEXT, mprocp NUMERIC, mprocmc NUMERIC, mprocms NUMERIC, mproativo TEXT, mproNCM TEXT, mproEAN TEXT, mproNCMpar12 NUMERIC, mproprcom NUMERIC, mproapli TEXT, mgrcod INTEGER, mprocompro TEXT, mproprcus NUMERIC, mproIAT INTEGER);
 -- part 033: fnota
@@ -133,7 +133,7 @@ CREATE TABLE IF NOT EXISTS agenda (agdcod INTEGER PRIMARY KEY, agdRPL INTEGER, a
 -- part 035: dmd
 CREATE TABLE IF NOT EXISTS dmd (dmdcod INTEGER PRIMARY KEY, dmdnome TEXT, dmdRPL INTEGER, dmdusr INTEGER, dmdtdoc1 TEXT, dmdtdoc2 TEXT, dmdtdoc3 TEXT, dmddt1 DATETIME, dmddt2 DATETIME, dmdpar01 INTEGER, dmdpar02 NUMERIC, dmdpar03 INTEGER, dmdpar05 INTEGER, dmdpar06 TEXT, dmddtalt DATETIME);
 -- part 028: gpLanLB
-CREATE TABLE IF NOT EXISTS gpLanLB (destcod INTEGER, gpLnrCx INTEGER, gpBico INTEGER, gpLBencLtant NUMERIC, gpLBencLT NUMERIC, gpLBttcbLT NUMERIC, gpLBttcbVR NUMERIC, gpLBafe NUMERIC, gpLBmprocod TEXT, gpLBpar1 NUMERIC, PRIMARY KEY (destcod, gpLnrCx, gpBico));
+CREATE TABLE IF NOT EXISTS gpLanLB (destcod INTEGER, gpLnrCx INTEGER, gpBico INTEGER, gpLBencLtant NUMERIC, gpLBencLT NUMERIC, gpLBttcbLT NUMERIC, gpLBttcbVR NUMERIC, gpLBafe NUMERIC, gpLBmprocod TEXT, gpLBpar1 NUMERIC, gpLBpar02 NUMERIC, gpLBpar03 NUMERIC, PRIMARY KEY (destcod, gpLnrCx, gpBico));
 -- part 045: mum
 CREATE TABLE IF NOT EXISTS mum (mumcod TEXT, mumusr INTEGER, mumnome TEXT, mumvendas TEXT, mumdtalt DATETIME, mumxsel01 INTEGER, mumpar1 INTEGER, mumpar2 NUMERIC, mumpar3 NUMERIC, PRIMARY KEY (mumcod));
 -- part 045: lfinv
@@ -207,7 +207,7 @@ CREATE TABLE IF NOT EXISTS NordeNorD (mtsDoc INTEGER, mtsDoctipo TEXT, mtsDocVen
 -- part 035: auditoria
 CREATE TABLE IF NOT EXISTS auditoria (taDest INTEGER, taTab TEXT, taDataH DATETIME, taSEQ INTEGER, taModo INTEGER, taDoc INTEGER, taRPL TEXT, taObs TEXT, taDocX TEXT, PRIMARY KEY (taDest, taTab, taDataH, taSEQ));
 -- part 035: gpTan
-CREATE TABLE IF NOT EXISTS gpTan (gpTan INTEGER, mprocod TEXT, gpTdestcod INTEGER, gpTpar4 NUMERIC, gpTpar1 INTEGER, gpTQtDis NUMERIC, gpTrpl INTEGER, gpTsituacao TEXT, gpTmedidorAtivo INTEGER, gpTmedidor1 INTEGER, gpTmedidor2 INTEGER, gpTmedidor3 INTEGER, gpTmedidor4 INTEGER, gpTmedidor5 INTEGER, PRIMARY KEY (gpTdestcod, gpTan));
+CREATE TABLE IF NOT EXISTS gpTan (gpTan INTEGER, mprocod TEXT, gpTdestcod INTEGER, gpTpar4 NUMERIC, gpTpar1 INTEGER, gpTQtDis NUMERIC, gpTrpl INTEGER, gpTsituacao TEXT, gpTmedidorAtivo INTEGER, gpTmedidor1 INTEGER, gpTmedidor2 INTEGER, gpTmedidor3 INTEGER, gpTmedidor4 INTEGER, gpTmedidor5 INTEGER, gpTprven NUMERIC, PRIMARY KEY (gpTdestcod, gpTan));
 -- part 035: gpLanBL
 CREATE TABLE IF NOT EXISTS gpLanBL (gpBico INTEGER, gpLnrCx INTEGER, gpLBmprocod TEXT, destcod INTEGER, gpLBttcbLT NUMERIC, gpLBafe NUMERIC, gpLBencLT NUMERIC, PRIMARY KEY (destcod, gpLnrCx, gpBico));
 -- part 035: gpCOM
@@ -217,7 +217,7 @@ CREATE TABLE IF NOT EXISTS dtra (dtracod INTEGER, dtrausr INTEGER, dtraRPL INTEG
 -- part 045: coc
 CREATE TABLE IF NOT EXISTS coc (coccod INTEGER, dtracod INTEGER, dcccod INTEGER, dccdepto INTEGER);
 -- part 045: cbx
-CREATE TABLE IF NOT EXISTS cbx (cbxdoc INTEGER, cbxser TEXT, cbxfor INTEGER, dtracod INTEGER, dcccod INTEGER, dccdepto INTEGER, cbxdata DATETIME, cbxDestcod INTEGER);
+CREATE TABLE IF NOT EXISTS cbx (cbxdoc INTEGER, cbxser TEXT, cbxfor INTEGER, dtracod INTEGER, dcccod INTEGER, dccdepto INTEGER, cbxdata DATETIME, cbxDestcod INTEGER, cbxlanproc TEXT, cbxespecie TEXT, cbxdtemi DATETIME, cbxttnota NUMERIC);
 -- part 045: CTe
 CREATE TABLE IF NOT EXISTS CTe (dempcod INTEGER, CTECod INTEGER, CTEserie TEXT, focod INTEGER);
 -- part 045: LF-Demostrativo IPI
@@ -271,13 +271,13 @@ CREATE TABLE IF NOT EXISTS gpTanMov (gpTdestcod INTEGER, gpTan INTEGER, gpTMdata
 -- part 028: gcLan
 CREATE TABLE IF NOT EXISTS gcLan (dempcod INTEGER, gcLnrlan INTEGER, gcLvrlan NUMERIC, gcLloteContab INTEGER, gcLpar52 INTEGER, gcLdtlan DATETIME, gcLcc INTEGER, gcGrupo INTEGER, gcPconta TEXT, gcLsitF09 INTEGER, gcLsitG09 INTEGER, gcLdoc INTEGER, gcLdc TEXT, gcL05 INTEGER, gcHcod INTEGER, gcLhis TEXT, gcLdtalt DATETIME, gcLusr INTEGER, gcLRPL INTEGER, gcLfilial INTEGER, PRIMARY KEY (dempcod, gcLnrlan));
 -- part 028: gpLMC
-CREATE TABLE IF NOT EXISTS gpLMC (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMqtab NUMERIC, gpMestV NUMERIC, gpMvLT NUMERIC, gpMconf09 INTEGER, gpMvdiaVr NUMERIC, gpMestF NUMERIC, gpMpdv INTEGER, gpMobs TEXT, gpMvmesVr NUMERIC, PRIMARY KEY (gpMdestcod, gpMdata, mprocod));
+CREATE TABLE IF NOT EXISTS gpLMC (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMqtab NUMERIC, gpMestV NUMERIC, gpMvLT NUMERIC, gpMconf09 INTEGER, gpMvdiaVr NUMERIC, gpMestF NUMERIC, gpMpdv INTEGER, gpMobs TEXT, gpMvmesVr NUMERIC, gpMRPL INTEGER, gpMdtalt DATETIME, PRIMARY KEY (gpMdestcod, gpMdata, mprocod));
 -- part 028: gpLMC3
-CREATE TABLE IF NOT EXISTS gpLMC3 (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMNtan INTEGER, gpMNnf INTEGER, gpMNqtde NUMERIC, gpMNdtemi DATETIME, gpMNserie TEXT, gpMNesp TEXT);
+CREATE TABLE IF NOT EXISTS gpLMC3 (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMNtan INTEGER, gpMNnf INTEGER, gpMNqtde NUMERIC, gpMNdtemi DATETIME, gpMNserie TEXT, gpMNesp TEXT, gpMNcnpj TEXT, gpMNpar2 NUMERIC, gpMNpar3 NUMERIC);
 -- part 035: gcPlano
 CREATE TABLE IF NOT EXISTS gcPlano (gcPMcod INTEGER, gcPconta TEXT, gcPcontaR TEXT, gcPnome TEXT, gcPnat TEXT, gcParCatrans INTEGER, gcParDforcod INTEGER, gcParDiaVencto INTEGER, gcParServico INTEGER, gcParCC INTEGER, gcParDepto INTEGER, gcParHis TEXT, PRIMARY KEY (gcPMcod, gcPconta));
 -- part 027: cbxP
-CREATE TABLE IF NOT EXISTS cbxP (cbxdoc INTEGER, cbxser TEXT, cbxfor INTEGER, mprocod TEXT, cbxPseqItem INTEGER, cbxPct TEXT, cbxgptan INTEGER, cbxgpqtde NUMERIC, cbxgptan2 INTEGER, cbxgpqtde2 NUMERIC, cbxgptan3 INTEGER, cbxgpqtde3 NUMERIC, cbxgptan4 INTEGER, cbxgpqtde4 NUMERIC, PRIMARY KEY (cbxdoc, cbxser, cbxfor, mprocod, cbxPseqItem));
+CREATE TABLE IF NOT EXISTS cbxP (cbxdoc INTEGER, cbxser TEXT, cbxfor INTEGER, mprocod TEXT, cbxPseqItem INTEGER, cbxPct TEXT, cbxgptan INTEGER, cbxgpqtde NUMERIC, cbxgptan2 INTEGER, cbxgpqtde2 NUMERIC, cbxgptan3 INTEGER, cbxgpqtde3 NUMERIC, cbxgptan4 INTEGER, cbxgpqtde4 NUMERIC, cbxqtlan1 NUMERIC, cbxprliq NUMERIC, PRIMARY KEY (cbxdoc, cbxser, cbxfor, mprocod, cbxPseqItem));
 -- part 028: mestPP
 CREATE TABLE IF NOT EXISTS mestPP (destcod INTEGER, mdepcod INTEGER, mprocod TEXT, mPPdtval DATETIME, mPPlote TEXT, mPPdoc INTEGER, mPPqtdis NUMERIC, mPPfor INTEGER, mPPser TEXT, mPPsis TEXT, mPPobs TEXT, mPPpar1 NUMERIC, mPPpar2 INTEGER, mPPpar3 NUMERIC, PRIMARY KEY (destcod, mdepcod, mprocod, mPPdtval, mPPlote, mPPdoc));
 -- part 028: fnotaPP

@@ -299,6 +299,38 @@ namespace Tests
 			}
 		}
 
+		// The book's generation from the station's data (FuelMovementLogGenerator, the movement
+		// book's "Validar"): a tank opens at the day before's opening less that day's pump sales,
+		// a pump opens at the day before's closing and closes after the litres of the day's fiscal
+		// documents, and the fuel's day gets its sales, opening and closing stock.
+		[Fact]
+		public void BookGenerationCarriesTheDayBeforeAndAddsTheDaysFiscalSales()
+		{
+			using (Screen s = Open())
+			{
+				DateTime before = Day.AddDays(-1);
+				Sql("INSERT INTO gpTan (gpTdestcod, gpTan, mprocod, gpTsituacao) VALUES (1, 2, 'GC', 'A')");
+				Sql("INSERT INTO gpBico (destcod, gpBico, mprocod, gpTan, gpBprven, gpBativo) VALUES (1, 1, 'GC', 2, 5, 1)");
+				Sql("INSERT INTO gpLMC (gpMdestcod, gpMdata, mprocod, gpMvmesVr, gpMconf09) VALUES (1, @p0, 'GC', 100, 0)", before);
+				Sql("INSERT INTO gpLMC1 (gpMdestcod, gpMdata, mprocod, gpMtan, gpMestA, gpMsqtAb) VALUES (1, @p0, 'GC', 2, 5000, 0)", before);
+				Sql("INSERT INTO gpLMC2 (gpMdestcod, gpMdata, mprocod, gpMBico, gpTan, gpMBencI, gpMBencF, gpMBafe, gpMBvbico) VALUES (1, @p0, 'GC', 1, 2, 1000, 1200, 0, 5)", before);
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtcon, lfSit, lfECFoffLine) VALUES (1, 'S', 77, '1', 0, @p0, 0, 0)", Day);
+				Sql("INSERT INTO lflanPro (dempcod, lfES, lfdoc, lfserie, lfclifor, lfProSeqItem, lfProduto, lfProQtde, lfProSit, lfProBico, lfProEncerranteF) VALUES (1, 'S', 77, '1', 0, 1, 'GC', 300, 0, 1, 0)");
+				short station = 1, error = 0, flag = 0;
+				DateTime first = Day, last = Day;
+				long report = 0;
+				string fuel = "";
+				new FuelMovementLogGenerator(new GxContext(), -1, new com.genexus.ModelContext(typeof(FuelMovementLogGenerator))).execute(ref station, ref first, ref last, ref report, ref error, ref fuel, ref flag);
+				Assert.Equal(new[] { "LMC Gerado !!!" }, s.Messages);
+				Assert.Equal(4800m, Convert.ToDecimal(Screen.Scalar("SELECT gpMestA FROM gpLMC1 WHERE gpMdata = @p0 AND gpMtan = 2", Day)));
+				Assert.Equal(4500m, Convert.ToDecimal(Screen.Scalar("SELECT gpMpar11 FROM gpLMC1 WHERE gpMdata = @p0 AND gpMtan = 2", Day)));
+				Assert.Equal(1500m, Convert.ToDecimal(Screen.Scalar("SELECT gpMBencF FROM gpLMC2 WHERE gpMdata = @p0 AND gpMBico = 1 AND gpMBencI = 1200", Day)));
+				Assert.Equal(300m, Convert.ToDecimal(Screen.Scalar("SELECT gpMvLT FROM gpLMC WHERE gpMdata = @p0 AND mprocod = 'GC'", Day)));
+				Assert.Equal(4800m, Convert.ToDecimal(Screen.Scalar("SELECT gpMqtab FROM gpLMC WHERE gpMdata = @p0 AND mprocod = 'GC'", Day)));
+				Assert.Equal(4500m, Convert.ToDecimal(Screen.Scalar("SELECT gpMestV FROM gpLMC WHERE gpMdata = @p0 AND mprocod = 'GC'", Day)));
+			}
+		}
+
 		// The accounting company's series (pserialgc, drawn by the opening-stock posting and the
 		// cash closing): a new series starts at 1 and each call hands out the next number, passing
 		// over the numbers the accounting entries (gcLan) already use for that series.
