@@ -7,9 +7,9 @@ CREATE TABLE IF NOT EXISTS dcli (dclicod INTEGER PRIMARY KEY, dclipar40 INTEGER,
 -- part 037: dcliFrota
 CREATE TABLE IF NOT EXISTS dcliFrota (dclicod INTEGER, dcliFtipoReg INTEGER, dcliFplaca TEXT, dcliFpar02 INTEGER, dcliFpar04 TEXT, dcliFdtcontato DATETIME, dcliFmodelo TEXT, dcliFmotor TEXT, dcliFano TEXT, dcliFativo INTEGER, dcliFpar20 INTEGER, dcliFpar21 INTEGER, dcliFpar22 INTEGER, dcliFpar23 DATETIME, dcliFpar24 TEXT, dcliFserie TEXT, dcliFuf TEXT, dcliFpar10 INTEGER, dcliFpar11 INTEGER, dcliFpar12 DATETIME, dclIFpar13 INTEGER, dcliFvei TEXT, dcliFkm INTEGER, dcliFMedia INTEGER, dcliFRPL INTEGER, dcliFnomeO TEXT, dcliFfrota INTEGER, dcliFdt DATETIME, dcliFobs TEXT, dcliFpar01 INTEGER, dcliFpar03 DATETIME, dcliFtelefone1 INTEGER, dcliFtelefone2 INTEGER, dcliFemail TEXT, PRIMARY KEY (dclicod, dcliFtipoReg, dcliFplaca));
 -- part 028: gpLMC1
-CREATE TABLE IF NOT EXISTS gpLMC1 (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMestA NUMERIC, gpMtan INTEGER, gpMpar11 NUMERIC, gpMsqtAb NUMERIC);
+CREATE TABLE IF NOT EXISTS gpLMC1 (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMestA NUMERIC, gpMtan INTEGER, gpMpar11 NUMERIC, gpMsqtAb NUMERIC, gpMpar1 INTEGER);
 -- part 028: gpLMC2
-CREATE TABLE IF NOT EXISTS gpLMC2 (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMBico INTEGER, gpMBvbico NUMERIC, gpMBafe NUMERIC, gpMBencI NUMERIC, gpMBencF NUMERIC, gpTan INTEGER, PRIMARY KEY (gpMdestcod, gpMdata, mprocod, gpMBico));
+CREATE TABLE IF NOT EXISTS gpLMC2 (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMBico INTEGER, gpMBvbico NUMERIC, gpMBafe NUMERIC, gpMBencI NUMERIC, gpMBencF NUMERIC, gpTan INTEGER, gpMBpar1 INTEGER, gpMBpar10 INTEGER, gpMBpar11 NUMERIC, gpMBpar12 DATETIME, gpMBpar13 TEXT, gpMBprven NUMERIC, gpMBAfericaoEncerranteI NUMERIC, gpMBAfericaoEncerranteF NUMERIC, gpMBIntervEncerranteI NUMERIC, gpMBIntervEncerranteF NUMERIC, gpMBIntervData DATETIME, gpMBIntervCNPJ TEXT, gpMBIntervTecnico TEXT, gpMBIntervEmpresa INTEGER, PRIMARY KEY (gpMdestcod, gpMdata, mprocod, gpMBico));
 -- part 036: nordenor
 CREATE TABLE IF NOT EXISTS nordenor (destcod INTEGER, capcod INTEGER, mpsseq INTEGER, mpsCod TEXT, capXgrade TEXT, PRIMARY KEY (destcod, capcod, mpsseq));
 -- part 036: caped
@@ -87,7 +87,7 @@ CREATE TABLE IF NOT EXISTS gpLanLM (destcod INTEGER, gpLnrCx INTEGER, gpLMnrlan 
 -- part 029: rtit
 CREATE TABLE IF NOT EXISTS rtit (destcod INTEGER, rtitcod INTEGER, rtitser TEXT, rtitnrECF INTEGER, rtitrep INTEGER, rtitcc INTEGER, dclicod INTEGER, rdoctipo TEXT, rtitbco INTEGER, rtitdtemi DATETIME, rtitdtven DATETIME, rtitvrtit NUMERIC, rtitvrab NUMERIC, rtitsit TEXT, rtitvrabt NUMERIC, rtitlan05 INTEGER, rtitaviso INTEGER, rtitemidup TEXT, rtitpermora NUMERIC, rtitpercom NUMERIC, rtitperlucro NUMERIC, rtithis TEXT, rtitbor INTEGER, rtitdepto INTEGER, rtitCCcon INTEGER, rtitdtalt DATETIME, rtitusr INTEGER, rtitvrateV NUMERIC, rtitcenrbco INTEGER, rtitcedac TEXT, rtitceag INTEGER, rtitjrpro NUMERIC, rtitGCcon TEXT, rtitvrpar2 NUMERIC, rtitGClote INTEGER, PRIMARY KEY (destcod, rtitcod, rtitser));
 -- part 045: gpBico
-CREATE TABLE IF NOT EXISTS gpBico (destcod INTEGER, gpBico INTEGER, gpBcanal TEXT, gpBprven NUMERIC, gpBencLt NUMERIC, gpBencAlt NUMERIC, mprocod TEXT, gpBvTot INTEGER, gpTan INTEGER, PRIMARY KEY (destcod, gpBico));
+CREATE TABLE IF NOT EXISTS gpBico (destcod INTEGER, gpBico INTEGER, gpBcanal TEXT, gpBprven NUMERIC, gpBencLt NUMERIC, gpBencAlt NUMERIC, mprocod TEXT, gpBvTot INTEGER, gpTan INTEGER, gpBativo INTEGER, PRIMARY KEY (destcod, gpBico));
 -- part 045: mpro
 CREATE TABLE IF NOT EXISTS mpro (mprocod TEXT PRIMARY KEY, mproprven NUMERIC, mpronome TEXT, mproprcusM NUMERIC, mumcod TEXT, mtipcod TEXT, mcfcod TEXT, mNatRcod TEXT, mcolecao INTEGER, mfamcod INTEGER, mctcod TEXT, mprocp NUMERIC, mprocmc NUMERIC, mprocms NUMERIC, mproativo TEXT, mproNCM TEXT, mproEAN TEXT, mproNCMpar12 NUMERIC, mproprcom NUMERIC, mproapli TEXT, mgrcod INTEGER, mprocompro TEXT, mproprcus NUMERIC, mproIAT INTEGER, mGrade INTEGER);
 -- part 033: fnota
@@ -133,7 +133,7 @@ CREATE TABLE IF NOT EXISTS agenda (agdcod INTEGER PRIMARY KEY, agdRPL INTEGER, a
 -- part 035: dmd
 CREATE TABLE IF NOT EXISTS dmd (dmdcod INTEGER PRIMARY KEY, dmdnome TEXT, dmdRPL INTEGER, dmdusr INTEGER, dmdtdoc1 TEXT, dmdtdoc2 TEXT, dmdtdoc3 TEXT, dmddt1 DATETIME, dmddt2 DATETIME, dmdpar01 INTEGER, dmdpar02 NUMERIC, dmdpar03 INTEGER, dmdpar05 INTEGER, dmdpar06 TEXT, dmddtalt DATETIME);
 -- part 028: gpLanLB
-CREATE TABLE IF NOT EXISTS gpLanLB (destcod INTEGER, gpLnrCx INTEGER, gpBico INTEGER, gpLBencLtant NUMERIC, gpLBencLT NUMERIC, gpLBttcbLT NUMERIC, gpLBttcbVR NUMERIC, gpLBafe NUMERIC, gpLBmprocod TEXT, gpLBpar1 NUMERIC, PRIMARY KEY (destcod, gpLnrCx, gpBico));
+CREATE TABLE IF NOT EXISTS gpLanLB (destcod INTEGER, gpLnrCx INTEGER, gpBico INTEGER, gpLBencLtant NUMERIC, gpLBencLT NUMERIC, gpLBttcbLT NUMERIC, gpLBttcbVR NUMERIC, gpLBafe NUMERIC, gpLBmprocod TEXT, gpLBpar1 NUMERIC, gpLBpar02 NUMERIC, gpLBpar03 NUMERIC, PRIMARY KEY (destcod, gpLnrCx, gpBico));
 -- part 045: mum
 CREATE TABLE IF NOT EXISTS mum (mumcod TEXT, mumusr INTEGER, mumnome TEXT, mumvendas TEXT, mumdtalt DATETIME, mumxsel01 INTEGER, mumpar1 INTEGER, mumpar2 NUMERIC, mumpar3 NUMERIC, PRIMARY KEY (mumcod));
 -- part 045: lfinv
@@ -169,7 +169,7 @@ CREATE TABLE IF NOT EXISTS eBAgenda (eBAgcod INTEGER, eBAgdata DATETIME, eBAgsit
 -- part 035: lflanICM
 CREATE TABLE IF NOT EXISTS lflanICM (dempcod INTEGER, lfES TEXT, lfdoc INTEGER, lfserie TEXT, lfclifor INTEGER, lfIcmAliq NUMERIC, lfIcmTipo INTEGER, lfIcmBase NUMERIC, lfIcmBaseST NUMERIC, lfIcmBaseO NUMERIC, lfIcmBaseI NUMERIC, lficmMD5 TEXT, lfIcmOpNaoFiscais NUMERIC, lfIcmTTcancelamento NUMERIC, lfIcmTTacrescimo NUMERIC, lfIcmTTdescto NUMERIC, lfIcmIPIvr NUMERIC, lfIcmIPIperc INTEGER, lfIcmpar6 TEXT, lfIcmECFct TEXT, lfIcmsPar5 DATETIME, lfIcmsPar4 TEXT, lfIpar5 TEXT, lfIpar4 TEXT, lfIaliqX TEXT, lfIcmPar3 NUMERIC, lfIcmPar2 NUMERIC, lfIcmPar1 INTEGER, lfIcmTrib TEXT, lfIcmVrST NUMERIC, lfIcmVr NUMERIC, PRIMARY KEY (dempcod, lfES, lfdoc, lfserie, lfclifor, lfIcmAliq, lfIcmTipo));
 -- part 035: mkar
-CREATE TABLE IF NOT EXISTS mkar (mprocod TEXT, mkarest INTEGER, mkarsis TEXT, mkardoc INTEGER, mkarser TEXT, mkarclifor INTEGER, mkarDep INTEGER, mkarqtde NUMERIC, mkarDepdes INTEGER, mkarestdes INTEGER, dcccod INTEGER, dccdepto INTEGER, mkardtlan DATETIME, mkarES TEXT, mkartipolan TEXT, mkarcmc NUMERIC, mkarcms NUMERIC, mkarprvcc NUMERIC, mkarprcus NUMERIC, mkarlan05 INTEGER, mkarhis2 TEXT, mkarTan INTEGER, mkarRPL INTEGER, mkarusr INTEGER, mkardtalt DATETIME, mkarTransf01 INTEGER, PRIMARY KEY (mprocod, mkarest, mkarsis, mkardoc, mkarser, mkarclifor, mkarDep));
+CREATE TABLE IF NOT EXISTS mkar (mprocod TEXT, mkarest INTEGER, mkarsis TEXT, mkardoc INTEGER, mkarser TEXT, mkarclifor INTEGER, mkarDep INTEGER, mkarqtde NUMERIC, mkarDepdes INTEGER, mkarestdes INTEGER, dcccod INTEGER, dccdepto INTEGER, mkardtlan DATETIME, mkarES TEXT, mkartipolan TEXT, mkarcmc NUMERIC, mkarcms NUMERIC, mkarprvcc NUMERIC, mkarprcus NUMERIC, mkarlan05 INTEGER, mkarhis2 TEXT, mkarTan INTEGER, mkarRPL INTEGER, mkarusr INTEGER, mkardtalt DATETIME, mkarTransf01 INTEGER, mkarnum INTEGER, mkaares2 INTEGER, PRIMARY KEY (mprocod, mkarest, mkarsis, mkardoc, mkarser, mkarclifor, mkarDep));
 -- part 035: mkarPP
 CREATE TABLE IF NOT EXISTS mkarPP (mprocod TEXT, mkarest INTEGER, mkarsis TEXT, mkardoc INTEGER, mkarser TEXT, mkarclifor INTEGER, mkarDep INTEGER, mkarPPdtval DATETIME, mkarPPlote TEXT, mkarPPdoc INTEGER, mkarPPqtdis NUMERIC, PRIMARY KEY (mprocod, mkarest, mkarsis, mkardoc, mkarser, mkarclifor, mkarDep, mkarPPdtval, mkarPPlote, mkarPPdoc));
 -- part 035: lfinvData
@@ -178,6 +178,7 @@ CREATE TABLE IF NOT EXISTS lfinvData (dempcod INTEGER, lfIdata DATETIME, lfIDobs
 CREATE TABLE IF NOT EXISTS mct (mctcod TEXT, mctticm TEXT, mctcodNF TEXT, mctTabPIS TEXT, mctOrigem01 INTEGER, mctcodST TEXT, mctPerICMSecf NUMERIC, mctTabPISaliq NUMERIC, mctTabCOFINS TEXT, mctTabCOFINSaliq NUMERIC, mctpar50 INTEGER, PRIMARY KEY (mctcod));
 -- part 035: mest
 CREATE TABLE IF NOT EXISTS mest (destcod INTEGER, mdepcod INTEGER, mprocod TEXT, mestQtEmb NUMERIC, mestqtres NUMERIC, mestqtdis NUMERIC, mestpar2 NUMERIC, mestqtmin NUMERIC, mestqtmax NUMERIC, PRIMARY KEY (destcod, mdepcod, mprocod));
+CREATE TABLE IF NOT EXISTS mest (destcod INTEGER, mdepcod INTEGER, mprocod TEXT, mestQtEmb NUMERIC, mestqtres NUMERIC, mestqtdis NUMERIC, mestpar2 NUMERIC, mestqtmin NUMERIC, mestqtmax NUMERIC, mestqtEtq NUMERIC, mestXqtinv NUMERIC, mestData DATETIME, mestMD5 TEXT, mdepAtivo INTEGER, PRIMARY KEY (destcod, mdepcod, mprocod));
 -- part 035: gpLanB
 CREATE TABLE IF NOT EXISTS gpLanB (destcod INTEGER, gpLnrCx INTEGER, gpBico INTEGER, gpLBmprocod TEXT, gpLBttcbLT NUMERIC, gpLBafe NUMERIC, gpLBencLT NUMERIC, PRIMARY KEY (destcod, gpLnrCx, gpBico));
 -- part 035: gpLanM
@@ -208,6 +209,7 @@ CREATE TABLE IF NOT EXISTS NordeNorD (mtsDoc INTEGER, mtsDoctipo TEXT, mtsDocVen
 CREATE TABLE IF NOT EXISTS auditoria (taDest INTEGER, taTab TEXT, taDataH DATETIME, taSEQ INTEGER, taModo INTEGER, taDoc INTEGER, taRPL TEXT, taObs TEXT, taDocX TEXT, PRIMARY KEY (taDest, taTab, taDataH, taSEQ));
 -- part 035: gpTan
 CREATE TABLE IF NOT EXISTS gpTan (gpTan INTEGER, mprocod TEXT, gpTdestcod INTEGER, gpTpar4 NUMERIC, gpTpar1 INTEGER, gpTQtDis NUMERIC, gpTrpl INTEGER, gpTsituacao TEXT, gpTmedidorAtivo INTEGER, gpTmedidor1 INTEGER, gpTmedidor2 INTEGER, gpTmedidor3 INTEGER, gpTmedidor4 INTEGER, gpTmedidor5 INTEGER, gpTQtmax NUMERIC, gpTqtmin NUMERIC, PRIMARY KEY (gpTdestcod, gpTan));
+CREATE TABLE IF NOT EXISTS gpTan (gpTan INTEGER, mprocod TEXT, gpTdestcod INTEGER, gpTpar4 NUMERIC, gpTpar1 INTEGER, gpTQtDis NUMERIC, gpTrpl INTEGER, gpTsituacao TEXT, gpTmedidorAtivo INTEGER, gpTmedidor1 INTEGER, gpTmedidor2 INTEGER, gpTmedidor3 INTEGER, gpTmedidor4 INTEGER, gpTmedidor5 INTEGER, gpTprven NUMERIC, PRIMARY KEY (gpTdestcod, gpTan));
 -- part 035: gpLanBL
 CREATE TABLE IF NOT EXISTS gpLanBL (gpBico INTEGER, gpLnrCx INTEGER, gpLBmprocod TEXT, destcod INTEGER, gpLBttcbLT NUMERIC, gpLBafe NUMERIC, gpLBencLT NUMERIC, PRIMARY KEY (destcod, gpLnrCx, gpBico));
 -- part 035: gpCOM
@@ -218,6 +220,7 @@ CREATE TABLE IF NOT EXISTS dtra (dtracod INTEGER, dtrausr INTEGER, dtraRPL INTEG
 CREATE TABLE IF NOT EXISTS coc (coccod INTEGER, dtracod INTEGER, dcccod INTEGER, dccdepto INTEGER, mcpcod INTEGER);
 -- part 045: cbx
 CREATE TABLE IF NOT EXISTS cbx (cbxdoc INTEGER, cbxser TEXT, cbxfor INTEGER, dtracod INTEGER, dcccod INTEGER, dccdepto INTEGER, cbxdata DATETIME, cbxDestcod INTEGER, mcpcod INTEGER);
+CREATE TABLE IF NOT EXISTS cbx (cbxdoc INTEGER, cbxser TEXT, cbxfor INTEGER, dtracod INTEGER, dcccod INTEGER, dccdepto INTEGER, cbxdata DATETIME, cbxDestcod INTEGER, cbxlanproc TEXT, cbxespecie TEXT, cbxdtemi DATETIME, cbxttnota NUMERIC);
 -- part 045: CTe
 CREATE TABLE IF NOT EXISTS CTe (dempcod INTEGER, CTECod INTEGER, CTEserie TEXT, focod INTEGER);
 -- part 045: LF-Demostrativo IPI
@@ -271,17 +274,18 @@ CREATE TABLE IF NOT EXISTS gpTanMov (gpTdestcod INTEGER, gpTan INTEGER, gpTMdata
 -- part 028: gcLan
 CREATE TABLE IF NOT EXISTS gcLan (dempcod INTEGER, gcLnrlan INTEGER, gcLvrlan NUMERIC, gcLloteContab INTEGER, gcLpar52 INTEGER, gcLdtlan DATETIME, gcLcc INTEGER, gcGrupo INTEGER, gcPconta TEXT, gcLsitF09 INTEGER, gcLsitG09 INTEGER, gcLdoc INTEGER, gcLdc TEXT, gcL05 INTEGER, gcHcod INTEGER, gcLhis TEXT, gcLdtalt DATETIME, gcLusr INTEGER, gcLRPL INTEGER, gcLfilial INTEGER, PRIMARY KEY (dempcod, gcLnrlan));
 -- part 028: gpLMC
-CREATE TABLE IF NOT EXISTS gpLMC (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMqtab NUMERIC, gpMestV NUMERIC, gpMvLT NUMERIC, gpMconf09 INTEGER, gpMvdiaVr NUMERIC, gpMestF NUMERIC, gpMpdv INTEGER, gpMobs TEXT, gpMvmesVr NUMERIC, PRIMARY KEY (gpMdestcod, gpMdata, mprocod));
+CREATE TABLE IF NOT EXISTS gpLMC (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMqtab NUMERIC, gpMestV NUMERIC, gpMvLT NUMERIC, gpMconf09 INTEGER, gpMvdiaVr NUMERIC, gpMestF NUMERIC, gpMpdv INTEGER, gpMobs TEXT, gpMvmesVr NUMERIC, gpMRPL INTEGER, gpMdtalt DATETIME, PRIMARY KEY (gpMdestcod, gpMdata, mprocod));
 -- part 028: gpLMC3
 CREATE TABLE IF NOT EXISTS gpLMC3 (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMNtan INTEGER, gpMNnf INTEGER, gpMNqtde NUMERIC, gpMNdtemi DATETIME, gpMNserie TEXT, gpMNesp TEXT);
 -- part 024: fnotaC
 CREATE TABLE IF NOT EXISTS fnotaC (destcod INTEGER, fncod INTEGER, fnserie TEXT, fnCtipo INTEGER, fnCseq INTEGER, fnCrefID TEXT, fnCrefUF TEXT, fnCrefAAMM TEXT, fnCrefCNPJ TEXT, fnCrefMod INTEGER, fnCrefSerie TEXT, fnCrefDoc INTEGER, fnClocalCNPJ TEXT, fnClocalEnd TEXT, fnClocalEndNR TEXT, fnClocalEndCompl TEXT, fnClocalBairro TEXT, fnClocalCidIBGE INTEGER, fnClocalCid TEXT, fnClocalUF TEXT, fnCpar2 INTEGER, PRIMARY KEY (destcod, fncod, fnserie, fnCtipo, fnCseq));
 -- part 024: fnotaE
 CREATE TABLE IF NOT EXISTS fnotaE (destcod INTEGER, fncod INTEGER, fnserie TEXT, fnEseq INTEGER, fnEdesc TEXT, PRIMARY KEY (destcod, fncod, fnserie, fnEseq));
+CREATE TABLE IF NOT EXISTS gpLMC3 (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMNtan INTEGER, gpMNnf INTEGER, gpMNqtde NUMERIC, gpMNdtemi DATETIME, gpMNserie TEXT, gpMNesp TEXT, gpMNcnpj TEXT, gpMNpar2 NUMERIC, gpMNpar3 NUMERIC);
 -- part 035: gcPlano
 CREATE TABLE IF NOT EXISTS gcPlano (gcPMcod INTEGER, gcPconta TEXT, gcPcontaR TEXT, gcPnome TEXT, gcPnat TEXT, gcParCatrans INTEGER, gcParDforcod INTEGER, gcParDiaVencto INTEGER, gcParServico INTEGER, gcParCC INTEGER, gcParDepto INTEGER, gcParHis TEXT, gcPcorrecao INTEGER, gcPdv TEXT, gcPtipoAS TEXT, gcPgrau INTEGER, PRIMARY KEY (gcPMcod, gcPconta));
 -- part 027: cbxP
-CREATE TABLE IF NOT EXISTS cbxP (cbxdoc INTEGER, cbxser TEXT, cbxfor INTEGER, mprocod TEXT, cbxPseqItem INTEGER, cbxPct TEXT, cbxgptan INTEGER, cbxgpqtde NUMERIC, cbxgptan2 INTEGER, cbxgpqtde2 NUMERIC, cbxgptan3 INTEGER, cbxgpqtde3 NUMERIC, cbxgptan4 INTEGER, cbxgpqtde4 NUMERIC, PRIMARY KEY (cbxdoc, cbxser, cbxfor, mprocod, cbxPseqItem));
+CREATE TABLE IF NOT EXISTS cbxP (cbxdoc INTEGER, cbxser TEXT, cbxfor INTEGER, mprocod TEXT, cbxPseqItem INTEGER, cbxPct TEXT, cbxgptan INTEGER, cbxgpqtde NUMERIC, cbxgptan2 INTEGER, cbxgpqtde2 NUMERIC, cbxgptan3 INTEGER, cbxgpqtde3 NUMERIC, cbxgptan4 INTEGER, cbxgpqtde4 NUMERIC, cbxqtlan1 NUMERIC, cbxprliq NUMERIC, PRIMARY KEY (cbxdoc, cbxser, cbxfor, mprocod, cbxPseqItem));
 -- part 028: mestPP
 CREATE TABLE IF NOT EXISTS mestPP (destcod INTEGER, mdepcod INTEGER, mprocod TEXT, mPPdtval DATETIME, mPPlote TEXT, mPPdoc INTEGER, mPPqtdis NUMERIC, mPPfor INTEGER, mPPser TEXT, mPPsis TEXT, mPPobs TEXT, mPPpar1 NUMERIC, mPPpar2 INTEGER, mPPpar3 NUMERIC, PRIMARY KEY (destcod, mdepcod, mprocod, mPPdtval, mPPlote, mPPdoc));
 -- part 028: fnotaPP
@@ -307,3 +311,5 @@ CREATE TABLE IF NOT EXISTS gpCH (gpCHbco INTEGER, gpCHag INTEGER, gpCHnr INTEGER
 
 -- part 045: mGrade
 CREATE TABLE IF NOT EXISTS mGrade (mGcor17 TEXT, mGcor18 TEXT, mGcor19 TEXT, mGcor20 TEXT, mGcor01d TEXT, mGcor02d TEXT, mGcor03d TEXT, mGcor04d TEXT, mGcor05d TEXT, mGcor06d TEXT, mGcor07d TEXT, mGcor08d TEXT, mGcor09d TEXT, mGcor10d TEXT, mGcor01Xqt NUMERIC, mGcor02Xqt NUMERIC, mGcor03Xqt NUMERIC, mGcor04Xqt NUMERIC, mGcor05Xqt NUMERIC, mGcor06Xqt NUMERIC, mGcor07Xqt NUMERIC, mGcor08Xqt NUMERIC, mGcor09Xqt NUMERIC, mGcor10Xqt NUMERIC, mGcor01Xvr NUMERIC, mGcor02Xvr NUMERIC, mGcor03Xvr NUMERIC, mGcor04Xvr NUMERIC, mGcor05Xvr NUMERIC, mGcor06Xvr NUMERIC, mGcor07Xvr NUMERIC, mGcor08Xvr NUMERIC, mGcor09Xvr NUMERIC, mGdtalt DATETIME, mGusr INTEGER, mGcor10Xvr NUMERIC, mGnome TEXT, mGtam01 TEXT, mGtam02 TEXT, mGtam03 TEXT, mGtam04 TEXT, mGtam05 TEXT, mGtam06 TEXT, mGtam07 TEXT, mGtam08 TEXT, mGtam09 TEXT, mGtam10 TEXT, mGtam11 TEXT, mGtam12 TEXT, mGtam13 TEXT, mGtam14 TEXT, mGtam15 TEXT, mGtam16 TEXT, mGtam17 TEXT, mGtam18 TEXT, mGtam19 TEXT, mGtam20 TEXT, mGtam01d TEXT, mGtam02d TEXT, mGtam03d TEXT, mGtam04d TEXT, mGtam05d TEXT, mGtam06d TEXT, mGtam07d TEXT, mGtam08d TEXT, mGtam09d TEXT, mGtam10d TEXT, mGtam11d TEXT, mGtam12d TEXT, mgtam13d TEXT, mGtam14d TEXT, mGtam15d TEXT, mGtam16d TEXT, mGtam17d TEXT, mGtam18d TEXT, mGtam19d TEXT, mGtam20d TEXT, mGtam01Xvr NUMERIC, mGtam02Xvr NUMERIC, mGtam03Xvr NUMERIC, mGtam04Xvr NUMERIC, mGtam05Xvr NUMERIC, mGtam06Xvr NUMERIC, mGtam07Xvr NUMERIC, mGtam08Xvr NUMERIC, mGtam09Xvr NUMERIC, mGtam10Xvr NUMERIC, mGtam11Xvr NUMERIC, mGtam12Xvr NUMERIC, mGtam13Xvr NUMERIC, mGtam14Xvr NUMERIC, mGtam15Xvr NUMERIC, mGtam16Xvr NUMERIC, mGtam17Xvr NUMERIC, mGtam18Xvr NUMERIC, mGtam19Xvr NUMERIC, mGtam20Xvr NUMERIC, mGtam01Xqt NUMERIC, mGtam02Xqt NUMERIC, mGtam03Xqt NUMERIC, mGtam04Xqt NUMERIC, mGtam05Xqt NUMERIC, mGtam06Xqt NUMERIC, mGtam07Xqt NUMERIC, mGtam08Xqt NUMERIC, mGtam09Xqt NUMERIC, mGtam10Xqt NUMERIC, mGtam11Xqt NUMERIC, mGtam12Xqt NUMERIC, mGtam13Xqt NUMERIC, mGtam14Xqt NUMERIC, mGtam15Xqt NUMERIC, mGtam16Xqt NUMERIC, mGtam17Xqt NUMERIC, mGtam18Xqt NUMERIC, mGtam19Xqt NUMERIC, mGtam20Xqt NUMERIC, mGcor01 TEXT, mGcor02 TEXT, mGcor03 TEXT, mGcor04 TEXT, mGcor05 TEXT, mGcor06 TEXT, mGcor07 TEXT, mGcor08 TEXT, mGcor09 TEXT, mGcor10 TEXT, mGcor11 TEXT, mGcor12 TEXT, mGcor13 TEXT, mGcor14 TEXT, mGcor15 TEXT, mGcor16 TEXT);
+-- part 035: mkardes
+CREATE TABLE IF NOT EXISTS mkardes (mkarnum INTEGER PRIMARY KEY, destcod INTEGER, mdepcod INTEGER);

@@ -262,6 +262,75 @@ namespace Tests
 			}
 		}
 
+		// The opening stock of the tanks (WgpTanMov, "Estoque de Abertura - Perdas e Sobras"): the
+		// grid lists the station's active tanks; Confirmar posts each tank's measured stock through
+		// TankMovementPosting (027's pgptanmov): the tank's day in gpTanMov, the tank's quantity,
+		// and the difference as an exit on the stock card (mkar).
+		[Fact]
+		public void OpeningStockPostsTheTanksDayQuantityAndStockCard()
+		{
+			using (Screen s = Open())
+			{
+				Sql("INSERT INTO dest (destcod, destnome, destAPcom) VALUES (1, 'POSTO RIO', '')");
+				Sql("INSERT INTO mtip (mtipcod, mtipEstoque) VALUES ('CB', 'C')");
+				Sql("INSERT INTO mpro (mprocod, mpronome, mumcod, mtipcod, mprocmc, mprocms, mproprcusM) VALUES ('GC', 'GASOLINA COMUM', 'LT', 'CB', 5, 5, 5)");
+				Sql("INSERT INTO gpTan (gpTdestcod, gpTan, mprocod, gpTsituacao, gpTQtDis, gpTmedidorAtivo) VALUES (1, 2, 'GC', 'A', 4000, 0), (1, 3, 'GC', 'I', 100, 0)");
+				short station = 1, flag = 1, modo = 1, usr = 5;
+				DateTime day = DateTime.Today;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				IGxContext db = new GxContext();
+				new pglobal(db, -1, new com.genexus.ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new WgpTanMov(db, -1, new com.genexus.ModelContext(typeof(WgpTanMov))).execute(ref station, ref flag, ref day), p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGrid");
+					Assert.Equal(1, grid.getSize());
+					java.util.Enumeration rows = grid.elements();
+					TankSubfileRow row = (TankSubfileRow)rows.nextElement();
+					Assert.Equal("GASOLINA COMUM", row.getmpronome().Trim());
+					row.setVgpTMsaldo(3900m);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(new[] { "Processamento Concluído !!!" }, s.Messages);
+				Assert.Equal(3900m, Convert.ToDecimal(Screen.Scalar("SELECT gpTMsaldo FROM gpTanMov WHERE gpTdestcod = 1 AND gpTan = 2 AND gpTMdata = @p0", DateTime.Today)));
+				Assert.Equal(3900m, Convert.ToDecimal(Screen.Scalar("SELECT gpTQtDis FROM gpTan WHERE gpTdestcod = 1 AND gpTan = 2")));
+				Assert.Equal("S", Screen.Scalar("SELECT mkarES FROM mkar WHERE mprocod = 'GC' AND mkarTan = 2"));
+				Assert.Equal(100m, Convert.ToDecimal(Screen.Scalar("SELECT mkarqtde FROM mkar WHERE mprocod = 'GC' AND mkarTan = 2")));
+			}
+		}
+
+		// The book's generation from the station's data (FuelMovementLogGenerator, the movement
+		// book's "Validar"): a tank opens at the day before's opening less that day's pump sales,
+		// a pump opens at the day before's closing and closes after the litres of the day's fiscal
+		// documents, and the fuel's day gets its sales, opening and closing stock.
+		[Fact]
+		public void BookGenerationCarriesTheDayBeforeAndAddsTheDaysFiscalSales()
+		{
+			using (Screen s = Open())
+			{
+				DateTime before = Day.AddDays(-1);
+				Sql("INSERT INTO gpTan (gpTdestcod, gpTan, mprocod, gpTsituacao) VALUES (1, 2, 'GC', 'A')");
+				Sql("INSERT INTO gpBico (destcod, gpBico, mprocod, gpTan, gpBprven, gpBativo) VALUES (1, 1, 'GC', 2, 5, 1)");
+				Sql("INSERT INTO gpLMC (gpMdestcod, gpMdata, mprocod, gpMvmesVr, gpMconf09) VALUES (1, @p0, 'GC', 100, 0)", before);
+				Sql("INSERT INTO gpLMC1 (gpMdestcod, gpMdata, mprocod, gpMtan, gpMestA, gpMsqtAb) VALUES (1, @p0, 'GC', 2, 5000, 0)", before);
+				Sql("INSERT INTO gpLMC2 (gpMdestcod, gpMdata, mprocod, gpMBico, gpTan, gpMBencI, gpMBencF, gpMBafe, gpMBvbico) VALUES (1, @p0, 'GC', 1, 2, 1000, 1200, 0, 5)", before);
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtcon, lfSit, lfECFoffLine) VALUES (1, 'S', 77, '1', 0, @p0, 0, 0)", Day);
+				Sql("INSERT INTO lflanPro (dempcod, lfES, lfdoc, lfserie, lfclifor, lfProSeqItem, lfProduto, lfProQtde, lfProSit, lfProBico, lfProEncerranteF) VALUES (1, 'S', 77, '1', 0, 1, 'GC', 300, 0, 1, 0)");
+				short station = 1, error = 0, flag = 0;
+				DateTime first = Day, last = Day;
+				long report = 0;
+				string fuel = "";
+				new FuelMovementLogGenerator(new GxContext(), -1, new com.genexus.ModelContext(typeof(FuelMovementLogGenerator))).execute(ref station, ref first, ref last, ref report, ref error, ref fuel, ref flag);
+				Assert.Equal(new[] { "LMC Gerado !!!" }, s.Messages);
+				Assert.Equal(4800m, Convert.ToDecimal(Screen.Scalar("SELECT gpMestA FROM gpLMC1 WHERE gpMdata = @p0 AND gpMtan = 2", Day)));
+				Assert.Equal(4500m, Convert.ToDecimal(Screen.Scalar("SELECT gpMpar11 FROM gpLMC1 WHERE gpMdata = @p0 AND gpMtan = 2", Day)));
+				Assert.Equal(1500m, Convert.ToDecimal(Screen.Scalar("SELECT gpMBencF FROM gpLMC2 WHERE gpMdata = @p0 AND gpMBico = 1 AND gpMBencI = 1200", Day)));
+				Assert.Equal(300m, Convert.ToDecimal(Screen.Scalar("SELECT gpMvLT FROM gpLMC WHERE gpMdata = @p0 AND mprocod = 'GC'", Day)));
+				Assert.Equal(4800m, Convert.ToDecimal(Screen.Scalar("SELECT gpMqtab FROM gpLMC WHERE gpMdata = @p0 AND mprocod = 'GC'", Day)));
+				Assert.Equal(4500m, Convert.ToDecimal(Screen.Scalar("SELECT gpMestV FROM gpLMC WHERE gpMdata = @p0 AND mprocod = 'GC'", Day)));
+			}
+		}
+
 		// The accounting company's series (pserialgc, drawn by the opening-stock posting and the
 		// cash closing): a new series starts at 1 and each call hands out the next number, passing
 		// over the numbers the accounting entries (gcLan) already use for that series.
