@@ -177,7 +177,6 @@ CREATE TABLE IF NOT EXISTS lfinvData (dempcod INTEGER, lfIdata DATETIME, lfIDobs
 -- part 035: mct
 CREATE TABLE IF NOT EXISTS mct (mctcod TEXT, mctticm TEXT, mctcodNF TEXT, mctTabPIS TEXT, mctOrigem01 INTEGER, mctcodST TEXT, mctPerICMSecf NUMERIC, mctTabPISaliq NUMERIC, mctTabCOFINS TEXT, mctTabCOFINSaliq NUMERIC, mctpar50 INTEGER, PRIMARY KEY (mctcod));
 -- part 035: mest
-CREATE TABLE IF NOT EXISTS mest (destcod INTEGER, mdepcod INTEGER, mprocod TEXT, mestQtEmb NUMERIC, mestqtres NUMERIC, mestqtdis NUMERIC, mestpar2 NUMERIC, mestqtmin NUMERIC, mestqtmax NUMERIC, PRIMARY KEY (destcod, mdepcod, mprocod));
 CREATE TABLE IF NOT EXISTS mest (destcod INTEGER, mdepcod INTEGER, mprocod TEXT, mestQtEmb NUMERIC, mestqtres NUMERIC, mestqtdis NUMERIC, mestpar2 NUMERIC, mestqtmin NUMERIC, mestqtmax NUMERIC, mestqtEtq NUMERIC, mestXqtinv NUMERIC, mestData DATETIME, mestMD5 TEXT, mdepAtivo INTEGER, PRIMARY KEY (destcod, mdepcod, mprocod));
 -- part 035: gpLanB
 CREATE TABLE IF NOT EXISTS gpLanB (destcod INTEGER, gpLnrCx INTEGER, gpBico INTEGER, gpLBmprocod TEXT, gpLBttcbLT NUMERIC, gpLBafe NUMERIC, gpLBencLT NUMERIC, PRIMARY KEY (destcod, gpLnrCx, gpBico));
@@ -208,8 +207,7 @@ CREATE TABLE IF NOT EXISTS NordeNorD (mtsDoc INTEGER, mtsDoctipo TEXT, mtsDocVen
 -- part 035: auditoria
 CREATE TABLE IF NOT EXISTS auditoria (taDest INTEGER, taTab TEXT, taDataH DATETIME, taSEQ INTEGER, taModo INTEGER, taDoc INTEGER, taRPL TEXT, taObs TEXT, taDocX TEXT, PRIMARY KEY (taDest, taTab, taDataH, taSEQ));
 -- part 035: gpTan
-CREATE TABLE IF NOT EXISTS gpTan (gpTan INTEGER, mprocod TEXT, gpTdestcod INTEGER, gpTpar4 NUMERIC, gpTpar1 INTEGER, gpTQtDis NUMERIC, gpTrpl INTEGER, gpTsituacao TEXT, gpTmedidorAtivo INTEGER, gpTmedidor1 INTEGER, gpTmedidor2 INTEGER, gpTmedidor3 INTEGER, gpTmedidor4 INTEGER, gpTmedidor5 INTEGER, gpTQtmax NUMERIC, gpTqtmin NUMERIC, PRIMARY KEY (gpTdestcod, gpTan));
-CREATE TABLE IF NOT EXISTS gpTan (gpTan INTEGER, mprocod TEXT, gpTdestcod INTEGER, gpTpar4 NUMERIC, gpTpar1 INTEGER, gpTQtDis NUMERIC, gpTrpl INTEGER, gpTsituacao TEXT, gpTmedidorAtivo INTEGER, gpTmedidor1 INTEGER, gpTmedidor2 INTEGER, gpTmedidor3 INTEGER, gpTmedidor4 INTEGER, gpTmedidor5 INTEGER, gpTprven NUMERIC, PRIMARY KEY (gpTdestcod, gpTan));
+CREATE TABLE IF NOT EXISTS gpTan (gpTan INTEGER, mprocod TEXT, gpTdestcod INTEGER, gpTpar4 NUMERIC, gpTpar1 INTEGER, gpTQtDis NUMERIC, gpTrpl INTEGER, gpTsituacao TEXT, gpTmedidorAtivo INTEGER, gpTmedidor1 INTEGER, gpTmedidor2 INTEGER, gpTmedidor3 INTEGER, gpTmedidor4 INTEGER, gpTmedidor5 INTEGER, gpTQtmax NUMERIC, gpTqtmin NUMERIC, gpTprven NUMERIC, PRIMARY KEY (gpTdestcod, gpTan));
 -- part 035: gpLanBL
 CREATE TABLE IF NOT EXISTS gpLanBL (gpBico INTEGER, gpLnrCx INTEGER, gpLBmprocod TEXT, destcod INTEGER, gpLBttcbLT NUMERIC, gpLBafe NUMERIC, gpLBencLT NUMERIC, PRIMARY KEY (destcod, gpLnrCx, gpBico));
 -- part 035: gpCOM
@@ -219,8 +217,7 @@ CREATE TABLE IF NOT EXISTS dtra (dtracod INTEGER, dtrausr INTEGER, dtraRPL INTEG
 -- part 045: coc
 CREATE TABLE IF NOT EXISTS coc (coccod INTEGER, dtracod INTEGER, dcccod INTEGER, dccdepto INTEGER, mcpcod INTEGER);
 -- part 045: cbx
-CREATE TABLE IF NOT EXISTS cbx (cbxdoc INTEGER, cbxser TEXT, cbxfor INTEGER, dtracod INTEGER, dcccod INTEGER, dccdepto INTEGER, cbxdata DATETIME, cbxDestcod INTEGER, mcpcod INTEGER);
-CREATE TABLE IF NOT EXISTS cbx (cbxdoc INTEGER, cbxser TEXT, cbxfor INTEGER, dtracod INTEGER, dcccod INTEGER, dccdepto INTEGER, cbxdata DATETIME, cbxDestcod INTEGER, cbxlanproc TEXT, cbxespecie TEXT, cbxdtemi DATETIME, cbxttnota NUMERIC);
+CREATE TABLE IF NOT EXISTS cbx (cbxdoc INTEGER, cbxser TEXT, cbxfor INTEGER, dtracod INTEGER, dcccod INTEGER, dccdepto INTEGER, cbxdata DATETIME, cbxDestcod INTEGER, mcpcod INTEGER, cbxlanproc TEXT, cbxespecie TEXT, cbxdtemi DATETIME, cbxttnota NUMERIC);
 -- part 045: CTe
 CREATE TABLE IF NOT EXISTS CTe (dempcod INTEGER, CTECod INTEGER, CTEserie TEXT, focod INTEGER);
 -- part 045: LF-Demostrativo IPI
@@ -276,12 +273,11 @@ CREATE TABLE IF NOT EXISTS gcLan (dempcod INTEGER, gcLnrlan INTEGER, gcLvrlan NU
 -- part 028: gpLMC
 CREATE TABLE IF NOT EXISTS gpLMC (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMqtab NUMERIC, gpMestV NUMERIC, gpMvLT NUMERIC, gpMconf09 INTEGER, gpMvdiaVr NUMERIC, gpMestF NUMERIC, gpMpdv INTEGER, gpMobs TEXT, gpMvmesVr NUMERIC, gpMRPL INTEGER, gpMdtalt DATETIME, PRIMARY KEY (gpMdestcod, gpMdata, mprocod));
 -- part 028: gpLMC3
-CREATE TABLE IF NOT EXISTS gpLMC3 (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMNtan INTEGER, gpMNnf INTEGER, gpMNqtde NUMERIC, gpMNdtemi DATETIME, gpMNserie TEXT, gpMNesp TEXT);
+CREATE TABLE IF NOT EXISTS gpLMC3 (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMNtan INTEGER, gpMNnf INTEGER, gpMNqtde NUMERIC, gpMNdtemi DATETIME, gpMNserie TEXT, gpMNesp TEXT, gpMNcnpj TEXT, gpMNpar2 NUMERIC, gpMNpar3 NUMERIC);
 -- part 024: fnotaC
 CREATE TABLE IF NOT EXISTS fnotaC (destcod INTEGER, fncod INTEGER, fnserie TEXT, fnCtipo INTEGER, fnCseq INTEGER, fnCrefID TEXT, fnCrefUF TEXT, fnCrefAAMM TEXT, fnCrefCNPJ TEXT, fnCrefMod INTEGER, fnCrefSerie TEXT, fnCrefDoc INTEGER, fnClocalCNPJ TEXT, fnClocalEnd TEXT, fnClocalEndNR TEXT, fnClocalEndCompl TEXT, fnClocalBairro TEXT, fnClocalCidIBGE INTEGER, fnClocalCid TEXT, fnClocalUF TEXT, fnCpar2 INTEGER, PRIMARY KEY (destcod, fncod, fnserie, fnCtipo, fnCseq));
 -- part 024: fnotaE
 CREATE TABLE IF NOT EXISTS fnotaE (destcod INTEGER, fncod INTEGER, fnserie TEXT, fnEseq INTEGER, fnEdesc TEXT, PRIMARY KEY (destcod, fncod, fnserie, fnEseq));
-CREATE TABLE IF NOT EXISTS gpLMC3 (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMNtan INTEGER, gpMNnf INTEGER, gpMNqtde NUMERIC, gpMNdtemi DATETIME, gpMNserie TEXT, gpMNesp TEXT, gpMNcnpj TEXT, gpMNpar2 NUMERIC, gpMNpar3 NUMERIC);
 -- part 035: gcPlano
 CREATE TABLE IF NOT EXISTS gcPlano (gcPMcod INTEGER, gcPconta TEXT, gcPcontaR TEXT, gcPnome TEXT, gcPnat TEXT, gcParCatrans INTEGER, gcParDforcod INTEGER, gcParDiaVencto INTEGER, gcParServico INTEGER, gcParCC INTEGER, gcParDepto INTEGER, gcParHis TEXT, gcPcorrecao INTEGER, gcPdv TEXT, gcPtipoAS TEXT, gcPgrau INTEGER, PRIMARY KEY (gcPMcod, gcPconta));
 -- part 027: cbxP
