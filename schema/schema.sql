@@ -69,7 +69,7 @@ CREATE TABLE IF NOT EXISTS RGOBJ (dusrcod INTEGER, gobjCod TEXT, gObjUnivel INTE
 -- part 035: gravaSessao (the stored procedure pdbopen calls: one row a call, see CallCursor)
 CREATE TABLE IF NOT EXISTS gravaSessao (info TEXT);
 -- part 032: dbco
-CREATE TABLE IF NOT EXISTS dbco (dbcocod INTEGER PRIMARY KEY, dbcoident TEXT, dbcoLxnNR TEXT, dbconome TEXT, dbcoLtipoCob INTEGER, dbcoCobDiasProtesto INTEGER, dbcoEDIenv INTEGER, dbcoPar51 INTEGER, dbcoAtraso INTEGER, dbcoPerCob NUMERIC, dbcoLcon INTEGER, dbcoLproduto TEXT, dbcoLag INTEGER, dbcoLdestcod INTEGER);
+CREATE TABLE IF NOT EXISTS dbco (dbcocod INTEGER PRIMARY KEY, dbcoident TEXT, dbcoLxnNR TEXT, dbconome TEXT, dbcoLtipoCob INTEGER, dbcoCobDiasProtesto INTEGER, dbcoEDIenv INTEGER, dbcoPar51 INTEGER, dbcoAtraso INTEGER, dbcoPerCob NUMERIC, dbcoLcon INTEGER, dbcoLproduto TEXT, dbcoLag INTEGER, dbcoLdestcod INTEGER, dbcobase INTEGER, dbcoPar54 NUMERIC, dbcoCob4COM NUMERIC, dbcoCob3COM NUMERIC, dbcoPar58 INTEGER, dbcoLCarteira INTEGER);
 -- part 035: pplano
 CREATE TABLE IF NOT EXISTS pplano (ppcod INTEGER PRIMARY KEY, ppdata DATETIME, ppdtalt DATETIME, ppusr INTEGER, pppar01 INTEGER, ppGeradoDataH DATETIME, ppGeradoUsr INTEGER, ppobs TEXT, ppsta019 INTEGER);
 -- part 035: pplanoF
@@ -257,7 +257,7 @@ CREATE TABLE IF NOT EXISTS rlan (destcod INTEGER, rtitcod INTEGER, rtitser TEXT,
 -- part 032: extclientesExtCursoPeriodo
 CREATE TABLE IF NOT EXISTS extclientesExtCursoPeriodo (eCcod INTEGER, eCPeriodo INTEGER, eCPvrmes NUMERIC, eCPvrmesV NUMERIC, PRIMARY KEY (eCcod, eCPeriodo));
 -- part 032: extclientesExtTurma
-CREATE TABLE IF NOT EXISTS extclientesExtTurma (eCcod INTEGER, eTdestcod INTEGER, eTurma TEXT, eCPeriodo INTEGER, eTpar1 INTEGER, eTstatus INTEGER, eTobs TEXT, eTensino INTEGER, PRIMARY KEY (eTurma));
+CREATE TABLE IF NOT EXISTS extclientesExtTurma (eCcod INTEGER, eTdestcod INTEGER, eTurma TEXT, eCPeriodo INTEGER, eTpar1 INTEGER, eTstatus INTEGER, eTobs TEXT, eTensino INTEGER, eTusr INTEGER, eTletra TEXT, eTanoS INTEGER, eTano INTEGER, PRIMARY KEY (eTurma));
 -- part 032: rpag
 CREATE TABLE IF NOT EXISTS rpag (rpagser TEXT, rpagtit INTEGER, destcod INTEGER, rpagtipo TEXT, rparcod INTEGER, PRIMARY KEY (destcod, rpagtit, rpagser, rpagtipo, rparcod));
 -- part 032: rpar

@@ -342,5 +342,47 @@ namespace Tests
 				Assert.Equal(new DateTime(2026, 5, 15), Convert.ToDateTime(Screen.Scalar("SELECT rlandtlan FROM rlan WHERE rtitcod = 4205")));
 			}
 		}
+
+		// The laser slips screen (wiecoba4, the start window's "laser" image): Confirma prints
+		// through piecoba4 one slip a title of the bank due up to the date given; in real mode
+		// the title keeps its "nosso número" (code and series); with "E-mail" Sim a client that
+		// takes its slips by e-mail (dcliETdp 1) is only counted; a later title stays out.
+		[Fact]
+		public void LaserSlipsScreenPrintsTheDueTitlesOfTheBankAndCountsTheEmailClients()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'LOJA', 'LOJA')");
+				Sql(db, "INSERT INTO dbco (dbcocod, dbconome, dbcoLag, dbcoLcon, dbcoLproduto, dbcoLCarteira, dbcobase, dbcoPar54, dbcoCob4COM, dbcoCob3COM, dbcoPar58) VALUES (104, 'CAIXA', 1234, 56789, '870', 1, 0, 0, 0, 0, 0)");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dcliETdp) VALUES (42, 'CLIENTE A', 0)");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dcliETdp) VALUES (43, 'CLIENTE B', 1)");
+				string titulo = "INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rtitbco, rtitdtven, rtitvrab, rtitlan05, rtitcenrbco, rtitcc, rtitdepto) VALUES (1, @p0, '1', @p1, 104, @p2, 150, 0, 0, 1, 1)";
+				Sql(db, titulo, 501, 42, new DateTime(2026, 6, 10));
+				Sql(db, titulo, 502, 43, new DateTime(2026, 6, 10));
+				Sql(db, titulo, 503, 42, new DateTime(2026, 7, 10));
+				LogIn(db);
+				long emails = -1;
+				s.Run(() => new wiecoba4(db, -1, new ModelContext(typeof(QuatazoTests))).execute(), p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavBco").setValue((short)104);
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavDtvencf").setValue(new DateTime(2026, 6, 30));
+					Screen.Get<com.genexus.ui.GUIObject>(p, "radavModo91").setValue((short)1);
+					Screen.Get<com.genexus.ui.GUIObject>(p, "cmbavEmail01").setValue((short)0);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					emails = (long)Screen.Get<object>(p, "AV46qtdeMail");
+					p.cleanup();
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "piecoba4.txt"));
+				Assert.Contains("CLIENTE A", report);
+				Assert.Contains("501/1", report);
+				Assert.DoesNotContain("CLIENTE B", report);
+				Assert.DoesNotContain("503/1", report);
+				Assert.Equal(1L, emails);
+				Assert.Equal(5011L, Screen.Scalar("SELECT rtitcenrbco FROM rtit WHERE rtitcod = 501"));
+				Assert.Equal("N", Screen.Scalar("SELECT rtitemidup FROM rtit WHERE rtitcod = 501"));
+				Assert.Equal(0L, Screen.Scalar("SELECT rtitcenrbco FROM rtit WHERE rtitcod = 503"));
+			}
+		}
 }
 }

@@ -723,7 +723,7 @@ namespace GeneXus.Programs {
          }
          this.stopThreads();
          CloseOpenCursors();
-         Application.cleanup(base.context, this, remoteHandle);
+         com.genexus.Application.cleanup(base.context, this, remoteHandle);
          base.cleanup();
          // Connections are closed only when this panel owns its context; a panel given a caller's
          // context leaves them open for the caller.

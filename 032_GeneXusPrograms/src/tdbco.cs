@@ -29,7 +29,7 @@ using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs
 {
-	public class tdbco : com.genexus.ui.GXTransaction
+	public partial class tdbco : com.genexus.ui.GXTransaction
 	{
 		/// <summary>
 		/// These flags are short, not bool, so they can hold more than two states. Any state added

@@ -9,7 +9,7 @@ namespace GeneXus.Utils
 
 		public int ItemCount { get { return files.Count; } }
 
-		public object Item(int i) { return files[i - 1]; }
+		public GxFile Item(int i) { return files[i - 1]; }
 
 		public void Add(GxFile file) { files.Add(file); }
 	}
