@@ -173,3 +173,11 @@ namespace GeneXus.Windows.Http.Client { internal class NamespaceMarker { } }
 namespace GeneXus.Procedures { internal class NamespaceMarker { } }
 namespace GeneXus.Classes { internal class NamespaceMarker { } }
 namespace GeneXus.Builder { internal class NamespaceMarker { } }
+namespace GeneXus.Masterpage { internal class NamespaceMarker { } }
+namespace GeneXus.Mail.Collections { internal class NamespaceMarker { } }
+namespace GeneXus.Programs.genexususerinterface { internal class NamespaceMarker { } }
+namespace com.genexus.search { internal class NamespaceMarker { } }
+namespace GeneXus.Programs.correiosrestv3 { internal class NamespaceMarker { } }
+namespace GeneXus.WebView { internal class NamespaceMarker { } }
+namespace GeneXus.Windows.Protocol { internal class NamespaceMarker { } }
+namespace GeneXus.Windows.Webservices { internal class NamespaceMarker { } }

@@ -384,5 +384,46 @@ namespace Tests
 				Assert.Equal(0L, Screen.Scalar("SELECT rtitcenrbco FROM rtit WHERE rtitcod = 503"));
 			}
 		}
+
+		// The carnê screen (wiecobcx, the start window's "carnê" image): the bank fills the
+		// instruction lines (dbcoi); Confirma prints through piecobc1 the open monthly titles of
+		// the pupil at the bank, two a sheet, and in real mode (the default) each title keeps its
+		// "nosso número" (code and series) and the pupil is marked printed (dcliAEturma "U").
+		[Fact]
+		public void CarneScreenPrintsThePupilsMonthlyTitlesAndNumbersThem()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome, destfan, destSIC) VALUES (1, 'ESCOLA', 'ESCOLA', 'E')");
+				Sql(db, "INSERT INTO demp (dempcod, dempnome) VALUES (1, 'ESCOLA LTDA')");
+				Sql(db, "INSERT INTO dbco (dbcocod, dbconome, dbcobase) VALUES (104, 'CAIXA', 0)");
+				Sql(db, "INSERT INTO dbcoL (dbcocod, dbcoLag, dbcoLcon, dbcoLconDv, dbcoLproduto, dbcoLCarteira, dbcoLdestcod, dbcoPar56) VALUES (104, 0, 56789, '1', '870', 1, 0, 0)");
+				Sql(db, "INSERT INTO dbcoi (dbcocod, dbcoins, dbcoInome) VALUES (104, 1, 'NAO RECEBER APOS 30 DIAS')");
+				Sql(db, "INSERT INTO eCurs (eCcod, eCnome) VALUES (1, 'MATEMATICA')");
+				Sql(db, "INSERT INTO eCurPer (eCperiodocod, eCcod) VALUES (7, 1)");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dclicgccpf, eCPeriodo, dcliAEturma) VALUES (42, 'ALUNO A', '12345678901', 1, 'MAT1A')");
+				string titulo = "INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rtitbco, rtitdtemi, rtitdtven, rtitvrab, rtitsit, rtitcenrbco, eCperiodocod, rtitano, rtitcesit, rtitvenanomes) VALUES (1, @p0, '26', 42, 104, @p1, @p2, 300, 'AB', 0, 7, 26, 'A', @p3)";
+				Sql(db, titulo, 4205, new DateTime(2026, 4, 1), new DateTime(2026, 5, 10), 2605);
+				Sql(db, titulo, 4206, new DateTime(2026, 4, 1), new DateTime(2026, 6, 10), 2606);
+				LogIn(db);
+				string msg1 = null;
+				s.Run(() => new wiecobcx(db, -1, new ModelContext(typeof(QuatazoTests))).execute(), p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavBco").setValue((short)104);
+					p.focusEventDispatch(Screen.Get<object>(p, "edtavBco"));
+					msg1 = (string)Screen.Get<object>(p, "AV11msg1");
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavDclicod").setValue(42);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					p.cleanup();
+				});
+				Assert.Equal("NAO RECEBER APOS 30 DIAS", msg1.Trim());
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "piecobc1.txt"));
+				Assert.Contains("ALUNO A", report);
+				Assert.Equal(420526L, Screen.Scalar("SELECT rtitcenrbco FROM rtit WHERE rtitcod = 4205"));
+				Assert.Equal(420626L, Screen.Scalar("SELECT rtitcenrbco FROM rtit WHERE rtitcod = 4206"));
+				Assert.Equal("U", Screen.Scalar("SELECT dcliAEturma FROM dcli WHERE dclicod = 42"));
+			}
+		}
 }
 }

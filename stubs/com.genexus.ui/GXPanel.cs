@@ -17,6 +17,14 @@ namespace com.genexus.ui
 			workpanel.AddPanel(this);
 		}
 
+		// A panel inside another control of the window (a tab page), not on the window itself.
+		internal GXPanel(GXWorkpanel workpanel, Control parent)
+		{
+			this.workpanel = workpanel;
+			Control.Dock = DockStyle.Fill;
+			parent.Controls.Add(Control);
+		}
+
 		public GXWorkpanel getWorkpanel()
 		{
 			return workpanel;
