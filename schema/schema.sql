@@ -85,7 +85,7 @@ CREATE TABLE IF NOT EXISTS gpLanLC (destcod INTEGER, gpLnrCx INTEGER, gpLCnrlan 
 -- part 029: gpLanLM
 CREATE TABLE IF NOT EXISTS gpLanLM (destcod INTEGER, gpLnrCx INTEGER, gpLMnrlan INTEGER, gpLMecfNr INTEGER, PRIMARY KEY (destcod, gpLnrCx, gpLMnrlan));
 -- part 029: rtit
-CREATE TABLE IF NOT EXISTS rtit (destcod INTEGER, rtitcod INTEGER, rtitser TEXT, rtitnrECF INTEGER, rtitrep INTEGER, rtitcc INTEGER, dclicod INTEGER, rdoctipo TEXT, rtitbco INTEGER, rtitdtemi DATETIME, rtitdtven DATETIME, rtitvrtit NUMERIC, rtitvrab NUMERIC, rtitsit TEXT, rtitvrabt NUMERIC, rtitlan05 INTEGER, rtitaviso INTEGER, rtitemidup TEXT, rtitpermora NUMERIC, rtitpercom NUMERIC, rtitperlucro NUMERIC, rtithis TEXT, rtitbor INTEGER, rtitdepto INTEGER, rtitCCcon INTEGER, rtitdtalt DATETIME, rtitusr INTEGER, rtitvrateV NUMERIC, rtitcenrbco INTEGER, rtitcedac TEXT, rtitceag INTEGER, rtitjrpro NUMERIC, rtitGCcon TEXT, rtitvrpar2 NUMERIC, rtitGClote INTEGER, eCperiodocod INTEGER, rtitano INTEGER, rtitcesit TEXT, rtitvenanomes INTEGER, rtitcecar INTEGER, PRIMARY KEY (destcod, rtitcod, rtitser));
+CREATE TABLE IF NOT EXISTS rtit (destcod INTEGER, rtitcod INTEGER, rtitser TEXT, rtitnrECF INTEGER, rtitrep INTEGER, rtitcc INTEGER, dclicod INTEGER, rdoctipo TEXT, rtitbco INTEGER, rtitdtemi DATETIME, rtitdtven DATETIME, rtitvrtit NUMERIC, rtitvrab NUMERIC, rtitsit TEXT, rtitvrabt NUMERIC, rtitlan05 INTEGER, rtitaviso INTEGER, rtitemidup TEXT, rtitpermora NUMERIC, rtitpercom NUMERIC, rtitperlucro NUMERIC, rtithis TEXT, rtitbor INTEGER, rtitdepto INTEGER, rtitCCcon INTEGER, rtitdtalt DATETIME, rtitusr INTEGER, rtitvrateV NUMERIC, rtitcenrbco INTEGER, rtitcedac TEXT, rtitceag INTEGER, rtitjrpro NUMERIC, rtitGCcon TEXT, rtitvrpar2 NUMERIC, rtitGClote INTEGER, eCperiodocod INTEGER, rtitano INTEGER, rtitcesit TEXT, rtitvenanomes INTEGER, rtitcecar INTEGER, rtitFat TEXT, dclinome TEXT, PRIMARY KEY (destcod, rtitcod, rtitser));
 -- part 045: gpBico
 CREATE TABLE IF NOT EXISTS gpBico (destcod INTEGER, gpBico INTEGER, gpBcanal TEXT, gpBprven NUMERIC, gpBencLt NUMERIC, gpBencAlt NUMERIC, mprocod TEXT, gpBvTot INTEGER, gpTan INTEGER, PRIMARY KEY (destcod, gpBico));
 -- part 045: mpro
@@ -279,4 +279,14 @@ CREATE TABLE IF NOT EXISTS eCurs (eCcod INTEGER PRIMARY KEY, eCnome TEXT);
 -- part 032: eCurPer
 CREATE TABLE IF NOT EXISTS eCurPer (eCperiodocod INTEGER PRIMARY KEY, eCcod INTEGER);
 -- part 032: dbcoL
-CREATE TABLE IF NOT EXISTS dbcoL (dbcocod INTEGER PRIMARY KEY, dbcoLag INTEGER, dbcoLcon INTEGER, dbcoLconDv TEXT, dbcoLproduto TEXT, dbcoLCarteira INTEGER, dbcoLdestcod INTEGER, dbcoPar56 INTEGER);
+CREATE TABLE IF NOT EXISTS dbcoL (dbcocod INTEGER PRIMARY KEY, dbcoLag INTEGER, dbcoLcon INTEGER, dbcoLconDv TEXT, dbcoLproduto TEXT, dbcoLCarteira INTEGER, dbcoLdestcod INTEGER, dbcoPar56 INTEGER, dbcoLco INTEGER);
+-- part 032: clien
+CREATE TABLE IF NOT EXISTS clien (dclicod INTEGER PRIMARY KEY, dclinome TEXT, dcliaval TEXT, dclicepcob INTEGER, dclicgccpf TEXT, dcliend TEXT, dcliendNR TEXT, dclibai TEXT, dclicepcod INTEGER);
+-- part 032: rtitb
+CREATE TABLE IF NOT EXISTS rtitb (rtitlan05 INTEGER, rtitcod INTEGER, rtitser TEXT, dcliETdp INTEGER, rtitbco INTEGER, PRIMARY KEY (rtitlan05, rtitcod, rtitser, dcliETdp));
+-- part 032: dpes
+CREATE TABLE IF NOT EXISTS dpes (dpespro INTEGER, dpesemp INTEGER, dpescod INTEGER, dpestip INTEGER, dcliend TEXT, dcliendNR TEXT, dclibai TEXT, PRIMARY KEY (dpespro, dpesemp, dpescod, dpestip));
+-- part 032: pveest
+CREATE TABLE IF NOT EXISTS pveest (pveestco INTEGER, destcod INTEGER, destfan TEXT, destSIC TEXT, PRIMARY KEY (pveestco, destcod));
+-- part 032: rfat
+CREATE TABLE IF NOT EXISTS rfat (destcod INTEGER, rfatcod INTEGER, rfattit INTEGER, rfatser TEXT, rdoctipo TEXT, dclicod INTEGER, rfatdtemi DATETIME, rfatdtven DATETIME, rfatvrtit NUMERIC, rfatvrab NUMERIC, rfatsit TEXT, rfatlan05 INTEGER, rfatthis TEXT, PRIMARY KEY (destcod, rfatcod, rfattit, rfatser));

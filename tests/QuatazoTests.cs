@@ -425,5 +425,45 @@ namespace Tests
 				Assert.Equal("U", Screen.Scalar("SELECT dcliAEturma FROM dcli WHERE dclicod = 42"));
 			}
 		}
+
+		// The invoice slips screen (wiecobfat, the laser image when the site's destTcobLaser is
+		// 9): Confirma runs piecobfat for the titles due on the date of the screen; in real mode
+		// (the default) the client's title due that day gets its invoice title (document FA,
+		// series UN, numbered from the FATURA serial, of the client's total, due on the date
+		// given), an invoice line (rfat) naming it, and is marked invoiced (rtitFat "S"); a title
+		// due later stays as it was.
+		[Fact]
+		public void InvoiceSlipsScreenMakesTheInvoiceOfTheClientsDueTitle()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome, destfan, destSIC) VALUES (1, 'LOJA', 'LOJA', 'N')");
+				Sql(db, "INSERT INTO pveest (pveestco, destcod, destfan, destSIC) VALUES (0, 1, 'LOJA', 'N')");
+				Sql(db, "INSERT INTO dbco (dbcocod, dbconome, dbcobase) VALUES (104, 'CAIXA', 0)");
+				Sql(db, "INSERT INTO dbcoL (dbcocod, dbcoLco, dbcoLag, dbcoLcon, dbcoLproduto, dbcoLCarteira, dbcoPar56) VALUES (104, 0, 1234, 56789, '870', 1, 0)");
+				Sql(db, "INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (1000, 3550308, 'SP')");
+				Sql(db, "INSERT INTO clien (dclicod, dclinome, dclicgccpf, dcliend, dclibai, dclicepcod) VALUES (42, 'CLIENTE A', '12345678901', 'RUA A', 'CENTRO', 1000)");
+				string titulo = "INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, dclinome, rtitbco, rtitdtemi, rtitdtven, rtitvrtit, rtitvrab, rtitsit, rtitlan05, rtitcenrbco, rdoctipo, rtitemidup) VALUES (1, @p0, 'A', 42, 'CLIENTE A', 104, @p1, @p2, @p3, @p3, '10', 0, 0, 'BL', '')";
+				Sql(db, titulo, 501, new DateTime(2026, 5, 1), new DateTime(2026, 6, 10), 150m);
+				Sql(db, titulo, 503, new DateTime(2026, 5, 1), new DateTime(2026, 7, 10), 70m);
+				LogIn(db);
+				s.Run(() => new wiecobfat(db, -1, new ModelContext(typeof(QuatazoTests))).execute(), p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavBco").setValue((short)104);
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavData").setValue(new DateTime(2026, 6, 10));
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavDtvenc").setValue(new DateTime(2026, 6, 30));
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavDclicod").setValue(42);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					p.cleanup();
+				});
+				Assert.Equal(1L, Screen.Scalar("SELECT count(*) FROM rtit WHERE rdoctipo = 'FA'"));
+				Assert.Equal(150m, Convert.ToDecimal(Screen.Scalar("SELECT rtitvrab FROM rtit WHERE rdoctipo = 'FA' AND rtitser = 'UN'")));
+				Assert.Equal(new DateTime(2026, 6, 30), Convert.ToDateTime(Screen.Scalar("SELECT rtitdtven FROM rtit WHERE rdoctipo = 'FA'")));
+				Assert.Equal(1L, Screen.Scalar("SELECT count(*) FROM rfat WHERE rfattit = 501"));
+				Assert.Equal("S", Screen.Scalar("SELECT rtitFat FROM rtit WHERE rtitcod = 501"));
+				Assert.Equal(DBNull.Value, Screen.Scalar("SELECT rtitFat FROM rtit WHERE rtitcod = 503"));
+			}
+		}
 }
 }
