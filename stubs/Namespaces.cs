@@ -190,3 +190,10 @@ namespace GeneXus.Randomizer { internal class NamespaceMarker { } }
 namespace com.genexus.search { internal class NamespaceMarker { } }
 namespace com.genexus.fileio { internal class NamespaceMarker { } }
 namespace GeneXus.Data.Security { internal class NamespaceMarker { } }
+namespace GeneXus.Masterpage { internal class NamespaceMarker { } }
+namespace GeneXus.Mail.Collections { internal class NamespaceMarker { } }
+namespace GeneXus.Programs.genexususerinterface { internal class NamespaceMarker { } }
+namespace GeneXus.Programs.correiosrestv3 { internal class NamespaceMarker { } }
+namespace GeneXus.WebView { internal class NamespaceMarker { } }
+namespace GeneXus.Windows.Protocol { internal class NamespaceMarker { } }
+namespace GeneXus.Windows.Webservices { internal class NamespaceMarker { } }

@@ -342,5 +342,128 @@ namespace Tests
 				Assert.Equal(new DateTime(2026, 5, 15), Convert.ToDateTime(Screen.Scalar("SELECT rlandtlan FROM rlan WHERE rtitcod = 4205")));
 			}
 		}
+
+		// The laser slips screen (wiecoba4, the start window's "laser" image): Confirma prints
+		// through piecoba4 one slip a title of the bank due up to the date given; in real mode
+		// the title keeps its "nosso número" (code and series); with "E-mail" Sim a client that
+		// takes its slips by e-mail (dcliETdp 1) is only counted; a later title stays out.
+		[Fact]
+		public void LaserSlipsScreenPrintsTheDueTitlesOfTheBankAndCountsTheEmailClients()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'LOJA', 'LOJA')");
+				Sql(db, "INSERT INTO dbco (dbcocod, dbconome, dbcoLag, dbcoLcon, dbcoLproduto, dbcoLCarteira, dbcobase, dbcoPar54, dbcoCob4COM, dbcoCob3COM, dbcoPar58) VALUES (104, 'CAIXA', 1234, 56789, '870', 1, 0, 0, 0, 0, 0)");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dcliETdp) VALUES (42, 'CLIENTE A', 0)");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dcliETdp) VALUES (43, 'CLIENTE B', 1)");
+				string titulo = "INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rtitbco, rtitdtven, rtitvrab, rtitlan05, rtitcenrbco, rtitcc, rtitdepto) VALUES (1, @p0, '1', @p1, 104, @p2, 150, 0, 0, 1, 1)";
+				Sql(db, titulo, 501, 42, new DateTime(2026, 6, 10));
+				Sql(db, titulo, 502, 43, new DateTime(2026, 6, 10));
+				Sql(db, titulo, 503, 42, new DateTime(2026, 7, 10));
+				LogIn(db);
+				long emails = -1;
+				s.Run(() => new wiecoba4(db, -1, new ModelContext(typeof(QuatazoTests))).execute(), p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavBco").setValue((short)104);
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavDtvencf").setValue(new DateTime(2026, 6, 30));
+					Screen.Get<com.genexus.ui.GUIObject>(p, "radavModo91").setValue((short)1);
+					Screen.Get<com.genexus.ui.GUIObject>(p, "cmbavEmail01").setValue((short)0);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					emails = (long)Screen.Get<object>(p, "AV46qtdeMail");
+					p.cleanup();
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "piecoba4.txt"));
+				Assert.Contains("CLIENTE A", report);
+				Assert.Contains("501/1", report);
+				Assert.DoesNotContain("CLIENTE B", report);
+				Assert.DoesNotContain("503/1", report);
+				Assert.Equal(1L, emails);
+				Assert.Equal(5011L, Screen.Scalar("SELECT rtitcenrbco FROM rtit WHERE rtitcod = 501"));
+				Assert.Equal("N", Screen.Scalar("SELECT rtitemidup FROM rtit WHERE rtitcod = 501"));
+				Assert.Equal(0L, Screen.Scalar("SELECT rtitcenrbco FROM rtit WHERE rtitcod = 503"));
+			}
+		}
+
+		// The carnê screen (wiecobcx, the start window's "carnê" image): the bank fills the
+		// instruction lines (dbcoi); Confirma prints through piecobc1 the open monthly titles of
+		// the pupil at the bank, two a sheet, and in real mode (the default) each title keeps its
+		// "nosso número" (code and series) and the pupil is marked printed (dcliAEturma "U").
+		[Fact]
+		public void CarneScreenPrintsThePupilsMonthlyTitlesAndNumbersThem()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome, destfan, destSIC) VALUES (1, 'ESCOLA', 'ESCOLA', 'E')");
+				Sql(db, "INSERT INTO demp (dempcod, dempnome) VALUES (1, 'ESCOLA LTDA')");
+				Sql(db, "INSERT INTO dbco (dbcocod, dbconome, dbcobase) VALUES (104, 'CAIXA', 0)");
+				Sql(db, "INSERT INTO dbcoL (dbcocod, dbcoLag, dbcoLcon, dbcoLconDv, dbcoLproduto, dbcoLCarteira, dbcoLdestcod, dbcoPar56) VALUES (104, 0, 56789, '1', '870', 1, 0, 0)");
+				Sql(db, "INSERT INTO dbcoi (dbcocod, dbcoins, dbcoInome) VALUES (104, 1, 'NAO RECEBER APOS 30 DIAS')");
+				Sql(db, "INSERT INTO eCurs (eCcod, eCnome) VALUES (1, 'MATEMATICA')");
+				Sql(db, "INSERT INTO eCurPer (eCperiodocod, eCcod) VALUES (7, 1)");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dclicgccpf, eCPeriodo, dcliAEturma) VALUES (42, 'ALUNO A', '12345678901', 1, 'MAT1A')");
+				string titulo = "INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rtitbco, rtitdtemi, rtitdtven, rtitvrab, rtitsit, rtitcenrbco, eCperiodocod, rtitano, rtitcesit, rtitvenanomes) VALUES (1, @p0, '26', 42, 104, @p1, @p2, 300, 'AB', 0, 7, 26, 'A', @p3)";
+				Sql(db, titulo, 4205, new DateTime(2026, 4, 1), new DateTime(2026, 5, 10), 2605);
+				Sql(db, titulo, 4206, new DateTime(2026, 4, 1), new DateTime(2026, 6, 10), 2606);
+				LogIn(db);
+				string msg1 = null;
+				s.Run(() => new wiecobcx(db, -1, new ModelContext(typeof(QuatazoTests))).execute(), p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavBco").setValue((short)104);
+					p.focusEventDispatch(Screen.Get<object>(p, "edtavBco"));
+					msg1 = (string)Screen.Get<object>(p, "AV11msg1");
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavDclicod").setValue(42);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					p.cleanup();
+				});
+				Assert.Equal("NAO RECEBER APOS 30 DIAS", msg1.Trim());
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "piecobc1.txt"));
+				Assert.Contains("ALUNO A", report);
+				Assert.Equal(420526L, Screen.Scalar("SELECT rtitcenrbco FROM rtit WHERE rtitcod = 4205"));
+				Assert.Equal(420626L, Screen.Scalar("SELECT rtitcenrbco FROM rtit WHERE rtitcod = 4206"));
+				Assert.Equal("U", Screen.Scalar("SELECT dcliAEturma FROM dcli WHERE dclicod = 42"));
+			}
+		}
+
+		// The invoice slips screen (wiecobfat, the laser image when the site's destTcobLaser is
+		// 9): Confirma runs piecobfat for the titles due on the date of the screen; in real mode
+		// (the default) the client's title due that day gets its invoice title (document FA,
+		// series UN, numbered from the FATURA serial, of the client's total, due on the date
+		// given), an invoice line (rfat) naming it, and is marked invoiced (rtitFat "S"); a title
+		// due later stays as it was.
+		[Fact]
+		public void InvoiceSlipsScreenMakesTheInvoiceOfTheClientsDueTitle()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome, destfan, destSIC) VALUES (1, 'LOJA', 'LOJA', 'N')");
+				Sql(db, "INSERT INTO pveest (pveestco, destcod, destfan, destSIC) VALUES (0, 1, 'LOJA', 'N')");
+				Sql(db, "INSERT INTO dbco (dbcocod, dbconome, dbcobase) VALUES (104, 'CAIXA', 0)");
+				Sql(db, "INSERT INTO dbcoL (dbcocod, dbcoLco, dbcoLag, dbcoLcon, dbcoLproduto, dbcoLCarteira, dbcoPar56) VALUES (104, 0, 1234, 56789, '870', 1, 0)");
+				Sql(db, "INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (1000, 3550308, 'SP')");
+				Sql(db, "INSERT INTO clien (dclicod, dclinome, dclicgccpf, dcliend, dclibai, dclicepcod) VALUES (42, 'CLIENTE A', '12345678901', 'RUA A', 'CENTRO', 1000)");
+				string titulo = "INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, dclinome, rtitbco, rtitdtemi, rtitdtven, rtitvrtit, rtitvrab, rtitsit, rtitlan05, rtitcenrbco, rdoctipo, rtitemidup) VALUES (1, @p0, 'A', 42, 'CLIENTE A', 104, @p1, @p2, @p3, @p3, '10', 0, 0, 'BL', '')";
+				Sql(db, titulo, 501, new DateTime(2026, 5, 1), new DateTime(2026, 6, 10), 150m);
+				Sql(db, titulo, 503, new DateTime(2026, 5, 1), new DateTime(2026, 7, 10), 70m);
+				LogIn(db);
+				s.Run(() => new wiecobfat(db, -1, new ModelContext(typeof(QuatazoTests))).execute(), p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavBco").setValue((short)104);
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavData").setValue(new DateTime(2026, 6, 10));
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavDtvenc").setValue(new DateTime(2026, 6, 30));
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavDclicod").setValue(42);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					p.cleanup();
+				});
+				Assert.Equal(1L, Screen.Scalar("SELECT count(*) FROM rtit WHERE rdoctipo = 'FA'"));
+				Assert.Equal(150m, Convert.ToDecimal(Screen.Scalar("SELECT rtitvrab FROM rtit WHERE rdoctipo = 'FA' AND rtitser = 'UN'")));
+				Assert.Equal(new DateTime(2026, 6, 30), Convert.ToDateTime(Screen.Scalar("SELECT rtitdtven FROM rtit WHERE rdoctipo = 'FA'")));
+				Assert.Equal(1L, Screen.Scalar("SELECT count(*) FROM rfat WHERE rfattit = 501"));
+				Assert.Equal("S", Screen.Scalar("SELECT rtitFat FROM rtit WHERE rtitcod = 501"));
+				Assert.Equal(DBNull.Value, Screen.Scalar("SELECT rtitFat FROM rtit WHERE rtitcod = 503"));
+			}
+		}
 }
 }
