@@ -173,3 +173,11 @@ namespace GeneXus.Windows.Http.Client { internal class NamespaceMarker { } }
 namespace GeneXus.Procedures { internal class NamespaceMarker { } }
 namespace GeneXus.Classes { internal class NamespaceMarker { } }
 namespace GeneXus.Builder { internal class NamespaceMarker { } }
+namespace Artech.Client { internal class NamespaceMarker { } }
+namespace GeneXus.Mail.Model { internal class NamespaceMarker { } }
+namespace GeneXus.FileSystem { internal class NamespaceMarker { } }
+namespace GeneXus.Threads { internal class NamespaceMarker { } }
+namespace GeneXus.Layout { internal class NamespaceMarker { } }
+namespace GeneXus.Screen { internal class NamespaceMarker { } }
+namespace Artech.Client.Helpers { internal class NamespaceMarker { } }
+namespace Artech.Client.Helpers.PlatformMenu { internal class NamespaceMarker { } }

@@ -590,7 +590,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void prompt_1723_88( )
 		{
-			new gx00l0w(context ,remoteHandle, this.context ).execute( out  A1723rtitbco );
+			new gx00l0w(context ,remoteHandle, base.context ).execute( out  A1723rtitbco );
 			this.edtrtitbco.setValue( A1723rtitbco );
 			// The null flag is cleared after the lookup. The 0-means-null rule is applied only
 			// when ControlsToVariables runs again.
@@ -606,7 +606,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void prompt_5_88( )
 		{
-			new gx00x0w(context ,remoteHandle, this.context ).execute( ref  A5dclicod );
+			new gx00x0w(context ,remoteHandle, base.context ).execute( ref  A5dclicod );
 			this.edtdclicod.setValue( A5dclicod );
 			this.setFocus(this.edtdclicod);
 			ResetCaption280( ) ;

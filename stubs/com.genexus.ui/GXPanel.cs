@@ -17,6 +17,15 @@ namespace com.genexus.ui
 			workpanel.AddPanel(this);
 		}
 
+		// A panel inside another control (a tab page): not added to the window itself.
+		internal GXPanel(GXWorkpanel workpanel, Control host)
+		{
+			this.workpanel = workpanel;
+			Control.Dock = DockStyle.Fill;
+			Control.BackColor = host.BackColor;
+			host.Controls.Add(Control);
+		}
+
 		public GXWorkpanel getWorkpanel()
 		{
 			return workpanel;

@@ -379,6 +379,11 @@ namespace com.genexus.ui
 
 		public object getIPanel() { return frame; }
 
+		// The window's width and its place on the screen (the start event may move it).
+		public int getWidth() { return frame != null ? frame.Width : getFrmWidth(); }
+		public void setLeft(int left) { if (frame != null) { frame.StartPosition = FormStartPosition.Manual; frame.Left = left; } }
+		public void setTop(int top) { if (frame != null) { frame.StartPosition = FormStartPosition.Manual; frame.Top = top; } }
+
 		public void setCaption(string caption)
 		{
 			if (frame != null) frame.Text = caption;
