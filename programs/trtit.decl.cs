@@ -37,6 +37,219 @@ namespace GeneXus.Programs {
          }
       }
 
+      protected int lastAnyError ;
+
+      /// <summary>
+      /// The buttons' events (no piece holds them; written as the sibling transactions dispatch
+      /// theirs): Close and Help, record navigation, Confirm and Delete, "Alteração" (the title's
+      /// change window), "CONSULTAS F2" (the prompt of the field with the cursor, as F2) and the
+      /// client and bank prompts. An error left by the last action blocks the next one.
+      /// </summary>
+      public override void actionEventDispatch( Object eventSource )
+      {
+         lastAnyError = AnyError ;
+         AnyError = 0 ;
+         if ( bttBtn_cancel.isEventSource(eventSource) )
+         {
+            if ( (this.canCleanup()) )
+               cleanup();
+         }
+         else if ( bttBtn_help.isEventSource(eventSource) )
+         {
+            this.showHelp();
+         }
+         else if ( bttBtn_select.isEventSource(eventSource) )
+         {
+            if ( lastAnyError != 0 )
+               return;
+            btn_select();
+            if ( ! cleanedUp )
+            {
+               VariablesToControls();
+               set_caption();
+            }
+         }
+         else if ( bttBtn_last.isEventSource(eventSource) )
+         {
+            if ( lastAnyError != 0 )
+               return;
+            btn_last();
+            if ( ! cleanedUp )
+            {
+               VariablesToControls();
+               set_caption();
+            }
+         }
+         else if ( bttBtn_next.isEventSource(eventSource) )
+         {
+            if ( lastAnyError != 0 )
+               return;
+            btn_next();
+            if ( ! cleanedUp )
+            {
+               VariablesToControls();
+               set_caption();
+            }
+         }
+         else if ( bttBtn_previo.isEventSource(eventSource) )
+         {
+            if ( lastAnyError != 0 )
+               return;
+            btn_previous();
+            if ( ! cleanedUp )
+            {
+               VariablesToControls();
+               set_caption();
+            }
+         }
+         else if ( bttBtn_first.isEventSource(eventSource) )
+         {
+            if ( lastAnyError != 0 )
+               return;
+            btn_first();
+            if ( ! cleanedUp )
+            {
+               VariablesToControls();
+               set_caption();
+            }
+         }
+         else if ( bttBtn_enter.isEventSource(eventSource) )
+         {
+            if ( lastAnyError != 0 )
+               return;
+            btn_enter();
+            if ( ! cleanedUp )
+            {
+               VariablesToControls();
+               set_caption();
+            }
+         }
+         else if ( bttBtn_delete.isEventSource(eventSource) )
+         {
+            if ( lastAnyError != 0 )
+               return;
+            btn_delete();
+            if ( ! cleanedUp )
+            {
+               VariablesToControls();
+               set_caption();
+            }
+         }
+         else if ( bttButtonelement1.isEventSource(eventSource) )
+         {
+            if ( lastAnyError != 0 )
+               return;
+            E13282 ();
+            if ( ! cleanedUp )
+            {
+               VariablesToControls();
+            }
+         }
+         else if ( bttBtn_consultas.isEventSource(eventSource) )
+         {
+            if ( lastAnyError != 0 )
+               return;
+            E12282 ();
+            if ( ! cleanedUp )
+            {
+               VariablesToControls();
+            }
+         }
+         else if ( bttbmp_prompt5.isEventSource(eventSource) )
+         {
+            if ( lastAnyError != 0 )
+               return;
+            E14282 ();
+            if ( ! cleanedUp )
+            {
+               VariablesToControls();
+            }
+         }
+         else if ( bttbmp_prompt1723.isEventSource(eventSource) )
+         {
+            if ( lastAnyError != 0 )
+               return;
+            E15282 ();
+            if ( ! cleanedUp )
+            {
+               VariablesToControls();
+            }
+         }
+      }
+
+      /// <summary>
+      /// The start (no piece holds it; as the sibling transactions start): the standalone steps,
+      /// the controls, then the start routine E11282 (user, level, branch, parameters).
+      /// </summary>
+      public override void GXStart( )
+      {
+         standaloneStartup( ) ;
+         VariablesToControls();
+         E11282 ();
+      }
+
+      public override void GXEnter( )
+      {
+         btn_enter( ) ;
+         if (!cleanedUp)
+         {
+            VariablesToControls();
+            set_caption();
+         }
+      }
+
+      public override void setFocusFirst( )
+      {
+         this.setFocus(edtdestcod, true);
+      }
+
+      /// <summary>
+      /// The document types' list (dynrdoctipo) is filled from rdoc.
+      /// </summary>
+      public override void reloadDynamicLists( int id )
+      {
+         if ( ( id == 0 ) || ( id == 17 ) )
+         {
+            GXARDOCTIPO_html281( ) ;
+         }
+      }
+
+      public override void clear( )
+      {
+         InitializeNonKey2888( ) ;
+      }
+
+      /// <summary>
+      /// The Confirm button's status and tooltip follow the mode, or ask for the confirmation.
+      /// </summary>
+      public override void set_caption( )
+      {
+         if ( IsConfirmed == 1 && ( AnyError == 0 ) )
+         {
+            if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+            {
+               base.context.msgStatus( context.GetMessage( "GXM_confdelete", new Object[] {}));
+            }
+            else
+            {
+               base.context.msgStatus( context.GetMessage( "GXM_mustconfirm", new Object[] {}));
+            }
+            bttBtn_enter.setTooltip(context.GetMessage( "GXM_captionconfirm", new Object[] {}));
+         }
+         else if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+         {
+            bttBtn_enter.setTooltip(context.GetMessage( "GXM_captionadd", new Object[] {}));
+         }
+         else if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+         {
+            bttBtn_enter.setTooltip(context.GetMessage( "GXM_captionupdate", new Object[] {}));
+         }
+         else if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+         {
+            bttBtn_enter.setTooltip(context.GetMessage( "GXM_captiondelete", new Object[] {}));
+         }
+      }
+
       protected void disable_std_buttons( )
       {
       }

@@ -41,7 +41,7 @@ CREATE TABLE IF NOT EXISTS gobj (gobjCod TEXT PRIMARY KEY, gobjmodo INTEGER, gob
 -- part 024: tabtmp
 CREATE TABLE IF NOT EXISTS tabtmp (txflag INTEGER, txgr TEXT, txref TEXT, txref2 INTEGER, txnome TEXT, txqtde1 NUMERIC, txqtde2 NUMERIC, txpar1 TEXT, txpar2 TEXT, txpar3 TEXT, txpar4 TEXT, txpar5 TEXT, txECFnrSerie TEXT, txNomeProduto TEXT, txrefA TEXT, txflag01 INTEGER, txDataHora DATETIME, txVr1 NUMERIC, txVr2 NUMERIC, txVr3 NUMERIC, txVr4 NUMERIC, txVr5 NUMERIC, txVr6 INTEGER, txVr13 NUMERIC, txVr10 NUMERIC, txVr11 NUMERIC, txVr7 NUMERIC, txVr12 NUMERIC, txdt1 DATETIME, PRIMARY KEY (txflag, txgr, txref, txref2));
 -- part 024: demp
-CREATE TABLE IF NOT EXISTS demp (dempcod INTEGER PRIMARY KEY, dcepcod INTEGER, dempfan TEXT, dempnome TEXT, dempddd TEXT, demptel INTEGER, dempcgc INTEGER, dempEmailAddress TEXT, dempEmailAuth INTEGER, dempEmailNome TEXT, dempEmailHost TEXT, dempEmailUser TEXT, dempEmailPassword TEXT, dempEmailSecure INTEGER, dempEmailPort INTEGER, dempGrupo INTEGER, dempend TEXT, dempSIC TEXT, demppar86 DATETIME, dempLogoBext TEXT, dempLogoB BLOB, dempinscest TEXT, dempinscmun TEXT, dempGerNome TEXT, dempNFserie TEXT, dempmoeda TEXT, dempsimples INTEGER, dempTabPIS TEXT, dempTabPISaliq NUMERIC, dempTabCOFINSaliq NUMERIC, dempPar15 INTEGER, dempTabCOFINS TEXT, dempbai TEXT, dempfax INTEGER);
+CREATE TABLE IF NOT EXISTS demp (dempcod INTEGER PRIMARY KEY, dcepcod INTEGER, dempfan TEXT, dempnome TEXT, dempddd TEXT, demptel INTEGER, dempcgc INTEGER, dempEmailAddress TEXT, dempEmailAuth INTEGER, dempEmailNome TEXT, dempEmailHost TEXT, dempEmailUser TEXT, dempEmailPassword TEXT, dempEmailSecure INTEGER, dempEmailPort INTEGER, dempGrupo INTEGER, dempend TEXT, dempSIC TEXT, demppar86 DATETIME, dempLogoBext TEXT, dempLogoB BLOB, dempinscest TEXT, dempinscmun TEXT, dempGerNome TEXT, dempNFserie TEXT, dempmoeda TEXT, dempsimples INTEGER, dempTabPIS TEXT, dempTabPISaliq NUMERIC, dempTabCOFINSaliq NUMERIC, dempPar15 INTEGER, dempTabCOFINS TEXT, dempbai TEXT, dempfax INTEGER, gcPMcod INTEGER);
 -- part 024: CAP
 CREATE TABLE IF NOT EXISTS CAP (destcod INTEGER, capcod INTEGER, dclicod INTEGER, capttliq NUMERIC, capobsC TEXT, capplaca TEXT, capkm INTEGER, dcccod INTEGER, dccdepto INTEGER, PRIMARY KEY (destcod, capcod));
 -- part 024: lflan
@@ -85,7 +85,7 @@ CREATE TABLE IF NOT EXISTS gpLanLC (destcod INTEGER, gpLnrCx INTEGER, gpLCnrlan 
 -- part 029: gpLanLM
 CREATE TABLE IF NOT EXISTS gpLanLM (destcod INTEGER, gpLnrCx INTEGER, gpLMnrlan INTEGER, gpLMecfNr INTEGER, PRIMARY KEY (destcod, gpLnrCx, gpLMnrlan));
 -- part 029: rtit
-CREATE TABLE IF NOT EXISTS rtit (destcod INTEGER, rtitcod INTEGER, rtitser TEXT, rtitnrECF INTEGER, rtitrep INTEGER, rtitcc INTEGER, dclicod INTEGER, rdoctipo TEXT, rtitbco INTEGER, rtitdtemi DATETIME, rtitdtven DATETIME, rtitvrtit NUMERIC, rtitvrab NUMERIC, rtitsit TEXT, rtitvrabt NUMERIC, rtitlan05 INTEGER, rtitaviso INTEGER, rtitemidup TEXT, rtitpermora NUMERIC, rtitpercom NUMERIC, rtitperlucro NUMERIC, rtithis TEXT, rtitbor INTEGER, rtitdepto INTEGER, rtitCCcon INTEGER, rtitdtalt DATETIME, rtitusr INTEGER, rtitvrateV NUMERIC, rtitcenrbco INTEGER, rtitcedac TEXT, rtitceag INTEGER, rtitjrpro NUMERIC, rtitGCcon TEXT, rtitvrpar2 NUMERIC, rtitGClote INTEGER, PRIMARY KEY (destcod, rtitcod, rtitser));
+CREATE TABLE IF NOT EXISTS rtit (destcod INTEGER, rtitcod INTEGER, rtitser TEXT, rtitnrECF INTEGER, rtitrep INTEGER, rtitcc INTEGER, dclicod INTEGER, rdoctipo TEXT, rtitbco INTEGER, rtitdtemi DATETIME, rtitdtven DATETIME, rtitvrtit NUMERIC, rtitvrab NUMERIC, rtitsit TEXT, rtitvrabt NUMERIC, rtitlan05 INTEGER, rtitaviso INTEGER, rtitemidup TEXT, rtitpermora NUMERIC, rtitpercom NUMERIC, rtitperlucro NUMERIC, rtithis TEXT, rtitbor INTEGER, rtitdepto INTEGER, rtitCCcon INTEGER, rtitdtalt DATETIME, rtitusr INTEGER, rtitvrateV NUMERIC, rtitcenrbco INTEGER, rtitcedac TEXT, rtitceag INTEGER, rtitjrpro NUMERIC, rtitGCcon TEXT, rtitvrpar2 NUMERIC, rtitGClote INTEGER, rtitRPL INTEGER, rtitvrfat NUMERIC, rtitvrdescto NUMERIC, rtitdtdescto DATETIME, rtitdtpro DATETIME, rtitvrpgcon NUMERIC, rtitdtpgcon DATETIME, rtitdtabt DATETIME, rtithisabt TEXT, rtitdiasprot INTEGER, rtitdtprot DATETIME, rtitnat INTEGER, rtitmoeda TEXT, rtitcebco INTEGER, rtitcecar INTEGER, rtitemietiq TEXT, rtitpercom2 NUMERIC, rtithis2 TEXT, rtitdtbor DATETIME, rtitxbco INTEGER, rtitxdesd TEXT, rtitrep2 INTEGER, rtitdtpar1 DATETIME, rtitlote INTEGER, rtitCPF INTEGER, rtitCHbco INTEGER, rtitCHag INTEGER, rtitCHnr INTEGER, rtitLoteCA INTEGER, rtitTipoEntrada INTEGER, rtitRPL2 INTEGER, rtitNrContrato INTEGER, rtitRevisaoUsr INTEGER, rtitSitefNSU INTEGER, rtitSitefNSUadm INTEGER, rtitSitefRede INTEGER, rtitSitefValor NUMERIC, rtitpar50 INTEGER, rtitpar51 DATETIME, rtitpar52 NUMERIC, rtitpar53 NUMERIC, rtitpar54 NUMERIC, rtitpar55 NUMERIC, rtitpar56 TEXT, rtitECFoffLine INTEGER, PRIMARY KEY (destcod, rtitcod, rtitser));
 -- part 045: gpBico
 CREATE TABLE IF NOT EXISTS gpBico (destcod INTEGER, gpBico INTEGER, gpBcanal TEXT, gpBprven NUMERIC, gpBencLt NUMERIC, gpBencAlt NUMERIC, mprocod TEXT, gpBvTot INTEGER, gpTan INTEGER, PRIMARY KEY (destcod, gpBico));
 -- part 045: mpro
@@ -205,7 +205,7 @@ CREATE TABLE IF NOT EXISTS lflanFat (dempcod INTEGER, lfES TEXT, lfdoc INTEGER, 
 -- part 035: NordeNorD
 CREATE TABLE IF NOT EXISTS NordeNorD (mtsDoc INTEGER, mtsDoctipo TEXT, mtsDocVen DATETIME, mtsDocVr NUMERIC, destcod INTEGER, capcod INTEGER, PRIMARY KEY (destcod, capcod, mtsDoc));
 -- part 035: auditoria
-CREATE TABLE IF NOT EXISTS auditoria (taDest INTEGER, taTab TEXT, taDataH DATETIME, taSEQ INTEGER, taModo INTEGER, taDoc INTEGER, taRPL TEXT, taObs TEXT, taDocX TEXT, PRIMARY KEY (taDest, taTab, taDataH, taSEQ));
+CREATE TABLE IF NOT EXISTS auditoria (taDest INTEGER, taTab TEXT, taDataH DATETIME, taSEQ INTEGER, taModo INTEGER, taDoc INTEGER, taRPL TEXT, taObs TEXT, taDocX TEXT, taEstDoc INTEGER, taCliFor INTEGER, taSer TEXT, taVr NUMERIC, taVrOld NUMERIC, tadtemiOld DATETIME, tadtven DATETIME, tadtvenOld DATETIME, tadtemi DATETIME, taUsr INTEGER, taPar2 NUMERIC, taPar3 NUMERIC, taNome TEXT, PRIMARY KEY (taDest, taTab, taDataH, taSEQ));
 -- part 035: gpTan
 CREATE TABLE IF NOT EXISTS gpTan (gpTan INTEGER, mprocod TEXT, gpTdestcod INTEGER, gpTpar4 NUMERIC, PRIMARY KEY (gpTdestcod, gpTan));
 -- part 035: gpLanBL
@@ -259,7 +259,7 @@ CREATE TABLE IF NOT EXISTS extclientesExtCursoPeriodo (eCcod INTEGER, eCPeriodo 
 -- part 032: extclientesExtTurma
 CREATE TABLE IF NOT EXISTS extclientesExtTurma (eCcod INTEGER, eTdestcod INTEGER, eTurma TEXT, eCPeriodo INTEGER, eTpar1 INTEGER, eTstatus INTEGER, eTobs TEXT, eTensino INTEGER, PRIMARY KEY (eTurma));
 -- part 032: rpag
-CREATE TABLE IF NOT EXISTS rpag (rpagser TEXT, rpagtit INTEGER, destcod INTEGER, rpagtipo TEXT, rparcod INTEGER, PRIMARY KEY (destcod, rpagtit, rpagser, rpagtipo, rparcod));
+CREATE TABLE IF NOT EXISTS rpag (rpagser TEXT, rpagtit INTEGER, destcod INTEGER, rpagtipo TEXT, rparcod INTEGER, dclicod INTEGER, PRIMARY KEY (destcod, rpagtit, rpagser, rpagtipo, rparcod));
 -- part 032: rpar
 CREATE TABLE IF NOT EXISTS rpar (rparcod INTEGER, rpardesc TEXT, dbcocod INTEGER, cccon INTEGER, PRIMARY KEY (rparcod));
 -- part 032: dusrcurso
@@ -274,3 +274,5 @@ CREATE TABLE IF NOT EXISTS gcLan (dempcod INTEGER, gcLnrlan INTEGER, gcLvrlan NU
 CREATE TABLE IF NOT EXISTS gpLMC (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMqtab NUMERIC, gpMestV NUMERIC, gpMvLT NUMERIC, gpMconf09 INTEGER, gpMvdiaVr NUMERIC, gpMestF NUMERIC, gpMpdv INTEGER, gpMobs TEXT, gpMvmesVr NUMERIC, PRIMARY KEY (gpMdestcod, gpMdata, mprocod));
 -- part 028: gpLMC3
 CREATE TABLE IF NOT EXISTS gpLMC3 (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMNtan INTEGER, gpMNnf INTEGER, gpMNqtde NUMERIC, gpMNdtemi DATETIME, gpMNserie TEXT, gpMNesp TEXT);
+-- part 026: dbcoL
+CREATE TABLE IF NOT EXISTS dbcoL (dbcocod INTEGER, dbcoLdestcod INTEGER, dbcoLcon INTEGER, PRIMARY KEY (dbcocod));

@@ -181,3 +181,12 @@ namespace GeneXus.Layout { internal class NamespaceMarker { } }
 namespace GeneXus.Screen { internal class NamespaceMarker { } }
 namespace Artech.Client.Helpers { internal class NamespaceMarker { } }
 namespace Artech.Client.Helpers.PlatformMenu { internal class NamespaceMarker { } }
+namespace GeneXus.XtendedFeatures { internal class NamespaceMarker { } }
+namespace GeneXus.Db.Sql { internal class NamespaceMarker { } }
+namespace GeneXus.Reorg.GxMetadataReorg { internal class NamespaceMarker { } }
+namespace GeneXus.Reorg.GxReorg { internal class NamespaceMarker { } }
+namespace Uniframework { internal class NamespaceMarker { } }
+namespace Uniframework.API { internal class NamespaceMarker { } }
+namespace GeneXus.Definitions { internal class NamespaceMarker { } }
+namespace GeneXus.Data.SqlClient { internal class NamespaceMarker { } }
+namespace GeneXus.Programs.zenranor { internal class NamespaceMarker { } }

@@ -637,5 +637,118 @@ namespace Tests
 				Assert.Equal(1, exit01);
 			}
 		}
-	}
+	
+		private static void Type(GXWorkpanel p, string field, object value)
+		{
+			GUIObject edit = Screen.Get<GUIObject>(p, field);
+			if (value is short) edit.setValue((short)value);
+			else if (value is int) edit.setValue((int)value);
+			else if (value is decimal) edit.setValue((decimal)value);
+			else if (value is DateTime) edit.setValue((DateTime)value);
+			else edit.setValue((string)value);
+			p.DispatchLostFocus(edit);
+		}
+
+		// Menu "Títulos / Financeiro" (trtit): a title typed for a client of the branch is saved
+		// with its value and dates, the client's balance grows by its open amount and the change
+		// is audited (pauditoria) under the user of the start.
+		[Fact]
+		public void TitleIsSavedForAClient()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome) VALUES (1, 'POSTO')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclisaldodv) VALUES (50, 'TRANSPORTES SUL', 0)");
+				Screen.Sql("INSERT INTO rdoc (rdoctipo, rdocdesc) VALUES ('DP', 'DUPLICATA')");
+				Screen.Sql("INSERT INTO drep (drepcod, drepnome, drepAtivo) VALUES (1, 'BALCAO', 0)");
+				Screen.Sql("INSERT INTO dcc (dcccod, dccnome) VALUES (1, 'GERAL')");
+				Screen.Sql("INSERT INTO dccd (dcccod, dccdepto, dccdnome) VALUES (1, 1, 'VENDAS')");
+				Screen.Sql("INSERT INTO rpar (rparcod, rpardesc) VALUES (1, 'LOTE 1')");
+				Started(context);
+				short destcod = 1;
+				s.Run(() => new trtit(context, -1, Model()).execute(ref destcod), p =>
+				{
+					Type(p, "edtdestcod", (short)1);
+					Type(p, "edtrtitcod", 500);
+					Type(p, "edtrtitser", "A");
+					Type(p, "edtdclicod", 50);
+					Type(p, "edtrtitdtemi", new DateTime(2026, 12, 1));
+					Type(p, "edtrtitdtven", new DateTime(2026, 12, 31));
+					Type(p, "edtrtitvrtit", 150m);
+					Type(p, "edtrtitvrab", 150m);
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(150.0, Convert.ToDouble(Scalar(context, "SELECT rtitvrtit FROM rtit WHERE destcod = 1 AND rtitcod = 500 AND rtitser = 'A'")));
+				Assert.Equal(50L, Scalar(context, "SELECT dclicod FROM rtit WHERE rtitcod = 500"));
+				Assert.Equal(150.0, Convert.ToDouble(Scalar(context, "SELECT dclisaldodv FROM dcli WHERE dclicod = 50")));
+				Assert.Equal(1L, Scalar(context, "SELECT COUNT(*) FROM auditoria WHERE taTab = 'RTIT' AND taDoc = 500 AND taUsr = 7"));
+			}
+		}
+
+		// trtit's "Alteração" (wrtitaltera → prtitaltera): a title of the branch is found by
+		// number and series, and its new due date, situation and history are saved; the bank is
+		// kept when no new one is given.
+		[Fact]
+		public void TitleChangeSavesDueDateAndSituation()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome) VALUES (1, 'POSTO')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (50, 'TRANSPORTES SUL')");
+				Screen.Sql("INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rdoctipo, rtitsit, rtitbco, rtitdtemi, rtitdtven, rtitvrtit, rtithis, rtitemidup, rtitRPL) VALUES (1, 700, 'A', 50, 'DP', '10', 3, @p0, @p1, 80, 'VENDA', 'N', 1)", new DateTime(2026, 12, 1), new DateTime(2026, 12, 15));
+				Started(context);
+				int none = 0;
+				s.Run(() => new wrtitaltera(context, -1, Model()).execute(ref none), p =>
+				{
+					Type(p, "edtavRtitcod", 700);
+					Type(p, "edtavRtitser", "A");
+					Assert.Equal("TRANSPORTES SUL", Screen.Get<GUIObjectString>(p, "edtavDclinome").getValue().Trim());
+					Type(p, "edtavRtitdtven2", new DateTime(2027, 1, 10));
+					Type(p, "edtavRtithis2", "RENEGOCIADO");
+					GUIObject sit = Screen.Get<GUIObject>(p, "cmbavRtitsit2");
+					sit.setValue("11");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(new DateTime(2027, 1, 10), Convert.ToDateTime(Scalar(context, "SELECT rtitdtven FROM rtit WHERE rtitcod = 700")));
+				Assert.Equal("11", Scalar(context, "SELECT rtitsit FROM rtit WHERE rtitcod = 700"));
+				Assert.Equal("RENEGOCIADO", Scalar(context, "SELECT rtithis FROM rtit WHERE rtitcod = 700"));
+				Assert.Equal(3L, Scalar(context, "SELECT rtitbco FROM rtit WHERE rtitcod = 700"));
+				Assert.Equal(0L, Scalar(context, "SELECT rtitRPL FROM rtit WHERE rtitcod = 700"));
+			}
+		}
+
+		// A title whose number and series stand as paid (rpag) is refused by trtit (pve_tiulopg)
+		// and not written.
+		[Fact]
+		public void PaidTitleIsNotEnteredAgain()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome) VALUES (1, 'POSTO')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclisaldodv) VALUES (50, 'TRANSPORTES SUL', 0)");
+				Screen.Sql("INSERT INTO rpag (destcod, rpagtit, rpagser, rpagtipo, rparcod, dclicod) VALUES (1, 900, 'A', 'DP', 1, 50)");
+				Started(context);
+				short destcod = 1;
+				s.Run(() => new trtit(context, -1, Model()).execute(ref destcod), p =>
+				{
+					Type(p, "edtdestcod", (short)1);
+					Type(p, "edtrtitcod", 900);
+					Type(p, "edtrtitser", "A");
+					Type(p, "edtdclicod", 50);
+					Type(p, "edtrtitvrtit", 10m);
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Contains("Título/Série já existe como pago...", s.Messages);
+				Assert.Equal(0L, Scalar(context, "SELECT COUNT(*) FROM rtit"));
+			}
+		}
+
+}
 }

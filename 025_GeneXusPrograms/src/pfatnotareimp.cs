@@ -17,7 +17,7 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Procedure.GxReportUtils;
+using static GeneXus.Procedure.GxReportUtils;
 using GeneXus.Reorg.GxMetadataReorg;
 using GeneXus.Reorg.GxReorg;
 using GeneXus.Utils;
