@@ -190,3 +190,4 @@ namespace Uniframework.API { internal class NamespaceMarker { } }
 namespace GeneXus.Definitions { internal class NamespaceMarker { } }
 namespace GeneXus.Data.SqlClient { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.zenranor { internal class NamespaceMarker { } }
+namespace GeneXus.Artech.Classes { internal class NamespaceMarker { } }

@@ -750,5 +750,34 @@ namespace Tests
 			}
 		}
 
+
+		// The invoice view the invoice windows print (pfatnotaview): the invoices of the branch in
+		// the number range, with their client and their products; an invoice out of the range is
+		// left out.
+		[Fact]
+		public void InvoiceViewPrintsTheClientAndProducts()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO CENTRAL LTDA', 'POSTO CENTRAL')");
+				Screen.Sql("INSERT INTO demp (dempcod, dempnome) VALUES (1, 'POSTO CENTRAL LTDA')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dcliend) VALUES (5, 'TRANSPORTES SUL', 'RUA DAS FLORES')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome) VALUES ('GAS', 'GASOLINA COMUM')");
+				foreach (int nota in new[] { 10, 30 })
+				{
+					Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnclifor, fndtemi, fnttnf, fnttpro, fnmarvol) VALUES (1, @p0, '1', 5, 'C', @p1, 150, 150, '')", nota, new DateTime(2026, 12, 1));
+					Screen.Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT) VALUES (1, @p0, '1', 1, 'GAS', 25, 6, 150)", nota);
+				}
+				short destcod = 1;
+				int notaI = 10, notaF = 20;
+				string serie = "1";
+				new pfatnotaview(context, -1, Model()).execute(ref destcod, ref notaI, ref notaF, ref serie);
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "pfatnotaview.txt"));
+				Assert.Contains("TRANSPORTES SUL", report);
+				Assert.Single(System.Text.RegularExpressions.Regex.Matches(report, "GASOLINA COMUM"));
+				Assert.Contains("RUA DAS FLORES", report);
+			}
+		}
 }
 }

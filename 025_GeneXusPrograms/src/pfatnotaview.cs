@@ -57,7 +57,7 @@ namespace GeneXus.Programs {
 		
 		short AV163imp01 ;
 		
-		short AV27xx ;
+		int AV27xx ;
 		
 		short A5115fnPnat ;
 		
