@@ -207,6 +207,36 @@ namespace Tests
 			}
 		}
 
+		// Comissões (gp_com): the commission report by product lists, per attendant, the products
+		// sold from the date given on (rgpcomissaop).
+		[Fact]
+		public void TheCommissionReportListsTheAttendantsSalesFromTheDateOn()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				Sql(context, "INSERT INTO drep (drepcod, drepnome, drepest, drepcoma) VALUES (4, 'JOAO', 1, 1.5)");
+				Sql(context, "INSERT INTO mpro (mprocod, mpronome, mtipcod, mgrcod) VALUES ('GC', 'GASOLINA COMUM', 'CB', 1)");
+				Sql(context, "INSERT INTO mpro (mprocod, mpronome, mtipcod, mgrcod) VALUES ('DS', 'OLEO DIESEL', 'CB', 1)");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLdrep, gpLfech) VALUES (1, 20, 4, 'N')");
+				Sql(context, "INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMrep, gpLMdcli, gpLMdtemi, gpLMpro, gpLMqtven, gpLMprliq, gpLMttven, gpLMvrcom) VALUES (1, 20, 1, 4, 0, @p0, 'GC', 40, 200, 200, 3)", DateTime.Today);
+				Sql(context, "INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMrep, gpLMdcli, gpLMdtemi, gpLMpro, gpLMqtven, gpLMprliq, gpLMttven, gpLMvrcom) VALUES (1, 20, 2, 4, 0, @p0, 'DS', 10, 50, 50, 1)", DateTime.Today.AddDays(-1));
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new wgpcomissao(context, -1, new ModelContext(typeof(wgpcomissao))).execute(), p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rgpcomissaop.txt"));
+				Assert.Contains("\"JOAO\"", report);
+				Assert.Contains("\"GASOLINA COMUM\"", report);
+				Assert.DoesNotContain("OLEO DIESEL", report);
+			}
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
