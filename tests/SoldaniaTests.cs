@@ -237,6 +237,34 @@ namespace Tests
 			}
 		}
 
+		// Ranking de Vendas (gp_ranking): the attendants of the station ranked by their number of
+		// sales (report type 0), the most first (pgpranking).
+		[Fact]
+		public void TheRankingListsTheAttendantWithMoreSalesFirst()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				Sql(context, "INSERT INTO drep (drepcod, drepnome, drepest) VALUES (4, 'JOAO', 1)");
+				Sql(context, "INSERT INTO drep (drepcod, drepnome, drepest) VALUES (6, 'MARIA', 1)");
+				Sql(context, "INSERT INTO mpro (mprocod, mpronome, mgrcod, mfamcod) VALUES ('GC', 'GASOLINA COMUM', 1, 1)");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLdata) VALUES (1, 20, @p0)", DateTime.Today);
+				Sql(context, "INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMrep, gpLMdcli, gpLMpro, gpLMqtven, gpLMttven) VALUES (1, 20, 1, 6, 0, 'GC', 50, 300)");
+				Sql(context, "INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMrep, gpLMdcli, gpLMpro, gpLMqtven, gpLMttven) VALUES (1, 20, 2, 4, 0, 'GC', 10, 60)");
+				Sql(context, "INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMrep, gpLMdcli, gpLMpro, gpLMqtven, gpLMttven) VALUES (1, 20, 3, 4, 0, 'GC', 20, 120)");
+				short destcod = 1, usr = 5;
+				s.Run(() => new wgpranking(context, -1, new ModelContext(typeof(wgpranking))).execute(ref destcod, ref usr), p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "pgpranking.txt"));
+				int joao = report.IndexOf("\"JOAO\""), maria = report.IndexOf("\"MARIA\"");
+				Assert.True(joao > 0 && maria > joao, report);
+			}
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
