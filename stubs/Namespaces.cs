@@ -173,6 +173,10 @@ namespace GeneXus.Windows.Http.Client { internal class NamespaceMarker { } }
 namespace GeneXus.Procedures { internal class NamespaceMarker { } }
 namespace GeneXus.Classes { internal class NamespaceMarker { } }
 namespace GeneXus.Builder { internal class NamespaceMarker { } }
+namespace GeneXus.Distributed { internal class NamespaceMarker { } }
+namespace BrazilianNFe { internal class NamespaceMarker { } }
+namespace Registry.Utils.Interop { internal class NamespaceMarker { } }
+namespace RDAWrappers { internal class NamespaceMarker { } }
 namespace com.genexus.controls { internal class NamespaceMarker { } }
 namespace GeneXus.ApplicationServices { internal class NamespaceMarker { } }
 namespace GeneXus.Link { internal class NamespaceMarker { } }
@@ -182,3 +186,7 @@ namespace GxEncryptionCryptoKeyFactoryInternalUse { internal class NamespaceMark
 namespace com.genexus.controls.sapwrapper { internal class NamespaceMarker { } }
 namespace GeneXus.ApplicationServices.Themes { internal class NamespaceMarker { } }
 namespace com.genexus.management { internal class NamespaceMarker { } }
+namespace GeneXus.Randomizer { internal class NamespaceMarker { } }
+namespace com.genexus.search { internal class NamespaceMarker { } }
+namespace com.genexus.fileio { internal class NamespaceMarker { } }
+namespace GeneXus.Data.Security { internal class NamespaceMarker { } }

@@ -1,5 +1,5 @@
-// Stand-in for the runtime's grid loader of a grid that reads all its rows at once (no paging);
-// the grid drives it as any other loader.
+// Stand-in for the runtime's grid loader that reads all of a grid's rows in one load (the grid
+// stand-in always does).
 namespace com.genexus.ui
 {
 	public abstract class GXLoadProducerAll : GXLoadProducer
