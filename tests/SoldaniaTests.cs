@@ -265,6 +265,44 @@ namespace Tests
 			}
 		}
 
+		// Cadastro de Cheques (gp_ch): the transaction saves a cheque under its bank, agency,
+		// number and issuer's tax number, and refuses a tax number whose check digits are wrong.
+		[Fact]
+		public void TheChequeScreenSavesAChequeAndRefusesAWrongTaxNumber()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new tgpch(context, -1, new ModelContext(typeof(tgpch))).execute(), p =>
+				{
+					Key(p, 52998224725L);
+					Screen.Get<GeneXus.Windows.GUIObjectDecimal2>(p, "edtgpCHvr").setValue(150.75m);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtgpCHvr"));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					Key(p, 52998224726L);
+					p.cleanup();
+				});
+				Assert.Equal(150.75m, Number(context, "SELECT gpCHvr FROM gpCH WHERE gpCHbco = 1 AND gpCHag = 100 AND gpCHnr = 555 AND gpCHcpfcgc = 52998224725"));
+				Assert.Equal("CPF/CNPJ  E r r a d o !!!", s.Messages[s.Messages.Count - 1]);
+			}
+		}
+
+		private static void Key(GXWorkpanel p, long cpfcgc)
+		{
+			Screen.Get<GUIObjectShort>(p, "edtgpCHbco").setValue((short)1);
+			p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtgpCHbco"));
+			Screen.Get<GUIObjectShort>(p, "edtgpCHag").setValue((short)100);
+			p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtgpCHag"));
+			Screen.Get<GUIObjectInt>(p, "edtgpCHnr").setValue(555);
+			p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtgpCHnr"));
+			Screen.Get<GUIObjectLong>(p, "edtgpCHcpfcgc").setValue(cpfcgc);
+			p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtgpCHcpfcgc"));
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
