@@ -303,6 +303,35 @@ namespace Tests
 			p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtgpCHcpfcgc"));
 		}
 
+		// Analisador de LOG (gp_log, F11): a pump automation log (CBC 04/05 lines) is summed per
+		// channel, litres and amount, into the report (pmgplog).
+		[Fact]
+		public void TheLogAnalyzerSumsTheAutomationLogPerChannel()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				string day = DateTime.Today.ToString("dd");
+				string log = System.IO.Path.Combine(s.Root, "cbc.log");
+				System.IO.File.WriteAllLines(log, new[] {
+					"#0001]xxxx005000001000xxxx0Axxxx01" + day + "1030xxxxxx0000500000",
+					"#0002]xxxx002500000500xxxx0Axxxx01" + day + "1035xxxxxx0000500500",
+					"#0003]xxxx003000000600xxxx0Axxxx02" + day + "1040xxxxxx0000300600" });
+				s.Run(() => new wmgplog(context, -1, new ModelContext(typeof(wmgplog))).execute(), p =>
+				{
+					Screen.Get<GUIObjectString>(p, "edtavArq").setValue(log);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavArq"));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "pmgplog.txt"));
+				Assert.Contains("\"75.00\"", report);
+				Assert.Contains("\"15.000\"", report);
+				Assert.Contains("\"105.00\"", report);
+			}
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
