@@ -332,6 +332,39 @@ namespace Tests
 			}
 		}
 
+		// DMC (gp_dmc): the monthly statement file of the fuel station, c:\txt\DMC.txt, opens
+		// with the company's record (00) and carries the fuel book's stock of the month (20).
+		[Fact]
+		public void TheDmcFileCarriesTheCompanyAndTheMonthsStock()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO demp (dempcod, dempnome, dempGerNome, dempcgc) VALUES (1, 'POSTO CENTRAL LTDA', 'ANA', '12345678000195')");
+				Sql(context, "INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('MGPDMC', 0)");
+				Sql(context, "INSERT INTO gpTan (gpTdestcod, gpTan, mprocod, gpTQtmax, gpTar2) VALUES (1, 2, 'GC', 15000, 1)");
+				Sql(context, "INSERT INTO gpLMC1 (gpMdestcod, gpMdata, mprocod, gpMtan, gpMestA, gpMpar11) VALUES (1, @p0, 'GC', 2, 1234.5, 0)", new DateTime(2026, 11, 10));
+				System.IO.Directory.CreateDirectory(s.File("c:\\txt"));
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new wgpdmc(context, -1, new ModelContext(typeof(wgpdmc))).execute(), p =>
+				{
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavDempcod"));
+					Assert.Equal("ANA", Screen.Get<GUIObjectString>(p, "edtavNomer").getValue().Trim());
+					Screen.Get<GUIObject>(p, "edtavDti").setValue(new DateTime(2026, 11, 1));
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavDti"));
+					Screen.Get<GUIObject>(p, "edtavDtf").setValue(new DateTime(2026, 11, 30));
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavDtf"));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string[] dmc = System.IO.File.ReadAllLines(s.File("c:\\txt\\DMC.txt"));
+				Assert.StartsWith("00", dmc[0]);
+				Assert.Contains(dmc, l => l.StartsWith("20"));
+			}
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
