@@ -365,6 +365,34 @@ namespace Tests
 			}
 		}
 
+		// Rel.Produtos Vendidos (gp_rpro): the day's sales of the station, other products and fuels,
+		// with the registers of the day (rgpvendap).
+		[Fact]
+		public void TheSoldProductsReportListsTheDaysProductsAndFuels()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				Sql(context, "INSERT INTO mpro (mprocod, mpronome, mumcod, mproativo) VALUES ('GC', 'GASOLINA COMUM', 'CB', 'S')");
+				Sql(context, "INSERT INTO mpro (mprocod, mpronome, mumcod, mproativo) VALUES ('OL', 'OLEO MOTOR', 'UN', 'S')");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLdata, gpLdrep, gpLfech) VALUES (1, 20, @p0, 4, 'S')", DateTime.Today);
+				Sql(context, "INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMrep, gpLMpro, gpLMqtven, gpLMttven, gpLMprcus, gpLMdocTipo) VALUES (1, 20, 1, 4, 'GC', 40, 240, 5, 'DN')");
+				Sql(context, "INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMrep, gpLMpro, gpLMqtven, gpLMttven, gpLMprcus, gpLMdocTipo) VALUES (1, 20, 2, 4, 'OL', 2, 60, 20, 'DN')");
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new wgpvendap(context, -1, new ModelContext(typeof(wgpvendap))).execute(), p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					p.cleanup();
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rgpvendap.txt"));
+				Assert.Contains("\"OLEO MOTOR\"", report);
+				Assert.Contains("\"GASOLINA COMUM\"", report);
+			}
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
