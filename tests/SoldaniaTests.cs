@@ -207,6 +207,192 @@ namespace Tests
 			}
 		}
 
+		// Comissões (gp_com): the commission report by product lists, per attendant, the products
+		// sold from the date given on (rgpcomissaop).
+		[Fact]
+		public void TheCommissionReportListsTheAttendantsSalesFromTheDateOn()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				Sql(context, "INSERT INTO drep (drepcod, drepnome, drepest, drepcoma) VALUES (4, 'JOAO', 1, 1.5)");
+				Sql(context, "INSERT INTO mpro (mprocod, mpronome, mtipcod, mgrcod) VALUES ('GC', 'GASOLINA COMUM', 'CB', 1)");
+				Sql(context, "INSERT INTO mpro (mprocod, mpronome, mtipcod, mgrcod) VALUES ('DS', 'OLEO DIESEL', 'CB', 1)");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLdrep, gpLfech) VALUES (1, 20, 4, 'N')");
+				Sql(context, "INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMrep, gpLMdcli, gpLMdtemi, gpLMpro, gpLMqtven, gpLMprliq, gpLMttven, gpLMvrcom) VALUES (1, 20, 1, 4, 0, @p0, 'GC', 40, 200, 200, 3)", DateTime.Today);
+				Sql(context, "INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMrep, gpLMdcli, gpLMdtemi, gpLMpro, gpLMqtven, gpLMprliq, gpLMttven, gpLMvrcom) VALUES (1, 20, 2, 4, 0, @p0, 'DS', 10, 50, 50, 1)", DateTime.Today.AddDays(-1));
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new wgpcomissao(context, -1, new ModelContext(typeof(wgpcomissao))).execute(), p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rgpcomissaop.txt"));
+				Assert.Contains("\"JOAO\"", report);
+				Assert.Contains("\"GASOLINA COMUM\"", report);
+				Assert.DoesNotContain("OLEO DIESEL", report);
+			}
+		}
+
+		// Ranking de Vendas (gp_ranking): the attendants of the station ranked by their number of
+		// sales (report type 0), the most first (pgpranking).
+		[Fact]
+		public void TheRankingListsTheAttendantWithMoreSalesFirst()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				Sql(context, "INSERT INTO drep (drepcod, drepnome, drepest) VALUES (4, 'JOAO', 1)");
+				Sql(context, "INSERT INTO drep (drepcod, drepnome, drepest) VALUES (6, 'MARIA', 1)");
+				Sql(context, "INSERT INTO mpro (mprocod, mpronome, mgrcod, mfamcod) VALUES ('GC', 'GASOLINA COMUM', 1, 1)");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLdata) VALUES (1, 20, @p0)", DateTime.Today);
+				Sql(context, "INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMrep, gpLMdcli, gpLMpro, gpLMqtven, gpLMttven) VALUES (1, 20, 1, 6, 0, 'GC', 50, 300)");
+				Sql(context, "INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMrep, gpLMdcli, gpLMpro, gpLMqtven, gpLMttven) VALUES (1, 20, 2, 4, 0, 'GC', 10, 60)");
+				Sql(context, "INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMrep, gpLMdcli, gpLMpro, gpLMqtven, gpLMttven) VALUES (1, 20, 3, 4, 0, 'GC', 20, 120)");
+				short destcod = 1, usr = 5;
+				s.Run(() => new wgpranking(context, -1, new ModelContext(typeof(wgpranking))).execute(ref destcod, ref usr), p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "pgpranking.txt"));
+				int joao = report.IndexOf("\"JOAO\""), maria = report.IndexOf("\"MARIA\"");
+				Assert.True(joao > 0 && maria > joao, report);
+			}
+		}
+
+		// Cadastro de Cheques (gp_ch): the transaction saves a cheque under its bank, agency,
+		// number and issuer's tax number, and refuses a tax number whose check digits are wrong.
+		[Fact]
+		public void TheChequeScreenSavesAChequeAndRefusesAWrongTaxNumber()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new tgpch(context, -1, new ModelContext(typeof(tgpch))).execute(), p =>
+				{
+					Key(p, 52998224725L);
+					Screen.Get<GeneXus.Windows.GUIObjectDecimal2>(p, "edtgpCHvr").setValue(150.75m);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtgpCHvr"));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					Key(p, 52998224726L);
+					p.cleanup();
+				});
+				Assert.Equal(150.75m, Number(context, "SELECT gpCHvr FROM gpCH WHERE gpCHbco = 1 AND gpCHag = 100 AND gpCHnr = 555 AND gpCHcpfcgc = 52998224725"));
+				Assert.Equal("CPF/CNPJ  E r r a d o !!!", s.Messages[s.Messages.Count - 1]);
+			}
+		}
+
+		private static void Key(GXWorkpanel p, long cpfcgc)
+		{
+			Screen.Get<GUIObjectShort>(p, "edtgpCHbco").setValue((short)1);
+			p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtgpCHbco"));
+			Screen.Get<GUIObjectShort>(p, "edtgpCHag").setValue((short)100);
+			p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtgpCHag"));
+			Screen.Get<GUIObjectInt>(p, "edtgpCHnr").setValue(555);
+			p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtgpCHnr"));
+			Screen.Get<GUIObjectLong>(p, "edtgpCHcpfcgc").setValue(cpfcgc);
+			p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtgpCHcpfcgc"));
+		}
+
+		// Analisador de LOG (gp_log, F11): a pump automation log (CBC 04/05 lines) is summed per
+		// channel, litres and amount, into the report (pmgplog).
+		[Fact]
+		public void TheLogAnalyzerSumsTheAutomationLogPerChannel()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				string day = DateTime.Today.ToString("dd");
+				string log = System.IO.Path.Combine(s.Root, "cbc.log");
+				System.IO.File.WriteAllLines(log, new[] {
+					"#0001]xxxx005000001000xxxx0Axxxx01" + day + "1030xxxxxx0000500000",
+					"#0002]xxxx002500000500xxxx0Axxxx01" + day + "1035xxxxxx0000500500",
+					"#0003]xxxx003000000600xxxx0Axxxx02" + day + "1040xxxxxx0000300600" });
+				s.Run(() => new wmgplog(context, -1, new ModelContext(typeof(wmgplog))).execute(), p =>
+				{
+					Screen.Get<GUIObjectString>(p, "edtavArq").setValue(log);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavArq"));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "pmgplog.txt"));
+				Assert.Contains("\"75.00\"", report);
+				Assert.Contains("\"15.000\"", report);
+				Assert.Contains("\"105.00\"", report);
+			}
+		}
+
+		// DMC (gp_dmc): the monthly statement file of the fuel station, c:\txt\DMC.txt, opens
+		// with the company's record (00) and carries the fuel book's stock of the month (20).
+		[Fact]
+		public void TheDmcFileCarriesTheCompanyAndTheMonthsStock()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO demp (dempcod, dempnome, dempGerNome, dempcgc) VALUES (1, 'POSTO CENTRAL LTDA', 'ANA', '12345678000195')");
+				Sql(context, "INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('MGPDMC', 0)");
+				Sql(context, "INSERT INTO gpTan (gpTdestcod, gpTan, mprocod, gpTQtmax, gpTar2) VALUES (1, 2, 'GC', 15000, 1)");
+				Sql(context, "INSERT INTO gpLMC1 (gpMdestcod, gpMdata, mprocod, gpMtan, gpMestA, gpMpar11) VALUES (1, @p0, 'GC', 2, 1234.5, 0)", new DateTime(2026, 11, 10));
+				System.IO.Directory.CreateDirectory(s.File("c:\\txt"));
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new wgpdmc(context, -1, new ModelContext(typeof(wgpdmc))).execute(), p =>
+				{
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavDempcod"));
+					Assert.Equal("ANA", Screen.Get<GUIObjectString>(p, "edtavNomer").getValue().Trim());
+					Screen.Get<GUIObject>(p, "edtavDti").setValue(new DateTime(2026, 11, 1));
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavDti"));
+					Screen.Get<GUIObject>(p, "edtavDtf").setValue(new DateTime(2026, 11, 30));
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavDtf"));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string[] dmc = System.IO.File.ReadAllLines(s.File("c:\\txt\\DMC.txt"));
+				Assert.StartsWith("00", dmc[0]);
+				Assert.Contains(dmc, l => l.StartsWith("20"));
+			}
+		}
+
+		// Rel.Produtos Vendidos (gp_rpro): the day's sales of the station, other products and fuels,
+		// with the registers of the day (rgpvendap).
+		[Fact]
+		public void TheSoldProductsReportListsTheDaysProductsAndFuels()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				Sql(context, "INSERT INTO mpro (mprocod, mpronome, mumcod, mproativo) VALUES ('GC', 'GASOLINA COMUM', 'CB', 'S')");
+				Sql(context, "INSERT INTO mpro (mprocod, mpronome, mumcod, mproativo) VALUES ('OL', 'OLEO MOTOR', 'UN', 'S')");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLdata, gpLdrep, gpLfech) VALUES (1, 20, @p0, 4, 'S')", DateTime.Today);
+				Sql(context, "INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMrep, gpLMpro, gpLMqtven, gpLMttven, gpLMprcus, gpLMdocTipo) VALUES (1, 20, 1, 4, 'GC', 40, 240, 5, 'DN')");
+				Sql(context, "INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMrep, gpLMpro, gpLMqtven, gpLMttven, gpLMprcus, gpLMdocTipo) VALUES (1, 20, 2, 4, 'OL', 2, 60, 20, 'DN')");
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new wgpvendap(context, -1, new ModelContext(typeof(wgpvendap))).execute(), p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					p.cleanup();
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rgpvendap.txt"));
+				Assert.Contains("\"OLEO MOTOR\"", report);
+				Assert.Contains("\"GASOLINA COMUM\"", report);
+			}
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
