@@ -176,3 +176,8 @@ namespace GeneXus.Randomizer { internal class NamespaceMarker { } }
 namespace com.genexus.search { internal class NamespaceMarker { } }
 namespace com.genexus.fileio { internal class NamespaceMarker { } }
 namespace GeneXus.Data.Security { internal class NamespaceMarker { } }
+namespace GeneXus.Image { internal class NamespaceMarker { } }
+namespace com.genexus.controls { internal class NamespaceMarker { } }
+namespace com.genexus.datastructures { internal class NamespaceMarker { } }
+namespace Model { internal class NamespaceMarker { } }
+namespace GeneXus.Mail.Model { internal class NamespaceMarker { } }

@@ -15,67 +15,67 @@ namespace GeneXus.Programs {
          this.GXPanel1.refreshFrame();
          this.edtdforcod = new com.genexus.ui.GUIObjectInt(new com.genexus.ui.GXEdit(6, "ZZZZZ9", UIFactory.getFont( "Arial", 0, 12), 132, 103, 62, 23, this.GXPanel1, false, 1, GXTypeConstants.NUMERIC, false, true), this.GXPanel1, 132, 103, 62, 23, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Arial", 0, 12), false, "A180dforcod");
          ((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)this.edtdforcod).getGXComponent()).setAlignment(((int)((1))));
-         ((com.genexus.ui.GUIObject)this.edtdforcod).addFocusListener((com.genexus.uifactory.IFocusListener)this);
+         ((com.genexus.ui.GUIObject)this.edtdforcod).addFocusListener((com.genexus.ui.IFocusListener)this);
          ((com.genexus.ui.GUIObject)this.edtdforcod).getGXComponent().setHelpId("HLP_TdforRDOC.htm");
          this.edtdfornome = new com.genexus.ui.GUIObjectString(new com.genexus.ui.GXEdit(40, "@!", UIFactory.getFont( "Arial", 0, 11), 298, 103, 337, 24, this.GXPanel1, false, 1, GXTypeConstants.CHAR, false, true), this.GXPanel1, 298, 103, 337, 24, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Arial", 0, 11), true, "A181dfornome");
          ((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)this.edtdfornome).getGXComponent()).setAlignment(((int)((0))));
-         ((com.genexus.ui.GUIObject)this.edtdfornome).addFocusListener((com.genexus.uifactory.IFocusListener)this);
+         ((com.genexus.ui.GUIObject)this.edtdfornome).addFocusListener((com.genexus.ui.IFocusListener)this);
          ((com.genexus.ui.GUIObject)this.edtdfornome).getGXComponent().setHelpId("HLP_TdforRDOC.htm");
          // The combo stores "F" or "J" and shows the longer text. A stored value outside these two
          // has no matching item.
          this.cmbdfortipofjc = new com.genexus.ui.GUIObjectString(new com.genexus.ui.GXComboBox(this.GXPanel1), this.GXPanel1, 412, 135, 63, 18, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Arial", 0, 8), true, "A972dfortipofjc");
          ((com.genexus.ui.GXComboBox)((com.genexus.ui.GUIObject)this.cmbdfortipofjc).getGXComponent()).addItem(((object)("F")), ((object)("Física")));
          ((com.genexus.ui.GXComboBox)((com.genexus.ui.GUIObject)this.cmbdfortipofjc).getGXComponent()).addItem(((object)("J")), ((object)("Juridica")));
-         ((com.genexus.ui.GUIObject)this.cmbdfortipofjc).addFocusListener((com.genexus.uifactory.IFocusListener)this);
+         ((com.genexus.ui.GUIObject)this.cmbdfortipofjc).addFocusListener((com.genexus.ui.IFocusListener)this);
          ((com.genexus.ui.GUIObject)this.cmbdfortipofjc).addItemListener((com.genexus.uifactory.IItemListener)this);
          ((com.genexus.ui.GUIObject)this.cmbdfortipofjc).getGXComponent().setHelpId("HLP_TdforRDOC.htm");
          this.edtdforcgccpf = new com.genexus.ui.GUIObjectString(new com.genexus.ui.GXEdit(14, "", UIFactory.getFont( "Arial", 0, 8), 412, 161, 210, 19, this.GXPanel1, false, 1, GXTypeConstants.CHAR, false, true), this.GXPanel1, 412, 161, 210, 19, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Arial", 0, 8), true, "A973dforcgccpf");
          ((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)this.edtdforcgccpf).getGXComponent()).setAlignment(((int)((0))));
-         ((com.genexus.ui.GUIObject)this.edtdforcgccpf).addFocusListener((com.genexus.uifactory.IFocusListener)this);
+         ((com.genexus.ui.GUIObject)this.edtdforcgccpf).addFocusListener((com.genexus.ui.IFocusListener)this);
          ((com.genexus.ui.GUIObject)this.edtdforcgccpf).getGXComponent().setHelpId("HLP_TdforRDOC.htm");
          // When the box is checked the field holds 1, and when it is clear it holds 0. The caption
          // shown to the user describes the checked state.
          this.chkdforAtivo = new com.genexus.ui.GUIObjectShort(new com.genexus.ui.GXCheckBox(this.GXPanel1, "Fornecedor Desativado", ((object)(new java.lang.Short((short)1))), ((object)(new java.lang.Short((short)0)))), this.GXPanel1, 132, 163, 134, 18, GeneXus.Windows.Integer.MAX_VALUE, UIFactory.getColor(8), UIFactory.getFont( "Arial", 0, 8), true, "A7327dforAtivo");
-         ((com.genexus.ui.GUIObject)this.chkdforAtivo).addFocusListener((com.genexus.uifactory.IFocusListener)this);
+         ((com.genexus.ui.GUIObject)this.chkdforAtivo).addFocusListener((com.genexus.ui.IFocusListener)this);
          ((com.genexus.ui.GUIObject)this.chkdforAtivo).addItemListener((com.genexus.uifactory.IItemListener)this);
          ((com.genexus.ui.GUIObject)this.chkdforAtivo).getGXComponent().setHelpId("HLP_TdforRDOC.htm");
          this.edtdforend = new com.genexus.ui.GUIObjectString(new com.genexus.ui.GXEdit(40, "", UIFactory.getFont( "Arial", 0, 8), 132, 225, 248, 19, this.GXPanel1, false, 1, GXTypeConstants.CHAR, false, true), this.GXPanel1, 132, 225, 248, 19, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Arial", 0, 8), true, "A183dforend");
          ((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)this.edtdforend).getGXComponent()).setAlignment(((int)((0))));
-         ((com.genexus.ui.GUIObject)this.edtdforend).addFocusListener((com.genexus.uifactory.IFocusListener)this);
+         ((com.genexus.ui.GUIObject)this.edtdforend).addFocusListener((com.genexus.ui.IFocusListener)this);
          ((com.genexus.ui.GUIObject)this.edtdforend).getGXComponent().setHelpId("HLP_TdforRDOC.htm");
          this.edtdforendNr = new com.genexus.ui.GUIObjectString(new com.genexus.ui.GXEdit(10, "@!", UIFactory.getFont( "Arial", 0, 8), 419, 225, 58, 18, this.GXPanel1, false, 1, GXTypeConstants.VARCHAR, false, true), this.GXPanel1, 419, 225, 58, 18, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Arial", 0, 8), true, "A6361dforendNr");
          ((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)this.edtdforendNr).getGXComponent()).setAlignment(((int)((0))));
-         ((com.genexus.ui.GUIObject)this.edtdforendNr).addFocusListener((com.genexus.uifactory.IFocusListener)this);
+         ((com.genexus.ui.GUIObject)this.edtdforendNr).addFocusListener((com.genexus.ui.IFocusListener)this);
          ((com.genexus.ui.GUIObject)this.edtdforendNr).getGXComponent().setHelpId("HLP_TdforRDOC.htm");
          // Numeric field of 9 digits shown through the mask 99999-999. For example, 12345678 is
          // displayed as 12345-678 once the leading zero is included.
          this.edtdcepcod = new com.genexus.ui.GUIObjectInt(new com.genexus.ui.GXEdit(9, "99999-999", UIFactory.getFont( "Arial", 0, 8), 526, 225, 62, 18, this.GXPanel1, false, 1, GXTypeConstants.NUMERIC, false, true), this.GXPanel1, 526, 225, 62, 18, UIFactory.getColor(5), UIFactory.getColor(0, 0, 255), UIFactory.getFont( "Arial", 0, 8), true, "A30dcepcod");
          ((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)this.edtdcepcod).getGXComponent()).setAlignment(((int)((0))));
-         ((com.genexus.ui.GUIObject)this.edtdcepcod).addFocusListener((com.genexus.uifactory.IFocusListener)this);
+         ((com.genexus.ui.GUIObject)this.edtdcepcod).addFocusListener((com.genexus.ui.IFocusListener)this);
          ((com.genexus.ui.GUIObject)this.edtdcepcod).getGXComponent().setHelpId("HLP_TdforRDOC.htm");
          this.edtdforbai = new com.genexus.ui.GUIObjectString(new com.genexus.ui.GXEdit(30, "", UIFactory.getFont( "Arial", 0, 8), 132, 251, 107, 19, this.GXPanel1, false, 1, GXTypeConstants.CHAR, false, true), this.GXPanel1, 132, 251, 107, 19, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Arial", 0, 8), true, "A182dforbai");
          ((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)this.edtdforbai).getGXComponent()).setAlignment(((int)((0))));
-         ((com.genexus.ui.GUIObject)this.edtdforbai).addFocusListener((com.genexus.uifactory.IFocusListener)this);
+         ((com.genexus.ui.GUIObject)this.edtdforbai).addFocusListener((com.genexus.ui.IFocusListener)this);
          ((com.genexus.ui.GUIObject)this.edtdforbai).getGXComponent().setHelpId("HLP_TdforRDOC.htm");
          this.edtdcepcid = new com.genexus.ui.GUIObjectString(new com.genexus.ui.GXEdit(30, "@!", UIFactory.getFont( "Arial", 0, 8), 298, 253, 138, 19, this.GXPanel1, false, 1, GXTypeConstants.CHAR, false, true), this.GXPanel1, 298, 253, 138, 19, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Arial", 0, 8), false, "A36dcepcid");
          ((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)this.edtdcepcid).getGXComponent()).setAlignment(((int)((0))));
-         ((com.genexus.ui.GUIObject)this.edtdcepcid).addFocusListener((com.genexus.uifactory.IFocusListener)this);
+         ((com.genexus.ui.GUIObject)this.edtdcepcid).addFocusListener((com.genexus.ui.IFocusListener)this);
          ((com.genexus.ui.GUIObject)this.edtdcepcid).getGXComponent().setHelpId("HLP_TdforRDOC.htm");
          this.edtdufcod = new com.genexus.ui.GUIObjectString(new com.genexus.ui.GXEdit(2, "@!", UIFactory.getFont( "Arial", 0, 8), 461, 253, 28, 18, this.GXPanel1, false, 1, GXTypeConstants.CHAR, false, true), this.GXPanel1, 461, 253, 28, 18, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Arial", 0, 8), false, "A29dufcod");
          ((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)this.edtdufcod).getGXComponent()).setAlignment(((int)((0))));
-         ((com.genexus.ui.GUIObject)this.edtdufcod).addFocusListener((com.genexus.uifactory.IFocusListener)this);
+         ((com.genexus.ui.GUIObject)this.edtdufcod).addFocusListener((com.genexus.ui.IFocusListener)this);
          ((com.genexus.ui.GUIObject)this.edtdufcod).getGXComponent().setHelpId("HLP_TdforRDOC.htm");
          this.edtdceppais = new com.genexus.ui.GUIObjectString(new com.genexus.ui.GXEdit(20, "", UIFactory.getFont( "Arial", 0, 8), 526, 253, 104, 19, this.GXPanel1, false, 1, GXTypeConstants.CHAR, false, true), this.GXPanel1, 526, 253, 104, 19, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Arial", 0, 8), false, "A37dceppais");
          ((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)this.edtdceppais).getGXComponent()).setAlignment(((int)((0))));
-         ((com.genexus.ui.GUIObject)this.edtdceppais).addFocusListener((com.genexus.uifactory.IFocusListener)this);
+         ((com.genexus.ui.GUIObject)this.edtdceppais).addFocusListener((com.genexus.ui.IFocusListener)this);
          ((com.genexus.ui.GUIObject)this.edtdceppais).getGXComponent().setHelpId("HLP_TdforRDOC.htm");
          this.edtdfordtalt = new GeneXus.Windows.GUIObjectDatetime(new com.genexus.ui.GXEdit(10, "99/99/9999 99:99:99", UIFactory.getFont( "Arial", 0, 8), 496, 349, 122, 18, this.GXPanel1, false, 1, GXTypeConstants.DATETIME, false, true), this.GXPanel1, 496, 349, 122, 18, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Arial", 0, 8), false, "A1017dfordtalt");
          ((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)this.edtdfordtalt).getGXComponent()).setAlignment(((int)((0))));
-         ((com.genexus.ui.GUIObject)this.edtdfordtalt).addFocusListener((com.genexus.uifactory.IFocusListener)this);
+         ((com.genexus.ui.GUIObject)this.edtdfordtalt).addFocusListener((com.genexus.ui.IFocusListener)this);
          ((com.genexus.ui.GUIObject)this.edtdfordtalt).getGXComponent().setHelpId("HLP_TdforRDOC.htm");
          this.edtdforusr = new com.genexus.ui.GUIObjectShort(new com.genexus.ui.GXEdit(4, "ZZZ9", UIFactory.getFont( "Arial", 0, 8), 625, 349, 32, 18, this.GXPanel1, false, 1, GXTypeConstants.NUMERIC, false, true), this.GXPanel1, 625, 349, 32, 18, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Arial", 0, 8), false, "A1018dforusr");
          ((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)this.edtdforusr).getGXComponent()).setAlignment(((int)((1))));
-         ((com.genexus.ui.GUIObject)this.edtdforusr).addFocusListener((com.genexus.uifactory.IFocusListener)this);
+         ((com.genexus.ui.GUIObject)this.edtdforusr).addFocusListener((com.genexus.ui.IFocusListener)this);
          ((com.genexus.ui.GUIObject)this.edtdforusr).getGXComponent().setHelpId("HLP_TdforRDOC.htm");
          // The navigation buttons do not fire events themselves. Their actions come only through
          // actionEventDispatch.

@@ -43,6 +43,11 @@ namespace GeneXus.Application
 			return id;
 		}
 
+		public string GetMessage(string id)
+		{
+			return GetMessage(id, new object[0]);
+		}
+
 		public string GetMessage(string id, object[] args)
 		{
 			return localUtil.getMessages().getMessage(id, args);

@@ -16,6 +16,7 @@ namespace GeneXus.Application
 		void msgStatus(string message);
 		string GetMessage(string id, string language);
 		string GetMessage(string id, object[] args);
+		string GetMessage(string id);
 		GeneXus.Data.IGxDataStore GetDataStore(string name);
 		void CommitDataStores(string name);
 		void RollbackDataStores(string name);
