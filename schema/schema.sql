@@ -1,7 +1,7 @@
 -- The tables the programs' jobs use, in their plainest form: columns named as the code names
 -- them. A new database file (setting GX_DB) is made from this file. Each part adds its tables.
 -- part 037: drep
-CREATE TABLE IF NOT EXISTS drep (drepcod INTEGER PRIMARY KEY, drepnome TEXT, drepest INTEGER, drepAtivo INTEGER, drepFoto TEXT, drepEmpB INTEGER, drepcoma NUMERIC, dmdcod INTEGER);
+CREATE TABLE IF NOT EXISTS drep (drepcod INTEGER PRIMARY KEY, drepnome TEXT, drepest INTEGER, drepAtivo INTEGER, drepFoto TEXT, drepEmpB INTEGER, drepcoma NUMERIC, dmdcod INTEGER, drepRPL INTEGER, drepusr INTEGER, drepcid TEXT, dreppais TEXT, drepfan TEXT, drepend TEXT, dreppendNr TEXT, drependCompl TEXT, drepbai TEXT, drepddd TEXT, dreptel INTEGER, drepfax INTEGER, drepemail TEXT, drepsite TEXT, dreptipofj TEXT, drepcgccpf TEXT, drepinscest TEXT, drepdtcad DATETIME, drepcomb NUMERIC, drepcomc NUMERIC, drepcomd NUMERIC, drepcome NUMERIC, drepcoma2 NUMERIC, drepcomb2 NUMERIC, drepcomc2 NUMERIC, drepcomd2 NUMERIC, drepcome2 NUMERIC, dreplimdes NUMERIC, drepobs TEXT, drepdtcx DATETIME, drepNrCx INTEGER, drepcxAF TEXT, drepFotoBext TEXT, drepCC INTEGER, drepDepto INTEGER, drepContato TEXT, drepGPcredenicada INTEGER, dreppar10 INTEGER, dreppar11 NUMERIC, dreppar12 NUMERIC, dreppar13 DATETIME, drepar14 TEXT, drepRPLb INTEGER, drepdtalt DATETIME, drepcep INTEGER, drepmd INTEGER, drepFotoB TEXT);
 -- part 037: dcli
 CREATE TABLE IF NOT EXISTS dcli (dclicod INTEGER PRIMARY KEY, dclipar40 INTEGER, dclicgccpf TEXT, dcliend TEXT, dclibai TEXT, dcepcod INTEGER, dclinome TEXT, dcliNFeEmail TEXT, dclipar41 INTEGER, dclirefD2 INTEGER, dclidtProc DATETIME, dcliID TEXT, dcliETav INTEGER, dcliETdp INTEGER, dcliRPL INTEGER, dclimd INTEGER, dcliSitCPDF TEXT, dclidtnas DATETIME, dclitel INTEGER, dcliddd TEXT, dclidesctoNF NUMERIC, dclibco2 INTEGER, dclisd NUMERIC DEFAULT 0, dclicomp NUMERIC DEFAULT 0, dcliqtdebol INTEGER DEFAULT 0, dclisaldodv NUMERIC, dclitipocre INTEGER, dcliinscest TEXT, dmdcod INTEGER);
 -- part 037: dcliFrota
@@ -91,7 +91,7 @@ CREATE TABLE IF NOT EXISTS gpBico (destcod INTEGER, gpBico INTEGER, gpBcanal TEX
 -- part 045: mpro
 CREATE TABLE IF NOT EXISTS mpro (mprocod TEXT PRIMARY KEY, mproprven NUMERIC, mpronome TEXT, mproprcusM NUMERIC, mumcod TEXT, mtipcod TEXT, mcfcod TEXT, mNatRcod TEXT, mcolecao INTEGER, mfamcod INTEGER, mctcod TEXT, mprocp NUMERIC, mprocmc NUMERIC, mprocms NUMERIC, mproativo TEXT, mproNCM TEXT, mproEAN TEXT, mproNCMpar12 NUMERIC, mproprcom NUMERIC, mproapli TEXT, mgrcod INTEGER, mprocompro TEXT, mproprcus NUMERIC, mproIAT INTEGER, mGrade INTEGER, dforcod INTEGER);
 -- part 033: fnota
-CREATE TABLE IF NOT EXISTS fnota (destcod INTEGER, fncod INTEGER, fnserie TEXT, fnNFeID TEXT, fnNFeCodStatus INTEGER, fnNFeDescStatus TEXT, fnNFeDataHRec DATETIME, fnNFeNrRecibo INTEGER, NfeLote INTEGER, fnRPL INTEGER, fndtemi DATETIME, dtracod INTEGER, focod INTEGER, dcccod INTEGER, dccdepto INTEGER, PRIMARY KEY (destcod, fncod, fnserie));
+CREATE TABLE IF NOT EXISTS fnota (destcod INTEGER, fncod INTEGER, fnserie TEXT, fnNFeID TEXT, fnNFeCodStatus INTEGER, fnNFeDescStatus TEXT, fnNFeDataHRec DATETIME, fnNFeNrRecibo INTEGER, NfeLote INTEGER, fnRPL INTEGER, fndtemi DATETIME, dtracod INTEGER, focod INTEGER, dcccod INTEGER, dccdepto INTEGER, drepcod INTEGER, PRIMARY KEY (destcod, fncod, fnserie));
 -- part 033: NfeLote
 CREATE TABLE IF NOT EXISTS NfeLote (destcod INTEGER, NfeLote INTEGER, NfeLRetornoStatus INTEGER, NfeLRetornoDesc TEXT, NfeLRetornoData DATETIME, NfeLnrRecibo INTEGER, NfeLStatus01 INTEGER, PRIMARY KEY (destcod, NfeLote));
 -- part 027: gpCaixa
@@ -262,4 +262,5 @@ CREATE TABLE IF NOT EXISTS [REC-Faturas (RPL*)] (destcod INTEGER, rfatcod INTEGE
 -- part 045: ESP-Autocad (microau - automóveis)
 CREATE TABLE IF NOT EXISTS [ESP-Autocad (microau - automóveis)] (autplaca TEXT, rdoctipo TEXT);
 -- part 045: ESP-Autocad
-CREATE TABLE IF NOT EXISTS [ESP-Autocad] (autplaca TEXT, rdoctipo TEXT, dforcod INTEGER);
+CREATE TABLE IF NOT EXISTS [ESP-Autocad] (autplaca TEXT, rdoctipo TEXT, dforcod INTEGER);-- part 030: mtab
+CREATE TABLE IF NOT EXISTS mtab (mtabcod INTEGER PRIMARY KEY, mtabdesc TEXT);

@@ -181,3 +181,4 @@ namespace com.genexus.controls { internal class NamespaceMarker { } }
 namespace com.genexus.datastructures { internal class NamespaceMarker { } }
 namespace Model { internal class NamespaceMarker { } }
 namespace GeneXus.Mail.Model { internal class NamespaceMarker { } }
+namespace GeneXus.Base { internal class NamespaceMarker { } }

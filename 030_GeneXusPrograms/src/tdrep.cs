@@ -10,7 +10,7 @@ using com.genexus.ui;
 using com.genexus.uifactory;
 
 namespace GeneXus.Programs {
-	public class tdrep : GXTransaction
+	public partial class tdrep : GXTransaction
 	{
 		/// <summary>
 		/// Standalone entry point: it creates its own context, loads the data stores, marks itself

@@ -363,6 +363,11 @@ namespace com.genexus.ui
 			if (frame != null) frame.BackColor = com.genexus.uifactory.UIFactory.ToColor(color);
 		}
 
+		// The window's place and width on the screen.
+		public void setLeft(int x) { frame.StartPosition = FormStartPosition.Manual; frame.Left = x; }
+		public void setTop(int y) { frame.StartPosition = FormStartPosition.Manual; frame.Top = y; }
+		public int getWidth() { return frame.Width; }
+
 		public void setIForeground(int color)
 		{
 			if (frame != null) frame.ForeColor = com.genexus.uifactory.UIFactory.ToColor(color);
