@@ -31,6 +31,16 @@ namespace GeneXus.Programs {
       }
 
       protected new IGxContext context ;
+
+      public void execute( )
+      {
+         executePrivate();
+      }
+
+      void executePrivate( )
+      {
+         this.start();
+      }
       protected IGXButton bttBtn_enter ;
       protected GUIObjectString edtrdoctipo ;
       protected int lastAnyError ;

@@ -182,3 +182,5 @@ namespace com.genexus.datastructures { internal class NamespaceMarker { } }
 namespace Model { internal class NamespaceMarker { } }
 namespace GeneXus.Mail.Model { internal class NamespaceMarker { } }
 namespace GeneXus.Base { internal class NamespaceMarker { } }
+namespace GeneXus.dbUtility { internal class NamespaceMarker { } }
+namespace com.genexus.data { internal class NamespaceMarker { } }

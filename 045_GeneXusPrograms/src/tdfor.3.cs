@@ -3,7 +3,7 @@ using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {
-   public class tdfor : com.genexus.ui.GXTransaction
+   public partial class tdfor : com.genexus.ui.GXTransaction
    {
       public override void screen( )
       {

@@ -17,16 +17,12 @@ namespace GeneXus.Programs
 		/// These flags are short rather than bool, so code testing them compares against numbers,
 		/// not true and false.
 		/// </summary>
-		protected short IsConfirmed;
-		protected short IsModified;
 		protected short nKeyPressed;
 		/// <summary>
 		/// A fields hold the supplier row as it stands on the form. Each column field from here to
 		/// A8172dforIndIEDest has a Z twin of the same name and type further down. Adding a column
 		/// means adding both with the same type, or the pair stops matching.
 		/// </summary>
-		protected short A3813dforRPL;
-		protected short A1018dforusr;
 		protected short A1001dfortra;
 		protected short A1002dforcp1;
 		protected short A1003dforcp2;
@@ -89,15 +85,10 @@ namespace GeneXus.Programs
 		/// <summary>
 		/// These variables are short, so they hold at most 32,767.
 		/// </summary>
-		protected short AV12destcod;
-		protected short AV11usr;
-		protected short AV10nivel;
-		protected short RcdFound34;
 		protected short GX_JID;
 		protected short Gx_BScreen;
 		protected short hasData;
 		protected short GXt_int1;
-		protected int trnEnded;
 		/// <summary>
 		/// A3232dcepIBGE, A36dcepcid, A37dceppais and A29dufcod are not in the T000X6 or T000X7 row
 		/// buffers. They are read through T000X3/T000X15 and T000X4/T000X16, and T000X8 joins them
@@ -130,12 +121,10 @@ namespace GeneXus.Programs
 		/// The key passed in and the one stored must stay the same width.
 		/// </summary>
 		protected int K180dforcod;
-		protected int A180dforcod;
 		protected int i150dmdcod;
 		protected int lastAnyError;
 		protected int Z180dforcod;
 		protected int Z3232dcepIBGE;
-		protected int gxdynajaxindex;
 		/// <summary>
 		/// Phone and fax numbers are long, while their area codes (dforddd, dfordddrep, dfordddsup,
 		/// dfordddger) are separate strings. A long keeps no leading zero, so a number typed with
@@ -183,9 +172,6 @@ namespace GeneXus.Programs
 		protected decimal Z7331dforpar53;
 		protected decimal Z7335dforpar57;
 		protected decimal Z7456dforRedPIScofins;
-		protected string PreviousTooltip;
-		protected string PreviousBitmap;
-		protected string Gx_msg;
 		protected string AV7flag;
 		protected string AV14oldCPF;
 		protected string A36dcepcid;
@@ -272,7 +258,6 @@ namespace GeneXus.Programs
 		protected string Z9274dforSenha;
 		protected string i972dfortipofjc;
 		protected string i977dfortfrete;
-		protected string AV9xMode;
 		protected string scmdbuf;
 		protected string GXt_char2;
 		protected string GXt_char3;
@@ -282,12 +267,10 @@ namespace GeneXus.Programs
 		protected string Z36dcepcid;
 		protected string Z37dceppais;
 		protected string Z29dufcod;
-		protected string GXt_char6;
 		/// <summary>
 		/// DateTime is a value type, so none of these dates can be null. An empty date has to be
 		/// held as some fixed value rather than null.
 		/// </summary>
-		protected DateTime A1017dfordtalt;
 		protected DateTime Z1017dfordtalt;
 		protected DateTime A995dfordtmaicom;
 		protected DateTime A996dfordtmaiacu;
@@ -310,7 +293,6 @@ namespace GeneXus.Programs
 		protected bool n8172dforIndIEDest;
 		protected bool n8171dforIdEstrangeiro;
 		protected bool n9274dforSenha;
-		protected bool n180dforcod;
 		protected bool returnInSub;
 		protected bool Gx_longc;
 		protected string A6361dforendNr;
@@ -321,11 +303,7 @@ namespace GeneXus.Programs
 		protected string Z6362dforendCompl;
 		protected string Z1016dforobs;
 		protected string Z7332dforpar54;
-		protected GxStringCollection gxdynajaxctrlcodr;
-		protected GxStringCollection gxdynajaxctrldescr;
 		protected IGxDataStore dsDefault;
-		protected IGxContext context;
-		protected bool IsMain;
 		protected int aP0_dforcod;
 		protected string aP1_Gx_mode;
 		protected string aP2_xMode;
@@ -335,7 +313,6 @@ namespace GeneXus.Programs
 		protected IGXButton bttBtn_next;
 		protected IGXButton bttBtn_last;
 		protected IGXButton bttBtn_select;
-		protected IGXButton bttBtn_enter;
 		protected IGXButton bttBtn_delete;
 		protected IGXButton bttBtn_help;
 		protected IGXButton bttBtn_cancel;
@@ -343,39 +320,10 @@ namespace GeneXus.Programs
 		protected IGXRectangle rctRectelement14;
 		protected GXTabControl tctrlTabelement1;
 		protected GXTabPage tpageTabpageelement1;
-		protected GUIObjectInt edtdforcod;
-		protected GUIObjectString edtdfornome;
-		protected GUIObjectString edtdforfan;
-		protected GUIObjectString cmbdfortipofjc;
-		protected GUIObjectString edtdforcgccpf;
 		/// <summary>
 		/// The active checkbox is bound to a short widget, matching the short type of
 		/// A7327dforAtivo rather than a bool.
 		/// </summary>
-		protected GUIObjectShort chkdforAtivo;
-		protected GUIObjectString edtdforend;
-		protected GUIObjectString edtdforendNr;
-		protected GUIObjectInt edtdcepcod;
-		protected GUIObjectString edtdforbai;
-		protected GUIObjectString edtdcepcid;
-		protected GUIObjectString edtdufcod;
-		protected GUIObjectString edtdceppais;
-		protected GUIObjectString edtdforddd;
-		protected GUIObjectLong edtdfortel;
-		protected GUIObjectLong edtdforfax;
-		protected GUIObjectString edtdforemailcom;
-		protected GUIObjectInt dyndmdcod;
-		protected GUIObjectString edtdforemailpag;
-		protected GUIObjectString edtdforsite;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtdformaicom;
-		protected GeneXus.Windows.GUIObjectDatetime edtdfordtmaicom;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtdforsaldocr;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtdformaiacu;
-		protected GeneXus.Windows.GUIObjectDatetime edtdfordtmaiacu;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtdforvrultcom;
-		protected GeneXus.Windows.GUIObjectDatetime edtdfordtultcom;
-		protected GeneXus.Windows.GUIObjectDatetime edtdfordtalt;
-		protected GUIObjectShort edtdforusr;
 		protected IGXButton bttbmp_prompt30;
 		protected ILabel lblLabelelement1;
 		protected ILabel lblLabelelement13;
@@ -411,27 +359,6 @@ namespace GeneXus.Programs
 		protected IGXRectangle rctRectelement2;
 		protected IGXRectangle rctRectelement1;
 		protected GXTabPage tpageTabpageelement2;
-		protected GUIObjectShort cmbdforpar58;
-		protected GUIObjectShort cmbdforIndIEDest;
-		protected GUIObjectString edtdforinscest;
-		protected GUIObjectString edtdforconceito;
-		protected GUIObjectString edtdforespec;
-		protected GUIObjectString cmbdfortfrete;
-		protected GUIObjectString edtdfornomerep;
-		protected GUIObjectString edtdfordddrep;
-		protected GUIObjectLong edtdfortelrep;
-		protected GUIObjectString edtdforendrep;
-		protected GUIObjectString edtdforbairep;
-		protected GUIObjectString edtdforcidrep;
-		protected GUIObjectString edtdforufrep;
-		protected GUIObjectInt edtdforceprep;
-		protected GUIObjectString edtdforemailrep;
-		protected GUIObjectString edtdfornomesup;
-		protected GUIObjectString edtdfordddsup;
-		protected GUIObjectLong edtdfortelsup;
-		protected GUIObjectString edtdfordddger;
-		protected GUIObjectString edtdfornomeger;
-		protected GUIObjectLong edtdfortelger;
 		protected ILabel lblLabelelement48;
 		protected ILabel lblLabelelement49;
 		protected ILabel lblLabelelement29;
@@ -458,27 +385,11 @@ namespace GeneXus.Programs
 		protected IGXRectangle rctRectelement7;
 		protected IGXRectangle rctRectelement6;
 		protected GXTabPage tpageTabpageelement3;
-		protected GeneXus.Windows.GUIObjectDatetime edtdfordtcad;
-		protected GUIObjectString edtdforcontato;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtdforDescto;
-		protected GUIObjectShort edtdforPar01;
 		/// <summary>
 		/// The twelve dforcp fields are separate short columns, not an array, and each holds at
 		/// most 32,767. A thirteenth would need its own A field, Z field, widget and an array in
 		/// each full-row buffer.
 		/// </summary>
-		protected GUIObjectShort edtdforcp1;
-		protected GUIObjectShort edtdforcp2;
-		protected GUIObjectShort edtdforcp3;
-		protected GUIObjectShort edtdforcp4;
-		protected GUIObjectShort edtdforcp5;
-		protected GUIObjectShort edtdforcp6;
-		protected GUIObjectShort edtdforcp7;
-		protected GUIObjectShort edtdforcp8;
-		protected GUIObjectShort edtdforcp9;
-		protected GUIObjectShort edtdforcp10;
-		protected GUIObjectShort edtdforcp11;
-		protected GUIObjectShort edtdforcp12;
 		protected ILabel lblLabelelement50;
 		protected ILabel lblLabelelement63;
 		protected ILabel lblLabelelement64;
@@ -499,13 +410,6 @@ namespace GeneXus.Programs
 		protected IGXRectangle rctRectelement11;
 		protected IGXRectangle rctRectelement10;
 		protected GXTabPage tpageTabpageelement4;
-		protected GUIObjectString edtdformsgfat;
-		protected GUIObjectString edtdforANVISA;
-		protected GUIObjectShort edtdforContaBco;
-		protected GUIObjectString edtdforContaAg;
-		protected GUIObjectInt edtdforConta;
-		protected GUIObjectString edtdforcontaDv;
-		protected GUIObjectString edtdforobs;
 		protected ILabel lblLabelelement68;
 		protected ILabel lblLabelelement69;
 		protected ILabel lblLabelelement70;
@@ -515,7 +419,6 @@ namespace GeneXus.Programs
 		protected ILabel lblLabelelement67;
 		protected IGXRectangle rctRectelement13;
 		protected IGXRectangle rctRectelement12;
-		protected IDataStoreProvider pr_default;
 		/// <summary>
 		/// T000X2 and T000X26 both return a dmdcod with its dmdnome. T000X5 returns the code alone.
 		/// </summary>
@@ -872,8 +775,6 @@ namespace GeneXus.Programs
 		protected int[] T000X24_A1642pparcod ;
 		protected int[] T000X25_A180dforcod ;
 		protected bool[] T000X25_n180dforcod ;
-		protected int[] T000X26_A150dmdcod ;
-		protected string[] T000X26_A151dmdnome ;
 	}
 
 }
