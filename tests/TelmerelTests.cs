@@ -317,5 +317,65 @@ namespace Tests
 				});
 			}
 		}
+
+		private static void Login(IGxContext context)
+		{
+			short modo = 1, usr = 5;
+			string modulo = "", maquina = "", p01 = "", p02 = "";
+			new pglobal(context, -1, new ModelContext(typeof(TelmerelTests))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+		}
+
+		// The document types screen (trdoc, whose declarations are generated) refuses a type with no
+		// ECF class, saves it once one is chosen (on the "Dados 1" tab) and shows it when its code
+		// is typed again.
+		[Fact]
+		public void DocumentTypeIsSavedAndShown()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Login(context);
+				s.Run(() => new trdoc(context, -1, new ModelContext(typeof(TelmerelTests))).execute(), p =>
+				{
+					Type(p, "edtrdoctipo", "CH");
+					Type(p, "edtrdocdesc", "CHEQUE");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					Assert.Contains("Favor definir Classif-Doc-ECF !!!", s.Messages);
+					Assert.Null(Scalar(context, "SELECT rdocdesc FROM rdoc WHERE rdoctipo = @p0", "CH"));
+					Screen.Get<GUIObjectShort>(p, "cmbrdocECF").setValue((short)1);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "cmbrdocECF"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					Assert.Equal("CHEQUE", Scalar(context, "SELECT rdocdesc FROM rdoc WHERE rdoctipo = @p0", "CH"));
+					Type(p, "edtrdoctipo", "XX");
+					Type(p, "edtrdoctipo", "CH");
+					Assert.Equal("CHEQUE", Screen.Get<GUIObjectString>(p, "edtrdocdesc").getValue().Trim());
+					p.cleanup();
+				});
+			}
+		}
+
+		// A grade whose sizes are of different lengths is refused after its save (pmgradevalida).
+		[Fact]
+		public void GradeWithSizesOfDifferentLengthsIsRefused()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Login(context);
+				s.Run(() => new tmgrade(context, -1, new ModelContext(typeof(TelmerelTests))).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "edtmGrade").setValue((short)4);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtmGrade"));
+					Type(p, "edtmGnome", "CAMISAS");
+					Type(p, "edtmGtam01", "P");
+					Type(p, "edtmGtam02", "GG");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					Assert.Contains("Todos os campos chaves Devem ter o mesmo Tamanho !!! Favor Corrigir !!! Grade NÃO Incluída!", s.Messages);
+					p.cleanup();
+				});
+			}
+		}
 	}
 }
