@@ -377,5 +377,48 @@ namespace Tests
 				});
 			}
 		}
+
+		// The representatives screen (tdrep): its "previous" button runs the 'PREP' event, whose
+		// pdrepp gives the representative before the one shown, and the screen shows that one.
+		[Fact]
+		public void PreviousRepresentativeIsShown()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Login(context);
+				foreach (object[] row in new[] { new object[] { 3, "ANA" }, new object[] { 7, "BETO" } })
+					Scalar(context, "INSERT INTO drep (drepcod, drepnome) VALUES (@p0, @p1)", row);
+				s.Run(() => new tdrep(context, -1, new ModelContext(typeof(TelmerelTests))).execute(), p =>
+				{
+					Type(p, "edtdrepcod", 7);
+					Assert.Equal("BETO", Screen.Get<GUIObjectString>(p, "edtdrepnome").getValue().Trim());
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_previo"));
+					Assert.Equal(3, Screen.Get<GUIObjectInt>(p, "edtdrepcod").getValue());
+					p.cleanup();
+				});
+			}
+		}
+
+		// The suppliers screen (tdfor) shows the city of a supplier's C.E.P. (through dcep and dIBGE).
+		[Fact]
+		public void SupplierShowsTheCityOfItsCep()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Login(context);
+				Scalar(context, "INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod, dceppais) VALUES (@p0, @p1, @p2, @p3)", 3550308, "SAO PAULO", "SP", "BRASIL");
+				Scalar(context, "INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (@p0, @p1)", 1310100, 3550308);
+				Scalar(context, "INSERT INTO dfor (dforcod, dfornome, dcepcod) VALUES (@p0, @p1, @p2)", 12, "ACME", 1310100);
+				s.Run(() => { int cod = 999999; string modo = "INS", x = "xxx"; new tdfor(context, -1, new ModelContext(typeof(TelmerelTests))).execute(ref cod, ref modo, ref x); }, p =>
+				{
+					Type(p, "edtdforcod", 12);
+					Assert.Equal("ACME", Screen.Get<GUIObjectString>(p, "edtdfornome").getValue().Trim());
+					Assert.Equal("SAO PAULO", Screen.Get<GUIObjectString>(p, "edtdcepcid").getValue().Trim());
+					p.cleanup();
+				});
+			}
+		}
 	}
 }
