@@ -215,3 +215,9 @@ namespace GeneXus.Definitions { internal class NamespaceMarker { } }
 namespace GeneXus.Data.SqlClient { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.zenranor { internal class NamespaceMarker { } }
 namespace GeneXus.Artech.Classes { internal class NamespaceMarker { } }
+namespace GeneXus.Image { internal class NamespaceMarker { } }
+namespace com.genexus.datastructures { internal class NamespaceMarker { } }
+namespace Model { internal class NamespaceMarker { } }
+namespace GeneXus.Base { internal class NamespaceMarker { } }
+namespace GeneXus.dbUtility { internal class NamespaceMarker { } }
+namespace com.genexus.data { internal class NamespaceMarker { } }
