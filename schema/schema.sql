@@ -273,7 +273,7 @@ CREATE TABLE IF NOT EXISTS gcLan (dempcod INTEGER, gcLnrlan INTEGER, gcLvrlan NU
 -- part 028: gpLMC
 CREATE TABLE IF NOT EXISTS gpLMC (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMqtab NUMERIC, gpMestV NUMERIC, gpMvLT NUMERIC, gpMconf09 INTEGER, gpMvdiaVr NUMERIC, gpMestF NUMERIC, gpMpdv INTEGER, gpMobs TEXT, gpMvmesVr NUMERIC, gpMRPL INTEGER, gpMdtalt DATETIME, PRIMARY KEY (gpMdestcod, gpMdata, mprocod));
 -- part 028: gpLMC3
-CREATE TABLE IF NOT EXISTS gpLMC3 (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMNtan INTEGER, gpMNnf INTEGER, gpMNqtde NUMERIC, gpMNdtemi DATETIME, gpMNserie TEXT, gpMNesp TEXT, gpMNcnpj TEXT, gpMNpar2 NUMERIC, gpMNpar3 NUMERIC);
+CREATE TABLE IF NOT EXISTS gpLMC3 (gpMdestcod INTEGER, gpMdata DATETIME, mprocod TEXT, gpMNtan INTEGER, gpMNnf INTEGER, gpMNqtde NUMERIC, gpMNdtemi DATETIME, gpMNserie TEXT, gpMNesp TEXT, gpMNcnpj TEXT, gpMNpar2 NUMERIC, gpMNpar3 NUMERIC, gpMNsqtde NUMERIC, gpMNicmsDestacado NUMERIC, gpMNicmsST NUMERIC, gpMNseloFiscalNr TEXT, gpMNpasseFiscal TEXT, gpMNpar1 INTEGER, gpMNpar4 TEXT, PRIMARY KEY (gpMdestcod, gpMdata, mprocod, gpMNnf, gpMNtan));
 -- part 035: gcPlano
 CREATE TABLE IF NOT EXISTS gcPlano (gcPMcod INTEGER, gcPconta TEXT, gcPcontaR TEXT, gcPnome TEXT, gcPnat TEXT, gcParCatrans INTEGER, gcParDforcod INTEGER, gcParDiaVencto INTEGER, gcParServico INTEGER, gcParCC INTEGER, gcParDepto INTEGER, gcParHis TEXT, PRIMARY KEY (gcPMcod, gcPconta));
 -- part 027: cbxP

@@ -173,3 +173,4 @@ namespace GeneXus.Windows.Http.Client { internal class NamespaceMarker { } }
 namespace GeneXus.Procedures { internal class NamespaceMarker { } }
 namespace GeneXus.Classes { internal class NamespaceMarker { } }
 namespace GeneXus.Builder { internal class NamespaceMarker { } }
+namespace com.genexus.controls { internal class NamespaceMarker { } }

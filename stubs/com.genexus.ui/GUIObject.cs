@@ -47,6 +47,9 @@ namespace com.genexus.ui
 		public int getLastBackground() { return lastBackground; }
 		public void setICondForeground(int color) { if (color >= 0 && color < 0x1000000) GetControl().ForeColor = UIFactory.ToColor(color); }
 		public void setICondBackground(int color) { if (color >= 0 && color < 0x1000000) GetControl().BackColor = UIFactory.ToColor(color); }
+		// The color only while the condition holds, else the field's own (last set) color.
+		public void setICondForeground(bool condition, int color) { setICondForeground(condition ? color : lastForeground); }
+		public void setICondBackground(bool condition, int color) { setICondBackground(condition ? color : lastBackground); }
 		public bool isEnabled() { return GetControl().Enabled; }
 
 		private readonly ToolTip tip = new ToolTip();

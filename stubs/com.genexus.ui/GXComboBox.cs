@@ -46,6 +46,12 @@ namespace com.genexus.ui
 			addItem(value, text, 0);
 		}
 
+		// The text handed as an object (the code casts its literal).
+		public void addItem(object value, object text)
+		{
+			addItem(value, System.Convert.ToString(text), 0);
+		}
+
 		public void removeAllItems()
 		{
 			values.Clear();

@@ -17,6 +17,15 @@ namespace com.genexus.ui
 			workpanel.AddPanel(this);
 		}
 
+		// A panel inside another control (a tab page of a GXTabControl), filling it.
+		internal GXPanel(GXWorkpanel workpanel, Control parent)
+		{
+			this.workpanel = workpanel;
+			Control.Dock = DockStyle.Fill;
+			Control.BackColor = parent.BackColor;
+			parent.Controls.Add(Control);
+		}
+
 		public GXWorkpanel getWorkpanel()
 		{
 			return workpanel;

@@ -1,5 +1,5 @@
 // Stand-in for the runtime's focus listener: a work panel takes the focus events of its fields.
-namespace com.genexus.ui
+namespace com.genexus.uifactory
 {
 	public interface IFocusListener
 	{
