@@ -331,6 +331,35 @@ namespace Tests
 			}
 		}
 
+		// The book's window (FuelLedgerForm, "Livro Movimentação Combustíveis"): it opens on the
+		// server's date; Lançamentos opens the movement book (FuelMovementBook) with the fuels of
+		// the station's day.
+		[Fact]
+		public void BookWindowOpensTheDaysFuels()
+		{
+			using (Screen s = Open())
+			{
+				Sql("INSERT INTO mpro (mprocod, mpronome) VALUES ('GC', 'GASOLINA COMUM'), ('DS', 'DIESEL')");
+				Sql("INSERT INTO gpLMC (gpMdestcod, gpMdata, mprocod, gpMconf09) VALUES (1, @p0, 'GC', 0), (1, @p0, 'DS', 0), (2, @p0, 'GC', 0)", DateTime.Today);
+				short station = 1, modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				IGxContext db = new GxContext();
+				new pglobal(db, -1, new com.genexus.ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				int fuels = -1;
+				s.Run(() => new FuelLedgerForm(db, -1, new com.genexus.ModelContext(typeof(FuelLedgerForm))).execute(ref station), p =>
+				{
+					Assert.Equal(DateTime.Today.ToString("dd/MM/yyyy"), Screen.Get<GUIObject>(p, "edtavDatai").getValueObject());
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_lancamentos"));
+					p.cleanup();
+				}, b =>
+				{
+					fuels = Screen.Get<GXSubfile>(b, "subGridelement1").getSize();
+					b.cleanup();
+				});
+				Assert.Equal(2, fuels);
+			}
+		}
+
 		// The accounting company's series (pserialgc, drawn by the opening-stock posting and the
 		// cash closing): a new series starts at 1 and each call hands out the next number, passing
 		// over the numbers the accounting entries (gcLan) already use for that series.
