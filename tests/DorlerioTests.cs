@@ -2,6 +2,7 @@
 // terms panel (opening and closing terms of the book) with its opening-term report.
 using System;
 using GeneXus.Application;
+using GeneXus.Data.NTier;
 using com.genexus.ui;
 using GeneXus.Programs;
 using Xunit;
@@ -357,6 +358,58 @@ namespace Tests
 					b.cleanup();
 				});
 				Assert.Equal(2, fuels);
+			}
+		}
+
+		// The start from the launcher (call_dorlerio), behind its checks passed the program's own
+		// way: a connection profile MICRODB.XML naming 127.0.0.1 in the current folder (pdbopen),
+		// the licence's first run (plockver grants 31 days and shows wlockstart), the login
+		// (wsenhaa) of a user of dusr; then the main window (LmcWorkPanel) shows the station and the
+		// user, and each of its four entries opens its window (the pump settlement only for users
+		// from 9000 on, as wgpacerto requires).
+		[Fact]
+		public void StartFromTheLauncherShowsTheStationAndOpensEachEntry()
+		{
+			using (Screen s = Open())
+			{
+				SdtDBconn_DBconnItem profile = new SdtDBconn_DBconnItem(new GxContext());
+				profile.gxTpr_Odbcdriver = "127.0.0.1";
+				System.IO.File.WriteAllText(System.IO.Path.Combine(s.Root, "MICRODB.XML"), profile.ToXml(false, true, "DBconn.DBconnItem", "siawk603_P6X"));
+				Sql("INSERT INTO dest (destcod, destnome, destFAn) VALUES (1, 'POSTO', 'POSTO RIO')");
+				string senha = "ABC123";
+				new psenhac(new GxContext(), -1, null).execute(ref senha);
+				Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrsenha, dusrstabl, dusrConect01) VALUES (9001, 'ANA', @p0, 'A', 0)", senha);
+				new GxDataStore().Commit();
+				var opened = new System.Collections.Generic.List<string>();
+				Action<GXWorkpanel> login = p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "edtavUsr").setValue((short)9001);
+					Screen.Get<GUIObjectString>(p, "edtavSenha").setValue("ABC123");
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+				};
+				Action<GXWorkpanel> close = w => { opened.Add(w.GetType().Name); w.cleanup(); };
+				string folder = Environment.CurrentDirectory;
+				Environment.CurrentDirectory = s.Root;
+				try
+				{
+					s.Run(() => call_dorlerio.Main(new string[0]), lockstart => lockstart.cleanup(), login, p =>
+					{
+						Assert.Equal("LmcWorkPanel", p.GetType().Name);
+						Assert.Equal("POSTO RIO", Screen.Get<GUIObjectString>(p, "edtavDestfan").getValue().Trim());
+						Assert.Equal("ANA", Screen.Get<GUIObjectString>(p, "edtavUsrnome").getValue().Trim());
+						p.DispatchAction(Screen.Get<object>(p, "bttButtonelement1"));
+						p.DispatchAction(Screen.Get<object>(p, "bttBtn_livro"));
+						p.DispatchAction(Screen.Get<object>(p, "bttButtonelement2"));
+						p.DispatchAction(Screen.Get<object>(p, "bttButtonelement3"));
+						p.cleanup();
+					}, close, close, close, close);
+				}
+				finally
+				{
+					Environment.CurrentDirectory = folder;
+				}
+				Assert.Contains("Sistema Liberado para Processamento nos Próximos 30 Dias !!!", s.Messages);
+				Assert.Equal(new[] { "WgpTanMov", "FuelLedgerForm", "TermoPanel", "wgpacerto" }, opened);
 			}
 		}
 

@@ -226,7 +226,7 @@ namespace GeneXus.Programs
 					AV304subTTvrApurado += AV301gpLAvrON;
 					AV305subTTvrFecha += A3101gpLAvr;
 					AV306subTTdifResumo += AV244difResumo;
-					AV307subTTQtAbast = (int)(AV307subTTQtAbast+A7159gpLApar5);
+					AV307subTTQtAbast = (short)(AV307subTTQtAbast+A7159gpLApar5);
 					AV316subTTvrCli2 += A3510gpLApar1;
 					AV308TTvrSangria += A7154gpLAvrSangria;
 					AV309TTvrApurado += AV301gpLAvrON;
