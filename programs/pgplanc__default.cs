@@ -9,7 +9,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// Cursor definitions of 027's pgplanc (the cash box report, "Relatório de Caixa - GP
    /// Contabilização"): the station (dest); the cash boxes (gpLan) and their lines: change and
-   /// withdrawals (gpLanT), expenses (gpLanD with cat), receivables (gpLanR with dcli), pump sales
+   /// withdrawals (gpLanT), expenses (gpLanD with catrans), receivables (gpLanR with dcli), pump sales
    /// (gpLanB with gpBico), products sold (gpLanM with mpro), financial entries (gpLanC), the
    /// attendants' amounts (gpLanA); the attendant (drep), tanks and meters (gpTan, tabtmp), stock
    /// movements (mkar), pending orders (tabtmp, cap), document types (rdoc), customers (dcli), the
@@ -81,7 +81,7 @@ namespace GeneXus.Programs {
                case 4 :
                   return conditional_box(context, "SELECT T1.[gpLTcd], T1.[gpLTdclicod], T2.[gpLTurno], T2.[gpLdata], T1.[gpLnrCx], T1.[destcod], T1.[gpLTseq], T1.[gpLTvr], T1.[gpLThis], T1.[gpLTpar1] FROM ([gpLanT] T1 WITH (NOLOCK) INNER JOIN [gpLan] T2 WITH (NOLOCK) ON T2.[destcod] = T1.[destcod] AND T2.[gpLnrCx] = T1.[gpLnrCx])", "T2", "ORDER BY T1.[destcod], T1.[gpLnrCx], T1.[gpLTseq]", nrcaixa, turno, 5 );
                case 5 :
-                  return conditional_box(context, "SELECT T2.[gpLTurno], T2.[gpLdata], T1.[gpLnrCx], T1.[destcod], T1.[gpLDvalor], T1.[gpLDhis], T3.[catnome], T1.[catrans], T1.[gpLDseq] FROM (([gpLanD] T1 WITH (NOLOCK) INNER JOIN [gpLan] T2 WITH (NOLOCK) ON T2.[destcod] = T1.[destcod] AND T2.[gpLnrCx] = T1.[gpLnrCx]) LEFT JOIN [cat] T3 WITH (NOLOCK) ON T3.[catrans] = T1.[catrans])", "T2", "ORDER BY T1.[destcod], T1.[gpLnrCx], T1.[gpLDseq]", nrcaixa, turno, 5 );
+                  return conditional_box(context, "SELECT T2.[gpLTurno], T2.[gpLdata], T1.[gpLnrCx], T1.[destcod], T1.[gpLDvalor], T1.[gpLDhis], T3.[catnome], T1.[catrans], T1.[gpLDseq] FROM (([gpLanD] T1 WITH (NOLOCK) INNER JOIN [gpLan] T2 WITH (NOLOCK) ON T2.[destcod] = T1.[destcod] AND T2.[gpLnrCx] = T1.[gpLnrCx]) LEFT JOIN [catrans] T3 WITH (NOLOCK) ON T3.[catrans] = T1.[catrans])", "T2", "ORDER BY T1.[destcod], T1.[gpLnrCx], T1.[gpLDseq]", nrcaixa, turno, 5 );
                case 9 :
                   {
                      short[] GXv_int1 = new short [4] ;
@@ -388,7 +388,7 @@ namespace GeneXus.Programs {
                ,new CursorDef("P00B510", "SELECT TOP 1 [capcod], [destcod], [capdtemi], [capnrNF], [capCupomSubSerie], [capECFoffLine] FROM [cap] WITH (NOLOCK) WHERE [destcod] = @AV28destcod and [capcod] = @txref2 ORDER BY [destcod], [capcod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00B510,1,GxCacheFrequency.OFF ,false,true )
                ,new CursorDef("P00B511", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00B511,100,GxCacheFrequency.OFF ,false,false )
                ,new CursorDef("P00B512", "SELECT SUM([gpTQtDis]) FROM [gpTan] WITH (NOLOCK) WHERE [gpTdestcod] = @AV28destcod and [mprocod] = @AV89mprocod",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00B512,1,GxCacheFrequency.OFF ,false,true )
-               ,new CursorDef("P00B513", "SELECT TOP 1 [paramCod], [paramDeb], [paramCre], [paramPlano] FROM [param] WITH (NOLOCK) WHERE [paramCod] = @AV164gpparcod ORDER BY [paramCod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00B513,1,GxCacheFrequency.OFF ,false,true )
+               ,new CursorDef("P00B513", "SELECT TOP 1 [paramCod], [paramDeb], [paramCre], [paramPlano] FROM [paramgc] WITH (NOLOCK) WHERE [paramCod] = @AV164gpparcod ORDER BY [paramCod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00B513,1,GxCacheFrequency.OFF ,false,true )
                ,new CursorDef("P00B514", "INSERT INTO [gcLan]([dempcod], [gcLnrlan], [gcLdtlan], [gcLcc], [gcGrupo], [gcPconta], [gcLsitF09], [gcLsitG09], [gcLdoc], [gcLvrlan], [gcLdc], [gcL05], [gcHcod], [gcLhis], [gcLdtalt], [gcLusr], [gcLpar52]) VALUES(@dempcod, @gcLnrlan, @gcLdtlan, @gcLcc, @gcGrupo, @gcPconta, @gcLsitF09, @gcLsitG09, @gcLdoc, @gcLvrlan, @gcLdc, @gcL05, @gcHcod, @gcLhis, @gcLdtalt, @gcLusr, @gcLpar52)", GxErrorMask.GX_NOMASK,prmP00B514)
                ,new CursorDef("P00B515", "SELECT TOP 1 [gpBico], [destcod], [gpTan] FROM [gpBico] WITH (NOLOCK) WHERE [destcod] = @AV28destcod and [gpBico] = @AV200gpbico ORDER BY [destcod], [gpBico] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00B515,1,GxCacheFrequency.OFF ,false,true )
                ,new CursorDef("P00B516", "SELECT TOP 1 [rdoctipo], [rdocLista01], [rdocdesc] FROM [rdoc] WITH (NOLOCK) WHERE [rdoctipo] = @AV182rdoctipo ORDER BY [rdoctipo] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00B516,1,GxCacheFrequency.OFF ,false,true )

@@ -413,6 +413,35 @@ namespace Tests
 			}
 		}
 
+		// The cash box report of the pump settlement ("Relatório" of wgpacerto, 027's pgplanc): for
+		// the box typed it prints the box, its pumps and, under PRODUTOS, the products sold
+		// (written to $GX_ROOT/reports/pgplanc.txt).
+		[Fact]
+		public void SettlementReportPrintsTheBoxsProductsSold()
+		{
+			using (Screen s = Open())
+			{
+				Sql("INSERT INTO dest (destcod, destnome, destFAn) VALUES (1, 'POSTO', 'POSTO RIO')");
+				Sql("INSERT INTO gpLan (destcod, gpLnrCx, gpLdata, gpLfech, gpLTurno) VALUES (1, 10, @p0, 'S', '1')", Day);
+				Sql("INSERT INTO gpLanM (destcod, gpLnrCx, mprocod, gpLMpro, gpLMnome, gpLMnrlan, gpLMqtven, gpLMprtab, gpLMprliq, gpLMttven) VALUES (1, 10, 'OL', 'OL', 'OLEO 20W50', 1, 2, 25, 25, 50)");
+				short station = 1, modo = 1, usr = 9001;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				IGxContext db = new GxContext();
+				new pglobal(db, -1, new com.genexus.ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new wgpacerto(db, -1, new com.genexus.ModelContext(typeof(wgpacerto))).execute(), p =>
+				{
+					Screen.Get<GUIObject>(p, "edtavNrcaixai").setValue(10);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavNrcaixai"));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_gprel"));
+					p.cleanup();
+				});
+				string text = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "pgplanc.txt"));
+				Assert.Contains("\"PRODUTOS \"", text);
+				Assert.Contains("\"OLEO 20W50\"", text);
+				Assert.Contains("\"50.00\"", text);
+			}
+		}
+
 		// The accounting company's series (pserialgc, drawn by the opening-stock posting and the
 		// cash closing): a new series starts at 1 and each call hands out the next number, passing
 		// over the numbers the accounting entries (gcLan) already use for that series.
