@@ -2,6 +2,7 @@
 // terms panel (opening and closing terms of the book) with its opening-term report.
 using System;
 using GeneXus.Application;
+using GeneXus.Data.NTier;
 using com.genexus.ui;
 using GeneXus.Programs;
 using Xunit;
@@ -328,6 +329,116 @@ namespace Tests
 				Assert.Equal(300m, Convert.ToDecimal(Screen.Scalar("SELECT gpMvLT FROM gpLMC WHERE gpMdata = @p0 AND mprocod = 'GC'", Day)));
 				Assert.Equal(4800m, Convert.ToDecimal(Screen.Scalar("SELECT gpMqtab FROM gpLMC WHERE gpMdata = @p0 AND mprocod = 'GC'", Day)));
 				Assert.Equal(4500m, Convert.ToDecimal(Screen.Scalar("SELECT gpMestV FROM gpLMC WHERE gpMdata = @p0 AND mprocod = 'GC'", Day)));
+			}
+		}
+
+		// The book's window (FuelLedgerForm, "Livro Movimentação Combustíveis"): it opens on the
+		// server's date; Lançamentos opens the movement book (FuelMovementBook) with the fuels of
+		// the station's day.
+		[Fact]
+		public void BookWindowOpensTheDaysFuels()
+		{
+			using (Screen s = Open())
+			{
+				Sql("INSERT INTO mpro (mprocod, mpronome) VALUES ('GC', 'GASOLINA COMUM'), ('DS', 'DIESEL')");
+				Sql("INSERT INTO gpLMC (gpMdestcod, gpMdata, mprocod, gpMconf09) VALUES (1, @p0, 'GC', 0), (1, @p0, 'DS', 0), (2, @p0, 'GC', 0)", DateTime.Today);
+				short station = 1, modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				IGxContext db = new GxContext();
+				new pglobal(db, -1, new com.genexus.ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				int fuels = -1;
+				s.Run(() => new FuelLedgerForm(db, -1, new com.genexus.ModelContext(typeof(FuelLedgerForm))).execute(ref station), p =>
+				{
+					Assert.Equal(DateTime.Today.ToString("dd/MM/yyyy"), Screen.Get<GUIObject>(p, "edtavDatai").getValueObject());
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_lancamentos"));
+					p.cleanup();
+				}, b =>
+				{
+					fuels = Screen.Get<GXSubfile>(b, "subGridelement1").getSize();
+					b.cleanup();
+				});
+				Assert.Equal(2, fuels);
+			}
+		}
+
+		// The start from the launcher (call_dorlerio), behind its checks passed the program's own
+		// way: a connection profile MICRODB.XML naming 127.0.0.1 in the current folder (pdbopen),
+		// the licence's first run (plockver grants 31 days and shows wlockstart), the login
+		// (wsenhaa) of a user of dusr; then the main window (LmcWorkPanel) shows the station and the
+		// user, and each of its four entries opens its window (the pump settlement only for users
+		// from 9000 on, as wgpacerto requires).
+		[Fact]
+		public void StartFromTheLauncherShowsTheStationAndOpensEachEntry()
+		{
+			using (Screen s = Open())
+			{
+				SdtDBconn_DBconnItem profile = new SdtDBconn_DBconnItem(new GxContext());
+				profile.gxTpr_Odbcdriver = "127.0.0.1";
+				System.IO.File.WriteAllText(System.IO.Path.Combine(s.Root, "MICRODB.XML"), profile.ToXml(false, true, "DBconn.DBconnItem", "siawk603_P6X"));
+				Sql("INSERT INTO dest (destcod, destnome, destFAn) VALUES (1, 'POSTO', 'POSTO RIO')");
+				string senha = "ABC123";
+				new psenhac(new GxContext(), -1, null).execute(ref senha);
+				Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrsenha, dusrstabl, dusrConect01) VALUES (9001, 'ANA', @p0, 'A', 0)", senha);
+				new GxDataStore().Commit();
+				var opened = new System.Collections.Generic.List<string>();
+				Action<GXWorkpanel> login = p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "edtavUsr").setValue((short)9001);
+					Screen.Get<GUIObjectString>(p, "edtavSenha").setValue("ABC123");
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+				};
+				Action<GXWorkpanel> close = w => { opened.Add(w.GetType().Name); w.cleanup(); };
+				string folder = Environment.CurrentDirectory;
+				Environment.CurrentDirectory = s.Root;
+				try
+				{
+					s.Run(() => call_dorlerio.Main(new string[0]), lockstart => lockstart.cleanup(), login, p =>
+					{
+						Assert.Equal("LmcWorkPanel", p.GetType().Name);
+						Assert.Equal("POSTO RIO", Screen.Get<GUIObjectString>(p, "edtavDestfan").getValue().Trim());
+						Assert.Equal("ANA", Screen.Get<GUIObjectString>(p, "edtavUsrnome").getValue().Trim());
+						p.DispatchAction(Screen.Get<object>(p, "bttButtonelement1"));
+						p.DispatchAction(Screen.Get<object>(p, "bttBtn_livro"));
+						p.DispatchAction(Screen.Get<object>(p, "bttButtonelement2"));
+						p.DispatchAction(Screen.Get<object>(p, "bttButtonelement3"));
+						p.cleanup();
+					}, close, close, close, close);
+				}
+				finally
+				{
+					Environment.CurrentDirectory = folder;
+				}
+				Assert.Contains("Sistema Liberado para Processamento nos Próximos 30 Dias !!!", s.Messages);
+				Assert.Equal(new[] { "WgpTanMov", "FuelLedgerForm", "TermoPanel", "wgpacerto" }, opened);
+			}
+		}
+
+		// The cash box report of the pump settlement ("Relatório" of wgpacerto, 027's pgplanc): for
+		// the box typed it prints the box, its pumps and, under PRODUTOS, the products sold
+		// (written to $GX_ROOT/reports/pgplanc.txt).
+		[Fact]
+		public void SettlementReportPrintsTheBoxsProductsSold()
+		{
+			using (Screen s = Open())
+			{
+				Sql("INSERT INTO dest (destcod, destnome, destFAn) VALUES (1, 'POSTO', 'POSTO RIO')");
+				Sql("INSERT INTO gpLan (destcod, gpLnrCx, gpLdata, gpLfech, gpLTurno) VALUES (1, 10, @p0, 'S', '1')", Day);
+				Sql("INSERT INTO gpLanM (destcod, gpLnrCx, mprocod, gpLMpro, gpLMnome, gpLMnrlan, gpLMqtven, gpLMprtab, gpLMprliq, gpLMttven) VALUES (1, 10, 'OL', 'OL', 'OLEO 20W50', 1, 2, 25, 25, 50)");
+				short station = 1, modo = 1, usr = 9001;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				IGxContext db = new GxContext();
+				new pglobal(db, -1, new com.genexus.ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new wgpacerto(db, -1, new com.genexus.ModelContext(typeof(wgpacerto))).execute(), p =>
+				{
+					Screen.Get<GUIObject>(p, "edtavNrcaixai").setValue(10);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavNrcaixai"));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_gprel"));
+					p.cleanup();
+				});
+				string text = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "pgplanc.txt"));
+				Assert.Contains("\"PRODUTOS \"", text);
+				Assert.Contains("\"OLEO 20W50\"", text);
+				Assert.Contains("\"50.00\"", text);
 			}
 		}
 
