@@ -11,9 +11,9 @@ namespace GeneXus.Programs
 	/// Sends a client's slips by e-mail, written from its caller (wiecobemail, one call a ticked
 	/// client) in the manner of 025's PNFeEnviarEmail: the slips of the client's open titles of
 	/// the bank are printed to a file by piecoba4 (test mode, every due date, the caller's payment
-	/// place and instruction lines) and sent, with the caller's attachments (";"-separated), from
-	/// the company's mail account (demp of the site) to the client's address. smtpErro 1 tells a
-	/// failed send.
+	/// place and instruction lines) and sent, with the caller's attachments (each path followed by
+	/// ";", as wiecobemailanexo lists them and the mail library reads them), from the company's
+	/// mail account (demp of the site) to the client's address. smtpErro 1 tells a failed send.
 	/// </summary>
 	public class piecobemail : GXWinProcedure
 	{
@@ -98,11 +98,7 @@ namespace GeneXus.Programs
 			GXt_int17 = 1;
 			GXt_int18 = 0;
 			new piecoba4(context, remoteHandle, jContext ).execute( ref  AV9destcod, ref  AV13local, ref  GXt_int1, ref  AV14msg1, ref  AV15msg2, ref  AV16msg3, ref  AV17msg4, ref  AV18msg5, ref  GXt_char2, ref  GXt_int3, ref  GXt_int4, ref  GXt_int5, ref  GXt_int6, ref  GXt_int7, ref  GXt_int8, ref  AV12bco, ref  AV40dtI, ref  GXt_decimal9, ref  AV10dclicod, ref  AV41dtF, ref  GXt_char10, ref  GXt_int11, ref  GXt_char12, ref  GXt_char13, ref  GXt_int14, ref  GXt_int15, ref  GXt_int16, ref  GXt_int17, ref  GXt_int18) ;
-			AV42pathAnexo = new GeneXus.Printer.GxReportBuilderFile("piecoba4").FileName;
-			if ( StringUtil.StrCmp(StringUtil.Trim( AV25anexo), "") != 0 )
-			{
-				AV42pathAnexo = AV42pathAnexo + ";" + StringUtil.Trim( AV25anexo);
-			}
+			AV42pathAnexo = new GeneXus.Printer.GxReportBuilderFile("piecoba4").FileName + ";" + StringUtil.Trim( AV25anexo);
 			if ( ! ( AV43LanledorEmail.enviar( ref  AV30Address, ref  AV31Auth, ref  AV32Nome, ref  AV33Host, ref  AV34User, ref  AV35Password, ref  AV36Secure, ref  AV37Port, ref  AV11email, ref  AV30Address, ref  AV19Assunto, ref  AV20Mensagem, ref  AV42pathAnexo) ) )
 			{
 				AV24smtpErro = 1;

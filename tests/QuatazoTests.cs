@@ -1,6 +1,7 @@
 // quatazo (part 032): the bank-slip bar code of piecbmonta (the procedure the collection screens
 // call for each slip), against a database made from schema/schema.sql.
 using System;
+using System.Linq;
 using com.genexus;
 using GeneXus.Application;
 using GeneXus.Programs;
@@ -463,6 +464,45 @@ namespace Tests
 				Assert.Equal(1L, Screen.Scalar("SELECT count(*) FROM rfat WHERE rfattit = 501"));
 				Assert.Equal("S", Screen.Scalar("SELECT rtitFat FROM rtit WHERE rtitcod = 501"));
 				Assert.Equal(DBNull.Value, Screen.Scalar("SELECT rtitFat FROM rtit WHERE rtitcod = 503"));
+			}
+		}
+
+		// The slips' e-mail screen (wiecobemail, "EMAIL" of the laser slips screen): it lists the
+		// clients that take their slips by e-mail (dcliETdp 1); "Selec. Todos" and "Envia" send
+		// each one its slips through piecobemail: printed to a file by piecoba4 and mailed from
+		// the company's account to the client's address with that file attached.
+		[Fact]
+		public void SlipsEmailScreenMailsTheClientItsSlips()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				string assunto = "Boletos " + Guid.NewGuid().ToString("N");
+				Sql(db, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'LOJA', 'LOJA')");
+				Sql(db, "INSERT INTO demp (dempcod, dempnome, dempEmailAddress, dempEmailAuth, dempEmailNome, dempEmailHost, dempEmailUser, dempEmailPassword, dempEmailSecure, dempEmailPort) VALUES (1, 'LOJA LTDA', 'loja@empresa.example', 1, 'Loja', 'smtp.empresa.example', 'loja@empresa.example', 'x', 0, 587)");
+				Sql(db, "INSERT INTO dbco (dbcocod, dbconome, dbcoLag, dbcoLcon, dbcoLproduto, dbcoLCarteira, dbcobase) VALUES (104, 'CAIXA', 1234, 56789, '870', 1, 0)");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dcliETdp, dcliNFeEmail) VALUES (43, 'CLIENTE B', 1, 'b@cliente.example')");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dcliETdp, dcliNFeEmail) VALUES (44, 'CLIENTE C', 0, 'c@cliente.example')");
+				Sql(db, "INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rtitbco, rtitdtven, rtitvrab, rtitlan05, rtitcenrbco) VALUES (1, 502, '1', 43, 104, @p0, 80, 0, 0)", new DateTime(2026, 6, 10));
+				LogIn(db);
+				int linhas = -1;
+				short destcod = 1, bco = 104;
+				string local = "QUALQUER BANCO", m1 = "", m2 = "", m3 = "", m4 = "", m5 = "";
+				s.Run(() => new wiecobemail(db, -1, new ModelContext(typeof(QuatazoTests))).execute(ref destcod, ref bco, ref local, ref m1, ref m2, ref m3, ref m4, ref m5), p =>
+				{
+					linhas = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGridelement1").getSize();
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavAssunto").setValue(assunto);
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavMensagem").setValue("Seguem os boletos");
+					p.DispatchAction(Screen.Get<object>(p, "bttButtoncontrol2"));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(1, linhas);
+				string servers = Environment.GetEnvironmentVariable("GX_SERVERS") ?? "/tmp/gxservers";
+				string mail = System.IO.Directory.GetFiles(System.IO.Path.Combine(servers, "mail", "new")).Select(System.IO.File.ReadAllText).Single(m => m.Contains(assunto));
+				Assert.Contains("To: b@cliente.example", mail);
+				Assert.Contains("filename=piecoba4.txt", mail);
+				Assert.Contains("CLIENTE B", System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "piecoba4.txt")));
 			}
 		}
 }
