@@ -505,5 +505,35 @@ namespace Tests
 				Assert.Contains("CLIENTE B", System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "piecoba4.txt")));
 			}
 		}
+
+		// Bradesco's return file (piearqretorno237, the return button of WieARQxxx for bank 237):
+		// the header's agreement number must be the bank's (dbcoLxnNR); a paid slip (occurrence
+		// 06) found by its title code and series becomes the title's settlement entry (rlan type
+		// 9) with the value, the amount paid, the date of the file and Bradesco's batch 9237.
+		[Fact]
+		public void BradescoReturnFileRecordsThePaymentOfTheTitle()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome) VALUES (1, 'LOJA')");
+				Sql(db, "INSERT INTO dbco (dbcocod, dbconome, dbcoLxnNR, dbcoLag, dbcoLcon, dbcoLproduto, dbcoLdestcod) VALUES (237, 'BRADESCO', '1234567', 1234, 56789, '009', 1)");
+				Sql(db, "INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rtitbco, rtitcenrbco) VALUES (1, 4205, '26', 42, 237, 0)");
+				string arq = System.IO.Path.Combine(s.Root, "RET237.TXT");
+				System.IO.File.WriteAllLines(arq, new[] {
+					Cnab(1, "02", 10, "01", 27, "00000000000001234567", 77, "237", 395, "000001"),
+					Cnab(1, "1", 18, "01234", 24, "009", 27, "000056789", 47, "00004205", 55, "26", 109, "06", 111, "150526", 153, "0000000015000", 166, "237", 169, "01234", 176, "0000000000000", 228, "0000000000000", 254, "0000000015000", 267, "0000000000000", 280, "0000000000000", 395, "000002"),
+					Cnab(1, "9", 395, "000003") });
+				short destcod = 1, banco = 237, seq = 1;
+				new piearqretorno237(db, -1, new ModelContext(typeof(QuatazoTests))).execute(ref destcod, ref banco, ref arq, ref seq);
+				Assert.Equal("9", Screen.Scalar("SELECT rlantipo FROM rlan WHERE destcod = 1 AND rtitcod = 4205 AND rtitser = '26'"));
+				Assert.Equal(150m, Convert.ToDecimal(Screen.Scalar("SELECT rlanvrtit FROM rlan WHERE rtitcod = 4205")));
+				Assert.Equal(150m, Convert.ToDecimal(Screen.Scalar("SELECT rlanvrpg9 FROM rlan WHERE rtitcod = 4205")));
+				Assert.Equal(6L, Screen.Scalar("SELECT rlanCEocorr FROM rlan WHERE rtitcod = 4205"));
+				Assert.Equal(9237L, Screen.Scalar("SELECT rparcod FROM rlan WHERE rtitcod = 4205"));
+				Assert.Equal(9237L, Screen.Scalar("SELECT rlanlote FROM rlan WHERE rtitcod = 4205"));
+				Assert.Equal(new DateTime(2026, 5, 15), Convert.ToDateTime(Screen.Scalar("SELECT rlandtlan FROM rlan WHERE rtitcod = 4205")));
+			}
+		}
 }
 }
