@@ -69,7 +69,7 @@ CREATE TABLE IF NOT EXISTS RGOBJ (dusrcod INTEGER, gobjCod TEXT, gObjUnivel INTE
 -- part 035: gravaSessao (the stored procedure pdbopen calls: one row a call, see CallCursor)
 CREATE TABLE IF NOT EXISTS gravaSessao (info TEXT);
 -- part 032: dbco
-CREATE TABLE IF NOT EXISTS dbco (dbcocod INTEGER PRIMARY KEY, dbcoident TEXT, dbcoLxnNR TEXT, dbconome TEXT, dbcoLtipoCob INTEGER, dbcoCobDiasProtesto INTEGER, dbcoEDIenv INTEGER, dbcoPar51 INTEGER, dbcoAtraso INTEGER, dbcoPerCob NUMERIC, dbcoLcon INTEGER, dbcoLproduto TEXT, dbcoLag INTEGER, dbcoLdestcod INTEGER, dbcobase INTEGER, dbcoPar54 NUMERIC, dbcoCob4COM NUMERIC, dbcoCob3COM NUMERIC, dbcoPar58 INTEGER, dbcoLCarteira INTEGER);
+CREATE TABLE IF NOT EXISTS dbco (dbcocod INTEGER PRIMARY KEY, dbcoident TEXT, dbcoLxnNR TEXT, dbconome TEXT, dbcoLtipoCob INTEGER, dbcoCobDiasProtesto INTEGER, dbcoEDIenv INTEGER, dbcoPar51 INTEGER, dbcoAtraso INTEGER, dbcoPerCob NUMERIC, dbcoLcon INTEGER, dbcoLproduto TEXT, dbcoLag INTEGER, dbcoLdestcod INTEGER, dbcobase INTEGER, dbcoPar54 NUMERIC, dbcoCob4COM NUMERIC, dbcoCob3COM NUMERIC, dbcoPar58 INTEGER, dbcoLCarteira INTEGER, dbcoPar56 INTEGER);
 -- part 035: pplano
 CREATE TABLE IF NOT EXISTS pplano (ppcod INTEGER PRIMARY KEY, ppdata DATETIME, ppdtalt DATETIME, ppusr INTEGER, pppar01 INTEGER, ppGeradoDataH DATETIME, ppGeradoUsr INTEGER, ppobs TEXT, ppsta019 INTEGER);
 -- part 035: pplanoF

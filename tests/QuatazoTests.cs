@@ -535,5 +535,33 @@ namespace Tests
 				Assert.Equal(new DateTime(2026, 5, 15), Convert.ToDateTime(Screen.Scalar("SELECT rlandtlan FROM rlan WHERE rtitcod = 4205")));
 			}
 		}
+
+		// Sicoob's return file (piearqretorno756, the return button of WieARQxxx for bank 756):
+		// the header's account (columns 32-39) must be the bank's (dbcoLcon); a paid slip
+		// (occurrence 06) found by its title code and series becomes the title's settlement
+		// entry (rlan type 9); the file of another account records nothing.
+		[Fact]
+		public void SicoobReturnFileRecordsThePaymentOnlyForTheBanksAccount()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome) VALUES (1, 'LOJA')");
+				Sql(db, "INSERT INTO dbco (dbcocod, dbconome, dbcoLcon, dbcoLag, dbcoPar56, dbcoLdestcod) VALUES (756, 'SICOOB', 56789, 3001, 123456, 1)");
+				Sql(db, "INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rtitbco, rtitcenrbco) VALUES (1, 4205, '26', 42, 756, 0)");
+				string detalhe = Cnab(1, "1", 18, "3001", 23, "000123456", 47, "00004205", 55, "26", 109, "06", 111, "150526", 153, "0000000015000", 166, "756", 169, "3001", 176, "0000000000000", 228, "0000000000000", 254, "0000000015000", 267, "0000000000000", 280, "0000000000000", 395, "000002");
+				string outra = System.IO.Path.Combine(s.Root, "OUTRA756.TXT"), arq = System.IO.Path.Combine(s.Root, "RET756.TXT");
+				System.IO.File.WriteAllLines(outra, new[] { Cnab(1, "02", 10, "01", 32, "00099999", 77, "756", 395, "000001"), detalhe, Cnab(1, "9", 395, "000003") });
+				System.IO.File.WriteAllLines(arq, new[] { Cnab(1, "02", 10, "01", 32, "00056789", 77, "756", 395, "000001"), detalhe, Cnab(1, "9", 395, "000003") });
+				short destcod = 1, banco = 756, seq = 1;
+				new piearqretorno756(db, -1, new ModelContext(typeof(QuatazoTests))).execute(ref destcod, ref banco, ref outra, ref seq);
+				Assert.Equal(0L, Screen.Scalar("SELECT count(*) FROM rlan"));
+				new piearqretorno756(db, -1, new ModelContext(typeof(QuatazoTests))).execute(ref destcod, ref banco, ref arq, ref seq);
+				Assert.Equal("9", Screen.Scalar("SELECT rlantipo FROM rlan WHERE destcod = 1 AND rtitcod = 4205 AND rtitser = '26'"));
+				Assert.Equal(150m, Convert.ToDecimal(Screen.Scalar("SELECT rlanvrpg9 FROM rlan WHERE rtitcod = 4205")));
+				Assert.Equal(6L, Screen.Scalar("SELECT rlanCEocorr FROM rlan WHERE rtitcod = 4205"));
+				Assert.Equal(new DateTime(2026, 5, 15), Convert.ToDateTime(Screen.Scalar("SELECT rlandtlan FROM rlan WHERE rtitcod = 4205")));
+			}
+		}
 }
 }
