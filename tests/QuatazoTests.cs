@@ -560,6 +560,7 @@ namespace Tests
 				Assert.Equal("9", Screen.Scalar("SELECT rlantipo FROM rlan WHERE destcod = 1 AND rtitcod = 4205 AND rtitser = '26'"));
 				Assert.Equal(150m, Convert.ToDecimal(Screen.Scalar("SELECT rlanvrpg9 FROM rlan WHERE rtitcod = 4205")));
 				Assert.Equal(6L, Screen.Scalar("SELECT rlanCEocorr FROM rlan WHERE rtitcod = 4205"));
+				Assert.Equal(9341L, Screen.Scalar("SELECT rparcod FROM rlan WHERE rtitcod = 4205"));
 				Assert.Equal(new DateTime(2026, 5, 15), Convert.ToDateTime(Screen.Scalar("SELECT rlandtlan FROM rlan WHERE rtitcod = 4205")));
 			}
 		}
