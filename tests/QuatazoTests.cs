@@ -1,6 +1,7 @@
 // quatazo (part 032): the bank-slip bar code of piecbmonta (the procedure the collection screens
 // call for each slip), against a database made from schema/schema.sql.
 using System;
+using System.Linq;
 using com.genexus;
 using GeneXus.Application;
 using GeneXus.Programs;
@@ -463,6 +464,104 @@ namespace Tests
 				Assert.Equal(1L, Screen.Scalar("SELECT count(*) FROM rfat WHERE rfattit = 501"));
 				Assert.Equal("S", Screen.Scalar("SELECT rtitFat FROM rtit WHERE rtitcod = 501"));
 				Assert.Equal(DBNull.Value, Screen.Scalar("SELECT rtitFat FROM rtit WHERE rtitcod = 503"));
+			}
+		}
+
+		// The slips' e-mail screen (wiecobemail, "EMAIL" of the laser slips screen): it lists the
+		// clients that take their slips by e-mail (dcliETdp 1); "Selec. Todos" and "Envia" send
+		// each one its slips through piecobemail: printed to a file by piecoba4 and mailed from
+		// the company's account to the client's address with that file attached.
+		[Fact]
+		public void SlipsEmailScreenMailsTheClientItsSlips()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				string assunto = "Boletos " + Guid.NewGuid().ToString("N");
+				Sql(db, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'LOJA', 'LOJA')");
+				Sql(db, "INSERT INTO demp (dempcod, dempnome, dempEmailAddress, dempEmailAuth, dempEmailNome, dempEmailHost, dempEmailUser, dempEmailPassword, dempEmailSecure, dempEmailPort) VALUES (1, 'LOJA LTDA', 'loja@empresa.example', 1, 'Loja', 'smtp.empresa.example', 'loja@empresa.example', 'x', 0, 587)");
+				Sql(db, "INSERT INTO dbco (dbcocod, dbconome, dbcoLag, dbcoLcon, dbcoLproduto, dbcoLCarteira, dbcobase) VALUES (104, 'CAIXA', 1234, 56789, '870', 1, 0)");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dcliETdp, dcliNFeEmail) VALUES (43, 'CLIENTE B', 1, 'b@cliente.example')");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dcliETdp, dcliNFeEmail) VALUES (44, 'CLIENTE C', 0, 'c@cliente.example')");
+				Sql(db, "INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rtitbco, rtitdtven, rtitvrab, rtitlan05, rtitcenrbco) VALUES (1, 502, '1', 43, 104, @p0, 80, 0, 0)", new DateTime(2026, 6, 10));
+				LogIn(db);
+				int linhas = -1;
+				short destcod = 1, bco = 104;
+				string local = "QUALQUER BANCO", m1 = "", m2 = "", m3 = "", m4 = "", m5 = "";
+				s.Run(() => new wiecobemail(db, -1, new ModelContext(typeof(QuatazoTests))).execute(ref destcod, ref bco, ref local, ref m1, ref m2, ref m3, ref m4, ref m5), p =>
+				{
+					linhas = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGridelement1").getSize();
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavAssunto").setValue(assunto);
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavMensagem").setValue("Seguem os boletos");
+					p.DispatchAction(Screen.Get<object>(p, "bttButtoncontrol2"));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(1, linhas);
+				string servers = Environment.GetEnvironmentVariable("GX_SERVERS") ?? "/tmp/gxservers";
+				string mail = System.IO.Directory.GetFiles(System.IO.Path.Combine(servers, "mail", "new")).Select(System.IO.File.ReadAllText).Single(m => m.Contains(assunto));
+				Assert.Contains("To: b@cliente.example", mail);
+				Assert.Contains("filename=piecoba4.txt", mail);
+				Assert.Contains("CLIENTE B", System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "piecoba4.txt")));
+			}
+		}
+
+		// Bradesco's return file (piearqretorno237, the return button of WieARQxxx for bank 237):
+		// the header's agreement number must be the bank's (dbcoLxnNR); a paid slip (occurrence
+		// 06) found by its title code and series becomes the title's settlement entry (rlan type
+		// 9) with the value, the amount paid, the date of the file and Bradesco's batch 9237.
+		[Fact]
+		public void BradescoReturnFileRecordsThePaymentOfTheTitle()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome) VALUES (1, 'LOJA')");
+				Sql(db, "INSERT INTO dbco (dbcocod, dbconome, dbcoLxnNR, dbcoLag, dbcoLcon, dbcoLproduto, dbcoLdestcod) VALUES (237, 'BRADESCO', '1234567', 1234, 56789, '009', 1)");
+				Sql(db, "INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rtitbco, rtitcenrbco) VALUES (1, 4205, '26', 42, 237, 0)");
+				string arq = System.IO.Path.Combine(s.Root, "RET237.TXT");
+				System.IO.File.WriteAllLines(arq, new[] {
+					Cnab(1, "02", 10, "01", 27, "00000000000001234567", 77, "237", 395, "000001"),
+					Cnab(1, "1", 18, "01234", 24, "009", 27, "000056789", 47, "00004205", 55, "26", 109, "06", 111, "150526", 153, "0000000015000", 166, "237", 169, "01234", 176, "0000000000000", 228, "0000000000000", 254, "0000000015000", 267, "0000000000000", 280, "0000000000000", 395, "000002"),
+					Cnab(1, "9", 395, "000003") });
+				short destcod = 1, banco = 237, seq = 1;
+				new piearqretorno237(db, -1, new ModelContext(typeof(QuatazoTests))).execute(ref destcod, ref banco, ref arq, ref seq);
+				Assert.Equal("9", Screen.Scalar("SELECT rlantipo FROM rlan WHERE destcod = 1 AND rtitcod = 4205 AND rtitser = '26'"));
+				Assert.Equal(150m, Convert.ToDecimal(Screen.Scalar("SELECT rlanvrtit FROM rlan WHERE rtitcod = 4205")));
+				Assert.Equal(150m, Convert.ToDecimal(Screen.Scalar("SELECT rlanvrpg9 FROM rlan WHERE rtitcod = 4205")));
+				Assert.Equal(6L, Screen.Scalar("SELECT rlanCEocorr FROM rlan WHERE rtitcod = 4205"));
+				Assert.Equal(9237L, Screen.Scalar("SELECT rparcod FROM rlan WHERE rtitcod = 4205"));
+				Assert.Equal(9237L, Screen.Scalar("SELECT rlanlote FROM rlan WHERE rtitcod = 4205"));
+				Assert.Equal(new DateTime(2026, 5, 15), Convert.ToDateTime(Screen.Scalar("SELECT rlandtlan FROM rlan WHERE rtitcod = 4205")));
+			}
+		}
+
+		// Sicoob's return file (piearqretorno756, the return button of WieARQxxx for bank 756):
+		// the header's account (columns 32-39) must be the bank's (dbcoLcon); a paid slip
+		// (occurrence 06) found by its title code and series becomes the title's settlement
+		// entry (rlan type 9); the file of another account records nothing.
+		[Fact]
+		public void SicoobReturnFileRecordsThePaymentOnlyForTheBanksAccount()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome) VALUES (1, 'LOJA')");
+				Sql(db, "INSERT INTO dbco (dbcocod, dbconome, dbcoLcon, dbcoLag, dbcoPar56, dbcoLdestcod) VALUES (756, 'SICOOB', 56789, 3001, 123456, 1)");
+				Sql(db, "INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rtitbco, rtitcenrbco) VALUES (1, 4205, '26', 42, 756, 0)");
+				string detalhe = Cnab(1, "1", 18, "3001", 23, "000123456", 47, "00004205", 55, "26", 109, "06", 111, "150526", 153, "0000000015000", 166, "756", 169, "3001", 176, "0000000000000", 228, "0000000000000", 254, "0000000015000", 267, "0000000000000", 280, "0000000000000", 395, "000002");
+				string outra = System.IO.Path.Combine(s.Root, "OUTRA756.TXT"), arq = System.IO.Path.Combine(s.Root, "RET756.TXT");
+				System.IO.File.WriteAllLines(outra, new[] { Cnab(1, "02", 10, "01", 32, "00099999", 77, "756", 395, "000001"), detalhe, Cnab(1, "9", 395, "000003") });
+				System.IO.File.WriteAllLines(arq, new[] { Cnab(1, "02", 10, "01", 32, "00056789", 77, "756", 395, "000001"), detalhe, Cnab(1, "9", 395, "000003") });
+				short destcod = 1, banco = 756, seq = 1;
+				new piearqretorno756(db, -1, new ModelContext(typeof(QuatazoTests))).execute(ref destcod, ref banco, ref outra, ref seq);
+				Assert.Equal(0L, Screen.Scalar("SELECT count(*) FROM rlan"));
+				new piearqretorno756(db, -1, new ModelContext(typeof(QuatazoTests))).execute(ref destcod, ref banco, ref arq, ref seq);
+				Assert.Equal("9", Screen.Scalar("SELECT rlantipo FROM rlan WHERE destcod = 1 AND rtitcod = 4205 AND rtitser = '26'"));
+				Assert.Equal(150m, Convert.ToDecimal(Screen.Scalar("SELECT rlanvrpg9 FROM rlan WHERE rtitcod = 4205")));
+				Assert.Equal(6L, Screen.Scalar("SELECT rlanCEocorr FROM rlan WHERE rtitcod = 4205"));
+				Assert.Equal(9341L, Screen.Scalar("SELECT rparcod FROM rlan WHERE rtitcod = 4205"));
+				Assert.Equal(new DateTime(2026, 5, 15), Convert.ToDateTime(Screen.Scalar("SELECT rlandtlan FROM rlan WHERE rtitcod = 4205")));
 			}
 		}
 }
