@@ -191,3 +191,15 @@ namespace GeneXus.Definitions { internal class NamespaceMarker { } }
 namespace GeneXus.Data.SqlClient { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.zenranor { internal class NamespaceMarker { } }
 namespace GeneXus.Artech.Classes { internal class NamespaceMarker { } }
+namespace GeneXus.Device { internal class NamespaceMarker { } }
+namespace GeneXus.Http.Filters { internal class NamespaceMarker { } }
+namespace GeneXus.Http.GxHttpRequest { internal class NamespaceMarker { } }
+namespace GeneXus.Process { internal class NamespaceMarker { } }
+namespace GeneXus.SOAP { internal class NamespaceMarker { } }
+namespace GeneXus.SU { internal class NamespaceMarker { } }
+namespace GeneXus.Save { internal class NamespaceMarker { } }
+namespace GeneXus.SmartDevice { internal class NamespaceMarker { } }
+namespace GeneXus.WK { internal class NamespaceMarker { } }
+namespace GeneXus.WebSocketClient { internal class NamespaceMarker { } }
+namespace com.genexus.db.handlers { internal class NamespaceMarker { } }
+namespace GeneXus.SOAP.Types { internal class NamespaceMarker { } }

@@ -3,6 +3,7 @@ using GeneXus.Application;
 using GeneXus.Artech.Classes;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Utils;

@@ -117,7 +117,7 @@ namespace GeneXus.Programs {
          // The cursors are returned in the same order as def, and callers refer to them by index
          // 0, 1 and 2.
          cursorDefinitions();
-         return new Cursor[] {
+         return new GeneXus.Data.NTier.ADO.Cursor[] {
           new ForEachCursor(def[0])
          ,new ForEachCursor(def[1])
          ,new ForEachCursor(def[2])

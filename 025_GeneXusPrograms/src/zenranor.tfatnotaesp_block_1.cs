@@ -3,6 +3,7 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
+using com.genexus.ui;
 namespace GeneXus.Programs {
 	public partial class tfatnotaesp : GXTransaction
 	{

@@ -2,6 +2,7 @@ using System;
 using GeneXus.Xml;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using System.Threading;
 using GeneXus.Http;
 using System.Web;

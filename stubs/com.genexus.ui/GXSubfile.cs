@@ -91,7 +91,7 @@ namespace com.genexus.ui
 		public override bool isLoading() { return loading; }
 
 		// Reads the rows again through the panel's loader and shows them, the first row current.
-		public void refresh()
+		public override void refresh()
 		{
 			Reload(0);
 		}

@@ -19,5 +19,6 @@ namespace com.genexus.ui
 		public abstract bool isLoading();
 		public abstract void repaint();
 		public abstract GUIObject getColumn(int i);
+		public abstract void refresh();
 	}
 }

@@ -8,6 +8,7 @@ namespace com.genexus.ui
 
 		public virtual void clear() { }
 		public virtual bool isEmpty() { return false; }
+		public virtual int isChanged() { return 0; }
 		public virtual int compareTo(GXSubfileElement element, int column) { return 0; }
 		public virtual string getColumn(int field) { return ""; }
 		public virtual void setField(int i, GXComponent value) { }
