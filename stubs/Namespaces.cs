@@ -203,3 +203,8 @@ namespace GeneXus.WK { internal class NamespaceMarker { } }
 namespace GeneXus.WebSocketClient { internal class NamespaceMarker { } }
 namespace com.genexus.db.handlers { internal class NamespaceMarker { } }
 namespace GeneXus.SOAP.Types { internal class NamespaceMarker { } }
+namespace com.genexus.events { internal class NamespaceMarker { } }
+namespace GeneXus.Reorg.Api { internal class NamespaceMarker { } }
+namespace GeneXus.Base { internal class NamespaceMarker { } }
+namespace Model { internal class NamespaceMarker { } }
+namespace com.genexus.configuration { internal class NamespaceMarker { } }

@@ -11,6 +11,7 @@ using GeneXus.Reorg;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using System;
+using com.genexus.ui;
 namespace GeneXus.Programs {
 	public partial class tdclis : GXTransaction {
 		/// <summary>
