@@ -91,6 +91,10 @@ namespace Tests
 		public void Dispose()
 		{
 			GXWorkpanel.Shown = null;
+			// A window the program left open without waiting for it (Show) would take the next
+			// test's steps when it shows: it goes with its test.
+			foreach (System.Windows.Forms.Form form in new List<System.Windows.Forms.Form>(System.Linq.Enumerable.OfType<System.Windows.Forms.Form>(System.Windows.Forms.Application.OpenForms)))
+				form.Dispose();
 			com.genexus.GXutil.Answer = null;
 			new GeneXus.Data.NTier.GxDataStore().Close();
 			try { System.IO.Directory.Delete(Root, true); } catch (Exception) { }

@@ -93,7 +93,7 @@ namespace com.genexus.ui
 		public void setEnabled(int enabled) { grid.Enabled = enabled != 0; }
 
 		// Reads the rows again through the panel's loader and shows them, the first row current.
-		public void refresh()
+		public override void refresh()
 		{
 			Reload(0);
 		}

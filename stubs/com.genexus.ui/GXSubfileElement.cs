@@ -19,7 +19,7 @@ namespace com.genexus.ui
 		internal int Changed;
 		internal int Deleted;
 		public int isLoaded() { return Loaded; }
-		public int isChanged() { return Changed; }
+		public virtual int isChanged() { return Changed; }
 		public int isDeleted() { return Deleted; }
 		// The mode the row is saved in: a loaded row is updated (or deleted), a new one inserted.
 		public string getTrnMode() { return Loaded == 0 ? "INS" : Deleted != 0 ? "DLT" : "UPD"; }
