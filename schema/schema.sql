@@ -101,9 +101,9 @@ CREATE TABLE IF NOT EXISTS gpLanLT (destcod INTEGER, gpLnrCx INTEGER, gpLTseq IN
 -- part 023: cc
 CREATE TABLE IF NOT EXISTS cc (dbcocod INTEGER, cccon INTEGER, ccnome TEXT, PRIMARY KEY (dbcocod, cccon));
 -- part 023: CGcopia
-CREATE TABLE IF NOT EXISTS CGcopia (dbcocod INTEGER, cccon INTEGER, cgcheque INTEGER, cgcontaC TEXT, cgvrlan NUMERIC, cghis TEXT, cgdtlan DATETIME, cgdtcx DATETIME, cgcx INTEGER, cgcontaD TEXT, cgbenef TEXT, cgsta TEXT, cglan05 INTEGER, cgdtalt DATETIME, cgusr INTEGER, PRIMARY KEY (dbcocod, cccon, cgcheque));
+CREATE TABLE IF NOT EXISTS CGcopia (dbcocod INTEGER, cccon INTEGER, cgcheque INTEGER, cgcontaC TEXT, cgvrlan NUMERIC, cghis TEXT, cgdtlan DATETIME, cgdtcx DATETIME, cgcx INTEGER, cgcontaD TEXT, cgbenef TEXT, cgsta TEXT, cglan05 INTEGER, cgdtalt DATETIME, cgusr INTEGER, cgDestcod INTEGER, cgGClote INTEGER, cgGdtcomp DATETIME, cgNrLancto INTEGER, cgRPL INTEGER, PRIMARY KEY (dbcocod, cccon, cgcheque));
 -- part 023: CGcopiaH
-CREATE TABLE IF NOT EXISTS CGcopiaH (dbcocod INTEGER, cccon INTEGER, cgcheque INTEGER, cgseqH INTEGER, cgforH INTEGER, cgsacH TEXT, cgTransH INTEGER, cgVrpgH NUMERIC, cGpar4H TEXT, cgvrH NUMERIC, cgobsH TEXT, cgdtH DATETIME, cgdocH INTEGER, cgDest INTEGER, cgSerH TEXT, PRIMARY KEY (dbcocod, cccon, cgcheque, cgseqH));
+CREATE TABLE IF NOT EXISTS CGcopiaH (dbcocod INTEGER, cccon INTEGER, cgcheque INTEGER, cgseqH INTEGER, cgforH INTEGER, cgsacH TEXT, cgTransH INTEGER, cgVrpgH NUMERIC, cGpar4H TEXT, cgvrH NUMERIC, cgobsH TEXT, cgdtH DATETIME, cgdocH INTEGER, cgDest INTEGER, cgSerH TEXT, cgPar1H INTEGER, cgPar2H NUMERIC, cgPar3H INTEGER, cGdtcomp2 DATETIME, cGcaixaD INTEGER, cgContaGC TEXT, PRIMARY KEY (dbcocod, cccon, cgcheque, cgseqH));
 -- part 023: cclan
 CREATE TABLE IF NOT EXISTS cclan (dbcocod INTEGER, cccon INTEGER, ccltipoDoc TEXT, ccldoc INTEGER, cclser TEXT, cclseq INTEGER, ccparcod INTEGER, ccldtlan DATETIME, ccldc TEXT, cclhis TEXT, cclrecon2 INTEGER, ccldtrecon DATETIME, cclvrlan NUMERIC, ccldtalt DATETIME, cclusr INTEGER, cclcontab09 INTEGER, ccLcontaD TEXT, ccLcontaC TEXT, ccLhis2 TEXT, ccLdtemi DATETIME, ccLdforcod INTEGER, cclRPL INTEGER, cclrecon TEXT, ccLGClote INTEGER, ccLcaixa INTEGER, ccLcatrans INTEGER, ccLestorno01 INTEGER, ccLvroriginal NUMERIC, PRIMARY KEY (dbcocod, cccon, ccltipoDoc, ccldoc, cclser, cclseq, ccparcod));
 -- part 023: ccsal

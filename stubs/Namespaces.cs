@@ -221,3 +221,5 @@ namespace Model { internal class NamespaceMarker { } }
 namespace GeneXus.Base { internal class NamespaceMarker { } }
 namespace GeneXus.dbUtility { internal class NamespaceMarker { } }
 namespace com.genexus.data { internal class NamespaceMarker { } }
+namespace GxClasses.Domain { internal class NamespaceMarker { } }
+namespace GxClasses.Util { internal class NamespaceMarker { } }

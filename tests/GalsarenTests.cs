@@ -454,7 +454,8 @@ namespace Tests
 				int rows = 0;
 				s.Run(() => new wccext(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(), p =>
 				{
-					Assert.Equal(1, Screen.Get<GXSubfile>(p, "subGridelement1").getSize());
+					// One line per bill of the cheque.
+					Assert.Equal(2, Screen.Get<GXSubfile>(p, "subGridelement1").getSize());
 					// The reconciliation opens 30 days before the statement's start date.
 					Screen.Get<GUIObjectDatetime>(p, "edtavDtlani").setValue(new DateTime(2024, 3, 31));
 					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavDtlani"));
@@ -617,6 +618,66 @@ namespace Tests
 				string[] lines = File.ReadAllLines(Path.Combine(s.Root, "reports", "rmchgerataloes.txt"));
 				Assert.Contains(lines, l => l.EndsWith("\"Cheques: 4  Em Branco: 3\""));
 				Assert.Contains(lines, l => l.EndsWith("\"Fora da faixa\""));
+			}
+		}
+
+		// The cheque copies window of MCHEQUE (wmchcopia): account 0 opens the bank's accounts
+		// (wdbcoconta) and the one chosen is named; the cheques of the account from the date on are
+		// listed by bill, "Consultar" opens the cheque (tmchcopiacancel) with its bill lines
+		// for looking only, and "Cancelar CH" cancels it (pmchcancela): the list shows it "X".
+		[Fact]
+		public void ChequeCopyIsShownWithItsBillsAndCancelled()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Sql("INSERT INTO cccon (dbcocod, cccon, ccnome) VALUES (237, 777, 'CONTA APLICACAO')");
+				Cheque(100, 500m, "I", "Distribuidora Sul");
+				Bill(100, 1, 300m, 300m, 110, "Distribuidora Sul");
+				Bill(100, 2, 200m, 180m, 110, "Auto Pecas");
+				Sql("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('MCHEQUE', 1)");
+				Login(context, 9001);
+				string nome = null, conta = null, banco = null;
+				int linhas = 0;
+				s.Run(() => new wmchcopia(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "dynavBco").setValue((short)237);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "dynavBco"));
+					Screen.Get<GUIObjectInt>(p, "edtavCon").setValue(0);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavCon"));
+					conta = Screen.Get<GUIObjectString>(p, "edtavNomec").getValue().Trim();
+					Screen.Get<GUIObjectDatetime>(p, "edtavDtlani").setValue(new DateTime(2024, 3, 1));
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavDtlani"));
+					Screen.Get<GUIObjectDatetime>(p, "edtavDtlanf").setValue(new DateTime(2024, 3, 31));
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavDtlanf"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_atuali"));
+					// One line per bill of the cheque.
+					Assert.Equal(2, Screen.Get<GXSubfile>(p, "subGridelement1").getSize());
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_altera"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				}, p =>
+				{
+					// The accounts of bank 237 by name: "CONTA APLICACAO" first, then the other.
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGrid1");
+					Assert.Equal(2, grid.getSize());
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+					view.CurrentCell = view.Rows[1].Cells[0];
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+				}, p =>
+				{
+					nome = Screen.Get<GUIObjectString>(p, "edtcgbenef").getValue().Trim();
+					banco = Screen.Get<GUIObjectString>(p, "edtdbconome").getValue().Trim();
+					linhas = Screen.Get<GXSubfileTRN>(p, "subSfl_1").getItemCount();
+					p.cleanup();
+				});
+				Assert.Equal("CONTA MOVIMENTO", conta);
+				Assert.Equal("Distribuidora Sul", nome);
+				Assert.Equal("BRADESCO", banco);
+				Assert.Equal(3, linhas);
+				Assert.Contains("Confirma Cancelamento do Cheque ?", s.Messages);
+				Assert.Equal("X", Row("SELECT cgsta FROM CGcopia WHERE cgcheque = 100"));
 			}
 		}
 

@@ -3,6 +3,7 @@ using System.Data;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
