@@ -681,6 +681,43 @@ namespace Tests
 			}
 		}
 
+		// The typing of a cheque to be issued (wmchlandigita, opened by MCHEQUE's wmchlan for the
+		// bank and account chosen): the entry gets the next "CGLAN" serial and is written with the
+		// date handed in, the value, beneficiary and history typed and the logged-in user; the
+		// check list of the account's entries (rmchlan, "Confere Lanctos") shows it with its bill
+		// and the total.
+		[Fact]
+		public void ChequeTypedForIssueIsNumberedAndListed()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Login(context, 9001);
+				short bco = 237;
+				int con = 12345, nrlan = 0;
+				string dv = "7", nome = "CONTA MOVIMENTO";
+				DateTime dtsrv = new DateTime(2024, 3, 5);
+				s.Run(() => new wmchlandigita(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref bco, ref con, ref nrlan, ref dv, ref nome, ref dtsrv), p =>
+				{
+					Screen.Get<GUIObjectDecimal2>(p, "edtavCglvrlan").setValue(750.25m);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavCglvrlan"));
+					Type(p, "edtavCglbenef", "Distribuidora Sul");
+					Type(p, "edtavCglhis", "PAGTO NF 9001");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+				});
+				Assert.Equal(1, nrlan);
+				Assert.Equal("2024-03-05|750.25|Distribuidora Sul|PAGTO NF 9001|9001", Row("SELECT date(cgldtlan), cglvrlan, cglbenef, cgLhis, cglusr FROM CGlan WHERE dbcocod = 237 AND cccon = 12345 AND cglnrlan = @p0", nrlan));
+				Sql("INSERT INTO CGlanH (dbcocod, cccon, cglnrlan, cglseqH, cgldocH, cglsacH, cgldtH, cglvrH, cgLvrPG) VALUES (237, 12345, @p0, 1, 4711, 'Auto Pecas', '2024-03-01 00:00:00', 750.25, 750.25)", nrlan);
+				new rmchlan(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref bco, ref con);
+				string[] lines = File.ReadAllLines(Path.Combine(s.Root, "reports", "rmchlan.txt"));
+				Assert.Contains(lines, l => l.Contains("\"Distribuidora Sul\""));
+				Assert.Contains(lines, l => l.Contains("\"Auto Pecas\""));
+				Assert.Contains(lines, l => l.Contains("\"Lançamentos: 1  Total\""));
+				Assert.Contains(lines, l => l.EndsWith("\"750.25\""));
+			}
+		}
+
 		// The user the login leaves for the program's windows (pglobal).
 		private static void Login(GxContext context, short usr)
 		{
