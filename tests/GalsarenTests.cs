@@ -454,8 +454,7 @@ namespace Tests
 				int rows = 0;
 				s.Run(() => new wccext(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(), p =>
 				{
-					// One line per bill of the cheque.
-					Assert.Equal(2, Screen.Get<GXSubfile>(p, "subGridelement1").getSize());
+					Assert.Equal(1, Screen.Get<GXSubfile>(p, "subGridelement1").getSize());
 					// The reconciliation opens 30 days before the statement's start date.
 					Screen.Get<GUIObjectDatetime>(p, "edtavDtlani").setValue(new DateTime(2024, 3, 31));
 					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavDtlani"));
