@@ -236,3 +236,5 @@ namespace GeneXus.SOAP.Types { internal class NamespaceMarker { } }
 namespace com.genexus.events { internal class NamespaceMarker { } }
 namespace GeneXus.Reorg.Api { internal class NamespaceMarker { } }
 namespace com.genexus.configuration { internal class NamespaceMarker { } }
+namespace GxClasses.Domain { internal class NamespaceMarker { } }
+namespace GxClasses.Util { internal class NamespaceMarker { } }

@@ -620,6 +620,103 @@ namespace Tests
 			}
 		}
 
+		// The cheque copies window of MCHEQUE (wmchcopia): account 0 opens the bank's accounts
+		// (wdbcoconta) and the one chosen is named; the cheques of the account from the date on are
+		// listed by bill, "Consultar" opens the cheque (tmchcopiacancel) with its bill lines
+		// for looking only, and "Cancelar CH" cancels it (pmchcancela): the list shows it "X".
+		[Fact]
+		public void ChequeCopyIsShownWithItsBillsAndCancelled()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Sql("INSERT INTO cccon (dbcocod, cccon, ccnome) VALUES (237, 777, 'CONTA APLICACAO')");
+				Cheque(100, 500m, "I", "Distribuidora Sul");
+				Bill(100, 1, 300m, 300m, 110, "Distribuidora Sul");
+				Bill(100, 2, 200m, 180m, 110, "Auto Pecas");
+				Sql("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('MCHEQUE', 1)");
+				Login(context, 9001);
+				string nome = null, conta = null, banco = null;
+				int linhas = 0;
+				s.Run(() => new wmchcopia(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "dynavBco").setValue((short)237);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "dynavBco"));
+					Screen.Get<GUIObjectInt>(p, "edtavCon").setValue(0);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavCon"));
+					conta = Screen.Get<GUIObjectString>(p, "edtavNomec").getValue().Trim();
+					Screen.Get<GUIObjectDatetime>(p, "edtavDtlani").setValue(new DateTime(2024, 3, 1));
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavDtlani"));
+					Screen.Get<GUIObjectDatetime>(p, "edtavDtlanf").setValue(new DateTime(2024, 3, 31));
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavDtlanf"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_atuali"));
+					// One line per bill of the cheque.
+					Assert.Equal(2, Screen.Get<GXSubfile>(p, "subGridelement1").getSize());
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_altera"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				}, p =>
+				{
+					// The accounts of bank 237 by name: "CONTA APLICACAO" first, then the other.
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGrid1");
+					Assert.Equal(2, grid.getSize());
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+					view.CurrentCell = view.Rows[1].Cells[0];
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+				}, p =>
+				{
+					nome = Screen.Get<GUIObjectString>(p, "edtcgbenef").getValue().Trim();
+					banco = Screen.Get<GUIObjectString>(p, "edtdbconome").getValue().Trim();
+					linhas = Screen.Get<GXSubfileTRN>(p, "subSfl_1").getItemCount();
+					p.cleanup();
+				});
+				Assert.Equal("CONTA MOVIMENTO", conta);
+				Assert.Equal("Distribuidora Sul", nome);
+				Assert.Equal("BRADESCO", banco);
+				Assert.Equal(3, linhas);
+				Assert.Contains("Confirma Cancelamento do Cheque ?", s.Messages);
+				Assert.Equal("X", Row("SELECT cgsta FROM CGcopia WHERE cgcheque = 100"));
+			}
+		}
+
+		// The typing of a cheque to be issued (wmchlandigita, opened by MCHEQUE's wmchlan for the
+		// bank and account chosen): the entry gets the next "CGLAN" serial and is written with the
+		// date handed in, the value, beneficiary and history typed and the logged-in user; the
+		// check list of the account's entries (rmchlan, "Confere Lanctos") shows it with its bill
+		// and the total.
+		[Fact]
+		public void ChequeTypedForIssueIsNumberedAndListed()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Login(context, 9001);
+				short bco = 237;
+				int con = 12345, nrlan = 0;
+				string dv = "7", nome = "CONTA MOVIMENTO";
+				DateTime dtsrv = new DateTime(2024, 3, 5);
+				s.Run(() => new wmchlandigita(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref bco, ref con, ref nrlan, ref dv, ref nome, ref dtsrv), p =>
+				{
+					Screen.Get<GUIObjectDecimal2>(p, "edtavCglvrlan").setValue(750.25m);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavCglvrlan"));
+					Type(p, "edtavCglbenef", "Distribuidora Sul");
+					Type(p, "edtavCglhis", "PAGTO NF 9001");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+				});
+				Assert.Equal(1, nrlan);
+				Assert.Equal("2024-03-05|750.25|Distribuidora Sul|PAGTO NF 9001|9001", Row("SELECT date(cgldtlan), cglvrlan, cglbenef, cgLhis, cglusr FROM CGlan WHERE dbcocod = 237 AND cccon = 12345 AND cglnrlan = @p0", nrlan));
+				Sql("INSERT INTO CGlanH (dbcocod, cccon, cglnrlan, cglseqH, cgldocH, cglsacH, cgldtH, cglvrH, cgLvrPG) VALUES (237, 12345, @p0, 1, 4711, 'Auto Pecas', '2024-03-01 00:00:00', 750.25, 750.25)", nrlan);
+				new rmchlan(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref bco, ref con);
+				string[] lines = File.ReadAllLines(Path.Combine(s.Root, "reports", "rmchlan.txt"));
+				Assert.Contains(lines, l => l.Contains("\"Distribuidora Sul\""));
+				Assert.Contains(lines, l => l.Contains("\"Auto Pecas\""));
+				Assert.Contains(lines, l => l.Contains("\"Lançamentos: 1  Total\""));
+				Assert.Contains(lines, l => l.EndsWith("\"750.25\""));
+			}
+		}
+
 		// The user the login leaves for the program's windows (pglobal).
 		private static void Login(GxContext context, short usr)
 		{
