@@ -393,6 +393,79 @@ namespace Tests
 			}
 		}
 
+		// Consumo x Cliente (gp_consumo): the customers whose fuel bought in the dates passed
+		// their consumption limit (rgpconsumo, kind 1); litres bought before the dates don't count.
+		[Fact]
+		public void TheConsumptionReportListsTheCustomersOverTheirLimitInTheDates()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				Sql(context, "INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('GC', 'GASOLINA COMUM', 'CB')");
+				Sql(context, "INSERT INTO dcli (dclicod, dclinome, dcliVprot) VALUES (10, 'transportes alfa', 100)");
+				Sql(context, "INSERT INTO dcli (dclicod, dclinome, dcliVprot) VALUES (20, 'TRANSPORTES BETA', 500)");
+				Sql(context, "INSERT INTO dcli (dclicod, dclinome, dcliVprot) VALUES (30, 'TRANSPORTES GAMA', 500)");
+				string line = "INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMdcli, gpLMdtemi, gpLMpro, gpLMqtven) VALUES (1, 20, @p0, @p1, @p2, 'GC', @p3)";
+				Sql(context, line, 1, 10, DateTime.Today, 70m);
+				Sql(context, line, 2, 10, DateTime.Today, 50m);
+				Sql(context, line, 3, 20, DateTime.Today, 50m);
+				Sql(context, line, 4, 20, DateTime.Today.AddDays(-40), 600m);
+				Sql(context, line, 5, 30, DateTime.Today, 10m);
+				s.Run(() => new wgpconsumo(context, -1, new ModelContext(typeof(wgpconsumo))).execute(), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavData").setValue(DateTime.Today.AddDays(-1));
+					Screen.Get<GUIObjectShort>(p, "edtavTiporel").setValue((short)1);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rgpconsumo.txt"));
+				Assert.Contains("\"TRANSPORTES ALFA\"", report);
+				Assert.Contains("\"120.000\"", report);
+				Assert.DoesNotContain("TRANSPORTES BETA", report);
+			}
+		}
+
+		// Rel.Encerrantes-Vendas (gp_rlanev): the nozzle readings, other products and payments of
+		// the registers of the dates (rgplanev); its second button lists the registers still open
+		// (rgpcaixa).
+		[Fact]
+		public void TheReadingsReportListsTheDaysNozzlesAndTheOpenRegisters()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				Sql(context, "INSERT INTO drep (drepcod, drepnome, drepest) VALUES (4, 'JOAO', 1)");
+				Sql(context, "INSERT INTO drep (drepcod, drepnome, drepest) VALUES (6, 'MARIA', 1)");
+				Sql(context, "INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('GC', 'GASOLINA COMUM', 'CB')");
+				Sql(context, "INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('OL', 'OLEO MOTOR', 'UN')");
+				Sql(context, "INSERT INTO gpBico (destcod, gpBico, mprocod, gpBprven) VALUES (1, 1, 'GC', 6)");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLdata, gpLdrep, gpLfech) VALUES (1, 20, @p0, 4, 'S')", DateTime.Today);
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLdata, gpLdrep, gpLfech, gpLsdIni) VALUES (1, 21, @p0, 6, 'N', 50)", DateTime.Today);
+				Sql(context, "INSERT INTO gpLanLB (destcod, gpLnrCx, gpBico, gpLBencLtant, gpLBencLT, gpLBttcbLT, gpLBttcbVR, gpLBprtab, gpLBafe) VALUES (1, 20, 1, 1000, 1040, 40, 240, 6, 0)");
+				Sql(context, "INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMpro, gpLMqtven, gpLMttven, gpLMprtab) VALUES (1, 20, 1, 'OL', 2, 60, 30)");
+				Sql(context, "INSERT INTO gpLanLC (destcod, gpLnrCx, gpLCnrlan, gpLCseq, gpLCdoctipo, gpLCVr) VALUES (1, 20, 1, 1, 'DN', 300)");
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new wgplanev(context, -1, new ModelContext(typeof(wgplanev))).execute(), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDti").setValue(DateTime.Today);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtf").setValue(DateTime.Today);
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement1"));
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement2"));
+					p.cleanup();
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rgplanev.txt"));
+				Assert.Contains("\"OLEO MOTOR\"", report);
+				string caixas = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rgpcaixa.txt"));
+				Assert.Contains("\"6 - MARIA\"", caixas);
+				Assert.DoesNotContain("JOAO", caixas);
+				Assert.Contains("\"Caixas em aberto: 1\"", caixas);
+			}
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
