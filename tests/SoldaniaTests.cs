@@ -466,6 +466,38 @@ namespace Tests
 			}
 		}
 
+		// Frotas (gp_frotas): one customer's sales in the dates by vehicle plate, with a total per
+		// plate (rgpfrotas); other customers' sales and sales before the dates are left out.
+		[Fact]
+		public void TheFleetReportTotalsTheCustomersSalesByPlate()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				Sql(context, "INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('DS', 'OLEO DIESEL', 'CB')");
+				Sql(context, "INSERT INTO dcli (dclicod, dclinome) VALUES (10, 'TRANSPORTES ALFA')");
+				string line = "INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMdcli, gpLMdtemi, gpLMpro, gpLMplaca, gpLMkm, gpLMqtven, gpLMttven) VALUES (1, 20, @p0, @p1, @p2, 'DS', @p3, @p4, @p5, @p6)";
+				Sql(context, line, 1, 10, DateTime.Today, "ABC1234", 1000, 100m, 600m);
+				Sql(context, line, 2, 10, DateTime.Today, "ABC1234", 1500, 50m, 300m);
+				Sql(context, line, 3, 10, DateTime.Today, "XYZ9876", 200, 30m, 180m);
+				Sql(context, line, 4, 10, DateTime.Today.AddDays(-30), "XYZ9876", 100, 70m, 420m);
+				Sql(context, line, 5, 11, DateTime.Today, "QQQ0000", 100, 90m, 540m);
+				s.Run(() => new wgpfrotas(context, -1, new ModelContext(typeof(wgpfrotas))).execute(), p =>
+				{
+					Screen.Get<GUIObjectInt>(p, "edtavDclicod").setValue(10);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rgpfrotas.txt"));
+				Assert.Contains("\"Frota: 10 - TRANSPORTES ALFA\"", report);
+				Assert.Contains("\"Placa: ABC1234\"", report);
+				Assert.Contains("\"150.000\"", report);
+				Assert.Contains("\"1,080.00\"", report);
+				Assert.DoesNotContain("QQQ0000", report);
+			}
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
