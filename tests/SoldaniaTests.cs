@@ -498,6 +498,42 @@ namespace Tests
 			}
 		}
 
+		// Estatística de Abastecimentos (gp_graf), "Rel. Abast.": the fuellings of the day on the
+		// automation's clock (pgpestrel), here only those that gave at least the change asked.
+		[Fact]
+		public void TheFuellingReportKeepsTheDaysFuellingsWithTheChangeAsked()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				Sql(context, "INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('GC', 'GASOLINA COMUM', 'CB')");
+				string sale = "INSERT INTO caped (destcod, capcod, capNrCx, capVendAP, capdoctipo, capttliq, capVrPago, capdtalt) VALUES (1, @p0, 20, 4, 'DN', @p1, @p2, @p3)";
+				string fill = "INSERT INTO capedP (destcod, capcod, capSEQitem, mprocod, capqtped, capprliq, capBico, capDtpelmefen) VALUES (1, @p0, 1, 'GC', @p1, 6, 3, @p2)";
+				Sql(context, sale, 101, 240m, 260m, DateTime.Today.AddHours(10));
+				Sql(context, fill, 101, 40m, DateTime.Today.AddHours(10));
+				Sql(context, sale, 102, 60m, 60m, DateTime.Today.AddHours(11));
+				Sql(context, fill, 102, 10m, DateTime.Today.AddHours(11));
+				Sql(context, sale, 103, 120m, 150m, DateTime.Today.AddDays(-1));
+				Sql(context, fill, 103, 20m, DateTime.Today.AddDays(-1));
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new wgpest(context, -1, new ModelContext(typeof(wgpest))).execute(), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDecimal2>(p, "edtavTrocomin").setValue(10m);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					p.cleanup();
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "pgpestrel.txt"));
+				Assert.Contains("\"101\"", report);
+				Assert.Contains("\"20.00\"", report);
+				Assert.DoesNotContain("\"102\"", report);
+				Assert.DoesNotContain("\"103\"", report);
+				Assert.Contains("\"Abastecimentos: 1\"", report);
+			}
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
