@@ -338,3 +338,7 @@ CREATE TABLE IF NOT EXISTS [ESP-Autocad (microau - automóveis)] (autplaca TEXT,
 -- part 045: ESP-Autocad
 CREATE TABLE IF NOT EXISTS [ESP-Autocad] (autplaca TEXT, rdoctipo TEXT, dforcod INTEGER);-- part 030: mtab
 CREATE TABLE IF NOT EXISTS mtab (mtabcod INTEGER PRIMARY KEY, mtabdesc TEXT);
+-- part 027: ECFImp
+CREATE TABLE IF NOT EXISTS ECFImp (ECFdestcod INTEGER, ECFSeq INTEGER, ECFNrSerie TEXT, PRIMARY KEY (ECFdestcod, ECFSeq));
+-- part 027: mtipmat
+CREATE TABLE IF NOT EXISTS mtipmat (mtipcod TEXT PRIMARY KEY, mtipnome TEXT);

@@ -534,6 +534,41 @@ namespace Tests
 			}
 		}
 
+		// Produtos x ECF (gp_proecf): the products of the day's ECF coupons in the fiscal books
+		// (pecfimpprodutos), without the entries and the cancelled coupons.
+		[Fact]
+		public void TheProductsByEcfReportListsTheDaysCouponProducts()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				string book = "INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfespecie, lfdtcon, lfSit, lfECFoffLine, lfECFnrSerie, lfCP) VALUES (1, @p0, @p1, 'D1', 0, '2D', @p2, @p3, 0, @p4, 0)";
+				string line = "INSERT INTO lflanPro (dempcod, lfES, lfdoc, lfserie, lfclifor, lfProSeqItem, lfProduto, lfProNome, lfProQtde, lfProPrtot, lfProSit, lfProMgrcod, lfProMfamcod, mtipcod) VALUES (1, @p0, @p1, 'D1', 0, 1, @p2, @p3, @p4, @p5, 0, 1, 1, 'CB')";
+				Sql(context, book, "S", 501, DateTime.Today, 0, "BE0001");
+				Sql(context, line, "S", 501, "GC", "GASOLINA COMUM", 40m, 240m);
+				Sql(context, book, "S", 502, DateTime.Today, 0, "BE0001");
+				Sql(context, line, "S", 502, "OL", "OLEO MOTOR", 2m, 60m);
+				Sql(context, book, "S", 503, DateTime.Today, 1, "BE0001");
+				Sql(context, line, "S", 503, "AR", "ARLA CANCELADO", 5m, 50m);
+				Sql(context, book, "E", 504, DateTime.Today, 0, "");
+				Sql(context, line, "E", 504, "DS", "DIESEL COMPRADO", 5000m, 25000m);
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new wecfimpprodutos(context, -1, new ModelContext(typeof(wecfimpprodutos))).execute(), p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					p.cleanup();
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "pecfimpprodutos.txt"));
+				Assert.Contains("GASOLINA COMUM", report);
+				Assert.Contains("OLEO MOTOR", report);
+				Assert.DoesNotContain("ARLA", report);
+				Assert.DoesNotContain("DIESEL", report);
+			}
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();

@@ -3,6 +3,7 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Windows;
 using com.genexus;
 using com.genexus.ui;
@@ -1038,6 +1039,8 @@ namespace GeneXus.Programs {
        };
     }
 
+    private bool initialized ;
+    private CursorDef[] def ;
     /// <summary>
     /// The definitions are built only once per helper. None of the four cursors takes parameters.
     /// </summary>
