@@ -569,6 +569,41 @@ namespace Tests
 			}
 		}
 
+		// Extrato para Conferência (gp_extra): asks for a customer, plate or mailing list first; the
+		// statement of a customer lists its sales of the month's registers (pgpextrato).
+		[Fact]
+		public void TheStatementAsksForACustomerAndListsItsSales()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				Sql(context, "INSERT INTO dcli (dclicod, dclinome) VALUES (10, 'TRANSPORTES ALFA')");
+				Sql(context, "INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('DS', 'OLEO DIESEL', 'CB')");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLdata, gpLdrep, gpLfech) VALUES (1, 20, @p0, 4, 'S')", DateTime.Today);
+				string line = "INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMdcli, gpLMdtemi, gpLMpro, gpLMplaca, gpLMqtven, gpLMttven, gpLMprliq, gpLMprtab, gpLMrtit, gpLMdocTipo) VALUES (1, 20, @p0, @p1, @p2, 'DS', @p3, @p4, @p5, 6, 6, 0, 'NP')";
+				Sql(context, line, 1, 10, DateTime.Today, "ABC1234", 100m, 600m);
+				Sql(context, line, 2, 11, DateTime.Today, "QQQ0000", 90m, 540m);
+				string title = "INSERT INTO gpLanLC (destcod, gpLnrCx, gpLCnrlan, gpLCseq, gpLCdoctipo, gpLCVr, gpLCdtemi, gpLCdt, gpLChis) VALUES (1, 20, @p0, 1, 'NP', @p1, @p2, @p3, @p4)";
+				Sql(context, title, 1, 600m, DateTime.Today, DateTime.Today.AddDays(30), "NOTA ALFA");
+				Sql(context, title, 2, 540m, DateTime.Today, DateTime.Today.AddDays(30), "NOTA BETA");
+				int cliente = 0;
+				s.Run(() => new wgpextrato(context, -1, new ModelContext(typeof(wgpextrato))).execute(ref cliente), p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					Screen.Get<GUIObjectInt>(p, "edtavDclicodi").setValue(10);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Contains("Favor informar Cód. Cliente, Placa ou Mala Direta!!!", s.Messages);
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "pgpextrato.txt"));
+				Assert.Contains("\"TRANSPORTES ALFA\"", report);
+				Assert.Contains("\"NOTA ALFA\"", report);
+				Assert.Contains("\"100.000\"", report);
+				Assert.DoesNotContain("NOTA BETA", report);
+			}
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
