@@ -604,6 +604,32 @@ namespace Tests
 			}
 		}
 
+		// The batches report that Relatório do Caixa (gp_relcx, wgplan) prints: the change lines of
+		// one batch of the registers of the dates (rgplanlotes); wgplan itself waits for pgplanc.
+		[Fact]
+		public void TheBatchReportListsTheLinesOfTheBatchAsked()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLdata, gpLdrep, gpLfech, gpLpdv, gpLusr) VALUES (1, 20, @p0, 4, 'S', 1, 5)", DateTime.Today);
+				string line = "INSERT INTO gpLanLT (destcod, gpLnrCx, gpLTseq, gpLTcd, gpLTvr, gpLThis, gpLTpar2) VALUES (1, 20, @p0, '+', @p1, @p2, @p3)";
+				Sql(context, line, 1, 10m, "LOTE SETE A", 7);
+				Sql(context, line, 2, 15m, "LOTE SETE B", 7);
+				Sql(context, line, 3, 99m, "LOTE OITO", 8);
+				short destcod = 1;
+				int lote = 7;
+				DateTime dtI = DateTime.Today, dtF = DateTime.Today;
+				new rgplanlotes(context, -1, new ModelContext(typeof(rgplanlotes))).execute(ref destcod, ref lote, ref dtI, ref dtF);
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rgplanlotes.txt"));
+				Assert.Contains("\"LOTE SETE A\"", report);
+				Assert.Contains("\"LOTE SETE B\"", report);
+				Assert.DoesNotContain("LOTE OITO", report);
+				Assert.Contains("\"25.00\"", report);
+			}
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
