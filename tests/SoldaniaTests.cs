@@ -393,6 +393,243 @@ namespace Tests
 			}
 		}
 
+		// Consumo x Cliente (gp_consumo): the customers whose fuel bought in the dates passed
+		// their consumption limit (rgpconsumo, kind 1); litres bought before the dates don't count.
+		[Fact]
+		public void TheConsumptionReportListsTheCustomersOverTheirLimitInTheDates()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				Sql(context, "INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('GC', 'GASOLINA COMUM', 'CB')");
+				Sql(context, "INSERT INTO dcli (dclicod, dclinome, dcliVprot) VALUES (10, 'transportes alfa', 100)");
+				Sql(context, "INSERT INTO dcli (dclicod, dclinome, dcliVprot) VALUES (20, 'TRANSPORTES BETA', 500)");
+				Sql(context, "INSERT INTO dcli (dclicod, dclinome, dcliVprot) VALUES (30, 'TRANSPORTES GAMA', 500)");
+				string line = "INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMdcli, gpLMdtemi, gpLMpro, gpLMqtven) VALUES (1, 20, @p0, @p1, @p2, 'GC', @p3)";
+				Sql(context, line, 1, 10, DateTime.Today, 70m);
+				Sql(context, line, 2, 10, DateTime.Today, 50m);
+				Sql(context, line, 3, 20, DateTime.Today, 50m);
+				Sql(context, line, 4, 20, DateTime.Today.AddDays(-40), 600m);
+				Sql(context, line, 5, 30, DateTime.Today, 10m);
+				s.Run(() => new wgpconsumo(context, -1, new ModelContext(typeof(wgpconsumo))).execute(), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavData").setValue(DateTime.Today.AddDays(-1));
+					Screen.Get<GUIObjectShort>(p, "edtavTiporel").setValue((short)1);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rgpconsumo.txt"));
+				Assert.Contains("\"TRANSPORTES ALFA\"", report);
+				Assert.Contains("\"120.000\"", report);
+				Assert.DoesNotContain("TRANSPORTES BETA", report);
+			}
+		}
+
+		// Rel.Encerrantes-Vendas (gp_rlanev): the nozzle readings, other products and payments of
+		// the registers of the dates (rgplanev); its second button lists the registers still open
+		// (rgpcaixa).
+		[Fact]
+		public void TheReadingsReportListsTheDaysNozzlesAndTheOpenRegisters()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				Sql(context, "INSERT INTO drep (drepcod, drepnome, drepest) VALUES (4, 'JOAO', 1)");
+				Sql(context, "INSERT INTO drep (drepcod, drepnome, drepest) VALUES (6, 'MARIA', 1)");
+				Sql(context, "INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('GC', 'GASOLINA COMUM', 'CB')");
+				Sql(context, "INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('OL', 'OLEO MOTOR', 'UN')");
+				Sql(context, "INSERT INTO gpBico (destcod, gpBico, mprocod, gpBprven) VALUES (1, 1, 'GC', 6)");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLdata, gpLdrep, gpLfech) VALUES (1, 20, @p0, 4, 'S')", DateTime.Today);
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLdata, gpLdrep, gpLfech, gpLsdIni) VALUES (1, 21, @p0, 6, 'N', 50)", DateTime.Today);
+				Sql(context, "INSERT INTO gpLanLB (destcod, gpLnrCx, gpBico, gpLBencLtant, gpLBencLT, gpLBttcbLT, gpLBttcbVR, gpLBprtab, gpLBafe) VALUES (1, 20, 1, 1000, 1040, 40, 240, 6, 0)");
+				Sql(context, "INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMpro, gpLMqtven, gpLMttven, gpLMprtab) VALUES (1, 20, 1, 'OL', 2, 60, 30)");
+				Sql(context, "INSERT INTO gpLanLC (destcod, gpLnrCx, gpLCnrlan, gpLCseq, gpLCdoctipo, gpLCVr) VALUES (1, 20, 1, 1, 'DN', 300)");
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new wgplanev(context, -1, new ModelContext(typeof(wgplanev))).execute(), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDti").setValue(DateTime.Today);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtf").setValue(DateTime.Today);
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement1"));
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement2"));
+					p.cleanup();
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rgplanev.txt"));
+				Assert.Contains("\"OLEO MOTOR\"", report);
+				string caixas = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rgpcaixa.txt"));
+				Assert.Contains("\"6 - MARIA\"", caixas);
+				Assert.DoesNotContain("JOAO", caixas);
+				Assert.Contains("\"Caixas em aberto: 1\"", caixas);
+			}
+		}
+
+		// Frotas (gp_frotas): one customer's sales in the dates by vehicle plate, with a total per
+		// plate (rgpfrotas); other customers' sales and sales before the dates are left out.
+		[Fact]
+		public void TheFleetReportTotalsTheCustomersSalesByPlate()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				Sql(context, "INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('DS', 'OLEO DIESEL', 'CB')");
+				Sql(context, "INSERT INTO dcli (dclicod, dclinome) VALUES (10, 'TRANSPORTES ALFA')");
+				string line = "INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMdcli, gpLMdtemi, gpLMpro, gpLMplaca, gpLMkm, gpLMqtven, gpLMttven) VALUES (1, 20, @p0, @p1, @p2, 'DS', @p3, @p4, @p5, @p6)";
+				Sql(context, line, 1, 10, DateTime.Today, "ABC1234", 1000, 100m, 600m);
+				Sql(context, line, 2, 10, DateTime.Today, "ABC1234", 1500, 50m, 300m);
+				Sql(context, line, 3, 10, DateTime.Today, "XYZ9876", 200, 30m, 180m);
+				Sql(context, line, 4, 10, DateTime.Today.AddDays(-30), "XYZ9876", 100, 70m, 420m);
+				Sql(context, line, 5, 11, DateTime.Today, "QQQ0000", 100, 90m, 540m);
+				s.Run(() => new wgpfrotas(context, -1, new ModelContext(typeof(wgpfrotas))).execute(), p =>
+				{
+					Screen.Get<GUIObjectInt>(p, "edtavDclicod").setValue(10);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rgpfrotas.txt"));
+				Assert.Contains("\"Frota: 10 - TRANSPORTES ALFA\"", report);
+				Assert.Contains("\"Placa: ABC1234\"", report);
+				Assert.Contains("\"150.000\"", report);
+				Assert.Contains("\"1,080.00\"", report);
+				Assert.DoesNotContain("QQQ0000", report);
+			}
+		}
+
+		// Estatística de Abastecimentos (gp_graf), "Rel. Abast.": the fuellings of the day on the
+		// automation's clock (pgpestrel), here only those that gave at least the change asked.
+		[Fact]
+		public void TheFuellingReportKeepsTheDaysFuellingsWithTheChangeAsked()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				Sql(context, "INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('GC', 'GASOLINA COMUM', 'CB')");
+				string sale = "INSERT INTO caped (destcod, capcod, capNrCx, capVendAP, capdoctipo, capttliq, capVrPago, capdtalt) VALUES (1, @p0, 20, 4, 'DN', @p1, @p2, @p3)";
+				string fill = "INSERT INTO capedP (destcod, capcod, capSEQitem, mprocod, capqtped, capprliq, capBico, capDtpelmefen) VALUES (1, @p0, 1, 'GC', @p1, 6, 3, @p2)";
+				Sql(context, sale, 101, 240m, 260m, DateTime.Today.AddHours(10));
+				Sql(context, fill, 101, 40m, DateTime.Today.AddHours(10));
+				Sql(context, sale, 102, 60m, 60m, DateTime.Today.AddHours(11));
+				Sql(context, fill, 102, 10m, DateTime.Today.AddHours(11));
+				Sql(context, sale, 103, 120m, 150m, DateTime.Today.AddDays(-1));
+				Sql(context, fill, 103, 20m, DateTime.Today.AddDays(-1));
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new wgpest(context, -1, new ModelContext(typeof(wgpest))).execute(), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDecimal2>(p, "edtavTrocomin").setValue(10m);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					p.cleanup();
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "pgpestrel.txt"));
+				Assert.Contains("\"101\"", report);
+				Assert.Contains("\"20.00\"", report);
+				Assert.DoesNotContain("\"102\"", report);
+				Assert.DoesNotContain("\"103\"", report);
+				Assert.Contains("\"Abastecimentos: 1\"", report);
+			}
+		}
+
+		// Produtos x ECF (gp_proecf): the products of the day's ECF coupons in the fiscal books
+		// (pecfimpprodutos), without the entries and the cancelled coupons.
+		[Fact]
+		public void TheProductsByEcfReportListsTheDaysCouponProducts()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				string book = "INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfespecie, lfdtcon, lfSit, lfECFoffLine, lfECFnrSerie, lfCP) VALUES (1, @p0, @p1, 'D1', 0, '2D', @p2, @p3, 0, @p4, 0)";
+				string line = "INSERT INTO lflanPro (dempcod, lfES, lfdoc, lfserie, lfclifor, lfProSeqItem, lfProduto, lfProNome, lfProQtde, lfProPrtot, lfProSit, lfProMgrcod, lfProMfamcod, mtipcod) VALUES (1, @p0, @p1, 'D1', 0, 1, @p2, @p3, @p4, @p5, 0, 1, 1, 'CB')";
+				Sql(context, book, "S", 501, DateTime.Today, 0, "BE0001");
+				Sql(context, line, "S", 501, "GC", "GASOLINA COMUM", 40m, 240m);
+				Sql(context, book, "S", 502, DateTime.Today, 0, "BE0001");
+				Sql(context, line, "S", 502, "OL", "OLEO MOTOR", 2m, 60m);
+				Sql(context, book, "S", 503, DateTime.Today, 1, "BE0001");
+				Sql(context, line, "S", 503, "AR", "ARLA CANCELADO", 5m, 50m);
+				Sql(context, book, "E", 504, DateTime.Today, 0, "");
+				Sql(context, line, "E", 504, "DS", "DIESEL COMPRADO", 5000m, 25000m);
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new wecfimpprodutos(context, -1, new ModelContext(typeof(wecfimpprodutos))).execute(), p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					p.cleanup();
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "pecfimpprodutos.txt"));
+				Assert.Contains("GASOLINA COMUM", report);
+				Assert.Contains("OLEO MOTOR", report);
+				Assert.DoesNotContain("ARLA", report);
+				Assert.DoesNotContain("DIESEL", report);
+			}
+		}
+
+		// Extrato para Conferência (gp_extra): asks for a customer, plate or mailing list first; the
+		// statement of a customer lists its sales of the month's registers (pgpextrato).
+		[Fact]
+		public void TheStatementAsksForACustomerAndListsItsSales()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				Sql(context, "INSERT INTO dcli (dclicod, dclinome) VALUES (10, 'TRANSPORTES ALFA')");
+				Sql(context, "INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('DS', 'OLEO DIESEL', 'CB')");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLdata, gpLdrep, gpLfech) VALUES (1, 20, @p0, 4, 'S')", DateTime.Today);
+				string line = "INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMdcli, gpLMdtemi, gpLMpro, gpLMplaca, gpLMqtven, gpLMttven, gpLMprliq, gpLMprtab, gpLMrtit, gpLMdocTipo) VALUES (1, 20, @p0, @p1, @p2, 'DS', @p3, @p4, @p5, 6, 6, 0, 'NP')";
+				Sql(context, line, 1, 10, DateTime.Today, "ABC1234", 100m, 600m);
+				Sql(context, line, 2, 11, DateTime.Today, "QQQ0000", 90m, 540m);
+				string title = "INSERT INTO gpLanLC (destcod, gpLnrCx, gpLCnrlan, gpLCseq, gpLCdoctipo, gpLCVr, gpLCdtemi, gpLCdt, gpLChis) VALUES (1, 20, @p0, 1, 'NP', @p1, @p2, @p3, @p4)";
+				Sql(context, title, 1, 600m, DateTime.Today, DateTime.Today.AddDays(30), "NOTA ALFA");
+				Sql(context, title, 2, 540m, DateTime.Today, DateTime.Today.AddDays(30), "NOTA BETA");
+				int cliente = 0;
+				s.Run(() => new wgpextrato(context, -1, new ModelContext(typeof(wgpextrato))).execute(ref cliente), p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					Screen.Get<GUIObjectInt>(p, "edtavDclicodi").setValue(10);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Contains("Favor informar Cód. Cliente, Placa ou Mala Direta!!!", s.Messages);
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "pgpextrato.txt"));
+				Assert.Contains("\"TRANSPORTES ALFA\"", report);
+				Assert.Contains("\"NOTA ALFA\"", report);
+				Assert.Contains("\"100.000\"", report);
+				Assert.DoesNotContain("NOTA BETA", report);
+			}
+		}
+
+		// The batches report that Relatório do Caixa (gp_relcx, wgplan) prints: the change lines of
+		// one batch of the registers of the dates (rgplanlotes); wgplan itself waits for pgplanc.
+		[Fact]
+		public void TheBatchReportListsTheLinesOfTheBatchAsked()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLdata, gpLdrep, gpLfech, gpLpdv, gpLusr) VALUES (1, 20, @p0, 4, 'S', 1, 5)", DateTime.Today);
+				string line = "INSERT INTO gpLanLT (destcod, gpLnrCx, gpLTseq, gpLTcd, gpLTvr, gpLThis, gpLTpar2) VALUES (1, 20, @p0, '+', @p1, @p2, @p3)";
+				Sql(context, line, 1, 10m, "LOTE SETE A", 7);
+				Sql(context, line, 2, 15m, "LOTE SETE B", 7);
+				Sql(context, line, 3, 99m, "LOTE OITO", 8);
+				short destcod = 1;
+				int lote = 7;
+				DateTime dtI = DateTime.Today, dtF = DateTime.Today;
+				new rgplanlotes(context, -1, new ModelContext(typeof(rgplanlotes))).execute(ref destcod, ref lote, ref dtI, ref dtF);
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rgplanlotes.txt"));
+				Assert.Contains("\"LOTE SETE A\"", report);
+				Assert.Contains("\"LOTE SETE B\"", report);
+				Assert.DoesNotContain("LOTE OITO", report);
+				Assert.Contains("\"25.00\"", report);
+			}
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
