@@ -221,3 +221,4 @@ namespace Model { internal class NamespaceMarker { } }
 namespace GeneXus.Base { internal class NamespaceMarker { } }
 namespace GeneXus.dbUtility { internal class NamespaceMarker { } }
 namespace com.genexus.data { internal class NamespaceMarker { } }
+namespace GeneXus.Mask { internal class NamespaceMarker { } }

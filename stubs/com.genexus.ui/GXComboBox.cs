@@ -33,6 +33,12 @@ namespace com.genexus.ui
 
 		public override Control GetControl() { return Control; }
 
+		// A transaction grid's list: the type of its values; the items keep the typed values
+		// addItem gave them, so the chosen value already is of that type.
+		public void setTransactionMode(java.lang.Class type)
+		{
+		}
+
 		public void addItem(object value, string text, int unused)
 		{
 			values.Add(value);

@@ -19,5 +19,16 @@ namespace com.genexus.ui
 		public abstract bool isLoading();
 		public abstract void repaint();
 		public abstract GUIObject getColumn(int i);
+
+		// The editable grid's load cycle and rows (GXSubfileTRN), reached by code that keeps its
+		// grid as a plain grid base; a read-only grid loads through its load producer instead.
+		public virtual void startLoad() { }
+		public virtual void endLoad() { }
+		public virtual void endLoad(GXSubfileElement blank) { }
+		public virtual void cancelSubfileMove() { }
+		public virtual int getItemCount() { return getSize(); }
+		public virtual GXSubfileElement getElementAt(int i) { return null; }
+		public virtual GXSubfileElement cloneCurrentElement() { return null; }
+		public virtual bool elementsEventSource(object source) { return isEventSource(source); }
 	}
 }

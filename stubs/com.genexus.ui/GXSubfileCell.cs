@@ -6,11 +6,11 @@ namespace com.genexus.ui
 {
 	public class GXSubfileCell : IFocusableControl
 	{
-		private readonly GXSubfile grid;
+		private readonly GXSubfileBase grid;
 		private readonly int row;
 		private readonly int column;
 
-		public GXSubfileCell(GXSubfile grid, int row, int column)
+		public GXSubfileCell(GXSubfileBase grid, int row, int column)
 		{
 			this.grid = grid;
 			this.row = row;

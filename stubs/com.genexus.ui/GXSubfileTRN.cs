@@ -33,19 +33,19 @@ namespace com.genexus.ui
 
 		// The load cycle: startLoad empties the grid; rows added until endLoad are the ones read
 		// from the database; endLoad(row) ends with the blank row for a new line.
-		public void startLoad()
+		public override void startLoad()
 		{
 			rows.Clear();
 			inLoad = true;
 		}
 
-		public void endLoad()
+		public override void endLoad()
 		{
 			inLoad = false;
 			repaint();
 		}
 
-		public void endLoad(GXSubfileElement blank)
+		public override void endLoad(GXSubfileElement blank)
 		{
 			inLoad = false;
 			rows.Add(blank);
@@ -59,22 +59,22 @@ namespace com.genexus.ui
 		}
 
 		// A line whose value was refused keeps the focus: the current cell stays where it is.
-		public void cancelSubfileMove()
+		public override void cancelSubfileMove()
 		{
 		}
 
-		public int getItemCount() { return rows.Count; }
-		public GXSubfileElement getElementAt(int i) { return rows[i]; }
+		public override int getItemCount() { return rows.Count; }
+		public override GXSubfileElement getElementAt(int i) { return rows[i]; }
 
 		// A copy of the current row, to be checked without changing the row itself.
-		public GXSubfileElement cloneCurrentElement()
+		public override GXSubfileElement cloneCurrentElement()
 		{
 			GXSubfileElement e = getCurrentElement();
 			return e == null ? null : e.Clone();
 		}
 
 		// Whether the event came from the grid's lines: the grid or one of its columns.
-		public bool elementsEventSource(object source)
+		public override bool elementsEventSource(object source)
 		{
 			return isEventSource(source) || columns.Any(c => c.getPairComponent() == source || c.getPairComponent().getGXComponent() == source);
 		}
