@@ -1,7 +1,8 @@
-// telmerel (part 045) as far as it builds without the 035 start chain: the nozzle's logical
-// channel (pgpcanallogico) and the product price (pgptgravap), against a database made from
-// schema/schema.sql.
+// telmerel (part 045): its start from the launcher behind the version and licence checks, the
+// nozzle's logical channel (pgpcanallogico), the product price (pgptgravap) and the table
+// screens of its menu, against a database made from schema/schema.sql.
 using System;
+using System.Linq;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
@@ -418,6 +419,48 @@ namespace Tests
 					Assert.Equal("SAO PAULO", Screen.Get<GUIObjectString>(p, "edtdcepcid").getValue().Trim());
 					p.cleanup();
 				});
+			}
+		}
+
+		// The launcher starts umtab as the program's own way: the connection profile names this
+		// machine (pprocpdv), pvalida_versao passes on a fresh database, plockver's first run grants
+		// 31 days by itself; the user logs in (wsenhaa) and holds level 3 on "TELMEREL" (psenhan).
+		[Fact]
+		public void StartFromTheLauncherLogsInAndShowsTheMenuWindow()
+		{
+			using (Screen s = new Screen())
+			{
+				Database(s);
+				SdtDBconn_DBconnItem profile = new SdtDBconn_DBconnItem(new GxContext());
+				profile.gxTpr_Odbcdriver = "127.0.0.1";
+				System.IO.File.WriteAllText(System.IO.Path.Combine(s.Root, "MICRODB.XML"), profile.ToXml(false, true, "DBconn.DBconnItem", "siawk603_P6X"));
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destFAn) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				string senha = "ABC123";
+				new psenhac(new GxContext(), -1, null).execute(ref senha);
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrsenha, dusrstabl, dusrConect01) VALUES (7, 'ANA', @p0, 'A', 0)", senha);
+				Screen.Sql("INSERT INTO BABUOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'TELMEREL', 3)");
+				new GeneXus.Data.NTier.GxDataStore().Commit();
+				string folder = Environment.CurrentDirectory;
+				Environment.CurrentDirectory = s.Root;
+				try
+				{
+					s.Run(() => call_telmerel.Main(new string[0]), lockstart => lockstart.cleanup(), login =>
+					{
+						Screen.Get<GUIObjectShort>(login, "edtavUsr").setValue((short)7);
+						Screen.Get<GUIObjectString>(login, "edtavSenha").setValue("ABC123");
+						login.DispatchAction(Screen.Get<IGXButton>(login, "bttBtn_enter"));
+					}, p =>
+					{
+						Assert.Equal("umtab", p.GetType().Name);
+						Assert.Equal("ANA", Screen.Get<GUIObjectString>(p, "edtavUsrnome").getValue().Trim());
+						p.cleanup();
+					});
+				}
+				finally
+				{
+					Environment.CurrentDirectory = folder;
+				}
+				Assert.Contains("Sistema Liberado para Processamento nos Próximos 30 Dias !!!", s.Messages);
 			}
 		}
 	}
