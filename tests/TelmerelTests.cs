@@ -463,5 +463,38 @@ namespace Tests
 				Assert.Contains("Sistema Liberado para Processamento nos Próximos 30 Dias !!!", s.Messages);
 			}
 		}
+
+		// The pump configuration (wgpbicot, for users with a level on "GPCONFIGURA") opens its
+		// logical channels panel for the establishment pveest gives; Confirma there gives the
+		// channel typed to the nozzle typed (pgpcanallogico).
+		[Fact]
+		public void PumpConfigurationGivesANozzleItsChannel()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				short modo = 1, usr = 7;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(TelmerelTests))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				Scalar(context, "INSERT INTO dest (destcod, destnome) VALUES (1, 'POSTO')");
+				Scalar(context, "INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('GPCONFIGURA', 0)");
+				Scalar(context, "INSERT INTO RGOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'GPCONFIGURA', 3)");
+				Nozzle(context, 1, 7, "");
+				s.Run(() => new wgpbicot(context, -1, new ModelContext(typeof(TelmerelTests))).execute(), p =>
+				{
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttButtonelement3"));
+					p.cleanup();
+				}, canais =>
+				{
+					Assert.Equal("wgpcanallogico", canais.GetType().Name);
+					Screen.Get<GUIObjectShort>(canais, "edtavGpbico").setValue((short)7);
+					Type(canais, "edtavGpbcanal", "03");
+					canais.DispatchAction(Screen.Get<IGXButton>(canais, "bttBtn_enter"));
+					canais.cleanup();
+				});
+				Assert.Equal("03", Scalar(context, "SELECT gpBcanal FROM gpBico WHERE destcod = 1 AND gpBico = 7"));
+				Assert.Contains("Bico: 7 atualizado com sucesso !!!", s.Messages);
+			}
+		}
 	}
 }
