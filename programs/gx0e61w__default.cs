@@ -126,6 +126,59 @@ namespace GeneXus.Programs {
          }
       }
 
+      /// <summary>
+      /// sIdx counts only the parameters that the statement binds; the flags of
+      /// conditional_W00Z72 come first in parms. The other cursors bind all their values.
+      /// </summary>
+      public override void setParameters( int cursor ,
+                                          IFieldSetter stmt ,
+                                          Object[] parms )
+      {
+         short sIdx ;
+         switch ( cursor )
+         {
+               case 0 :
+                  sIdx = 0;
+                  if ( (short)parms[0] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (short)parms[7]);
+                  }
+                  if ( (short)parms[1] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (int)parms[8]);
+                  }
+                  if ( (short)parms[2] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (String)parms[9]);
+                  }
+                  if ( (short)parms[3] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (String)parms[10]);
+                  }
+                  if ( (short)parms[4] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (short)parms[11]);
+                  }
+                  if ( (short)parms[5] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (decimal)parms[12]);
+                  }
+                  if ( (short)parms[6] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (decimal)parms[13]);
+                  }
+                  return;
+         }
+         base.setParameters(cursor, stmt, parms);
+      }
+
    }
 
 }

@@ -81,6 +81,29 @@ namespace GeneXus.Programs {
          }
       }
 
+      /// <summary>
+      /// sIdx counts only the parameters that the statement binds; the flags of
+      /// conditional_W006T2 come first in parms. The other cursors bind all their values.
+      /// </summary>
+      public override void setParameters( int cursor ,
+                                          IFieldSetter stmt ,
+                                          Object[] parms )
+      {
+         short sIdx ;
+         switch ( cursor )
+         {
+               case 0 :
+                  sIdx = 0;
+                  if ( (short)parms[0] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (int)parms[1]);
+                  }
+                  return;
+         }
+         base.setParameters(cursor, stmt, parms);
+      }
+
    }
 
 }
