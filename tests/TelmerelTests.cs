@@ -496,5 +496,34 @@ namespace Tests
 				Assert.Contains("Bico: 7 atualizado com sucesso !!!", s.Messages);
 			}
 		}
+
+		// The special price policies (wgppoliticap, level on "GP-RN") list each customer of gpPol
+		// with the billing kind of its reference (2 = "Quinzenal"); Incluir without a customer
+		// is refused.
+		[Fact]
+		public void PricePoliciesListTheCustomersAndAskForOneToInclude()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				short modo = 1, usr = 7;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(TelmerelTests))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				Scalar(context, "INSERT INTO BABUOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'GP-RN', 3)");
+				Scalar(context, "INSERT INTO dcli (dclicod, dclinome, dclirefD3) VALUES (40, 'JOAO', 2)");
+				Scalar(context, "INSERT INTO gpPol (gpPdcli, gpPdcliN2) VALUES (40, 'JOAO')");
+				s.Run(() => new wgppoliticap(context, -1, new ModelContext(typeof(TelmerelTests))).execute(), p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGrid");
+					Assert.Equal(1, grid.getSize());
+					subwgppoliticap14 row = (subwgppoliticap14)grid.getCurrentElement();
+					Assert.Equal(40, row.getgpPdcli());
+					Assert.Equal("Quinzenal", row.getVtipoFaturamento());
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_incluir"));
+					p.cleanup();
+				});
+				Assert.Contains("Favor Informar o CLIENTE para inclusão !!!", s.Messages);
+			}
+		}
 	}
 }
