@@ -525,5 +525,44 @@ namespace Tests
 				Assert.Contains("Favor Informar o CLIENTE para inclusão !!!", s.Messages);
 			}
 		}
+
+		// "Bicos" of the pump configuration opens the nozzles (tgpbico) of the establishment: a
+		// nozzle typed with its product, tank, pump and channel is saved in gpBico.
+		[Fact]
+		public void PumpConfigurationSavesANozzle()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				short modo = 1, usr = 7;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(TelmerelTests))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				Scalar(context, "INSERT INTO dest (destcod, destnome) VALUES (1, 'POSTO')");
+				Scalar(context, "INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('GPCONFIGURA', 0)");
+				Scalar(context, "INSERT INTO RGOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'GPCONFIGURA', 3)");
+				Scalar(context, "INSERT INTO mpro (mprocod, mpronome, mproprven) VALUES ('GASOLINA', 'GASOLINA COMUM', 5.49)");
+				Scalar(context, "INSERT INTO gpTan (gpTdestcod, gpTan, mprocod, gpTusr) VALUES (1, 2, 'GASOLINA', 0)");
+				Scalar(context, "INSERT INTO gpBombas (destcod, gpBombaCod) VALUES (1, 3)");
+				s.Run(() => new wgpbicot(context, -1, new ModelContext(typeof(TelmerelTests))).execute(), p =>
+				{
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_bicos"));
+					p.cleanup();
+				}, bico =>
+				{
+					Assert.Equal("tgpbico", bico.GetType().Name);
+					Screen.Get<GUIObjectShort>(bico, "edtgpBico").setValue((short)7);
+					bico.DispatchLostFocus(Screen.Get<GUIObject>(bico, "edtgpBico"));
+					Type(bico, "edtmprocod", "GASOLINA");
+					Screen.Get<GUIObjectShort>(bico, "edtgpTan").setValue((short)2);
+					bico.DispatchLostFocus(Screen.Get<GUIObject>(bico, "edtgpTan"));
+					Type(bico, "edtgpBombaCod", 3);
+					Type(bico, "edtgpBcanal", "05");
+					bico.DispatchAction(Screen.Get<IGXButton>(bico, "bttBtn_enter"));
+					bico.DispatchAction(Screen.Get<IGXButton>(bico, "bttBtn_enter"));
+					bico.cleanup();
+				});
+				Assert.Equal("GASOLINA|2|3|05", string.Join("|", Scalar(context, "SELECT mprocod FROM gpBico WHERE destcod = 1 AND gpBico = 7"), Scalar(context, "SELECT gpTan FROM gpBico WHERE destcod = 1 AND gpBico = 7"), Scalar(context, "SELECT gpBombaCod FROM gpBico WHERE destcod = 1 AND gpBico = 7"), Scalar(context, "SELECT gpBcanal FROM gpBico WHERE destcod = 1 AND gpBico = 7")));
+			}
+		}
 	}
 }
