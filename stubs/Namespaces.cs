@@ -238,3 +238,4 @@ namespace GeneXus.Reorg.Api { internal class NamespaceMarker { } }
 namespace com.genexus.configuration { internal class NamespaceMarker { } }
 namespace GxClasses.Domain { internal class NamespaceMarker { } }
 namespace GxClasses.Util { internal class NamespaceMarker { } }
+namespace GeneXus.Mask { internal class NamespaceMarker { } }

@@ -1,7 +1,8 @@
-// telmerel (part 045) as far as it builds without the 035 start chain: the nozzle's logical
-// channel (pgpcanallogico) and the product price (pgptgravap), against a database made from
-// schema/schema.sql.
+// telmerel (part 045): its start from the launcher behind the version and licence checks, the
+// nozzle's logical channel (pgpcanallogico), the product price (pgptgravap) and the table
+// screens of its menu, against a database made from schema/schema.sql.
 using System;
+using System.Linq;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
@@ -418,6 +419,149 @@ namespace Tests
 					Assert.Equal("SAO PAULO", Screen.Get<GUIObjectString>(p, "edtdcepcid").getValue().Trim());
 					p.cleanup();
 				});
+			}
+		}
+
+		// The launcher starts umtab as the program's own way: the connection profile names this
+		// machine (pprocpdv), pvalida_versao passes on a fresh database, plockver's first run grants
+		// 31 days by itself; the user logs in (wsenhaa) and holds level 3 on "TELMEREL" (psenhan).
+		[Fact]
+		public void StartFromTheLauncherLogsInAndShowsTheMenuWindow()
+		{
+			using (Screen s = new Screen())
+			{
+				Database(s);
+				SdtDBconn_DBconnItem profile = new SdtDBconn_DBconnItem(new GxContext());
+				profile.gxTpr_Odbcdriver = "127.0.0.1";
+				System.IO.File.WriteAllText(System.IO.Path.Combine(s.Root, "MICRODB.XML"), profile.ToXml(false, true, "DBconn.DBconnItem", "siawk603_P6X"));
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destFAn) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				string senha = "ABC123";
+				new psenhac(new GxContext(), -1, null).execute(ref senha);
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrsenha, dusrstabl, dusrConect01) VALUES (7, 'ANA', @p0, 'A', 0)", senha);
+				Screen.Sql("INSERT INTO BABUOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'TELMEREL', 3)");
+				new GeneXus.Data.NTier.GxDataStore().Commit();
+				string folder = Environment.CurrentDirectory;
+				Environment.CurrentDirectory = s.Root;
+				try
+				{
+					s.Run(() => call_telmerel.Main(new string[0]), lockstart => lockstart.cleanup(), login =>
+					{
+						Screen.Get<GUIObjectShort>(login, "edtavUsr").setValue((short)7);
+						Screen.Get<GUIObjectString>(login, "edtavSenha").setValue("ABC123");
+						login.DispatchAction(Screen.Get<IGXButton>(login, "bttBtn_enter"));
+					}, p =>
+					{
+						Assert.Equal("umtab", p.GetType().Name);
+						Assert.Equal("ANA", Screen.Get<GUIObjectString>(p, "edtavUsrnome").getValue().Trim());
+						p.cleanup();
+					});
+				}
+				finally
+				{
+					Environment.CurrentDirectory = folder;
+				}
+				Assert.Contains("Sistema Liberado para Processamento nos Próximos 30 Dias !!!", s.Messages);
+			}
+		}
+
+		// The pump configuration (wgpbicot, for users with a level on "GPCONFIGURA") opens its
+		// logical channels panel for the establishment pveest gives; Confirma there gives the
+		// channel typed to the nozzle typed (pgpcanallogico).
+		[Fact]
+		public void PumpConfigurationGivesANozzleItsChannel()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				short modo = 1, usr = 7;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(TelmerelTests))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				Scalar(context, "INSERT INTO dest (destcod, destnome) VALUES (1, 'POSTO')");
+				Scalar(context, "INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('GPCONFIGURA', 0)");
+				Scalar(context, "INSERT INTO RGOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'GPCONFIGURA', 3)");
+				Nozzle(context, 1, 7, "");
+				s.Run(() => new wgpbicot(context, -1, new ModelContext(typeof(TelmerelTests))).execute(), p =>
+				{
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttButtonelement3"));
+					p.cleanup();
+				}, canais =>
+				{
+					Assert.Equal("wgpcanallogico", canais.GetType().Name);
+					Screen.Get<GUIObjectShort>(canais, "edtavGpbico").setValue((short)7);
+					Type(canais, "edtavGpbcanal", "03");
+					canais.DispatchAction(Screen.Get<IGXButton>(canais, "bttBtn_enter"));
+					canais.cleanup();
+				});
+				Assert.Equal("03", Scalar(context, "SELECT gpBcanal FROM gpBico WHERE destcod = 1 AND gpBico = 7"));
+				Assert.Contains("Bico: 7 atualizado com sucesso !!!", s.Messages);
+			}
+		}
+
+		// The special price policies (wgppoliticap, level on "GP-RN") list each customer of gpPol
+		// with the billing kind of its reference (2 = "Quinzenal"); Incluir without a customer
+		// is refused.
+		[Fact]
+		public void PricePoliciesListTheCustomersAndAskForOneToInclude()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				short modo = 1, usr = 7;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(TelmerelTests))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				Scalar(context, "INSERT INTO BABUOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'GP-RN', 3)");
+				Scalar(context, "INSERT INTO dcli (dclicod, dclinome, dclirefD3) VALUES (40, 'JOAO', 2)");
+				Scalar(context, "INSERT INTO gpPol (gpPdcli, gpPdcliN2) VALUES (40, 'JOAO')");
+				s.Run(() => new wgppoliticap(context, -1, new ModelContext(typeof(TelmerelTests))).execute(), p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGrid");
+					Assert.Equal(1, grid.getSize());
+					subwgppoliticap14 row = (subwgppoliticap14)grid.getCurrentElement();
+					Assert.Equal(40, row.getgpPdcli());
+					Assert.Equal("Quinzenal", row.getVtipoFaturamento());
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_incluir"));
+					p.cleanup();
+				});
+				Assert.Contains("Favor Informar o CLIENTE para inclusão !!!", s.Messages);
+			}
+		}
+
+		// "Bicos" of the pump configuration opens the nozzles (tgpbico) of the establishment: a
+		// nozzle typed with its product, tank, pump and channel is saved in gpBico.
+		[Fact]
+		public void PumpConfigurationSavesANozzle()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				short modo = 1, usr = 7;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(TelmerelTests))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				Scalar(context, "INSERT INTO dest (destcod, destnome) VALUES (1, 'POSTO')");
+				Scalar(context, "INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('GPCONFIGURA', 0)");
+				Scalar(context, "INSERT INTO RGOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'GPCONFIGURA', 3)");
+				Scalar(context, "INSERT INTO mpro (mprocod, mpronome, mproprven) VALUES ('GASOLINA', 'GASOLINA COMUM', 5.49)");
+				Scalar(context, "INSERT INTO gpTan (gpTdestcod, gpTan, mprocod, gpTusr) VALUES (1, 2, 'GASOLINA', 0)");
+				Scalar(context, "INSERT INTO gpBombas (destcod, gpBombaCod) VALUES (1, 3)");
+				s.Run(() => new wgpbicot(context, -1, new ModelContext(typeof(TelmerelTests))).execute(), p =>
+				{
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_bicos"));
+					p.cleanup();
+				}, bico =>
+				{
+					Assert.Equal("tgpbico", bico.GetType().Name);
+					Screen.Get<GUIObjectShort>(bico, "edtgpBico").setValue((short)7);
+					bico.DispatchLostFocus(Screen.Get<GUIObject>(bico, "edtgpBico"));
+					Type(bico, "edtmprocod", "GASOLINA");
+					Screen.Get<GUIObjectShort>(bico, "edtgpTan").setValue((short)2);
+					bico.DispatchLostFocus(Screen.Get<GUIObject>(bico, "edtgpTan"));
+					Type(bico, "edtgpBombaCod", 3);
+					Type(bico, "edtgpBcanal", "05");
+					bico.DispatchAction(Screen.Get<IGXButton>(bico, "bttBtn_enter"));
+					bico.DispatchAction(Screen.Get<IGXButton>(bico, "bttBtn_enter"));
+					bico.cleanup();
+				});
+				Assert.Equal("GASOLINA|2|3|05", string.Join("|", Scalar(context, "SELECT mprocod FROM gpBico WHERE destcod = 1 AND gpBico = 7"), Scalar(context, "SELECT gpTan FROM gpBico WHERE destcod = 1 AND gpBico = 7"), Scalar(context, "SELECT gpBombaCod FROM gpBico WHERE destcod = 1 AND gpBico = 7"), Scalar(context, "SELECT gpBcanal FROM gpBico WHERE destcod = 1 AND gpBico = 7")));
 			}
 		}
 	}
