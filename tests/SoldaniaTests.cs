@@ -604,8 +604,8 @@ namespace Tests
 			}
 		}
 
-		// The batches report that Relatório do Caixa (gp_relcx, wgplan) prints: the change lines of
-		// one batch of the registers of the dates (rgplanlotes); wgplan itself waits for pgplanc.
+		// Relatório do Caixa (gp_relcx, wgplan), "Sangria Malote": the change lines of one batch of
+		// the registers of the dates (rgplanlotes).
 		[Fact]
 		public void TheBatchReportListsTheLinesOfTheBatchAsked()
 		{
@@ -618,10 +618,17 @@ namespace Tests
 				Sql(context, line, 1, 10m, "LOTE SETE A", 7);
 				Sql(context, line, 2, 15m, "LOTE SETE B", 7);
 				Sql(context, line, 3, 99m, "LOTE OITO", 8);
-				short destcod = 1;
-				int lote = 7;
-				DateTime dtI = DateTime.Today, dtF = DateTime.Today;
-				new rgplanlotes(context, -1, new ModelContext(typeof(rgplanlotes))).execute(ref destcod, ref lote, ref dtI, ref dtF);
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new wgplan(context, -1, new ModelContext(typeof(wgplan))).execute(), p =>
+				{
+					Screen.Get<GUIObjectInt>(p, "edtavNrlote").setValue(7);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDti").setValue(DateTime.Today);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtf").setValue(DateTime.Today);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_lotes"));
+					p.cleanup();
+				});
 				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rgplanlotes.txt"));
 				Assert.Contains("\"LOTE SETE A\"", report);
 				Assert.Contains("\"LOTE SETE B\"", report);
