@@ -35,8 +35,6 @@ namespace GeneXus.Data.NTier
 				ReadByBufferTypes(rslt, buf);
 		}
 
-		// A helper that has no getResults at all: each buffer takes the next column as its own
-		// type; a bool[] buffer after a column is that column's null flag.
 		// The newest helpers may read blocks of rows; here every row is read on its own.
 		public virtual bool getWithMaxBufferSize()
 		{
@@ -53,6 +51,8 @@ namespace GeneXus.Data.NTier
 			getResults(cursor, rslt, buf);
 		}
 
+		// A helper that has no getResults at all: each buffer takes the next column as its own
+		// type; a bool[] buffer after a column is that column's null flag.
 		private static void ReadByBufferTypes(IFieldGetter rslt, object[] buf)
 		{
 			int col = 0;

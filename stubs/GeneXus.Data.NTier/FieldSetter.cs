@@ -15,17 +15,12 @@ namespace GeneXus.Data.NTier
 
 		private readonly bool namesFromSql;
 
-		public FieldSetter(SqliteCommand command, List<string> names)
+		// A statement whose definition lists no parameters has only the @names of its SQL
+		// (namesFromSql): a value the helper sets beyond them has no place in it and is not used.
+		public FieldSetter(SqliteCommand command, List<string> names, bool namesFromSql)
 		{
 			this.command = command;
 			this.names = names;
-		}
-
-		// A statement whose definition lists no parameters has only the @names of its SQL: a value
-		// the helper sets beyond them has no place in it and is not used.
-		public FieldSetter(SqliteCommand command, List<string> names, bool namesFromSql)
-			: this(command, names)
-		{
 			this.namesFromSql = namesFromSql;
 		}
 

@@ -22,6 +22,7 @@ namespace com.genexus.ui
 		{
 			this.workpanel = workpanel;
 			Control.Dock = DockStyle.Fill;
+			Control.BackColor = com.genexus.uifactory.UIFactory.ToColor(workpanel.getFrmBackground());
 			parent.Controls.Add(Control);
 		}
 

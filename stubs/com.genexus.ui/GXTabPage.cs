@@ -13,9 +13,7 @@ namespace com.genexus.ui
 		{
 			Control = new TabPage(caption);
 			tabControl.Control.TabPages.Add(Control);
-			panel = new GXPanel(tabControl.Workpanel, 0, 0, width, height);
-			panel.Control.Dock = DockStyle.Fill;
-			Control.Controls.Add(panel.Control);
+			panel = new GXPanel(tabControl.Workpanel, Control);
 		}
 
 		public GXPanel getGXPanel()
