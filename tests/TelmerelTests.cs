@@ -564,5 +564,38 @@ namespace Tests
 				Assert.Equal("GASOLINA|2|3|05", string.Join("|", Scalar(context, "SELECT mprocod FROM gpBico WHERE destcod = 1 AND gpBico = 7"), Scalar(context, "SELECT gpTan FROM gpBico WHERE destcod = 1 AND gpBico = 7"), Scalar(context, "SELECT gpBombaCod FROM gpBico WHERE destcod = 1 AND gpBico = 7"), Scalar(context, "SELECT gpBcanal FROM gpBico WHERE destcod = 1 AND gpBico = 7")));
 			}
 		}
+			// A policy's product line typed on the blank line of tgppoliticap's editable grid (level on
+		// "POLITICA") with its discount basis and value is saved in gpPolP with the user.
+		[Fact]
+		public void PricePolicyLineIsSavedFromTheGrid()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				short modo = 1, usr = 7;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(TelmerelTests))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				Scalar(context, "INSERT INTO gpPol (gpPdcli, gpPdcliN2) VALUES (40, 'JOAO')");
+				Scalar(context, "INSERT INTO mpro (mprocod, mpronome, mproprven) VALUES ('GASOLINA', 'GASOLINA COMUM', 5.49)");
+				Scalar(context, "INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('POLITICA', 0)");
+				Scalar(context, "INSERT INTO RGOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'POLITICA', 3)");
+				int cli = 40;
+				string nome = "JOAO";
+				s.Run(() => new tgppoliticap(context, -1, new ModelContext(typeof(TelmerelTests))).execute(ref cli, ref nome), p =>
+				{
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)Screen.Get<GXSubfileTRN>(p, "subGrid").GetControl();
+					foreach (object[] cell in new[] { new object[] { 0, "GASOLINA" }, new object[] { 3, "2" }, new object[] { 4, "5.00" } })
+					{
+						view.CurrentCell = view.Rows[0].Cells[(int)cell[0]];
+						view.BeginEdit(true);
+						view.EditingControl.Text = (string)cell[1];
+						view.EndEdit();
+					}
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal("2|5|7", string.Join("|", Scalar(context, "SELECT gpPHano FROM gpPolP WHERE gpPdcli = 40 AND gpPmprocod = 'GASOLINA'"), Scalar(context, "SELECT gpPprven FROM gpPolP WHERE gpPdcli = 40"), Scalar(context, "SELECT gpPusr FROM gpPolP WHERE gpPdcli = 40")));
+			}
+		}
 	}
 }

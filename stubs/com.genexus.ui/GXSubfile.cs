@@ -21,12 +21,17 @@ namespace com.genexus.ui
 		private bool drawing;
 		private bool sortOnClick;
 
-		// Column i of the grid: its screen variable, the grid's current cell moved to that column.
+		// Column i of the grid: its screen variable (focusing it moves the grid's current cell there).
 		public override GUIObject getColumn(int i)
 		{
-			if (grid != null && grid.CurrentRow != null && i < grid.ColumnCount)
-				grid.CurrentCell = grid.CurrentRow.Cells[i];
 			return columns[i].getPairComponent();
+		}
+
+		// The current row's cell of the column whose screen variable this is, if one of this grid's.
+		internal IFocusableControl CellOf(IFocusableControl control)
+		{
+			int i = System.Array.FindIndex(columns, c => c.getPairComponent() == control);
+			return i < 0 ? null : new GXSubfileCell(this, grid.CurrentRow == null ? -1 : grid.CurrentRow.Index, i);
 		}
 
 		public GXSubfile()

@@ -350,6 +350,8 @@ namespace com.genexus.ui
 		public void setFocus(IFocusableControl control, bool select)
 		{
 			if (control == null) return;
+			foreach (GXSubfile subfile in subfiles)
+				control = subfile.CellOf(control) ?? control;
 			Control c = control.GetControl();
 			if (frame != null && frame.Visible) c.Focus();
 			else frame.ActiveControl = c;
