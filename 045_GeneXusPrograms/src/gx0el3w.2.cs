@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using Cursor = GeneXus.Data.NTier.ADO.Cursor;
 using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;

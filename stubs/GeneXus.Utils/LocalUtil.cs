@@ -12,9 +12,9 @@ namespace GeneXus.Utils
 {
 	public class LocalUtil
 	{
-		private readonly Messages messages = new Messages();
+		private readonly com.genexus.Messages messages = new com.genexus.Messages();
 
-		public Messages getMessages() { return messages; }
+		public com.genexus.Messages getMessages() { return messages; }
 
 		public string Format(string value, string picture)
 		{

@@ -118,7 +118,7 @@ namespace com.genexus.ui
 		public virtual void setConditionalColor(bool all, object control) { }
 		public virtual void setNoAccept(object control) { }
 
-		public object me() { return this; }
+		public GXWorkpanel me() { return this; }
 		// The screen control of a panel variable: here the variable is its control.
 		public GUIObject getCtrlAt(GUIObject control) { return control; }
 		public virtual bool canCleanup() { return true; }

@@ -1,7 +1,7 @@
 // Stand-in for the runtime's message texts, known by id; %1, %2 … take the arguments.
 using System.Collections.Generic;
 
-namespace GeneXus.Utils
+namespace com.genexus
 {
 	public class Messages
 	{
