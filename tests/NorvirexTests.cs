@@ -201,5 +201,36 @@ namespace Tests
 				Assert.Equal("0||0|0||0", Plate(context, 1, 0, "ABC1234", 9));
 			}
 		}
+
+		// The start's version check as pnorvirex makes it (pvalida_versao "NORVIREX" "160913"):
+		// NORVIREX is one of the modules valid for seven months from their version date, warned
+		// from the sixth, by the server's date. 13/09/16 is long past, so the start stops there
+		// before the database's version rows are read or written.
+		[Fact]
+		public void VersionCheckStopsTheStartSevenMonthsAfterTheVersionDate()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				string modulo = "NORVIREX", versao = "160913";
+				short ok01 = 1;
+				SdtDBconn_DBconnItem profile = new SdtDBconn_DBconnItem(context);
+				profile.gxTpr_Odbcdriver = "127.0.0.1";
+				System.IO.File.WriteAllText(System.IO.Path.Combine(s.Root, "MICRODB.XML"), profile.ToXml(false, true, "DBconn.DBconnItem", "siawk603_P6X"));
+				string folder = Environment.CurrentDirectory;
+				Environment.CurrentDirectory = s.Root;
+				try
+				{
+					new pvalida_versao(context, -1, null).execute(ref modulo, ref versao, ref ok01);
+				}
+				finally
+				{
+					Environment.CurrentDirectory = folder;
+				}
+				Assert.Equal(0, ok01);
+				Assert.Equal(new[] { "Este aplicativo só é válido até 13/04/17. Favor atualizá-lo URGENTE!" }, s.Messages);
+				Assert.Null(Row("SELECT dserserial FROM dser WHERE dserEst = 99 AND dserpar = 'VERSAO'"));
+			}
+		}
 	}
 }

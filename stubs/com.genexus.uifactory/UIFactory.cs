@@ -124,6 +124,14 @@ namespace com.genexus.uifactory
 			return new IGXImage(panel, image, x, y, width, height);
 		}
 
+		// The background picture of the main frame: windows here are separate forms, not children
+		// of one frame, so there is no frame to paint; the answer is whether the file is there
+		// (1) or not (0).
+		public static short setMDIBitmap(string image, short style)
+		{
+			return GeneXus.Utils.FileUtil.FileExists(image);
+		}
+
 		public static IMenu getMenu(string caption, string action, string image, int mnemonic, bool enabled)
 		{
 			return new IMenu(caption, action, enabled);
