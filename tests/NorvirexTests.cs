@@ -232,5 +232,61 @@ namespace Tests
 				Assert.Null(Row("SELECT dserserial FROM dser WHERE dserEst = 99 AND dserpar = 'VERSAO'"));
 			}
 		}
+
+		// The register (shift) open at a sales point, as the pump window asks for it
+		// (ppelmefenvecaixaaberto); gives nrcaixa|rep|operator|date.
+		private static string Register(GxContext context, short pdv, short usr)
+		{
+			short destcod = 1;
+			int nrcaixa = 0, operador = 0, rep = 0;
+			DateTime dtcaixa = DateTime.MinValue;
+			new ppelmefenvecaixaaberto(context, -1, new com.genexus.ModelContext(typeof(NorvirexTests))).execute(ref destcod, ref pdv, ref nrcaixa, ref dtcaixa, ref operador, ref rep, ref usr);
+			return nrcaixa + "|" + rep + "|" + operador + "|" + dtcaixa.ToString("yyyy-MM-dd");
+		}
+
+		private static void Shift(int nrcaixa, short pdv, int rep, object fecha)
+		{
+			Sql("INSERT INTO gpLan (destcod, gpLnrCx, gpLdrep, gpLdata, gpLcaixaD, gpLfech, gpLpdv, gpLdtFecha) VALUES (1, @p0, @p1, '2026-12-10', 4, 'N', @p2, @p3)", nrcaixa, rep, pdv, fecha);
+		}
+
+		// Numbered per sales point (no P-GPOPCX): the island's serial names the register; an open
+		// one gives its attendant, a closed one gives none. An island without a serial falls back
+		// on the station's.
+		[Fact]
+		public void RegisterOfTheSalesPointIsFoundByItsIslandSerialWhileOpen()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dser (dserEst, dserpar, dsernome, dserserial) VALUES (1, 'GPNRCX-ILHA3', '', 7)");
+				Sql("INSERT INTO dser (dserEst, dserpar, dsernome, dserserial) VALUES (1, 'GPNRCX', '', 5)");
+				Shift(7, 3, 15, null);
+				Shift(5, 2, 16, "2026-12-10 18:00:00");
+				Assert.Equal("7|15|4|2026-12-10", Register(context, 3, 0));
+				Assert.Equal("0|0|4|2026-12-10", Register(context, 2, 0));
+			}
+		}
+
+		// Numbered per operator (P-GPOPCX 1): the user's serial names the register, which must be
+		// that of the user's attendant (dusrRepB); users from 9000 on take any.
+		[Fact]
+		public void RegisterOfAnOperatorMustBeThatOfTheUsersAttendant()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO gobj (gobjCod, gobjmodo) VALUES ('P-GPOPCX', 1)");
+				Sql("INSERT INTO dser (dserEst, dserpar, dsernome, dserserial) VALUES (1, 'GPNRCX-USR12', '', 8)");
+				Sql("INSERT INTO dser (dserEst, dserpar, dsernome, dserserial) VALUES (1, 'GPNRCX-USR13', '', 8)");
+				Sql("INSERT INTO dser (dserEst, dserpar, dsernome, dserserial) VALUES (1, 'GPNRCX-USR9001', '', 8)");
+				Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrRepB) VALUES (12, 'ANA', 15)");
+				Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrRepB) VALUES (13, 'RUI', 0)");
+				Shift(8, 1, 15, null);
+				Assert.Equal("8|15|15|2026-12-10", Register(context, 1, 12));
+				Assert.Equal("0|15|13|2026-12-10", Register(context, 1, 13));
+				Assert.Equal("8|15|9001|2026-12-10", Register(context, 1, 9001));
+				Assert.Equal("0|0|0|0001-01-01", Register(context, 1, 0));
+			}
+		}
 	}
 }
