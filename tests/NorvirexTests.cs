@@ -288,5 +288,49 @@ namespace Tests
 				Assert.Equal("0|0|0|0001-01-01", Register(context, 1, 0));
 			}
 		}
+
+		// The pump window's sales-point number (pserialpdv): this machine's row of the station in
+		// tabtmp (flag 9999990001), kept alive at each start; a new machine takes the first free
+		// number; machines not seen for ten days give theirs up.
+		[Fact]
+		public void MachineTakesTheFirstFreeSalesPointNumberAndKeepsIt()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO tabtmp (txflag, txgr, txref, txref2, txnome, txdt1) VALUES (9999990001, '1', '', 1, 'OUTRA', @p0)", DateTime.Today.ToString("yyyy-MM-dd"));
+				Sql("INSERT INTO tabtmp (txflag, txgr, txref, txref2, txnome, txdt1) VALUES (9999990001, '1', '', 2, 'VELHA', @p0)", DateTime.Today.AddDays(-20).ToString("yyyy-MM-dd"));
+				short destcod = 1, pdv = 0;
+				new pserialpdv(context, -1, null).execute(ref destcod, ref pdv);
+				Assert.Equal(2, pdv);
+				pdv = 0;
+				new pserialpdv(context, -1, null).execute(ref destcod, ref pdv);
+				Assert.Equal(2, pdv);
+				Assert.Equal(System.Net.Dns.GetHostName(), Row("SELECT txnome FROM tabtmp WHERE txflag = 9999990001 AND txref2 = 2"));
+				Assert.Equal("2", Row("SELECT COUNT(*) FROM tabtmp WHERE txflag = 9999990001"));
+			}
+		}
+
+		// The pump window's document counter of its sales point (pseriallg8 on dser "PDVDOC<n>"):
+		// "L" reads it (a missing one is created with the values handed in), "G" saves it.
+		[Fact]
+		public void DocumentCounterIsCreatedReadAndSaved()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				string mode = "L", par4 = "", his = "";
+				short est = 1;
+				string name = "PDVDOC2";
+				int codigo = 0, par1 = 0, par2 = 0;
+				new pseriallg8(context, -1, null).execute(ref mode, ref est, ref name, ref codigo, ref par1, ref par2, ref par4, ref his);
+				Assert.Equal("0|0|0||", Row("SELECT dserserial, dserpar1, dserpar2, dserpar4, dserHis FROM dser WHERE dserEst = 1 AND dserpar = 'PDVDOC2'"));
+				mode = "G"; codigo = 41; par1 = 7; par4 = "NFCE"; his = "pedido 41";
+				new pseriallg8(context, -1, null).execute(ref mode, ref est, ref name, ref codigo, ref par1, ref par2, ref par4, ref his);
+				mode = "L"; codigo = 0; par1 = 0; par4 = ""; his = "";
+				new pseriallg8(context, -1, null).execute(ref mode, ref est, ref name, ref codigo, ref par1, ref par2, ref par4, ref his);
+				Assert.Equal("41|7|0|NFCE|pedido 41", codigo + "|" + par1 + "|" + par2 + "|" + par4 + "|" + his);
+			}
+		}
 	}
 }
