@@ -6,6 +6,7 @@ using System;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
+using GeneXus.Utils;
 using Mono.Data.Sqlite;
 using Xunit;
 
@@ -330,6 +331,84 @@ namespace Tests
 				mode = "L"; codigo = 0; par1 = 0; par4 = ""; his = "";
 				new pseriallg8(context, -1, null).execute(ref mode, ref est, ref name, ref codigo, ref par1, ref par2, ref par4, ref his);
 				Assert.Equal("41|7|0|NFCE|pedido 41", codigo + "|" + par1 + "|" + par2 + "|" + par4 + "|" + his);
+			}
+		}
+
+		// A pump controller on the station's network (port 1771, as SytaTro's "ABRE" with "LAN"
+		// opens it) that answers one status request "(&S)" with the given reply.
+		private static System.Threading.Thread Controller(System.Net.Sockets.TcpListener listener, string reply)
+		{
+			System.Threading.Thread t = new System.Threading.Thread(() =>
+			{
+				using (System.Net.Sockets.TcpClient c = listener.AcceptTcpClient())
+				{
+					System.Net.Sockets.NetworkStream n = c.GetStream();
+					byte[] b = new byte[64];
+					string got = "";
+					while (!got.EndsWith(")")) got += System.Text.Encoding.ASCII.GetString(b, 0, n.Read(b, 0, b.Length));
+					byte[] r = System.Text.Encoding.ASCII.GetBytes(reply);
+					n.Write(r, 0, r.Length);
+					System.Threading.Thread.Sleep(1000);
+				}
+			});
+			t.Start();
+			return t;
+		}
+
+		private static SdtSDT_gpBico_SDT_gpBicoItem Nozzle(GxContext context, short bico, string canal, short codtmp, string status)
+		{
+			SdtSDT_gpBico_SDT_gpBicoItem item = new SdtSDT_gpBico_SDT_gpBicoItem(context);
+			item.gxTpr_Destcod = 1;
+			item.gxTpr_Gpbico = bico;
+			item.gxTpr_Gpbcanal = canal;
+			item.gxTpr_Codtmp = codtmp;
+			item.gxTpr_Status = status;
+			return item;
+		}
+
+		// The pump window's status poll (ppelmefenstatus, controller layout 0): each character of
+		// the controller's reply from the third on is the status of one position's four channels
+		// (position 3: 04/44/84/C4, 4: 05/45/85/C5 ...); each nozzle takes its channel's status into
+		// its slot of st99, function 5 keeps the poll in tabtmp (flag 99, "PELMEFEN") and function
+		// 9, as the window calls it on opening, gives the kept statuses back.
+		[Fact]
+		public void PollGivesEachNozzleTheStatusOfItsChannelAndKeepsIt()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				System.Net.Sockets.TcpListener listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 1771);
+				listener.Start();
+				try
+				{
+					System.Threading.Thread controller = Controller(listener, "(SLA)");
+					SdtSytaTro syta = new SdtSytaTro(context);
+					string op = "ABRE", p1 = "LAN", p2 = "127.0.0.1";
+					short ok;
+					syta.apcom(ref op, ref p1, ref p2, out ok);
+					Assert.Equal(1, ok);
+					IGxCollection bicos = new GxObjectCollection(context, "SDT_gpBico.SDT_gpBicoItem", "", "SdtSDT_gpBico_SDT_gpBicoItem", "GeneXus.Programs");
+					bicos.Add(Nozzle(context, 1, "04", 1, ""), 0);
+					bicos.Add(Nozzle(context, 2, "45", 2, "L"), 0);
+					string c00 = "", st00 = "";
+					string[] st99 = new string[99];
+					short cbc = 0, simulador = 0, lan = 0, funcao = 5, modo = 1;
+					new ppelmefenstatus(context, -1, null).execute(ref c00, ref st00, ref bicos, ref st99, ref cbc, ref simulador, ref lan, ref funcao, ref modo);
+					controller.Join();
+					Assert.Equal("L|A|", st99[0] + "|" + st99[1] + "|" + st99[2]);
+					Assert.Equal("A", ((SdtSDT_gpBico_SDT_gpBicoItem)bicos.Item(2)).gxTpr_Status);
+					Assert.Equal("LA", Row("SELECT txnome FROM tabtmp WHERE txflag = 99 AND txref = 'PELMEFEN'"));
+					string[] kept = new string[99];
+					funcao = 9;
+					new ppelmefenstatus(context, -1, null).execute(ref c00, ref st00, ref bicos, ref kept, ref cbc, ref simulador, ref lan, ref funcao, ref modo);
+					Assert.Equal("L|A|", kept[0] + "|" + kept[1] + "|" + kept[2]);
+					op = "FECHA"; p1 = ""; p2 = "";
+					syta.apcom(ref op, ref p1, ref p2, out ok);
+				}
+				finally
+				{
+					listener.Stop();
+				}
 			}
 		}
 	}

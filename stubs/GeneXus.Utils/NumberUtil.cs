@@ -35,6 +35,12 @@ namespace GeneXus.Utils
 			return Math.Truncate(value * f) / f;
 		}
 
+		// A quotient; a division by zero gives 0 instead of failing.
+		public static decimal Div(decimal dividend, decimal divisor)
+		{
+			return divisor == 0 ? 0 : dividend / divisor;
+		}
+
 		public static decimal Int(decimal value)
 		{
 			return Math.Truncate(value);
