@@ -411,5 +411,48 @@ namespace Tests
 				}
 			}
 		}
+
+		// A nozzle that keeps failing ("F") for more than ten minutes since its failure began
+		// (gpBdtIpro) is marked lost (gpBpar1 5) and the alert goes to the fiscal printer's
+		// message queue (tabtmp flag 9999093300, group ECF) with its product, start and counter.
+		[Fact]
+		public void NozzleFailingForTenMinutesIsReportedAsLostCommunication()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO mpro (mprocod, mpronome) VALUES ('GAS', 'GASOLINA')");
+				Sql("INSERT INTO gpBico (destcod, gpBico, gpBcanal, mprocod, gpBpar1, gpBdtIpro, gpBencONlt) VALUES (1, 1, '04', 'GAS', 0, @p0, 123.45)", DateTime.Now.AddMinutes(-20).ToString("yyyy-MM-dd HH:mm:ss"));
+				System.Net.Sockets.TcpListener listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 1771);
+				listener.Start();
+				try
+				{
+					System.Threading.Thread controller = Controller(listener, "(SF)");
+					SdtSytaTro syta = new SdtSytaTro(context);
+					string op = "ABRE", p1 = "LAN", p2 = "127.0.0.1";
+					short ok;
+					syta.apcom(ref op, ref p1, ref p2, out ok);
+					IGxCollection bicos = new GxObjectCollection(context, "SDT_gpBico.SDT_gpBicoItem", "", "SdtSDT_gpBico_SDT_gpBicoItem", "GeneXus.Programs");
+					bicos.Add(Nozzle(context, 1, "04", 1, "F"), 0);
+					string c00 = "", st00 = "";
+					string[] st99 = new string[99];
+					short cbc = 0, simulador = 0, lan = 0, funcao = 0, modo = 1;
+					new ppelmefenstatus(context, -1, null).execute(ref c00, ref st00, ref bicos, ref st99, ref cbc, ref simulador, ref lan, ref funcao, ref modo);
+					controller.Join();
+					op = "FECHA"; p1 = ""; p2 = "";
+					syta.apcom(ref op, ref p1, ref p2, out ok);
+				}
+				finally
+				{
+					listener.Stop();
+				}
+				Assert.Equal("5", Row("SELECT gpBpar1 FROM gpBico WHERE destcod = 1 AND gpBico = 1"));
+				Assert.Equal("ALERTA: PERDA DE COMUNICACAO", Row("SELECT txnome FROM tabtmp WHERE txflag = 9999093300 AND txgr = 'ECF' AND txref2 = 0"));
+				Assert.Equal("B01 Codigo GAS GASOLINA", Row("SELECT txnome FROM tabtmp WHERE txflag = 9999093300 AND txgr = 'ECF' AND txref2 = 1"));
+				Assert.StartsWith("INICIO:", Row("SELECT txnome FROM tabtmp WHERE txflag = 9999093300 AND txgr = 'ECF' AND txref2 = 2"));
+				Assert.Equal("#PC:B01 EF000123,450", Row("SELECT txnome FROM tabtmp WHERE txflag = 9999093300 AND txgr = 'ECF' AND txref2 = 3"));
+				Assert.Equal("#EOP", Row("SELECT txnome FROM tabtmp WHERE txflag = 9999093300 AND txgr = 'ECF' AND txref2 = 5"));
+			}
+		}
 	}
 }
