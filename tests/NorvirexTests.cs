@@ -3,6 +3,7 @@
 // (ppelmefenatualizaped), the network message (ppelmefenmsg through exec), the date in words
 // (pconvdtextenso) and the cheque's CMC7 line (pcmc7).
 using System;
+using System.Linq;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
@@ -452,6 +453,38 @@ namespace Tests
 				Assert.StartsWith("INICIO:", Row("SELECT txnome FROM tabtmp WHERE txflag = 9999093300 AND txgr = 'ECF' AND txref2 = 2"));
 				Assert.Equal("#PC:B01 EF000123,450", Row("SELECT txnome FROM tabtmp WHERE txflag = 9999093300 AND txgr = 'ECF' AND txref2 = 3"));
 				Assert.Equal("#EOP", Row("SELECT txnome FROM tabtmp WHERE txflag = 9999093300 AND txgr = 'ECF' AND txref2 = 5"));
+			}
+		}
+
+		// Saves one object's parameter in the Lanledor settings file (planledorinigrava), as the
+		// pump window records "P-PELMEFEN.EDI"; flag 1 removes the object.
+		private static short Setting(GxContext context, string file, string obj, string name, int vr8, short nivel, short flag01)
+		{
+			string var80 = "", var40 = "";
+			short ok = 0;
+			new planledorinigrava(context, -1, null).execute(ref file, ref obj, ref name, ref vr8, ref var80, ref var40, ref nivel, ref flag01, ref ok);
+			return ok;
+		}
+
+		[Fact]
+		public void SettingsFileKeepsOneSectionPerObjectUpdatedInPlaceOrRemoved()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				string file = System.IO.Path.Combine(s.Root, "lanledor.ini");
+				Assert.Equal(1, Setting(context, file, "P-PELMEFEN.EDI", "", 0, 1, 0));
+				Setting(context, file, "P-OUTRO", "OUTRO", 5, 2, 0);
+				Setting(context, file, "P-PELMEFEN.EDI", "EDI", 0, 3, 0);
+				// Written in the machine's ANSI code page, as on Windows.
+				System.Text.Encoding ansi = System.Text.Encoding.GetEncoding("iso-8859-1");
+				string[] lines = System.IO.File.ReadAllLines(file, ansi);
+				Assert.StartsWith("# Lanledor - Configuração - Versão do arquivo: ", lines[0]);
+				Assert.Equal(new[] { "[P-PELMEFEN.EDI]", "NAME=EDI", "VR1N=0", "VR2T=", "VR3T=", "STATUS=3", "[P-OUTRO]", "NAME=OUTRO", "VR1N=5", "VR2T=", "VR3T=", "STATUS=2" },
+					Array.FindAll(lines, l => l.Trim() != "" && !l.StartsWith("#")).Select(l => l.TrimEnd()).ToArray());
+				Setting(context, file, "P-OUTRO", "", 0, 0, 1);
+				Assert.DoesNotContain("[P-OUTRO]", System.IO.File.ReadAllLines(file, ansi).Select(l => l.TrimEnd()));
+				Assert.Contains("STATUS=3", System.IO.File.ReadAllLines(file, ansi).Select(l => l.TrimEnd()));
 			}
 		}
 	}
