@@ -3,9 +3,11 @@
 // (ppelmefenatualizaped), the network message (ppelmefenmsg through exec), the date in words
 // (pconvdtextenso) and the cheque's CMC7 line (pcmc7).
 using System;
+using System.Linq;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
+using GeneXus.Utils;
 using Mono.Data.Sqlite;
 using Xunit;
 
@@ -199,6 +201,290 @@ namespace Tests
 				Fleet(40, "ABC1234", "TRANSPORTES SUL", 3, "CAMINHAO 12", 15000);
 				Assert.Equal("1|MARIA|0|0||55", Plate(context, 1, 0, "DEF-5678", 9));
 				Assert.Equal("0||0|0||0", Plate(context, 1, 0, "ABC1234", 9));
+			}
+		}
+
+		// The start's version check as pnorvirex makes it (pvalida_versao "NORVIREX" "160913"):
+		// NORVIREX is one of the modules valid for seven months from their version date, warned
+		// from the sixth, by the server's date. 13/09/16 is long past, so the start stops there
+		// before the database's version rows are read or written.
+		[Fact]
+		public void VersionCheckStopsTheStartSevenMonthsAfterTheVersionDate()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				string modulo = "NORVIREX", versao = "160913";
+				short ok01 = 1;
+				SdtDBconn_DBconnItem profile = new SdtDBconn_DBconnItem(context);
+				profile.gxTpr_Odbcdriver = "127.0.0.1";
+				System.IO.File.WriteAllText(System.IO.Path.Combine(s.Root, "MICRODB.XML"), profile.ToXml(false, true, "DBconn.DBconnItem", "siawk603_P6X"));
+				string folder = Environment.CurrentDirectory;
+				Environment.CurrentDirectory = s.Root;
+				try
+				{
+					new pvalida_versao(context, -1, null).execute(ref modulo, ref versao, ref ok01);
+				}
+				finally
+				{
+					Environment.CurrentDirectory = folder;
+				}
+				Assert.Equal(0, ok01);
+				Assert.Equal(new[] { "Este aplicativo só é válido até 13/04/17. Favor atualizá-lo URGENTE!" }, s.Messages);
+				Assert.Null(Row("SELECT dserserial FROM dser WHERE dserEst = 99 AND dserpar = 'VERSAO'"));
+			}
+		}
+
+		// The register (shift) open at a sales point, as the pump window asks for it
+		// (ppelmefenvecaixaaberto); gives nrcaixa|rep|operator|date.
+		private static string Register(GxContext context, short pdv, short usr)
+		{
+			short destcod = 1;
+			int nrcaixa = 0, operador = 0, rep = 0;
+			DateTime dtcaixa = DateTime.MinValue;
+			new ppelmefenvecaixaaberto(context, -1, new com.genexus.ModelContext(typeof(NorvirexTests))).execute(ref destcod, ref pdv, ref nrcaixa, ref dtcaixa, ref operador, ref rep, ref usr);
+			return nrcaixa + "|" + rep + "|" + operador + "|" + dtcaixa.ToString("yyyy-MM-dd");
+		}
+
+		private static void Shift(int nrcaixa, short pdv, int rep, object fecha)
+		{
+			Sql("INSERT INTO gpLan (destcod, gpLnrCx, gpLdrep, gpLdata, gpLcaixaD, gpLfech, gpLpdv, gpLdtFecha) VALUES (1, @p0, @p1, '2026-12-10', 4, 'N', @p2, @p3)", nrcaixa, rep, pdv, fecha);
+		}
+
+		// Numbered per sales point (no P-GPOPCX): the island's serial names the register; an open
+		// one gives its attendant, a closed one gives none. An island without a serial falls back
+		// on the station's.
+		[Fact]
+		public void RegisterOfTheSalesPointIsFoundByItsIslandSerialWhileOpen()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dser (dserEst, dserpar, dsernome, dserserial) VALUES (1, 'GPNRCX-ILHA3', '', 7)");
+				Sql("INSERT INTO dser (dserEst, dserpar, dsernome, dserserial) VALUES (1, 'GPNRCX', '', 5)");
+				Shift(7, 3, 15, null);
+				Shift(5, 2, 16, "2026-12-10 18:00:00");
+				Assert.Equal("7|15|4|2026-12-10", Register(context, 3, 0));
+				Assert.Equal("0|0|4|2026-12-10", Register(context, 2, 0));
+			}
+		}
+
+		// Numbered per operator (P-GPOPCX 1): the user's serial names the register, which must be
+		// that of the user's attendant (dusrRepB); users from 9000 on take any.
+		[Fact]
+		public void RegisterOfAnOperatorMustBeThatOfTheUsersAttendant()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO gobj (gobjCod, gobjmodo) VALUES ('P-GPOPCX', 1)");
+				Sql("INSERT INTO dser (dserEst, dserpar, dsernome, dserserial) VALUES (1, 'GPNRCX-USR12', '', 8)");
+				Sql("INSERT INTO dser (dserEst, dserpar, dsernome, dserserial) VALUES (1, 'GPNRCX-USR13', '', 8)");
+				Sql("INSERT INTO dser (dserEst, dserpar, dsernome, dserserial) VALUES (1, 'GPNRCX-USR9001', '', 8)");
+				Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrRepB) VALUES (12, 'ANA', 15)");
+				Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrRepB) VALUES (13, 'RUI', 0)");
+				Shift(8, 1, 15, null);
+				Assert.Equal("8|15|15|2026-12-10", Register(context, 1, 12));
+				Assert.Equal("0|15|13|2026-12-10", Register(context, 1, 13));
+				Assert.Equal("8|15|9001|2026-12-10", Register(context, 1, 9001));
+				Assert.Equal("0|0|0|0001-01-01", Register(context, 1, 0));
+			}
+		}
+
+		// The pump window's sales-point number (pserialpdv): this machine's row of the station in
+		// tabtmp (flag 9999990001), kept alive at each start; a new machine takes the first free
+		// number; machines not seen for ten days give theirs up.
+		[Fact]
+		public void MachineTakesTheFirstFreeSalesPointNumberAndKeepsIt()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO tabtmp (txflag, txgr, txref, txref2, txnome, txdt1) VALUES (9999990001, '1', '', 1, 'OUTRA', @p0)", DateTime.Today.ToString("yyyy-MM-dd"));
+				Sql("INSERT INTO tabtmp (txflag, txgr, txref, txref2, txnome, txdt1) VALUES (9999990001, '1', '', 2, 'VELHA', @p0)", DateTime.Today.AddDays(-20).ToString("yyyy-MM-dd"));
+				short destcod = 1, pdv = 0;
+				new pserialpdv(context, -1, null).execute(ref destcod, ref pdv);
+				Assert.Equal(2, pdv);
+				pdv = 0;
+				new pserialpdv(context, -1, null).execute(ref destcod, ref pdv);
+				Assert.Equal(2, pdv);
+				Assert.Equal(System.Net.Dns.GetHostName(), Row("SELECT txnome FROM tabtmp WHERE txflag = 9999990001 AND txref2 = 2"));
+				Assert.Equal("2", Row("SELECT COUNT(*) FROM tabtmp WHERE txflag = 9999990001"));
+			}
+		}
+
+		// The pump window's document counter of its sales point (pseriallg8 on dser "PDVDOC<n>"):
+		// "L" reads it (a missing one is created with the values handed in), "G" saves it.
+		[Fact]
+		public void DocumentCounterIsCreatedReadAndSaved()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				string mode = "L", par4 = "", his = "";
+				short est = 1;
+				string name = "PDVDOC2";
+				int codigo = 0, par1 = 0, par2 = 0;
+				new pseriallg8(context, -1, null).execute(ref mode, ref est, ref name, ref codigo, ref par1, ref par2, ref par4, ref his);
+				Assert.Equal("0|0|0||", Row("SELECT dserserial, dserpar1, dserpar2, dserpar4, dserHis FROM dser WHERE dserEst = 1 AND dserpar = 'PDVDOC2'"));
+				mode = "G"; codigo = 41; par1 = 7; par4 = "NFCE"; his = "pedido 41";
+				new pseriallg8(context, -1, null).execute(ref mode, ref est, ref name, ref codigo, ref par1, ref par2, ref par4, ref his);
+				mode = "L"; codigo = 0; par1 = 0; par4 = ""; his = "";
+				new pseriallg8(context, -1, null).execute(ref mode, ref est, ref name, ref codigo, ref par1, ref par2, ref par4, ref his);
+				Assert.Equal("41|7|0|NFCE|pedido 41", codigo + "|" + par1 + "|" + par2 + "|" + par4 + "|" + his);
+			}
+		}
+
+		// A pump controller on the station's network (port 1771, as SytaTro's "ABRE" with "LAN"
+		// opens it) that answers one status request "(&S)" with the given reply.
+		private static System.Threading.Thread Controller(System.Net.Sockets.TcpListener listener, string reply)
+		{
+			System.Threading.Thread t = new System.Threading.Thread(() =>
+			{
+				using (System.Net.Sockets.TcpClient c = listener.AcceptTcpClient())
+				{
+					System.Net.Sockets.NetworkStream n = c.GetStream();
+					byte[] b = new byte[64];
+					string got = "";
+					while (!got.EndsWith(")")) got += System.Text.Encoding.ASCII.GetString(b, 0, n.Read(b, 0, b.Length));
+					byte[] r = System.Text.Encoding.ASCII.GetBytes(reply);
+					n.Write(r, 0, r.Length);
+					System.Threading.Thread.Sleep(1000);
+				}
+			});
+			t.Start();
+			return t;
+		}
+
+		private static SdtSDT_gpBico_SDT_gpBicoItem Nozzle(GxContext context, short bico, string canal, short codtmp, string status)
+		{
+			SdtSDT_gpBico_SDT_gpBicoItem item = new SdtSDT_gpBico_SDT_gpBicoItem(context);
+			item.gxTpr_Destcod = 1;
+			item.gxTpr_Gpbico = bico;
+			item.gxTpr_Gpbcanal = canal;
+			item.gxTpr_Codtmp = codtmp;
+			item.gxTpr_Status = status;
+			return item;
+		}
+
+		// The pump window's status poll (ppelmefenstatus, controller layout 0): each character of
+		// the controller's reply from the third on is the status of one position's four channels
+		// (position 3: 04/44/84/C4, 4: 05/45/85/C5 ...); each nozzle takes its channel's status into
+		// its slot of st99, function 5 keeps the poll in tabtmp (flag 99, "PELMEFEN") and function
+		// 9, as the window calls it on opening, gives the kept statuses back.
+		[Fact]
+		public void PollGivesEachNozzleTheStatusOfItsChannelAndKeepsIt()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				System.Net.Sockets.TcpListener listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 1771);
+				listener.Start();
+				try
+				{
+					System.Threading.Thread controller = Controller(listener, "(SLA)");
+					SdtSytaTro syta = new SdtSytaTro(context);
+					string op = "ABRE", p1 = "LAN", p2 = "127.0.0.1";
+					short ok;
+					syta.apcom(ref op, ref p1, ref p2, out ok);
+					Assert.Equal(1, ok);
+					IGxCollection bicos = new GxObjectCollection(context, "SDT_gpBico.SDT_gpBicoItem", "", "SdtSDT_gpBico_SDT_gpBicoItem", "GeneXus.Programs");
+					bicos.Add(Nozzle(context, 1, "04", 1, ""), 0);
+					bicos.Add(Nozzle(context, 2, "45", 2, "L"), 0);
+					string c00 = "", st00 = "";
+					string[] st99 = new string[99];
+					short cbc = 0, simulador = 0, lan = 0, funcao = 5, modo = 1;
+					new ppelmefenstatus(context, -1, null).execute(ref c00, ref st00, ref bicos, ref st99, ref cbc, ref simulador, ref lan, ref funcao, ref modo);
+					controller.Join();
+					Assert.Equal("L|A|", st99[0] + "|" + st99[1] + "|" + st99[2]);
+					Assert.Equal("A", ((SdtSDT_gpBico_SDT_gpBicoItem)bicos.Item(2)).gxTpr_Status);
+					Assert.Equal("LA", Row("SELECT txnome FROM tabtmp WHERE txflag = 99 AND txref = 'PELMEFEN'"));
+					string[] kept = new string[99];
+					funcao = 9;
+					new ppelmefenstatus(context, -1, null).execute(ref c00, ref st00, ref bicos, ref kept, ref cbc, ref simulador, ref lan, ref funcao, ref modo);
+					Assert.Equal("L|A|", kept[0] + "|" + kept[1] + "|" + kept[2]);
+					op = "FECHA"; p1 = ""; p2 = "";
+					syta.apcom(ref op, ref p1, ref p2, out ok);
+				}
+				finally
+				{
+					listener.Stop();
+				}
+			}
+		}
+
+		// A nozzle that keeps failing ("F") for more than ten minutes since its failure began
+		// (gpBdtIpro) is marked lost (gpBpar1 5) and the alert goes to the fiscal printer's
+		// message queue (tabtmp flag 9999093300, group ECF) with its product, start and counter.
+		[Fact]
+		public void NozzleFailingForTenMinutesIsReportedAsLostCommunication()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO mpro (mprocod, mpronome) VALUES ('GAS', 'GASOLINA')");
+				Sql("INSERT INTO gpBico (destcod, gpBico, gpBcanal, mprocod, gpBpar1, gpBdtIpro, gpBencONlt) VALUES (1, 1, '04', 'GAS', 0, @p0, 123.45)", DateTime.Now.AddMinutes(-20).ToString("yyyy-MM-dd HH:mm:ss"));
+				System.Net.Sockets.TcpListener listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 1771);
+				listener.Start();
+				try
+				{
+					System.Threading.Thread controller = Controller(listener, "(SF)");
+					SdtSytaTro syta = new SdtSytaTro(context);
+					string op = "ABRE", p1 = "LAN", p2 = "127.0.0.1";
+					short ok;
+					syta.apcom(ref op, ref p1, ref p2, out ok);
+					IGxCollection bicos = new GxObjectCollection(context, "SDT_gpBico.SDT_gpBicoItem", "", "SdtSDT_gpBico_SDT_gpBicoItem", "GeneXus.Programs");
+					bicos.Add(Nozzle(context, 1, "04", 1, "F"), 0);
+					string c00 = "", st00 = "";
+					string[] st99 = new string[99];
+					short cbc = 0, simulador = 0, lan = 0, funcao = 0, modo = 1;
+					new ppelmefenstatus(context, -1, null).execute(ref c00, ref st00, ref bicos, ref st99, ref cbc, ref simulador, ref lan, ref funcao, ref modo);
+					controller.Join();
+					op = "FECHA"; p1 = ""; p2 = "";
+					syta.apcom(ref op, ref p1, ref p2, out ok);
+				}
+				finally
+				{
+					listener.Stop();
+				}
+				Assert.Equal("5", Row("SELECT gpBpar1 FROM gpBico WHERE destcod = 1 AND gpBico = 1"));
+				Assert.Equal("ALERTA: PERDA DE COMUNICACAO", Row("SELECT txnome FROM tabtmp WHERE txflag = 9999093300 AND txgr = 'ECF' AND txref2 = 0"));
+				Assert.Equal("B01 Codigo GAS GASOLINA", Row("SELECT txnome FROM tabtmp WHERE txflag = 9999093300 AND txgr = 'ECF' AND txref2 = 1"));
+				Assert.StartsWith("INICIO:", Row("SELECT txnome FROM tabtmp WHERE txflag = 9999093300 AND txgr = 'ECF' AND txref2 = 2"));
+				Assert.Equal("#PC:B01 EF000123,450", Row("SELECT txnome FROM tabtmp WHERE txflag = 9999093300 AND txgr = 'ECF' AND txref2 = 3"));
+				Assert.Equal("#EOP", Row("SELECT txnome FROM tabtmp WHERE txflag = 9999093300 AND txgr = 'ECF' AND txref2 = 5"));
+			}
+		}
+
+		// Saves one object's parameter in the Lanledor settings file (planledorinigrava), as the
+		// pump window records "P-PELMEFEN.EDI"; flag 1 removes the object.
+		private static short Setting(GxContext context, string file, string obj, string name, int vr8, short nivel, short flag01)
+		{
+			string var80 = "", var40 = "";
+			short ok = 0;
+			new planledorinigrava(context, -1, null).execute(ref file, ref obj, ref name, ref vr8, ref var80, ref var40, ref nivel, ref flag01, ref ok);
+			return ok;
+		}
+
+		[Fact]
+		public void SettingsFileKeepsOneSectionPerObjectUpdatedInPlaceOrRemoved()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				string file = System.IO.Path.Combine(s.Root, "lanledor.ini");
+				Assert.Equal(1, Setting(context, file, "P-PELMEFEN.EDI", "", 0, 1, 0));
+				Setting(context, file, "P-OUTRO", "OUTRO", 5, 2, 0);
+				Setting(context, file, "P-PELMEFEN.EDI", "EDI", 0, 3, 0);
+				// Written in the machine's ANSI code page, as on Windows.
+				System.Text.Encoding ansi = System.Text.Encoding.GetEncoding("iso-8859-1");
+				string[] lines = System.IO.File.ReadAllLines(file, ansi);
+				Assert.StartsWith("# Lanledor - Configuração - Versão do arquivo: ", lines[0]);
+				Assert.Equal(new[] { "[P-PELMEFEN.EDI]", "NAME=EDI", "VR1N=0", "VR2T=", "VR3T=", "STATUS=3", "[P-OUTRO]", "NAME=OUTRO", "VR1N=5", "VR2T=", "VR3T=", "STATUS=2" },
+					Array.FindAll(lines, l => l.Trim() != "" && !l.StartsWith("#")).Select(l => l.TrimEnd()).ToArray());
+				Setting(context, file, "P-OUTRO", "", 0, 0, 1);
+				Assert.DoesNotContain("[P-OUTRO]", System.IO.File.ReadAllLines(file, ansi).Select(l => l.TrimEnd()));
+				Assert.Contains("STATUS=3", System.IO.File.ReadAllLines(file, ansi).Select(l => l.TrimEnd()));
 			}
 		}
 	}
