@@ -2,6 +2,7 @@ using System;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Data.NTier;
 using com.genexus;
 namespace GeneXus.Programs {
 	/// <summary>

@@ -41,6 +41,17 @@ namespace GeneXus.Data.NTier
 			return false;
 		}
 
+		// Asked by the provider of the newest helpers; every row is read on its own here.
+		public virtual bool getLast()
+		{
+			return false;
+		}
+
+		public virtual bool getMultiple()
+		{
+			return false;
+		}
+
 		public virtual void getMultiResults(int cursor, IFieldGetter rslt, object[] buf)
 		{
 			getResults(cursor, rslt, buf);

@@ -24,5 +24,6 @@ namespace com.genexus.uifactory
 		public string getCaption() { return Control.Text; }
 		public void setVisible(bool visible) { Control.Visible = visible; }
 		public void setGXVisible(int visible) { Control.Visible = visible != 0; }
+		public void setIForeground(int color) { Control.ForeColor = UIFactory.ToColor(color); }
 	}
 }
