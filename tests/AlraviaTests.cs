@@ -83,6 +83,42 @@ namespace Tests
 			}
 		}
 
+		// The "Contingência" window (wnfecontigencia): the folder's reply files are listed ticked;
+		// Importa imports each (pnfecontigencia), marks the accepted one "Sim" (2) and moves it to
+		// C:\AlraVia\DPEC-AUT.
+		[Fact]
+		public void ContingencyWindowImportsTheFolderAndMovesTheAcceptedReply()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnNFeID, fnNFeCodStatus, fnNFeDescStatus, fnNFeNrRecibo, NfeLote, fnRPL) VALUES (1, 123, '1', @p0, 0, '', 0, 77, 1)", Chave);
+				Sql("INSERT INTO NfeLote (destcod, NfeLote, NfeLRetornoStatus, NfeLRetornoDesc, NfeLnrRecibo, NfeLStatus01) VALUES (1, 77, 0, '', 0, 1)");
+				Directory.CreateDirectory(s.File("C:\\AlraVia\\DPEC-RET"));
+				Directory.CreateDirectory(s.File("C:\\AlraVia\\DPEC-AUT"));
+				File.WriteAllText(s.File("C:\\AlraVia\\DPEC-RET\\dpec1.xml"), "<retDPEC versao=\"1.01\"><infDPECReg><cStat>124</cStat><xMotivo>DPEC homologado</xMotivo><dhRegDPEC>2012-03-05T14:22:10</dhRegDPEC><nRegDPEC>135120000001234</nRegDPEC><chNFe>" + Chave + "</chNFe></infDPECReg></retDPEC>");
+				short usr = 5, destcod = 1;
+				s.Run(() => new wnfecontigencia(context, -1, new com.genexus.ModelContext(typeof(wnfecontigencia))).execute(ref usr, ref destcod), p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavDiretorio").setValue("C:\\AlraVia\\DPEC-RET");
+					p.GXRefresh();
+					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid");
+					java.util.Enumeration rows = grid.elements();
+					subwnfecontigencia11 row = (subwnfecontigencia11)rows.nextElement();
+					Assert.False(rows.hasMoreElements());
+					Assert.Equal("dpec1.xml", row.getVarq().Trim());
+					Assert.Equal(1, row.getVsel01());
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement1"));
+					Assert.Equal(2, row.getVsucesso01());
+					p.cleanup();
+				});
+				Assert.Equal(new[] { "Importação Concluída Com Sucesso !!!" }, s.Messages);
+				Assert.True(File.Exists(s.File("C:\\AlraVia\\DPEC-AUT\\dpec1.xml")));
+				Assert.False(File.Exists(s.File("C:\\AlraVia\\DPEC-RET\\dpec1.xml")));
+				Assert.Equal("124|0", Row("SELECT fnNFeCodStatus, fnRPL FROM fnota WHERE destcod = 1 AND fncod = 123"));
+			}
+		}
+
 		// Runs the launcher with the current folder at s.Root.
 		static void RunPdv(Screen s)
 		{

@@ -43,7 +43,8 @@ namespace GeneXus.Utils
 			GxFileCollection files = new GxFileCollection();
 			string local = FileUtil.MapPath(source);
 			if (Directory.Exists(local))
-				foreach (string f in Directory.GetFiles(local, filter))
+				// An empty filter lists every file.
+				foreach (string f in Directory.GetFiles(local, string.IsNullOrEmpty(filter) ? "*" : filter))
 					files.Add(new GxFile("", f));
 			return files;
 		}

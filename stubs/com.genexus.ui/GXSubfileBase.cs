@@ -20,6 +20,7 @@ namespace com.genexus.ui
 		public abstract void repaint();
 		public abstract GUIObject getColumn(int i);
 		public abstract void refresh();
+		public virtual void setEnabled(int enabled) { GetControl().Enabled = enabled != 0; }
 
 		// The editable grid's load cycle and rows (GXSubfileTRN), reached by code that keeps its
 		// grid as a plain grid base; a read-only grid loads through its load producer instead.
