@@ -119,6 +119,26 @@ namespace Tests
 			}
 		}
 
+		// The service status the main window asks for at its start (pnfeconsultastatus): company 1
+		// of RS in homologation ("H", version 310) with its certificate file; the tax authority's
+		// stand-in answers 107, which turns the window's light green.
+		[Fact]
+		public void ServiceStatusComesFromTheTaxAuthority()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (90000000, 4314902, 'RS')");
+				Sql("INSERT INTO demp (dempcod, dcepcod, dempNFserie, dempTipoAmb, dempNFeVersao, demppar21, dempNFeSenha, dempNFeImpressaoDigital) VALUES (1, 90000000, '1', 'H', 310, 0, '', '')");
+				ServersTests.MakeCertificate(s.File("C:\\AlraVia\\Certificados\\CERTIFICADO01.pfx"), "123456");
+				short destcod = 1, status = 0;
+				string xmotivo = "", xml = "";
+				new pnfeconsultastatus(context, -1, new com.genexus.ModelContext(typeof(pnfeconsultastatus))).execute(ref destcod, ref status, ref xmotivo, ref xml);
+				Assert.Equal(107, status);
+				Assert.StartsWith("107 - Serviço em Operação", xmotivo);
+			}
+		}
+
 		// Runs the launcher with the current folder at s.Root.
 		static void RunPdv(Screen s)
 		{
