@@ -139,6 +139,33 @@ namespace Tests
 			}
 		}
 
+		// The "Empresa" button (westseljava): the active companies are listed; the one chosen is
+		// recorded for the logged-in user 5 (dusrXestB, pestselg).
+		[Fact]
+		public void CompanyChoiceIsRecordedForTheUser()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dest (destcod, destnome, destfan, destAtivo01) VALUES (1, 'MATRIZ LTDA', 'MATRIZ', 0)");
+				Sql("INSERT INTO dest (destcod, destnome, destfan, destAtivo01) VALUES (2, 'FILIAL LTDA', 'FILIAL', 0)");
+				Sql("INSERT INTO dest (destcod, destnome, destfan, destAtivo01) VALUES (3, 'FECHADA LTDA', 'FECHADA', 1)");
+				Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrEstB, dusrXestB) VALUES (5, 'ANA', 0, 1)");
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new com.genexus.ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new westseljava(context, -1, new com.genexus.ModelContext(typeof(westseljava))).execute(ref usr), p =>
+				{
+					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGridelement1");
+					Assert.Equal(2, grid.getSize());
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+					view.CurrentCell = view.Rows[1].Cells[0];
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+				});
+				Assert.Equal("2", Row("SELECT dusrXestB FROM dusr WHERE dusrcod = 5"));
+			}
+		}
+
 		// Runs the launcher with the current folder at s.Root.
 		static void RunPdv(Screen s)
 		{
