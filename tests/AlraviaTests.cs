@@ -166,6 +166,37 @@ namespace Tests
 			}
 		}
 
+		// The summer-time period of the configuration (whorarioverao): an end before the start is
+		// refused; a valid period is kept as parameter "HVERAO" and shown when the window opens
+		// again.
+		[Fact]
+		public void SummerTimePeriodIsCheckedAndKept()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				DateTime inicio = new DateTime(2026, 10, 18), fim = new DateTime(2027, 2, 21), lidoI = DateTime.MinValue, lidoF = DateTime.MinValue;
+				s.Run(() => new whorarioverao(context, -1, new com.genexus.ModelContext(typeof(whorarioverao))).execute(), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDatai").setValue(inicio);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDataf").setValue(new DateTime(2026, 10, 10));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDataf").setValue(fim);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				s.Run(() => new whorarioverao(context, -1, new com.genexus.ModelContext(typeof(whorarioverao))).execute(), p =>
+				{
+					lidoI = Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDatai").getValue();
+					lidoF = Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDataf").getValue();
+					p.cleanup();
+				});
+				Assert.Equal(new[] { "Informe a Data de Fim MAIOR que a da Inicial do Horário de Verão !!!" }, s.Messages);
+				Assert.Equal(inicio, lidoI.Date);
+				Assert.Equal(fim, lidoF.Date);
+			}
+		}
+
 		// Runs the launcher with the current folder at s.Root.
 		static void RunPdv(Screen s)
 		{
