@@ -197,6 +197,36 @@ namespace Tests
 			}
 		}
 
+		// The environment window of the configuration (wnfeambiente): production contingency
+		// (DPEC, "4") asks a reason of at least 15 characters; confirmed, the company's mode,
+		// reason and user are stored (pnfeambiente) and shown as its current mode.
+		[Fact]
+		public void ContingencyModeNeedsAReasonAndIsStored()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dest (destcod, destnome, destfan, destAtivo01) VALUES (1, 'MATRIZ LTDA', 'MATRIZ', 0)");
+				Sql("INSERT INTO demp (dempcod, dempnome, dempTipoAmb, dempmoeda) VALUES (1, 'MATRIZ LTDA', 'P', 'R')");
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "", atual = "";
+				new pglobal(context, -1, new com.genexus.ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new wnfeambiente(context, -1, new com.genexus.ModelContext(typeof(wnfeambiente))).execute(), p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "cmbavTipop").setValue("4");
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavXmotivo").setValue("SEFAZ fora");
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement2"));
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavXmotivo").setValue("SEFAZ fora do ar desde cedo");
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement2"));
+					atual = Screen.Get<com.genexus.ui.GUIObjectString>(p, "cmbavDemptipoamb").getValue();
+					p.cleanup();
+				});
+				Assert.Equal(new[] { "Favor informar o Motivo da Entrada em Contingência com no mínimo 15 Caracteres !!!", "Confirma a Entrada da Empresa em Modo Contingência - DPEC no Ambiente de PRODUÇÃO ?" }, s.Messages);
+				Assert.Equal("4", atual.Trim());
+				Assert.Equal("4|SEFAZ fora do ar desde cedo|5", Row("SELECT dempTipoAmb, dempNFeContigenciaJustif, dempNFeContigenciaUsr FROM demp WHERE dempcod = 1"));
+			}
+		}
+
 		// Runs the launcher with the current folder at s.Root.
 		static void RunPdv(Screen s)
 		{

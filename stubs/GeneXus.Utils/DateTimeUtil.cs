@@ -41,6 +41,12 @@ namespace GeneXus.Utils
 			return d.Date;
 		}
 
+		// The time of day alone, on the empty date.
+		public static DateTime ResetDate(DateTime d)
+		{
+			return DateTime.MinValue.Add(d.TimeOfDay);
+		}
+
 		public static int Day(DateTime d) { return d.Day; }
 
 		public static int Month(DateTime d) { return d.Month; }

@@ -140,6 +140,7 @@ namespace com.genexus.ui
 		}
 
 		public void setVisible(bool visible) { component.setVisible(visible); }
+		public void setVisible(int visible) { setVisible(visible != 0); }
 
 		public object getValueObject() { return component.getValueObject(); }
 		public void setValue(string value) { component.setValueObject(value); }
