@@ -83,6 +83,150 @@ namespace Tests
 			}
 		}
 
+		// The "Contingência" window (wnfecontigencia): the folder's reply files are listed ticked;
+		// Importa imports each (pnfecontigencia), marks the accepted one "Sim" (2) and moves it to
+		// C:\AlraVia\DPEC-AUT.
+		[Fact]
+		public void ContingencyWindowImportsTheFolderAndMovesTheAcceptedReply()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnNFeID, fnNFeCodStatus, fnNFeDescStatus, fnNFeNrRecibo, NfeLote, fnRPL) VALUES (1, 123, '1', @p0, 0, '', 0, 77, 1)", Chave);
+				Sql("INSERT INTO NfeLote (destcod, NfeLote, NfeLRetornoStatus, NfeLRetornoDesc, NfeLnrRecibo, NfeLStatus01) VALUES (1, 77, 0, '', 0, 1)");
+				Directory.CreateDirectory(s.File("C:\\AlraVia\\DPEC-RET"));
+				Directory.CreateDirectory(s.File("C:\\AlraVia\\DPEC-AUT"));
+				File.WriteAllText(s.File("C:\\AlraVia\\DPEC-RET\\dpec1.xml"), "<retDPEC versao=\"1.01\"><infDPECReg><cStat>124</cStat><xMotivo>DPEC homologado</xMotivo><dhRegDPEC>2012-03-05T14:22:10</dhRegDPEC><nRegDPEC>135120000001234</nRegDPEC><chNFe>" + Chave + "</chNFe></infDPECReg></retDPEC>");
+				short usr = 5, destcod = 1;
+				s.Run(() => new wnfecontigencia(context, -1, new com.genexus.ModelContext(typeof(wnfecontigencia))).execute(ref usr, ref destcod), p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavDiretorio").setValue("C:\\AlraVia\\DPEC-RET");
+					p.GXRefresh();
+					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid");
+					java.util.Enumeration rows = grid.elements();
+					subwnfecontigencia11 row = (subwnfecontigencia11)rows.nextElement();
+					Assert.False(rows.hasMoreElements());
+					Assert.Equal("dpec1.xml", row.getVarq().Trim());
+					Assert.Equal(1, row.getVsel01());
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement1"));
+					Assert.Equal(2, row.getVsucesso01());
+					p.cleanup();
+				});
+				Assert.Equal(new[] { "Importação Concluída Com Sucesso !!!" }, s.Messages);
+				Assert.True(File.Exists(s.File("C:\\AlraVia\\DPEC-AUT\\dpec1.xml")));
+				Assert.False(File.Exists(s.File("C:\\AlraVia\\DPEC-RET\\dpec1.xml")));
+				Assert.Equal("124|0", Row("SELECT fnNFeCodStatus, fnRPL FROM fnota WHERE destcod = 1 AND fncod = 123"));
+			}
+		}
+
+		// The service status the main window asks for at its start (pnfeconsultastatus): company 1
+		// of RS in homologation ("H", version 310) with its certificate file; the tax authority's
+		// stand-in answers 107, which turns the window's light green.
+		[Fact]
+		public void ServiceStatusComesFromTheTaxAuthority()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (90000000, 4314902, 'RS')");
+				Sql("INSERT INTO demp (dempcod, dcepcod, dempNFserie, dempTipoAmb, dempNFeVersao, demppar21, dempNFeSenha, dempNFeImpressaoDigital) VALUES (1, 90000000, '1', 'H', 310, 0, '', '')");
+				ServersTests.MakeCertificate(s.File("C:\\AlraVia\\Certificados\\CERTIFICADO01.pfx"), "123456");
+				short destcod = 1, status = 0;
+				string xmotivo = "", xml = "";
+				new pnfeconsultastatus(context, -1, new com.genexus.ModelContext(typeof(pnfeconsultastatus))).execute(ref destcod, ref status, ref xmotivo, ref xml);
+				Assert.Equal(107, status);
+				Assert.StartsWith("107 - Serviço em Operação", xmotivo);
+			}
+		}
+
+		// The "Empresa" button (westseljava): the active companies are listed; the one chosen is
+		// recorded for the logged-in user 5 (dusrXestB, pestselg).
+		[Fact]
+		public void CompanyChoiceIsRecordedForTheUser()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dest (destcod, destnome, destfan, destAtivo01) VALUES (1, 'MATRIZ LTDA', 'MATRIZ', 0)");
+				Sql("INSERT INTO dest (destcod, destnome, destfan, destAtivo01) VALUES (2, 'FILIAL LTDA', 'FILIAL', 0)");
+				Sql("INSERT INTO dest (destcod, destnome, destfan, destAtivo01) VALUES (3, 'FECHADA LTDA', 'FECHADA', 1)");
+				Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrEstB, dusrXestB) VALUES (5, 'ANA', 0, 1)");
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new com.genexus.ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new westseljava(context, -1, new com.genexus.ModelContext(typeof(westseljava))).execute(ref usr), p =>
+				{
+					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGridelement1");
+					Assert.Equal(2, grid.getSize());
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+					view.CurrentCell = view.Rows[1].Cells[0];
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+				});
+				Assert.Equal("2", Row("SELECT dusrXestB FROM dusr WHERE dusrcod = 5"));
+			}
+		}
+
+		// The summer-time period of the configuration (whorarioverao): an end before the start is
+		// refused; a valid period is kept as parameter "HVERAO" and shown when the window opens
+		// again.
+		[Fact]
+		public void SummerTimePeriodIsCheckedAndKept()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				DateTime inicio = new DateTime(2026, 10, 18), fim = new DateTime(2027, 2, 21), lidoI = DateTime.MinValue, lidoF = DateTime.MinValue;
+				s.Run(() => new whorarioverao(context, -1, new com.genexus.ModelContext(typeof(whorarioverao))).execute(), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDatai").setValue(inicio);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDataf").setValue(new DateTime(2026, 10, 10));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDataf").setValue(fim);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				s.Run(() => new whorarioverao(context, -1, new com.genexus.ModelContext(typeof(whorarioverao))).execute(), p =>
+				{
+					lidoI = Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDatai").getValue();
+					lidoF = Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDataf").getValue();
+					p.cleanup();
+				});
+				Assert.Equal(new[] { "Informe a Data de Fim MAIOR que a da Inicial do Horário de Verão !!!" }, s.Messages);
+				Assert.Equal(inicio, lidoI.Date);
+				Assert.Equal(fim, lidoF.Date);
+			}
+		}
+
+		// The environment window of the configuration (wnfeambiente): production contingency
+		// (DPEC, "4") asks a reason of at least 15 characters; confirmed, the company's mode,
+		// reason and user are stored (pnfeambiente) and shown as its current mode.
+		[Fact]
+		public void ContingencyModeNeedsAReasonAndIsStored()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dest (destcod, destnome, destfan, destAtivo01) VALUES (1, 'MATRIZ LTDA', 'MATRIZ', 0)");
+				Sql("INSERT INTO demp (dempcod, dempnome, dempTipoAmb, dempmoeda) VALUES (1, 'MATRIZ LTDA', 'P', 'R')");
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "", atual = "";
+				new pglobal(context, -1, new com.genexus.ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new wnfeambiente(context, -1, new com.genexus.ModelContext(typeof(wnfeambiente))).execute(), p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "cmbavTipop").setValue("4");
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavXmotivo").setValue("SEFAZ fora");
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement2"));
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavXmotivo").setValue("SEFAZ fora do ar desde cedo");
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement2"));
+					atual = Screen.Get<com.genexus.ui.GUIObjectString>(p, "cmbavDemptipoamb").getValue();
+					p.cleanup();
+				});
+				Assert.Equal(new[] { "Favor informar o Motivo da Entrada em Contingência com no mínimo 15 Caracteres !!!", "Confirma a Entrada da Empresa em Modo Contingência - DPEC no Ambiente de PRODUÇÃO ?" }, s.Messages);
+				Assert.Equal("4", atual.Trim());
+				Assert.Equal("4|SEFAZ fora do ar desde cedo|5", Row("SELECT dempTipoAmb, dempNFeContigenciaJustif, dempNFeContigenciaUsr FROM demp WHERE dempcod = 1"));
+			}
+		}
+
 		// Runs the launcher with the current folder at s.Root.
 		static void RunPdv(Screen s)
 		{
