@@ -637,6 +637,39 @@ namespace Tests
 			}
 		}
 
+		// Alteração de Preços na Bomba (gp_preco, wgpcompreco): the window lists the station's active
+		// nozzles (pmicropostoaltpreco, after waiting for the pumps to answer the price read it
+		// queued in tabtmp); "Grava Bicos" stores each new price typed on its nozzle (pgpcompreco).
+		[Fact]
+		public void ThePriceWindowListsTheActiveNozzlesAndStoresTheNewPriceTyped()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome) VALUES (1, 'POSTO')");
+				string bico = "INSERT INTO gpBico (destcod, gpBico, gpBcanal, gpBprven, gpBativo, gpBdesc, gpBmprocod, gpBvppL) VALUES (1, @p0, @p1, @p2, @p3, @p4, @p5, 3)";
+				Sql(context, bico, 1, "01", 5.5m, 1, "GASOLINA", "GC");
+				Sql(context, bico, 2, "02", 4.2m, 1, "DIESEL", "DS");
+				Sql(context, bico, 3, "03", 6m, 0, "ETANOL", "ET");
+				short destcod = 1, usr = 5, pdv = 0, modo = 5;
+				s.Run(() => new wgpcompreco(context, -1, new ModelContext(typeof(wgpcompreco))).execute(ref destcod, ref usr, ref pdv, ref modo), p =>
+				{
+					System.Collections.Generic.List<object> rows = Rows(Screen.Get<GXSubfile>(p, "subGridbicos"));
+					Assert.Equal(2, rows.Count);
+					subwgpcompreco05 row = (subwgpcompreco05)rows[0];
+					Assert.Equal("GASOLINA", row.getVgpBdesc().Trim());
+					Assert.Equal(5.5m, row.getVgpBprven());
+					row.setVPrVen(5.899m);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(new[] { "Cadastro de Bicos Atualizados !!!" }, s.Messages);
+				Assert.Equal(5.899m, Number(context, "SELECT gpBprven FROM gpBico WHERE destcod = 1 AND gpBico = 1"));
+				Assert.Equal(5L, Convert.ToInt64(Scalar(context, "SELECT gpBusr FROM gpBico WHERE destcod = 1 AND gpBico = 1")));
+				Assert.Equal(4.2m, Number(context, "SELECT gpBprven FROM gpBico WHERE destcod = 1 AND gpBico = 2"));
+			}
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
