@@ -1245,6 +1245,7 @@ namespace GeneXus.Programs {
                                  IFieldSetter stmt ,
                                  Object[] parms )
       {
+         short sIdx;
          switch ( cursor )
          {
                case 0 :
@@ -1391,8 +1392,8 @@ namespace GeneXus.Programs {
                   stmt.SetParameter(7, (string)parms[6]);
                   return;
                case 20 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (int)parms[1]);
+                  stmt.SetParameter(1, (short)parms[2]);
+                  stmt.SetParameter(2, (int)parms[3]);
                   return;
                case 21 :
                   stmt.SetParameter(1, (decimal)parms[0]);
@@ -1672,10 +1673,19 @@ namespace GeneXus.Programs {
                   stmt.SetParameter(24, (int)parms[23]);
                   return;
                case 43 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (int)parms[1]);
-                  stmt.SetParameter(3, (short)parms[2]);
-                  stmt.SetParameter(4, (int)parms[3]);
+                  sIdx = 2;
+                  stmt.SetParameter(1, (short)parms[4]);
+                  stmt.SetParameter(2, (int)parms[5]);
+                  if ( (short)parms[2] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (short)parms[6]);
+                  }
+                  if ( (short)parms[3] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (int)parms[7]);
+                  }
                   return;
                case 44 :
                   stmt.SetParameter(1, (short)parms[0]);

@@ -670,6 +670,51 @@ namespace Tests
 			}
 		}
 
+		private static short Fecha(IGxContext context, int caixa)
+		{
+			short destcod = 1, caixaD = 500, grava = 0;
+			int rep = 4;
+			DateTime dtfecha = DateTime.MinValue;
+			new pgpcxfecha(context, -1, new ModelContext(typeof(SoldaniaTests))).execute(ref destcod, ref rep, ref caixa, ref dtfecha, ref caixaD, ref grava);
+			return grava;
+		}
+
+		// Operações de Caixa (gp_abre, wgpcaixa), "Fecha Caixa" (pgpcxfecha): the register is closed
+		// with its cash payments posted to the cash book (calan, catrans 120) and the desk's balance.
+		[Fact]
+		public void ClosingARegisterMarksItClosedAndPostsItsCashToTheDesk()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome) VALUES (1, 'POSTO')");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLpdv, gpLdrep, gpLdata, gpLfech) VALUES (1, 12, 1, 4, @p0, 'S')", DateTime.Today);
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLpdv, gpLdrep, gpLdata, gpLfech) VALUES (1, 13, 1, 4, @p0, 'N')", DateTime.Today);
+				Sql(context, "INSERT INTO gpLanLC (destcod, gpLnrCx, gpLCnrlan, gpLCseq, gpLCdoctipo, gpLCVr, gpLCdcli) VALUES (1, 13, 1, 0, 'DN', 50, 0)");
+				Assert.Equal((short)0, Fecha(context, 13));
+				Assert.Equal(new[] { "Caixa Fechado para este Frentista!!!" }, s.Messages);
+				Assert.Equal("S", Scalar(context, "SELECT gpLfech FROM gpLan WHERE destcod = 1 AND gpLnrCx = 13"));
+				Assert.Equal(50m, Number(context, "SELECT calvrlan FROM calan WHERE destcod = 1 AND catrans = 120 AND caldoc = 13 AND caldoctipo = 'DN'"));
+				Assert.Equal(50m, Number(context, "SELECT SUM(cassaldo) FROM casal WHERE cacaixa = 500"));
+			}
+		}
+
+		// The close is refused while the island's previous register is open; nothing is written.
+		[Fact]
+		public void ARegisterIsNotClosedWhileTheIslandsPreviousOneIsOpen()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome) VALUES (1, 'POSTO')");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLpdv, gpLdrep, gpLdata, gpLfech) VALUES (1, 12, 1, 4, @p0, 'N')", DateTime.Today);
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLpdv, gpLdrep, gpLdata, gpLfech) VALUES (1, 13, 1, 4, @p0, 'N')", DateTime.Today);
+				Assert.Equal((short)1, Fecha(context, 13));
+				Assert.Equal("O Caixa Anterior para esta Ilha NÃO FOI FECHADO !!!  ==> Caixa Nr:        12", Assert.Single(s.Messages));
+				Assert.Equal("N", Scalar(context, "SELECT gpLfech FROM gpLan WHERE destcod = 1 AND gpLnrCx = 13"));
+			}
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
