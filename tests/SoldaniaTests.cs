@@ -715,6 +715,35 @@ namespace Tests
 			}
 		}
 
+		private static short Sangria(IGxContext context, short funcao, string forma, decimal valor, short operacao, short tipo, decimal vrLote)
+		{
+			short destcod = 1, usr = 5, ok = 0;
+			int caixa = 13, frentista = 4, seq = 0, lote = 7;
+			string his = "MALOTE";
+			new ppelmefenfechasangria(context, -1, new ModelContext(typeof(SoldaniaTests))).execute(ref funcao, ref destcod, ref caixa, ref frentista, ref forma, ref valor, ref operacao, ref tipo, ref seq, ref lote, ref vrLote, ref his, ref usr, ref ok);
+			return ok;
+		}
+
+		// Sangria of wgpcaixa (ppelmefenfechasangria): an attendant's cash withdrawal balance takes the
+		// amounts and the lots filed; a withdrawal that would leave it below the lots' total is refused
+		// and rolled back.
+		[Fact]
+		public void AWithdrawalMayNotLeaveTheBalanceBelowTheLotsFiled()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Assert.Equal((short)1, Sangria(context, 0, "DN", 100m, 1, 1, 0m));
+				Assert.Equal((short)1, Sangria(context, 0, "", 0m, 0, 2, 80m));
+				string saldo = "SELECT gpLAvrSangria FROM gpLanLA WHERE destcod = 1 AND gpLnrCx = 13 AND gpLAfrentista = 4 AND gpLAdoc = 'DN'";
+				Assert.Equal(180m, Number(context, saldo));
+				Assert.Equal(80m, Number(context, "SELECT gpLTvr FROM gpLanLT WHERE destcod = 1 AND gpLnrCx = 13 AND gpLTcd = 'M' AND gpLTdclicod = 4"));
+				Assert.Equal((short)0, Sangria(context, 0, "DN", 150m, 2, 1, 0m));
+				Assert.Equal(new[] { "Lançamento não permitido !!! O Saldo Final da sangria deve ser MAIOR ou IGUAL ao Valor Total dos Lotes." }, s.Messages);
+				Assert.Equal(180m, Number(context, saldo));
+			}
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
