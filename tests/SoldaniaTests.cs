@@ -744,6 +744,36 @@ namespace Tests
 			}
 		}
 
+		private static void Transfere(IGxContext context, int anterior, int novo)
+		{
+			short destcod = 1, usr = 5, ok = 0;
+			int pedido = 55, caixa = 13;
+			string docAnt = "FI", docNovo = "FI";
+			new pgplantransfvenda(context, -1, new ModelContext(typeof(SoldaniaTests))).execute(ref destcod, ref pedido, ref caixa, ref anterior, ref novo, ref docAnt, ref docNovo, ref usr, ref ok);
+		}
+
+		// Transfere Venda of wgpcaixa (pgplantransfvenda): a sale moves to another customer, unless
+		// its title already has a payment.
+		[Fact]
+		public void ASaleMovesToTheNewCustomerUnlessItsTitleWasPaid()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome) VALUES (1, 'POSTO')");
+				Sql(context, "INSERT INTO dcli (dclicod, dclinome) VALUES (10, 'ANA')");
+				Sql(context, "INSERT INTO dcli (dclicod, dclinome) VALUES (20, 'BETO')");
+				Sql(context, "INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMpedido, gpLMdcli, gpLMdocTipo, gpLMpro, gpLMttvenda, gpLfech) VALUES (1, 13, 1, 55, 10, 'FI', 'GC', 100, 'N')");
+				Sql(context, "INSERT INTO rpag (destcod, rpagco, rpagese, rpagped, rpagser, rpagtit) VALUES (1, 'TR', ' ', 55, 'FI', 1)");
+				Transfere(context, 10, 20);
+				Assert.Equal(new[] { "Já foi efetuada baixa parcial/total neste título... Alteração não permitida !!!" }, s.Messages);
+				Assert.Equal(10L, Convert.ToInt64(Scalar(context, "SELECT gpLMdcli FROM gpLanLM WHERE destcod = 1 AND gpLnrCx = 13 AND gpLMnrlan = 1")));
+				Sql(context, "DELETE FROM rpag");
+				Transfere(context, 10, 20);
+				Assert.Equal(20L, Convert.ToInt64(Scalar(context, "SELECT gpLMdcli FROM gpLanLM WHERE destcod = 1 AND gpLnrCx = 13 AND gpLMnrlan = 1")));
+			}
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
