@@ -637,6 +637,143 @@ namespace Tests
 			}
 		}
 
+		// Alteração de Preços na Bomba (gp_preco, wgpcompreco): the window lists the station's active
+		// nozzles (pmicropostoaltpreco, after waiting for the pumps to answer the price read it
+		// queued in tabtmp); "Grava Bicos" stores each new price typed on its nozzle (pgpcompreco).
+		[Fact]
+		public void ThePriceWindowListsTheActiveNozzlesAndStoresTheNewPriceTyped()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome) VALUES (1, 'POSTO')");
+				string bico = "INSERT INTO gpBico (destcod, gpBico, gpBcanal, gpBprven, gpBativo, gpBdesc, gpBmprocod, gpBvppL) VALUES (1, @p0, @p1, @p2, @p3, @p4, @p5, 3)";
+				Sql(context, bico, 1, "01", 5.5m, 1, "GASOLINA", "GC");
+				Sql(context, bico, 2, "02", 4.2m, 1, "DIESEL", "DS");
+				Sql(context, bico, 3, "03", 6m, 0, "ETANOL", "ET");
+				short destcod = 1, usr = 5, pdv = 0, modo = 5;
+				s.Run(() => new wgpcompreco(context, -1, new ModelContext(typeof(wgpcompreco))).execute(ref destcod, ref usr, ref pdv, ref modo), p =>
+				{
+					System.Collections.Generic.List<object> rows = Rows(Screen.Get<GXSubfile>(p, "subGridbicos"));
+					Assert.Equal(2, rows.Count);
+					subwgpcompreco05 row = (subwgpcompreco05)rows[0];
+					Assert.Equal("GASOLINA", row.getVgpBdesc().Trim());
+					Assert.Equal(5.5m, row.getVgpBprven());
+					row.setVPrVen(5.899m);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(new[] { "Cadastro de Bicos Atualizados !!!" }, s.Messages);
+				Assert.Equal(5.899m, Number(context, "SELECT gpBprven FROM gpBico WHERE destcod = 1 AND gpBico = 1"));
+				Assert.Equal(5L, Convert.ToInt64(Scalar(context, "SELECT gpBusr FROM gpBico WHERE destcod = 1 AND gpBico = 1")));
+				Assert.Equal(4.2m, Number(context, "SELECT gpBprven FROM gpBico WHERE destcod = 1 AND gpBico = 2"));
+			}
+		}
+
+		private static short Fecha(IGxContext context, int caixa)
+		{
+			short destcod = 1, caixaD = 500, grava = 0;
+			int rep = 4;
+			DateTime dtfecha = DateTime.MinValue;
+			new pgpcxfecha(context, -1, new ModelContext(typeof(SoldaniaTests))).execute(ref destcod, ref rep, ref caixa, ref dtfecha, ref caixaD, ref grava);
+			return grava;
+		}
+
+		// Operações de Caixa (gp_abre, wgpcaixa), "Fecha Caixa" (pgpcxfecha): the register is closed
+		// with its cash payments posted to the cash book (calan, catrans 120) and the desk's balance.
+		[Fact]
+		public void ClosingARegisterMarksItClosedAndPostsItsCashToTheDesk()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome) VALUES (1, 'POSTO')");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLpdv, gpLdrep, gpLdata, gpLfech) VALUES (1, 12, 1, 4, @p0, 'S')", DateTime.Today);
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLpdv, gpLdrep, gpLdata, gpLfech) VALUES (1, 13, 1, 4, @p0, 'N')", DateTime.Today);
+				Sql(context, "INSERT INTO gpLanLC (destcod, gpLnrCx, gpLCnrlan, gpLCseq, gpLCdoctipo, gpLCVr, gpLCdcli) VALUES (1, 13, 1, 0, 'DN', 50, 0)");
+				Assert.Equal((short)0, Fecha(context, 13));
+				Assert.Equal(new[] { "Caixa Fechado para este Frentista!!!" }, s.Messages);
+				Assert.Equal("S", Scalar(context, "SELECT gpLfech FROM gpLan WHERE destcod = 1 AND gpLnrCx = 13"));
+				Assert.Equal(50m, Number(context, "SELECT calvrlan FROM calan WHERE destcod = 1 AND catrans = 120 AND caldoc = 13 AND caldoctipo = 'DN'"));
+				Assert.Equal(50m, Number(context, "SELECT SUM(cassaldo) FROM casal WHERE cacaixa = 500"));
+			}
+		}
+
+		// The close is refused while the island's previous register is open; nothing is written.
+		[Fact]
+		public void ARegisterIsNotClosedWhileTheIslandsPreviousOneIsOpen()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome) VALUES (1, 'POSTO')");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLpdv, gpLdrep, gpLdata, gpLfech) VALUES (1, 12, 1, 4, @p0, 'N')", DateTime.Today);
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLpdv, gpLdrep, gpLdata, gpLfech) VALUES (1, 13, 1, 4, @p0, 'N')", DateTime.Today);
+				Assert.Equal((short)1, Fecha(context, 13));
+				Assert.Equal("O Caixa Anterior para esta Ilha NÃO FOI FECHADO !!!  ==> Caixa Nr:        12", Assert.Single(s.Messages));
+				Assert.Equal("N", Scalar(context, "SELECT gpLfech FROM gpLan WHERE destcod = 1 AND gpLnrCx = 13"));
+			}
+		}
+
+		private static short Sangria(IGxContext context, short funcao, string forma, decimal valor, short operacao, short tipo, decimal vrLote)
+		{
+			short destcod = 1, usr = 5, ok = 0;
+			int caixa = 13, frentista = 4, seq = 0, lote = 7;
+			string his = "MALOTE";
+			new ppelmefenfechasangria(context, -1, new ModelContext(typeof(SoldaniaTests))).execute(ref funcao, ref destcod, ref caixa, ref frentista, ref forma, ref valor, ref operacao, ref tipo, ref seq, ref lote, ref vrLote, ref his, ref usr, ref ok);
+			return ok;
+		}
+
+		// Sangria of wgpcaixa (ppelmefenfechasangria): an attendant's cash withdrawal balance takes the
+		// amounts and the lots filed; a withdrawal that would leave it below the lots' total is refused
+		// and rolled back.
+		[Fact]
+		public void AWithdrawalMayNotLeaveTheBalanceBelowTheLotsFiled()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Assert.Equal((short)1, Sangria(context, 0, "DN", 100m, 1, 1, 0m));
+				Assert.Equal((short)1, Sangria(context, 0, "", 0m, 0, 2, 80m));
+				string saldo = "SELECT gpLAvrSangria FROM gpLanLA WHERE destcod = 1 AND gpLnrCx = 13 AND gpLAfrentista = 4 AND gpLAdoc = 'DN'";
+				Assert.Equal(180m, Number(context, saldo));
+				Assert.Equal(80m, Number(context, "SELECT gpLTvr FROM gpLanLT WHERE destcod = 1 AND gpLnrCx = 13 AND gpLTcd = 'M' AND gpLTdclicod = 4"));
+				Assert.Equal((short)0, Sangria(context, 0, "DN", 150m, 2, 1, 0m));
+				Assert.Equal(new[] { "Lançamento não permitido !!! O Saldo Final da sangria deve ser MAIOR ou IGUAL ao Valor Total dos Lotes." }, s.Messages);
+				Assert.Equal(180m, Number(context, saldo));
+			}
+		}
+
+		private static void Transfere(IGxContext context, int anterior, int novo)
+		{
+			short destcod = 1, usr = 5, ok = 0;
+			int pedido = 55, caixa = 13;
+			string docAnt = "FI", docNovo = "FI";
+			new pgplantransfvenda(context, -1, new ModelContext(typeof(SoldaniaTests))).execute(ref destcod, ref pedido, ref caixa, ref anterior, ref novo, ref docAnt, ref docNovo, ref usr, ref ok);
+		}
+
+		// Transfere Venda of wgpcaixa (pgplantransfvenda): a sale moves to another customer, unless
+		// its title already has a payment.
+		[Fact]
+		public void ASaleMovesToTheNewCustomerUnlessItsTitleWasPaid()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome) VALUES (1, 'POSTO')");
+				Sql(context, "INSERT INTO dcli (dclicod, dclinome) VALUES (10, 'ANA')");
+				Sql(context, "INSERT INTO dcli (dclicod, dclinome) VALUES (20, 'BETO')");
+				Sql(context, "INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMpedido, gpLMdcli, gpLMdocTipo, gpLMpro, gpLMttvenda, gpLfech) VALUES (1, 13, 1, 55, 10, 'FI', 'GC', 100, 'N')");
+				Sql(context, "INSERT INTO rpag (destcod, rpagco, rpagese, rpagped, rpagser, rpagtit) VALUES (1, 'TR', ' ', 55, 'FI', 1)");
+				Transfere(context, 10, 20);
+				Assert.Equal(new[] { "Já foi efetuada baixa parcial/total neste título... Alteração não permitida !!!" }, s.Messages);
+				Assert.Equal(10L, Convert.ToInt64(Scalar(context, "SELECT gpLMdcli FROM gpLanLM WHERE destcod = 1 AND gpLnrCx = 13 AND gpLMnrlan = 1")));
+				Sql(context, "DELETE FROM rpag");
+				Transfere(context, 10, 20);
+				Assert.Equal(20L, Convert.ToInt64(Scalar(context, "SELECT gpLMdcli FROM gpLanLM WHERE destcod = 1 AND gpLnrCx = 13 AND gpLMnrlan = 1")));
+			}
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
