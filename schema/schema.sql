@@ -33,7 +33,7 @@ CREATE TABLE IF NOT EXISTS telmerel (mtabcod INTEGER PRIMARY KEY, mtabBase INTEG
 -- part 022: cacx
 CREATE TABLE IF NOT EXISTS cacx (cacaixa INTEGER PRIMARY KEY, caTipo INTEGER, canome TEXT, caDestcod INTEGER, caccontabil TEXT, caTipoData059 INTEGER, cadtultcx DATETIME);
 -- part 022: calan
-CREATE TABLE IF NOT EXISTS calan (destcod INTEGER, catrans INTEGER, caldoc INTEGER, calser TEXT, caltabRP INTEGER, calclifor INTEGER, cacaixa INTEGER, calcaixaD INTEGER, caldtlan DATETIME, caldoctipo TEXT, dcccod INTEGER, dccdepto INTEGER, calvrlan NUMERIC, calcontad TEXT, calcontac TEXT, callan05 INTEGER, calhis1 TEXT, caldtalt DATETIME, calusr INTEGER, calSeq INTEGER, calnrCH INTEGER, calGClote INTEGER, mcpcod INTEGER, rdoctipo TEXT, PRIMARY KEY (destcod, catrans, caldoc, calser, caltabRP, calclifor));
+CREATE TABLE IF NOT EXISTS calan (destcod INTEGER, catrans INTEGER, caldoc INTEGER, calser TEXT, caltabRP INTEGER, calclifor INTEGER, cacaixa INTEGER, calcaixaD INTEGER, caldtlan DATETIME, caldoctipo TEXT, dcccod INTEGER, dccdepto INTEGER, calvrlan NUMERIC, calcontad TEXT, calcontac TEXT, callan05 INTEGER, calhis1 TEXT, caldtalt DATETIME, calusr INTEGER, calSeq INTEGER, calnrCH INTEGER, calGClote INTEGER, mcpcod INTEGER, rdoctipo TEXT, calccbco INTEGER, calcccon INTEGER, PRIMARY KEY (destcod, catrans, caldoc, calser, caltabRP, calclifor));
 -- part 022: casal
 CREATE TABLE IF NOT EXISTS casal (cacaixa INTEGER, casdata DATETIME, caslan05 INTEGER, cassaldo NUMERIC, cassaldo5 NUMERIC, PRIMARY KEY (cacaixa, casdata, caslan05));
 -- part 022: gobj
@@ -69,7 +69,7 @@ CREATE TABLE IF NOT EXISTS RGOBJ (dusrcod INTEGER, gobjCod TEXT, gObjUnivel INTE
 -- part 035: gravaSessao (the stored procedure pdbopen calls: one row a call, see CallCursor)
 CREATE TABLE IF NOT EXISTS gravaSessao (info TEXT);
 -- part 032: dbco
-CREATE TABLE IF NOT EXISTS dbco (dbcocod INTEGER PRIMARY KEY, dbcoident TEXT, dbcoLxnNR TEXT, dbconome TEXT, dbcoLtipoCob INTEGER, dbcoCobDiasProtesto INTEGER, dbcoEDIenv INTEGER, dbcoPar51 INTEGER, dbcoAtraso INTEGER, dbcoPerCob NUMERIC, dbcoLcon INTEGER, dbcoLproduto TEXT, dbcoLag INTEGER, dbcoLdestcod INTEGER, dbcobase INTEGER, dbcoPar54 NUMERIC, dbcoCob4COM NUMERIC, dbcoCob3COM NUMERIC, dbcoPar58 INTEGER, dbcoLCarteira INTEGER, dbcoPar56 INTEGER);
+CREATE TABLE IF NOT EXISTS dbco (dbcocod INTEGER PRIMARY KEY, dbcoident TEXT, dbcoLxnNR TEXT, dbconome TEXT, dbcoLtipoCob INTEGER, dbcoCobDiasProtesto INTEGER, dbcoEDIenv INTEGER, dbcoPar51 INTEGER, dbcoAtraso INTEGER, dbcoPerCob NUMERIC, dbcoLcon INTEGER, dbcoLproduto TEXT, dbcoLag INTEGER, dbcoLdestcod INTEGER, dbcobase INTEGER, dbcoPar54 NUMERIC, dbcoCob4COM NUMERIC, dbcoCob3COM NUMERIC, dbcoPar58 INTEGER, dbcoLCarteira INTEGER, dbcoPar56 INTEGER, dbcoRPL INTEGER, dbcousr INTEGER, dbcoDv TEXT, dbcod1 INTEGER, dbcoarq TEXT, dbcoseqarq INTEGER, dbconrbco TEXT, dbcocart TEXT, dbcodtger DATETIME, dbcocontato TEXT, dbcoLagDv INTEGER, dbcoLconDv TEXT, dbcoLnNRseq INTEGER, dbcoGjr INTEGER, dbcoJRatraso NUMERIC, dbcoEDIret INTEGER, dbco9000 INTEGER, dbcopar1 INTEGER, dbcoLnNRseqF INTEGER, dbcoPar3q TEXT, dbcoCob1Vencto INTEGER, dbcoCob2Vencto INTEGER, dbcoCob3Vencto INTEGER, dbcoCobVariacao INTEGER, dbcoCob1COM NUMERIC, dbcoCob2COM NUMERIC, dbcoCob5COM NUMERIC, dbcoPar53 NUMERIC, dbcoAtivo01 INTEGER, dbcoLogoBext TEXT, dbcoPar50 INTEGER, dbcoPar52 DATETIME, dbcoPar55 INTEGER, dbcoPar57 TEXT, dbcoPar59 TEXT, dbcoPar60 INTEGER, dbcodtalt DATETIME, dbcoLogoB TEXT);
 -- part 035: pplano
 CREATE TABLE IF NOT EXISTS pplano (ppcod INTEGER PRIMARY KEY, ppdata DATETIME, ppdtalt DATETIME, ppusr INTEGER, pppar01 INTEGER, ppGeradoDataH DATETIME, ppGeradoUsr INTEGER, ppobs TEXT, ppsta019 INTEGER);
 -- part 035: pplanoF
@@ -191,7 +191,7 @@ CREATE TABLE IF NOT EXISTS mncm (mproNCM TEXT PRIMARY KEY, mproNCTelmerelPISe TE
 -- part 044: fnat
 CREATE TABLE IF NOT EXISTS fnat (focod INTEGER PRIMARY KEY, fonome TEXT, foPar4 NUMERIC, foRPL INTEGER, fousr INTEGER, focontaDV TEXT, focontaCV TEXT, focontaDP TEXT, focontaCP TEXT, fohisV TEXT, fohisP TEXT, foSimples INTEGER, foEntrada INTEGER, foPar1 NUMERIC, foPar2 NUMERIC, foPar3 NUMERIC, foPar5 NUMERIC, foPar6 NUMERIC, foTipoUsoEMP TEXT, fodtalt DATETIME);
 -- part 023: cccon
-CREATE TABLE IF NOT EXISTS cccon (dbcocod INTEGER, cccon INTEGER, ccnome TEXT, ccdv TEXT, ccsaldo NUMERIC, ccAtiva TEXT, ccnrext INTEGER, ccusr INTEGER, ccuf TEXT, ccdtext DATETIME, PRIMARY KEY (dbcocod, cccon));
+CREATE TABLE IF NOT EXISTS cccon (dbcocod INTEGER, cccon INTEGER, ccnome TEXT, ccdv TEXT, ccsaldo NUMERIC, ccAtiva TEXT, ccnrext INTEGER, ccusr INTEGER, ccuf TEXT, ccdtext DATETIME, ccDestcod INTEGER, cccontabil TEXT, ccultch INTEGER, ccacesso TEXT, ccvrlimite NUMERIC, ccxL1 NUMERIC, ccxL2 NUMERIC, ccxL3 NUMERIC, ccxL4 NUMERIC, ccxL5 NUMERIC, ccxL6 NUMERIC, ccxL7 NUMERIC, ccxL8 NUMERIC, ccxL9 NUMERIC, ccxL10 NUMERIC, ccxL20 NUMERIC, ccxL30 NUMERIC, ccxL99 NUMERIC, ccxCs1 NUMERIC, ccxCs2 NUMERIC, ccxCs3 NUMERIC, ccxCs4 NUMERIC, ccxCs5 NUMERIC, ccxCs6 NUMERIC, ccxCs7 NUMERIC, ccxCs8 NUMERIC, ccxCs9 NUMERIC, ccxCs10 NUMERIC, ccxCs20 NUMERIC, ccxCs30 NUMERIC, ccxCs99 NUMERIC, ccxCd1 NUMERIC, ccxCd2 NUMERIC, ccxCd3 NUMERIC, ccxCd4 NUMERIC, ccxCd5 NUMERIC, ccxCd6 NUMERIC, ccxCd7 NUMERIC, ccxCd8 NUMERIC, ccxCd9 NUMERIC, ccxCd10 NUMERIC, ccxCd20 NUMERIC, ccxCd30 NUMERIC, ccxCd99 NUMERIC, ccobs TEXT, ccend TEXT, ccbai TEXT, cccid TEXT, cccep INTEGER, cctel INTEGER, ccAgencia INTEGER, ccAgenciaDV TEXT, ccTipoConta INTEGER, ccCentroCusto INTEGER, ccdtalt DATETIME, ccpar50 INTEGER, ccpar51 INTEGER, ccpar52 INTEGER, ccpar53 INTEGER, ccpar54 NUMERIC, ccpar55 NUMERIC, ccpar56 TEXT, ccpar57 DATETIME, ccRPL INTEGER, PRIMARY KEY (dbcocod, cccon));
 -- part 023: CGlan
 CREATE TABLE IF NOT EXISTS CGlan (dbcocod INTEGER, cccon INTEGER, cglnrlan INTEGER, cglcx INTEGER, cgldtcx DATETIME, cgldtlan DATETIME, cglvrlan NUMERIC, cglbenef TEXT, cgLhis TEXT, cglcontaD TEXT, cglcontaC TEXT, cgllan05 INTEGER, cgldtalt DATETIME, cglusr INTEGER, PRIMARY KEY (dbcocod, cccon, cglnrlan));
 -- part 023: CGlanH
@@ -217,7 +217,7 @@ CREATE TABLE IF NOT EXISTS dtra (dtracod INTEGER, dtrausr INTEGER, dtraRPL INTEG
 -- part 045: coc
 CREATE TABLE IF NOT EXISTS coc (coccod INTEGER, dtracod INTEGER, dcccod INTEGER, dccdepto INTEGER, mcpcod INTEGER, dforcod INTEGER);
 -- part 045: cbx
-CREATE TABLE IF NOT EXISTS cbx (cbxdoc INTEGER, cbxser TEXT, cbxfor INTEGER, dtracod INTEGER, dcccod INTEGER, dccdepto INTEGER, cbxdata DATETIME, cbxDestcod INTEGER, mcpcod INTEGER, cbxlanproc TEXT, cbxespecie TEXT, cbxdtemi DATETIME, cbxttnota NUMERIC, rdoctipo TEXT, dforcod INTEGER);
+CREATE TABLE IF NOT EXISTS cbx (cbxdoc INTEGER, cbxser TEXT, cbxfor INTEGER, dtracod INTEGER, dcccod INTEGER, dccdepto INTEGER, cbxdata DATETIME, cbxDestcod INTEGER, mcpcod INTEGER, cbxlanproc TEXT, cbxespecie TEXT, cbxdtemi DATETIME, cbxttnota NUMERIC, rdoctipo TEXT, dforcod INTEGER, cbxbco INTEGER);
 -- part 045: CTe
 CREATE TABLE IF NOT EXISTS CTe (dempcod INTEGER, CTECod INTEGER, CTEserie TEXT, focod INTEGER);
 -- part 045: LF-Demostrativo IPI
@@ -233,7 +233,7 @@ CREATE TABLE IF NOT EXISTS [AEv-Vestibular-Inscrições] (eVano INTEGER, eVetapa
 -- part 045: maladir
 CREATE TABLE IF NOT EXISTS maladir (destcod INTEGER, mdcod INTEGER, dcepcod INTEGER);
 -- part 045: LAT-glpro
-CREATE TABLE IF NOT EXISTS [LAT-glpro] (glMat INTEGER, dcepcod INTEGER, dmdcod INTEGER);
+CREATE TABLE IF NOT EXISTS [LAT-glpro] (glMat INTEGER, dcepcod INTEGER, dmdcod INTEGER, dbcocod INTEGER, dbcoag INTEGER);
 -- part 045: dfor
 CREATE TABLE IF NOT EXISTS dfor (dforcod INTEGER, dcepcod INTEGER, dmdcod INTEGER, dforcgccpf TEXT, dfortipofjc TEXT, dfornome TEXT, dforend TEXT, dforendNr TEXT, dforendCompl TEXT, dforbai TEXT, dfortel INTEGER, dforddd TEXT, dforinscest TEXT, dforemailpag TEXT, dforIndIEDest INTEGER, dforAtivo INTEGER, dforfan TEXT, dforXvr1 NUMERIC, dforXvr2 NUMERIC, dforfax INTEGER, dforemailcom TEXT, dforsite TEXT, dforcontato TEXT, dforRPL INTEGER, dforusr INTEGER, dforconceito TEXT, dforespec TEXT, dfortfrete TEXT, dfornomerep TEXT, dforendrep TEXT, dforbairep TEXT, dforcidrep TEXT, dforufrep TEXT, dfordddrep TEXT, dfortelrep INTEGER, dforceprep INTEGER, dforemailrep TEXT, dfornomesup TEXT, dfordddsup TEXT, dfortelsup INTEGER, dfornomeger TEXT, dfordddger TEXT, dfortelger INTEGER, dformaicom NUMERIC, dformaiacu NUMERIC, dfordtmaicom DATETIME, dfordtmaiacu DATETIME, dfordtultcom DATETIME, dforvrultcom NUMERIC, dfordtcad DATETIME, dformsgfat TEXT, dfortra INTEGER, dforcp1 INTEGER, dforcp2 INTEGER, dforcp3 INTEGER, dforcp4 INTEGER, dforcp5 INTEGER, dforcp6 INTEGER, dforcp7 INTEGER, dforcp8 INTEGER, dforcp9 INTEGER, dforcp10 INTEGER, dforcp11 INTEGER, dforcp12 INTEGER, dforsaldocr NUMERIC, dforANVISA TEXT, dforXqt1 NUMERIC, dforXqt2 NUMERIC, dforDescto NUMERIC, dforPar01 INTEGER, dforPar02 NUMERIC, dforPar03 NUMERIC, dforICMSnfeEntrada TEXT, dforICMSnfeSaida TEXT, dforISS TEXT, dforContaBco INTEGER, dforContaAg TEXT, dforConta INTEGER, dforcontaDv TEXT, dforobs TEXT, dforpar50 INTEGER, dforpar51 INTEGER, dforpar52 INTEGER, dforpar53 NUMERIC, dforpar54 TEXT, dforpar55 TEXT, dforpar56 DATETIME, dforpar57 NUMERIC, dforpar58 INTEGER, dforTabMVA INTEGER, dforRedPIScofins NUMERIC, dforTrans INTEGER, dfordtalt DATETIME, dforIdEstrangeiro TEXT, dforSenha TEXT);
 -- part 045: mdep
@@ -366,3 +366,9 @@ CREATE TABLE IF NOT EXISTS mgr (mgrcod INTEGER, mgrnome TEXT, PRIMARY KEY (mgrco
 CREATE TABLE IF NOT EXISTS mlote (mloteDtInicio DATETIME, mloteDtTermino DATETIME, mloteES TEXT, mloteEstab INTEGER, mloteI INTEGER, mloteM INTEGER, mloteOP INTEGER, mlotePrioridade INTEGER, mloteQtde NUMERIC, mloteRef TEXT, mloteSTA TEXT, mloteTipoOP INTEGER, mprocod TEXT, PRIMARY KEY (mprocod, mloteOP));
 -- part 045: pop
 CREATE TABLE IF NOT EXISTS pop (pfabRef TEXT, popCod INTEGER, popMAT NUMERIC, popTipo01 INTEGER, PRIMARY KEY (popCod, pfabRef));
+-- part 032: dbcoag
+CREATE TABLE IF NOT EXISTS dbcoag (dbcocod INTEGER, dbcoag INTEGER, dbcoAgnome TEXT, dbcoAgcid TEXT, dbcoAguf TEXT, dbcoAdv TEXT, dbcoAddd INTEGER, dbcoAtel INTEGER, dbcoAcontato TEXT, PRIMARY KEY (dbcocod, dbcoag));
+-- part 032: dbcooe
+CREATE TABLE IF NOT EXISTS dbcooe (dbcocod INTEGER, dbcoOe INTEGER, dbcoOenome TEXT, PRIMARY KEY (dbcocod, dbcoOe));
+-- part 032: dbcoor
+CREATE TABLE IF NOT EXISTS dbcoor (dbcocod INTEGER, dbcoOr INTEGER, dbcoOrnome TEXT, dbcoOrxFlag INTEGER, PRIMARY KEY (dbcocod, dbcoOr));

@@ -274,6 +274,29 @@ namespace Tests
 			}
 		}
 
+		// The banks and accounts transaction (tdbco, 032, menu "Bancos/Contas") saves a bank typed
+		// with its name, the logged-in user and the server's date.
+		[Fact]
+		public void BankIsSavedThroughTheBanksTransaction()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Login(context, 5);
+				s.Run(() => new tdbco(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(), p =>
+				{
+					GUIObjectShort cod = Screen.Get<GUIObjectShort>(p, "edtdbcocod");
+					cod.setValue((short)341);
+					p.DispatchLostFocus(cod);
+					Type(p, "edtdbconome", "ITAU");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal("ITAU|5|" + DateTime.Now.Year, Row("SELECT dbconome, dbcousr, strftime('%Y', dbcodtalt) FROM dbco WHERE dbcocod = 341"));
+			}
+		}
+
 		// The start's version check (umcc runs pvalida_versao "GALSAREN" "160427"): GALSAREN is
 		// not a free module and this database holds no licence key for it (gobj "GALSAREN"), so
 		// the check refuses and the start ends there.

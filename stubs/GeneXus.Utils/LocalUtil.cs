@@ -72,6 +72,11 @@ namespace GeneXus.Utils
 			return new DateTime(year, month, day);
 		}
 
+		public DateTime YMDHMSToT(int year, int month, int day, int hour, int minute, int second)
+		{
+			return new DateTime(year, month, day, hour, minute, second);
+		}
+
 		public DateTime CToD(string text, int dateFormat)
 		{
 			return CToT(text, dateFormat).Date;

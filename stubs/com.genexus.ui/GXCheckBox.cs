@@ -22,10 +22,17 @@ namespace com.genexus.ui
 		{
 		}
 
-		// The code may hand the values as objects (boxed java.lang.Short).
+		// The code may hand the values as objects (boxed java.lang.Short, or java.math.BigDecimal
+		// for a decimal field).
 		public GXCheckBox(GXPanel panel, string text, object checkedValue, object uncheckedValue)
-			: this(panel, text, (java.lang.Short)checkedValue, (java.lang.Short)uncheckedValue)
+			: this(panel, text, AsShort(checkedValue), AsShort(uncheckedValue))
 		{
+		}
+
+		private static java.lang.Short AsShort(object value)
+		{
+			java.math.BigDecimal number = value as java.math.BigDecimal;
+			return number == null ? (java.lang.Short)value : new java.lang.Short((short)number.ToDecimal());
 		}
 
 		public override Control GetControl() { return Control; }
