@@ -8,6 +8,7 @@ using System.Threading;
 using GeneXus.Reorg;
 using GeneXus.Programs;
 using com.genexus;
+using GeneXus.Windows;
 namespace GeneXus.Programs {
    public class picapag : GXWinProcedure
    {

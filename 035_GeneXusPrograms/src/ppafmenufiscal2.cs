@@ -697,12 +697,4 @@ namespace GeneXus.Programs {
 
 	}
 
-	/// <summary>
-	/// Window wrapper that only forwards the handle and model context to GXJWin.
-	/// </summary>
-	public class ppafmenufiscal2_wrapper : GeneXus.Windows.GXJWin
-	{
-		public ppafmenufiscal2_wrapper( int hnd, com.genexus.ModelContext modelContext) : base(hnd,modelContext){}
-	}
-
 }

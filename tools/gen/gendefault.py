@@ -79,6 +79,8 @@ for n,c in enumerate(D['cursors']):
     sel=', '.join(('%s.[%s]'%(alias[col(b)],col(b)) if col(b) in alias else ('%s[%s]'%(c.get('pre',''),col(b)))) for b in cols)
     sql='SELECT %s%s %s'%(c.get('top',''),sel,c['tail'])
     defs.append('                new CursorDef("%s", "%s",%s, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prm%s, %d, 0,%s,%s )'%(c['name'],sql,'true' if c.get('lock') else 'false',c['name'],c.get('block',1),'true' if c.get('block',1)==1 else 'false','true' if c.get('block',1)==1 else 'false'))
+  elif 'sql' in c:
+    defs.append('                new CursorDef("%s", "%s", GxErrorMask.GX_NOMASK,prm%s)'%(c['name'],c['sql'],c['name']))
   else:
     if k=='insert':
       sql='INSERT INTO [%s](%s) VALUES(%s)'%(c['table'],', '.join('[%s]'%col(p) for p in ps),', '.join('@%s'%col(p) for p in ps))
