@@ -478,6 +478,7 @@ namespace GeneXus.Programs {
                                  IFieldSetter stmt ,
                                  Object[] parms )
       {
+         short sIdx ;
          switch ( cursor )
          {
                case 0 :
@@ -523,8 +524,17 @@ namespace GeneXus.Programs {
                   stmt.SetParameter(4, (string)parms[3]);
                   return;
                case 9 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (int)parms[1]);
+                  sIdx = 0;
+                  if ( (short)parms[0] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (short)parms[2]);
+                  }
+                  if ( (short)parms[1] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (int)parms[3]);
+                  }
                   return;
                case 10 :
                   stmt.SetParameter(1, (short)parms[0]);

@@ -740,6 +740,30 @@ namespace Tests
 			}
 		}
 
+		// The issue of the typed cheques (pmchimp1, run by wmchimp from wmchlan's "Imprime"), in
+		// internet mode (no cheque printed): the account's typed entry is booked into the bank book
+		// (picacc: a credit of its value, numbered by the "CCLAN" serial) and taken out of the
+		// entries to issue with its bill.
+		[Fact]
+		public void TypedChequeIsBookedAndTakenOutOfTheEntriesToIssue()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Login(context, 9001);
+				Sql("INSERT INTO CGlan (dbcocod, cccon, cglnrlan, cglcx, cgldtcx, cgldtlan, cglvrlan, cglbenef, cgLhis, cgllan05, cgldtalt, cglusr) VALUES (237, 12345, 1, 0, '2024-03-05 00:00:00', '2024-03-05 00:00:00', 750.25, 'Distribuidora Sul', 'PAGTO NF 9001', 0, '2024-03-05 00:00:00', 9001)");
+				Sql("INSERT INTO CGlanH (dbcocod, cccon, cglnrlan, cglseqH, cgldocH, cglsacH, cgldtH, cglvrH, cgLvrPG, catrans, cgLfor, cgLser, cgLcc, cgLdepto, cgLpaghis, cgLdest) VALUES (237, 12345, 1, 1, 4711, 'Auto Pecas', '2024-03-01 00:00:00', 750.25, 750.25, 0, 0, '', 0, 0, '', 0)");
+				short bco = 237, canhoto = 9, imp01 = 0, internet01 = 1, usr = 9001, modImp = 0, portImp = 0;
+				int con = 12345, imppausa = 10;
+				string cidade = "CURITIBA";
+				s.Run(() => new pmchimp1(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref bco, ref con, ref canhoto, ref imppausa, ref cidade, ref imp01, ref internet01, ref usr, ref modImp, ref portImp));
+				Assert.Equal("CH|C|750.25|9001", Row("SELECT ccltipoDoc, ccldc, cclvrlan, cclusr FROM cclan WHERE dbcocod = 237 AND cccon = 12345"));
+				Assert.Null(Row("SELECT cglnrlan FROM CGlan WHERE dbcocod = 237 AND cccon = 12345"));
+				Assert.Null(Row("SELECT cglnrlan FROM CGlanH WHERE dbcocod = 237 AND cccon = 12345"));
+			}
+		}
+
 		// The user the login leaves for the program's windows (pglobal).
 		private static void Login(GxContext context, short usr)
 		{
