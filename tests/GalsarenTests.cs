@@ -297,6 +297,35 @@ namespace Tests
 			}
 		}
 
+		// A bank typed in tdbco brings its accounts into the "Contas" grid (the accounts level of
+		// the transaction, in code order), and the empty line for a new account.
+		[Fact]
+		public void BankShowsItsAccounts()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Sql("INSERT INTO cccon (dbcocod, cccon, ccnome) VALUES (237, 555, 'POUPANCA')");
+				Login(context, 5);
+				string accounts = null;
+				s.Run(() => new tdbco(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(), p =>
+				{
+					GUIObjectShort cod = Screen.Get<GUIObjectShort>(p, "edtdbcocod");
+					cod.setValue((short)237);
+					p.DispatchLostFocus(cod);
+					GXSubfileTRN grid = Screen.Get<GXSubfileTRN>(p, "subGridelement1");
+					for (int i = 0; i < grid.getItemCount(); i++)
+					{
+						subtdbco116 row = (subtdbco116)grid.getElementAt(i);
+						accounts += row.getcccon() + " " + row.getccnome().Trim() + ";";
+					}
+					p.cleanup();
+				});
+				Assert.Equal("555 POUPANCA;12345 CONTA MOVIMENTO;0 ;", accounts);
+			}
+		}
+
 		// The start's version check (umcc runs pvalida_versao "GALSAREN" "160427"): GALSAREN is
 		// not a free module and this database holds no licence key for it (gobj "GALSAREN"), so
 		// the check refuses and the start ends there.
