@@ -11,7 +11,8 @@ namespace GeneXus.Programs {
    /// bill (ptit) of the document, series and supplier; the payment (ppag) inserted, or read
    /// locked by its key and added to when it is there; the bill's open value and paid values
    /// updated; 'ZERA DATA DE BAIXA ORIGINAL' clears the bill's settlement date (empty date);
-   /// 'ATUALIZA RAZAO' adds the amount to the supplier's balance (dforsaldocr).
+   /// 'ATUALIZA RAZAO' lowers the supplier's balance (dforsaldocr) by the amount
+   /// settled, as picarec lowers the client's.
    /// </summary>
    public class picapag__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -131,7 +132,7 @@ namespace GeneXus.Programs {
                ,                new CursorDef("P000Q7", "UPDATE [ppag] SET [ppagcaixa]=@ppagcaixa, [ppagdtemi]=@ppagdtemi, [ppagdtven]=@ppagdtven, [ppagdtpg]=@ppagdtpg, [ppagvrtit]=@ppagvrtit, [ppagtipodoc]=@ppagtipodoc, [ppagsit]=@ppagsit, [ppagbco]=@ppagbco, [ppaglan05]=@ppaglan05, [ppaghis]=@ppaghis, [ppagusr]=@ppagusr, [ppagCC]=@ppagCC, [ppagDepto]=@ppagDepto, [ppagvrraz]=@ppagvrraz, [ppagvrpg]=@ppagvrpg, [ppagCCbco]=@ppagCCbco, [ppagCCcon]=@ppagCCcon, [ppagtrans]=@ppagtrans, [ppagRPL]=@ppagRPL  WHERE [ppagtit] = @ppagtit AND [ppagser] = @ppagser AND [dforcod] = @dforcod AND [ppagtipo] = @ppagtipo AND [pparcod] = @pparcod", GxErrorMask.GX_NOMASK,prmP000Q7)
                ,                new CursorDef("P000Q8", "UPDATE [ptit] SET [ptitvrab]=@ptitvrab, [ptitRPL]=@ptitRPL, [ptitdtpgcon]=@ptitdtpgcon, [ptitvrpgcon]=@ptitvrpgcon  WHERE [ptitcod] = @ptitcod AND [ptitser] = @ptitser AND [dforcod] = @dforcod", GxErrorMask.GX_NOMASK,prmP000Q8)
                ,                new CursorDef("P000Q10", "UPDATE [ptit] SET [ptitdtpgcon]=convert( DATETIME, '17530101', 112 )  WHERE [ptitcod] = @AV10caldoc AND [ptitser] = @AV11calser AND [dforcod] = @AV12calclifor", GxErrorMask.GX_NOMASK,prmP000Q10)
-               ,                new CursorDef("P000Q11", "UPDATE [dfor] SET [dforsaldocr]=[dforsaldocr] + @AV36vrbx  WHERE [dforcod] = @AV12calclifor", GxErrorMask.GX_NOMASK,prmP000Q11)
+               ,                new CursorDef("P000Q11", "UPDATE [dfor] SET [dforsaldocr]=[dforsaldocr] - @AV36vrbx  WHERE [dforcod] = @AV12calclifor", GxErrorMask.GX_NOMASK,prmP000Q11)
              };
          }
       }

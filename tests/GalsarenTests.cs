@@ -793,6 +793,33 @@ namespace Tests
 			}
 		}
 
+		// A bill of the typed cheque numbered 500-699 settles a payable (picapag from pmchimp1):
+		// transaction 211 pays the supplier's bill of its document and series, its open value
+		// goes down by the amount paid, the payment is written under a new partial-payment batch
+		// code, and the supplier's balance goes down by it.
+		[Fact]
+		public void ChequeBillSettlesTheSuppliersPayable()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Login(context, 9001);
+				Sql("INSERT INTO dfor (dforcod, dfornome, dforsaldocr) VALUES (55, 'AUTO PECAS', 1000)");
+				Sql("INSERT INTO cacx (cacaixa, canome, caDestcod, caccontabil) VALUES (3, 'CAIXA ADM', 1, '1.1.01')");
+				Sql("INSERT INTO ptit (ptitcod, ptitser, dforcod, rdoctipo, ptitsit, ptitdtemi, ptitdtven, ptitvrtit, ptitvrab, ptitvrpgcon) VALUES (4711, 'UN', 55, 'NF', '1', '2024-03-01 00:00:00', '2024-03-10 00:00:00', 750.25, 750.25, 0)");
+				Sql("INSERT INTO CGlan (dbcocod, cccon, cglnrlan, cglcx, cgldtcx, cgldtlan, cglvrlan, cglbenef, cgLhis, cgllan05, cgldtalt, cglusr) VALUES (237, 12345, 1, 3, '2024-03-05 00:00:00', '2024-03-05 00:00:00', 750.25, 'Auto Pecas', 'PAGTO NF 4711', 0, '2024-03-05 00:00:00', 9001)");
+				Sql("INSERT INTO CGlanH (dbcocod, cccon, cglnrlan, cglseqH, cgldocH, cglsacH, cgldtH, cglvrH, cgLvrPG, catrans, cgLfor, cgLser, cgLcc, cgLdepto, cgLpaghis, cgLdest) VALUES (237, 12345, 1, 500, 4711, 'Auto Pecas', '2024-03-01 00:00:00', 750.25, 750.25, 211, 55, 'UN', 0, 0, '', 1)");
+				short bco = 237, canhoto = 9, imp01 = 0, internet01 = 1, usr = 9001, modImp = 0, portImp = 0;
+				int con = 12345, imppausa = 10;
+				string cidade = "CURITIBA";
+				s.Run(() => new pmchimp1(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref bco, ref con, ref canhoto, ref imppausa, ref cidade, ref imp01, ref internet01, ref usr, ref modImp, ref portImp));
+				Assert.Equal("0|750.25", Row("SELECT ptitvrab, ptitvrpgcon FROM ptit WHERE ptitcod = 4711"));
+				Assert.Equal("4|750.25|Pagamento Parcial - Cx.Adm", Row("SELECT ppagtipo, ppagvrpg, ppardesc FROM ppag JOIN ppar ON ppar.pparcod = ppag.pparcod WHERE ppagtit = 4711 AND ppagser = 'UN' AND dforcod = 55"));
+				Assert.Equal("249.75", Row("SELECT dforsaldocr FROM dfor WHERE dforcod = 55"));
+			}
+		}
+
 		// The user the login leaves for the program's windows (pglobal).
 		private static void Login(GxContext context, short usr)
 		{

@@ -5,7 +5,8 @@ doc='''Cursor definitions of picapag (in no file; written from its buffers and c
    /// bill (ptit) of the document, series and supplier; the payment (ppag) inserted, or read
    /// locked by its key and added to when it is there; the bill's open value and paid values
    /// updated; 'ZERA DATA DE BAIXA ORIGINAL' clears the bill's settlement date (empty date);
-   /// 'ATUALIZA RAZAO' adds the amount to the supplier's balance (dforsaldocr).''',
+   /// 'ATUALIZA RAZAO' lowers the supplier's balance (dforsaldocr) by the amount
+   /// settled, as picarec lowers the client's.''',
 cursors=[
  dict(name='P000Q2',kind='select',top='TOP 1 ',tail='FROM [ptit] WITH (UPDLOCK) WHERE [ptitcod] = @AV10caldoc AND [ptitser] = @AV11calser AND [dforcod] = @AV12calclifor ORDER BY [ptitcod], [ptitser], [dforcod] ',params='auto',lock=True),
  dict(name='P000Q4',kind='insert',table='ppag',params='auto'),
@@ -13,5 +14,5 @@ cursors=[
  dict(name='P000Q7',kind='update',table='ppag',keys=5,params='auto'),
  dict(name='P000Q8',kind='update',table='ptit',keys=3,params='auto'),
  dict(name='P000Q10',kind='update',sql="UPDATE [ptit] SET [ptitdtpgcon]=convert( DATETIME, '17530101', 112 )  WHERE [ptitcod] = @AV10caldoc AND [ptitser] = @AV11calser AND [dforcod] = @AV12calclifor",params='auto'),
- dict(name='P000Q11',kind='update',sql="UPDATE [dfor] SET [dforsaldocr]=[dforsaldocr] + @AV36vrbx  WHERE [dforcod] = @AV12calclifor",params='auto'),
+ dict(name='P000Q11',kind='update',sql="UPDATE [dfor] SET [dforsaldocr]=[dforsaldocr] - @AV36vrbx  WHERE [dforcod] = @AV12calclifor",params='auto'),
 ])
