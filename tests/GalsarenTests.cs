@@ -274,6 +274,58 @@ namespace Tests
 			}
 		}
 
+		// The banks and accounts transaction (tdbco, 032, menu "Bancos/Contas") saves a bank typed
+		// with its name, the logged-in user and the server's date.
+		[Fact]
+		public void BankIsSavedThroughTheBanksTransaction()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Login(context, 5);
+				s.Run(() => new tdbco(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(), p =>
+				{
+					GUIObjectShort cod = Screen.Get<GUIObjectShort>(p, "edtdbcocod");
+					cod.setValue((short)341);
+					p.DispatchLostFocus(cod);
+					Type(p, "edtdbconome", "ITAU");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal("ITAU|5|" + DateTime.Now.Year, Row("SELECT dbconome, dbcousr, strftime('%Y', dbcodtalt) FROM dbco WHERE dbcocod = 341"));
+			}
+		}
+
+		// A bank typed in tdbco brings its accounts into the "Contas" grid (the accounts level of
+		// the transaction, in code order), and the empty line for a new account.
+		[Fact]
+		public void BankShowsItsAccounts()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Sql("INSERT INTO cccon (dbcocod, cccon, ccnome) VALUES (237, 555, 'POUPANCA')");
+				Login(context, 5);
+				string accounts = null;
+				s.Run(() => new tdbco(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(), p =>
+				{
+					GUIObjectShort cod = Screen.Get<GUIObjectShort>(p, "edtdbcocod");
+					cod.setValue((short)237);
+					p.DispatchLostFocus(cod);
+					GXSubfileTRN grid = Screen.Get<GXSubfileTRN>(p, "subGridelement1");
+					for (int i = 0; i < grid.getItemCount(); i++)
+					{
+						subtdbco116 row = (subtdbco116)grid.getElementAt(i);
+						accounts += row.getcccon() + " " + row.getccnome().Trim() + ";";
+					}
+					p.cleanup();
+				});
+				Assert.Equal("555 POUPANCA;12345 CONTA MOVIMENTO;0 ;", accounts);
+			}
+		}
+
 		// The start's version check (umcc runs pvalida_versao "GALSAREN" "160427"): GALSAREN is
 		// not a free module and this database holds no licence key for it (gobj "GALSAREN"), so
 		// the check refuses and the start ends there.
@@ -714,6 +766,57 @@ namespace Tests
 				Assert.Contains(lines, l => l.Contains("\"Auto Pecas\""));
 				Assert.Contains(lines, l => l.Contains("\"Lançamentos: 1  Total\""));
 				Assert.Contains(lines, l => l.EndsWith("\"750.25\""));
+			}
+		}
+
+		// The issue of the typed cheques (pmchimp1, run by wmchimp from wmchlan's "Imprime"), in
+		// internet mode (no cheque printed): the account's typed entry is booked into the bank book
+		// (picacc: a credit of its value, numbered by the "CCLAN" serial) and taken out of the
+		// entries to issue with its bill.
+		[Fact]
+		public void TypedChequeIsBookedAndTakenOutOfTheEntriesToIssue()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Login(context, 9001);
+				Sql("INSERT INTO CGlan (dbcocod, cccon, cglnrlan, cglcx, cgldtcx, cgldtlan, cglvrlan, cglbenef, cgLhis, cgllan05, cgldtalt, cglusr) VALUES (237, 12345, 1, 0, '2024-03-05 00:00:00', '2024-03-05 00:00:00', 750.25, 'Distribuidora Sul', 'PAGTO NF 9001', 0, '2024-03-05 00:00:00', 9001)");
+				Sql("INSERT INTO CGlanH (dbcocod, cccon, cglnrlan, cglseqH, cgldocH, cglsacH, cgldtH, cglvrH, cgLvrPG, catrans, cgLfor, cgLser, cgLcc, cgLdepto, cgLpaghis, cgLdest) VALUES (237, 12345, 1, 1, 4711, 'Auto Pecas', '2024-03-01 00:00:00', 750.25, 750.25, 0, 0, '', 0, 0, '', 0)");
+				short bco = 237, canhoto = 9, imp01 = 0, internet01 = 1, usr = 9001, modImp = 0, portImp = 0;
+				int con = 12345, imppausa = 10;
+				string cidade = "CURITIBA";
+				s.Run(() => new pmchimp1(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref bco, ref con, ref canhoto, ref imppausa, ref cidade, ref imp01, ref internet01, ref usr, ref modImp, ref portImp));
+				Assert.Equal("CH|C|750.25|9001", Row("SELECT ccltipoDoc, ccldc, cclvrlan, cclusr FROM cclan WHERE dbcocod = 237 AND cccon = 12345"));
+				Assert.Null(Row("SELECT cglnrlan FROM CGlan WHERE dbcocod = 237 AND cccon = 12345"));
+				Assert.Null(Row("SELECT cglnrlan FROM CGlanH WHERE dbcocod = 237 AND cccon = 12345"));
+			}
+		}
+
+		// A bill of the typed cheque numbered 500-699 settles a payable (picapag from pmchimp1):
+		// transaction 211 pays the supplier's bill of its document and series, its open value
+		// goes down by the amount paid, the payment is written under a new partial-payment batch
+		// code, and the supplier's balance goes down by it.
+		[Fact]
+		public void ChequeBillSettlesTheSuppliersPayable()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Login(context, 9001);
+				Sql("INSERT INTO dfor (dforcod, dfornome, dforsaldocr) VALUES (55, 'AUTO PECAS', 1000)");
+				Sql("INSERT INTO cacx (cacaixa, canome, caDestcod, caccontabil) VALUES (3, 'CAIXA ADM', 1, '1.1.01')");
+				Sql("INSERT INTO ptit (ptitcod, ptitser, dforcod, rdoctipo, ptitsit, ptitdtemi, ptitdtven, ptitvrtit, ptitvrab, ptitvrpgcon) VALUES (4711, 'UN', 55, 'NF', '1', '2024-03-01 00:00:00', '2024-03-10 00:00:00', 750.25, 750.25, 0)");
+				Sql("INSERT INTO CGlan (dbcocod, cccon, cglnrlan, cglcx, cgldtcx, cgldtlan, cglvrlan, cglbenef, cgLhis, cgllan05, cgldtalt, cglusr) VALUES (237, 12345, 1, 3, '2024-03-05 00:00:00', '2024-03-05 00:00:00', 750.25, 'Auto Pecas', 'PAGTO NF 4711', 0, '2024-03-05 00:00:00', 9001)");
+				Sql("INSERT INTO CGlanH (dbcocod, cccon, cglnrlan, cglseqH, cgldocH, cglsacH, cgldtH, cglvrH, cgLvrPG, catrans, cgLfor, cgLser, cgLcc, cgLdepto, cgLpaghis, cgLdest) VALUES (237, 12345, 1, 500, 4711, 'Auto Pecas', '2024-03-01 00:00:00', 750.25, 750.25, 211, 55, 'UN', 0, 0, '', 1)");
+				short bco = 237, canhoto = 9, imp01 = 0, internet01 = 1, usr = 9001, modImp = 0, portImp = 0;
+				int con = 12345, imppausa = 10;
+				string cidade = "CURITIBA";
+				s.Run(() => new pmchimp1(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref bco, ref con, ref canhoto, ref imppausa, ref cidade, ref imp01, ref internet01, ref usr, ref modImp, ref portImp));
+				Assert.Equal("0|750.25", Row("SELECT ptitvrab, ptitvrpgcon FROM ptit WHERE ptitcod = 4711"));
+				Assert.Equal("4|750.25|Pagamento Parcial - Cx.Adm", Row("SELECT ppagtipo, ppagvrpg, ppardesc FROM ppag JOIN ppar ON ppar.pparcod = ppag.pparcod WHERE ppagtit = 4711 AND ppagser = 'UN' AND dforcod = 55"));
+				Assert.Equal("249.75", Row("SELECT dforsaldocr FROM dfor WHERE dforcod = 55"));
 			}
 		}
 
