@@ -23,7 +23,7 @@ namespace GeneXus.Programs
             foreach(string arg in args)
             {
                if (arg.StartsWith(@"\config:"))
-                  Config.ConfigFileName = arg.Substring(8);
+                  GeneXus.Configuration.Config.ConfigFileName = arg.Substring(8);
                else
                   realArgs.Add(arg);
             }
@@ -803,16 +803,16 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Shows the logo from the DEMPLOGO row with the lowest dempcod. AV52GXLvl283 records whether
-      /// a row was read. If the table is empty, a fixed image path on drive C: is used instead.
+      /// Shows the logo of the demp row of the store (dempcod = AV5destcod) that has a logo
+      /// extension. AV52GXLvl283 records whether a row was read. With none, a fixed image path on
+      /// drive C: is used instead.
       /// </summary>
       protected void S112( )
       {
          AV52GXLvl283 = 0;
          /* Using cursor W00S22 */
          pr_default.execute(0, new Object[] {AV5destcod});
-         // Status 101 means no more rows. The query already returns at most one row, and the loop
-         // still stops after the first.
+         // Status 101 means no more rows. The loop stops after the first row.
          while ( (pr_default.getStatus(0) != 101) )
          {
             A5441dempLogoBext = W00S22_A5441dempLogoBext[0] ;
@@ -1549,74 +1549,5 @@ namespace GeneXus.Programs
       private GxDirectory AV43dir ;
       private SdtSytatropisrunning AV47SytaTropIsRunning ;
    }
-
-   public class umitemex__default : DataStoreHelperBase, IDataStoreHelper
-   {
-      public ICursor[] getCursors( )
-      {
-         cursorDefinitions();
-         return new Cursor[] {
-          new ForEachCursor(def[0])
-         ,new ForEachCursor(def[1])
-         ,new ForEachCursor(def[2])
-         ,new ForEachCursor(def[3])
-       };
-     }
-
-     private void cursorDefinitions( )
-     {
-        // Parameters are sent as SmallInt, matching the short variables they are bound from.
-        Object[] prmW00S22;
-        prmW00S22 = new Object[] {
-        new Object[] {"@AV5destcod",SqlDbType.SmallInt,2,0}
-        };
-        Object[] prmW00S23;
-        prmW00S23 = new Object[] {
-        new Object[] {"@AV5destcod",SqlDbType.SmallInt,2,0}
-        };
-        Object[] prmW00S24;
-        prmW00S24 = new Object[] {
-        new Object[] {"@AV7usr",SqlDbType.SmallInt,4,0}
-        };
-        Object[] prmW00S25;
-        prmW00S25 = new Object[] {
-        new Object[] {"@AV5destcod",SqlDbType.SmallInt,2,0}
-        };
-        def = new CursorDef[] {
-            new CursorDef("W00S22", "SELECT dempLogoBext, dempcod, dempLogoB FROM DEMPLOGO ORDER BY dempcod ASC LIMIT 0, 1 ",true, GxErrorMask.GX_NOMASK, false, this,prmW00S22,1,0,false,false )
-           ,new CursorDef("W00S23", "SELECT destcod, destpar51 FROM DESTINY WHERE destcod = @AV5destcod ORDER BY destcod ASC LIMIT 0, 1 ",true, GxErrorMask.GX_NOMASK, false, this,prmW00S23,1,0,false,false )
-           ,new CursorDef("W00S24", "SELECT dusrcod, dusrEstB FROM DUSR WHERE dusrcod = @AV7usr ORDER BY dusrcod ASC LIMIT 0, 1 ",true, GxErrorMask.GX_NOMASK, false, this,prmW00S24,1,0,false,false )
-           ,new CursorDef("W00S25", "SELECT destcod, destpar51 FROM DESTINY WHERE destcod = @AV5destcod ORDER BY destcod ASC LIMIT 0, 1 ",true, GxErrorMask.GX_NOMASK, false, this,prmW00S25,1,0,false,false )
-        };
-     }
-
-     public void getResults( int cursor ,
-                             IFieldGetter rslt ,
-                             Object[] buf )
-     {
-       switch ( cursor )
-       {
-             // The logo column is read as a BLOB and stored as a file with the png extension. The
-             // returned path is what the form shows.
-             case 0 :
-                ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                ((short[]) buf[1])[0] = rslt.getShort(2);
-                ((string[]) buf[2])[0] = rslt.getBLOBFile(3, "png", "");
-                return;
-             case 1 :
-                ((short[]) buf[0])[0] = rslt.getShort(1);
-                ((short[]) buf[1])[0] = rslt.getShort(2);
-                return;
-             case 2 :
-                ((short[]) buf[0])[0] = rslt.getShort(1);
-                ((short[]) buf[1])[0] = rslt.getShort(2);
-                return;
-             case 3 :
-                ((short[]) buf[0])[0] = rslt.getShort(1);
-                ((short[]) buf[1])[0] = rslt.getShort(2);
-                return;
-       }
-    }
- }
 
 }

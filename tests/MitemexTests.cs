@@ -1,0 +1,128 @@
+// mitemex (launcher 013_part, main object umitemex of part 035): the version check its start runs
+// and the jobs behind its LOGIN button, through their own classes, on a database made from
+// schema/schema.sql.
+using System;
+using System.IO;
+using com.genexus.ui;
+using GeneXus.Application;
+using GeneXus.Programs;
+using Xunit;
+
+namespace Tests
+{
+	[Collection("screen")]
+	public class MitemexTests
+	{
+		private static com.genexus.ModelContext Model()
+		{
+			return new com.genexus.ModelContext(typeof(MitemexTests));
+		}
+
+		private static GxContext Open(Screen s)
+		{
+			Environment.SetEnvironmentVariable("GX_DB", Path.Combine(s.Root, "gx.db"));
+			return new GxContext();
+		}
+
+		// The user pglobal keeps as logged in (the start and LOGIN register it so); mode 9 logs out.
+		private static void Global(IGxContext context, short mode, short usr)
+		{
+			string module = "MITEMEX", a = "", b = "", c = "";
+			new pglobal(context, -1, Model()).execute(ref mode, ref usr, ref module, ref a, ref b, ref c);
+		}
+
+		// umitemex's start runs pvalida_versao "MITEMEX" with the version "160321" (year, month,
+		// day of its release, 21/03/16): MITEMEX is one of the modules whose release date limits
+		// them (a warning from six months after it, a refusal from seven), by the server date, so
+		// the start ends there and no login is asked for.
+		[Fact]
+		public void StartStopsAtTheReleaseDateLimitOfTheVersionCheck()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				string modulo = "MITEMEX", versao = "160321";
+				short ok01 = 1;
+				// The connection profile of the current folder names this machine as its own server
+				// (pprocpdv, run first, then starts no update).
+				SdtDBconn_DBconnItem profile = new SdtDBconn_DBconnItem(context);
+				profile.gxTpr_Odbcdriver = "127.0.0.1";
+				File.WriteAllText(Path.Combine(s.Root, "MICRODB.XML"), profile.ToXml(false, true, "DBconn.DBconnItem", "siawk603_P6X"));
+				string folder = Environment.CurrentDirectory;
+				Environment.CurrentDirectory = s.Root;
+				try
+				{
+					new pvalida_versao(context, -1, Model()).execute(ref modulo, ref versao, ref ok01);
+				}
+				finally
+				{
+					Environment.CurrentDirectory = folder;
+				}
+				Assert.Equal(0, ok01);
+				Assert.Equal(new[] { "Este aplicativo só é válido até 21/10/16. Favor atualizá-lo URGENTE!" }, s.Messages);
+			}
+		}
+
+		// LOGIN: the store window (westsel) lists the active stores; the one chosen is recorded for
+		// the user (pestselg, dusrXestB) and pvefan2 gives its name and, with no limit set, a sales
+		// limit of 9999.
+		[Fact]
+		public void LoginRecordsTheStoreChosenInTheStoreWindow()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan, destAtivo01, destAPdigCPF, destLimVendas) VALUES (1, 'LOJA CENTRO', 'CENTRO', 0, 1, 0)");
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan, destAtivo01) VALUES (2, 'LOJA INATIVA', 'INATIVA', 1)");
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan, destAtivo01, destAPdigCPF, destLimVendas) VALUES (3, 'LOJA PRAIA', 'PRAIA', 0, 0, 0)");
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrEstB, dusrXestB) VALUES (5, 'ANA', 0, 0)");
+				Global(context, 1, 5);
+				s.Run(() => new westsel(context, -1, Model()).execute(), p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGridelement1");
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+					Assert.Equal(2, view.Rows.Count);
+					view.CurrentCell = view.Rows[1].Cells[0];
+					p.GXEnter();
+				});
+				Assert.Equal(3L, Screen.Scalar("SELECT dusrXestB FROM dusr WHERE dusrcod = 5"));
+				short destcod = 3, digCPF = 0, limite = 0;
+				string fantasia = "";
+				new pvefan2(context, -1, Model()).execute(ref destcod, ref fantasia, ref digCPF, ref limite);
+				Assert.Equal("PRAIA", fantasia.Trim());
+				Assert.Equal(9999, limite);
+				Assert.Empty(s.Messages);
+			}
+		}
+
+		// A user tied to a store (dusrEstB) gets that store whatever he chooses, and is told so.
+		[Fact]
+		public void UserTiedToAStoreIsKeptThere()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrEstB, dusrXestB) VALUES (6, 'BIA', 1, 0)");
+				short usr = 6, destcod = 3;
+				new pestselg(context, -1, Model()).execute(ref usr, ref destcod);
+				Assert.Equal(1, destcod);
+				Assert.Equal(1L, Screen.Scalar("SELECT dusrXestB FROM dusr WHERE dusrcod = 6"));
+				Assert.Equal(new[] { "Acesso Permitido apenas na Empresa:          1" }, s.Messages);
+			}
+		}
+
+		// The store window refuses to work when nobody is logged in.
+		[Fact]
+		public void StoreWindowClosesWhenNobodyIsLoggedIn()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Global(context, 9, 0);
+				s.Run(() => new westsel(context, -1, Model()).execute());
+				Assert.Equal(new[] { "Não Logou no Sistema !!!" }, s.Messages);
+				Assert.Equal(0, s.Windows);
+			}
+		}
+	}
+}
