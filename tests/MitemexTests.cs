@@ -124,5 +124,32 @@ namespace Tests
 				Assert.Equal(0, s.Windows);
 			}
 		}
+
+		// Menu Fiscal, partial stock (wpafmenufiscalestoque): each filter typed is added to a
+		// temporary list in tabtmp under a number from pserial10, a repeated one is refused, and
+		// "Gerar Arquivo" hands the list's number back to the fiscal menu.
+		[Fact]
+		public void PartialStockFiltersMakeTheListTheFiscalMenuGets()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				long flag = 0;
+				s.Run(() => new wpafmenufiscalestoque(context, -1, Model()).execute(ref flag), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDecimal2>(p, "cmbavTipofiltro").setValue(1m);
+					for (int i = 0; i < 2; i++)
+					{
+						Screen.Get<GUIObjectString>(p, "edtavXfiltro").setValue("GASOLINA");
+						p.DispatchAction(Screen.Get<object>(p, "bttBtn_incluirfiltro"));
+					}
+					Assert.Equal(1, Screen.Get<GXSubfile>(p, "subGridelement1").getSize());
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+				});
+				Assert.True(flag > 0);
+				Assert.Equal("GASOLINA|1|1", Screen.Scalar("SELECT txnome || '|' || txqtde1 || '|' || txref2 FROM tabtmp WHERE txflag = @p0", flag));
+				Assert.Equal(new[] { "Filtro já incluído anteriormente !" }, s.Messages);
+			}
+		}
 	}
 }
