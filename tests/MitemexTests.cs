@@ -151,5 +151,36 @@ namespace Tests
 				Assert.Equal(new[] { "Filtro já incluído anteriormente !" }, s.Messages);
 			}
 		}
+	
+
+		// The start's PAF-ECF permission (pveconfpaf, after the login): a MITEMEX terminal whose
+		// store is in a state other than MG or ES and has no PAF mark (destVP101 0) gets flag 0,
+		// on which the start says "Permissão negada (PAF-ECF) !!!" and ends; in MG the flag is 9
+		// and the store is marked.
+		[Fact]
+		public void PafPermissionOfTheStoreFollowsItsState()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Global(context, 1, 5);
+				Screen.Sql("INSERT INTO dIBGE (dcepIBGE, dufcod) VALUES (3550308, 'SP')");
+				Screen.Sql("INSERT INTO dIBGE (dcepIBGE, dufcod) VALUES (3106200, 'MG')");
+				Screen.Sql("INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (1000000, 3550308)");
+				Screen.Sql("INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (3000000, 3106200)");
+				Screen.Sql("INSERT INTO demp (dempcod, dempnome, dcepcod) VALUES (1, 'LOJA SP', 1000000)");
+				Screen.Sql("INSERT INTO demp (dempcod, dempnome, dcepcod) VALUES (2, 'LOJA MG', 3000000)");
+				Screen.Sql("INSERT INTO dest (destcod, destVP101) VALUES (1, 0)");
+				Screen.Sql("INSERT INTO dest (destcod, destVP101) VALUES (2, 0)");
+				short destcod = 1, flag = 9;
+				string perfil = "";
+				new pveconfpaf(context, -1, Model()).execute(ref destcod, ref flag, ref perfil);
+				Assert.Equal(0, flag);
+				destcod = 2;
+				new pveconfpaf(context, -1, Model()).execute(ref destcod, ref flag, ref perfil);
+				Assert.Equal(9, flag);
+				Assert.Equal("0|9", Screen.Scalar("SELECT group_concat(destVP101, '|') FROM (SELECT destVP101 FROM dest ORDER BY destcod)"));
+			}
+		}
 	}
 }
