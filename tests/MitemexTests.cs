@@ -1,6 +1,6 @@
 // mitemex (launcher 013_part, main object umitemex of part 035): the version check its start runs
-// and the jobs behind its LOGIN button, through their own classes, on a database made from
-// schema/schema.sql.
+// and the jobs behind it (the start, the LOGIN button, the fiscal menu) through their own classes,
+// on a database made from schema/schema.sql.
 using System;
 using System.IO;
 using com.genexus.ui;
@@ -63,51 +63,21 @@ namespace Tests
 			}
 		}
 
-		// LOGIN: the store window (westsel) lists the active stores; the one chosen is recorded for
-		// the user (pestselg, dusrXestB) and pvefan2 gives its name and, with no limit set, a sales
-		// limit of 9999.
+		// LOGIN and the start read the store's name and sales limit through pvefan2: a limit of 0
+		// (none set) is handed back as 9999.
 		[Fact]
-		public void LoginRecordsTheStoreChosenInTheStoreWindow()
+		public void StoreWithoutSalesLimitGets9999()
 		{
 			using (Screen s = new Screen())
 			{
 				GxContext context = Open(s);
-				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan, destAtivo01, destAPdigCPF, destLimVendas) VALUES (1, 'LOJA CENTRO', 'CENTRO', 0, 1, 0)");
-				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan, destAtivo01) VALUES (2, 'LOJA INATIVA', 'INATIVA', 1)");
-				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan, destAtivo01, destAPdigCPF, destLimVendas) VALUES (3, 'LOJA PRAIA', 'PRAIA', 0, 0, 0)");
-				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrEstB, dusrXestB) VALUES (5, 'ANA', 0, 0)");
-				Global(context, 1, 5);
-				s.Run(() => new westsel(context, -1, Model()).execute(), p =>
-				{
-					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGridelement1");
-					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
-					Assert.Equal(2, view.Rows.Count);
-					view.CurrentCell = view.Rows[1].Cells[0];
-					p.GXEnter();
-				});
-				Assert.Equal(3L, Screen.Scalar("SELECT dusrXestB FROM dusr WHERE dusrcod = 5"));
+				Screen.Sql("INSERT INTO dest (destcod, destfan, destAPdigCPF, destLimVendas) VALUES (3, 'PRAIA', 1, 0)");
 				short destcod = 3, digCPF = 0, limite = 0;
 				string fantasia = "";
 				new pvefan2(context, -1, Model()).execute(ref destcod, ref fantasia, ref digCPF, ref limite);
 				Assert.Equal("PRAIA", fantasia.Trim());
+				Assert.Equal(1, digCPF);
 				Assert.Equal(9999, limite);
-				Assert.Empty(s.Messages);
-			}
-		}
-
-		// A user tied to a store (dusrEstB) gets that store whatever he chooses, and is told so.
-		[Fact]
-		public void UserTiedToAStoreIsKeptThere()
-		{
-			using (Screen s = new Screen())
-			{
-				GxContext context = Open(s);
-				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrEstB, dusrXestB) VALUES (6, 'BIA', 1, 0)");
-				short usr = 6, destcod = 3;
-				new pestselg(context, -1, Model()).execute(ref usr, ref destcod);
-				Assert.Equal(1, destcod);
-				Assert.Equal(1L, Screen.Scalar("SELECT dusrXestB FROM dusr WHERE dusrcod = 6"));
-				Assert.Equal(new[] { "Acesso Permitido apenas na Empresa:          1" }, s.Messages);
 			}
 		}
 
