@@ -1,0 +1,156 @@
+// mitemex (launcher 013_part, main object umitemex of part 035): the version check its start runs
+// and the jobs behind it (the start, the LOGIN button, the fiscal menu) through their own classes,
+// on a database made from schema/schema.sql.
+using System;
+using System.IO;
+using com.genexus.ui;
+using GeneXus.Application;
+using GeneXus.Programs;
+using Xunit;
+
+namespace Tests
+{
+	[Collection("screen")]
+	public class MitemexTests
+	{
+		private static com.genexus.ModelContext Model()
+		{
+			return new com.genexus.ModelContext(typeof(MitemexTests));
+		}
+
+		private static GxContext Open(Screen s)
+		{
+			Environment.SetEnvironmentVariable("GX_DB", Path.Combine(s.Root, "gx.db"));
+			return new GxContext();
+		}
+
+		// The user pglobal keeps as logged in (the start and LOGIN register it so); mode 9 logs out.
+		private static void Global(IGxContext context, short mode, short usr)
+		{
+			string module = "MITEMEX", a = "", b = "", c = "";
+			new pglobal(context, -1, Model()).execute(ref mode, ref usr, ref module, ref a, ref b, ref c);
+		}
+
+		// umitemex's start runs pvalida_versao "MITEMEX" with the version "160321" (year, month,
+		// day of its release, 21/03/16): MITEMEX is one of the modules whose release date limits
+		// them (a warning from six months after it, a refusal from seven), by the server date, so
+		// the start ends there and no login is asked for.
+		[Fact]
+		public void StartStopsAtTheReleaseDateLimitOfTheVersionCheck()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				string modulo = "MITEMEX", versao = "160321";
+				short ok01 = 1;
+				// The connection profile of the current folder names this machine as its own server
+				// (pprocpdv, run first, then starts no update).
+				SdtDBconn_DBconnItem profile = new SdtDBconn_DBconnItem(context);
+				profile.gxTpr_Odbcdriver = "127.0.0.1";
+				File.WriteAllText(Path.Combine(s.Root, "MICRODB.XML"), profile.ToXml(false, true, "DBconn.DBconnItem", "siawk603_P6X"));
+				string folder = Environment.CurrentDirectory;
+				Environment.CurrentDirectory = s.Root;
+				try
+				{
+					new pvalida_versao(context, -1, Model()).execute(ref modulo, ref versao, ref ok01);
+				}
+				finally
+				{
+					Environment.CurrentDirectory = folder;
+				}
+				Assert.Equal(0, ok01);
+				Assert.Equal(new[] { "Este aplicativo só é válido até 21/10/16. Favor atualizá-lo URGENTE!" }, s.Messages);
+			}
+		}
+
+		// LOGIN and the start read the store's name and sales limit through pvefan2: a limit of 0
+		// (none set) is handed back as 9999.
+		[Fact]
+		public void StoreWithoutSalesLimitGets9999()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Screen.Sql("INSERT INTO dest (destcod, destfan, destAPdigCPF, destLimVendas) VALUES (3, 'PRAIA', 1, 0)");
+				short destcod = 3, digCPF = 0, limite = 0;
+				string fantasia = "";
+				new pvefan2(context, -1, Model()).execute(ref destcod, ref fantasia, ref digCPF, ref limite);
+				Assert.Equal("PRAIA", fantasia.Trim());
+				Assert.Equal(1, digCPF);
+				Assert.Equal(9999, limite);
+			}
+		}
+
+		// The store window refuses to work when nobody is logged in.
+		[Fact]
+		public void StoreWindowClosesWhenNobodyIsLoggedIn()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Global(context, 9, 0);
+				s.Run(() => new westsel(context, -1, Model()).execute());
+				Assert.Equal(new[] { "Não Logou no Sistema !!!" }, s.Messages);
+				Assert.Equal(0, s.Windows);
+			}
+		}
+
+		// Menu Fiscal, partial stock (wpafmenufiscalestoque): each filter typed is added to a
+		// temporary list in tabtmp under a number from pserial10, a repeated one is refused, and
+		// "Gerar Arquivo" hands the list's number back to the fiscal menu.
+		[Fact]
+		public void PartialStockFiltersMakeTheListTheFiscalMenuGets()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				long flag = 0;
+				s.Run(() => new wpafmenufiscalestoque(context, -1, Model()).execute(ref flag), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDecimal2>(p, "cmbavTipofiltro").setValue(1m);
+					for (int i = 0; i < 2; i++)
+					{
+						Screen.Get<GUIObjectString>(p, "edtavXfiltro").setValue("GASOLINA");
+						p.DispatchAction(Screen.Get<object>(p, "bttBtn_incluirfiltro"));
+					}
+					Assert.Equal(1, Screen.Get<GXSubfile>(p, "subGridelement1").getSize());
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+				});
+				Assert.True(flag > 0);
+				Assert.Equal("GASOLINA|1|1", Screen.Scalar("SELECT txnome || '|' || txqtde1 || '|' || txref2 FROM tabtmp WHERE txflag = @p0", flag));
+				Assert.Equal(new[] { "Filtro já incluído anteriormente !" }, s.Messages);
+			}
+		}
+	
+
+		// The start's PAF-ECF permission (pveconfpaf, after the login): a MITEMEX terminal whose
+		// store is in a state other than MG or ES and has no PAF mark (destVP101 0) gets flag 0,
+		// on which the start says "Permissão negada (PAF-ECF) !!!" and ends; in MG the flag is 9
+		// and the store is marked.
+		[Fact]
+		public void PafPermissionOfTheStoreFollowsItsState()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Global(context, 1, 5);
+				Screen.Sql("INSERT INTO dIBGE (dcepIBGE, dufcod) VALUES (3550308, 'SP')");
+				Screen.Sql("INSERT INTO dIBGE (dcepIBGE, dufcod) VALUES (3106200, 'MG')");
+				Screen.Sql("INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (1000000, 3550308)");
+				Screen.Sql("INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (3000000, 3106200)");
+				Screen.Sql("INSERT INTO demp (dempcod, dempnome, dcepcod) VALUES (1, 'LOJA SP', 1000000)");
+				Screen.Sql("INSERT INTO demp (dempcod, dempnome, dcepcod) VALUES (2, 'LOJA MG', 3000000)");
+				Screen.Sql("INSERT INTO dest (destcod, destVP101) VALUES (1, 0)");
+				Screen.Sql("INSERT INTO dest (destcod, destVP101) VALUES (2, 0)");
+				short destcod = 1, flag = 9;
+				string perfil = "";
+				new pveconfpaf(context, -1, Model()).execute(ref destcod, ref flag, ref perfil);
+				Assert.Equal(0, flag);
+				destcod = 2;
+				new pveconfpaf(context, -1, Model()).execute(ref destcod, ref flag, ref perfil);
+				Assert.Equal(9, flag);
+				Assert.Equal("0|9", Screen.Scalar("SELECT group_concat(destVP101, '|') FROM (SELECT destVP101 FROM dest ORDER BY destcod)"));
+			}
+		}
+	}
+}
