@@ -30,7 +30,7 @@ namespace GeneXus.Programs
             foreach( string arg1 in args )
             {
                if ( arg1.StartsWith( "\\config:") )
-                  Config.ConfigFileName = arg1.Substring(8);
+                  GeneXus.Configuration.Config.ConfigFileName = arg1.Substring(8);
                else
                   aargs.Add(arg1);
             }
@@ -1227,7 +1227,7 @@ namespace GeneXus.Programs
          A5038dempLogoB = "";
          AV24Logo = "";
          AV54Logo_GXI = "";
-         AV12dir = new global::GxDirectory("");
+         AV12dir = new GxDirectory("");
          W01AC3_A1destcod = new short[1] ;
          W01AC3_A7318destpar51 = new short[1] ;
          GXt_char22 = "";
@@ -1380,7 +1380,7 @@ namespace GeneXus.Programs
       protected IGXImage imgImageelement1 ;
       protected IGXRectangle rctRectelement2 ;
       protected IGXRectangle rctRectelement4 ;
-      protected global::GxDirectory AV12dir ;
+      protected GxDirectory AV12dir ;
       protected SdtSytatropisrunning AV47SytaTropIsRunning ;
    }
 

@@ -17,6 +17,7 @@ using GeneXus.Metadata;
 using GeneXus.Http;
 using System.Web.Services.Protocols;
 using System.Runtime.Caching;
+using com.genexus.ui;
 namespace GeneXus.Programs {
    public partial class wmitemexg_e : GXWorkpanel
    {
