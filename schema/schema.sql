@@ -19,7 +19,7 @@ CREATE TABLE IF NOT EXISTS dcep (dcepcod INTEGER PRIMARY KEY, dcepIBGE INTEGER, 
 -- part 025: dIBGE
 CREATE TABLE IF NOT EXISTS dIBGE (dcepIBGE INTEGER PRIMARY KEY, dcepcid TEXT, dufcod TEXT, dceppais TEXT);
 -- part 022: dest
-CREATE TABLE IF NOT EXISTS dest (destcod INTEGER PRIMARY KEY, destnome TEXT, destfan TEXT, destAPcom TEXT, destRPL INTEGER, destPar40 INTEGER, destAtivo01 INTEGER, destpar51 INTEGER, destImpPorta TEXT, destPar30 TEXT, destcodA INTEGER, destcodB INTEGER, destSIC TEXT, destend TEXT, destbase INTEGER, destCEstoq INTEGER, destID TEXT, destIMP04 INTEGER, destImpConf TEXT, destImpFis INTEGER, destImpECF INTEGER, destImpPR01 INTEGER, destGav01 INTEGER, destTcobLaser INTEGER, destTEF INTEGER, destMedidorTipo INTEGER, destPar27 TEXT, destpar53 INTEGER, destPmora NUMERIC, destPdescto NUMERIC, destAEcent INTEGER, destBibDres INTEGER, destVP101 INTEGER, destVrcarta NUMERIC, destAtraso INTEGER, destJrsjr INTEGER, destMulta NUMERIC, destGrupoEmp INTEGER, destTxVA INTEGER, destImpCar TEXT, destAPpar TEXT, destNFitens INTEGER);
+CREATE TABLE IF NOT EXISTS dest (destcod INTEGER PRIMARY KEY, destnome TEXT, destfan TEXT, destAPcom TEXT, destRPL INTEGER, destPar40 INTEGER, destAtivo01 INTEGER, destpar51 INTEGER, destImpPorta TEXT, destPar30 TEXT, destcodA INTEGER, destcodB INTEGER, destSIC TEXT, destend TEXT, destbase INTEGER, destCEstoq INTEGER, destID TEXT, destIMP04 INTEGER, destImpConf TEXT, destImpFis INTEGER, destImpECF INTEGER, destImpPR01 INTEGER, destGav01 INTEGER, destTcobLaser INTEGER, destTEF INTEGER, destMedidorTipo INTEGER, destPar27 TEXT, destpar53 INTEGER, destPmora NUMERIC, destPdescto NUMERIC, destAEcent INTEGER, destBibDres INTEGER, destVP101 INTEGER, destVrcarta NUMERIC, destAtraso INTEGER, destJrsjr INTEGER, destMulta NUMERIC, destGrupoEmp INTEGER, destTxVA INTEGER, destImpCar TEXT, destAPpar TEXT, destNFitens INTEGER, destAPdigCPF INTEGER, destLimVendas INTEGER);
 -- part 022: dser
 CREATE TABLE IF NOT EXISTS dser (dserEst INTEGER, dserpar TEXT, dsernome TEXT, dserserial INTEGER, dserdtalt DATETIME, dserusr INTEGER, dserpar1 INTEGER, dserpar2 INTEGER, dserpar3 INTEGER, dserpar4 TEXT, dserHis TEXT, PRIMARY KEY (dserEst, dserpar));
 -- part 022: gpLan
@@ -27,7 +27,7 @@ CREATE TABLE IF NOT EXISTS gpLan (destcod INTEGER, gpLnrCx INTEGER, gpLdrep INTE
 -- part 022: gpLanLA
 CREATE TABLE IF NOT EXISTS gpLanLA (destcod INTEGER, gpLnrCx INTEGER, gpLAfrentista INTEGER, gpLAdoc TEXT, gpLAvrON NUMERIC, gpLAvr NUMERIC, gpLAvrGNV NUMERIC, gpLAvrSangria NUMERIC, gpLAvrSangriaGNV NUMERIC, gpLAfecha INTEGER, gpLApar1 INTEGER, gpLApar2 INTEGER, gpLApar3 TEXT, gplApar4 DATETIME, gpLApar5 INTEGER, PRIMARY KEY (destcod, gpLnrCx, gpLAfrentista, gpLAdoc));
 -- part 022: dusr
-CREATE TABLE IF NOT EXISTS dusr (dusrcod INTEGER PRIMARY KEY, dusrnome TEXT, dusrCaixa INTEGER, dusrLocal INTEGER, dusrRepB INTEGER, dusrPdescto NUMERIC, dusrTELMEREL INTEGER, dusrPDV INTEGER, dusrsenha TEXT, dusrstabl TEXT, dusrConect01 INTEGER, dusrnomec TEXT, dusrRPL INTEGER, dusrEstB INTEGER);
+CREATE TABLE IF NOT EXISTS dusr (dusrcod INTEGER PRIMARY KEY, dusrnome TEXT, dusrCaixa INTEGER, dusrLocal INTEGER, dusrRepB INTEGER, dusrPdescto NUMERIC, dusrTELMEREL INTEGER, dusrPDV INTEGER, dusrsenha TEXT, dusrstabl TEXT, dusrConect01 INTEGER, dusrnomec TEXT, dusrRPL INTEGER, dusrEstB INTEGER, dusrXestB INTEGER);
 -- part 022: telmerel
 CREATE TABLE IF NOT EXISTS telmerel (mtabcod INTEGER PRIMARY KEY, mtabBase INTEGER);
 -- part 022: cacx

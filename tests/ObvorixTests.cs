@@ -1,8 +1,12 @@
 // obvorix (part 036): the procedures of the sales terminal that build without the company-library
-// wrappers: the delivery mark of an order line and the customer check before an NF-e/NFC-e.
+// wrappers: the delivery mark of an order line and the customer check before an NF-e/NFC-e; the
+// start's version check and the jobs behind it (the PAF companies, the establishment pick).
 // Rows are made by each test on its own database (GX_ROOT/gx.db, from schema.sql).
+using System;
+using System.IO;
 using GeneXus.Application;
 using GeneXus.Programs;
+using com.genexus.ui;
 using Xunit;
 
 namespace Tests
@@ -113,6 +117,103 @@ namespace Tests
 				Assert.Equal(0, erro01);
 				Assert.Contains("CEP do cliente NÃO EXISTE !!!", Check(10, 0, 65, out erro01));
 				Assert.Equal(1, erro01);
+			}
+		}
+
+		// The start's version check (uobvorix runs pvalida_versao "OBVORIX" "160815"): OBVORIX has
+		// a date limit from its version date 15/08/16, a warning from six months after it and a
+		// refusal from seven (15/03/17), by the server date; so the start stops here, before the
+		// database version row is looked at.
+		[Fact]
+		public void VersionCheckStopsTheStartSevenMonthsAfterTheRelease()
+		{
+			using (Screen s = new Screen())
+			{
+				string modulo = "OBVORIX", versao = "160815";
+				short ok01 = 1;
+				// The connection profile of the current folder names this machine as its own server
+				// (pprocpdv, run first, then starts no update).
+				SdtDBconn_DBconnItem profile = new SdtDBconn_DBconnItem(Context);
+				profile.gxTpr_Odbcdriver = "127.0.0.1";
+				File.WriteAllText(Path.Combine(s.Root, "MICRODB.XML"), profile.ToXml(false, true, "DBconn.DBconnItem", "siawk603_P6X"));
+				string folder = Environment.CurrentDirectory;
+				Environment.CurrentDirectory = s.Root;
+				try
+				{
+					new pvalida_versao(Context, -1, new com.genexus.ModelContext(typeof(ObvorixTests))).execute(ref modulo, ref versao, ref ok01);
+				}
+				finally
+				{
+					Environment.CurrentDirectory = folder;
+				}
+				Assert.Equal(0, ok01);
+				Assert.Equal(new[] { "Este aplicativo só é válido até 15/03/17. Favor atualizá-lo URGENTE!" }, s.Messages);
+				Assert.Null(Sql("SELECT dserserial FROM dser WHERE dserpar = 'VERSAO'"));
+			}
+		}
+
+		// The start's ppafdemp (mode 9) writes the two PAF companies 9991 (PelmeFen) and 9992
+		// (MiteMex); a stored ER-PAF version newer than the program's is kept. Mode 0 reads a
+		// company back.
+		[Fact]
+		public void PafCompaniesAreWrittenAndReadBack()
+		{
+			using (new Screen())
+			{
+				Sql("INSERT INTO demp (dempcod, dempnome, dempANP) VALUES (9992, 'OUTRA', '03.00')");
+				short modo = 9, dempcod = 0, usr = 4;
+				string pafecf = "", nome = "", end = "", endNr = "", bai = "", ddd = "", contato = "", ie = "", im = "", nomeComercial = "", exe = "", md5 = "", versaoER = "", laudo = "", versaoPAF = "";
+				int cep = 0;
+				long tel = 0, fax = 0, cgc = 0;
+				DateTime dtAlt = DateTime.MinValue;
+				new ppafdemp(Context, -1, new com.genexus.ModelContext(typeof(ppafdemp))).execute(ref modo, ref pafecf, ref dempcod, ref nome, ref end, ref endNr, ref bai, ref cep, ref ddd, ref tel, ref fax, ref contato, ref cgc, ref ie, ref im, ref nomeComercial, ref exe, ref md5, ref versaoER, ref laudo, ref versaoPAF, ref dtAlt, ref usr);
+				Assert.Equal("PAF-PELMEFEN|PelmeFen.exe|POL0702014|02.01|4", Sql("SELECT dempfan || '|' || dempGerCPF || '|' || dempNFeSenha || '|' || dempANP || '|' || dempusr FROM demp WHERE dempcod = 9991"));
+				Assert.Equal("PAF-MITEMEX|LANLEDOR CONSULTORIA E SISTEMAS LTDA-ME|03.00", Sql("SELECT dempfan || '|' || dempnome || '|' || dempANP FROM demp WHERE dempcod = 9992"));
+				modo = 0;
+				pafecf = "MITEMEX";
+				usr = 0;
+				new ppafdemp(Context, -1, new com.genexus.ModelContext(typeof(ppafdemp))).execute(ref modo, ref pafecf, ref dempcod, ref nome, ref end, ref endNr, ref bai, ref cep, ref ddd, ref tel, ref fax, ref contato, ref cgc, ref ie, ref im, ref nomeComercial, ref exe, ref md5, ref versaoER, ref laudo, ref versaoPAF, ref dtAlt, ref usr);
+				Assert.Equal(9992, dempcod);
+				Assert.Equal("MiteMex.exe", exe.Trim());
+				Assert.Equal(11222333000181L, cgc);
+				Assert.Equal(28300000, cep);
+				Assert.Equal(4, usr);
+			}
+		}
+
+		// The establishment pick of the LOGIN button (westsel): the active establishments in a
+		// grid; the chosen one is recorded for the logged user (pestselg, dusrXestB), unless the
+		// user is bound to another establishment, which is recorded instead with a message.
+		[Fact]
+		public void PickedEstablishmentIsRecordedForTheUser()
+		{
+			using (Screen s = new Screen())
+			{
+				Sql("INSERT INTO dest (destcod, destfan, destnome, destAtivo01) VALUES (1, 'MATRIZ', 'POSTO MATRIZ LTDA', 0)");
+				Sql("INSERT INTO dest (destcod, destfan, destnome, destAtivo01) VALUES (2, 'FILIAL', 'POSTO FILIAL LTDA', 0)");
+				Sql("INSERT INTO dest (destcod, destfan, destnome, destAtivo01) VALUES (3, 'FECHADA', 'POSTO FECHADO LTDA', 1)");
+				Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrEstB, dusrXestB) VALUES (5, 'CAIXA', 0, 1)");
+				Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrEstB, dusrXestB) VALUES (6, 'GERENTE', 1, 1)");
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(Context, -1, new com.genexus.ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new westsel(Context, -1, new com.genexus.ModelContext(typeof(westsel))).execute(), p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGridelement1");
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+					Assert.Equal(2, view.Rows.Count);
+					Assert.Equal("FILIAL", view.Rows[1].Cells[1].Value.ToString().Trim());
+					view.CurrentCell = view.Rows[1].Cells[0];
+					p.DispatchAction(grid);
+				});
+				Assert.Equal(2L, Sql("SELECT dusrXestB FROM dusr WHERE dusrcod = 5"));
+				Assert.Empty(s.Messages);
+				usr = 6;
+				short destcod = 2;
+				new pestselg(Context, -1, new com.genexus.ModelContext(typeof(pestselg))).execute(ref usr, ref destcod);
+				Assert.Equal(1, destcod);
+				Assert.Equal(1L, Sql("SELECT dusrXestB FROM dusr WHERE dusrcod = 6"));
+				Assert.Equal("Acesso Permitido apenas na Empresa:          1", s.Messages[0]);
 			}
 		}
 	}
