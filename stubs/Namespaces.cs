@@ -239,3 +239,16 @@ namespace com.genexus.configuration { internal class NamespaceMarker { } }
 namespace GxClasses.Domain { internal class NamespaceMarker { } }
 namespace GxClasses.Util { internal class NamespaceMarker { } }
 namespace GeneXus.Mask { internal class NamespaceMarker { } }
+namespace GeneXus.Controls.WebDialog { internal class NamespaceMarker { } }
+namespace GeneXus.Controls.WebMenu { internal class NamespaceMarker { } }
+namespace GeneXus.Export { internal class NamespaceMarker { } }
+namespace GeneXus.Api { internal class NamespaceMarker { } }
+namespace com.genexus.flatfiles { internal class NamespaceMarker { } }
+namespace com.genexus.cd { internal class NamespaceMarker { } }
+namespace com.genexus.security { internal class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.SqlClient { internal class NamespaceMarker { } }
+namespace Artech.Magic.Errors { internal class NamespaceMarker { } }
+namespace model { internal class NamespaceMarker { } }
+namespace GeneXus.SD { internal class NamespaceMarker { } }
+namespace GeneXus.WWP { internal class NamespaceMarker { } }
+namespace GeneXus.WebHandler { internal class NamespaceMarker { } }

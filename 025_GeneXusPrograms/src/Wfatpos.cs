@@ -5,6 +5,7 @@ using GeneXus.Cache;
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Windows;

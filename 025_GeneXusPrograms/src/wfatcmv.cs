@@ -1,5 +1,6 @@
 using System;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
 using com.genexus;
 using com.genexus.ui;

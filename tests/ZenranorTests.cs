@@ -1,0 +1,95 @@
+// zenranor (launcher 019_part, main object umfat_e, "Faturamento - NFe"): the start's version
+// check and the menu's screens through their own classes, against a database made from
+// schema/schema.sql.
+using System;
+using System.IO;
+using com.genexus;
+using com.genexus.ui;
+using GeneXus.Application;
+using GeneXus.Programs;
+using Xunit;
+
+namespace Tests
+{
+	[Collection("screen")]
+	public class ZenranorTests
+	{
+		private static IGxContext Database(Screen s)
+		{
+			Environment.SetEnvironmentVariable("GX_DB", Path.Combine(s.Root, "gx.db"));
+			return new GxContext();
+		}
+
+		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
+		{
+			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
+			for (java.util.Enumeration e = grid.elements(); e.hasMoreElements(); )
+				rows.Add(e.nextElement());
+			return rows;
+		}
+
+		// The start's version check (umfat_e runs pvalida_versao "QUARIZO" "160829"): QUARIZO is
+		// not a free module and this database holds no licence key for it (gobj "QUARIZO"), so
+		// the check refuses and the start ends there.
+		[Fact]
+		public void VersionCheckRefusesQuarizoWithoutItsModuleKey()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				string modulo = "QUARIZO", versao = "160829";
+				short ok01 = 1;
+				// The connection profile of the current folder names this machine as its own server
+				// (pprocpdv, run first, then starts no update).
+				SdtDBconn_DBconnItem profile = new SdtDBconn_DBconnItem(context);
+				profile.gxTpr_Odbcdriver = "127.0.0.1";
+				File.WriteAllText(Path.Combine(s.Root, "MICRODB.XML"), profile.ToXml(false, true, "DBconn.DBconnItem", "siawk603_P6X"));
+				string folder = Environment.CurrentDirectory;
+				Environment.CurrentDirectory = s.Root;
+				try
+				{
+					new pvalida_versao(context, -1, new ModelContext(typeof(ZenranorTests))).execute(ref modulo, ref versao, ref ok01);
+				}
+				finally
+				{
+					Environment.CurrentDirectory = folder;
+				}
+				Assert.Equal(0, ok01);
+				Assert.Contains("O Aplicativo Não está Liberado para Uso !!!", s.Messages);
+			}
+		}
+
+		private static void InvoiceLot(int fncod, int dclicod, string dclinome, string mprocod, string mpronome, string lote)
+		{
+			Screen.Sql("INSERT OR IGNORE INTO dcli (dclicod, dclinome) VALUES (@p0, @p1)", dclicod, dclinome);
+			Screen.Sql("INSERT OR IGNORE INTO mpro (mprocod, mpronome) VALUES (@p0, @p1)", mprocod, mpronome);
+			Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod) VALUES (1, @p0, '1', @p1)", fncod, dclicod);
+			Screen.Sql("INSERT INTO fnotaPP (destcod, fncod, fnserie, fnPseqItem, mprocod, fPPdtval, fPPlote, fPPdoc, fPPqtdis, fPPfor, fPPobs) VALUES (1, @p0, '1', 1, @p1, @p2, @p3, 0, 5, 0, '')", fncod, mprocod, new DateTime(2027, 3, 1), lote);
+		}
+
+		// Rastreabilidade - Pesquisa de Lotes (fat_ras, WfatRAS): the lots sold on invoices whose
+		// code holds the typed text anywhere; an empty search lists them all.
+		[Fact]
+		public void LotSearchListsTheInvoicesWhoseLotHoldsTheTypedText()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				InvoiceLot(501, 7, "MERCADO BOM", "P1", "ARROZ", "XA12B");
+				InvoiceLot(502, 8, "PADARIA SOL", "P2", "FEIJAO", "B99");
+				s.Run(() => new wfatras(context, -1, new ModelContext(typeof(wfatras))).execute(), p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGridelement1");
+					Assert.Equal(2, Rows(grid).Count);
+					Screen.Get<GUIObjectString>(p, "edtavLote").setValue("A12");
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_atuali"));
+					subwfatras06 row = (subwfatras06)Assert.Single(Rows(grid));
+					Assert.Equal(501, row.getfncod());
+					Assert.Equal("XA12B", row.getfPPlote().Trim());
+					Assert.Equal("MERCADO BOM", row.getdclinome().Trim());
+					p.cleanup();
+				});
+			}
+		}
+	}
+}
