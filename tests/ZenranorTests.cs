@@ -91,5 +91,37 @@ namespace Tests
 				});
 			}
 		}
+
+		// Clientes x Rota (fat_rota, wfatrota): Enter prints the routes of the range with their
+		// clients of the branch in visiting order (rfatrota); a client with a title situation
+		// set and a client of another route are left out.
+		[Fact]
+		public void RouteReportListsTheRoutesClientsInVisitingOrder()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'DISTRIBUIDORA', 'DISTRIBUIDORA NORTE')");
+				Screen.Sql("INSERT INTO drota (drotacod, drotanome) VALUES (3, 'CENTRO')");
+				Screen.Sql("INSERT INTO drota (drotacod, drotanome) VALUES (4, 'PORTO')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclifan, destcod, drotacod, dclirotaSeq, dclimd, dclirep, dcliSitTit) VALUES (11, 'MERCADO BOM', 'BOM', 1, 3, 2, 1, 5, '')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclifan, destcod, drotacod, dclirotaSeq, dclimd, dclirep, dcliSitTit) VALUES (12, 'PADARIA SOL', 'SOL', 1, 3, 1, 1, 5, '')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclifan, destcod, drotacod, dclirotaSeq, dclimd, dclirep, dcliSitTit) VALUES (13, 'BAR DO ZE', 'ZE', 1, 3, 3, 1, 5, 'B')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclifan, destcod, drotacod, dclirotaSeq, dclimd, dclirep, dcliSitTit) VALUES (14, 'LOJA PORTO', 'PORTO', 1, 4, 1, 1, 5, '')");
+				s.Run(() => new wfatrota(context, -1, new ModelContext(typeof(wfatrota))).execute(), p =>
+				{
+					Screen.Get<GUIObjectInt>(p, "edtavDrotacodi").setValue(3);
+					Screen.Get<GUIObjectInt>(p, "edtavDrotacodf").setValue(3);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "rfatrota.txt"));
+				Assert.Contains("\"CENTRO\"", report);
+				Assert.True(report.IndexOf("\"PADARIA SOL\"") < report.IndexOf("\"MERCADO BOM\""));
+				Assert.DoesNotContain("BAR DO ZE", report);
+				Assert.DoesNotContain("LOJA PORTO", report);
+				Assert.DoesNotContain("\"PORTO\"", report);
+			}
+		}
 	}
 }
