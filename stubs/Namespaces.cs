@@ -252,3 +252,9 @@ namespace model { internal class NamespaceMarker { } }
 namespace GeneXus.SD { internal class NamespaceMarker { } }
 namespace GeneXus.WWP { internal class NamespaceMarker { } }
 namespace GeneXus.WebHandler { internal class NamespaceMarker { } }
+namespace GxClasses.Helpers { internal class NamespaceMarker { } }
+namespace com.genexus.tasks { internal class NamespaceMarker { } }
+namespace GeneXus.Windows.Libraries { internal class NamespaceMarker { } }
+namespace GeneXus.Windows.Log { internal class NamespaceMarker { } }
+namespace GeneXus.Windows.Dispatch { internal class NamespaceMarker { } }
+namespace GxClasses.Data { internal class NamespaceMarker { } }

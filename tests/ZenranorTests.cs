@@ -123,5 +123,39 @@ namespace Tests
 				Assert.DoesNotContain("\"PORTO\"", report);
 			}
 		}
+
+		// Consulta de Produtos (sam_cpro, wmpro): the active products of the type first chosen
+		// (V); a text typed in the name mode lists those whose name holds it.
+		[Fact]
+		public void ProductSearchListsTheActiveProductsWhoseNameHoldsTheText()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO mtip (mtipcod, mtipnome) VALUES ('V', 'VENDA')");
+				Screen.Sql("INSERT INTO mtip (mtipcod, mtipnome) VALUES ('C', 'CONSUMO')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mproativo, mtipcod, mproprven) VALUES ('A1', 'ARROZ BRANCO', 'S', 'V', 5.5)");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mproativo, mtipcod, mproprven) VALUES ('A2', 'ARROZ INTEGRAL', 'N', 'V', 7)");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mproativo, mtipcod, mproprven) VALUES ('A3', 'ARROZ DO ESCRITORIO', 'S', 'C', 6)");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mproativo, mtipcod, mproprven) VALUES ('F1', 'FEIJAO', 'S', 'V', 8)");
+				// The user the start set (pglobal), whose level on WMPRO psenhan gives.
+				short modo = 1, usr = 9001;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new wmpro(context, -1, new ModelContext(typeof(wmpro))).execute(), p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGridelement1");
+					Assert.Equal(new[] { "ARROZ BRANCO", "FEIJAO" }, Rows(grid).ConvertAll(r => ((subwmpro11)r).getmpronome().Trim()));
+					GUIObjectString nome = Screen.Get<GUIObjectString>(p, "edtavNome");
+					nome.setValue("ARR");
+					p.DispatchLostFocus(nome);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_atuali"));
+					subwmpro11 row = (subwmpro11)Assert.Single(Rows(grid));
+					Assert.Equal("A1", row.getmprocod().Trim());
+					Assert.Equal(5.5m, row.getmproprven());
+					p.cleanup();
+				});
+			}
+		}
 	}
 }

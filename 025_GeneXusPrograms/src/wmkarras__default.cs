@@ -39,7 +39,7 @@ public ICursor [] getCursors( )
       // The definitions are built once into a static array shared by all instances, so every
       // cursor list returned here wraps the same CursorDef.
       cursorDefinitions();
-      return new Cursor[] {
+      return new GeneXus.Data.NTier.ADO.Cursor[] {
        new ForEachCursor(def[0])
      };
 }

@@ -1,18 +1,11 @@
-// Stand-in for the runtime's list of texts, indexed from 1.
-using System.Collections.Generic;
+// Stand-in for the runtime's list of texts, indexed from 1 (a string collection the code also
+// handles as one).
+using System.Collections.Specialized;
 
 namespace GeneXus.Utils
 {
-	public class GxStringCollection
+	public class GxStringCollection : StringCollection
 	{
-		private readonly List<string> items = new List<string>();
-
-		public int Count { get { return items.Count; } }
-
-		public string Item(int i) { return items[i - 1]; }
-
-		public void Add(string item) { items.Add(item); }
-
-		public void Clear() { items.Clear(); }
+		public string Item(int i) { return this[i - 1]; }
 	}
 }

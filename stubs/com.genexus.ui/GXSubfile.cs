@@ -99,7 +99,7 @@ namespace com.genexus.ui
 		}
 
 		// As refresh, keeping the current row where it was.
-		public void refreshKeep()
+		public override void refreshKeep()
 		{
 			Reload(current);
 		}

@@ -20,6 +20,8 @@ namespace com.genexus.ui
 		public abstract void repaint();
 		public abstract GUIObject getColumn(int i);
 		public abstract void refresh();
+		// As refresh, keeping the current row where it was (a grid that keeps no current row reloads).
+		public virtual void refreshKeep() { refresh(); }
 
 		// The editable grid's load cycle and rows (GXSubfileTRN), reached by code that keeps its
 		// grid as a plain grid base; a read-only grid loads through its load producer instead.
