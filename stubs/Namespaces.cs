@@ -258,3 +258,5 @@ namespace GeneXus.Windows.Libraries { internal class NamespaceMarker { } }
 namespace GeneXus.Windows.Log { internal class NamespaceMarker { } }
 namespace GeneXus.Windows.Dispatch { internal class NamespaceMarker { } }
 namespace GxClasses.Data { internal class NamespaceMarker { } }
+namespace GeneXus.Mail.Beans { internal class NamespaceMarker { } }
+namespace GeneXus.Notifications { internal class NamespaceMarker { } }

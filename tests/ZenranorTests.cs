@@ -20,6 +20,14 @@ namespace Tests
 			return new GxContext();
 		}
 
+		// The user the start sets (pglobal), whose level on a screen's object psenhan gives.
+		private static void User(IGxContext context)
+		{
+			short modo = 1, usr = 9001;
+			string modulo = "", maquina = "", p01 = "", p02 = "";
+			new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
@@ -138,10 +146,7 @@ namespace Tests
 				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mproativo, mtipcod, mproprven) VALUES ('A2', 'ARROZ INTEGRAL', 'N', 'V', 7)");
 				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mproativo, mtipcod, mproprven) VALUES ('A3', 'ARROZ DO ESCRITORIO', 'S', 'C', 6)");
 				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mproativo, mtipcod, mproprven) VALUES ('F1', 'FEIJAO', 'S', 'V', 8)");
-				// The user the start set (pglobal), whose level on WMPRO psenhan gives.
-				short modo = 1, usr = 9001;
-				string modulo = "", maquina = "", p01 = "", p02 = "";
-				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				User(context);
 				s.Run(() => new wmpro(context, -1, new ModelContext(typeof(wmpro))).execute(), p =>
 				{
 					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGridelement1");
@@ -155,6 +160,72 @@ namespace Tests
 					Assert.Equal(5.5m, row.getmproprven());
 					p.cleanup();
 				});
+			}
+		}
+
+		// Minuta de Redespacho (fat_min, wfatmin): the series comes from the branch's company;
+		// Enter prints one slip per invoice of the number range and series (rfatminr), with the
+		// client, its city, the plate and driver typed and the forwarding carrier of the invoice.
+		[Fact]
+		public void ForwardingSlipsArePrintedForTheInvoicesOfTheRange()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'DISTRIBUIDORA', 'DISTRIBUIDORA NORTE')");
+				Screen.Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (4314902, 'PORTO ALEGRE', 'RS')");
+				Screen.Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dcepuf) VALUES (90010000, 4314902, 'RS')");
+				Screen.Sql("INSERT INTO demp (dempcod, dempnome, dcepcod, dempNFserie) VALUES (1, 'DISTRIBUIDORA NORTE LTDA', 90010000, '2')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dcliend, dcepcod) VALUES (7, 'MERCADO BOM', 'RUA A', 90010000)");
+				Screen.Sql("INSERT INTO dtra (dtracod, dtranome, dtracep) VALUES (3, 'TRANSPORTES RAPIDO', 90010000)");
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnredcod, fnqtvol, fndtemi) VALUES (1, 10, '2', 7, 3, 4, @p0)", DateTime.Today);
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnredcod, fnqtvol, fndtemi) VALUES (1, 11, '1', 7, 3, 1, @p0)", DateTime.Today);
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnredcod, fnqtvol, fndtemi) VALUES (1, 12, '2', 7, 3, 1, @p0)", DateTime.Today);
+				User(context);
+				s.Run(() => new wfatmin(context, -1, new ModelContext(typeof(wfatmin))).execute(), p =>
+				{
+					Assert.Equal("2", Screen.Get<GUIObjectString>(p, "edtavSerienf").getValue().Trim());
+					Screen.Get<GUIObjectInt>(p, "edtavNotai").setValue(10);
+					Screen.Get<GUIObjectInt>(p, "edtavNotaf").setValue(11);
+					Screen.Get<GUIObjectString>(p, "edtavPlaca").setValue("ABC1234");
+					Screen.Get<GUIObjectString>(p, "edtavMotorista").setValue("JOAO");
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "rfatminr.txt"));
+				Assert.Contains("\"MERCADO BOM\"", report);
+				Assert.Contains("\"PORTO ALEGRE\"", report);
+				Assert.Contains("\"TRANSPORTES RAPIDO\"", report);
+				Assert.Contains("\"ABC1234\"", report);
+				Assert.Contains("\"10\"", report);
+				Assert.DoesNotContain("\"11\"", report);
+				Assert.DoesNotContain("\"12\"", report);
+			}
+		}
+
+		// Logística - Baixar de Manifesto (fat_manifestobx, wfatmanifestobx): the invoice whose
+		// bar code (branch, number, series) is read is marked with the operator of the start and
+		// the day (pfatmanifestobx); another invoice is left.
+		[Fact]
+		public void ScannedInvoiceIsMarkedWithTheOperatorAndTheDay()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrstabl) VALUES (9001, 'ANA', '')");
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnManifestoUsr, fnRPL) VALUES (1, 4567, '1', -1, 5)");
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnManifestoUsr, fnRPL) VALUES (1, 4568, '1', -1, 5)");
+				User(context);
+				s.Run(() => new wfatmanifestobx(context, -1, new ModelContext(typeof(wfatmanifestobx))).execute(), p =>
+				{
+					Screen.Get<GUIObjectString>(p, "edtavXcodbarra").setValue("01000045671  ");
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(9001L, Screen.Scalar("SELECT fnManifestoUsr FROM fnota WHERE fncod = 4567"));
+				Assert.Equal(0L, Screen.Scalar("SELECT fnRPL FROM fnota WHERE fncod = 4567"));
+				Assert.Equal(DateTime.Today, Convert.ToDateTime(Screen.Scalar("SELECT fnManifestoDt FROM fnota WHERE fncod = 4567")).Date);
+				Assert.Equal(-1L, Screen.Scalar("SELECT fnManifestoUsr FROM fnota WHERE fncod = 4568"));
 			}
 		}
 	}
