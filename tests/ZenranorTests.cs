@@ -1,0 +1,232 @@
+// zenranor (launcher 019_part, main object umfat_e, "Faturamento - NFe"): the start's version
+// check and the menu's screens through their own classes, against a database made from
+// schema/schema.sql.
+using System;
+using System.IO;
+using com.genexus;
+using com.genexus.ui;
+using GeneXus.Application;
+using GeneXus.Programs;
+using Xunit;
+
+namespace Tests
+{
+	[Collection("screen")]
+	public class ZenranorTests
+	{
+		private static IGxContext Database(Screen s)
+		{
+			Environment.SetEnvironmentVariable("GX_DB", Path.Combine(s.Root, "gx.db"));
+			return new GxContext();
+		}
+
+		// The user the start sets (pglobal), whose level on a screen's object psenhan gives.
+		private static void User(IGxContext context)
+		{
+			short modo = 1, usr = 9001;
+			string modulo = "", maquina = "", p01 = "", p02 = "";
+			new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+		}
+
+		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
+		{
+			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
+			for (java.util.Enumeration e = grid.elements(); e.hasMoreElements(); )
+				rows.Add(e.nextElement());
+			return rows;
+		}
+
+		// The start's version check (umfat_e runs pvalida_versao "QUARIZO" "160829"): QUARIZO is
+		// not a free module and this database holds no licence key for it (gobj "QUARIZO"), so
+		// the check refuses and the start ends there.
+		[Fact]
+		public void VersionCheckRefusesQuarizoWithoutItsModuleKey()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				string modulo = "QUARIZO", versao = "160829";
+				short ok01 = 1;
+				// The connection profile of the current folder names this machine as its own server
+				// (pprocpdv, run first, then starts no update).
+				SdtDBconn_DBconnItem profile = new SdtDBconn_DBconnItem(context);
+				profile.gxTpr_Odbcdriver = "127.0.0.1";
+				File.WriteAllText(Path.Combine(s.Root, "MICRODB.XML"), profile.ToXml(false, true, "DBconn.DBconnItem", "siawk603_P6X"));
+				string folder = Environment.CurrentDirectory;
+				Environment.CurrentDirectory = s.Root;
+				try
+				{
+					new pvalida_versao(context, -1, new ModelContext(typeof(ZenranorTests))).execute(ref modulo, ref versao, ref ok01);
+				}
+				finally
+				{
+					Environment.CurrentDirectory = folder;
+				}
+				Assert.Equal(0, ok01);
+				Assert.Contains("O Aplicativo Não está Liberado para Uso !!!", s.Messages);
+			}
+		}
+
+		private static void InvoiceLot(int fncod, int dclicod, string dclinome, string mprocod, string mpronome, string lote)
+		{
+			Screen.Sql("INSERT OR IGNORE INTO dcli (dclicod, dclinome) VALUES (@p0, @p1)", dclicod, dclinome);
+			Screen.Sql("INSERT OR IGNORE INTO mpro (mprocod, mpronome) VALUES (@p0, @p1)", mprocod, mpronome);
+			Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod) VALUES (1, @p0, '1', @p1)", fncod, dclicod);
+			Screen.Sql("INSERT INTO fnotaPP (destcod, fncod, fnserie, fnPseqItem, mprocod, fPPdtval, fPPlote, fPPdoc, fPPqtdis, fPPfor, fPPobs) VALUES (1, @p0, '1', 1, @p1, @p2, @p3, 0, 5, 0, '')", fncod, mprocod, new DateTime(2027, 3, 1), lote);
+		}
+
+		// Rastreabilidade - Pesquisa de Lotes (fat_ras, WfatRAS): the lots sold on invoices whose
+		// code holds the typed text anywhere; an empty search lists them all.
+		[Fact]
+		public void LotSearchListsTheInvoicesWhoseLotHoldsTheTypedText()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				InvoiceLot(501, 7, "MERCADO BOM", "P1", "ARROZ", "XA12B");
+				InvoiceLot(502, 8, "PADARIA SOL", "P2", "FEIJAO", "B99");
+				s.Run(() => new wfatras(context, -1, new ModelContext(typeof(wfatras))).execute(), p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGridelement1");
+					Assert.Equal(2, Rows(grid).Count);
+					Screen.Get<GUIObjectString>(p, "edtavLote").setValue("A12");
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_atuali"));
+					subwfatras06 row = (subwfatras06)Assert.Single(Rows(grid));
+					Assert.Equal(501, row.getfncod());
+					Assert.Equal("XA12B", row.getfPPlote().Trim());
+					Assert.Equal("MERCADO BOM", row.getdclinome().Trim());
+					p.cleanup();
+				});
+			}
+		}
+
+		// Clientes x Rota (fat_rota, wfatrota): Enter prints the routes of the range with their
+		// clients of the branch in visiting order (rfatrota); a client with a title situation
+		// set and a client of another route are left out.
+		[Fact]
+		public void RouteReportListsTheRoutesClientsInVisitingOrder()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'DISTRIBUIDORA', 'DISTRIBUIDORA NORTE')");
+				Screen.Sql("INSERT INTO drota (drotacod, drotanome) VALUES (3, 'CENTRO')");
+				Screen.Sql("INSERT INTO drota (drotacod, drotanome) VALUES (4, 'PORTO')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclifan, destcod, drotacod, dclirotaSeq, dclimd, dclirep, dcliSitTit) VALUES (11, 'MERCADO BOM', 'BOM', 1, 3, 2, 1, 5, '')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclifan, destcod, drotacod, dclirotaSeq, dclimd, dclirep, dcliSitTit) VALUES (12, 'PADARIA SOL', 'SOL', 1, 3, 1, 1, 5, '')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclifan, destcod, drotacod, dclirotaSeq, dclimd, dclirep, dcliSitTit) VALUES (13, 'BAR DO ZE', 'ZE', 1, 3, 3, 1, 5, 'B')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclifan, destcod, drotacod, dclirotaSeq, dclimd, dclirep, dcliSitTit) VALUES (14, 'LOJA PORTO', 'PORTO', 1, 4, 1, 1, 5, '')");
+				s.Run(() => new wfatrota(context, -1, new ModelContext(typeof(wfatrota))).execute(), p =>
+				{
+					Screen.Get<GUIObjectInt>(p, "edtavDrotacodi").setValue(3);
+					Screen.Get<GUIObjectInt>(p, "edtavDrotacodf").setValue(3);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "rfatrota.txt"));
+				Assert.Contains("\"CENTRO\"", report);
+				Assert.True(report.IndexOf("\"PADARIA SOL\"") < report.IndexOf("\"MERCADO BOM\""));
+				Assert.DoesNotContain("BAR DO ZE", report);
+				Assert.DoesNotContain("LOJA PORTO", report);
+				Assert.DoesNotContain("\"PORTO\"", report);
+			}
+		}
+
+		// Consulta de Produtos (sam_cpro, wmpro): the active products of the type first chosen
+		// (V); a text typed in the name mode lists those whose name holds it.
+		[Fact]
+		public void ProductSearchListsTheActiveProductsWhoseNameHoldsTheText()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO mtip (mtipcod, mtipnome) VALUES ('V', 'VENDA')");
+				Screen.Sql("INSERT INTO mtip (mtipcod, mtipnome) VALUES ('C', 'CONSUMO')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mproativo, mtipcod, mproprven) VALUES ('A1', 'ARROZ BRANCO', 'S', 'V', 5.5)");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mproativo, mtipcod, mproprven) VALUES ('A2', 'ARROZ INTEGRAL', 'N', 'V', 7)");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mproativo, mtipcod, mproprven) VALUES ('A3', 'ARROZ DO ESCRITORIO', 'S', 'C', 6)");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mproativo, mtipcod, mproprven) VALUES ('F1', 'FEIJAO', 'S', 'V', 8)");
+				User(context);
+				s.Run(() => new wmpro(context, -1, new ModelContext(typeof(wmpro))).execute(), p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGridelement1");
+					Assert.Equal(new[] { "ARROZ BRANCO", "FEIJAO" }, Rows(grid).ConvertAll(r => ((subwmpro11)r).getmpronome().Trim()));
+					GUIObjectString nome = Screen.Get<GUIObjectString>(p, "edtavNome");
+					nome.setValue("ARR");
+					p.DispatchLostFocus(nome);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_atuali"));
+					subwmpro11 row = (subwmpro11)Assert.Single(Rows(grid));
+					Assert.Equal("A1", row.getmprocod().Trim());
+					Assert.Equal(5.5m, row.getmproprven());
+					p.cleanup();
+				});
+			}
+		}
+
+		// Minuta de Redespacho (fat_min, wfatmin): the series comes from the branch's company;
+		// Enter prints one slip per invoice of the number range and series (rfatminr), with the
+		// client, its city, the plate and driver typed and the forwarding carrier of the invoice.
+		[Fact]
+		public void ForwardingSlipsArePrintedForTheInvoicesOfTheRange()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'DISTRIBUIDORA', 'DISTRIBUIDORA NORTE')");
+				Screen.Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (4314902, 'PORTO ALEGRE', 'RS')");
+				Screen.Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dcepuf) VALUES (90010000, 4314902, 'RS')");
+				Screen.Sql("INSERT INTO demp (dempcod, dempnome, dcepcod, dempNFserie) VALUES (1, 'DISTRIBUIDORA NORTE LTDA', 90010000, '2')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dcliend, dcepcod) VALUES (7, 'MERCADO BOM', 'RUA A', 90010000)");
+				Screen.Sql("INSERT INTO dtra (dtracod, dtranome, dtracep) VALUES (3, 'TRANSPORTES RAPIDO', 90010000)");
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnredcod, fnqtvol, fndtemi) VALUES (1, 10, '2', 7, 3, 4, @p0)", DateTime.Today);
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnredcod, fnqtvol, fndtemi) VALUES (1, 11, '1', 7, 3, 1, @p0)", DateTime.Today);
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnredcod, fnqtvol, fndtemi) VALUES (1, 12, '2', 7, 3, 1, @p0)", DateTime.Today);
+				User(context);
+				s.Run(() => new wfatmin(context, -1, new ModelContext(typeof(wfatmin))).execute(), p =>
+				{
+					Assert.Equal("2", Screen.Get<GUIObjectString>(p, "edtavSerienf").getValue().Trim());
+					Screen.Get<GUIObjectInt>(p, "edtavNotai").setValue(10);
+					Screen.Get<GUIObjectInt>(p, "edtavNotaf").setValue(11);
+					Screen.Get<GUIObjectString>(p, "edtavPlaca").setValue("ABC1234");
+					Screen.Get<GUIObjectString>(p, "edtavMotorista").setValue("JOAO");
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "rfatminr.txt"));
+				Assert.Contains("\"MERCADO BOM\"", report);
+				Assert.Contains("\"PORTO ALEGRE\"", report);
+				Assert.Contains("\"TRANSPORTES RAPIDO\"", report);
+				Assert.Contains("\"ABC1234\"", report);
+				Assert.Contains("\"10\"", report);
+				Assert.DoesNotContain("\"11\"", report);
+				Assert.DoesNotContain("\"12\"", report);
+			}
+		}
+
+		// Logística - Baixar de Manifesto (fat_manifestobx, wfatmanifestobx): the invoice whose
+		// bar code (branch, number, series) is read is marked with the operator of the start and
+		// the day (pfatmanifestobx); another invoice is left.
+		[Fact]
+		public void ScannedInvoiceIsMarkedWithTheOperatorAndTheDay()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrstabl) VALUES (9001, 'ANA', '')");
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnManifestoUsr, fnRPL) VALUES (1, 4567, '1', -1, 5)");
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnManifestoUsr, fnRPL) VALUES (1, 4568, '1', -1, 5)");
+				User(context);
+				s.Run(() => new wfatmanifestobx(context, -1, new ModelContext(typeof(wfatmanifestobx))).execute(), p =>
+				{
+					Screen.Get<GUIObjectString>(p, "edtavXcodbarra").setValue("01000045671  ");
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(9001L, Screen.Scalar("SELECT fnManifestoUsr FROM fnota WHERE fncod = 4567"));
+				Assert.Equal(0L, Screen.Scalar("SELECT fnRPL FROM fnota WHERE fncod = 4567"));
+				Assert.Equal(DateTime.Today, Convert.ToDateTime(Screen.Scalar("SELECT fnManifestoDt FROM fnota WHERE fncod = 4567")).Date);
+				Assert.Equal(-1L, Screen.Scalar("SELECT fnManifestoUsr FROM fnota WHERE fncod = 4568"));
+			}
+		}
+	}
+}
