@@ -779,5 +779,45 @@ namespace Tests
 				Assert.Contains("RUA DAS FLORES", report);
 			}
 		}
+
+		// Menu "Notas Fiscais" (wfatnota, opened as the menu opens it): the branch's invoices of
+		// the series from yesterday on are listed with their client; "Imp.N.Auxiliar" of the print
+		// window (wfatnotaimp → rfatnotaimpa) prints those still to print with their products and
+		// marks them printed.
+		[Fact]
+		public void InvoicesAreListedAndTheAuxiliaryNotePrinted()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO CENTRAL LTDA', 'POSTO CENTRAL')");
+				Screen.Sql("INSERT INTO demp (dempcod, dempnome, dempNFserie, dempTipoAmb) VALUES (1, 'POSTO CENTRAL LTDA', '1', '')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (5, 'TRANSPORTES SUL')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome) VALUES ('GAS', 'GASOLINA COMUM')");
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnclifor, fndtemi, fnttnf, fnSit019, drepcod) VALUES (1, 10, '1', 5, 'C', @p0, 150, 0, 3)", DateTime.Today);
+				Screen.Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT) VALUES (1, 10, '1', 1, 'GAS', 25, 6, 150)");
+				Started(context);
+				short flag = 9;
+				int notaP = 0, dclicod = 0, capcod = 0;
+				s.Run(() => new wfatnota(context, -1, Model()).execute(ref notaP, ref dclicod, ref capcod, ref flag), p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGridelement1");
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+					Assert.Equal(1, view.Rows.Count);
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cancel"));
+				});
+				string serie = "1";
+				int nota = 0;
+				s.Run(() => new wfatnotaimp(context, -1, Model()).execute(ref serie, ref nota), p =>
+				{
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttButtonelement1"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cance1"));
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rfatnotaimpa.txt"));
+				Assert.Contains("TRANSPORTES SUL", report);
+				Assert.Contains("GASOLINA COMUM", report);
+				Assert.Equal(1L, Convert.ToInt64(Screen.Scalar("SELECT fnSit019 FROM fnota WHERE fncod = 10")));
+			}
+		}
 }
 }

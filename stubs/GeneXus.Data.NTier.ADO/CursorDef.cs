@@ -114,6 +114,17 @@ namespace GeneXus.Data.NTier.ADO
 			Helper = helper;
 		}
 
+		// The newest form: name and SQL with two flags; the parameters are the @names its SQL holds
+		// (the helper describes them in getParameterDefinitions).
+		public CursorDef(string name, string sql, bool generated, bool hasNested)
+			: this(name, sql, GxErrorMask.GX_NOMASK, NamesIn(sql))
+		{
+			NamesFromSql = true;
+		}
+
+		// Set by the newest helpers on the cursors that read in a loop; rows are read one by one here.
+		public bool ForEachOnLoad { get; set; }
+
 		public bool IsDynamic
 		{
 			get { return Sql == "scmdbuf"; }

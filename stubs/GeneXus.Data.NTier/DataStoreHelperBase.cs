@@ -25,12 +25,16 @@ namespace GeneXus.Data.NTier
 
 		protected const int GX_NOMASK = GxErrorMask.GX_NOMASK;
 
-		// The newer helpers read their results with a null flag for each column.
+		// The newer helpers read their results with a null flag for each column; the newest with
+		// readRow.
 		public virtual void getResults(int cursor, IFieldGetter rslt, object[] buf)
 		{
 			System.Reflection.MethodInfo withNulls = GetType().GetMethod("getResults", new[] { typeof(int), typeof(IFieldGetter), typeof(object[]), typeof(bool[]) });
+			System.Reflection.MethodInfo readRow = GetType().GetMethod("readRow", new[] { typeof(int), typeof(IFieldGetter), typeof(object[]) });
 			if (withNulls != null)
 				withNulls.Invoke(this, new object[] { cursor, rslt, buf, new bool[buf.Length] });
+			else if (readRow != null)
+				readRow.Invoke(this, new object[] { cursor, rslt, buf });
 			else
 				ReadByBufferTypes(rslt, buf);
 		}

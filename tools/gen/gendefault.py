@@ -77,10 +77,12 @@ for n,c in enumerate(D['cursors']):
     cols=[b for b in groups[n] if not re.match(r'^\w+?_n\d',b)]
     alias=c.get('alias',{})
     sel=', '.join(('%s.[%s]'%(alias[col(b)],col(b)) if col(b) in alias else ('%s[%s]'%(c.get('pre',''),col(b)))) for b in cols)
-    sql='SELECT %s%s %s'%(c.get('top',''),sel,c['tail'])
+    sql=c.get('sql') or 'SELECT %s%s %s'%(c.get('top',''),sel,c['tail'])
     defs.append('                new CursorDef("%s", "%s",%s, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prm%s, %d, 0,%s,%s )'%(c['name'],sql,'true' if c.get('lock') else 'false',c['name'],c.get('block',1),'true' if c.get('block',1)==1 else 'false','true' if c.get('block',1)==1 else 'false'))
   else:
-    if k=='insert':
+    if 'sql' in c:
+      sql=c['sql']
+    elif k=='insert':
       sql='INSERT INTO [%s](%s) VALUES(%s)'%(c['table'],', '.join('[%s]'%col(p) for p in ps),', '.join('@%s'%col(p) for p in ps))
     elif k=='update':
       nk=c['keys']; sets=ps[:len(ps)-nk]; keys=ps[len(ps)-nk:]
