@@ -819,5 +819,42 @@ namespace Tests
 				Assert.Equal(1L, Convert.ToInt64(Screen.Scalar("SELECT fnSit019 FROM fnota WHERE fncod = 10")));
 			}
 		}
+
+		// Menu "Notas Fiscais Especiais" (wfatnotaesp, opened as the menu opens it): the branch's
+		// invoices of the series from yesterday on are listed; the invoice transaction (tfatnotaesp)
+		// opened on one of them loads it with its client, its product line and their total.
+		[Fact]
+		public void SpecialInvoicesAreListedAndOneIsLoaded()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO CENTRAL LTDA', 'POSTO CENTRAL')");
+				Screen.Sql("INSERT INTO demp (dempcod, dempnome, dempNFserie, dempTipoAmb) VALUES (1, 'POSTO CENTRAL LTDA', '1', '')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (5, 'TRANSPORTES SUL')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome) VALUES ('GAS', 'GASOLINA COMUM')");
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnclifor, fndtemi, fnttnf, fnSit019, drepcod) VALUES (1, 10, '1', 5, 'C', @p0, 150, 0, 3)", DateTime.Today);
+				Screen.Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT) VALUES (1, 10, '1', 1, 'GAS', 25, 6, 150)");
+				Started(context);
+				s.Run(() => new wfatnotaesp(context, -1, Model()).execute(), p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGridelement1");
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+					Assert.Equal(1, view.Rows.Count);
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cancel"));
+				});
+				short destcod = 1;
+				int fncod = 10;
+				string serie = "1";
+				s.Run(() => new tfatnotaesp(context, -1, Model()).execute(ref destcod, ref fncod, ref serie), p =>
+				{
+					Assert.Equal(5, Screen.Get<GUIObjectInt>(p, "edtdclicod").getValue());
+					Assert.Equal(150m, Screen.Get<GUIObjectDecimal>(p, "edtfnFttpro").getValue().ToDecimal());
+					System.Windows.Forms.DataGridView items = (System.Windows.Forms.DataGridView)Screen.Get<GXSubfile>(p, "subGrid1").GetControl();
+					Assert.Contains("GAS", System.Linq.Enumerable.Select(System.Linq.Enumerable.Cast<System.Windows.Forms.DataGridViewCell>(items.Rows[0].Cells), c => Convert.ToString(c.Value).Trim()));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cancel"));
+				});
+			}
+		}
 }
 }

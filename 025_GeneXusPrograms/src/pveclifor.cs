@@ -22,7 +22,7 @@ namespace GeneXus.Programs
       /// Standalone instance: it creates and owns its context, so cleanup closes the connections.
       /// </summary>
       public pveclifor(  int hnd ,
-                         GeneXus.Properties.ModelContext jContext )
+                         com.genexus.ModelContext jContext )
                       :base( hnd, jContext )
       {
          IsMain = true ;
@@ -45,7 +45,7 @@ namespace GeneXus.Programs
       /// Shares the caller's context. IsMain false leaves its connections open in cleanup.
       /// </summary>
       public pveclifor( IGxContext context )
-                      :base( -1 )
+                      :base( -1 , null )
       {
          this.context = context;
          IsMain = false ;
@@ -54,7 +54,7 @@ namespace GeneXus.Programs
 
       public pveclifor( IGxContext context ,
                         int hnd ,
-                        GeneXus.Properties.ModelContext jContext )
+                        com.genexus.ModelContext jContext )
                       :base( hnd, jContext )
       {
          this.context = context;

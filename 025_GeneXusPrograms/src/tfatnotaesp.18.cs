@@ -570,7 +570,7 @@ protected void AfterConfirm1E395( )
 		// series; the two literals are passed as parameters to that routine.
 		GXt_int17 = 1;
 		GXt_int16 = 0;
-		new pserialnf(context, remoteHandle, context ).execute( ref  A1destcod, ref  GXt_int17, ref  A1203fncod, ref  A1266fnserie, ref  GXt_int16) ;
+		new pserialnf(context, remoteHandle, base.context ).execute( ref  A1destcod, ref  GXt_int17, ref  A1203fncod, ref  A1266fnserie, ref  GXt_int16) ;
 	}
 	// A batch number above zero locks the invoice against delete and update; insert is still
 	// allowed.
@@ -583,7 +583,7 @@ protected void AfterConfirm1E395( )
 	else
 	{
 		// The change-date stamp is set only when the batch check passes.
-		new pdtsrvh(context, remoteHandle, context ).execute( ref  A1309fndtalt) ;
+		new pdtsrvh(context, remoteHandle, base.context ).execute( ref  A1309fndtalt) ;
 	}
 }
 

@@ -24,7 +24,7 @@ namespace GeneXus.Programs
 			// inherits the nature from A1193focod.
 			if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 && ( A5115fnPnat == 0 ) && ( Gx_BScreen == 0 ) )
 			{
-				A5115fnPnat = (int)(A1193focod);
+				A5115fnPnat = (short)(A1193focod);
 			}
 		}
 
