@@ -22,6 +22,13 @@ namespace GeneXus.Programs
 			IsMain = false;
 		}
 
+		public pvercpf( IGxContext context )
+			: base( -1 , (ModelContext)null)
+		{
+			this.context = context;
+			IsMain = false;
+		}
+
 		public void execute( ref String aP0_cpf ,
                            ref String aP1_Flag )
 		{

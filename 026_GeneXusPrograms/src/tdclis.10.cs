@@ -361,7 +361,7 @@ using System.Xml.Serialization;
 								// change the record values. The screen fields are refreshed from
 								// them below for that reason. GXt_char6 holds "DCLI" because a ref
 								// argument must be a variable.
-								new pauditoriadcli(context, remoteHandle, context ).execute( ref  AV8destcod, ref  GXt_char6, ref  AV22mode3, ref  AV16usr, ref  A1destcod, ref  A5dclicod, ref  A122dclicredito, ref  AV20dclicreditoOld, ref  A2317dclidtlim, ref  AV19dclidtlimOld, ref  A121dclitipocre, ref  AV18dclitipocreOld, ref  A6dclinome, ref  A33dclifan, ref  A802dcliGrec ) ;
+								new pauditoriadcli(context, remoteHandle, base.context ).execute( ref  AV8destcod, ref  GXt_char6, ref  AV22mode3, ref  AV16usr, ref  A1destcod, ref  A5dclicod, ref  A122dclicredito, ref  AV20dclicreditoOld, ref  A2317dclidtlim, ref  AV19dclidtlimOld, ref  A121dclitipocre, ref  AV18dclitipocreOld, ref  A6dclinome, ref  A33dclifan, ref  A802dcliGrec ) ;
 								edtdestcod.setValue( A1destcod) ;
 								edtdclicod.setValue( A5dclicod) ;
 								edtdclicredito.setValue( A122dclicredito) ;

@@ -587,7 +587,7 @@ namespace GeneXus.Programs
         /// </summary>
         protected void prompt_31_33()
         {
-            new gx00z0w(context, remoteHandle, context).execute(out A31dclimd);
+            new gx00z0w(context, remoteHandle, base.context).execute(out A31dclimd);
             ((com.genexus.ui.GUIObject)edtdclimd).setValue((A31dclimd));
             setFocus((com.genexus.ui.IFocusableControl)edtdclimd);
             ResetCaption0U0();
@@ -595,7 +595,7 @@ namespace GeneXus.Programs
 
         protected void prompt_2941_33()
         {
-            new gx05b0w(context, remoteHandle, context).execute(out A2941drotacod);
+            new gx05b0w(context, remoteHandle, base.context).execute(out A2941drotacod);
             ((com.genexus.ui.GUIObject)edtdrotacod).setValue((A2941drotacod));
             // Picking a route marks it as present. Here the flag is set directly, not derived from
             // the code as ControlsToVariables does.
@@ -608,7 +608,7 @@ namespace GeneXus.Programs
         {
             // Same pattern as the other lookups: the result replaces A30dcepcod, then the control,
             // focus and caption follow.
-            new gx00s0w(context, remoteHandle, context).execute(out A30dcepcod);
+            new gx00s0w(context, remoteHandle, base.context).execute(out A30dcepcod);
             ((com.genexus.ui.GUIObject)edtdcepcod).setValue((A30dcepcod));
             setFocus((com.genexus.ui.IFocusableControl)edtdcepcod);
             ResetCaption0U0();

@@ -140,8 +140,11 @@ namespace com.genexus.ui
 		}
 
 		public void setVisible(bool visible) { component.setVisible(visible); }
+		public void setVisible(int visible) { component.setVisible(visible != 0); }
 
 		public object getValueObject() { return component.getValueObject(); }
+		// The newer generated code sets an edit's value through a property.
+		public object Value { get { return component.getValueObject(); } set { component.setValueObject(value); } }
 		public void setValue(string value) { component.setValueObject(value); }
 		public void setValue(short value) { component.setValueObject(value); }
 		public void setValue(int value) { component.setValueObject(value); }
