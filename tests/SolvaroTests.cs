@@ -69,8 +69,10 @@ namespace Tests
 				{
 					while (!stop)
 					{
+						// On the program's own connection, left to the program to commit: a commit
+						// from this thread could meet the program's own.
 						foreach (string group in groups)
-							Sql("UPDATE tabtmp SET txVr1 = 1, txVr2 = @p1, txqtde1 = 1 WHERE txgr = @p0 AND txVr1 = 0", group, slot);
+							Screen.Sql("UPDATE tabtmp SET txVr1 = 1, txVr2 = @p1, txqtde1 = 1 WHERE txgr = @p0 AND txVr1 = 0", group, slot);
 						Thread.Sleep(200);
 					}
 				});
