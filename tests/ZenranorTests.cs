@@ -228,5 +228,49 @@ namespace Tests
 				Assert.Equal(-1L, Screen.Scalar("SELECT fnManifestoUsr FROM fnota WHERE fncod = 4568"));
 			}
 		}
+
+		// Logística - Volumes / Emissão de Etiquetas (fat_etiq, wfatetiqueta): the print button
+		// sends to the label printer (pfatetiquetaargox) one label per volume of each invoice of
+		// the number range issued from the day on, with the company, the client and its city.
+		[Fact]
+		public void LabelsArePrintedOnePerVolumeOfTheInvoicesOfTheRange()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'DISTRIBUIDORA', 'DISTRIBUIDORA NORTE')");
+				Screen.Sql("INSERT INTO demp (dempcod, dempnome, dempfan, dempLogoB) VALUES (1, 'DISTRIBUIDORA NORTE LTDA', 'NORTE', @p0)", @"c:\lanledor\logo.tmp");
+				Directory.CreateDirectory(s.File(@"c:\lanledor"));
+				File.WriteAllText(s.File(@"c:\lanledor\logo.tmp"), "BM");
+				Screen.Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (4314902, 'PORTO ALEGRE', 'RS')");
+				Screen.Sql("INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (90010000, 4314902)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dcliend, dcliendNR, dcepcod) VALUES (7, 'MERCADO BOM', 'RUA A', '120', 90010000)");
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnclifor, fnqtvol, fndtemi) VALUES (1, 100, '1', 7, 'C', 2, @p0)", DateTime.Today);
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnclifor, fnqtvol, fndtemi) VALUES (1, 101, '1', 7, 'C', 1, @p0)", DateTime.Today);
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnclifor, fnqtvol, fndtemi) VALUES (1, 99, '1', 7, 'C', 1, @p0)", DateTime.Today.AddDays(-1));
+				User(context);
+				s.Run(() => new wfatetiqueta(context, -1, new ModelContext(typeof(wfatetiqueta))).execute(), p =>
+				{
+					Screen.Get<GUIObjectInt>(p, "edtavFncodi").setValue(99);
+					Screen.Get<GUIObjectInt>(p, "edtavFncodf").setValue(100);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_imp_etiq"));
+					p.cleanup();
+				});
+				string log = File.ReadAllText(Path.Combine(s.Root, "devices", "WINPPLA.log"));
+				Assert.Equal(2, CountOf(log, "A_Print_Out"));
+				Assert.Contains(",MERCADO BOM ", log);
+				Assert.Contains(", 120,", log);
+				Assert.Contains(",PORTO ALEGRE ", log);
+				Assert.Contains(",2/2,", log);
+				Assert.Contains(",9,100,", log);
+				Assert.DoesNotContain(",9,101,", log);
+				Assert.DoesNotContain(",9,99,", log);
+			}
+		}
+
+		private static int CountOf(string text, string part)
+		{
+			return (text.Length - text.Replace(part, "").Length) / part.Length;
+		}
 	}
 }
