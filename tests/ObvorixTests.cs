@@ -216,5 +216,27 @@ namespace Tests
 				Assert.Equal("Acesso Permitido apenas na Empresa:          1", s.Messages[0]);
 			}
 		}
+
+		// The sales screen's number of this workstation (pserialpdv): slots of an establishment are
+		// tabtmp rows (flag 9999990001, one per machine); a machine keeps its slot, takes the lowest
+		// free one, and a slot not seen for ten days is freed.
+		[Fact]
+		public void WorkstationTakesTheLowestFreeSlotAndKeepsIt()
+		{
+			using (new Screen())
+			{
+				string maquina = System.Net.Dns.GetHostName();
+				Sql("INSERT INTO tabtmp (txflag, txgr, txref, txref2, txnome, txdt1) VALUES (9999990001, '3', '', 1, 'CAIXA01', @p0)", DateTime.Today);
+				Sql("INSERT INTO tabtmp (txflag, txgr, txref, txref2, txnome, txdt1) VALUES (9999990001, '3', '', 2, 'CAIXA02', @p0)", DateTime.Today.AddDays(-11));
+				short destcod = 3, serial = 0;
+				new pserialpdv(Context, -1, new com.genexus.ModelContext(typeof(pserialpdv))).execute(ref destcod, ref serial);
+				Assert.Equal(2, serial);
+				Assert.Equal(maquina, Sql("SELECT txnome FROM tabtmp WHERE txflag = 9999990001 AND txref2 = 2"));
+				serial = 0;
+				new pserialpdv(Context, -1, new com.genexus.ModelContext(typeof(pserialpdv))).execute(ref destcod, ref serial);
+				Assert.Equal(2, serial);
+				Assert.Equal(2L, Sql("SELECT COUNT(*) FROM tabtmp WHERE txflag = 9999990001"));
+			}
+		}
 	}
 }

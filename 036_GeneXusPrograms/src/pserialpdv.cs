@@ -308,13 +308,4 @@ namespace GeneXus.Programs {
       private SdtLanledorVarget AV11LanledorVarget ;
    }
 
-   public class pvecaixapdv_wrapper : GXJWin
-   {
-      public pvecaixapdv_wrapper( int hnd ,
-                                  ModelContext jContext ) : base(hnd, jContext)
-      {
-      }
-
-   }
-
 }
