@@ -487,5 +487,65 @@ namespace Tests
 				Assert.Contains("STATUS=3", System.IO.File.ReadAllLines(file, ansi).Select(l => l.TrimEnd()));
 			}
 		}
+
+		// Prices a sale (pgpcompe) as the pump window does; gives ttliq|prLiq|prTab.
+		private static string Price(GxContext context, int pedido, int dclicod, string doctipo, short bico, string mprocod, decimal qtped, short flag09)
+		{
+			short destcod = 1, pdv09 = 0;
+			decimal ttliq = 0, bonus = 0, fator = 0, prLiq = 0, prTab = 0;
+			long ecfIAT = 0;
+			string serie = "";
+			new pgpcompe(context, -1, null).execute(ref destcod, ref pedido, ref dclicod, ref ttliq, ref doctipo, ref bonus, ref fator, ref ecfIAT, ref bico, ref mprocod, ref qtped, ref prLiq, ref prTab, ref pdv09, ref serie, ref flag09);
+			return ttliq.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + "|" + prLiq.ToString("0.000", System.Globalization.CultureInfo.InvariantCulture) + "|" + prTab.ToString("0.000", System.Globalization.CultureInfo.InvariantCulture);
+		}
+
+		private static void Pricing()
+		{
+			Sql("INSERT INTO rdoc (rdoctipo, rdocPpro01, rdocFatorB, rdocPolPrecos) VALUES ('DIN', 0, 0, 0)");
+			Sql("INSERT INTO dcli (dclicod, dclinome, dclirotaSeq, dclibonus, dcliTxAdm) VALUES (50, 'TRANSPORTADORA', 0, 0, 0)");
+			Sql("INSERT INTO mpro (mprocod, mpronome, mproprven, mproprcus, mumcod, mproIAT) VALUES ('GAS', 'GASOLINA', 6.199, 5.1, 'LT', 0)");
+			Sql("INSERT INTO gpBico (destcod, gpBico, mprocod, gpBprven, gpBfatorB, gpBvTot, gpTan) VALUES (1, 1, 'GAS', 6.299, 1, 0, 1)");
+			Sql("INSERT INTO gpBico (destcod, gpBico, mprocod, gpBprven, gpBfatorB, gpBvTot, gpTan) VALUES (1, 2, 'GAS', 6.299, 1, 2, 1)");
+			Sql("INSERT INTO gpBico (destcod, gpBico, mprocod, gpBprven, gpBfatorB, gpBvTot, gpTan) VALUES (1, 3, 'GAS', 0, 1, 0, 1)");
+		}
+
+		// A fuelling is priced by its nozzle (gpBprven), truncated to the cent unless the nozzle
+		// rounds (gpBvTot 2); the client's agreement (gpPolP) replaces the price; a nozzle without a
+		// price sold to a counter client (no agreements) stops with its message.
+		[Fact]
+		public void FuellingIsPricedByItsNozzleAndTheClientsAgreement()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Pricing();
+				Assert.Equal("63.77|6.299|6.299", Price(context, 0, 50, "DIN", 1, "GAS", 10.125m, 0));
+				Assert.Equal("63.78|6.299|6.299", Price(context, 0, 50, "DIN", 2, "GAS", 10.125m, 0));
+				Sql("INSERT INTO gpPolP (gpPdcli, gpPmprocod, gpPprven, gpPdescto, gpPHano, gpPprtab) VALUES (50, 'GAS', 5.999, 0, 0, 0)");
+				Assert.Equal("60.73|5.999|6.299", Price(context, 0, 50, "DIN", 1, "GAS", 10.125m, 0));
+				Assert.Equal("0.00|0.000|0.000", Price(context, 0, 1, "DIN", 3, "GAS", 10.125m, 0));
+				Assert.Contains(s.Messages, m => m.EndsWith("=> ERRO !!! Não Foi informado Preço no Cad.de Bicos (IXTALOR==> Operações Especiais/Ajuste de Preços)"));
+			}
+		}
+
+		// An order's items are priced again (flag 9) with the document type it is paid with: a
+		// discount agreement of the product for every client (client 0, 3%) applies, each item's
+		// price and total are rewritten and the order takes the document type.
+		[Fact]
+		public void OrderIsRepricedWithTheProductsAgreementAndTakesTheDocumentType()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Pricing();
+				Sql("INSERT INTO rdoc (rdoctipo, rdocPpro01, rdocFatorB, rdocPolPrecos) VALUES ('CHQ', 0, 0, 0)");
+				Sql("INSERT INTO gpPolP (gpPdcli, gpPmprocod, gpPprven, gpPdescto, gpPHano, gpPprtab) VALUES (0, 'GAS', 0, 3, 2, 0)");
+				Sql("INSERT INTO caped (destcod, capcod, dclicod, capdoctipo) VALUES (1, 900, 50, 'DIN')");
+				Sql("INSERT INTO capedP (destcod, capcod, capSEQitem, mprocod, capBico, capqtped, capprliq, capprtab, capprTot, capSeqECF) VALUES (1, 900, 1, 'GAS', 1, 10.125, 6.299, 6.299, 63.77, 0)");
+				Assert.Equal("61.86|0.000|0.000", Price(context, 900, 50, "CHQ", 0, "", 0, 9));
+				Assert.Equal("6.11|61.86", Row("SELECT capprliq, capprTot FROM capedP WHERE destcod = 1 AND capcod = 900 AND capSEQitem = 1"));
+				Assert.Equal("CHQ", Row("SELECT capdoctipo FROM caped WHERE destcod = 1 AND capcod = 900"));
+			}
+		}
 	}
 }
