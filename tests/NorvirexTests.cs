@@ -547,5 +547,37 @@ namespace Tests
 				Assert.Equal("CHQ", Row("SELECT capdoctipo FROM caped WHERE destcod = 1 AND capcod = 900"));
 			}
 		}
+
+		// The client typed at the pump's till for the fiscal receipt (pecfdigitacliente): mode 9
+		// checks the CPF/CNPJ, registers a counter sale's client (code from the "DCLI" serial,
+		// sales rep 9999) and stores the packed data and the plate on the sale; mode 0 reads them
+		// back into the fields.
+		[Fact]
+		public void TypedClientIsRegisteredAndStoredOnTheSale()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO demp (dempcod, dempend, dcepcod) VALUES (1, 'RODOVIA 101', 88000000)");
+				Sql("INSERT INTO dser (dserEst, dserpar, dsernome, dserserial) VALUES (1, 'DCLI', '', 40)");
+				Sql("INSERT INTO caped (destcod, capcod, dclicod, capdoctipo) VALUES (1, 700, 1, 'DIN')");
+				short destcod = 1, mode = 9, exec01 = 0;
+				int capcod = 700, dclicod = 1, cep = 0;
+				string cpf = "52998224725", nome = "MARIA SILVA", end = "RUA A", nr = "10", bai = "CENTRO", ie = "", uf = "", cidade = "", dados = "", placa = "ABC1D23", email = "";
+				new pecfdigitacliente(context, -1, null).execute(ref destcod, ref capcod, ref dclicod, ref cpf, ref nome, ref end, ref nr, ref bai, ref ie, ref uf, ref cidade, ref cep, ref dados, ref placa, ref email, ref mode, ref exec01);
+				Assert.Equal(1, exec01);
+				string novo = Row("SELECT dclicod FROM dcli WHERE dclicgccpf = '52998224725'");
+				Assert.Equal("41", novo);
+				Assert.Equal(novo + "|MARIA SILVA|F|9999|88000000", Row("SELECT dclicod, dclinome, dclitipofjc, dclimd, dcepcod FROM dcli WHERE dclicod = @p0", int.Parse(novo)));
+				Assert.Equal(novo + "|Ð52998224725ÐMARIA SILVAÐRUA AÐ10ÐCENTROÐÐÐÐ88000000Ð|ABC1D23", Row("SELECT dclicod, capObsG, capplaca FROM caped WHERE destcod = 1 AND capcod = 700"));
+				mode = 0; cpf = ""; nome = ""; end = ""; cep = 0;
+				new pecfdigitacliente(context, -1, null).execute(ref destcod, ref capcod, ref dclicod, ref cpf, ref nome, ref end, ref nr, ref bai, ref ie, ref uf, ref cidade, ref cep, ref dados, ref placa, ref email, ref mode, ref exec01);
+				Assert.Equal("52998224725|MARIA SILVA|RUA A|88000000", cpf + "|" + nome + "|" + end + "|" + cep);
+				mode = 9; cpf = "12345678900";
+				new pecfdigitacliente(context, -1, null).execute(ref destcod, ref capcod, ref dclicod, ref cpf, ref nome, ref end, ref nr, ref bai, ref ie, ref uf, ref cidade, ref cep, ref dados, ref placa, ref email, ref mode, ref exec01);
+				Assert.Equal(0, exec01);
+				Assert.Equal(new[] { "CPF / CNPJ Errado!" }, s.Messages);
+			}
+		}
 	}
 }
