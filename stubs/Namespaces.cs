@@ -239,3 +239,7 @@ namespace com.genexus.configuration { internal class NamespaceMarker { } }
 namespace GxClasses.Domain { internal class NamespaceMarker { } }
 namespace GxClasses.Util { internal class NamespaceMarker { } }
 namespace GeneXus.Mask { internal class NamespaceMarker { } }
+namespace sybantigo { internal class NamespaceMarker { } }
+namespace xppgdados { internal class NamespaceMarker { } }
+namespace com.genexus.menu { internal class NamespaceMarker { } }
+namespace com.genexus.index { internal class NamespaceMarker { } }

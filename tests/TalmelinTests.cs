@@ -884,5 +884,34 @@ namespace Tests
 				Assert.Equal("TRANSPORTES NORTE", Convert.ToString(Screen.Scalar("SELECT dclinome FROM dcli WHERE dclicod = 5")).Trim());
 			}
 		}
+
+		// The client view register (tdclipview, which "Clientes" (mdcliview) opens for change when
+		// the branch is not S-Dist): a client opened for change is shown; its new address
+		// confirmed is saved.
+		[Fact]
+		public void ClientOfTheViewRegisterIsChanged()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destSIC) VALUES (1, 'POSTO CENTRAL LTDA', 'P')");
+				Screen.Sql("INSERT INTO dmd (dmdcod, dmdnome) VALUES (1, 'GERAL')");
+				Screen.Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (4314902, 'PORTO ALEGRE', 'RS')");
+				Screen.Sql("INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (90000000, 4314902)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dcliend, dclitipofjc, dclicgccpf, destcod, dclitipocre, dclicredito, dclimd, dcepcod) VALUES (5, 'TRANSPORTES SUL', 'RUA A', 'J', '', 1, 0, 0, 1, 90000000)");
+				Started(context);
+				int dclicod = 5;
+				string mode = "UPD";
+				short origem = 0;
+				s.Run(() => new tdclipview(context, -1, Model()).execute(ref dclicod, ref mode, ref origem), p =>
+				{
+					Assert.Equal("TRANSPORTES SUL", Screen.Get<GUIObjectString>(p, "edtdclinome").getValue().Trim());
+					Type(p, "edtdcliend", "RUA DAS FLORES");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cancel"));
+				});
+				Assert.Equal("RUA DAS FLORES", Convert.ToString(Screen.Scalar("SELECT dcliend FROM dcli WHERE dclicod = 5")).Trim());
+			}
+		}
 }
 }

@@ -474,7 +474,7 @@ namespace GeneXus.Programs
 								GXt_char6 = "DCLI";
 								// The audit call takes its arguments by ref and may reassign them,
 								// so the edits below are refilled from the A values afterwards.
-								new pauditoriadcli(context, remoteHandle, context ).execute( ref  AV8destcod, ref  GXt_char6, ref  AV21mode3, ref  AV15usr, ref  A1destcod, ref  A5dclicod, ref  A122dclicredito, ref  AV18dclicreditoOld, ref  A2317dclidtlim, ref  AV20dclidtlimOld, ref  A121dclitipocre, ref  AV19dclitipocreOld, ref  A6dclinome, ref  A33dclifan, ref  A802dcliGrec) ;
+								new pauditoriadcli(context, remoteHandle, base.context ).execute( ref  AV8destcod, ref  GXt_char6, ref  AV21mode3, ref  AV15usr, ref  A1destcod, ref  A5dclicod, ref  A122dclicredito, ref  AV18dclicreditoOld, ref  A2317dclidtlim, ref  AV20dclidtlimOld, ref  A121dclitipocre, ref  AV19dclitipocreOld, ref  A6dclinome, ref  A33dclifan, ref  A802dcliGrec) ;
 								edtdestcod.setValue( A1destcod) ;
 								edtdclicod.setValue( A5dclicod) ;
 								edtdclicredito.setValue( A122dclicredito) ;

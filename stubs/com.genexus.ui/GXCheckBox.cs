@@ -7,8 +7,8 @@ namespace com.genexus.ui
 	public class GXCheckBox : GXComponent
 	{
 		public readonly CheckBox Control = new CheckBox();
-		private readonly short checkedValue;
-		private readonly short uncheckedValue;
+		private readonly object checkedValue;
+		private readonly object uncheckedValue;
 
 		public GXCheckBox(GXPanel panel, string text, java.lang.Short checkedValue, java.lang.Short uncheckedValue)
 		{
@@ -22,10 +22,13 @@ namespace com.genexus.ui
 		{
 		}
 
-		// The code may hand the values as objects (boxed java.lang.Short).
+		// The code may hand the values as objects (boxed java.lang.Short, or the characters of a
+		// character attribute).
 		public GXCheckBox(GXPanel panel, string text, object checkedValue, object uncheckedValue)
-			: this(panel, text, (java.lang.Short)checkedValue, (java.lang.Short)uncheckedValue)
 		{
+			Control.Text = text;
+			this.checkedValue = checkedValue is java.lang.Short ? (object)((java.lang.Short)checkedValue).shortValue() : checkedValue;
+			this.uncheckedValue = uncheckedValue is java.lang.Short ? (object)((java.lang.Short)uncheckedValue).shortValue() : uncheckedValue;
 		}
 
 		public override Control GetControl() { return Control; }
@@ -37,7 +40,7 @@ namespace com.genexus.ui
 
 		public override void setValueObject(object value)
 		{
-			Control.Checked = System.Convert.ToInt16(value) == checkedValue;
+			Control.Checked = checkedValue is string ? System.Convert.ToString(value).Trim() == ((string)checkedValue).Trim() : System.Convert.ToInt16(value) == (short)checkedValue;
 		}
 	}
 }
