@@ -913,5 +913,32 @@ namespace Tests
 				Assert.Equal("RUA DAS FLORES", Convert.ToString(Screen.Scalar("SELECT dcliend FROM dcli WHERE dclicod = 5")).Trim());
 			}
 		}
+
+		// "CANCELAR" of the invoices window (wfatnota → pfatnotacancel, option 1): the invoice is
+		// kept as cancelled (situation 9) under the user, its open title is deleted with its
+		// collection entry (piegerarlan) and the client's balance goes down by the title's value.
+		[Fact]
+		public void CancelledInvoiceLosesItsTitle()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan, destCEstoq) VALUES (1, 'POSTO CENTRAL LTDA', 'POSTO CENTRAL', 1)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclisaldodv) VALUES (5, 'TRANSPORTES SUL', 150)");
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnclifor, fnTipoES, fndtemi, fnttnf, fnSit019, fnvrdp1, fnvrdp2, fnConPag, fnped) VALUES (1, 10, '1', 5, 'C', 'S', @p0, 150, 1, 150, 0, 1, 0)", DateTime.Today);
+				Screen.Sql("INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rtitvrab, rtitdtemi) VALUES (1, 10, '00', 5, 150, @p0)", DateTime.Today);
+				Screen.Sql("INSERT INTO rlan (destcod, rtitcod, rtitser, rlantipo, rlansit) VALUES (1, 10, '00', '1', '01')");
+				Started(context);
+				short destcod = 1, opcao = 1, usr = 7, audit = 1, flag = 0, nfe = 0;
+				int notaI = 10, notaF = 10, nota2 = 0;
+				string serie = "1", msg = "";
+				new pfatnotacancel(context, -1, Model()).execute(ref destcod, ref notaI, ref notaF, ref serie, ref opcao, ref usr, ref nota2, ref audit, ref flag, ref nfe, ref msg);
+				Assert.Equal(9L, Convert.ToInt64(Screen.Scalar("SELECT fnSit019 FROM fnota WHERE fncod = 10")));
+				Assert.Equal(7L, Convert.ToInt64(Screen.Scalar("SELECT fnusr FROM fnota WHERE fncod = 10")));
+				Assert.Equal(0L, Convert.ToInt64(Screen.Scalar("SELECT COUNT(*) FROM rtit")));
+				Assert.Equal(0L, Convert.ToInt64(Screen.Scalar("SELECT COUNT(*) FROM rlan")));
+				Assert.Equal(0m, Convert.ToDecimal(Screen.Scalar("SELECT dclisaldodv FROM dcli WHERE dclicod = 5")));
+			}
+		}
 }
 }
