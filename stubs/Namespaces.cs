@@ -261,3 +261,7 @@ namespace GeneXus.Windows.Dispatch { internal class NamespaceMarker { } }
 namespace GxClasses.Data { internal class NamespaceMarker { } }
 namespace GeneXus.Mail.Beans { internal class NamespaceMarker { } }
 namespace GeneXus.Notifications { internal class NamespaceMarker { } }
+namespace sybantigo { internal class NamespaceMarker { } }
+namespace xppgdados { internal class NamespaceMarker { } }
+namespace com.genexus.menu { internal class NamespaceMarker { } }
+namespace com.genexus.index { internal class NamespaceMarker { } }

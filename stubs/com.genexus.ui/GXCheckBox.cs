@@ -7,8 +7,8 @@ namespace com.genexus.ui
 	public class GXCheckBox : GXComponent
 	{
 		public readonly CheckBox Control = new CheckBox();
-		private readonly short checkedValue;
-		private readonly short uncheckedValue;
+		private readonly object checkedValue;
+		private readonly object uncheckedValue;
 
 		public GXCheckBox(GXPanel panel, string text, java.lang.Short checkedValue, java.lang.Short uncheckedValue)
 		{
@@ -22,17 +22,21 @@ namespace com.genexus.ui
 		{
 		}
 
-		// The code may hand the values as objects (boxed java.lang.Short, or java.math.BigDecimal
-		// for a decimal field).
+		// The code may hand the values as objects (boxed java.lang.Short, java.math.BigDecimal for a
+		// decimal field, or the characters of a character attribute).
 		public GXCheckBox(GXPanel panel, string text, object checkedValue, object uncheckedValue)
-			: this(panel, text, AsShort(checkedValue), AsShort(uncheckedValue))
 		{
+			Control.Text = text;
+			this.checkedValue = Plain(checkedValue);
+			this.uncheckedValue = Plain(uncheckedValue);
 		}
 
-		private static java.lang.Short AsShort(object value)
+		private static object Plain(object value)
 		{
+			if (value is java.lang.Short)
+				return ((java.lang.Short)value).shortValue();
 			java.math.BigDecimal number = value as java.math.BigDecimal;
-			return number == null ? (java.lang.Short)value : new java.lang.Short((short)number.ToDecimal());
+			return number == null ? value : (object)(short)number.ToDecimal();
 		}
 
 		public override Control GetControl() { return Control; }
@@ -44,7 +48,7 @@ namespace com.genexus.ui
 
 		public override void setValueObject(object value)
 		{
-			Control.Checked = System.Convert.ToInt16(value) == checkedValue;
+			Control.Checked = checkedValue is string ? System.Convert.ToString(value).Trim() == ((string)checkedValue).Trim() : System.Convert.ToInt16(value) == (short)checkedValue;
 		}
 	}
 }
