@@ -326,6 +326,39 @@ namespace Tests
 			}
 		}
 
+		// An account typed on the new line of the "Contas" grid of tdbco is saved with the bank
+		// (the accounts level's insert).
+		[Fact]
+		public void AccountTypedInTheBanksGridIsSaved()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Login(context, 5);
+				s.Run(() => new tdbco(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(), p =>
+				{
+					GUIObjectShort cod = Screen.Get<GUIObjectShort>(p, "edtdbcocod");
+					cod.setValue((short)237);
+					p.DispatchLostFocus(cod);
+					GXSubfileTRN grid = Screen.Get<GXSubfileTRN>(p, "subGridelement1");
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+					int line = grid.getItemCount() - 1;
+					foreach (object[] cell in new[] { new object[] { 0, "777" }, new object[] { 2, "APLICACAO" } })
+					{
+						view.CurrentCell = view.Rows[line].Cells[(int)cell[0]];
+						view.BeginEdit(true);
+						view.EditingControl.Text = (string)cell[1];
+						view.EndEdit();
+					}
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal("APLICACAO", Row("SELECT ccnome FROM cccon WHERE dbcocod = 237 AND cccon = 777"));
+			}
+		}
+
 		// The start's version check (umcc runs pvalida_versao "GALSAREN" "160427"): GALSAREN is
 		// not a free module and this database holds no licence key for it (gobj "GALSAREN"), so
 		// the check refuses and the start ends there.
