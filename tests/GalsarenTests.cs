@@ -359,6 +359,31 @@ namespace Tests
 			}
 		}
 
+		// A bank whose account has balances (ccsal) is not deleted by tdbco: the delete stops at
+		// the account's "CC-Saldos" rows and the bank stays.
+		[Fact]
+		public void BankWithBalancesIsNotDeleted()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Sql("INSERT INTO ccsal (dbcocod, cccon, ccsdata, ccssaldo) VALUES (237, 12345, '2024-03-05 00:00:00', 100)");
+				Login(context, 5);
+				s.Run(() => new tdbco(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(), p =>
+				{
+					GUIObjectShort cod = Screen.Get<GUIObjectShort>(p, "edtdbcocod");
+					cod.setValue((short)237);
+					p.DispatchLostFocus(cod);
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_delete"));
+					p.cleanup();
+				});
+				Assert.Contains("GXM_del", s.Messages);
+				Assert.Equal("BRADESCO", Row("SELECT dbconome FROM dbco WHERE dbcocod = 237"));
+				Assert.Equal("CONTA MOVIMENTO", Row("SELECT ccnome FROM cccon WHERE dbcocod = 237 AND cccon = 12345"));
+			}
+		}
+
 		// The start's version check (umcc runs pvalida_versao "GALSAREN" "160427"): GALSAREN is
 		// not a free module and this database holds no licence key for it (gobj "GALSAREN"), so
 		// the check refuses and the start ends there.
