@@ -24,10 +24,10 @@ namespace com.genexus.ui
 		// The mode the row is saved in: a loaded row is updated (or deleted), a new one inserted.
 		public string getTrnMode() { return Loaded == 0 ? "INS" : Deleted != 0 ? "DLT" : "UPD"; }
 		public string getMode() { return getTrnMode(); }
-		// What the rows' own change tests read: the user typed on the row; the row is a new one;
-		// a new row the user has not typed on (it counts as empty).
+		// What the rows' own change tests read: the user typed on the row; the row is a new one the
+		// user typed; a new row the user has not typed on (it counts as empty).
 		protected bool userModified { get { return Changed != 0; } }
-		protected bool inserted { get { return Loaded == 0; } }
+		protected bool inserted { get { return Loaded == 0 && Changed != 0; } }
 		public bool insertedNotUserModified() { return Loaded == 0 && Changed == 0; }
 		internal GXSubfileElement Clone() { return (GXSubfileElement)MemberwiseClone(); }
 	}
