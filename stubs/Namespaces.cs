@@ -243,3 +243,5 @@ namespace sybantigo { internal class NamespaceMarker { } }
 namespace xppgdados { internal class NamespaceMarker { } }
 namespace com.genexus.menu { internal class NamespaceMarker { } }
 namespace com.genexus.index { internal class NamespaceMarker { } }
+namespace GeneXus.Report { internal class NamespaceMarker { } }
+namespace GeneXus.Objects { internal class NamespaceMarker { } }

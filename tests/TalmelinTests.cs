@@ -940,5 +940,37 @@ namespace Tests
 				Assert.Equal(0m, Convert.ToDecimal(Screen.Scalar("SELECT dclisaldodv FROM dcli WHERE dclicod = 5")));
 			}
 		}
+
+		// The register of individual clients with their fleet (tdcliind, which "Clientes"
+		// (mdcliview) opens when the branch's kind asks for it): a client opened for change shows
+		// its fleet; a new name confirmed is saved.
+		[Fact]
+		public void IndividualClientIsChangedAndShowsItsFleet()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destSIC) VALUES (1, 'POSTO CENTRAL LTDA', 'P')");
+				Screen.Sql("INSERT INTO dmd (dmdcod, dmdnome) VALUES (1, 'GERAL')");
+				Screen.Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (4314902, 'PORTO ALEGRE', 'RS')");
+				Screen.Sql("INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (90000000, 4314902)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclitipofjc, dclicgccpf, destcod, dclitipocre, dclicredito, dclimd, dcepcod) VALUES (5, 'JOAO DA SILVA', 'F', '', 1, 0, 0, 1, 90000000)");
+				Screen.Sql("INSERT INTO dcliFrota (dclicod, dcliFtipoReg, dcliFplaca, dcliFfrota, dcliFobs) VALUES (5, 1, 'ABC1234', 7, 'CAMINHAO')");
+				Started(context);
+				int dclicod = 5;
+				string mode = "UPD";
+				short origem = 0;
+				s.Run(() => new tdcliind(context, -1, Model()).execute(ref dclicod, ref mode, ref origem), p =>
+				{
+					Assert.Equal("JOAO DA SILVA", Screen.Get<GUIObjectString>(p, "edtdclinome").getValue().Trim());
+					System.Windows.Forms.DataGridView fleet = (System.Windows.Forms.DataGridView)Screen.Get<GXSubfile>(p, "subGridelement1").GetControl();
+					Assert.Contains("ABC1234", System.Linq.Enumerable.Select(System.Linq.Enumerable.Cast<System.Windows.Forms.DataGridViewCell>(fleet.Rows[0].Cells), c => Convert.ToString(c.Value).Trim()));
+					Type(p, "edtdclinome", "JOAO DA SILVA SOUZA");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cancel"));
+				});
+				Assert.Equal("JOAO DA SILVA SOUZA", Convert.ToString(Screen.Scalar("SELECT dclinome FROM dcli WHERE dclicod = 5")).Trim());
+			}
+		}
 }
 }
