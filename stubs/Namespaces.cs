@@ -239,3 +239,4 @@ namespace com.genexus.configuration { internal class NamespaceMarker { } }
 namespace GxClasses.Domain { internal class NamespaceMarker { } }
 namespace GxClasses.Util { internal class NamespaceMarker { } }
 namespace GeneXus.Mask { internal class NamespaceMarker { } }
+namespace GeneXus.Attributes { internal class NamespaceMarker { } }

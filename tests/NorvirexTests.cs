@@ -579,5 +579,30 @@ namespace Tests
 				Assert.Equal(new[] { "CPF / CNPJ Errado!" }, s.Messages);
 			}
 		}
+
+		// The pump window's command bar (wpelmefengb_comando): it shows the caller's prompt in its
+		// status line and hands back the command typed when the field is left; closed without
+		// one, it gives an empty command and 0.
+		[Fact]
+		public void CommandBarHandsBackTheTypedCommand()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				string cmd = "", msg = "Informe o comando...", status = null;
+				short exec01 = 0;
+				s.Run(() => new wpelmefengb_comando(context, -1, new com.genexus.ModelContext(typeof(NorvirexTests))).execute(ref cmd, ref msg, ref exec01), p =>
+				{
+					status = p.getStatus();
+					com.genexus.ui.GUIObject edit = Screen.Get<com.genexus.ui.GUIObject>(p, "edtavXcomando");
+					((com.genexus.ui.GUIObjectString)edit).setValue("V12");
+					p.DispatchLostFocus(edit);
+				});
+				Assert.Equal("Informe o comando...|V12|1", status + "|" + cmd + "|" + exec01);
+				cmd = "H";
+				s.Run(() => new wpelmefengb_comando(context, -1, new com.genexus.ModelContext(typeof(NorvirexTests))).execute(ref cmd, ref msg, ref exec01), p => p.cleanup());
+				Assert.Equal("|0", cmd + "|" + exec01);
+			}
+		}
 	}
 }

@@ -383,6 +383,15 @@ namespace com.genexus.ui
 
 		// The window's width and its place on the screen (the start event may move it).
 		public int getWidth() { return frame != null ? frame.Width : getFrmWidth(); }
+		public int getHeight() { return frame != null ? frame.Height : getFrmHeight(); }
+
+		// The window's background as a colour number (0xBBGGRR), to paint controls like it.
+		public int getIBackground()
+		{
+			if (frame == null) return getFrmBackground();
+			System.Drawing.Color c = frame.BackColor;
+			return c.R | (c.G << 8) | (c.B << 16);
+		}
 		public void setLeft(int left) { if (frame != null) { frame.StartPosition = FormStartPosition.Manual; frame.Left = left; } }
 		public void setTop(int top) { if (frame != null) { frame.StartPosition = FormStartPosition.Manual; frame.Top = top; } }
 
