@@ -604,5 +604,47 @@ namespace Tests
 				Assert.Equal("|0", cmd + "|" + exec01);
 			}
 		}
+
+		// The pump window's choice of the payment document for the card terminal
+		// (wpelmefenselecionadoc, "Seleção de Documentos - TEF"): the station's (or every station's)
+		// document types printed on the fiscal printer (rdocECF 3 or 6) and not kept in the PDV,
+		// in print order; tef01 1 or 5 narrows them to the card kinds. The chosen one is handed back
+		// once the window is closed.
+		[Fact]
+		public void CardDocumentIsChosenFromTheStationsFiscalDocumentTypes()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO rdoc (rdoctipo, rdocdesc, rdocEstB, rdocECF, rdocIncluiPDV, rdocTEF, rdocSeqImp) VALUES ('DN', 'DINHEIRO', 0, 3, 0, 0, 1)");
+				Sql("INSERT INTO rdoc (rdoctipo, rdocdesc, rdocEstB, rdocECF, rdocIncluiPDV, rdocTEF, rdocSeqImp) VALUES ('CC', 'CREDITO', 1, 6, 0, 1, 3)");
+				Sql("INSERT INTO rdoc (rdoctipo, rdocdesc, rdocEstB, rdocECF, rdocIncluiPDV, rdocTEF, rdocSeqImp) VALUES ('CD', 'DEBITO', 0, 3, 0, 2, 2)");
+				Sql("INSERT INTO rdoc (rdoctipo, rdocdesc, rdocEstB, rdocECF, rdocIncluiPDV, rdocTEF, rdocSeqImp) VALUES ('CH', 'CHEQUE', 0, 3, 1, 0, 4)");
+				Sql("INSERT INTO rdoc (rdoctipo, rdocdesc, rdocEstB, rdocECF, rdocIncluiPDV, rdocTEF, rdocSeqImp) VALUES ('VA', 'VALE', 7, 3, 0, 1, 5)");
+				Sql("INSERT INTO rdoc (rdoctipo, rdocdesc, rdocEstB, rdocECF, rdocIncluiPDV, rdocTEF, rdocSeqImp) VALUES ('FR', 'FATURA', 0, 1, 0, 1, 6)");
+				short destcod = 1, tef01 = 1;
+				string doc = null, rows = "";
+				s.Run(() => new wpelmefenselecionadoc(context, -1, new com.genexus.ModelContext(typeof(NorvirexTests))).execute(ref destcod, ref tef01, out doc), p =>
+				{
+					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGridcontrol1");
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+					foreach (System.Windows.Forms.DataGridViewRow r in view.Rows) rows += Convert.ToString(r.Cells[1].Value).Trim() + " ";
+					view.CurrentCell = view.Rows[1].Cells[0];
+					p.DispatchAction(grid);
+					p.DispatchAction(Screen.Get<object>(p, "bttButtoncontrol1"));
+				});
+				Assert.Equal("CD CC ", rows);
+				Assert.Equal("CC", doc.Trim());
+				tef01 = 0; rows = "";
+				s.Run(() => new wpelmefenselecionadoc(context, -1, new com.genexus.ModelContext(typeof(NorvirexTests))).execute(ref destcod, ref tef01, out doc), p =>
+				{
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)Screen.Get<com.genexus.ui.GXSubfile>(p, "subGridcontrol1").GetControl();
+					foreach (System.Windows.Forms.DataGridViewRow r in view.Rows) rows += Convert.ToString(r.Cells[1].Value).Trim() + " ";
+					p.DispatchAction(Screen.Get<object>(p, "bttButtoncontrol1"));
+				});
+				Assert.Equal("DN CD CC ", rows);
+				Assert.Equal("", doc);
+			}
+		}
 	}
 }
