@@ -267,3 +267,4 @@ namespace com.genexus.menu { internal class NamespaceMarker { } }
 namespace com.genexus.index { internal class NamespaceMarker { } }
 namespace GeneXus.Report { internal class NamespaceMarker { } }
 namespace GeneXus.Objects { internal class NamespaceMarker { } }
+namespace GeneXus.Attributes { internal class NamespaceMarker { } }
