@@ -261,3 +261,4 @@ namespace GeneXus.Windows.Dispatch { internal class NamespaceMarker { } }
 namespace GxClasses.Data { internal class NamespaceMarker { } }
 namespace GeneXus.Mail.Beans { internal class NamespaceMarker { } }
 namespace GeneXus.Notifications { internal class NamespaceMarker { } }
+namespace GeneXus.Search.Storage { internal class NamespaceMarker { } }
