@@ -774,6 +774,52 @@ namespace Tests
 			}
 		}
 
+		// pecfvalida (035, through wgpcaixa's withdrawals and wdcligprecebe's receipts): checks
+		// the fiscal printer against the encrypted file .\PAF\imp_conf.PAF, run from s.Root.
+		private static short EcfValida(IGxContext context, Screen s, short destcod, string serie)
+		{
+			short impMod = 4, commit01 = 0, funcao = 0, flagPAF = 0, showMsg = 9, erro = 0;
+			decimal gt = 100m;
+			string dir = System.IO.Directory.GetCurrentDirectory();
+			System.IO.Directory.SetCurrentDirectory(s.Root);
+			try
+			{
+				new pecfvalida(context, -1, new ModelContext(typeof(SoldaniaTests))).execute(ref destcod, ref impMod, ref serie, ref gt, ref commit01, ref funcao, ref flagPAF, ref showMsg, ref erro);
+			}
+			finally
+			{
+				System.IO.Directory.SetCurrentDirectory(dir);
+			}
+			return erro;
+		}
+
+		[Fact]
+		public void WithoutTheEncryptedFileThePrinterIsRefused()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Assert.Equal(9, EcfValida(context, s, 1, "STANDIN0000000000001"));
+				Assert.Contains("O arquivo auxiliar criptografado não foi encontrado!!! Execute DalteZo / Config. ECF / Gera Arq. ECF para recriá-lo.", s.Messages);
+			}
+		}
+
+		// The printer's serial (the Elgin stand-in answers STANDIN0000000000001) is looked up in
+		// the ECF table: registered to store 2, it is refused at store 1.
+		[Fact]
+		public void APrinterOfAnotherStoreIsRefused()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				System.IO.Directory.CreateDirectory(System.IO.Path.Combine(s.Root, "PAF"));
+				System.IO.File.WriteAllText(System.IO.Path.Combine(s.Root, "PAF", "imp_conf.PAF"), "ECF;X;Y;\r\n");
+				Sql(context, "INSERT INTO ECF (ECFdestcod, ECFSeq, ECFNrSerie) VALUES (2, 1, 'STANDIN0000000000001')");
+				Assert.Equal(9, EcfValida(context, s, 1, "STANDIN0000000000001"));
+				Assert.Contains("Impressora cadastrada para o estabelecimento 2 e você está acessando pelo estabelecimento 1 !!!", s.Messages);
+			}
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();

@@ -4,6 +4,9 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Data.ADO;
+using DbType = GeneXus.Data.GXType;
 using GeneXus.Procedure;
 using GeneXus.Search;
 using GeneXus.Search.Storage;
@@ -1982,6 +1985,7 @@ namespace GeneXus.Programs
 	/// </summary>
 	public class pecfvalida__default : DataStoreHelperBase, IDataStoreHelper
 	{
+		private CursorDef[] def = CursorDef.Commands(10);
 		public ICursor[] getCursors( )
 		{
 			cursorDefinitions();

@@ -52,10 +52,15 @@ namespace GeneXus.Data.NTier.ADO
 				int next = 0;
 				sql = System.Text.RegularExpressions.Regex.Replace(sql, @"\?(?=(?:[^']*'[^']*')*[^']*$)", m => next < names.Count ? names[next++] : m.Value);
 			}
+			// A statement set on the definition's command marks its parameters with "?", bound from 0.
+			if (def.Cmd != null)
+			{
+				sql = System.Text.RegularExpressions.Regex.Replace(def.Cmd.Sql, @"\?(?=(?:[^']*'[^']*')*[^']*$)", m => { names.Add("@p" + names.Count); return names[names.Count - 1]; });
+			}
 			SqliteCommand cmd = new SqliteCommand(SqlDialect.ToSqlite(sql), store.Connection);
 			if (IsChange)
 				cmd.Transaction = store.Transaction;
-			provider.Helper.setParameters(index, new FieldSetter(cmd, names, def.NamesFromSql), all.ToArray());
+			provider.Helper.setParameters(index, new FieldSetter(cmd, names, def.NamesFromSql, def.Cmd != null), all.ToArray());
 			return cmd;
 		}
 

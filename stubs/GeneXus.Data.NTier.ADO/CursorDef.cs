@@ -125,6 +125,26 @@ namespace GeneXus.Data.NTier.ADO
 		// Set by the newest helpers on the cursors that read in a loop; rows are read one by one here.
 		public bool ForEachOnLoad { get; set; }
 
+		// A definition whose statement its helper sets on the command (Cmd.SetSQL, "?" markers,
+		// parameters bound from 0) the first time it is used (IsValid).
+		public CursorDef()
+			: this(null, null, GxErrorMask.GX_NOMASK, null)
+		{
+			Cmd = new GeneXus.Data.ADO.GxCommand();
+		}
+
+		// n such definitions, for a helper that sets its statements on them.
+		public static CursorDef[] Commands(int n)
+		{
+			CursorDef[] defs = new CursorDef[n];
+			for (int i = 0; i < n; i++)
+				defs[i] = new CursorDef();
+			return defs;
+		}
+
+		public bool IsValid { get; set; }
+		public GeneXus.Data.ADO.GxCommand Cmd { get; private set; }
+
 		public bool IsDynamic
 		{
 			get { return Sql == "scmdbuf"; }

@@ -24,11 +24,22 @@ namespace GeneXus.Data.NTier
 			this.namesFromSql = namesFromSql;
 		}
 
+		// Parameters numbered from 0 (the helpers that set their statements on CursorDef.Cmd).
+		private readonly bool zeroBased;
+
+		public FieldSetter(SqliteCommand command, List<string> names, bool namesFromSql, bool zeroBased)
+			: this(command, names, namesFromSql)
+		{
+			this.zeroBased = zeroBased;
+		}
+
 		// How many parameters the statement's SQL holds.
 		internal int Count { get { return names.Count; } }
 
 		private void Bind(int i, object value)
 		{
+			if (zeroBased)
+				i++;
 			if (namesFromSql && i > names.Count)
 				return;
 			if (i < 1 || i > names.Count)
