@@ -820,6 +820,46 @@ namespace Tests
 			}
 		}
 
+		// The withdrawals window of wgpcaixa ("Sangria"), at a PAF station (flagPAF 9): after the
+		// login it checks the fiscal printer through pecfvalida, which refuses it here (no
+		// encrypted file; plocklibecf releases no serial), and the window closes.
+		[Fact]
+		public void TheWithdrawalsWindowStopsAtTheFiscalPrinterCheck()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				ModelContext mc = new ModelContext(typeof(wpelmefenfechasangria));
+				Sql(context, "INSERT INTO dest (destcod, destnome) VALUES (1, 'POSTO')");
+				Sql(context, "INSERT INTO gobj (gobjCod, gobjmodo, gobjobs2, gobjHis2, gobjVr1, gobjVr2) VALUES ('P-APSANGRIA', 1, '', '', 0, 0)");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLdrep, gpLfech) VALUES (1, 13, 4, 'N')");
+				Sql(context, "INSERT INTO dusr (dusrcod, dusrsenha, dusrnome, dusrstabl, dusrConect01) VALUES (9001, '', 'ADMIN', '', 0)");
+				short usr = 9001;
+				string senha = "segredo";
+				new psenhac(context, -1, mc).execute(ref senha);
+				new psenhagr(context, -1, mc).execute(ref usr, ref senha);
+				short destcod = 1, impMod = 4, flagPAF = 9, cxDiv = 0, usrP = 0, retaguarda = 0;
+				int caixa = 13;
+				string dir = System.IO.Directory.GetCurrentDirectory();
+				System.IO.Directory.SetCurrentDirectory(s.Root);
+				try
+				{
+					s.Run(() => new wpelmefenfechasangria(context, -1, mc).execute(ref destcod, ref caixa, ref impMod, ref flagPAF, ref cxDiv, ref usrP, ref retaguarda), p =>
+					{
+						Screen.Get<GUIObjectShort>(p, "edtavUsr").setValue((short)9001);
+						Screen.Get<GUIObjectString>(p, "edtavSenha").setValue("segredo");
+						p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					});
+				}
+				finally
+				{
+					System.IO.Directory.SetCurrentDirectory(dir);
+				}
+				Assert.Equal(new[] { "O arquivo auxiliar criptografado não foi encontrado!!! Execute DalteZo / Config. ECF / Gera Arq. ECF para recriá-lo." }, s.Messages);
+				Assert.Equal(0L, Scalar(context, "SELECT COUNT(*) FROM gpLanLA"));
+			}
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
