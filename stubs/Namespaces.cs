@@ -262,3 +262,5 @@ namespace GxClasses.Data { internal class NamespaceMarker { } }
 namespace GeneXus.Mail.Beans { internal class NamespaceMarker { } }
 namespace GeneXus.Notifications { internal class NamespaceMarker { } }
 namespace GeneXus.Search.Storage { internal class NamespaceMarker { } }
+namespace GeneXus.Attributes { internal class NamespaceMarker { } }
+namespace GeneXus.Objects { internal class NamespaceMarker { } }

@@ -860,6 +860,30 @@ namespace Tests
 			}
 		}
 
+		// The cheque query of wdcligprecebe (wgpcheque): a valid CPF is looked up in the cheques
+		// (pvecheque); one returned without funds ("S") is warned with its history and count.
+		[Fact]
+		public void TheChequeQueryWarnsOfAChequeWithoutFunds()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO gpCH (gpCHbco, gpCHag, gpCHnr, gpCHcpfcgc, gpCHfundos, gpCHhis) VALUES (1, 10, 100, 11144477735, 'N', 'PAGO')");
+				Sql(context, "INSERT INTO gpCH (gpCHbco, gpCHag, gpCHnr, gpCHcpfcgc, gpCHfundos, gpCHhis) VALUES (1, 10, 101, 11144477735, 'S', 'DEVOLVIDO ALINEA 11')");
+				short destcod = 1, flagPAF = 0, ap09 = 0;
+				int caixa = 13;
+				s.Run(() => new wgpcheque(context, -1, new ModelContext(typeof(wgpcheque))).execute(ref destcod, ref flagPAF, ref ap09, ref caixa), p =>
+				{
+					GUIObjectLong cpf = Screen.Get<GUIObjectLong>(p, "edtavCgccpf");
+					cpf.setValue(11144477735L);
+					p.DispatchLostFocus(cpf);
+					Assert.Equal(0L, cpf.getValue());
+					p.cleanup();
+				});
+				Assert.Equal(new[] { "DEVOLVIDO ALINEA 11 !!! ATENÇÃO! TT.Cheques:     1" }, s.Messages);
+			}
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();

@@ -4,6 +4,7 @@ using GeneXus.Attributes;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
    /// <summary>
    /// Data-store helper for rrextab. It holds the SQL text, the parameter definitions and the
