@@ -268,3 +268,6 @@ namespace com.genexus.index { internal class NamespaceMarker { } }
 namespace GeneXus.Report { internal class NamespaceMarker { } }
 namespace GeneXus.Objects { internal class NamespaceMarker { } }
 namespace GeneXus.Attributes { internal class NamespaceMarker { } }
+namespace GeneXus.Search.Storage { internal class NamespaceMarker { } }
+namespace GeneXus.Attributes { internal class NamespaceMarker { } }
+namespace GeneXus.Objects { internal class NamespaceMarker { } }

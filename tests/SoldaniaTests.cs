@@ -774,6 +774,116 @@ namespace Tests
 			}
 		}
 
+		// pecfvalida (035, through wgpcaixa's withdrawals and wdcligprecebe's receipts): checks
+		// the fiscal printer against the encrypted file .\PAF\imp_conf.PAF, run from s.Root.
+		private static short EcfValida(IGxContext context, Screen s, short destcod, string serie)
+		{
+			short impMod = 4, commit01 = 0, funcao = 0, flagPAF = 0, showMsg = 9, erro = 0;
+			decimal gt = 100m;
+			string dir = System.IO.Directory.GetCurrentDirectory();
+			System.IO.Directory.SetCurrentDirectory(s.Root);
+			try
+			{
+				new pecfvalida(context, -1, new ModelContext(typeof(SoldaniaTests))).execute(ref destcod, ref impMod, ref serie, ref gt, ref commit01, ref funcao, ref flagPAF, ref showMsg, ref erro);
+			}
+			finally
+			{
+				System.IO.Directory.SetCurrentDirectory(dir);
+			}
+			return erro;
+		}
+
+		[Fact]
+		public void WithoutTheEncryptedFileThePrinterIsRefused()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Assert.Equal(9, EcfValida(context, s, 1, "STANDIN0000000000001"));
+				Assert.Contains("O arquivo auxiliar criptografado não foi encontrado!!! Execute DalteZo / Config. ECF / Gera Arq. ECF para recriá-lo.", s.Messages);
+			}
+		}
+
+		// The printer's serial (the Elgin stand-in answers STANDIN0000000000001) is looked up in
+		// the ECF table: registered to store 2, it is refused at store 1.
+		[Fact]
+		public void APrinterOfAnotherStoreIsRefused()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				System.IO.Directory.CreateDirectory(System.IO.Path.Combine(s.Root, "PAF"));
+				System.IO.File.WriteAllText(System.IO.Path.Combine(s.Root, "PAF", "imp_conf.PAF"), "ECF;X;Y;\r\n");
+				Sql(context, "INSERT INTO ECF (ECFdestcod, ECFSeq, ECFNrSerie) VALUES (2, 1, 'STANDIN0000000000001')");
+				Assert.Equal(9, EcfValida(context, s, 1, "STANDIN0000000000001"));
+				Assert.Contains("Impressora cadastrada para o estabelecimento 2 e você está acessando pelo estabelecimento 1 !!!", s.Messages);
+			}
+		}
+
+		// The withdrawals window of wgpcaixa ("Sangria"), at a PAF station (flagPAF 9): after the
+		// login it checks the fiscal printer through pecfvalida, which refuses it here (no
+		// encrypted file; plocklibecf releases no serial), and the window closes.
+		[Fact]
+		public void TheWithdrawalsWindowStopsAtTheFiscalPrinterCheck()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				ModelContext mc = new ModelContext(typeof(wpelmefenfechasangria));
+				Sql(context, "INSERT INTO dest (destcod, destnome) VALUES (1, 'POSTO')");
+				Sql(context, "INSERT INTO gobj (gobjCod, gobjmodo, gobjobs2, gobjHis2, gobjVr1, gobjVr2) VALUES ('P-APSANGRIA', 1, '', '', 0, 0)");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLdrep, gpLfech) VALUES (1, 13, 4, 'N')");
+				Sql(context, "INSERT INTO dusr (dusrcod, dusrsenha, dusrnome, dusrstabl, dusrConect01) VALUES (9001, '', 'ADMIN', '', 0)");
+				short usr = 9001;
+				string senha = "segredo";
+				new psenhac(context, -1, mc).execute(ref senha);
+				new psenhagr(context, -1, mc).execute(ref usr, ref senha);
+				short destcod = 1, impMod = 4, flagPAF = 9, cxDiv = 0, usrP = 0, retaguarda = 0;
+				int caixa = 13;
+				string dir = System.IO.Directory.GetCurrentDirectory();
+				System.IO.Directory.SetCurrentDirectory(s.Root);
+				try
+				{
+					s.Run(() => new wpelmefenfechasangria(context, -1, mc).execute(ref destcod, ref caixa, ref impMod, ref flagPAF, ref cxDiv, ref usrP, ref retaguarda), p =>
+					{
+						Screen.Get<GUIObjectShort>(p, "edtavUsr").setValue((short)9001);
+						Screen.Get<GUIObjectString>(p, "edtavSenha").setValue("segredo");
+						p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					});
+				}
+				finally
+				{
+					System.IO.Directory.SetCurrentDirectory(dir);
+				}
+				Assert.Equal(new[] { "O arquivo auxiliar criptografado não foi encontrado!!! Execute DalteZo / Config. ECF / Gera Arq. ECF para recriá-lo." }, s.Messages);
+				Assert.Equal(0L, Scalar(context, "SELECT COUNT(*) FROM gpLanLA"));
+			}
+		}
+
+		// The cheque query of wdcligprecebe (wgpcheque): a valid CPF is looked up in the cheques
+		// (pvecheque); one returned without funds ("S") is warned with its history and count.
+		[Fact]
+		public void TheChequeQueryWarnsOfAChequeWithoutFunds()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO gpCH (gpCHbco, gpCHag, gpCHnr, gpCHcpfcgc, gpCHfundos, gpCHhis) VALUES (1, 10, 100, 11144477735, 'N', 'PAGO')");
+				Sql(context, "INSERT INTO gpCH (gpCHbco, gpCHag, gpCHnr, gpCHcpfcgc, gpCHfundos, gpCHhis) VALUES (1, 10, 101, 11144477735, 'S', 'DEVOLVIDO ALINEA 11')");
+				short destcod = 1, flagPAF = 0, ap09 = 0;
+				int caixa = 13;
+				s.Run(() => new wgpcheque(context, -1, new ModelContext(typeof(wgpcheque))).execute(ref destcod, ref flagPAF, ref ap09, ref caixa), p =>
+				{
+					GUIObjectLong cpf = Screen.Get<GUIObjectLong>(p, "edtavCgccpf");
+					cpf.setValue(11144477735L);
+					p.DispatchLostFocus(cpf);
+					Assert.Equal(0L, cpf.getValue());
+					p.cleanup();
+				});
+				Assert.Equal(new[] { "DEVOLVIDO ALINEA 11 !!! ATENÇÃO! TT.Cheques:     1" }, s.Messages);
+			}
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
