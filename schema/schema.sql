@@ -388,3 +388,5 @@ CREATE TABLE IF NOT EXISTS eDiarioL (eTurma TEXT, eDcod TEXT, dclicod INTEGER);
 CREATE TABLE IF NOT EXISTS dcliAE (dclicod INTEGER, eDoccod TEXT);
 -- part 026: dcliDep
 CREATE TABLE IF NOT EXISTS dcliDep (dclicod INTEGER, dcliDcod INTEGER);
+-- part 030: gobjU
+CREATE TABLE IF NOT EXISTS gobjU (gobjCod TEXT, dusrcod INTEGER, gObjUnivel INTEGER, gobjUdtalt DATETIME, gObjUusr INTEGER, gObjUpar1 INTEGER, PRIMARY KEY (gobjCod, dusrcod));

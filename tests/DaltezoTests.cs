@@ -246,5 +246,80 @@ namespace Tests
 				});
 			}
 		}
+			// "Config. ECF" (wdestecf): the fiscal printer model, port and setup of this machine's
+		// establishment are shown and Confirma writes them back to dest.
+		[Fact]
+		public void EcfSetupWritesTheEstablishmentPrinter()
+		{
+			using (Screen s = new Screen())
+			{
+				Exec("INSERT INTO dest (destcod, destnome, destImpFis, destImpPorta, destImpConf) VALUES (3, 'POSTO CENTRAL', 0, '', '')");
+				string modulo = "DALTEZO";
+				s.Run(() => new wdestecf(new GeneXus.Application.GxContext(), -1, Context<wdestecf>()).execute(ref modulo), p =>
+				{
+					Assert.Equal(3, Screen.Get<GUIObjectShort>(p, "edtavDestcod").getValue());
+					Assert.Equal("POSTO CENTRAL", Screen.Get<GUIObjectString>(p, "edtavDestnome").getValue().Trim());
+					Screen.Get<GUIObjectShort>(p, "cmbdestImpFis").setValue((short)11);
+					Type(p, "edtavImpPorta", "COM2");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+				});
+				Assert.Equal(new[] { "Configuração do ECF gravada !!!" }, s.Messages);
+				Assert.Equal(11L, System.Convert.ToInt64(Scalar("SELECT destImpFis FROM dest WHERE destcod = 3")));
+				Assert.Equal("COM2", ((string)Scalar("SELECT destImpPorta FROM dest WHERE destcod = 3")).Trim());
+			}
+		}
+
+		// "Consulta Objetos" (wdusrobj) lists the users' levels on the objects whose code starts
+		// with the text typed.
+		[Fact]
+		public void ObjectQueryListsTheUsersLevels()
+		{
+			using (Screen s = new Screen())
+			{
+				Exec("INSERT INTO gobj (gobjCod, gobjobs, gobjmodo) VALUES ('P-ECFLOCAL', 'ECF LOCAL', 0), ('DALTEZO', 'CONFIGURACOES', 0)");
+				Exec("INSERT INTO gobjU (gobjCod, dusrcod, gObjUnivel) VALUES ('P-ECFLOCAL', 7, 3), ('P-ECFLOCAL', 9, 5), ('DALTEZO', 7, 9)");
+				s.Run(() => new wdusrobj(new GeneXus.Application.GxContext(), -1, Context<wdusrobj>()).execute(), p =>
+				{
+					Assert.Equal(3, Screen.Get<GXSubfile>(p, "subGrid1").getSize());
+					Type(p, "edtavFiltro", "P-");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGrid1");
+					Assert.Equal(2, grid.getSize());
+					java.util.Enumeration rows = grid.elements();
+					rows.nextElement();
+					subwdusrobj12 row = (subwdusrobj12)rows.nextElement();
+					Assert.Equal("P-ECFLOCAL", row.getgobjCod().Trim());
+					Assert.Equal("ECF LOCAL", row.getgobjobs().Trim());
+					Assert.Equal(9, row.getdusrcod());
+					Assert.Equal(5, row.getgObjUnivel());
+					p.cleanup();
+				});
+			}
+		}
+
+		// "Importação de Modulos - Lib" (plockmodulosimporta): the module file of the client serial
+		// is read line by line; each module code goes to plockmodulos, whose module licence check
+		// (pvalida_moduloserial) refuses every code here, so nothing is stored.
+		[Fact]
+		public void ModuleImportRefusesCodesTheLicenceCheckRejects()
+		{
+			using (Screen s = new Screen())
+			{
+				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
+				int dclicod = 1;
+				string id = "1000";
+				short usr = 7, modo = 1;
+				new plockmodulosimporta(ctx, -1, Context<plockmodulosimporta>()).execute(ref dclicod, ref id, ref usr, ref modo);
+				Assert.Equal(new[] { "Não foi possível encontrar o arquivo: C:\\txt\\MODULOS_1000.txt Liberação não Concluída !!!" }, s.Messages);
+				s.Messages.Clear();
+
+				System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(s.File("C:\\txt\\MODULOS_1000.txt")));
+				System.IO.File.WriteAllText(s.File("C:\\txt\\MODULOS_1000.txt"), "MODULO¤1000¤MCA¤050046.03370¤#EOL\r\n#EOF\r\n", System.Text.Encoding.GetEncoding(1252));
+				Exec("INSERT INTO gobj (gobjCod, gobjmodo) VALUES ('MCA', 5)");
+				new plockmodulosimporta(ctx, -1, Context<plockmodulosimporta>()).execute(ref dclicod, ref id, ref usr, ref modo);
+				Assert.Equal(new[] { "Código de Liberação (Serial) Inválido para o Módulo: MCA !!!", "Importação Concluída com Advertências !!!" }, s.Messages);
+				Assert.Equal(System.DBNull.Value, Scalar("SELECT gobjpar4 FROM gobj WHERE gobjCod = 'MCA'"));
+			}
+		}
 	}
 }

@@ -155,7 +155,7 @@ namespace GeneXus.Programs
 				foreach (String arg in args)
 				{
 					if (arg.StartsWith("\\config:"))
-						Config.ConfigFileName = arg.Substring(8);
+						GeneXus.Configuration.Config.ConfigFileName = arg.Substring(8);
 					else
 						styles.Add(arg);
 				}
