@@ -321,5 +321,36 @@ namespace Tests
 				Assert.Equal(System.DBNull.Value, Scalar("SELECT gobjpar4 FROM gobj WHERE gobjCod = 'MCA'"));
 			}
 		}
+			// "Limpa Banco de Dados" (wlimpa), CAPED-Vendas: a limit date of an earlier year confirms
+		// the purge, and the sales of the customer typed issued up to that date go with their
+		// items (plimpaped); later sales and other customers' stay.
+		[Fact]
+		public void PurgeDeletesTheCustomersSalesUpToTheDate()
+		{
+			using (Screen s = new Screen())
+			{
+				Exec("INSERT INTO dest (destcod, destnome) VALUES (1, 'LOJA')");
+				Exec("INSERT INTO caped (destcod, capcod, dclicod, capdtemi) VALUES (1, 10, 5, @p0), (1, 11, 5, @p1), (1, 12, 6, @p0)", new System.DateTime(2020, 1, 10), new System.DateTime(2026, 1, 2));
+				Exec("INSERT INTO capedP (destcod, capcod, capSEQitem) VALUES (1, 10, 1), (1, 11, 1)");
+				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
+				short modo = 1, usr = 9001;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(ctx, -1, Context<pglobal>()).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new wlimpa(ctx, -1, Context<wlimpa>()).execute(ref usr), p =>
+				{
+					GeneXus.Windows.GUIObjectDatetime data = Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavData");
+					data.setValue(new System.DateTime(2020, 12, 31));
+					p.updateAttributes(data);
+					p.focusEventDispatch(data);
+					Assert.Equal(1, Screen.Get<short>(p, "AV17confirma01"));
+					Screen.Get<GUIObjectInt>(p, "edtavDclicodi").setValue(5);
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter1"));
+					p.cleanup();
+				});
+				Assert.Equal(new[] { "Concluido!!! Vendas eliminadas: 1" }, s.Messages);
+				Assert.Equal("11,12", Scalar("SELECT group_concat(capcod) FROM (SELECT capcod FROM caped ORDER BY capcod)"));
+				Assert.Equal(11L, System.Convert.ToInt64(Scalar("SELECT capcod FROM capedP")));
+			}
+		}
 	}
 }

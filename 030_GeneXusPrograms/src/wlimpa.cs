@@ -385,9 +385,9 @@ namespace GeneXus.Programs {
          GXt_char5 = "";
          // pglobal is called here for its effect on AV5usr, which it takes by ref. Its other out
          // values are not used in this class.
-         new pglobal(context, remoteHandle, base.context ).execute( out  GXt_int1, ref  AV5usr, out  GXt_char2, out  GXt_char3, out  GXt_char4, out  GXt_char5) ;
+         new pglobal(context, remoteHandle, base.context ).execute( ref  GXt_int1, ref  AV5usr, ref  GXt_char2, ref  GXt_char3, ref  GXt_char4, ref  GXt_char5) ;
          GXt_char6 = "DEST";
-         new psenhan(context, remoteHandle, base.context ).execute( ref  GXt_char6, ref  AV5usr, out  AV6nivel) ;
+         new psenhan(context, remoteHandle, base.context ).execute( ref  GXt_char6, ref  AV5usr, ref  AV6nivel) ;
          // An access level of 0 for the "DEST" key closes the screen before any default value is
          // filled in. GXStart calls cleanup a second time when returnInSub is set, and cleanup
          // only acts while canCleanup() allows it.
@@ -400,7 +400,7 @@ namespace GeneXus.Programs {
             }
             return;
          }
-         new pveest(context, remoteHandle, base.context ).execute( out  AV13destcod) ;
+         new pveest(context, remoteHandle, base.context ).execute( ref  AV13destcod) ;
          edtavDestcod.setValue( (int)(AV13destcod) );
          // The customer code starts at 1, never 0, so a purge of all customers' sales needs the
          // user to type 0 on purpose.
@@ -408,7 +408,7 @@ namespace GeneXus.Programs {
          edtavDclicodi.setValue( (int)(AV12dclicodI) );
          AV17confirma01 = 0;
          cmbavConfirma01.setValue( (int)(AV17confirma01) );
-         new GeneXus.Programs.pdtsrv(context, remoteHandle, base.context ).execute( out  AV14dtsrv) ;
+         new GeneXus.Programs.pdtsrv(context, remoteHandle, base.context ).execute( ref  AV14dtsrv) ;
       }
 
       public override void GXEnter( )
@@ -465,7 +465,7 @@ namespace GeneXus.Programs {
          {
             // plimpaca returns the register number through A295cacaixa, which is then written into
             // the current grid row. While the grid is still loading, the row is left as it is.
-            new GeneXus.Programs.plimpaca(context, remoteHandle, base.context ).execute( ref  AV10data, out  A295cacaixa, ref  AV5usr) ;
+            new GeneXus.Programs.plimpaca(context, remoteHandle, base.context ).execute( ref  AV10data, ref  A295cacaixa, ref  AV5usr) ;
             edtavData.setValue( AV10data );
             if ( ! subGridelement1.isLoading() )
             {
@@ -526,7 +526,7 @@ namespace GeneXus.Programs {
          {
             // The server date and time is read once, before the product loop, so every plimpamkar
             // call in this run gets the same AV18datasrvH value.
-            new GeneXus.Programs.pdtsrvh(context, remoteHandle, base.context ).execute( out  AV18datasrvH) ;
+            new GeneXus.Programs.pdtsrvh(context, remoteHandle, base.context ).execute( ref  AV18datasrvH) ;
             /* Using cursor W00AQ3 */
             pr_default.execute(1);
             while ( (pr_default.getStatus(1) != 101) )
