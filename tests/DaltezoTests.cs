@@ -352,5 +352,28 @@ namespace Tests
 				Assert.Equal(11L, System.Convert.ToInt64(Scalar("SELECT capcod FROM capedP")));
 			}
 		}
+			// "LANLEDOR.INI" (wlanledorini): leaving the machine field loads the INI path stored for
+		// it (MICROdoc, company 9999, type "local"); Excluir removes that record (pmicrodoc).
+		[Fact]
+		public void LanledorIniLoadsAndDeletesTheMachinesRecord()
+		{
+			using (Screen s = new Screen())
+			{
+				Exec("INSERT INTO MICROdoc (dempcod, docEmodulo, docEcodigo, docEtipo, docEseq, docEnome, docEextensao, docEdados, docEdata) VALUES (9999, 'MREC', 1, 'local', 0, 'CAIXA 1', 'INI', @p0, @p1)", "C:\\imagens\\lanledor.ini", new System.DateTime(2026, 3, 4));
+				s.Run(() => new wlanledorini(new GeneXus.Application.GxContext(), -1, Context<wlanledorini>()).execute(), p =>
+				{
+					GUIObjectString maq = Screen.Get<GUIObjectString>(p, "cmbavIdmaq");
+					maq.setValue("MREC");
+					p.updateAttributes(maq);
+					p.focusEventDispatch(maq);
+					Assert.Equal("C:\\imagens\\lanledor.ini", Screen.Get<GUIObjectString>(p, "edtavDocedados").getValue().Trim());
+					Assert.Equal("CAIXA 1", Screen.Get<GUIObjectString>(p, "edtavDocenome").getValue().Trim());
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_delete"));
+					Assert.Equal("", Screen.Get<GUIObjectString>(p, "edtavDocedados").getValue().Trim());
+					p.cleanup();
+				});
+				Assert.Equal(0L, System.Convert.ToInt64(Scalar("SELECT count(*) FROM MICROdoc")));
+			}
+		}
 	}
 }

@@ -960,7 +960,7 @@ namespace GeneXus.Programs
       protected IGXRectangle rctRectelement3 ;
       protected IGXRectangle rctRectelement2 ;
       protected IGXRectangle rctRectelement1 ;
-      protected global::GxFile AV36File ;
+      protected GxFile AV36File ;
    }
 
 }
