@@ -27,7 +27,7 @@ CREATE TABLE IF NOT EXISTS gpLan (destcod INTEGER, gpLnrCx INTEGER, gpLdrep INTE
 -- part 022: gpLanLA
 CREATE TABLE IF NOT EXISTS gpLanLA (destcod INTEGER, gpLnrCx INTEGER, gpLAfrentista INTEGER, gpLAdoc TEXT, gpLAvrON NUMERIC, gpLAvr NUMERIC, gpLAvrGNV NUMERIC, gpLAvrSangria NUMERIC, gpLAvrSangriaGNV NUMERIC, gpLAfecha INTEGER, gpLApar1 INTEGER, gpLApar2 INTEGER, gpLApar3 TEXT, gplApar4 DATETIME, gpLApar5 INTEGER, PRIMARY KEY (destcod, gpLnrCx, gpLAfrentista, gpLAdoc));
 -- part 022: dusr
-CREATE TABLE IF NOT EXISTS dusr (dusrcod INTEGER PRIMARY KEY, dusrnome TEXT, dusrCaixa INTEGER, dusrLocal INTEGER, dusrRepB INTEGER, dusrPdescto NUMERIC, dusrTELMEREL INTEGER, dusrPDV INTEGER, dusrsenha TEXT, dusrstabl TEXT, dusrConect01 INTEGER, dusrnomec TEXT, dusrRPL INTEGER, dusrEstB INTEGER, dusrXestB INTEGER, dusrPar2 INTEGER, dusrMtip TEXT, dusrEstB2 INTEGER);
+CREATE TABLE IF NOT EXISTS dusr (dusrcod INTEGER PRIMARY KEY, dusrnome TEXT, dusrCaixa INTEGER, dusrLocal INTEGER, dusrRepB INTEGER, dusrPdescto NUMERIC, dusrTELMEREL INTEGER, dusrPDV INTEGER, dusrsenha TEXT, dusrstabl TEXT, dusrConect01 INTEGER, dusrnomec TEXT, dusrRPL INTEGER, dusrEstB INTEGER, dusrXestB INTEGER, dusrPar2 INTEGER, dusrMtip TEXT, dusrEstB2 INTEGER, dusrdtnas DATETIME);
 -- part 022: telmerel
 CREATE TABLE IF NOT EXISTS telmerel (mtabcod INTEGER PRIMARY KEY, mtabBase INTEGER);
 -- part 022: cacx

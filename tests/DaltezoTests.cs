@@ -375,5 +375,40 @@ namespace Tests
 				Assert.Equal(0L, System.Convert.ToInt64(Scalar("SELECT count(*) FROM MICROdoc")));
 			}
 		}
+			// "Gerenciador - USR" (wdusrgerencia): the origin user's objects are listed; the rows
+		// marked are copied with their levels to the destination user (pdusrgerencia).
+		[Fact]
+		public void UserManagerCopiesTheMarkedObjects()
+		{
+			using (Screen s = new Screen())
+			{
+				Exec("INSERT INTO dusr (dusrcod, dusrnome) VALUES (9001, 'ORIGEM'), (9002, 'DESTINO')");
+				Exec("INSERT INTO gobj (gobjCod, gobjobs, gobjmodo) VALUES ('P-ECFLOCAL', 'ECF LOCAL', 0), ('DALTEZO', 'CONFIGURACOES', 0)");
+				Exec("INSERT INTO gobjU (gobjCod, dusrcod, gObjUnivel) VALUES ('P-ECFLOCAL', 9001, 3), ('DALTEZO', 9001, 9)");
+				s.Run(() => new wdusrgerencia(new GeneXus.Application.GxContext(), -1, Context<wdusrgerencia>()).execute(), p =>
+				{
+					GUIObjectShort origem = Screen.Get<GUIObjectShort>(p, "edtavDusrcodorigem");
+					origem.setValue((short)9001);
+					p.updateAttributes(origem);
+					p.focusEventDispatch(origem);
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGrid");
+					Assert.Equal(2, grid.getSize());
+					java.util.Enumeration rows = grid.elements();
+					rows.nextElement();
+					subwdusrgerencia14 row = (subwdusrgerencia14)rows.nextElement();
+					Assert.Equal("P-ECFLOCAL", row.getgobjCod().Trim());
+					row.setVsel01(1);
+					GUIObjectShort destino = Screen.Get<GUIObjectShort>(p, "edtavDusrcoddestino");
+					destino.setValue((short)9002);
+					p.updateAttributes(destino);
+					p.focusEventDispatch(destino);
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_gravadestino"));
+					p.cleanup();
+				});
+				Assert.Equal(new[] { "Objetos copiados com sucesso!" }, s.Messages);
+				Assert.Equal(3L, System.Convert.ToInt64(Scalar("SELECT gObjUnivel FROM gobjU WHERE dusrcod = 9002 AND gobjCod = 'P-ECFLOCAL'")));
+				Assert.Equal(1L, System.Convert.ToInt64(Scalar("SELECT count(*) FROM gobjU WHERE dusrcod = 9002")));
+			}
+		}
 	}
 }

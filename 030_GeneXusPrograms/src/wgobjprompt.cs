@@ -21,7 +21,7 @@ using com.genexus.uifactory;
 namespace GeneXus.Programs {
    public class wgobjprompt : GXWorkpanel
    {
-      public override Object getObjectName( )
+      public override String getObjectName( )
       {
          return "WGobjPrompt" ;
       }
