@@ -410,5 +410,30 @@ namespace Tests
 				Assert.Equal(1L, System.Convert.ToInt64(Scalar("SELECT count(*) FROM gobjU WHERE dusrcod = 9002")));
 			}
 		}
+			// "TAB-Auditoria" (wauditoria): the audit entries of the date range typed are listed; a
+		// table chosen narrows them.
+		[Fact]
+		public void AuditScreenListsTheEntriesOfTheRange()
+		{
+			using (Screen s = new Screen())
+			{
+				Exec("INSERT INTO auditoria (taDest, taTab, taDataH, taSEQ, taModo, taDoc, taUsr, taCliFor, taNome) VALUES (1, 'RTIT', @p0, 1, 1, 100, 7, 40, 'JOAO'), (1, 'CAP', @p1, 2, 2, 200, 7, 41, 'ANA'), (1, 'RTIT', @p2, 3, 1, 300, 7, 42, 'RUI')", new System.DateTime(2026, 3, 1, 10, 0, 0), new System.DateTime(2026, 3, 2, 11, 0, 0), new System.DateTime(2026, 5, 1, 9, 0, 0));
+				s.Run(() => new wauditoria(new GeneXus.Application.GxContext(), -1, Context<wauditoria>()).execute(), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavTadatahi").setValue(new System.DateTime(2026, 3, 1));
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavTadatahf").setValue(new System.DateTime(2026, 3, 31));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttButtonelement1"));
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGridelement1");
+					Assert.Equal(2, grid.getSize());
+					Screen.Get<GUIObjectString>(p, "cmbavTatab").setValue("RTIT");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttButtonelement1"));
+					Assert.Equal(1, grid.getSize());
+					subwauditoria15 row = (subwauditoria15)grid.elements().nextElement();
+					Assert.Equal(100, row.gettaDoc());
+					Assert.Equal("JOAO", row.gettaNome().Trim());
+					p.cleanup();
+				});
+			}
+		}
 	}
 }

@@ -10,6 +10,7 @@ using GeneXus.Utils;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
    public class rauditoriaimp : GXWinProcedure {

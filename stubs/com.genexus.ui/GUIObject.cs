@@ -143,6 +143,8 @@ namespace com.genexus.ui
 		public void setVisible(int visible) { setVisible(visible != 0); }
 
 		public object getValueObject() { return component.getValueObject(); }
+		// The text shown for the value: a list's item text, else the value as text.
+		public string getDescription() { GXComboBox c = component as GXComboBox; return c != null ? c.getDescription() : component.getStringValue(); }
 		// The newer generated code sets an edit's value through a property.
 		public object Value { get { return component.getValueObject(); } set { component.setValueObject(value); } }
 		public void setValue(string value) { component.setValueObject(value); }

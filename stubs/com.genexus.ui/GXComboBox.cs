@@ -65,6 +65,11 @@ namespace com.genexus.ui
 		}
 
 		public int getItemCount() { return values.Count; }
+		public string getDescription()
+		{
+			int i = values.FindIndex(v => Same(v, value));
+			return i < 0 ? "" : (string)Control.Items[i];
+		}
 		public object getItemValue(int index) { return values[index]; }
 
 		public override object getValueObject()
