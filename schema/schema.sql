@@ -29,6 +29,7 @@ CREATE TABLE IF NOT EXISTS gpLan (destcod INTEGER, gpLnrCx INTEGER, gpLdrep INTE
 CREATE TABLE IF NOT EXISTS gpLanLA (destcod INTEGER, gpLnrCx INTEGER, gpLAfrentista INTEGER, gpLAdoc TEXT, gpLAvrON NUMERIC, gpLAvr NUMERIC, gpLAvrGNV NUMERIC, gpLAvrSangria NUMERIC, gpLAvrSangriaGNV NUMERIC, gpLAfecha INTEGER, gpLApar1 INTEGER, gpLApar2 INTEGER, gpLApar3 TEXT, gplApar4 DATETIME, gpLApar5 INTEGER, PRIMARY KEY (destcod, gpLnrCx, gpLAfrentista, gpLAdoc));
 -- part 022: dusr
 CREATE TABLE IF NOT EXISTS dusr (dusrcod INTEGER PRIMARY KEY, dusrnome TEXT, dusrCaixa INTEGER, dusrLocal INTEGER, dusrRepB INTEGER, dusrPdescto NUMERIC, dusrTELMEREL INTEGER, dusrPDV INTEGER, dusrsenha TEXT, dusrstabl TEXT, dusrConect01 INTEGER, dusrnomec TEXT, dusrRPL INTEGER, dusrEstB INTEGER, dusrXestB INTEGER, dusrPar2 INTEGER, dusrMtip TEXT, dusrEstB2 INTEGER, dusrPar3 INTEGER);
+CREATE TABLE IF NOT EXISTS dusr (dusrcod INTEGER PRIMARY KEY, dusrnome TEXT, dusrCaixa INTEGER, dusrLocal INTEGER, dusrRepB INTEGER, dusrPdescto NUMERIC, dusrTELMEREL INTEGER, dusrPDV INTEGER, dusrsenha TEXT, dusrstabl TEXT, dusrConect01 INTEGER, dusrnomec TEXT, dusrRPL INTEGER, dusrEstB INTEGER, dusrXestB INTEGER, dusrPar2 INTEGER, dusrMtip TEXT, dusrEstB2 INTEGER, dusrdtnas DATETIME);
 -- part 022: telmerel
 CREATE TABLE IF NOT EXISTS telmerel (mtabcod INTEGER PRIMARY KEY, mtabBase INTEGER, telmerelBase INTEGER);
 -- part 022: cacx
@@ -393,3 +394,5 @@ CREATE TABLE IF NOT EXISTS dcliDep (dclicod INTEGER, dcliDcod INTEGER);
 CREATE TABLE IF NOT EXISTS PelmeFen (gpCOMdestcod INTEGER, gpCOMped INTEGER, gpBico INTEGER, gpCOMprL NUMERIC, PRIMARY KEY (gpCOMdestcod, gpCOMped, gpBico));
 -- part 025: mproFor
 CREATE TABLE IF NOT EXISTS mproFor (mForcod INTEGER, mprocod TEXT, mForPro TEXT);
+-- part 030: gobjU
+CREATE TABLE IF NOT EXISTS gobjU (gobjCod TEXT, dusrcod INTEGER, gObjUnivel INTEGER, gobjUdtalt DATETIME, gObjUusr INTEGER, gObjUpar1 INTEGER, PRIMARY KEY (gobjCod, dusrcod));

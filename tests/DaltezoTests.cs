@@ -246,5 +246,194 @@ namespace Tests
 				});
 			}
 		}
+			// "Config. ECF" (wdestecf): the fiscal printer model, port and setup of this machine's
+		// establishment are shown and Confirma writes them back to dest.
+		[Fact]
+		public void EcfSetupWritesTheEstablishmentPrinter()
+		{
+			using (Screen s = new Screen())
+			{
+				Exec("INSERT INTO dest (destcod, destnome, destImpFis, destImpPorta, destImpConf) VALUES (3, 'POSTO CENTRAL', 0, '', '')");
+				string modulo = "DALTEZO";
+				s.Run(() => new wdestecf(new GeneXus.Application.GxContext(), -1, Context<wdestecf>()).execute(ref modulo), p =>
+				{
+					Assert.Equal(3, Screen.Get<GUIObjectShort>(p, "edtavDestcod").getValue());
+					Assert.Equal("POSTO CENTRAL", Screen.Get<GUIObjectString>(p, "edtavDestnome").getValue().Trim());
+					Screen.Get<GUIObjectShort>(p, "cmbdestImpFis").setValue((short)11);
+					Type(p, "edtavImpPorta", "COM2");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+				});
+				Assert.Equal(new[] { "Configuração do ECF gravada !!!" }, s.Messages);
+				Assert.Equal(11L, System.Convert.ToInt64(Scalar("SELECT destImpFis FROM dest WHERE destcod = 3")));
+				Assert.Equal("COM2", ((string)Scalar("SELECT destImpPorta FROM dest WHERE destcod = 3")).Trim());
+			}
+		}
+
+		// "Consulta Objetos" (wdusrobj) lists the users' levels on the objects whose code starts
+		// with the text typed.
+		[Fact]
+		public void ObjectQueryListsTheUsersLevels()
+		{
+			using (Screen s = new Screen())
+			{
+				Exec("INSERT INTO gobj (gobjCod, gobjobs, gobjmodo) VALUES ('P-ECFLOCAL', 'ECF LOCAL', 0), ('DALTEZO', 'CONFIGURACOES', 0)");
+				Exec("INSERT INTO gobjU (gobjCod, dusrcod, gObjUnivel) VALUES ('P-ECFLOCAL', 7, 3), ('P-ECFLOCAL', 9, 5), ('DALTEZO', 7, 9)");
+				s.Run(() => new wdusrobj(new GeneXus.Application.GxContext(), -1, Context<wdusrobj>()).execute(), p =>
+				{
+					Assert.Equal(3, Screen.Get<GXSubfile>(p, "subGrid1").getSize());
+					Type(p, "edtavFiltro", "P-");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGrid1");
+					Assert.Equal(2, grid.getSize());
+					java.util.Enumeration rows = grid.elements();
+					rows.nextElement();
+					subwdusrobj12 row = (subwdusrobj12)rows.nextElement();
+					Assert.Equal("P-ECFLOCAL", row.getgobjCod().Trim());
+					Assert.Equal("ECF LOCAL", row.getgobjobs().Trim());
+					Assert.Equal(9, row.getdusrcod());
+					Assert.Equal(5, row.getgObjUnivel());
+					p.cleanup();
+				});
+			}
+		}
+
+		// "Importação de Modulos - Lib" (plockmodulosimporta): the module file of the client serial
+		// is read line by line; each module code goes to plockmodulos, whose module licence check
+		// (pvalida_moduloserial) refuses every code here, so nothing is stored.
+		[Fact]
+		public void ModuleImportRefusesCodesTheLicenceCheckRejects()
+		{
+			using (Screen s = new Screen())
+			{
+				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
+				int dclicod = 1;
+				string id = "1000";
+				short usr = 7, modo = 1;
+				new plockmodulosimporta(ctx, -1, Context<plockmodulosimporta>()).execute(ref dclicod, ref id, ref usr, ref modo);
+				Assert.Equal(new[] { "Não foi possível encontrar o arquivo: C:\\txt\\MODULOS_1000.txt Liberação não Concluída !!!" }, s.Messages);
+				s.Messages.Clear();
+
+				System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(s.File("C:\\txt\\MODULOS_1000.txt")));
+				System.IO.File.WriteAllText(s.File("C:\\txt\\MODULOS_1000.txt"), "MODULO¤1000¤MCA¤050046.03370¤#EOL\r\n#EOF\r\n", System.Text.Encoding.GetEncoding(1252));
+				Exec("INSERT INTO gobj (gobjCod, gobjmodo) VALUES ('MCA', 5)");
+				new plockmodulosimporta(ctx, -1, Context<plockmodulosimporta>()).execute(ref dclicod, ref id, ref usr, ref modo);
+				Assert.Equal(new[] { "Código de Liberação (Serial) Inválido para o Módulo: MCA !!!", "Importação Concluída com Advertências !!!" }, s.Messages);
+				Assert.Equal(System.DBNull.Value, Scalar("SELECT gobjpar4 FROM gobj WHERE gobjCod = 'MCA'"));
+			}
+		}
+			// "Limpa Banco de Dados" (wlimpa), CAPED-Vendas: a limit date of an earlier year confirms
+		// the purge, and the sales of the customer typed issued up to that date go with their
+		// items (plimpaped); later sales and other customers' stay.
+		[Fact]
+		public void PurgeDeletesTheCustomersSalesUpToTheDate()
+		{
+			using (Screen s = new Screen())
+			{
+				Exec("INSERT INTO dest (destcod, destnome) VALUES (1, 'LOJA')");
+				Exec("INSERT INTO caped (destcod, capcod, dclicod, capdtemi) VALUES (1, 10, 5, @p0), (1, 11, 5, @p1), (1, 12, 6, @p0)", new System.DateTime(2020, 1, 10), new System.DateTime(2026, 1, 2));
+				Exec("INSERT INTO capedP (destcod, capcod, capSEQitem) VALUES (1, 10, 1), (1, 11, 1)");
+				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
+				short modo = 1, usr = 9001;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(ctx, -1, Context<pglobal>()).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new wlimpa(ctx, -1, Context<wlimpa>()).execute(ref usr), p =>
+				{
+					GeneXus.Windows.GUIObjectDatetime data = Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavData");
+					data.setValue(new System.DateTime(2020, 12, 31));
+					p.updateAttributes(data);
+					p.focusEventDispatch(data);
+					Assert.Equal(1, Screen.Get<short>(p, "AV17confirma01"));
+					Screen.Get<GUIObjectInt>(p, "edtavDclicodi").setValue(5);
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter1"));
+					p.cleanup();
+				});
+				Assert.Equal(new[] { "Concluido!!! Vendas eliminadas: 1" }, s.Messages);
+				Assert.Equal("11,12", Scalar("SELECT group_concat(capcod) FROM (SELECT capcod FROM caped ORDER BY capcod)"));
+				Assert.Equal(11L, System.Convert.ToInt64(Scalar("SELECT capcod FROM capedP")));
+			}
+		}
+			// "LANLEDOR.INI" (wlanledorini): leaving the machine field loads the INI path stored for
+		// it (MICROdoc, company 9999, type "local"); Excluir removes that record (pmicrodoc).
+		[Fact]
+		public void LanledorIniLoadsAndDeletesTheMachinesRecord()
+		{
+			using (Screen s = new Screen())
+			{
+				Exec("INSERT INTO MICROdoc (dempcod, docEmodulo, docEcodigo, docEtipo, docEseq, docEnome, docEextensao, docEdados, docEdata) VALUES (9999, 'MREC', 1, 'local', 0, 'CAIXA 1', 'INI', @p0, @p1)", "C:\\imagens\\lanledor.ini", new System.DateTime(2026, 3, 4));
+				s.Run(() => new wlanledorini(new GeneXus.Application.GxContext(), -1, Context<wlanledorini>()).execute(), p =>
+				{
+					GUIObjectString maq = Screen.Get<GUIObjectString>(p, "cmbavIdmaq");
+					maq.setValue("MREC");
+					p.updateAttributes(maq);
+					p.focusEventDispatch(maq);
+					Assert.Equal("C:\\imagens\\lanledor.ini", Screen.Get<GUIObjectString>(p, "edtavDocedados").getValue().Trim());
+					Assert.Equal("CAIXA 1", Screen.Get<GUIObjectString>(p, "edtavDocenome").getValue().Trim());
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_delete"));
+					Assert.Equal("", Screen.Get<GUIObjectString>(p, "edtavDocedados").getValue().Trim());
+					p.cleanup();
+				});
+				Assert.Equal(0L, System.Convert.ToInt64(Scalar("SELECT count(*) FROM MICROdoc")));
+			}
+		}
+			// "Gerenciador - USR" (wdusrgerencia): the origin user's objects are listed; the rows
+		// marked are copied with their levels to the destination user (pdusrgerencia).
+		[Fact]
+		public void UserManagerCopiesTheMarkedObjects()
+		{
+			using (Screen s = new Screen())
+			{
+				Exec("INSERT INTO dusr (dusrcod, dusrnome) VALUES (9001, 'ORIGEM'), (9002, 'DESTINO')");
+				Exec("INSERT INTO gobj (gobjCod, gobjobs, gobjmodo) VALUES ('P-ECFLOCAL', 'ECF LOCAL', 0), ('DALTEZO', 'CONFIGURACOES', 0)");
+				Exec("INSERT INTO gobjU (gobjCod, dusrcod, gObjUnivel) VALUES ('P-ECFLOCAL', 9001, 3), ('DALTEZO', 9001, 9)");
+				s.Run(() => new wdusrgerencia(new GeneXus.Application.GxContext(), -1, Context<wdusrgerencia>()).execute(), p =>
+				{
+					GUIObjectShort origem = Screen.Get<GUIObjectShort>(p, "edtavDusrcodorigem");
+					origem.setValue((short)9001);
+					p.updateAttributes(origem);
+					p.focusEventDispatch(origem);
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGrid");
+					Assert.Equal(2, grid.getSize());
+					java.util.Enumeration rows = grid.elements();
+					rows.nextElement();
+					subwdusrgerencia14 row = (subwdusrgerencia14)rows.nextElement();
+					Assert.Equal("P-ECFLOCAL", row.getgobjCod().Trim());
+					row.setVsel01(1);
+					GUIObjectShort destino = Screen.Get<GUIObjectShort>(p, "edtavDusrcoddestino");
+					destino.setValue((short)9002);
+					p.updateAttributes(destino);
+					p.focusEventDispatch(destino);
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_gravadestino"));
+					p.cleanup();
+				});
+				Assert.Equal(new[] { "Objetos copiados com sucesso!" }, s.Messages);
+				Assert.Equal(3L, System.Convert.ToInt64(Scalar("SELECT gObjUnivel FROM gobjU WHERE dusrcod = 9002 AND gobjCod = 'P-ECFLOCAL'")));
+				Assert.Equal(1L, System.Convert.ToInt64(Scalar("SELECT count(*) FROM gobjU WHERE dusrcod = 9002")));
+			}
+		}
+			// "TAB-Auditoria" (wauditoria): the audit entries of the date range typed are listed; a
+		// table chosen narrows them.
+		[Fact]
+		public void AuditScreenListsTheEntriesOfTheRange()
+		{
+			using (Screen s = new Screen())
+			{
+				Exec("INSERT INTO auditoria (taDest, taTab, taDataH, taSEQ, taModo, taDoc, taUsr, taCliFor, taNome) VALUES (1, 'RTIT', @p0, 1, 1, 100, 7, 40, 'JOAO'), (1, 'CAP', @p1, 2, 2, 200, 7, 41, 'ANA'), (1, 'RTIT', @p2, 3, 1, 300, 7, 42, 'RUI')", new System.DateTime(2026, 3, 1, 10, 0, 0), new System.DateTime(2026, 3, 2, 11, 0, 0), new System.DateTime(2026, 5, 1, 9, 0, 0));
+				s.Run(() => new wauditoria(new GeneXus.Application.GxContext(), -1, Context<wauditoria>()).execute(), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavTadatahi").setValue(new System.DateTime(2026, 3, 1));
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavTadatahf").setValue(new System.DateTime(2026, 3, 31));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttButtonelement1"));
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGridelement1");
+					Assert.Equal(2, grid.getSize());
+					Screen.Get<GUIObjectString>(p, "cmbavTatab").setValue("RTIT");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttButtonelement1"));
+					Assert.Equal(1, grid.getSize());
+					subwauditoria15 row = (subwauditoria15)grid.elements().nextElement();
+					Assert.Equal(100, row.gettaDoc());
+					Assert.Equal("JOAO", row.gettaNome().Trim());
+					p.cleanup();
+				});
+			}
+		}
 	}
 }
