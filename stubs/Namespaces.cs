@@ -269,5 +269,3 @@ namespace GeneXus.Report { internal class NamespaceMarker { } }
 namespace GeneXus.Objects { internal class NamespaceMarker { } }
 namespace GeneXus.Attributes { internal class NamespaceMarker { } }
 namespace GeneXus.Search.Storage { internal class NamespaceMarker { } }
-namespace GeneXus.Attributes { internal class NamespaceMarker { } }
-namespace GeneXus.Objects { internal class NamespaceMarker { } }
