@@ -261,3 +261,6 @@ namespace GeneXus.Windows.Dispatch { internal class NamespaceMarker { } }
 namespace GxClasses.Data { internal class NamespaceMarker { } }
 namespace GeneXus.Mail.Beans { internal class NamespaceMarker { } }
 namespace GeneXus.Notifications { internal class NamespaceMarker { } }
+namespace GeneXus.Presentation { internal class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.Internal { internal class NamespaceMarker { } }
+namespace GeneXus.Mock { internal class NamespaceMarker { } }

@@ -90,6 +90,38 @@ namespace Tests
 		}
 
 		// The access key of an NF-e of RS (43), 12/2026, model 55, series 1, with its check digit.
+		// pnfeleretorno reads the tax authority's answer to a batch (3.10, processed at once): the
+		// batch gets its status (pnfelote) and the note with that key its protocol, status and
+		// digest (pnfeatualiza2, which reads the note as fnota3 and names its parameters :name); the
+		// batch keeps the last status of the answer (the note's).
+		[Fact]
+		public void AuthorisationAnswerIsStoredWithTheNote()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				string chave = Chave("000000124");
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnNFeID, fnNFeCodStatus, fnclifor, dclicod, fnTipoES, fnSit019, NfeLote) VALUES (1, 124, '1', @p0, 0, 'C', 5, 'S', 0, 2)", chave);
+				Sql("INSERT INTO NfeLote (destcod, NfeLote, NfeLStatus01, NfeLtipo, nfeLversao) VALUES (1, 2, 1, 0, '')");
+				string xml = "<retEnviNFe xmlns=\"http://www.portalfiscal.inf.br/nfe\" versao=\"3.10\"><tpAmb>2</tpAmb><verAplic>SVRS</verAplic><cStat>104</cStat><xMotivo>Lote processado</xMotivo><cUF>43</cUF><dhRecbto>2026-12-13T16:42:14-03:00</dhRecbto>"
+					+ "<protNFe versao=\"3.10\"><infProt><tpAmb>2</tpAmb><verAplic>SVRS</verAplic><chNFe>" + chave + "</chNFe><dhRecbto>2026-12-13T16:42:14-03:00</dhRecbto><nProt>143260000001244</nProt><digVal>If4O=</digVal><cStat>100</cStat><xMotivo>Autorizado o uso da NF-e</xMotivo></infProt></protNFe></retEnviNFe>";
+				short destcod = 1, reenvio = 3, usr = 7, versao = 310, codStat = 0;
+				long lote = 2;
+				string tag = "";
+				new pnfeleretorno(context, -1, new ModelContext(typeof(pnfeleretorno))).execute(ref destcod, ref lote, ref reenvio, ref xml, ref usr, ref versao, ref tag, ref codStat);
+				Assert.Equal(100, codStat);
+				Assert.Equal("", tag);
+				Assert.Equal("100/143260000001244/If4O=/Autorizado o uso da NF-e", Screen.Scalar("SELECT fnNFeCodStatus || '/' || fnNFeNrRecibo || '/' || fnNFeDigestValue || '/' || fnNFeDescStatus FROM fnota WHERE destcod = 1 AND fncod = 124"));
+				Assert.Equal("100/Autorizado o uso da NF-e", Screen.Scalar("SELECT NfeLEnvioStatus || '/' || NfeLEnvioDesc FROM NfeLote WHERE destcod = 1 AND NfeLote = 2"));
+			}
+		}
+
+		private static void Sql(string text, params object[] values)
+		{
+			Screen.Sql(text, values);
+			new GxDataStore().Commit();
+		}
+
 		private static string Chave(string nNF)
 		{
 			string key = "432612" + "12345678000195" + "55" + "001" + nNF + "1" + "12345678";

@@ -4,6 +4,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Windows;
 using GeneXus.Procedure;
 using com.genexus;

@@ -1,4 +1,5 @@
 using System;
+using GeneXus.Utils;
 namespace GeneXus.Programs
 {
 	public partial class pnfegeraenvio : GeneXus.Windows.GXWinProcedure

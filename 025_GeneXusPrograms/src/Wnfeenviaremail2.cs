@@ -67,7 +67,7 @@ namespace GeneXus.Programs{
       protected IGXRectangle rctRectelement3 ;
       protected IGXRectangle rctRectelement1 ;
       protected IGXRectangle rctRectelement2 ;
-      protected global::GxFile AV24file ;
+      protected GeneXus.Utils.GxFile AV24file ;
 
       /// <summary>
       /// Standalone start. It creates and owns its own context and data stores, and cleanup closes
@@ -732,7 +732,7 @@ namespace GeneXus.Programs{
          W00VB2_A970dforemailpag = new String[] {""} ;
          A183dforend = "" ;
          A970dforemailpag = "" ;
-         AV24file = new global::GxFile( "" );
+         AV24file = new GeneXus.Utils.GxFile( "" );
          GXt_char2 = "" ;
          // Query 0 of this provider is the supplier lookup used by the start event, and it fills
          // the three buffers in the order listed.

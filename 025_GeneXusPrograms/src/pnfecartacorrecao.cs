@@ -2,6 +2,7 @@ using System;
 using System.Threading;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;

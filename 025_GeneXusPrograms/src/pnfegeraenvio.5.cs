@@ -1,4 +1,5 @@
 using GeneXus.Application;
+using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using System.Xml.Serialization;

@@ -1333,7 +1333,7 @@ namespace GeneXus.Programs {
 		private GeneXus.XML.GXXMLWriter AV188XmlAUT ;
 		private GeneXus.XML.GXXMLWriter AV242DadosXml ;
 		private GeneXus.XML.GXXMLWriter AV280xmlEvento ;
-		private global::GxFile AV82file ;
+		private GeneXus.Utils.GxFile AV82file ;
 		private SdtIxreLorLimpaXML AV204ixreLorLimpaXML ;
 	}
 

@@ -51,6 +51,8 @@ namespace GeneXus.Data.NTier.ADO
 			{
 				int next = 0;
 				sql = System.Text.RegularExpressions.Regex.Replace(sql, @"\?(?=(?:[^']*'[^']*')*[^']*$)", m => next < names.Count ? names[next++] : m.Value);
+				// Some name theirs as :name (pnfeatualiza2): bound as @name.
+				sql = System.Text.RegularExpressions.Regex.Replace(sql, @"(?<![\w:]):(\w+)(?=(?:[^']*'[^']*')*[^']*$)", "@$1");
 			}
 			SqliteCommand cmd = new SqliteCommand(SqlDialect.ToSqlite(sql), store.Connection);
 			if (IsChange)

@@ -50,6 +50,7 @@ namespace GeneXus.XML
 		public short OpenFromString(string xml)
 		{
 			Close();
+			eof = false;
 			reader = XmlReader.Create(new System.IO.StringReader(xml ?? ""), new XmlReaderSettings { IgnoreWhitespace = true, DtdProcessing = DtdProcessing.Ignore });
 			return ErrCode = 0;
 		}
