@@ -884,6 +884,32 @@ namespace Tests
 			}
 		}
 
+		// Recebimentos (gp_rec, F9): wdcligprecebe lists the customers (with their city) to
+		// receive from; customers of credit type 9 never appear.
+		[Fact]
+		public void TheReceiptsWindowListsTheCustomersButThoseOfCreditType9()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome) VALUES (1, 'POSTO')");
+				Sql(context, "INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (4106902, 'CURITIBA', 'PR')");
+				Sql(context, "INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (80000000, 4106902)");
+				Sql(context, "INSERT INTO dcli (dclicod, dclinome, dcepcod, dclitipocre, dclimd) VALUES (10, 'MARIA SILVA', 80000000, 1, 0)");
+				Sql(context, "INSERT INTO dcli (dclicod, dclinome, dcepcod, dclitipocre, dclimd) VALUES (11, 'ANA BLOQUEADA', 80000000, 9, 0)");
+				short destcod = 1, flagPAF = 0, ap09 = 0;
+				int caixa = 13;
+				s.Run(() => new wdcligprecebe(context, -1, new ModelContext(typeof(wdcligprecebe))).execute(ref destcod, ref flagPAF, ref ap09, ref caixa), p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGridelement1");
+					subwdcligprecebe08 row = (subwdcligprecebe08)Assert.Single(Rows(grid));
+					Assert.Equal("MARIA SILVA", row.getdclinome().Trim());
+					Assert.Equal(10, row.getdclicod());
+					p.cleanup();
+				});
+			}
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();

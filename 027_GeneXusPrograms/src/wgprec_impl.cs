@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows;
 using System.Windows.Forms;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 

@@ -580,12 +580,4 @@ namespace GeneXus.Programs {
 
    }
 
-   public class pgravatabtmp2_wrapper : GXJWin
-   {
-      public pgravatabtmp2_wrapper( int hnd ,
-                                    ModelContext jContext ) : base(hnd, jContext)
-      {
-      }
-   }
-
 }

@@ -32,6 +32,11 @@ namespace GeneXus.Application
 		public void CommitDataStores(string name) { store.Commit(); }
 		public void RollbackDataStores(string name) { store.Rollback(); }
 
+		public void DoAjaxRefresh()
+		{
+			System.Windows.Forms.Application.DoEvents();
+		}
+
 		public virtual void CloseConnections()
 		{
 			store.Close();

@@ -20,5 +20,7 @@ namespace GeneXus.Application
 		GeneXus.Data.IGxDataStore GetDataStore(string name);
 		void CommitDataStores(string name);
 		void RollbackDataStores(string name);
+		// Lets the open windows repaint while a long job runs in their event (the SiTef loop).
+		void DoAjaxRefresh();
 	}
 }

@@ -393,6 +393,11 @@ namespace com.genexus.ui
 			if (frame != null) frame.Text = caption;
 		}
 
+		public string getCaption()
+		{
+			return frame != null ? frame.Text : getFrmTitle();
+		}
+
 		public void showHelp()
 		{
 			setStatus(getHelpId());

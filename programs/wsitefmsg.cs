@@ -1,0 +1,287 @@
+using System;
+using com.genexus;
+using com.genexus.ui;
+using com.genexus.uifactory;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Utils;
+using GeneXus.Windows;
+
+namespace GeneXus.Programs
+{
+	/// <summary>
+	/// The SiTef client's message to the operator, in no file, written from its caller
+	/// (wsitefintegracao, SiTef command 22 and its own notices): shows the text until the operator
+	/// confirms or closes.
+	/// </summary>
+	public class wsitefmsg : GXWorkpanel
+	{
+		public wsitefmsg( IGxContext context ,
+					   int hnd ,
+					   ModelContext jContext ) : base(hnd, jContext)
+		{
+			this.context = context;
+			IsMain = false;
+			dsDefault = context.GetDataStore("Default");
+		}
+
+		public override String getObjectName( )
+		{
+			return "WSiTefMsg" ;
+		}
+
+		public override String getFrmTitle( )
+		{
+			return "SiTef" ;
+		}
+
+		public override GXMenuBar getMenuBar( )
+		{
+			return null ;
+		}
+
+		public override bool useCallersMenuBar( )
+		{
+			return true ;
+		}
+
+		public override int getFrmTop( )
+		{
+			return 0 ;
+		}
+
+		public override int getFrmLeft( )
+		{
+			return 0 ;
+		}
+
+		public override int getFrmWidth( )
+		{
+			return 600 ;
+		}
+
+		public override int getFrmHeight( )
+		{
+			return 140 ;
+		}
+
+		public override int getFrmBackground( )
+		{
+			return UIFactory.getColor(15) ;
+		}
+
+		public override int getFrmForeground( )
+		{
+			return UIFactory.getColor(8) ;
+		}
+
+		public override bool isMainProgram( )
+		{
+			return IsMain ;
+		}
+
+		public override bool isModal( )
+		{
+			return true ;
+		}
+
+		public override bool getAutocenter( )
+		{
+			return true ;
+		}
+
+		public void execute( ref string aP0_msg )
+		{
+			this.AVcabecalho = aP0_msg;
+			start();
+			aP0_msg=this.AVcabecalho;
+		}
+
+		public override void standAlone( )
+		{
+		}
+
+		public override void GXRefresh( )
+		{
+			ControlsToVariables();
+			VariablesToControls();
+		}
+
+		public override void GXStart( )
+		{
+			eventNoLevelContext();
+
+			VariablesToControls();
+		}
+
+		public override void GXEnter( )
+		{
+			E11( );
+		}
+
+		// Confirma.
+		protected void E11( )
+		{
+			eventLevelContext();
+			if ( canCleanup() )
+			{
+				cleanup();
+			}
+		}
+
+		// Fechar, or the window closed: the caller is told it was cancelled.
+		protected void E12( )
+		{
+
+			if ( canCleanup() )
+			{
+				cleanup();
+			}
+		}
+
+		public override void screen( )
+		{
+			GXPanel1 = new GXPanel(this, 3, 0, 600, 140);
+			setIBackground(UIFactory.getColor(15));
+			setIForeground(UIFactory.getColor(8));
+			GXPanel1.setPixelsPerInch( 96, 96);
+			GXPanel1.refreshFrame();
+			lblCabecalho = UIFactory.getLabel(GXPanel1, "", 0, 0x7fffffff, UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 1, 12), false, 0, 20, 16, 440, 60);
+
+			bttBtn_enter = UIFactory.getGXButton( GXPanel1 , "&Confirma", 490, 16, 88, 40, UIFactory.getFont("Microsoft Sans Serif", 0, 8));
+			bttBtn_enter.setTooltip("Confirm");
+			bttBtn_enter.addActionListener(this);
+			bttBtn_cance1 = UIFactory.getGXButton( GXPanel1 , "&Fechar", 490, 66, 88, 40, UIFactory.getFont("Microsoft Sans Serif", 0, 8));
+			bttBtn_cance1.setTooltip("Close");
+			bttBtn_cance1.addActionListener(this);
+			bttBtn_cance1.setFiresEvents(false);
+			focusManager.setControlList(new IFocusableControl[] {bttBtn_enter, bttBtn_cance1});
+		}
+
+		public override void setFocusFirst( )
+		{
+			setFocus(bttBtn_enter, true);
+		}
+
+		public override void reloadDynamicLists( int id )
+		{
+		}
+
+		public override void VariablesToControls( )
+		{
+			lblCabecalho.setCaption( StringUtil.Trim( AVcabecalho) );
+
+		}
+
+		public override void ControlsToVariables( )
+		{
+
+		}
+
+		protected void eventNoLevelContext( )
+		{
+			ControlsToVariables();
+		}
+
+		public override void eventLevelContext( )
+		{
+			ControlsToVariables();
+		}
+
+		public override void actionEventDispatch( Object eventSource )
+		{
+			if ( bttBtn_cance1.isEventSource(eventSource) )
+			{
+				E12( );
+			}
+			else if ( bttBtn_enter.isEventSource(eventSource) )
+			{
+				E11( );
+			}
+		}
+
+		public override void setCurrentGXCursor( Object eventSource )
+		{
+		}
+
+		public override void gotFocusEventDispatch( Object eventSource )
+		{
+		}
+
+		public override void focusEventDispatch( Object eventSource )
+		{
+		}
+
+		public override void updateAttributes( Object eventSource )
+		{
+			ControlsToVariables();
+		}
+
+		public override void itemEventDispatch( Object eventSource )
+		{
+		}
+
+		public override void mouseEventDispatch( Object eventSource ,
+												 int modifier )
+		{
+		}
+
+		public override bool keyEventDispatch( Object eventSource ,
+											   int keyCode )
+		{
+			if ( triggerEventEnter(eventSource,keyCode) )
+			{
+				E11( );
+				return true;
+			}
+			return false ;
+		}
+
+		public override bool contextItemDispatch( Object eventSource ,
+												  String action )
+		{
+			return false ;
+		}
+
+		public override bool menuActionPerformed( String action )
+		{
+			return false ;
+		}
+
+		public override IGXButton getCancelButton( )
+		{
+			return bttBtn_cance1;
+		}
+
+		public override void cleanup( )
+		{
+			if ( ! exitExecuted )
+			{
+				exitExecuted = true;
+			}
+			stopThreads();
+			com.genexus.Application.cleanup(base.context, this, remoteHandle);
+			base.cleanup();
+			if ( IsMain )
+			{
+				context.CloseConnections() ;
+			}
+		}
+
+		public override void initialize ()
+		{
+			context.Gx_err = 0;
+		}
+
+
+		protected string AVcabecalho = "" ;
+		protected GXPanel GXPanel1 ;
+		protected GeneXus.Data.IGxDataStore dsDefault ;
+		protected new GeneXus.Application.IGxContext context ;
+		protected ILabel lblCabecalho ;
+		protected IGXButton bttBtn_enter ;
+		protected IGXButton bttBtn_cance1 ;
+		protected bool IsMain ;
+	}
+}
