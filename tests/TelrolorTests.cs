@@ -79,6 +79,31 @@ namespace Tests
 			}
 		}
 
+		// The register screen of the shift list (ttelrolorlancto, "Fechamento de Caixa - PDV")
+		// shows an opened shift (not closed) and saves the operator typed on it.
+		[Fact]
+		public void RegisterScreenShowsTheShiftAndSavesTheOperator()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				int caixaPDV = 0;
+				Open(db, 3, 7, 2, ref caixaPDV, day);
+				short destcod = 83;
+				s.Run(() => new ttelrolorlancto(db, -1, Model()).execute(ref destcod, ref caixaPDV), p =>
+				{
+					Assert.Equal("N", Screen.Get<GUIObjectString>(p, "cmbgpLfech").getValue());
+					GUIObjectInt rep = Screen.Get<GUIObjectInt>(p, "edtgpLdrep");
+					rep.setValue(14);
+					p.DispatchLostFocus(rep);
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+					Assert.Equal(14L, Scalar(db, "SELECT gpLdrep FROM gpLan WHERE destcod = 83 AND gpLnrCx = @p0", caixaPDV));
+					p.cleanup();
+				});
+			}
+		}
+
 		[Fact]
 		public void WithdrawalsAreTypedAddedToAndTheRegisterClosed()
 		{
