@@ -31,7 +31,7 @@ CREATE TABLE IF NOT EXISTS dusr (dusrcod INTEGER PRIMARY KEY, dusrnome TEXT, dus
 -- part 022: telmerel
 CREATE TABLE IF NOT EXISTS telmerel (mtabcod INTEGER PRIMARY KEY, mtabBase INTEGER);
 -- part 022: cacx
-CREATE TABLE IF NOT EXISTS cacx (cacaixa INTEGER PRIMARY KEY, caTipo INTEGER, canome TEXT, caDestcod INTEGER, caccontabil TEXT, caTipoData059 INTEGER, cadtultcx DATETIME);
+CREATE TABLE IF NOT EXISTS cacx (cacaixa INTEGER PRIMARY KEY, caTipo INTEGER, canome TEXT, caDestcod INTEGER, caccontabil TEXT, caTipoData059 INTEGER, cadtultcx DATETIME, cadtalt DATETIME, casaldo NUMERIC, casaldo5 NUMERIC);
 -- part 022: calan
 CREATE TABLE IF NOT EXISTS calan (destcod INTEGER, catrans INTEGER, caldoc INTEGER, calser TEXT, caltabRP INTEGER, calclifor INTEGER, cacaixa INTEGER, calcaixaD INTEGER, caldtlan DATETIME, caldoctipo TEXT, dcccod INTEGER, dccdepto INTEGER, calvrlan NUMERIC, calcontad TEXT, calcontac TEXT, callan05 INTEGER, calhis1 TEXT, caldtalt DATETIME, calusr INTEGER, calSeq INTEGER, calnrCH INTEGER, calGClote INTEGER, mcpcod INTEGER, rdoctipo TEXT, calrep INTEGER, calvrcom NUMERIC, calvrjr NUMERIC, calhispag TEXT, caldtcomp DATETIME, calccbco INTEGER, calcccon INTEGER, calped INTEGER, calhis2 TEXT, calserie TEXT, calTRcont09 INTEGER, PRIMARY KEY (destcod, catrans, caldoc, calser, caltabRP, calclifor));
 -- part 022: casal
