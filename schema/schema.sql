@@ -23,7 +23,7 @@ CREATE TABLE IF NOT EXISTS dest (destcod INTEGER PRIMARY KEY, destnome TEXT, des
 -- part 022: dser
 CREATE TABLE IF NOT EXISTS dser (dserEst INTEGER, dserpar TEXT, dsernome TEXT, dserserial INTEGER, dserdtalt DATETIME, dserusr INTEGER, dserpar1 INTEGER, dserpar2 INTEGER, dserpar3 INTEGER, dserpar4 TEXT, dserHis TEXT, PRIMARY KEY (dserEst, dserpar));
 -- part 022: gpLan
-CREATE TABLE IF NOT EXISTS gpLan (destcod INTEGER, gpLnrCx INTEGER, gpLdrep INTEGER, gpLdata DATETIME, gpLdtAbre DATETIME, gpLdtFecha DATETIME, gpLcaixaD INTEGER, gpLfech TEXT, gpLsdIni NUMERIC, gpLobs TEXT, gpLTrCHres NUMERIC, gpLTrDNres NUMERIC, gpLVVres NUMERIC, gpLttGpro NUMERIC, gpLTurno TEXT, gpLpdv INTEGER, gpLvarCB NUMERIC, gpLvarPRO NUMERIC, gpLusr INTEGER, gpLdtalt DATETIME, gpLrpl INTEGER, gpLRecOres NUMERIC, gpLPagOres NUMERIC, gpLttGcb NUMERIC, gpLPagOhis TEXT, gpLRecOhis TEXT, gpLNPres NUMERIC, PRIMARY KEY (destcod, gpLnrCx));
+CREATE TABLE IF NOT EXISTS gpLan (destcod INTEGER, gpLnrCx INTEGER, gpLdrep INTEGER, gpLdata DATETIME, gpLdtAbre DATETIME, gpLdtFecha DATETIME, gpLcaixaD INTEGER, gpLfech TEXT, gpLsdIni NUMERIC, gpLobs TEXT, gpLTrCHres NUMERIC, gpLTrDNres NUMERIC, gpLVVres NUMERIC, gpLttGpro NUMERIC, gpLTurno TEXT, gpLpdv INTEGER, gpLvarCB NUMERIC, gpLvarPRO NUMERIC, gpLusr INTEGER, gpLdtalt DATETIME, gpLrpl INTEGER, gpLRecOres NUMERIC, gpLPagOres NUMERIC, gpLttGcb NUMERIC, gpLPagOhis TEXT, gpLRecOhis TEXT, gpLNPres NUMERIC, gpLrep INTEGER, gpLRecres NUMERIC, gpLVPROres NUMERIC, gpLVCBres NUMERIC, gpLCAres NUMERIC, gpLgcLote INTEGER, PRIMARY KEY (destcod, gpLnrCx));
 -- part 022: gpLanLA
 CREATE TABLE IF NOT EXISTS gpLanLA (destcod INTEGER, gpLnrCx INTEGER, gpLAfrentista INTEGER, gpLAdoc TEXT, gpLAvrON NUMERIC, gpLAvr NUMERIC, gpLAvrGNV NUMERIC, gpLAvrSangria NUMERIC, gpLAvrSangriaGNV NUMERIC, gpLAfecha INTEGER, gpLApar1 INTEGER, gpLApar2 INTEGER, gpLApar3 TEXT, gplApar4 DATETIME, gpLApar5 INTEGER, PRIMARY KEY (destcod, gpLnrCx, gpLAfrentista, gpLAdoc));
 -- part 022: dusr
@@ -31,7 +31,7 @@ CREATE TABLE IF NOT EXISTS dusr (dusrcod INTEGER PRIMARY KEY, dusrnome TEXT, dus
 -- part 022: telmerel
 CREATE TABLE IF NOT EXISTS telmerel (mtabcod INTEGER PRIMARY KEY, mtabBase INTEGER, telmerelBase INTEGER);
 -- part 022: cacx
-CREATE TABLE IF NOT EXISTS cacx (cacaixa INTEGER PRIMARY KEY, caTipo INTEGER, canome TEXT, caDestcod INTEGER, caccontabil TEXT, caTipoData059 INTEGER, cadtultcx DATETIME);
+CREATE TABLE IF NOT EXISTS cacx (cacaixa INTEGER PRIMARY KEY, caTipo INTEGER, canome TEXT, caDestcod INTEGER, caccontabil TEXT, caTipoData059 INTEGER, cadtultcx DATETIME, cadtalt DATETIME, casaldo NUMERIC, casaldo5 NUMERIC);
 -- part 022: calan
 CREATE TABLE IF NOT EXISTS calan (destcod INTEGER, catrans INTEGER, caldoc INTEGER, calser TEXT, caltabRP INTEGER, calclifor INTEGER, cacaixa INTEGER, calcaixaD INTEGER, caldtlan DATETIME, caldoctipo TEXT, dcccod INTEGER, dccdepto INTEGER, calvrlan NUMERIC, calcontad TEXT, calcontac TEXT, callan05 INTEGER, calhis1 TEXT, caldtalt DATETIME, calusr INTEGER, calSeq INTEGER, calnrCH INTEGER, calGClote INTEGER, mcpcod INTEGER, rdoctipo TEXT, calrep INTEGER, calvrcom NUMERIC, calvrjr NUMERIC, calhispag TEXT, caldtcomp DATETIME, calccbco INTEGER, calcccon INTEGER, calped INTEGER, calhis2 TEXT, calserie TEXT, calTRcont09 INTEGER, PRIMARY KEY (destcod, catrans, caldoc, calser, caltabRP, calclifor));
 -- part 022: casal
