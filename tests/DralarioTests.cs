@@ -1,5 +1,6 @@
 // dralario (replication of store data): the procedures of part 038 that build and run today.
 using System;
+using System.IO;
 using GeneXus.Application;
 using GeneXus.Programs;
 using Xunit;
@@ -38,6 +39,35 @@ namespace Tests
 			Assert.Equal("0007", campo);
 			new pquebrastrsplit(new GxContext()).execute("L6000¤0007", "¤", 5, out campo);
 			Assert.Equal("", campo);
+		}
+
+		// The send step of the cycle: the file goes up as NAME.tmp, is renamed on the server and its
+		// size checked (status 0); the receive step fetches it back the same way. GX_FTP points the
+		// server name at the local FTP server, whose root is $GX_SERVERS/ftp.
+		[Fact]
+		public void ReplicationFileIsSentAndReceivedByFtp()
+		{
+			using (Screen screen = new Screen())
+			{
+				string servers = Environment.GetEnvironmentVariable("GX_SERVERS") ?? "/tmp/gxservers";
+				string nome = "RPL-L07-" + Guid.NewGuid().ToString("N") + ".zip";
+				string origem = Path.Combine(screen.Root, "rpl0001.zip"), destino = nome, servidor = "ftp.empresa.example", usuario = "lanledor", senha = "lanledor";
+				File.WriteAllText(origem, "L6000\u00a40007\u00a4CRIPT\u00a4#EOL\n");
+				short status = 9;
+				new pdralarioenvia(new GxContext()).execute(ref servidor, ref usuario, ref senha, ref origem, ref destino, ref status);
+				Assert.Equal(0, status);
+				Assert.Equal(File.ReadAllText(origem), File.ReadAllText(Path.Combine(servers, "ftp", nome)));
+				Assert.False(File.Exists(Path.Combine(servers, "ftp", nome + ".tmp")));
+				string volta = Path.Combine(screen.Root, "in.zip");
+				status = 9;
+				new pdralariorecebe(new GxContext()).execute(ref servidor, ref usuario, ref senha, ref destino, ref volta, ref status);
+				Assert.Equal(0, status);
+				Assert.Equal(File.ReadAllText(origem), File.ReadAllText(volta));
+				string falta = "nao-existe-" + nome;
+				status = 9;
+				new pdralariorecebe(new GxContext()).execute(ref servidor, ref usuario, ref senha, ref falta, ref volta, ref status);
+				Assert.Equal(1, status);
+			}
 		}
 	}
 }
