@@ -28,6 +28,11 @@ namespace GeneXus.Programs
 			library.conecta(server, user, password);
 		}
 
+		public bool delete(String arquivo)
+		{
+			return library.delete(arquivo);
+		}
+
 		public bool download(String arquivoOrigem, String arquivoDestino)
 		{
 			return library.download(arquivoOrigem, arquivoDestino);

@@ -69,5 +69,24 @@ namespace Tests
 				Assert.Equal(1, status);
 			}
 		}
+
+		// 'SUB RECEBE_RESET': after the reset file is fetched, pdralarioexclui deletes it from the
+		// server (status 0); a file not on the server gives status 1.
+		[Fact]
+		public void ResetFileIsDeletedFromTheFtpServer()
+		{
+			using (Screen screen = new Screen())
+			{
+				string servers = Environment.GetEnvironmentVariable("GX_SERVERS") ?? "/tmp/gxservers";
+				string nome = "RPL-RESET-" + Guid.NewGuid().ToString("N"), servidor = "ftp.empresa.example", usuario = "lanledor", senha = "lanledor";
+				File.WriteAllText(Path.Combine(servers, "ftp", nome), "reset");
+				short status = 9;
+				new pdralarioexclui(new GxContext()).execute(ref servidor, ref usuario, ref senha, ref nome, ref status);
+				Assert.Equal(0, status);
+				Assert.False(File.Exists(Path.Combine(servers, "ftp", nome)));
+				new pdralarioexclui(new GxContext()).execute(ref servidor, ref usuario, ref senha, ref nome, ref status);
+				Assert.Equal(1, status);
+			}
+		}
 	}
 }
