@@ -88,5 +88,23 @@ namespace Tests
 				Assert.Equal(1, status);
 			}
 		}
+
+		// 'GRAVAMSGLOG' keeps a log message in tabtmp (flag 9999994000): characters 1-100 in txnome,
+		// 101-120 in txpar1; the same message again takes the next txref2 after the duplicate key.
+		[Fact]
+		public void LogMessageIsKeptForTheLogMail()
+		{
+			using (new Screen())
+			{
+				string msg = new string('a', 100) + "segunda parte  12345";
+				for (int i = 0; i < 2; i++)
+				{
+					string metodo = "GRAVAMSGLOG", texto = msg;
+					new pdralarioemaillog(new GxContext()).execute(ref metodo, ref texto);
+				}
+				Assert.Equal(2L, Screen.Scalar("SELECT COUNT(*) FROM tabtmp WHERE txflag = @p0 AND txnome = @p1 AND txpar1 = @p2", 9999994000L, new string('a', 100), "segunda parte  12345"));
+				Assert.Equal(2L, Screen.Scalar("SELECT MAX(txref2) FROM tabtmp WHERE txflag = @p0", 9999994000L));
+			}
+		}
 	}
 }
