@@ -435,5 +435,39 @@ namespace Tests
 				});
 			}
 		}
+			// "Serialização - CAD" (tdser): a serial typed under establishment and parameter is saved
+		// in dser; typed again, the key shows it.
+		[Fact]
+		public void SerialRegisterSavesAndShowsTheRow()
+		{
+			using (Screen s = new Screen())
+			{
+				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
+				short modo = 1, usr = 9001;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(ctx, -1, Context<pglobal>()).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new tdser(ctx, -1, Context<tdser>()).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "edtdserEst").setValue((short)3);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdserEst"));
+					Type(p, "edtdserpar", "NFSERIE");
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdserpar"));
+					Type(p, "edtdsernome", "NOTA FISCAL");
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdsernome"));
+					Screen.Get<GUIObjectLong>(p, "edtdserserial").setValue(1500L);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdserserial"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					Assert.Equal(1500L, System.Convert.ToInt64(Scalar("SELECT dserserial FROM dser WHERE dserEst = 3 AND dserpar = 'NFSERIE'")));
+					Assert.Equal("NOTA FISCAL", ((string)Scalar("SELECT dsernome FROM dser WHERE dserEst = 3")).Trim());
+					Screen.Get<GUIObjectShort>(p, "edtdserEst").setValue((short)3);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdserEst"));
+					Type(p, "edtdserpar", "NFSERIE");
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdserpar"));
+					Assert.Equal("NOTA FISCAL", Screen.Get<GUIObjectString>(p, "edtdsernome").getValue().Trim());
+					p.cleanup();
+				});
+			}
+		}
 	}
 }
+
