@@ -390,3 +390,5 @@ CREATE TABLE IF NOT EXISTS dcliAE (dclicod INTEGER, eDoccod TEXT);
 CREATE TABLE IF NOT EXISTS dcliDep (dclicod INTEGER, dcliDcod INTEGER);
 -- part 030: gobjU
 CREATE TABLE IF NOT EXISTS gobjU (gobjCod TEXT, dusrcod INTEGER, gObjUnivel INTEGER, gobjUdtalt DATETIME, gObjUusr INTEGER, gObjUpar1 INTEGER, PRIMARY KEY (gobjCod, dusrcod));
+-- part 030: dusrPref
+CREATE TABLE IF NOT EXISTS dusrPref (dusrcod INTEGER, dusrPref TEXT, dusrPrefAtivo INTEGER, dusrPrefpar1 INTEGER, dusrPrefpar2 INTEGER, dusrPrefpar3 INTEGER, dusrPrefpar4 TEXT, PRIMARY KEY (dusrcod, dusrPref));

@@ -468,6 +468,40 @@ namespace Tests
 				});
 			}
 		}
+			// "Parâmetros" (tgparam): a parameter typed with its value is saved in gobj; one a user's
+		// object row names is not deleted.
+		[Fact]
+		public void ParameterIsSavedAndNotDeletedWhileAUserHoldsIt()
+		{
+			using (Screen s = new Screen())
+			{
+				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
+				short modo = 1, usr = 9001;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(ctx, -1, Context<pglobal>()).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				Exec("INSERT INTO gobj (gobjCod, gobjobs, gobjmodo) VALUES ('P-USADO', 'EM USO', 7)");
+				Exec("INSERT INTO gobjU (gobjCod, dusrcod, gObjUnivel) VALUES ('P-USADO', 7, 3)");
+				s.Run(() => new tgparam(ctx, -1, Context<tgparam>()).execute(), p =>
+				{
+					Type(p, "edtgobjCod", "P-NOVO");
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtgobjCod"));
+					Type(p, "edtgobjobs", "PARAMETRO NOVO");
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtgobjobs"));
+					Screen.Get<GUIObjectInt>(p, "edtgobjVr1").setValue(25);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtgobjVr1"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					Assert.Equal("PARAMETRO NOVO", ((string)Scalar("SELECT gobjobs FROM gobj WHERE gobjCod = 'P-NOVO'")).Trim());
+					Assert.Equal(25L, System.Convert.ToInt64(Scalar("SELECT gobjVr1 FROM gobj WHERE gobjCod = 'P-NOVO'")));
+					Type(p, "edtgobjCod", "P-USADO");
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtgobjCod"));
+					Assert.Equal("EM USO", Screen.Get<GUIObjectString>(p, "edtgobjobs").getValue().Trim());
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_delete"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(new[] { "GXM_deleinfo", "GXM_del" }, s.Messages);
+				Assert.Equal(1L, System.Convert.ToInt64(Scalar("SELECT count(*) FROM gobj WHERE gobjCod = 'P-USADO'")));
+			}
+		}
 	}
 }
-
