@@ -37,7 +37,7 @@ CREATE TABLE IF NOT EXISTS calan (destcod INTEGER, catrans INTEGER, caldoc INTEG
 -- part 022: casal
 CREATE TABLE IF NOT EXISTS casal (cacaixa INTEGER, casdata DATETIME, caslan05 INTEGER, cassaldo NUMERIC, cassaldo5 NUMERIC, PRIMARY KEY (cacaixa, casdata, caslan05));
 -- part 022: gobj
-CREATE TABLE IF NOT EXISTS gobj (gobjCod TEXT PRIMARY KEY, gobjmodo INTEGER, gobjobs2 TEXT, gobjHis2 TEXT, gobjVr1 INTEGER, gobjdtalt DATETIME, gobjusr INTEGER, gobjobs TEXT, gobjRPL INTEGER, gobjpar1 INTEGER, gobjpar2 INTEGER, gobjpar3 INTEGER, gobjpar4 TEXT, gobjpar5 TEXT, gobjHis1 TEXT, gobjVr2 INTEGER, gobjModulo TEXT, gobjKeyMsia TEXT, gobjPar60 INTEGER, gobjPar61 INTEGER, gobjPar62 INTEGER, gobjPar63 INTEGER);
+CREATE TABLE IF NOT EXISTS gobj (gobjCod TEXT PRIMARY KEY, gobjmodo INTEGER, gobjobs2 TEXT, gobjHis2 TEXT, gobjVr1 INTEGER, gobjdtalt DATETIME, gobjusr INTEGER, gobjobs TEXT, gobjRPL INTEGER, gobjpar1 INTEGER, gobjpar2 INTEGER, gobjpar3 INTEGER, gobjpar4 TEXT, gobjpar5 TEXT, gobjHis1 TEXT, gobjVr2 INTEGER, gobjModulo TEXT, gobjKeyMsia TEXT, gobjPar60 INTEGER, gobjPar61 INTEGER, gobjPar62 INTEGER, gobjPar63 INTEGER, gobjKeyEvdavo TEXT);
 -- part 024: tabtmp
 CREATE TABLE IF NOT EXISTS tabtmp (txflag INTEGER, txgr TEXT, txref TEXT, txref2 INTEGER, txnome TEXT, txqtde1 NUMERIC, txqtde2 NUMERIC, txpar1 TEXT, txpar2 TEXT, txpar3 TEXT, txpar4 TEXT, txpar5 TEXT, txECFnrSerie TEXT, txNomeProduto TEXT, txrefA TEXT, txflag01 INTEGER, txDataHora DATETIME, txVr1 NUMERIC, txVr2 NUMERIC, txVr3 NUMERIC, txVr4 NUMERIC, txVr5 NUMERIC, txVr6 INTEGER, txVr13 NUMERIC, txVr10 NUMERIC, txVr11 NUMERIC, txVr7 NUMERIC, txVr12 NUMERIC, txdt1 DATETIME, txBico INTEGER, txECFcoo INTEGER, txNrNF INTEGER, txVr9 NUMERIC, PRIMARY KEY (txflag, txgr, txref, txref2));
 -- part 024: demp

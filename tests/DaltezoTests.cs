@@ -503,5 +503,33 @@ namespace Tests
 				Assert.Equal(1L, System.Convert.ToInt64(Scalar("SELECT count(*) FROM gobj WHERE gobjCod = 'P-USADO'")));
 			}
 		}
+			// "Gerenciador de Objetos" (tgobj): an object typed shows its description and, in its grid,
+		// the users holding it with their names and levels.
+		[Fact]
+		public void ObjectManagerShowsTheObjectsUsers()
+		{
+			using (Screen s = new Screen())
+			{
+				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
+				short modo = 1, usr = 9999;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(ctx, -1, Context<pglobal>()).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				Exec("INSERT INTO dusr (dusrcod, dusrnome, dusrstabl) VALUES (7, 'CAIXA', 'L'), (9, 'GERENTE', 'L')");
+				Exec("INSERT INTO gobj (gobjCod, gobjobs, gobjmodo) VALUES ('DALTEZO', 'CONFIGURACOES', 7)");
+				Exec("INSERT INTO gobjU (gobjCod, dusrcod, gObjUnivel) VALUES ('DALTEZO', 7, 1), ('DALTEZO', 9, 9)");
+				s.Run(() => new tgobj(ctx, -1, Context<tgobj>()).execute(), p =>
+				{
+					Type(p, "edtgobjCod", "DALTEZO");
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtgobjCod"));
+					Assert.Equal("CONFIGURACOES", Screen.Get<GUIObjectString>(p, "edtgobjobs").getValue().Trim());
+					GXSubfileTRN grid = Screen.Get<GXSubfileTRN>(p, "subGridelement1");
+					subtgobj21 row = (subtgobj21)grid.getElementAt(1);
+					Assert.Equal(9, row.getdusrcod());
+					Assert.Equal("GERENTE", row.getdusrnome().Trim());
+					Assert.Equal(9, row.getgObjUnivel());
+					p.cleanup();
+				});
+			}
+		}
 	}
 }

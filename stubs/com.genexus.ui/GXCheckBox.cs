@@ -22,8 +22,8 @@ namespace com.genexus.ui
 		{
 		}
 
-		// The code may hand the values as objects (boxed java.lang.Short, or java.math.BigDecimal
-		// for a decimal field).
+		// The code may hand the values as objects (boxed java.lang.Short or java.lang.Integer, or
+		// java.math.BigDecimal for a decimal field).
 		public GXCheckBox(GXPanel panel, string text, object checkedValue, object uncheckedValue)
 			: this(panel, text, AsShort(checkedValue), AsShort(uncheckedValue))
 		{
@@ -32,6 +32,8 @@ namespace com.genexus.ui
 		private static java.lang.Short AsShort(object value)
 		{
 			java.math.BigDecimal number = value as java.math.BigDecimal;
+			if (value is java.lang.Integer)
+				return new java.lang.Short((short)((java.lang.Integer)value).intValue());
 			return number == null ? (java.lang.Short)value : new java.lang.Short((short)number.ToDecimal());
 		}
 
