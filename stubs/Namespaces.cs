@@ -261,3 +261,7 @@ namespace GeneXus.Windows.Dispatch { internal class NamespaceMarker { } }
 namespace GxClasses.Data { internal class NamespaceMarker { } }
 namespace GeneXus.Mail.Beans { internal class NamespaceMarker { } }
 namespace GeneXus.Notifications { internal class NamespaceMarker { } }
+namespace com.genexus.diagnostics { internal class NamespaceMarker { } }
+namespace Crystalreportswindowsform1 { internal class NamespaceMarker { } }
+namespace GeneXus.UserControls { internal class NamespaceMarker { } }
+namespace GeneXus.Diagnostics { internal class NamespaceMarker { } }

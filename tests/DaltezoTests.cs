@@ -531,5 +531,39 @@ namespace Tests
 				});
 			}
 		}
+			// "Config.Sistema - Estabelec" (tdest): an establishment typed shows its row and a changed
+		// trade name is saved; a new one is refused unless its release serial (destpalmS) agrees
+		// with the serial the menu hands over (a licence rule: no serial is made here).
+		[Fact]
+		public void EstablishmentIsChangedAndANewOneNeedsItsSerial()
+		{
+			using (Screen s = new Screen())
+			{
+				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
+				short modo = 1, usr = 9999;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(ctx, -1, Context<pglobal>()).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				Exec("INSERT INTO dest (destcod, destnome, destfan) VALUES (5, 'POSTO NORTE LTDA', 'NORTE')");
+				long serial = 0;
+				s.Run(() => new tdest(ctx, -1, Context<tdest>()).execute(ref serial), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "edtdestcod").setValue((short)5);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdestcod"));
+					Assert.Equal("POSTO NORTE LTDA", Screen.Get<GUIObjectString>(p, "edtdestnome").getValue().Trim());
+					Type(p, "edtdestfan", "POSTO NORTE");
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdestfan"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					Assert.Equal("POSTO NORTE", ((string)Scalar("SELECT destfan FROM dest WHERE destcod = 5")).Trim());
+					Screen.Get<GUIObjectShort>(p, "edtdestcod").setValue((short)6);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdestcod"));
+					Type(p, "edtdestnome", "POSTO SUL");
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdestnome"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Contains("Inclusao Nao Permitido - Serial de Liberação-Evdavo Inválida !!!", s.Messages);
+				Assert.Equal(0L, System.Convert.ToInt64(Scalar("SELECT count(*) FROM dest WHERE destcod = 6")));
+			}
+		}
 	}
 }
