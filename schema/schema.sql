@@ -27,7 +27,7 @@ CREATE TABLE IF NOT EXISTS gpLan (destcod INTEGER, gpLnrCx INTEGER, gpLdrep INTE
 -- part 022: gpLanLA
 CREATE TABLE IF NOT EXISTS gpLanLA (destcod INTEGER, gpLnrCx INTEGER, gpLAfrentista INTEGER, gpLAdoc TEXT, gpLAvrON NUMERIC, gpLAvr NUMERIC, gpLAvrGNV NUMERIC, gpLAvrSangria NUMERIC, gpLAvrSangriaGNV NUMERIC, gpLAfecha INTEGER, gpLApar1 INTEGER, gpLApar2 INTEGER, gpLApar3 TEXT, gplApar4 DATETIME, gpLApar5 INTEGER, PRIMARY KEY (destcod, gpLnrCx, gpLAfrentista, gpLAdoc));
 -- part 022: dusr
-CREATE TABLE IF NOT EXISTS dusr (dusrcod INTEGER PRIMARY KEY, dusrnome TEXT, dusrCaixa INTEGER, dusrLocal INTEGER, dusrRepB INTEGER, dusrPdescto NUMERIC, dusrTELMEREL INTEGER, dusrPDV INTEGER, dusrsenha TEXT, dusrstabl TEXT, dusrConect01 INTEGER, dusrnomec TEXT, dusrRPL INTEGER, dusrEstB INTEGER, dusrXestB INTEGER, dusrPar2 INTEGER, dusrMtip TEXT, dusrEstB2 INTEGER, dusrdtnas DATETIME);
+CREATE TABLE IF NOT EXISTS dusr (dusrcod INTEGER PRIMARY KEY, dusrnome TEXT, dusrCaixa INTEGER, dusrLocal INTEGER, dusrRepB INTEGER, dusrPdescto NUMERIC, dusrTELMEREL INTEGER, dusrPDV INTEGER, dusrsenha TEXT, dusrstabl TEXT, dusrConect01 INTEGER, dusrnomec TEXT, dusrRPL INTEGER, dusrEstB INTEGER, dusrXestB INTEGER, dusrPar2 INTEGER, dusrMtip TEXT, dusrEstB2 INTEGER, dusrdtnas DATETIME, dusrusr INTEGER, dusrend TEXT, dusrEndNr TEXT, dusrEndCompl TEXT, dusrbai TEXT, dusrcid TEXT, dusrUF TEXT, dusrcep INTEGER, dusrddd TEXT, dusrtel INTEGER, dusresp TEXT, dusrobs TEXT, dusrCPF TEXT, dusrHab TEXT, dusrHabVal DATETIME, dusrPar1 INTEGER, dusrPar3 NUMERIC, dusrpar4 INTEGER, dusrpar5 TEXT, dusrMsg TEXT, dusrEspec TEXT, dusrSerial INTEGER, dusrEstB3 INTEGER, dusrXemp INTEGER, dusrnrECF INTEGER, dusrFotoBext TEXT, dusrGav01 INTEGER, dusrdtadm DATETIME, dusrAEprof INTEGER, dusrdtacessoU DATETIME, dusrAEacervoB INTEGER, dusrXAEacervoB INTEGER, dusrCcusto INTEGER, dusrCdepto INTEGER, dusrMatTransfEst INTEGER, dusrMatTransfDep INTEGER, dusrMatGer INTEGER, dusrSACGer INTEGER, dusrRPLb INTEGER, dusrDiasRetroativo INTEGER, dusrDiasPosterior INTEGER, dusrPerfil INTEGER, dusrdtalt DATETIME, dusrFotoB TEXT);
 -- part 022: telmerel
 CREATE TABLE IF NOT EXISTS telmerel (mtabcod INTEGER PRIMARY KEY, mtabBase INTEGER);
 -- part 022: cacx
@@ -381,7 +381,7 @@ CREATE TABLE IF NOT EXISTS eturmaAA (eAAmat INTEGER, eAAano INTEGER, eAAanoS INT
 -- part 026: Autocad
 CREATE TABLE IF NOT EXISTS Autocad (autplaca TEXT, dclicod INTEGER);
 -- part 026: admcha
-CREATE TABLE IF NOT EXISTS admcha (destcod INTEGER, admch INTEGER, dclicod INTEGER);
+CREATE TABLE IF NOT EXISTS admcha (destcod INTEGER, admch INTEGER, dclicod INTEGER, admchUsr INTEGER);
 -- part 026: eDiarioL
 CREATE TABLE IF NOT EXISTS eDiarioL (eTurma TEXT, eDcod TEXT, dclicod INTEGER);
 -- part 026: dcliAE
@@ -391,10 +391,12 @@ CREATE TABLE IF NOT EXISTS dcliDep (dclicod INTEGER, dcliDcod INTEGER);
 -- part 030: gobjU
 CREATE TABLE IF NOT EXISTS gobjU (gobjCod TEXT, dusrcod INTEGER, gObjUnivel INTEGER, gobjUdtalt DATETIME, gObjUusr INTEGER, gObjUpar1 INTEGER, PRIMARY KEY (gobjCod, dusrcod));
 -- part 030: dusrPref
-CREATE TABLE IF NOT EXISTS dusrPref (dusrcod INTEGER, dusrPref TEXT, dusrPrefAtivo INTEGER, dusrPrefpar1 INTEGER, dusrPrefpar2 INTEGER, dusrPrefpar3 INTEGER, dusrPrefpar4 TEXT, PRIMARY KEY (dusrcod, dusrPref));
+CREATE TABLE IF NOT EXISTS dusrPref (dusrcod INTEGER, dusrPref TEXT, dusrPrefAtivo INTEGER, dusrPrefpar1 INTEGER, dusrPrefpar2 INTEGER, dusrPrefpar3 INTEGER, dusrPrefpar4 TEXT, dusrPrefhis TEXT, dusrPrefpar5 INTEGER, dusrPrefusr INTEGER, dusrPrefDtAlt DATETIME, PRIMARY KEY (dusrcod, dusrPref));
 -- part 030: agendaH
 CREATE TABLE IF NOT EXISTS agendaH (destcod INTEGER, admch INTEGER, acData DATETIME, acHora INTEGER, acUsrcod INTEGER);
 -- part 030: destTab
 CREATE TABLE IF NOT EXISTS destTab (destcod INTEGER, destTab1 INTEGER);
 -- part 030: admchaP
 CREATE TABLE IF NOT EXISTS admchaP (destcod INTEGER, admch INTEGER, admPdata DATETIME);
+-- part 030: ADMOS
+CREATE TABLE IF NOT EXISTS ADMOS (destcod INTEGER, admch INTEGER, admOSusr INTEGER);

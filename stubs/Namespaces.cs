@@ -265,3 +265,4 @@ namespace com.genexus.diagnostics { internal class NamespaceMarker { } }
 namespace Crystalreportswindowsform1 { internal class NamespaceMarker { } }
 namespace GeneXus.UserControls { internal class NamespaceMarker { } }
 namespace GeneXus.Diagnostics { internal class NamespaceMarker { } }
+namespace GxClasses.Framework { internal class NamespaceMarker { } }

@@ -565,5 +565,35 @@ namespace Tests
 				Assert.Equal(0L, System.Convert.ToInt64(Scalar("SELECT count(*) FROM dest WHERE destcod = 6")));
 			}
 		}
+			// "Usuários" (tdusr): a user typed shows its row and a changed name is saved; its
+		// preferences are listed in its grid.
+		[Fact]
+		public void UserIsShownWithItsPreferencesAndChanged()
+		{
+			using (Screen s = new Screen())
+			{
+				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
+				short modo = 1, usr = 9999;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(ctx, -1, Context<pglobal>()).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				Exec("INSERT INTO dusr (dusrcod, dusrnome, dusrstabl) VALUES (7, 'CAIXA', 'L')");
+				Exec("INSERT INTO dusrPref (dusrcod, dusrPref, dusrPrefhis, dusrPrefAtivo) VALUES (7, 'P-ECFLOCAL', 'ECF DO CAIXA', 1)");
+				s.Run(() => new tdusr(ctx, -1, Context<tdusr>()).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "edtdusrcod").setValue((short)7);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdusrcod"));
+					Assert.Equal("CAIXA", Screen.Get<GUIObjectString>(p, "edtdusrnome").getValue().Trim());
+					GXSubfileTRN grid = Screen.Get<GXSubfileTRN>(p, "subGridelement1");
+					subtdusr115 row = (subtdusr115)grid.getElementAt(0);
+					Assert.Equal("P-ECFLOCAL", row.getdusrPref().Trim());
+					Assert.Equal("ECF DO CAIXA", row.getdusrPrefhis().Trim());
+					Type(p, "edtdusrnome", "CAIXA NOITE");
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdusrnome"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal("CAIXA NOITE", ((string)Scalar("SELECT dusrnome FROM dusr WHERE dusrcod = 7")).Trim());
+			}
+		}
 	}
 }

@@ -29,27 +29,27 @@ namespace GeneXus.Programs {
 			{
 				this._sf = uType;
 			}
-			public override bool isLoadAtStartup()
+			public bool isLoadAtStartup()
 			{
 				return _sf.isLoadAtStartup_flow115();
 			}
-			public override void autoRefresh(GXSubfile subfile, bool loadedFirstTime)
+			public void autoRefresh(GXSubfile subfile, bool loadedFirstTime)
 			{
 				_sf.autoRefresh_flow115(subfile, loadedFirstTime);
 			}
-			public override bool getSearch()
+			public bool getSearch()
 			{
 				return _sf.getSearch_flow115();
 			}
-			public override void resetSubfileConditions()
+			public void resetSubfileConditions()
 			{
 				_sf.resetSubfileConditions_flow115();
 			}
-			public override void resetSearchConditions(bool defaults)
+			public void resetSearchConditions(bool defaults)
 			{
 				_sf.resetSearchConditions_flow115(defaults);
 			}
-			public override GXSubfileElement getNewSubfileElement()
+			public GXSubfileElement getNewSubfileElement()
 			{
 				return _sf.getNewSubfileElement_flow115();
 			}
@@ -57,15 +57,15 @@ namespace GeneXus.Programs {
 			/// Unlike the other callbacks, this goes through the GXWorkpanel base, copying screen
 			/// variables into the controls.
 			/// </summary>
-			public override void refreshScreen()
+			public void refreshScreen()
 			{
 				((GXWorkpanel)_sf).VariablesToControls();
 			}
-			public override bool getSearch(GXSubfileElement subfileElement)
+			public bool getSearch(GXSubfileElement subfileElement)
 			{
 				return _sf.getSearch_flow115(subfileElement);
 			}
-			public override void setConditionalColor(GUIObject comp, GXSubfileElement element)
+			public void setConditionalColor(GUIObject comp, GXSubfileElement element)
 			{
 				_sf.setConditionalColor_flow115(comp, element);
 			}
@@ -73,11 +73,11 @@ namespace GeneXus.Programs {
 			/// col is the grid column index; the owner decides whether that cell of this row stays
 			/// read-only.
 			/// </summary>
-			public override bool getNoaccept(int col, GXSubfileElement element, bool enabled)
+			public bool getNoaccept(int col, GXSubfileElement element, bool enabled)
 			{
 				return _sf.getNoaccept_flow115(col, element, enabled);
 			}
-			public override void refresh()
+			public void refresh()
 			{
 				_sf.refresh_flow115();
 			}

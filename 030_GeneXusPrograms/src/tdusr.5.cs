@@ -2,7 +2,7 @@ using System;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs {
-   public class tdusr : com.genexus.ui.GXTransaction
+   public partial class tdusr : com.genexus.ui.GXTransaction
    {
       protected short IsConfirmed ;
       protected short A1115dusrusr ;

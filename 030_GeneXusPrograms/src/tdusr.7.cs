@@ -262,7 +262,7 @@ namespace GeneXus.Programs
 		{
 			// The selection prompt returns the chosen key, and the record is loaded immediately
 			// without switching mode.
-			new gx0150w(context, remoteHandle, context).execute( out  A3dusrcod) ;
+			new gx0150w(context, remoteHandle, base.context).execute( out  A3dusrcod) ;
 			edtdusrcod.setValue( A3dusrcod );
 			getEqualNoModal();
 		}
@@ -591,7 +591,7 @@ namespace GeneXus.Programs
 					// In INS mode the password passes through psenhac before the reference checks.
 					// In the shown flow this runs only when delete() is called, which first sets
 					// DLT mode.
-					new psenhac(context, remoteHandle, context).execute( ref  A1099dusrsenha) ;
+					new psenhac(context, remoteHandle, base.context).execute( ref  A1099dusrsenha) ;
 					edtdusrsenha.setValue( A1099dusrsenha );
 				}
 			}
@@ -795,7 +795,7 @@ namespace GeneXus.Programs
 			// 0 here.
 			A1115dusrusr = AV7usr;
 			edtdusrusr.setValue( A1115dusrusr );
-			new pdtsrvh(context, remoteHandle, context).execute( ref  A1114dusrdtalt) ;
+			new pdtsrvh(context, remoteHandle, base.context).execute( ref  A1114dusrdtalt) ;
 		}
 		
 		protected void BeforeInsert1441 ()

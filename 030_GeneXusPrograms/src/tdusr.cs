@@ -47,35 +47,21 @@ namespace GeneXus.Programs
 
 		}
 
-		protected short IsConfirmed;
 		protected short IsModified;
 		protected short nKeyPressed;
 		protected short A3818dusrRPL ;
-		protected short A1115dusrusr ;
-		protected short AV13Ok01 ;
-		protected short A2451dusrCaixa ;
-		protected short A2973dusrPar1 ;
-		protected short A2974dusrPar2 ;
 		protected short A3816dusrpar4 ;
-		protected short A1113dusrEstB ;
-		protected short A3956dusrEstB2 ;
 		protected short A3957dusrEstB3 ;
 		protected short A5012dusrXemp ;
-		protected short A4751dusrPDV ;
 		protected short A4919dusrnrECF ;
 		protected short A5257dusrGav01 ;
-		protected short A5384dusrConect01 ;
 		protected short A5515dusrAEacervoB ;
 		protected short A5516dusrXAEacervoB ;
 		protected short A5731dusrCcusto ;
 		protected short A5961dusrCdepto ;
-		protected short A5986dusrTELMEREL ;
-		protected short A5989dusrMatTransfEst ;
-		protected short A6282dusrSACGer ;
 		protected short A6056dusrRPLb ;
 		protected short A7389dusrDiasRetroativo ;
 		protected short A7390dusrDiasPosterior ;
-		protected short A7614dusrPerfil ;
 		/// <summary>
 		/// Each A field above has a Z field here with the same suffix and the same type. Add,
 		/// remove or retype them in pairs, or code that copies one into the other stops compiling
@@ -83,43 +69,28 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected short Z3818dusrRPL ;
 		protected short Z1115dusrusr ;
-		protected short Z2451dusrCaixa ;
-		protected short Z2973dusrPar1 ;
-		protected short Z2974dusrPar2 ;
 		protected short Z3816dusrpar4 ;
-		protected short Z1113dusrEstB ;
-		protected short Z3956dusrEstB2 ;
 		protected short Z3957dusrEstB3 ;
 		protected short Z5012dusrXemp ;
-		protected short Z4751dusrPDV ;
 		protected short Z4919dusrnrECF ;
 		protected short Z5257dusrGav01 ;
-		protected short Z5384dusrConect01 ;
 		protected short Z5515dusrAEacervoB ;
 		protected short Z5516dusrXAEacervoB ;
 		protected short Z5731dusrCcusto ;
 		protected short Z5961dusrCdepto ;
-		protected short Z5986dusrTELMEREL ;
-		protected short Z5989dusrMatTransfEst ;
-		protected short Z6282dusrSACGer ;
 		protected short Z6056dusrRPLb ;
 		protected short Z7389dusrDiasRetroativo ;
 		protected short Z7390dusrDiasPosterior ;
-		protected short Z7614dusrPerfil ;
 		/// <summary>
 		/// The record key is a short, so user codes can only range from -32768 to 32767. K3dusrcod
 		/// and Z3dusrcod have the same type, and all three must be widened together, along with
 		/// every short[] buffer named with A3dusrcod.
 		/// </summary>
-		protected short A3dusrcod ;
-		protected short K3dusrcod ;
 		protected short Z3942dusrXestB ;
-		protected short A3942dusrXestB ;
 		/// <summary>
 		/// Only this field and i1101dusrstabl carry an i-prefixed copy. Their types must stay equal
 		/// to the A and Z fields with the same suffix.
 		/// </summary>
-		protected short i3942dusrXestB ;
 		protected short Z3dusrcod ;
 		/// <summary>
 		/// Plain short flags and counters. Their values are set and read elsewhere in the class, so
@@ -129,89 +100,38 @@ namespace GeneXus.Programs
 		protected short RcdFound41 ;
 		protected short RcdFound512 ;
 		protected short GX_JID ;
-		protected short GXt_int1 ;
 		protected short hasData ;
 		protected int trnEnded ;
 		/// <summary>
 		/// The postal code is held as an int, so leading zeros are dropped. For example, 01310100
 		/// is stored as 1310100, and any display that needs eight digits must pad it back.
 		/// </summary>
-		protected int A1105dusrcep ;
-		protected int A1112dusrRepB ;
-		protected int A2452dusrLocal ;
 		protected int A3164dusrSerial ;
 		protected int A5355dusrAEprof ;
-		protected int A5990dusrMatTransfDep ;
 		protected int A5997dusrMatGer ;
-		protected int Z1105dusrcep ;
-		protected int Z1112dusrRepB ;
-		protected int Z2452dusrLocal ;
 		protected int Z3164dusrSerial ;
 		protected int Z5355dusrAEprof ;
-		protected int Z5990dusrMatTransfDep ;
 		protected int Z5997dusrMatGer ;
 		/// <summary>
 		/// The phone number is a long because ten-digit numbers above 2147483647 would overflow an
 		/// int. Being numeric, it keeps no leading zero: 0113456789 is stored as 113456789.
 		/// </summary>
-		protected long A1107dusrtel ;
-		protected long Z1107dusrtel ;
-		protected long AV14ret ;
 		protected String PreviousTooltip ;
-		protected String PreviousBitmap ;
-		protected String AV16dusrnome ;
 		/// <summary>
 		/// Strings start as null, not as an empty string. Code that reads them before a record is
 		/// loaded has to allow for null.
 		/// </summary>
-		protected String A4dusrnome ;
-		protected String A2052dusrnomec ;
-		protected String A1099dusrsenha ;
-		protected String A1102dusrend ;
-		protected String A1103dusrbai ;
-		protected String A1104dusrcid ;
-		protected String A4749dusrUF ;
-		protected String A1106dusrddd ;
-		protected String A1108dusresp ;
-		protected String A1110dusrCPF ;
-		protected String A1111dusrHab ;
 		protected String A3817dusrpar5 ;
 		protected String A2976dusrEspec ;
-		protected String A4287dusrMtip ;
-		protected String A5271dusrFotoBext ;
-		protected String A1101dusrstabl ;
-		protected String Z4dusrnome ;
-		protected String Z2052dusrnomec ;
-		protected String Z1099dusrsenha ;
-		protected String Z1101dusrstabl ;
-		protected String Z1102dusrend ;
-		protected String Z1103dusrbai ;
-		protected String Z1104dusrcid ;
-		protected String Z4749dusrUF ;
-		protected String Z1106dusrddd ;
-		protected String Z1108dusresp ;
-		protected String Z1110dusrCPF ;
-		protected String Z1111dusrHab ;
 		protected String Z3817dusrpar5 ;
 		protected String Z2976dusrEspec ;
-		protected String Z4287dusrMtip ;
 		protected String Z5271dusrFotoBext ;
-		protected String i1101dusrstabl ;
 		protected String A1952gobjCod ;
-		protected String A7180dusrPref ;
-		protected String K7180dusrPref ;
 		/// <summary>
 		/// sMode41 and sMode512 are separate, so the user row and the preference rows each keep
 		/// their own mode string.
 		/// </summary>
-		protected String sMode512 ;
 		protected String scmdbuf ;
-		protected String GXt_char2 ;
-		protected String GXt_char3 ;
-		protected String GXt_char4 ;
-		protected String GXt_char5 ;
-		protected String GXt_char6 ;
-		protected String AV11senha ;
 		protected String sMode41 ;
 		protected String oldMode ;
 		protected String Z7180dusrPref ;
@@ -220,26 +140,16 @@ namespace GeneXus.Programs
 		/// null. Any emptiness check has to compare against that value.
 		/// </summary>
 		protected DateTime A4881dusrdtacessoU ;
-		protected DateTime A1114dusrdtalt ;
 		protected DateTime Z4881dusrdtacessoU ;
 		protected DateTime Z1114dusrdtalt ;
-		protected DateTime A1100dusrdtnas ;
 		protected DateTime A4750dusrHabVal ;
-		protected DateTime A5266dusrdtadm ;
-		protected DateTime Z1100dusrdtnas ;
 		protected DateTime Z4750dusrHabVal ;
-		protected DateTime Z5266dusrdtadm ;
 		protected int lastAnyError ;
-		protected bool returnInSub ;
 		protected bool Gx_longc ;
 		protected String A6604dusrEndNr ;
 		protected String A6605dusrEndCompl ;
-		protected String A1109dusrobs ;
-		protected String A2975dusrMsg ;
 		protected String Z6604dusrEndNr ;
 		protected String Z6605dusrEndCompl ;
-		protected String Z1109dusrobs ;
-		protected String Z2975dusrMsg ;
 		protected short A7182dusrPrefAtivo ;
 		protected short A7183dusrPrefpar1 ;
 		protected short A7187dusrPrefpar5 ;
@@ -255,10 +165,6 @@ namespace GeneXus.Programs
 		/// edit controls are GUIObjectDecimal2, and changing the field type means changing the
 		/// control type as well.
 		/// </summary>
-		protected decimal A3169dusrPar3 ;
-		protected decimal A3067dusrPdescto ;
-		protected decimal Z3169dusrPar3 ;
-		protected decimal Z3067dusrPdescto ;
 		/// <summary>
 		/// The preference parameter is decimal for the same reason. Its DateTime, int and short
 		/// neighbours pair A with Z exactly as the user fields do.
@@ -267,11 +173,7 @@ namespace GeneXus.Programs
 		protected decimal Z7185dusrPrefpar3 ;
 		protected String A7181dusrPrefhis ;
 		protected String Z7181dusrPrefhis ;
-		protected short AV7usr ;
-		protected short AV9nivel ;
-		protected short AV12usr2 ;
 		protected String AV15foto ;
-		protected String A5037dusrFotoB ;
 		protected String Z5037dusrFotoB ;
 		protected DateTime A7186dusrPrefpar4 ;
 		protected DateTime A7189dusrPrefDtAlt ;
@@ -282,7 +184,6 @@ namespace GeneXus.Programs
 		/// GetDataStore has to match a store known to that context.
 		/// </summary>
 		protected GeneXus.Data.IGxDataStore dsDefault ;
-		protected GeneXus.Application.IGxContext context ;
 		/// <summary>
 		/// True only when the first constructor built the context here. It is false whenever the
 		/// context came from a caller.
@@ -294,20 +195,11 @@ namespace GeneXus.Programs
 		/// fields use GUIObjectInt, long fields use GUIObjectLong, and decimal fields use
 		/// GUIObjectDecimal2. Retyping a field means retyping its control.
 		/// </summary>
-		protected com.genexus.ui.GUIObjectShort edtdusrcod ;
-		protected com.genexus.ui.GUIObjectString edtdusrnome ;
-		protected com.genexus.ui.GUIObjectString edtdusrnomec ;
-		protected com.genexus.ui.GUIObjectString edtdusrsenha ;
-		protected com.genexus.ui.GUIObjectString cmbdusrstabl ;
-		protected GeneXus.Windows.GUIObjectDatetime edtdusrdtnas ;
-		protected com.genexus.ui.GUIObjectShort edtdusrPerfil ;
-		protected com.genexus.ui.GUIObjectString edtavDusrnome ;
 		protected com.genexus.uifactory.IGXButton bttBtn_first ;
 		protected com.genexus.uifactory.IGXButton bttBtn_previo ;
 		protected com.genexus.uifactory.IGXButton bttBtn_next ;
 		protected com.genexus.uifactory.IGXButton bttBtn_last ;
 		protected com.genexus.uifactory.IGXButton bttBtn_select ;
-		protected com.genexus.uifactory.IGXButton bttBtn_enter ;
 		protected com.genexus.uifactory.IGXButton bttBtn_delete ;
 		protected com.genexus.uifactory.IGXButton bttButtonelement1 ;
 		protected com.genexus.uifactory.IGXButton bttButtonelement2 ;
@@ -327,22 +219,6 @@ namespace GeneXus.Programs
 		protected com.genexus.uifactory.IGXRectangle rctRectelement2 ;
 		protected com.genexus.uifactory.IGXRectangle rctRectelement1 ;
 		protected com.genexus.ui.GXTabPage tpageTabpageelement1 ;
-		protected com.genexus.ui.GUIObjectShort edtdusrCaixa ;
-		protected com.genexus.ui.GUIObjectShort cmbdusrPar1 ;
-		protected com.genexus.ui.GUIObjectInt edtdusrLocal ;
-		protected com.genexus.ui.GUIObjectShort chkdusrConect01 ;
-		protected com.genexus.ui.GUIObjectInt edtdusrRepB ;
-		protected com.genexus.ui.GUIObjectShort edtdusrPDV ;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtdusrPdescto ;
-		protected com.genexus.ui.GUIObjectShort cmbdusrSACGer ;
-		protected com.genexus.ui.GUIObjectShort edtdusrTELMEREL ;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtdusrPar3 ;
-		protected com.genexus.ui.GUIObjectShort edtdusrPar2 ;
-		protected com.genexus.ui.GUIObjectShort edtdusrMatTransfEst ;
-		protected com.genexus.ui.GUIObjectInt edtdusrMatTransfDep ;
-		protected com.genexus.ui.GUIObjectShort edtdusrEstB ;
-		protected com.genexus.ui.GUIObjectShort cmbdusrEstB2 ;
-		protected com.genexus.ui.GUIObjectString edtdusrMtip ;
 		protected com.genexus.uifactory.ILabel lblLabelelement7 ;
 		protected com.genexus.uifactory.ILabel lblLabelelement16 ;
 		protected com.genexus.uifactory.ILabel lblLabelelement23 ;
@@ -374,20 +250,6 @@ namespace GeneXus.Programs
 		protected com.genexus.uifactory.IGXRectangle rctRectelement5 ;
 		protected com.genexus.uifactory.IGXRectangle rctRectelement4 ;
 		protected com.genexus.ui.GXTabPage tpageTabpageelement2 ;
-		protected com.genexus.ui.GUIObjectString edtdusrend ;
-		protected com.genexus.ui.GUIObjectString edtdusrbai ;
-		protected com.genexus.ui.GUIObjectInt edtdusrcep ;
-		protected com.genexus.ui.GUIObjectString edtdusrcid ;
-		protected com.genexus.ui.GUIObjectString edtdusrUF ;
-		protected com.genexus.ui.GUIObjectString edtdusrddd ;
-		protected com.genexus.ui.GUIObjectLong edtdusrtel ;
-		protected GeneXus.Windows.GUIObjectDatetime edtdusrdtadm ;
-		protected com.genexus.ui.GUIObjectString edtdusresp ;
-		protected com.genexus.ui.GUIObjectString edtdusrCPF ;
-		protected com.genexus.ui.GUIObjectString cmbdusrHab ;
-		protected com.genexus.ui.GUIObjectString edtdusrobs ;
-		protected GeneXus.Windows.GUIObjectDatetime edtdusrdtalt ;
-		protected com.genexus.ui.GUIObjectShort edtdusrusr ;
 		protected com.genexus.uifactory.IGXButton bttButtonelement3 ;
 		protected com.genexus.uifactory.ILabel lblLabelelement33 ;
 		protected com.genexus.uifactory.ILabel lblLabelelement28 ;
@@ -406,21 +268,17 @@ namespace GeneXus.Programs
 		protected com.genexus.uifactory.IGXRectangle rctRectelement10 ;
 		protected com.genexus.uifactory.IGXRectangle rctRectelement9 ;
 		protected com.genexus.ui.GXTabPage tpageTabpageelement3 ;
-		protected com.genexus.ui.GUIObjectString edtdusrMsg ;
 		protected com.genexus.uifactory.ILabel lblLabelelement42 ;
 		protected com.genexus.uifactory.ILabel lblLabelelement43 ;
 		protected com.genexus.ui.GXTabPage tpageTabpageelement4 ;
 		protected com.genexus.uifactory.IGXImage imgavFoto ;
 		protected com.genexus.uifactory.IGXRectangle rctRectelement11 ;
 		protected com.genexus.ui.GXTabPage tpageTabpageelement5 ;
-		protected com.genexus.ui.GXSubfileTRN subGridelement1 ;
 		/// <summary>
 		/// This field has the same name as its type. In member access, C# picks the field for
 		/// instance members and the type for static ones, so renaming only one of them changes what
 		/// the name resolves to.
 		/// </summary>
-		protected subtdusr115 subtdusr115;
-		protected GeneXus.Data.NTier.IDataStoreProvider pr_default;
 		protected String[] T00142_A1952gobjCod ;
 		/// <summary>
 		/// T00147, T00146 and T00145 list the same columns in the same order with the same element
@@ -681,8 +539,6 @@ namespace GeneXus.Programs
 	/// language default until assigned: 0 for numbers, false for bools, null for strings and
 	/// arrays, and DateTime.MinValue for dates.
 	/// </summary>
-	protected short geteqAfterKey = 1;
-	protected short geteqAfterKey512 = 1;
 /// <summary>
 /// Row index starts at 1, not 0, so code that walks the grid must treat 1 as the first row.
 /// </summary>
