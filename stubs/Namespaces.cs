@@ -272,3 +272,8 @@ namespace GeneXus.Search.Storage { internal class NamespaceMarker { } }
 namespace GeneXus.Presentation { internal class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.Internal { internal class NamespaceMarker { } }
 namespace GeneXus.Mock { internal class NamespaceMarker { } }
+namespace com.genexus.diagnostics { internal class NamespaceMarker { } }
+namespace Crystalreportswindowsform1 { internal class NamespaceMarker { } }
+namespace GeneXus.UserControls { internal class NamespaceMarker { } }
+namespace GeneXus.Diagnostics { internal class NamespaceMarker { } }
+namespace GxClasses.Framework { internal class NamespaceMarker { } }

@@ -435,5 +435,165 @@ namespace Tests
 				});
 			}
 		}
+			// "Serialização - CAD" (tdser): a serial typed under establishment and parameter is saved
+		// in dser; typed again, the key shows it.
+		[Fact]
+		public void SerialRegisterSavesAndShowsTheRow()
+		{
+			using (Screen s = new Screen())
+			{
+				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
+				short modo = 1, usr = 9001;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(ctx, -1, Context<pglobal>()).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new tdser(ctx, -1, Context<tdser>()).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "edtdserEst").setValue((short)3);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdserEst"));
+					Type(p, "edtdserpar", "NFSERIE");
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdserpar"));
+					Type(p, "edtdsernome", "NOTA FISCAL");
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdsernome"));
+					Screen.Get<GUIObjectLong>(p, "edtdserserial").setValue(1500L);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdserserial"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					Assert.Equal(1500L, System.Convert.ToInt64(Scalar("SELECT dserserial FROM dser WHERE dserEst = 3 AND dserpar = 'NFSERIE'")));
+					Assert.Equal("NOTA FISCAL", ((string)Scalar("SELECT dsernome FROM dser WHERE dserEst = 3")).Trim());
+					Screen.Get<GUIObjectShort>(p, "edtdserEst").setValue((short)3);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdserEst"));
+					Type(p, "edtdserpar", "NFSERIE");
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdserpar"));
+					Assert.Equal("NOTA FISCAL", Screen.Get<GUIObjectString>(p, "edtdsernome").getValue().Trim());
+					p.cleanup();
+				});
+			}
+		}
+			// "Parâmetros" (tgparam): a parameter typed with its value is saved in gobj; one a user's
+		// object row names is not deleted.
+		[Fact]
+		public void ParameterIsSavedAndNotDeletedWhileAUserHoldsIt()
+		{
+			using (Screen s = new Screen())
+			{
+				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
+				short modo = 1, usr = 9001;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(ctx, -1, Context<pglobal>()).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				Exec("INSERT INTO gobj (gobjCod, gobjobs, gobjmodo) VALUES ('P-USADO', 'EM USO', 7)");
+				Exec("INSERT INTO gobjU (gobjCod, dusrcod, gObjUnivel) VALUES ('P-USADO', 7, 3)");
+				s.Run(() => new tgparam(ctx, -1, Context<tgparam>()).execute(), p =>
+				{
+					Type(p, "edtgobjCod", "P-NOVO");
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtgobjCod"));
+					Type(p, "edtgobjobs", "PARAMETRO NOVO");
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtgobjobs"));
+					Screen.Get<GUIObjectInt>(p, "edtgobjVr1").setValue(25);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtgobjVr1"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					Assert.Equal("PARAMETRO NOVO", ((string)Scalar("SELECT gobjobs FROM gobj WHERE gobjCod = 'P-NOVO'")).Trim());
+					Assert.Equal(25L, System.Convert.ToInt64(Scalar("SELECT gobjVr1 FROM gobj WHERE gobjCod = 'P-NOVO'")));
+					Type(p, "edtgobjCod", "P-USADO");
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtgobjCod"));
+					Assert.Equal("EM USO", Screen.Get<GUIObjectString>(p, "edtgobjobs").getValue().Trim());
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_delete"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(new[] { "GXM_deleinfo", "GXM_del" }, s.Messages);
+				Assert.Equal(1L, System.Convert.ToInt64(Scalar("SELECT count(*) FROM gobj WHERE gobjCod = 'P-USADO'")));
+			}
+		}
+			// "Gerenciador de Objetos" (tgobj): an object typed shows its description and, in its grid,
+		// the users holding it with their names and levels.
+		[Fact]
+		public void ObjectManagerShowsTheObjectsUsers()
+		{
+			using (Screen s = new Screen())
+			{
+				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
+				short modo = 1, usr = 9999;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(ctx, -1, Context<pglobal>()).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				Exec("INSERT INTO dusr (dusrcod, dusrnome, dusrstabl) VALUES (7, 'CAIXA', 'L'), (9, 'GERENTE', 'L')");
+				Exec("INSERT INTO gobj (gobjCod, gobjobs, gobjmodo) VALUES ('DALTEZO', 'CONFIGURACOES', 7)");
+				Exec("INSERT INTO gobjU (gobjCod, dusrcod, gObjUnivel) VALUES ('DALTEZO', 7, 1), ('DALTEZO', 9, 9)");
+				s.Run(() => new tgobj(ctx, -1, Context<tgobj>()).execute(), p =>
+				{
+					Type(p, "edtgobjCod", "DALTEZO");
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtgobjCod"));
+					Assert.Equal("CONFIGURACOES", Screen.Get<GUIObjectString>(p, "edtgobjobs").getValue().Trim());
+					GXSubfileTRN grid = Screen.Get<GXSubfileTRN>(p, "subGridelement1");
+					subtgobj21 row = (subtgobj21)grid.getElementAt(1);
+					Assert.Equal(9, row.getdusrcod());
+					Assert.Equal("GERENTE", row.getdusrnome().Trim());
+					Assert.Equal(9, row.getgObjUnivel());
+					p.cleanup();
+				});
+			}
+		}
+			// "Config.Sistema - Estabelec" (tdest): an establishment typed shows its row and a changed
+		// trade name is saved; a new one is refused unless its release serial (destpalmS) agrees
+		// with the serial the menu hands over (a licence rule: no serial is made here).
+		[Fact]
+		public void EstablishmentIsChangedAndANewOneNeedsItsSerial()
+		{
+			using (Screen s = new Screen())
+			{
+				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
+				short modo = 1, usr = 9999;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(ctx, -1, Context<pglobal>()).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				Exec("INSERT INTO dest (destcod, destnome, destfan) VALUES (5, 'POSTO NORTE LTDA', 'NORTE')");
+				long serial = 0;
+				s.Run(() => new tdest(ctx, -1, Context<tdest>()).execute(ref serial), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "edtdestcod").setValue((short)5);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdestcod"));
+					Assert.Equal("POSTO NORTE LTDA", Screen.Get<GUIObjectString>(p, "edtdestnome").getValue().Trim());
+					Type(p, "edtdestfan", "POSTO NORTE");
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdestfan"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					Assert.Equal("POSTO NORTE", ((string)Scalar("SELECT destfan FROM dest WHERE destcod = 5")).Trim());
+					Screen.Get<GUIObjectShort>(p, "edtdestcod").setValue((short)6);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdestcod"));
+					Type(p, "edtdestnome", "POSTO SUL");
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdestnome"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Contains("Inclusao Nao Permitido - Serial de Liberação-Evdavo Inválida !!!", s.Messages);
+				Assert.Equal(0L, System.Convert.ToInt64(Scalar("SELECT count(*) FROM dest WHERE destcod = 6")));
+			}
+		}
+			// "Usuários" (tdusr): a user typed shows its row and a changed name is saved; its
+		// preferences are listed in its grid.
+		[Fact]
+		public void UserIsShownWithItsPreferencesAndChanged()
+		{
+			using (Screen s = new Screen())
+			{
+				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
+				short modo = 1, usr = 9999;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(ctx, -1, Context<pglobal>()).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				Exec("INSERT INTO dusr (dusrcod, dusrnome, dusrstabl) VALUES (7, 'CAIXA', 'L')");
+				Exec("INSERT INTO dusrPref (dusrcod, dusrPref, dusrPrefhis, dusrPrefAtivo) VALUES (7, 'P-ECFLOCAL', 'ECF DO CAIXA', 1)");
+				s.Run(() => new tdusr(ctx, -1, Context<tdusr>()).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "edtdusrcod").setValue((short)7);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdusrcod"));
+					Assert.Equal("CAIXA", Screen.Get<GUIObjectString>(p, "edtdusrnome").getValue().Trim());
+					GXSubfileTRN grid = Screen.Get<GXSubfileTRN>(p, "subGridelement1");
+					subtdusr115 row = (subtdusr115)grid.getElementAt(0);
+					Assert.Equal("P-ECFLOCAL", row.getdusrPref().Trim());
+					Assert.Equal("ECF DO CAIXA", row.getdusrPrefhis().Trim());
+					Type(p, "edtdusrnome", "CAIXA NOITE");
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdusrnome"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal("CAIXA NOITE", ((string)Scalar("SELECT dusrnome FROM dusr WHERE dusrcod = 7")).Trim());
+			}
+		}
 	}
 }

@@ -22,8 +22,8 @@ namespace com.genexus.ui
 		{
 		}
 
-		// The code may hand the values as objects (boxed java.lang.Short, java.math.BigDecimal for a
-		// decimal field, or the characters of a character attribute).
+		// The code may hand the values as objects (boxed java.lang.Short or java.lang.Integer,
+		// java.math.BigDecimal for a decimal field, or the characters of a character attribute).
 		public GXCheckBox(GXPanel panel, string text, object checkedValue, object uncheckedValue)
 		{
 			Control.Text = text;
@@ -36,6 +36,8 @@ namespace com.genexus.ui
 			if (value is java.lang.Short)
 				return ((java.lang.Short)value).shortValue();
 			java.math.BigDecimal number = value as java.math.BigDecimal;
+			if (value is java.lang.Integer)
+				return (short)((java.lang.Integer)value).intValue();
 			return number == null ? value : (object)(short)number.ToDecimal();
 		}
 
