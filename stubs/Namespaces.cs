@@ -269,3 +269,6 @@ namespace GeneXus.Report { internal class NamespaceMarker { } }
 namespace GeneXus.Objects { internal class NamespaceMarker { } }
 namespace GeneXus.Attributes { internal class NamespaceMarker { } }
 namespace GeneXus.Search.Storage { internal class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.Internal { internal class NamespaceMarker { } }
+namespace GeneXus.Mock { internal class NamespaceMarker { } }
+namespace com.genexus.magichistory { internal class NamespaceMarker { } }

@@ -2119,7 +2119,7 @@ namespace GeneXus.Programs
       private short[] P004A37_A2343gcLsitG09 ;
       private short[] P004A37_A2342gcLsitF09 ;
       private long[] P004A37_A2333gcLnrlan ;
-      private global::GxFile AV167file ;
+      private GeneXus.Utils.GxFile AV167file ;
    }
 
 }
