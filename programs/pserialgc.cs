@@ -22,6 +22,13 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("BelleVolassic");
       }
 
+      public pserialgc( IGxContext context ) : base( -1 , (com.genexus.ModelContext)null )
+      {
+         this.context = context;
+         IsMain = false;
+         dsDefault = context.GetDataStore("Default");
+      }
+
       public pserialgc( IGxContext context ,  int hnd ,  com.genexus.ModelContext jContext ) : base(  hnd ,  jContext )
       {
          this.context = context;

@@ -561,7 +561,7 @@ using System;
           W4171lfProNat = A4171lfProNat ;
           A823dempcod = AV170dempcodD;
           A2162lfES = "E";
-          A4171lfProNat = (int)(A4171lfProNat-4000);
+          A4171lfProNat = (short)(A4171lfProNat-4000);
           /*
               INSERT RECORD ON TABLE lflanPro
 

@@ -454,7 +454,7 @@ namespace GeneXus.Programs {
                               if (true) return;
                            }
                         }
-                        AV114cont = (int)(AV114cont+1);
+                        AV114cont = (short)(AV114cont+1);
                      }
                      // "W" lines skip S1613.
                      if ( StringUtil.StrCmp(AV66lfES, "W") != 0 )

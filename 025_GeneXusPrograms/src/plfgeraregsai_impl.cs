@@ -2,6 +2,7 @@ using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Windows;
+using GeneXus.Utils;
 
 namespace GeneXus.Programs {
 	public partial class plfgeraregsai : GXWinProcedure

@@ -167,7 +167,7 @@ namespace GeneXus.Programs {
             }
             AV201cbxpar22 = A4954cbxpar22;
             GXt_int1 = 0;
-            new pvalida_gclote(context ).execute( ref  AV140dempcodGC, ref  AV131cbxdata, ref  AV142commit09, out  GXt_int1) ;
+            new pvalida_gclote(context ).execute( ref  AV140dempcodGC, ref  AV131cbxdata, ref  AV142commit09, ref  GXt_int1) ;
             // Closed period: the message is kept in AV138xmsg and the loop is left with the flag
             // still at 9. Nothing is written, and the end of the method rolls back.
             if ( AV142commit09 == 9 )
@@ -196,12 +196,12 @@ namespace GeneXus.Programs {
                if ( AV141LoteContabil == 0 )
                {
                   GXt_char2 = "GCLOTECONTAB";
-                  new pserialgc(context ).execute(  AV140dempcodGC,  GXt_char2, out  AV141LoteContabil) ;
+                  new pserialgc(context ).execute( ref  AV140dempcodGC, ref  GXt_char2, ref  AV141LoteContabil) ;
                   // The batch module code is built from the company code. For example, company 12
                   // gives "MLF-REG-E-12".
                   AV151gcLoteCmod = "MLF-REG-E-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV8dempcod), 10, 0));
                   GXt_int1 = 1;
-                  new pgcgeralote(context ).execute(  AV140dempcodGC,  AV151gcLoteCmod,  AV141LoteContabil,  AV9dtI,  AV10dtF,  AV101usr,  GXt_int1, out  AV121Erro01, out  AV150lfclifor2) ;
+                  new pgcgeralote(context ).execute( ref  AV140dempcodGC, ref  AV151gcLoteCmod, ref  AV141LoteContabil, ref  AV9dtI, ref  AV10dtF, ref  AV101usr, ref  GXt_int1, ref  AV121Erro01, ref  AV150lfclifor2) ;
                }
                A823dempcod = AV8dempcod;
                A2162lfES = "E";
@@ -399,7 +399,7 @@ namespace GeneXus.Programs {
                GXt_int1 = 5;
                // Validates the new entry against the document keys, the accounting value and the
                // accessory value captured above. Its error output goes to AV121Erro01.
-               new plflanvalida(context ).execute(  AV8dempcod,  GXt_char2,  AV111lfdoc,  AV112lfserie,  AV110lfclifor,  AV122lfvrcont,  AV146lfvrAcess,  AV148dempSIC, out  AV121Erro01, out  GXt_int1) ;
+               new plflanvalida(context ).execute( ref  AV8dempcod, ref  GXt_char2, ref  AV111lfdoc, ref  AV112lfserie, ref  AV110lfclifor, ref  AV122lfvrcont, ref  AV146lfvrAcess, ref  AV148dempSIC, ref  AV121Erro01, ref  GXt_int1) ;
                AV117cont = 1;
                // Walks installment slots 1 to 7. A slot is passed to S145 only when its amount is
                // above zero. Empty slots in the middle are skipped, not treated as the end.

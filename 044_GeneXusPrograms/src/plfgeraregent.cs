@@ -96,7 +96,7 @@ namespace GeneXus.Programs
 			aP8_funcao09=this.AV119funcao09;
 			aP9_dempcodGC=this.AV140dempcodGC;
 			aP10_LoteContabil=this.AV141LoteContabil;
-			aP11_cont2=this.AV147cont2;
+			aP11_cont2=(int)(this.AV147cont2);
 			aP12_commit09=this.AV142commit09;
 		}
 
@@ -139,7 +139,7 @@ namespace GeneXus.Programs
 			aP8_funcao09=this.AV119funcao09;
 			aP9_dempcodGC=this.AV140dempcodGC;
 			aP10_LoteContabil=this.AV141LoteContabil;
-			aP11_cont2=this.AV147cont2;
+			aP11_cont2=(int)(this.AV147cont2);
 			aP12_commit09=this.AV142commit09;
 			return AV142commit09 ;
 		}
@@ -189,7 +189,7 @@ namespace GeneXus.Programs
 			aP8_funcao09=this.AV119funcao09;
 			aP9_dempcodGC=this.AV140dempcodGC;
 			aP10_LoteContabil=this.AV141LoteContabil;
-			aP11_cont2=this.AV147cont2;
+			aP11_cont2=(int)(this.AV147cont2);
 			aP12_commit09=this.AV142commit09;
 		}
 
