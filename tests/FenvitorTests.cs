@@ -141,5 +141,33 @@ namespace Tests
 				Assert.Equal(new[] { "Utilitário Não Autorizado o USO !!!" }, s.Messages);
 			}
 		}
+
+		// The companies' pick list (gx00w0w; F2 on the company of wlfgerareg, wlflan,
+		// wlfregentsaida): it lists the companies of the database in code order; Enter on the row
+		// chosen hands its code back, Close hands back 0.
+		[Fact]
+		public void CompanyPickListHandsBackTheChosenCode()
+		{
+			using (Screen s = Open())
+			{
+				Sql("UPDATE demp SET dempnome = 'MATRIZ' WHERE dempcod = 1");
+				Sql("INSERT INTO demp (dempcod, dempnome) VALUES (7, 'POSTO SETE'), (3, 'POSTO TRES')");
+				GxContext context = new GxContext();
+				short chosen = -1, closed = -1; int listed = 0;
+				s.Run(() => new gx00w0w(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(out chosen), p =>
+				{
+					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrd_1");
+					listed = grid.getSize();
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+					view.CurrentCell = view.Rows[1].Cells[0];
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+				});
+				s.Run(() => new gx00w0w(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(out closed), p =>
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_cance1")));
+				Assert.Equal(3, listed);
+				Assert.Equal(3, chosen);
+				Assert.Equal(0, closed);
+			}
+		}
 	}
 }
