@@ -277,6 +277,4 @@ namespace Crystalreportswindowsform1 { internal class NamespaceMarker { } }
 namespace GeneXus.UserControls { internal class NamespaceMarker { } }
 namespace GeneXus.Diagnostics { internal class NamespaceMarker { } }
 namespace GxClasses.Framework { internal class NamespaceMarker { } }
-namespace GeneXus.Data.NTier.Internal { internal class NamespaceMarker { } }
-namespace GeneXus.Mock { internal class NamespaceMarker { } }
 namespace com.genexus.magichistory { internal class NamespaceMarker { } }
