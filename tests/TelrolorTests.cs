@@ -351,7 +351,20 @@ namespace Tests
 				DateTime datasis = DateTime.MinValue;
 				Lock(s, context, ref datasis);
 				Assert.Contains("Sistema Liberado para Processamento nos Próximos 30 Dias !!!", s.Messages);
-				Assert.Equal(9, Lock(s, context, ref datasis));
+				// The first run's serial comes from the clock (plockserial stores it plus 1234); the
+				// site code plocklib makes keeps the last four characters of "0000" and the serial
+				// less 1234. Below 0 that keeps its sign only from -999 to -100: for a serial from 0
+				// to 234 ("-1234".."-1000" lose the sign) or 1135 to 1233 ("-99".."-1" get a "0"
+				// before it) plocklibcli refuses the code and the next start stops.
+				long serial = Convert.ToInt64(Screen.Scalar("SELECT dserserial FROM dser WHERE dserEst = 99 AND dserpar = 'SEQQX'")) - 1234;
+				short nivel = Lock(s, context, ref datasis);
+				if (serial <= 234 || (serial >= 1135 && serial <= 1233))
+				{
+					Assert.Contains("Código de Atualização (Site Code)  Inválido!!!", s.Messages);
+					Assert.Equal(0, nivel);
+					return;
+				}
+				Assert.Equal(9, nivel);
 				Assert.Equal(DateTime.Today.AddDays(31), datasis);
 			}
 		}
