@@ -277,3 +277,6 @@ namespace Crystalreportswindowsform1 { internal class NamespaceMarker { } }
 namespace GeneXus.UserControls { internal class NamespaceMarker { } }
 namespace GeneXus.Diagnostics { internal class NamespaceMarker { } }
 namespace GxClasses.Framework { internal class NamespaceMarker { } }
+namespace GeneXus.Data.RDBMS { internal class NamespaceMarker { } }
+namespace com.genexus.db.value { internal class NamespaceMarker { } }
+namespace com.artech.dataaccess { internal class NamespaceMarker { } }

@@ -595,5 +595,33 @@ namespace Tests
 				Assert.Equal("CAIXA NOITE", ((string)Scalar("SELECT dusrnome FROM dusr WHERE dusrcod = 7")).Trim());
 			}
 		}
+			// "Empresas" (tdemp): a company typed shows its row with the city of its zip code, and a
+		// changed trade name is saved.
+		[Fact]
+		public void CompanyIsShownAndItsTradeNameSaved()
+		{
+			using (Screen s = new Screen())
+			{
+				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
+				short modo = 1, usr = 9999;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(ctx, -1, Context<pglobal>()).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				Exec("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod, dceppais, dcepddd) VALUES (4106902, 'CURITIBA', 'PR', 'BRASIL', '41')");
+				Exec("INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (80000000, 4106902)");
+				Exec("INSERT INTO demp (dempcod, dempnome, dempfan, dcepcod) VALUES (2, 'AUTO POSTO DOIS LTDA', 'DOIS', 80000000)");
+				s.Run(() => new tdemp(ctx, -1, Context<tdemp>()).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "edtdempcod").setValue((short)2);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdempcod"));
+					Assert.Equal("AUTO POSTO DOIS LTDA", Screen.Get<GUIObjectString>(p, "edtdempnome").getValue().Trim());
+					Assert.Equal("CURITIBA", Screen.Get<GUIObjectString>(p, "edtdcepcid").getValue().Trim());
+					Type(p, "edtdempfan", "POSTO DOIS");
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdempfan"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal("POSTO DOIS", ((string)Scalar("SELECT dempfan FROM demp WHERE dempcod = 2")).Trim());
+			}
+		}
 	}
 }

@@ -9,7 +9,7 @@ namespace GeneXus.Programs
 	/// Form for the company master record. It holds the record's fields, their lookup values and
 	/// the read buffers for the database statements of this form.
 	/// </summary>
-	public class tdemp : com.genexus.ui.GXTransaction
+	public partial class tdemp : com.genexus.ui.GXTransaction
 	{
 		/// <summary>
 		/// Runs once before the form is used. Every field gets a non-null starting value, the data

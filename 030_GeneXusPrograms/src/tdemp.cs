@@ -7,7 +7,6 @@ using com.genexus.uifactory;
 namespace GeneXus.Programs {
 	public partial class tdemp : com.genexus.ui.GXTransaction
 	{
-      protected short IsConfirmed ;
       protected short IsModified ;
       protected short nKeyPressed ;
       /// <summary>
@@ -297,8 +296,6 @@ namespace GeneXus.Programs {
       /// String columns and screen state are mixed in this block. Only the fields named with the
       /// A/Z column pattern belong to the stored record.
       /// </summary>
-      protected string PreviousTooltip ;
-      protected string PreviousBitmap ;
       protected string A5441dempLogoBext ;
       protected string AV12flag ;
       protected string AV18xdempcod ;
@@ -499,8 +496,6 @@ namespace GeneXus.Programs {
       /// any buffer is filled.
       /// </summary>
       protected GeneXus.Data.IGxDataStore dsDefault ;
-      protected GeneXus.Application.IGxContext context;
-      protected bool IsMain;
       /// <summary>
       /// The controls below are grouped by tab page in the order the tabs are declared. Each edit
       /// control binds to the A field with the same suffix.
@@ -511,7 +506,6 @@ namespace GeneXus.Programs {
       protected IGXButton bttBtn_next ;
       protected IGXButton bttBtn_last ;
       protected IGXButton bttBtn_select ;
-      protected IGXButton bttBtn_enter ;
       protected IGXButton bttBtn_delete ;
       protected IGXButton bttBtn_help ;
       protected IGXButton bttBtn_cancel ;
@@ -519,33 +513,7 @@ namespace GeneXus.Programs {
       protected IGXRectangle rctRectelement2 ;
       protected IGXRectangle rctRectelement1 ;
       protected GXTabPage tpageTabpageelement1 ;
-      protected GUIObjectShort edtdempcod ;
-      protected GUIObjectString edtdempnome ;
-      protected GUIObjectString edtdempfan ;
-      protected GUIObjectString edtdempAtividade ;
-      protected GUIObjectString edtdempend ;
-      protected GUIObjectString edtdempEndNR ;
-      protected GUIObjectString edtdempEndComp ;
-      protected GUIObjectString edtdempbai ;
-      protected GUIObjectInt edtdcepcod ;
-      protected GUIObjectString edtdcepcid ;
-      protected GUIObjectString edtdufcod ;
-      protected GUIObjectString edtdceppais ;
-      protected GUIObjectString edtdempddd ;
-      protected GUIObjectLong edtdemptel ;
-      protected GUIObjectLong edtdempfax ;
-      protected GUIObjectShort raddempAtiva01 ;
       protected IGXRectangle rct65 ;
-      protected GUIObjectString edtdempemail ;
-      protected GUIObjectString edtdempsite ;
-      protected GUIObjectLong edtdempcgc ;
-      protected GUIObjectString edtdempinscest ;
-      protected GUIObjectString edtdempinscmun ;
-      protected GUIObjectString edtdempinscsub ;
-      protected GUIObjectString edtdempmincra ;
-      protected GUIObjectString edtdempmiapas ;
-      protected GeneXus.Windows.GUIObjectDatetime edtdempdtalt ;
-      protected GUIObjectShort edtdempusr ;
       protected IGXButton bttbmp_prompt30 ;
       protected ILabel lblLabelelement12 ;
       protected ILabel lblLabelelement17 ;
@@ -578,37 +546,6 @@ namespace GeneXus.Programs {
       protected IGXRectangle rctRectelement4 ;
       protected IGXRectangle rctRectelement3 ;
       protected GXTabPage tpageTabpageelement2 ;
-      protected GUIObjectShort edtdemphstrames ;
-      protected GUIObjectShort edtdemparred ;
-      protected GUIObjectShort edtdempperqui ;
-      protected GUIObjectShort edtdempRHanu ;
-      protected GUIObjectShort edtdempRHtri ;
-      protected GUIObjectShort edtdempRHqui ;
-      protected GUIObjectInt edtdempnrpro ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtdemprecemp ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtdemprecter ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtdempfgts ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtdempsenai ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtdempsesi ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtdempincra ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtdempsebrae ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtdempsaledu ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtdempaliqSat ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtdempFGTSaprendiz ;
-      protected GUIObjectShort edtdemppar84 ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtdemppar82 ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtdempdedterc ;
-      protected GUIObjectString edtdempfolq ;
-      protected GUIObjectString edtdempfolm ;
-      protected GUIObjectString edtdempfol1 ;
-      protected GUIObjectString edtdempfol2 ;
-      protected GUIObjectString edtdempfolc ;
-      protected GUIObjectString edtdempfols ;
-      protected GUIObjectShort edtdempRHmes ;
-      protected GUIObjectShort edtdempRHano ;
-      protected GUIObjectShort cmbdempRepModelo ;
-      protected GUIObjectShort edtdempRepPorta ;
-      protected GUIObjectString edtdempRepIP ;
       protected ILabel lblLabelelement31 ;
       protected ILabel lblLabelelement32 ;
       protected ILabel lblLabelelement27 ;
@@ -646,28 +583,6 @@ namespace GeneXus.Programs {
       protected IGXRectangle rctRectelement9 ;
       protected IGXRectangle rctRectelement8 ;
       protected GXTabPage tpageTabpageelement3 ;
-      protected GUIObjectShort edtdempnatrais ;
-      protected GUIObjectString edtdempnatjur ;
-      protected GUIObjectShort edtdempmessin ;
-      protected GUIObjectLong edtdempcodcid ;
-      protected GUIObjectLong edtdempcodfgts ;
-      protected GUIObjectInt edtdempcodsat ;
-      protected GUIObjectShort edtdempFPAS ;
-      protected GUIObjectString edtdempInscFol ;
-      protected GUIObjectShort edtdempcodGPS ;
-      protected GUIObjectShort edtdempbcosal ;
-      protected GUIObjectInt edtdempgsal ;
-      protected GUIObjectInt edtdempconsal ;
-      protected GUIObjectString edtdempdigsal ;
-      protected GUIObjectInt edtdempnrcsal ;
-      protected GUIObjectString edtdempregjun ;
-      protected GeneXus.Windows.GUIObjectDatetime edtdempdtregjun ;
-      protected GUIObjectInt edtdempCNAEf ;
-      protected GUIObjectString edtdempNIRE ;
-      protected GeneXus.Windows.GUIObjectDatetime edtdempNIREdata ;
-      protected GUIObjectLong edtdempcei ;
-      protected GeneXus.Windows.GUIObjectDatetime edtdempAtividadeDtInicio ;
-      protected GeneXus.Windows.GUIObjectDatetime edtdempAtividadeDtFim ;
       protected ILabel lblLabelelement57 ;
       protected ILabel lblLabelelement58 ;
       protected ILabel lblLabelelement59 ;
@@ -695,24 +610,6 @@ namespace GeneXus.Programs {
       protected IGXRectangle rctRectelement13 ;
       protected IGXRectangle rctRectelement12 ;
       protected GXTabPage tpageTabpageelement4 ;
-      protected GUIObjectString cmbdempSIC ;
-      protected GUIObjectShort cmbdempsimples ;
-      protected GUIObjectShort cmbdempIRtipoCalc ;
-      protected GUIObjectShort cmbdempICMSbase ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtdempICMS ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtdempIRPJ ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtdempCSLL ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtdempISS ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtdempPar17 ;
-      protected GUIObjectLong edtdempregsci ;
-      protected GUIObjectInt edtdempativid ;
-      protected GUIObjectInt edtdempNrFolhaE ;
-      protected GUIObjectInt edtdempNrFolhaS ;
-      protected GUIObjectString cmbdempNFserie ;
-      protected GUIObjectShort edtdemppar80 ;
-      protected GUIObjectString cmbdempNFesp ;
-      protected GUIObjectString cmbdempsmoeda ;
-      protected GUIObjectString cmbdempmoeda ;
       protected ILabel lblLabelelement80 ;
       protected ILabel lblLabelelement86 ;
       protected ILabel lblLabelelement92 ;
@@ -738,9 +635,6 @@ namespace GeneXus.Programs {
       protected IGXRectangle rctRectelement16 ;
       protected IGXRectangle rctRectelement15 ;
       protected GXTabPage tpageTabpageelement5 ;
-      protected GUIObjectString edtdempNomeC ;
-      protected GeneXus.Windows.GUIObjectDatetime edtdemppar86 ;
-      protected GUIObjectString edtdempobs ;
       protected IGXButton bttBtn_logo ;
       protected IGXButton bttButtonelement1 ;
       protected ILabel lblLabelelement101 ;
@@ -753,7 +647,6 @@ namespace GeneXus.Programs {
       /// <summary>
       /// All T000V buffers are filled through this provider.
       /// </summary>
-      protected IDataStoreProvider pr_default ;
       /// <summary>
       /// Each T000Vn_ array receives one column of the result of query n. Every array of one query
       /// must index the same row.

@@ -15,7 +15,7 @@ for n,(name,sql) in enumerate(sqls):
   if sql=='scmdbuf': sql=dyn.pop(0)
   if not sql.upper().startswith('SELECT') or n not in cases: continue
   aliases=dict((a,t) for t,a in re.findall(r'\[(\w+)\] (T\w+|TM1)\b',sql))
-  single=re.search(r'FROM \(*\[([\w-]+)\]',sql).group(1)
+  single=re.search(r'FROM \(*\[([^\]]+)\]',sql).group(1)
   sel=re.match(r'SELECT\s+(?:TOP\s+\d+\s+)?(.*?)\s+FROM\s',sql).group(1)
   cols=[c.strip() for c in sel.split(',')]
   ts=[t for t,g in re.findall(r'\(\((\w+)\[\]\) buf\[\d+\]\)\[0\] = rslt\.(get\w+)',cases[n]) if g!='wasNull']
