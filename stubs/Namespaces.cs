@@ -280,3 +280,5 @@ namespace GxClasses.Framework { internal class NamespaceMarker { } }
 namespace GeneXus.Data.RDBMS { internal class NamespaceMarker { } }
 namespace com.genexus.db.value { internal class NamespaceMarker { } }
 namespace com.artech.dataaccess { internal class NamespaceMarker { } }
+namespace GeneXus.Library { internal class NamespaceMarker { } }
+namespace com.genexus.gui { internal class NamespaceMarker { } }

@@ -646,7 +646,7 @@ namespace GeneXus.Programs {
       public override void btn_select( )
       {
          gx00w0w gx00w0w;
-         gx00w0w = new gx00w0w(context, remoteHandle, context);
+         gx00w0w = new gx00w0w(context, remoteHandle, base.context);
          gx00w0w.execute(out A823dempcod);
          edtdempcod.setValue( A823dempcod );
          getEqualNoModal( ) ;

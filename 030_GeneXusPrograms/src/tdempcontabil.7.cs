@@ -299,7 +299,7 @@ namespace GeneXus.Programs {
 
       protected void prompt_4460_32( )
       {
-         new gx0830w(context ,remoteHandle, this.context).execute( out  A4460gcPMcod);
+         new gx0830w(context ,remoteHandle, base.context).execute( out  A4460gcPMcod);
          edtgcPMcod.setValue( (long)(A4460gcPMcod));
          // After a choice is made in the prompt, the null flag is cleared whatever code came back.
          n4460gcPMcod = false;
@@ -367,7 +367,7 @@ namespace GeneXus.Programs {
          if ( ( AV13focod > 0 ) )
          {
             GXt_int1 = 0;
-            new pvalida_cfop3(context ,remoteHandle, this.context).execute( ref  AV13focod, ref  GXt_int1, ref  AV9OK01) ;
+            new pvalida_cfop3(context ,remoteHandle, base.context).execute( ref  AV13focod, ref  GXt_int1, ref  AV9OK01) ;
          }
          if ( ( AV13focod > 0 ) )
          {

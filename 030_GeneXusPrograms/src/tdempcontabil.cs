@@ -17,7 +17,6 @@ using com.genexus.uifactory;
 namespace GeneXus.Programs {
    public partial class tdempcontabil : com.genexus.ui.GXTransaction
    {
-      protected short IsConfirmed ;
       protected short IsModified ;
       protected short nKeyPressed ;
       protected short AV13focod ;
@@ -148,7 +147,6 @@ namespace GeneXus.Programs {
       protected short hasData ;
       protected short RcdFound521 ;
       protected short RcdFound506 ;
-      protected int trnEnded ;
       protected int A3232dcepIBGE ;
       protected int A30dcepcod ;
       protected int A836dempativid ;
@@ -224,7 +222,6 @@ namespace GeneXus.Programs {
       protected int Z8007dempSpar71 ;
       protected int A7534dempScod ;
       protected int K7534dempScod ;
-      protected int lastAnyError ;
       protected int Z3232dcepIBGE ;
       protected int Z7534dempScod ;
       protected long A832demptel ;
@@ -427,8 +424,6 @@ namespace GeneXus.Programs {
       protected string Z7081dempUFpar5 ;
       protected string A7082dempUFST ;
       protected string K7082dempUFST ;
-      protected string sMode521 ;
-      protected string sMode506 ;
       protected string scmdbuf ;
       protected string Z29dufcod ;
       protected string Z36dcepcid ;
@@ -502,19 +497,9 @@ namespace GeneXus.Programs {
       protected string A5038dempLogoB ;
       protected string Z5038dempLogoB ;
       protected IGxDataStore dsDefault ;
-      protected IGxContext context ;
       protected bool IsMain ;
       protected GXPanel GXPanel1 ;
-      protected GUIObjectShort edtdempcod ;
       protected GUIObjectString edtdempnome ;
-      protected IGXButton bttBtn_first ;
-      protected IGXButton bttBtn_previo ;
-      protected IGXButton bttBtn_next ;
-      protected IGXButton bttBtn_last ;
-      protected IGXButton bttBtn_select ;
-      protected IGXButton bttBtn_enter ;
-      protected IGXButton bttBtn_help ;
-      protected IGXButton bttBtn_cancel ;
       protected ILabel lblLabelelement1 ;
       protected ILabel lblLabelelement2 ;
       protected GXTabControl tctrlTabelement1 ;
@@ -534,7 +519,6 @@ namespace GeneXus.Programs {
       protected GUIObjectInt edtdempPar15 ;
       protected GUIObjectShort cmbdempGeraCredICMS ;
       protected GUIObjectShort cmbdempGeraCredIPI ;
-      protected IGXButton bttbmp_prompt4460 ;
       protected ILabel lblLabelelement15 ;
       protected ILabel lblLabelelement14 ;
       protected ILabel lblLabelelement13 ;
@@ -571,7 +555,6 @@ namespace GeneXus.Programs {
       protected IGXRectangle rctLineelement5 ;
       protected IGXRectangle rctRectelement5 ;
       protected GXTabPage tpageTabpageelement3 ;
-      protected GXSubfileTRN subGridelement1 ;
       protected GXTabPage tpageTabpageelement4 ;
       protected GUIObjectString edtdempGerNome ;
       protected GUIObjectString edtdempGerfuncao ;
@@ -608,7 +591,6 @@ namespace GeneXus.Programs {
       protected IGXRectangle rctLineelement6 ;
       protected IGXRectangle rctRectelement7 ;
       protected GXTabPage tpageTabpageelement6 ;
-      protected GXSubfileTRN subGridelement2 ;
       protected GUIObjectString edtdempSuframa ;
       protected GeneXus.Windows.GUIObjectDatetime edtdempSuframaDtval ;
       protected GUIObjectString edtdempANP ;
@@ -675,8 +657,6 @@ namespace GeneXus.Programs {
       protected ILabel lblLabelelement63 ;
       protected ILabel lblLabelelement64 ;
       protected IGXRectangle rctRectelement11 ;
-      protected subtdempcontabil67 subtdempcontabil67 ;
-      protected subtdempcontabil120 subtdempcontabil120 ;
       protected IDataStoreProvider pr_default ;
       protected short[] T008I2_A4460gcPMcod ;
       protected bool[] T008I2_n4460gcPMcod ;

@@ -20,6 +20,12 @@ namespace com.genexus.ui
 			if (password) Control.PasswordChar = '*';
 		}
 
+		// A context-menu entry on the field: the one of the screen variable it belongs to.
+		public void addContextAction(object listener, string action, string caption)
+		{
+			((GUIObject)this).addContextAction(listener, action, caption);
+		}
+
 		// A field on no panel (the fields of an ask dialog).
 		public GXEdit(int length, string picture, int type)
 			: this(length, picture, null, null, false)
