@@ -623,5 +623,48 @@ namespace Tests
 				Assert.Equal("POSTO DOIS", ((string)Scalar("SELECT dempfan FROM demp WHERE dempcod = 2")).Trim());
 			}
 		}
+			// The start from the launcher (call_daltezo), behind its checks passed the program's own
+		// way as in SolvaroTests: a connection profile MICRODB.XML naming 127.0.0.1, the licence's
+		// first run (31 days, wlockstart), the login of a user of dusr; then the main window shows.
+		[Fact]
+		public void StartFromTheLauncherShowsTheMainWindow()
+		{
+			using (Screen s = new Screen())
+			{
+				System.Environment.SetEnvironmentVariable("GX_DB", System.IO.Path.Combine(s.Root, "gx.db"));
+				SdtDBconn_DBconnItem profile = new SdtDBconn_DBconnItem(new GeneXus.Application.GxContext());
+				profile.gxTpr_Odbcdriver = "127.0.0.1";
+				System.IO.File.WriteAllText(System.IO.Path.Combine(s.Root, "MICRODB.XML"), profile.ToXml(false, true, "DBconn.DBconnItem", "siawk603_P6X"));
+				Exec("INSERT INTO dest (destcod, destnome, destFAn) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				Exec("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('IDENTIFID', 0)");
+				string senha = "ABC123";
+				new psenhac(new GeneXus.Application.GxContext(), -1, null).execute(ref senha);
+				Exec("INSERT INTO dusr (dusrcod, dusrnome, dusrsenha, dusrstabl, dusrConect01) VALUES (9001, 'ANA', @p0, 'A', 0)", senha);
+				new GeneXus.Data.NTier.GxDataStore().Commit();
+				string folder = System.Environment.CurrentDirectory;
+				string shown = null;
+				System.Environment.CurrentDirectory = s.Root;
+				try
+				{
+					s.Run(() => call_daltezo.Main(new string[0]), lockstart => lockstart.cleanup(), login =>
+					{
+						Screen.Get<GUIObjectShort>(login, "edtavUsr").setValue((short)9001);
+						Screen.Get<GUIObjectString>(login, "edtavSenha").setValue("ABC123");
+						login.DispatchAction(Screen.Get<IGXButton>(login, "bttBtn_enter"));
+					}, p =>
+					{
+						shown = p.GetType().Name;
+						Assert.Equal("ANA", Screen.Get<GUIObjectString>(p, "edtavUsrnome").getValue().Trim());
+						p.cleanup();
+					});
+				}
+				finally
+				{
+					System.Environment.CurrentDirectory = folder;
+				}
+				Assert.Contains("Sistema Liberado para Processamento nos Próximos 30 Dias !!!", s.Messages);
+				Assert.Equal("udaltezo", shown);
+			}
+		}
 	}
 }

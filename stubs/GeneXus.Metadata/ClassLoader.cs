@@ -56,6 +56,21 @@ namespace GeneXus.Metadata
 					throw;
 				}
 			}
+			// A launcher hands no arguments to a main object whose execute takes parameters (e.g.
+			// udaltezo's user, password and module): they start at their types' defaults.
+			foreach (MethodInfo m in o.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance))
+			{
+				if (m.Name != method || args.Length != 0 || m.GetParameters().Length == 0)
+					continue;
+				ParameterInfo[] ps = m.GetParameters();
+				object[] all = new object[ps.Length];
+				for (int i = 0; i < ps.Length; i++)
+				{
+					Type pt = ps[i].ParameterType.IsByRef ? ps[i].ParameterType.GetElementType() : ps[i].ParameterType;
+					all[i] = pt == typeof(string) ? "" : (pt.IsValueType ? Activator.CreateInstance(pt) : null);
+				}
+				return ExecuteRef(o, method, all);
+			}
 			throw new MissingMethodException(o.GetType().FullName, method);
 		}
 	}
