@@ -623,6 +623,36 @@ namespace Tests
 				Assert.Equal("POSTO DOIS", ((string)Scalar("SELECT dempfan FROM demp WHERE dempcod = 2")).Trim());
 			}
 		}
+			// "Empresas-Contábil" (tdempcontabil): a company typed shows its row and its partners
+		// (dempS) in the grid, and a changed manager name is saved.
+		[Fact]
+		public void CompanyAccountingShowsItsPartnersAndSavesTheManager()
+		{
+			using (Screen s = new Screen())
+			{
+				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
+				short modo = 1, usr = 9999;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(ctx, -1, Context<pglobal>()).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				Exec("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod, dceppais, dcepddd) VALUES (4106902, 'CURITIBA', 'PR', 'BRASIL', '41')");
+				Exec("INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (80000000, 4106902)");
+				Exec("INSERT INTO demp (dempcod, dempnome, dempfan, dcepcod) VALUES (3, 'AUTO POSTO TRES LTDA', 'TRES', 80000000)");
+				Exec("INSERT INTO dempS (dempcod, dempScod, dempSnome) VALUES (3, 1, 'JOAO DA SILVA')");
+				s.Run(() => new tdempcontabil(ctx, -1, Context<tdempcontabil>()).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "edtdempcod").setValue((short)3);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdempcod"));
+					Assert.Equal("AUTO POSTO TRES LTDA", Screen.Get<GUIObjectString>(p, "edtdempnome").getValue().Trim());
+					GXSubfileTRN grid = Screen.Get<GXSubfileTRN>(p, "subGridelement1");
+					Assert.Equal("JOAO DA SILVA", ((subtdempcontabil67)grid.getElementAt(0)).getdempSnome().Trim());
+					Type(p, "edtdempGerNome", "MARIA SOUZA");
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdempGerNome"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal("MARIA SOUZA", ((string)Scalar("SELECT dempGerNome FROM demp WHERE dempcod = 3")).Trim());
+			}
+		}
 			// The start from the launcher (call_daltezo), behind its checks passed the program's own
 		// way as in SolvaroTests: a connection profile MICRODB.XML naming 127.0.0.1, the licence's
 		// first run (31 days, wlockstart), the login of a user of dusr; then the main window shows.
