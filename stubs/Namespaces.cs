@@ -278,3 +278,8 @@ namespace GeneXus.UserControls { internal class NamespaceMarker { } }
 namespace GeneXus.Diagnostics { internal class NamespaceMarker { } }
 namespace GxClasses.Framework { internal class NamespaceMarker { } }
 namespace com.genexus.magichistory { internal class NamespaceMarker { } }
+namespace GeneXus.Data.RDBMS { internal class NamespaceMarker { } }
+namespace com.genexus.db.value { internal class NamespaceMarker { } }
+namespace com.artech.dataaccess { internal class NamespaceMarker { } }
+namespace GeneXus.Library { internal class NamespaceMarker { } }
+namespace com.genexus.gui { internal class NamespaceMarker { } }

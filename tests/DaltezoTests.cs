@@ -595,5 +595,106 @@ namespace Tests
 				Assert.Equal("CAIXA NOITE", ((string)Scalar("SELECT dusrnome FROM dusr WHERE dusrcod = 7")).Trim());
 			}
 		}
+			// "Empresas" (tdemp): a company typed shows its row with the city of its zip code, and a
+		// changed trade name is saved.
+		[Fact]
+		public void CompanyIsShownAndItsTradeNameSaved()
+		{
+			using (Screen s = new Screen())
+			{
+				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
+				short modo = 1, usr = 9999;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(ctx, -1, Context<pglobal>()).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				Exec("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod, dceppais, dcepddd) VALUES (4106902, 'CURITIBA', 'PR', 'BRASIL', '41')");
+				Exec("INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (80000000, 4106902)");
+				Exec("INSERT INTO demp (dempcod, dempnome, dempfan, dcepcod) VALUES (2, 'AUTO POSTO DOIS LTDA', 'DOIS', 80000000)");
+				s.Run(() => new tdemp(ctx, -1, Context<tdemp>()).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "edtdempcod").setValue((short)2);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdempcod"));
+					Assert.Equal("AUTO POSTO DOIS LTDA", Screen.Get<GUIObjectString>(p, "edtdempnome").getValue().Trim());
+					Assert.Equal("CURITIBA", Screen.Get<GUIObjectString>(p, "edtdcepcid").getValue().Trim());
+					Type(p, "edtdempfan", "POSTO DOIS");
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdempfan"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal("POSTO DOIS", ((string)Scalar("SELECT dempfan FROM demp WHERE dempcod = 2")).Trim());
+			}
+		}
+			// "Empresas-Contábil" (tdempcontabil): a company typed shows its row and its partners
+		// (dempS) in the grid, and a changed manager name is saved.
+		[Fact]
+		public void CompanyAccountingShowsItsPartnersAndSavesTheManager()
+		{
+			using (Screen s = new Screen())
+			{
+				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
+				short modo = 1, usr = 9999;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(ctx, -1, Context<pglobal>()).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				Exec("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod, dceppais, dcepddd) VALUES (4106902, 'CURITIBA', 'PR', 'BRASIL', '41')");
+				Exec("INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (80000000, 4106902)");
+				Exec("INSERT INTO demp (dempcod, dempnome, dempfan, dcepcod) VALUES (3, 'AUTO POSTO TRES LTDA', 'TRES', 80000000)");
+				Exec("INSERT INTO dempS (dempcod, dempScod, dempSnome) VALUES (3, 1, 'JOAO DA SILVA')");
+				s.Run(() => new tdempcontabil(ctx, -1, Context<tdempcontabil>()).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "edtdempcod").setValue((short)3);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdempcod"));
+					Assert.Equal("AUTO POSTO TRES LTDA", Screen.Get<GUIObjectString>(p, "edtdempnome").getValue().Trim());
+					GXSubfileTRN grid = Screen.Get<GXSubfileTRN>(p, "subGridelement1");
+					Assert.Equal("JOAO DA SILVA", ((subtdempcontabil67)grid.getElementAt(0)).getdempSnome().Trim());
+					Type(p, "edtdempGerNome", "MARIA SOUZA");
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdempGerNome"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal("MARIA SOUZA", ((string)Scalar("SELECT dempGerNome FROM demp WHERE dempcod = 3")).Trim());
+			}
+		}
+			// The start from the launcher (call_daltezo), behind its checks passed the program's own
+		// way as in SolvaroTests: a connection profile MICRODB.XML naming 127.0.0.1, the licence's
+		// first run (31 days, wlockstart), the login of a user of dusr; then the main window shows.
+		[Fact]
+		public void StartFromTheLauncherShowsTheMainWindow()
+		{
+			using (Screen s = new Screen())
+			{
+				System.Environment.SetEnvironmentVariable("GX_DB", System.IO.Path.Combine(s.Root, "gx.db"));
+				SdtDBconn_DBconnItem profile = new SdtDBconn_DBconnItem(new GeneXus.Application.GxContext());
+				profile.gxTpr_Odbcdriver = "127.0.0.1";
+				System.IO.File.WriteAllText(System.IO.Path.Combine(s.Root, "MICRODB.XML"), profile.ToXml(false, true, "DBconn.DBconnItem", "siawk603_P6X"));
+				Exec("INSERT INTO dest (destcod, destnome, destFAn) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				Exec("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('IDENTIFID', 0)");
+				string senha = "ABC123";
+				new psenhac(new GeneXus.Application.GxContext(), -1, null).execute(ref senha);
+				Exec("INSERT INTO dusr (dusrcod, dusrnome, dusrsenha, dusrstabl, dusrConect01) VALUES (9001, 'ANA', @p0, 'A', 0)", senha);
+				new GeneXus.Data.NTier.GxDataStore().Commit();
+				string folder = System.Environment.CurrentDirectory;
+				string shown = null;
+				System.Environment.CurrentDirectory = s.Root;
+				try
+				{
+					s.Run(() => call_daltezo.Main(new string[0]), lockstart => lockstart.cleanup(), login =>
+					{
+						Screen.Get<GUIObjectShort>(login, "edtavUsr").setValue((short)9001);
+						Screen.Get<GUIObjectString>(login, "edtavSenha").setValue("ABC123");
+						login.DispatchAction(Screen.Get<IGXButton>(login, "bttBtn_enter"));
+					}, p =>
+					{
+						shown = p.GetType().Name;
+						Assert.Equal("ANA", Screen.Get<GUIObjectString>(p, "edtavUsrnome").getValue().Trim());
+						p.cleanup();
+					});
+				}
+				finally
+				{
+					System.Environment.CurrentDirectory = folder;
+				}
+				Assert.Contains("Sistema Liberado para Processamento nos Próximos 30 Dias !!!", s.Messages);
+				Assert.Equal("udaltezo", shown);
+			}
+		}
 	}
 }
