@@ -265,3 +265,8 @@ namespace sybantigo { internal class NamespaceMarker { } }
 namespace xppgdados { internal class NamespaceMarker { } }
 namespace com.genexus.menu { internal class NamespaceMarker { } }
 namespace com.genexus.index { internal class NamespaceMarker { } }
+namespace GeneXus.Windows.Wrappers { internal class NamespaceMarker { } }
+namespace GeneXus.Db.Linq { internal class NamespaceMarker { } }
+namespace GeneXus.Http.Diagnostics { internal class NamespaceMarker { } }
+namespace GeneXus.Mock { internal class NamespaceMarker { } }
+namespace GeneXus.Mock.Web { internal class NamespaceMarker { } }

@@ -196,7 +196,7 @@ namespace GeneXus.Programs {
       {
          // The selection dialog returns the chosen movement bank, and the bank is marked as
          // non-null even when it is 0, unlike the manual entry path that maps 0 to null.
-         new gx00l0w(context, remoteHandle, context).execute(out A1753rlanbco) ;
+         new gx00l0w(context, remoteHandle, base.context).execute(out A1753rlanbco) ;
          edtrlanbco.setValue(A1753rlanbco);
          n1753rlanbco = false ;
          setFocus( edtrlanbco );
@@ -207,7 +207,7 @@ namespace GeneXus.Programs {
       {
          // Title and series are chosen within the current destination code, which is why the
          // destination is passed as input.
-         new gx02g1w(context, remoteHandle, context).execute(A1destcod, out A1712rtitcod, out A1713rtitser) ;
+         new gx02g1w(context, remoteHandle, base.context).execute(A1destcod, out A1712rtitcod, out A1713rtitser) ;
          edtrtitcod.setValue(A1712rtitcod);
          edtrtitser.setValue(A1713rtitser);
          setFocus( edtrtitser );
@@ -606,7 +606,7 @@ namespace GeneXus.Programs {
       {
          // pveins receives the bank and instruction by ref and may rewrite both, so they are
          // pushed back to the controls, and the movement bank's null flag is cleared afterwards.
-         new pveins(context, remoteHandle, context).execute( ref  A1753rlanbco, ref  A1756rlanCEi12, ref  AV10Ok01, ref  AV15NomeI1t) ;
+         new pveins(context, remoteHandle, base.context).execute( ref  A1753rlanbco, ref  A1756rlanCEi12, ref  AV10Ok01, ref  AV15NomeI1t) ;
          edtrlanbco.setValue(A1753rlanbco);
          n1753rlanbco = false ;
          edtrlanCEi12.setValue(A1756rlanCEi12);

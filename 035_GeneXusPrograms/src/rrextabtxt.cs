@@ -10,6 +10,7 @@ using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Windows;
 using GeneXus.Programs;
 namespace GeneXus.Programs

@@ -68,7 +68,7 @@ namespace GeneXus.Programs
         protected ILabel lblLabelelement4;
         protected IGXRectangle rctRectelement2;
         protected IGXRectangle rctRectelement1;
-        protected global::GxFile AV71file;
+        protected GeneXus.Utils.GxFile AV71file;
 
         public wrfatdes(int hnd, com.genexus.ModelContext jContext) : base(hnd, jContext)
         {

@@ -166,7 +166,7 @@ namespace GeneXus.Printer
 			alive = false;
 		}
 
-		public void GxAttris(string fontName, int fontSize, bool fontBold, bool fontItalic, bool fontUnderline, bool fontStrikethru, int pen, int foreRed, int foreGreen, int foreBlue, int backMode, int backRed, int backGreen, int backBlue)
+		public void GxAttris(string fontName, float fontSize, bool fontBold, bool fontItalic, bool fontUnderline, bool fontStrikethru, int pen, int foreRed, int foreGreen, int foreBlue, int backMode, int backRed, int backGreen, int backBlue)
 		{
 			font = fontName + " " + fontSize + (fontBold ? " bold" : "") + (fontItalic ? " italic" : "") + (fontUnderline ? " underline" : "");
 		}
