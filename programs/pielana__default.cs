@@ -13,9 +13,9 @@ namespace GeneXus.Programs {
    /// type, batch and date, alone and with their title's client; the site's days of arrears for the
    /// automatic block (dest.destBibDres); the entry with its title (rtit) locked; the payment row
    /// (rpag) inserted, read back and updated; the entry deleted once posted; the title rewritten;
-   /// the client's balance read locked and updated. Cursor 13 (S137, after the balance) is handed
-   /// only the title's key and is followed by the title's full rewrite: what it set is in no file,
-   /// so it is written as a touch of the title by its key.
+   /// the client's balance read locked and updated; a title paid in full (types 9 and L) is deleted
+   /// once its payment row (rpag, which copies the title) and the balance are written (S137, handed
+   /// only the title's key; the title's rewrite after it then finds no row).
    /// </summary>
    public class pielana__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -233,7 +233,7 @@ namespace GeneXus.Programs {
                ,                new CursorDef("P008812", "UPDATE [rtit] SET [rtitsit]=@rtitsit, [rtitbco]=@rtitbco, [rtitcenrbco]=@rtitcenrbco, [rtitcedac]=@rtitcedac, [rtitGCcon]=@rtitGCcon, [rtitbor]=@rtitbor, [rtitRPL]=@rtitRPL, [rtitpermora]=@rtitpermora, [rtitdtbor]=@rtitdtbor, [rtitemidup]=@rtitemidup, [rtitlote]=@rtitlote, [rtitvrabt]=@rtitvrabt, [rtitdtabt]=@rtitdtabt, [rtithisabt]=@rtithisabt, [rtitvrab]=@rtitvrab, [rtitdtpgcon]=@rtitdtpgcon, [rtitvrpgcon]=@rtitvrpgcon, [rtitdtpro]=@rtitdtpro, [rtitjrpro]=@rtitjrpro, [rtitcebco]=@rtitcebco, [rtitceag]=@rtitceag, [rtitcecar]=@rtitcecar  WHERE [destcod] = @destcod AND [rtitcod] = @rtitcod AND [rtitser] = @rtitser", GxErrorMask.GX_NOMASK,prmP008812)
                ,                new CursorDef("P008813", "SELECT [dclicod], [dclisaldodv], [dcliGrec] FROM [dcli] WITH (UPDLOCK) WHERE [dclicod] = @AV12dclicod ORDER BY [dclicod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP008813, 1, 0,true,true )
                ,                new CursorDef("P008814", "UPDATE [dcli] SET [dclisaldodv]=@dclisaldodv, [dcliGrec]=@dcliGrec  WHERE [dclicod] = @dclicod", GxErrorMask.GX_NOMASK,prmP008814)
-               ,                new CursorDef("P008815", "UPDATE [rtit] SET [rtitcod]=[rtitcod]  WHERE [destcod] = @AV15destcod and [rtitcod] = @AV9rtitcod and [rtitser] = @AV14rtitser", GxErrorMask.GX_NOMASK,prmP008815)
+               ,                new CursorDef("P008815", "DELETE FROM [rtit]  WHERE [destcod] = @AV15destcod and [rtitcod] = @AV9rtitcod and [rtitser] = @AV14rtitser", GxErrorMask.GX_NOMASK,prmP008815)
              };
          }
       }

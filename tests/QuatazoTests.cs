@@ -564,5 +564,40 @@ namespace Tests
 				Assert.Equal(new DateTime(2026, 5, 15), Convert.ToDateTime(Screen.Scalar("SELECT rlandtlan FROM rlan WHERE rtitcod = 4205")));
 			}
 		}
+
+		// Posting a batch of entries (pielana, wielan's "Atualizar"): a total payment (type 9) of
+		// title 4711/UN of a site's batch 7 becomes the payment row (rpag, type 9, parcel 9110: the
+		// 310 paid, also as its amount, the 10 of fees), the client's balance drops by the open
+		// amount (1000 -> 700), entry and title leave rlan and rtit, and, with the site's automatic
+		// block at 30 days, the client blocked for arrears (credit type 2) with no other title
+		// overdue is released (0, pielanarec). An entry of another batch stays.
+		[Fact]
+		public void PostedTotalPaymentBecomesThePaymentRowAndReleasesTheClient()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome, destBibDres) VALUES (1, 'LOJA', 30)");
+				Sql(db, "INSERT INTO dbco (dbcocod, dbconome, dbcoLtipoCob, dbcoCob5COM) VALUES (341, 'ITAU', 0, 0)");
+				Sql(db, "INSERT INTO rpar (rparcod, rpardesc, dbcocod, cccon) VALUES (7, 'LOTE 7', 341, 12345)");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dclisaldodv, dclitipocre, dcliGrec) VALUES (55, 'CLIENTE', 1000, 2, 0)");
+				Sql(db, "INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rdoctipo, rtitbco, rtitdtemi, rtitdtven, rtitvrtit, rtitvrab, rtitsit, rtitdepto, rtithis) VALUES (1, 4711, 'UN', 55, 'DP', 341, '2024-01-10 00:00:00', '2024-02-10 00:00:00', 300, 300, '12', 0, 'DUPLICATA 4711')");
+				Sql(db, "INSERT INTO rlan (destcod, rtitcod, rtitser, rlantipo, rparcod, rlandtlan, rlanvrpg9, rlanjrpro, rlanbco, rlanhis, rlanpar04) VALUES (1, 4711, 'UN', '9', 7, '2024-03-05 00:00:00', 310, 10, 341, 'PAGO NO BANCO', 1)");
+				Sql(db, "INSERT INTO rlan (destcod, rtitcod, rtitser, rlantipo, rparcod, rlandtlan, rlanvrpg9, rlanbco) VALUES (1, 4712, 'UN', '9', 8, '2024-03-05 00:00:00', 50, 341)");
+				short destcod = 1, lote = 7, usr = 5, banco = 341, rpl = 0, caixa = 3;
+				int bordero = 0, conta = 12345, rtitcod = 0;
+				DateTime data = new DateTime(2024, 3, 5);
+				string tipo = "9", rtitser = "";
+				new pielana(db, -1, new ModelContext(typeof(QuatazoTests))).execute(ref destcod, ref lote, ref bordero, ref data, ref usr, ref tipo, ref banco, ref conta, ref rtitcod, ref rtitser, ref rpl, ref caixa);
+				Assert.Equal(310m, Convert.ToDecimal(Screen.Scalar("SELECT rpagvrpg FROM rpag WHERE destcod = 1 AND rpagtit = 4711 AND rpagser = 'UN' AND rpagtipo = '9' AND rparcod = 9110")));
+				Assert.Equal(310m, Convert.ToDecimal(Screen.Scalar("SELECT rpagvrraz FROM rpag WHERE rpagtit = 4711")));
+				Assert.Equal(10m, Convert.ToDecimal(Screen.Scalar("SELECT rpagvrtar FROM rpag WHERE rpagtit = 4711")));
+				Assert.Equal(5L, Screen.Scalar("SELECT rpagusr FROM rpag WHERE rpagtit = 4711"));
+				Assert.Equal(700m, Convert.ToDecimal(Screen.Scalar("SELECT dclisaldodv FROM dcli WHERE dclicod = 55")));
+				Assert.Equal(0L, Screen.Scalar("SELECT dclitipocre FROM dcli WHERE dclicod = 55"));
+				Assert.Equal(0L, Screen.Scalar("SELECT count(*) FROM rtit WHERE rtitcod = 4711"));
+				Assert.Equal("4712", Convert.ToString(Screen.Scalar("SELECT group_concat(rtitcod) FROM rlan")));
+			}
+		}
 }
 }

@@ -7,9 +7,9 @@ doc='''Cursor definitions of pielana (in no file; written from the buffers its i
    /// type, batch and date, alone and with their title's client; the site's days of arrears for the
    /// automatic block (dest.destBibDres); the entry with its title (rtit) locked; the payment row
    /// (rpag) inserted, read back and updated; the entry deleted once posted; the title rewritten;
-   /// the client's balance read locked and updated. Cursor 13 (S137, after the balance) is handed
-   /// only the title's key and is followed by the title's full rewrite: what it set is in no file,
-   /// so it is written as a touch of the title by its key.''',
+   /// the client's balance read locked and updated; a title paid in full (types 9 and L) is deleted
+   /// once its payment row (rpag, which copies the title) and the balance are written (S137, handed
+   /// only the title's key; the title's rewrite after it then finds no row).''',
 cursors=[])
 C=D['cursors']
 def L(n,**k): k['name']='P0088%d'%(n+2); k.setdefault('params','auto'); C.append(k)
@@ -28,5 +28,5 @@ L(9,kind='delete',table='rlan')
 L(10,kind='update',table='rtit',keys=3)
 L(11,kind='select',lock=True,tail='FROM [dcli] WITH (UPDLOCK) WHERE [dclicod] = @AV12dclicod ORDER BY [dclicod] ')
 L(12,kind='update',table='dcli',keys=1)
-L(13,kind='update',sql='UPDATE [rtit] SET [rtitcod]=[rtitcod]  WHERE [destcod] = @AV15destcod and [rtitcod] = @AV9rtitcod and [rtitser] = @AV14rtitser')
+L(13,kind='update',sql='DELETE FROM [rtit]  WHERE [destcod] = @AV15destcod and [rtitcod] = @AV9rtitcod and [rtitser] = @AV14rtitser')
 D['colparams']=True
