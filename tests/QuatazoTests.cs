@@ -599,5 +599,30 @@ namespace Tests
 				Assert.Equal("4712", Convert.ToString(Screen.Scalar("SELECT group_concat(rtitcod) FROM rlan")));
 			}
 		}
+
+		// The entries' pick list of tielan (gx02d1_2_1w): only the site's entries of the type handed
+		// in are listed, by title; a site's entry of another type or another site's is not.
+		[Fact]
+		public void EntriesPickListShowsTheSitesEntriesOfTheType()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO rlan (destcod, rtitcod, rtitser, rlantipo, rparcod, rlandtlan, rlanlote, rlansit) VALUES (1, 4712, 'UN', '9', 7, '2024-03-05 00:00:00', 1, '11')");
+				Sql(db, "INSERT INTO rlan (destcod, rtitcod, rtitser, rlantipo, rparcod, rlandtlan, rlanlote, rlansit) VALUES (1, 4711, 'UN', '9', 7, '2024-03-05 00:00:00', 1, '11')");
+				Sql(db, "INSERT INTO rlan (destcod, rtitcod, rtitser, rlantipo, rparcod, rlandtlan, rlanlote, rlansit) VALUES (1, 4713, 'UN', '3', 7, '2024-03-05 00:00:00', 1, '11')");
+				Sql(db, "INSERT INTO rlan (destcod, rtitcod, rtitser, rlantipo, rparcod, rlandtlan, rlanlote, rlansit) VALUES (2, 4714, 'UN', '9', 7, '2024-03-05 00:00:00', 1, '11')");
+				int rtitcod;
+				string rtitser;
+				s.Run(() => new gx02d1_2_1w(db, -1, new ModelContext(typeof(QuatazoTests))).execute(1, out rtitcod, out rtitser, "9"), p =>
+				{
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid1").GetControl();
+					Assert.Equal(2, view.Rows.Count);
+					Assert.Equal("4711", Convert.ToString(view.Rows[0].Cells[0].Value).Trim());
+					Assert.Equal("4712", Convert.ToString(view.Rows[1].Cells[0].Value).Trim());
+					p.cleanup();
+				});
+			}
+		}
 }
 }
