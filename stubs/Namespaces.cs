@@ -283,3 +283,8 @@ namespace com.genexus.db.value { internal class NamespaceMarker { } }
 namespace com.artech.dataaccess { internal class NamespaceMarker { } }
 namespace GeneXus.Library { internal class NamespaceMarker { } }
 namespace com.genexus.gui { internal class NamespaceMarker { } }
+namespace GeneXus.Windows.Wrappers { internal class NamespaceMarker { } }
+namespace GeneXus.Db.Linq { internal class NamespaceMarker { } }
+namespace GeneXus.Http.Diagnostics { internal class NamespaceMarker { } }
+namespace GeneXus.Mock { internal class NamespaceMarker { } }
+namespace GeneXus.Mock.Web { internal class NamespaceMarker { } }
