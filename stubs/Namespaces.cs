@@ -286,5 +286,4 @@ namespace com.genexus.gui { internal class NamespaceMarker { } }
 namespace GeneXus.Windows.Wrappers { internal class NamespaceMarker { } }
 namespace GeneXus.Db.Linq { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Diagnostics { internal class NamespaceMarker { } }
-namespace GeneXus.Mock { internal class NamespaceMarker { } }
 namespace GeneXus.Mock.Web { internal class NamespaceMarker { } }
