@@ -287,3 +287,4 @@ namespace GeneXus.Windows.Wrappers { internal class NamespaceMarker { } }
 namespace GeneXus.Db.Linq { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Diagnostics { internal class NamespaceMarker { } }
 namespace GeneXus.Mock.Web { internal class NamespaceMarker { } }
+namespace GeneXus.Utils.SubfileDrawingUtils { internal class NamespaceMarker { } }

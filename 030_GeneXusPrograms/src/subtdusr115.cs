@@ -296,8 +296,8 @@ public class subtdusr115 : GXSubfileElement
 	{
 		// Returns 1 when the row needs saving: either it was flagged as user-edited or inserted,
 		// or any current value differs from its Z-prefixed loaded copy. The two date fields are
-		// passed through AnyDateToJDate before being compared with their loaded copies.
-		if (userModified || inserted || (com.genexus.GXutil.strcmp(ZdusrPrefhis, dusrPrefhis) != 0) || (ZdusrPrefAtivo != dusrPrefAtivo) || (ZdusrPrefpar1 != dusrPrefpar1) || (ZdusrPrefpar2 != dusrPrefpar2) || (ZdusrPrefpar3 != dusrPrefpar3) || !ZdusrPrefpar4.Equals(GeneXus.Windows.GxConvert.AnyDateToJDate(dusrPrefpar4)) || (ZdusrPrefpar5 != dusrPrefpar5) || (ZdusrPrefusr != dusrPrefusr) || !ZdusrPrefDtAlt.Equals(GeneXus.Windows.GxConvert.AnyDateToJDate(dusrPrefDtAlt)))
+		// compared as they are (a DateTime never equals its AnyDateToJDate form).
+		if (userModified || inserted || (com.genexus.GXutil.strcmp(ZdusrPrefhis, dusrPrefhis) != 0) || (ZdusrPrefAtivo != dusrPrefAtivo) || (ZdusrPrefpar1 != dusrPrefpar1) || (ZdusrPrefpar2 != dusrPrefpar2) || (ZdusrPrefpar3 != dusrPrefpar3) || !ZdusrPrefpar4.Equals(dusrPrefpar4) || (ZdusrPrefpar5 != dusrPrefpar5) || (ZdusrPrefusr != dusrPrefusr) || !ZdusrPrefDtAlt.Equals(dusrPrefDtAlt))
 			return 1 ;
 		return 0 ;
 	}
@@ -308,7 +308,7 @@ public class subtdusr115 : GXSubfileElement
 	/// </summary>
 	public int isModified( )
 	{
-		if (inserted || (com.genexus.GXutil.strcmp(ZdusrPrefhis, dusrPrefhis) != 0) || (ZdusrPrefAtivo != dusrPrefAtivo) || (ZdusrPrefpar1 != dusrPrefpar1) || (ZdusrPrefpar2 != dusrPrefpar2) || (ZdusrPrefpar3 != dusrPrefpar3) || !ZdusrPrefpar4.Equals(GeneXus.Windows.GxConvert.AnyDateToJDate(dusrPrefpar4)) || (ZdusrPrefpar5 != dusrPrefpar5) || (ZdusrPrefusr != dusrPrefusr) || !ZdusrPrefDtAlt.Equals(GeneXus.Windows.GxConvert.AnyDateToJDate(dusrPrefDtAlt)))
+		if (inserted || (com.genexus.GXutil.strcmp(ZdusrPrefhis, dusrPrefhis) != 0) || (ZdusrPrefAtivo != dusrPrefAtivo) || (ZdusrPrefpar1 != dusrPrefpar1) || (ZdusrPrefpar2 != dusrPrefpar2) || (ZdusrPrefpar3 != dusrPrefpar3) || !ZdusrPrefpar4.Equals(dusrPrefpar4) || (ZdusrPrefpar5 != dusrPrefpar5) || (ZdusrPrefusr != dusrPrefusr) || !ZdusrPrefDtAlt.Equals(dusrPrefDtAlt))
 			return 1 ;
 		return 0 ;
 	}
