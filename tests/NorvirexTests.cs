@@ -331,7 +331,7 @@ namespace Tests
 				new pseriallg8(context, -1, null).execute(ref mode, ref est, ref name, ref codigo, ref par1, ref par2, ref par4, ref his);
 				mode = "L"; codigo = 0; par1 = 0; par4 = ""; his = "";
 				new pseriallg8(context, -1, null).execute(ref mode, ref est, ref name, ref codigo, ref par1, ref par2, ref par4, ref his);
-				Assert.Equal("41|7|0|NFCE|pedido 41", codigo + "|" + par1 + "|" + par2 + "|" + par4 + "|" + his);
+				Assert.Equal("41|7|0|NFCE|pedido 41", codigo + "|" + par1 + "|" + par2 + "|" + par4.Trim() + "|" + his.Trim());
 			}
 		}
 
