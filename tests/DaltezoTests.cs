@@ -696,5 +696,28 @@ namespace Tests
 				Assert.Equal("udaltezo", shown);
 			}
 		}
+
+		// "Mala Direta" (tdmd): a mailing segment typed with its code and name is saved in dmd.
+		[Fact]
+		public void MailingSegmentIsSaved()
+		{
+			using (Screen s = new Screen())
+			{
+				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
+				short modo = 1, usr = 9001;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(ctx, -1, Context<pglobal>()).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new tdmd(ctx, -1, Context<tdmd>()).execute(), p =>
+				{
+					Screen.Get<GUIObjectInt>(p, "edtdmdcod").setValue(3);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdmdcod"));
+					Type(p, "edtdmdnome", "CLIENTES VIP");
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdmdnome"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal("CLIENTES VIP", ((string)Scalar("SELECT dmdnome FROM dmd WHERE dmdcod = 3")).Trim());
+			}
+		}
 	}
 }
