@@ -30,10 +30,13 @@ namespace GeneXus.Data.NTier
 		public virtual void getResults(int cursor, IFieldGetter rslt, object[] buf)
 		{
 			System.Reflection.MethodInfo withNulls = GetType().GetMethod("getResults", new[] { typeof(int), typeof(IFieldGetter), typeof(object[]), typeof(bool[]) });
-			System.Reflection.MethodInfo readRow = GetType().GetMethod("readRow", new[] { typeof(int), typeof(IFieldGetter), typeof(object[]) });
 			if (withNulls != null)
+			{
 				withNulls.Invoke(this, new object[] { cursor, rslt, buf, new bool[buf.Length] });
-			else if (readRow != null)
+				return;
+			}
+			System.Reflection.MethodInfo readRow = GetType().GetMethod("readRow", new[] { typeof(int), typeof(IFieldGetter), typeof(object[]) });
+			if (readRow != null)
 				readRow.Invoke(this, new object[] { cursor, rslt, buf });
 			else
 				ReadByBufferTypes(rslt, buf);

@@ -35,9 +35,9 @@ namespace com.genexus.ui
 		{
 			if (value is java.lang.Short)
 				return ((java.lang.Short)value).shortValue();
-			java.math.BigDecimal number = value as java.math.BigDecimal;
 			if (value is java.lang.Integer)
 				return (short)((java.lang.Integer)value).intValue();
+			java.math.BigDecimal number = value as java.math.BigDecimal;
 			return number == null ? value : (object)(short)number.ToDecimal();
 		}
 

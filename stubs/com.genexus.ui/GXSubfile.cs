@@ -95,7 +95,6 @@ namespace com.genexus.ui
 		public override bool isEventSource(object source) { return source == this || (grid != null && source == grid); }
 		public override void setSortOnClick(bool sort) { sortOnClick = sort; }
 		public override bool isLoading() { return loading; }
-		public override void setEnabled(int enabled) { grid.Enabled = enabled != 0; }
 
 		// Reads the rows again through the panel's loader and shows them, the first row current.
 		public override void refresh()

@@ -29,6 +29,7 @@ namespace com.genexus.ui
 		public virtual void startLoad() { }
 		public virtual void endLoad() { }
 		public virtual void endLoad(GXSubfileElement blank) { }
+		// A line whose value was refused keeps the focus: the current cell stays where it is.
 		public virtual void cancelSubfileMove() { }
 		public virtual int getItemCount() { return getSize(); }
 		public virtual GXSubfileElement getElementAt(int i) { return null; }

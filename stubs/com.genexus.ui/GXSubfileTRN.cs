@@ -58,11 +58,6 @@ namespace com.genexus.ui
 			base.addElement(element);
 		}
 
-		// A line whose value was refused keeps the focus: the current cell stays where it is.
-		public override void cancelSubfileMove()
-		{
-		}
-
 		public override int getItemCount() { return rows.Count; }
 		public override GXSubfileElement getElementAt(int i) { return rows[i]; }
 
