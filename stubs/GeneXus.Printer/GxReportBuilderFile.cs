@@ -5,6 +5,7 @@
 // $GX_ROOT/reports). The settings come from the report's form (INI section; "Default" for none)
 // in the INI file it names (GXPRN.INI): Output, Printer, Orientation (1 portrait, 2 landscape),
 // PaperLength and PaperWidth (twips) and Copies take the place of what the report asks for.
+// A file output with a document name also goes to that file.
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
@@ -163,6 +164,10 @@ namespace GeneXus.Printer
 					sb.Append(item).Append('\n');
 			}
 			File.WriteAllText(FileName, sb.ToString(), new UTF8Encoding(false));
+			// Output to a file ("ARQ", "FIL") with a document name writes the document there too
+			// (e.g. DANFE-124.PDF): the same text, as no PDF writer can be had here.
+			if (docName != "" && (output == "ARQ" || output == "FIL"))
+				File.WriteAllText(GeneXus.Utils.FileUtil.MapPath(docName), sb.ToString(), new UTF8Encoding(false));
 			alive = false;
 		}
 
