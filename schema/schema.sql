@@ -31,9 +31,9 @@ CREATE TABLE IF NOT EXISTS dusr (dusrcod INTEGER PRIMARY KEY, dusrnome TEXT, dus
 -- part 022: telmerel
 CREATE TABLE IF NOT EXISTS telmerel (mtabcod INTEGER PRIMARY KEY, mtabBase INTEGER, telmerelBase INTEGER);
 -- part 022: cacx
-CREATE TABLE IF NOT EXISTS cacx (cacaixa INTEGER PRIMARY KEY, caTipo INTEGER, canome TEXT, caDestcod INTEGER, caccontabil TEXT, caTipoData059 INTEGER, cadtultcx DATETIME, cadtalt DATETIME, casaldo NUMERIC, casaldo5 NUMERIC);
+CREATE TABLE IF NOT EXISTS cacx (cacaixa INTEGER PRIMARY KEY, caTipo INTEGER, canome TEXT, caDestcod INTEGER, caccontabil TEXT, caTipoData059 INTEGER, cadtultcx DATETIME, cadtalt DATETIME, casaldo NUMERIC, casaldo5 NUMERIC, cadep TEXT, caRPL INTEGER);
 -- part 022: calan
-CREATE TABLE IF NOT EXISTS calan (destcod INTEGER, catrans INTEGER, caldoc INTEGER, calser TEXT, caltabRP INTEGER, calclifor INTEGER, cacaixa INTEGER, calcaixaD INTEGER, caldtlan DATETIME, caldoctipo TEXT, dcccod INTEGER, dccdepto INTEGER, calvrlan NUMERIC, calcontad TEXT, calcontac TEXT, callan05 INTEGER, calhis1 TEXT, caldtalt DATETIME, calusr INTEGER, calSeq INTEGER, calnrCH INTEGER, calGClote INTEGER, mcpcod INTEGER, rdoctipo TEXT, calrep INTEGER, calvrcom NUMERIC, calvrjr NUMERIC, calhispag TEXT, caldtcomp DATETIME, calccbco INTEGER, calcccon INTEGER, calped INTEGER, calhis2 TEXT, calserie TEXT, calTRcont09 INTEGER, PRIMARY KEY (destcod, catrans, caldoc, calser, caltabRP, calclifor));
+CREATE TABLE IF NOT EXISTS calan (destcod INTEGER, catrans INTEGER, caldoc INTEGER, calser TEXT, caltabRP INTEGER, calclifor INTEGER, cacaixa INTEGER, calcaixaD INTEGER, caldtlan DATETIME, caldoctipo TEXT, dcccod INTEGER, dccdepto INTEGER, calvrlan NUMERIC, calcontad TEXT, calcontac TEXT, callan05 INTEGER, calhis1 TEXT, caldtalt DATETIME, calusr INTEGER, calSeq INTEGER, calnrCH INTEGER, calGClote INTEGER, mcpcod INTEGER, rdoctipo TEXT, calrep INTEGER, calvrcom NUMERIC, calvrjr NUMERIC, calhispag TEXT, caldtcomp DATETIME, calccbco INTEGER, calcccon INTEGER, calped INTEGER, calhis2 TEXT, calserie TEXT, calTRcont09 INTEGER, caldtemi DATETIME, calvrDoc NUMERIC, calRep2 INTEGER, calvrcom2 NUMERIC, PRIMARY KEY (destcod, catrans, caldoc, calser, caltabRP, calclifor));
 -- part 022: casal
 CREATE TABLE IF NOT EXISTS casal (cacaixa INTEGER, casdata DATETIME, caslan05 INTEGER, cassaldo NUMERIC, cassaldo5 NUMERIC, PRIMARY KEY (cacaixa, casdata, caslan05));
 -- part 022: gobj
@@ -53,7 +53,7 @@ CREATE TABLE IF NOT EXISTS MICROdoc (dempcod INTEGER, docEmodulo TEXT, docEcodig
 -- part 035: rdoc
 CREATE TABLE IF NOT EXISTS rdoc (rdoctipo TEXT PRIMARY KEY, rdocECF INTEGER, rdocIncluiPDV INTEGER, rdocXvrlan NUMERIC, rdocFatorB NUMERIC, rdocPadrao TEXT, rdocDiasV INTEGER, rdocTEF INTEGER, rdocTroco INTEGER, rdocEstB INTEGER, rdocdesc TEXT, rdocGCconta TEXT, rdocusr INTEGER, rdocdtalt DATETIME, rdocTxAdm NUMERIC, rdocRPL INTEGER, rdocPar2 INTEGER, rdocPpro01 INTEGER, rdocLista01 INTEGER, rdocPolPrecos INTEGER, rdocPar05 INTEGER, rdocXvr1 NUMERIC, rdocXvr2 NUMERIC, rdocXven NUMERIC, rdocXrec NUMERIC, rdocXoe NUMERIC, rdocXos NUMERIC, rdocBco INTEGER, rdocConta INTEGER, rdocPar1 NUMERIC, rdocDesctoVT NUMERIC, rdocpar4 NUMERIC, rdocpar5 NUMERIC, rdocSeqImp INTEGER, rdocpar10 INTEGER, rdocpar11 INTEGER, rdocpar12 TEXT, rdocpercom NUMERIC, rdocECFImpEndCli INTEGER, rdocECFimpASS INTEGER, rdocECFimpVenctoDP INTEGER, rdocECFtipoVenda INTEGER, rdocECFformaPG TEXT, rdocPar21 INTEGER, rdocPar22 INTEGER, rdocPar23 INTEGER, rdocPar24 INTEGER, rdocPar25 NUMERIC, rdocPar26 TEXT, rdocFatorCOM NUMERIC, rdocGav01 INTEGER, rdocCaixaVP INTEGER, rdocDigitaCliente INTEGER, rdocBloqBco INTEGER, rdocBloqSit TEXT, rdocTipoFluxo INTEGER, rdocGCconta2 TEXT, rdocTelmerelCod INTEGER, rdocVrFatMin NUMERIC, rdocNrParc INTEGER, rdocEntrada INTEGER, rdocMD5 TEXT);
 -- part 035: catrans
-CREATE TABLE IF NOT EXISTS catrans (catrans INTEGER PRIMARY KEY, catcx INTEGER, catnome TEXT, catcontad TEXT);
+CREATE TABLE IF NOT EXISTS catrans (catrans INTEGER PRIMARY KEY, catcx INTEGER, catnome TEXT, catcontad TEXT, catRD TEXT, catPrevi NUMERIC, catInd TEXT);
 -- part 035: BABUSUA (psenhan's users)
 CREATE TABLE IF NOT EXISTS BABUSUA (dusrcod INTEGER PRIMARY KEY, dusrnome TEXT, dusrPerfil INTEGER);
 -- part 035: BABGOBJ (psenhan's objects)
@@ -407,7 +407,7 @@ CREATE TABLE IF NOT EXISTS destTab (destcod INTEGER, destTab1 INTEGER);
 -- part 030: admchaP
 CREATE TABLE IF NOT EXISTS admchaP (destcod INTEGER, admch INTEGER, admPdata DATETIME);
 -- part 030: ADMOS
-CREATE TABLE IF NOT EXISTS ADMOS (destcod INTEGER, admch INTEGER, admOSusr INTEGER);
+CREATE TABLE IF NOT EXISTS ADMOS (destcod INTEGER, admch INTEGER, admOSusr INTEGER, admdtab DATETIME, admOSplaca TEXT, admOSmodelo TEXT, admOSmotor TEXT, admOSano TEXT, admpend TEXT, admOSkm INTEGER);
 -- part 030: RH-Conta Corrente
 CREATE TABLE IF NOT EXISTS "RH-Conta Corrente" (rhCCemp INTEGER, rhFmat INTEGER);
 -- part 030: RH-Movimentação
@@ -432,3 +432,7 @@ CREATE TABLE IF NOT EXISTS "GCi-Bens Imobilizado" (dempcod INTEGER, gcIcod INTEG
 CREATE TABLE IF NOT EXISTS "LF-GIA" (dempcod INTEGER, lfGano INTEGER, lfGmes INTEGER, lfGuf TEXT, lfGes TEXT);
 -- part 030: LF-Demostrativo IPI
 CREATE TABLE IF NOT EXISTS "LF-Demostrativo IPI" (dempcod INTEGER, lfdAno INTEGER, lfdMes INTEGER, focod INTEGER, lfDcf INTEGER);
+-- part 022: calanD
+CREATE TABLE IF NOT EXISTS calanD (destcod INTEGER, catrans INTEGER, caldoc INTEGER, calser TEXT, caltabRP INTEGER, calclifor INTEGER, calDcod TEXT, calDvr NUMERIC, calDseq INTEGER);
+-- part 022: NordeNor
+CREATE TABLE IF NOT EXISTS NordeNor (mprocod TEXT, destcod INTEGER, capcod INTEGER, capXprliq NUMERIC, capXlocal INTEGER, capXqtped NUMERIC, mpsCod TEXT, mpsseq INTEGER);

@@ -7,6 +7,7 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using Cursor = GeneXus.Data.NTier.ADO.Cursor;
 using GeneXus.Windows;
 using GeneXus.Utils;
 namespace GeneXus.Programs

@@ -56,18 +56,19 @@ namespace GeneXus.Metadata
 					throw;
 				}
 			}
-			// A launcher hands no arguments to a main object whose execute takes parameters (e.g.
-			// udaltezo's user, password and module): they start at their types' defaults.
+			// A launcher hands fewer arguments than its main object's execute takes (e.g. none to
+			// udaltezo's user, password and module; three to utelrolor's eight): the first take the
+			// arguments in order, the rest start at their types' defaults.
 			foreach (MethodInfo m in o.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance))
 			{
-				if (m.Name != method || args.Length != 0 || m.GetParameters().Length == 0)
+				if (m.Name != method || args.Length >= m.GetParameters().Length)
 					continue;
 				ParameterInfo[] ps = m.GetParameters();
 				object[] all = new object[ps.Length];
 				for (int i = 0; i < ps.Length; i++)
 				{
 					Type pt = ps[i].ParameterType.IsByRef ? ps[i].ParameterType.GetElementType() : ps[i].ParameterType;
-					all[i] = pt == typeof(string) ? "" : (pt.IsValueType ? Activator.CreateInstance(pt) : null);
+					all[i] = i < args.Length ? args[i] : pt == typeof(string) ? "" : (pt.IsValueType ? Activator.CreateInstance(pt) : null);
 				}
 				return ExecuteRef(o, method, all);
 			}
