@@ -288,3 +288,5 @@ namespace GeneXus.Db.Linq { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Diagnostics { internal class NamespaceMarker { } }
 namespace GeneXus.Mock.Web { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.SubfileDrawingUtils { internal class NamespaceMarker { } }
+namespace GeneXus.Ev2.Synchronization { internal class NamespaceMarker { } }
+namespace Artech.Win32.Resources { internal class NamespaceMarker { } }

@@ -972,5 +972,37 @@ namespace Tests
 				Assert.Equal("JOAO DA SILVA SOUZA", Convert.ToString(Screen.Scalar("SELECT dclinome FROM dcli WHERE dclicod = 5")).Trim());
 			}
 		}
+
+		// The customer service register (tsacdcli, which "Clientes" (mdcliview) opens for a
+		// branch of kind "X" and ID "0000"): a client opened for change shows its contacts (dcliFrota) in
+		// its grid; a new name confirmed is saved.
+		[Fact]
+		public void ServiceRegisterShowsContactsAndSavesTheClient()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destSIC) VALUES (1, 'POSTO CENTRAL LTDA', 'X')");
+				Screen.Sql("INSERT INTO dmd (dmdcod, dmdnome) VALUES (1, 'GERAL')");
+				Screen.Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (4314902, 'PORTO ALEGRE', 'RS')");
+				Screen.Sql("INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (90000000, 4314902)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclitipofjc, dclicgccpf, destcod, dclitipocre, dclicredito, dclimd, dcepcod) VALUES (5, 'MERCADO BOM PRECO', 'J', '', 1, 0, 0, 1, 90000000)");
+				Screen.Sql("INSERT INTO dcliFrota (dclicod, dcliFtipoReg, dcliFplaca, dcliFfrota, dcliFobs) VALUES (5, 1, 'SUPORTE', 7, 'LIGOU SOBRE O PDV')");
+				Started(context);
+				int dclicod = 5;
+				string mode = "UPD";
+				short origem = 0;
+				s.Run(() => new tsacdcli(context, -1, Model()).execute(ref dclicod, ref mode, ref origem), p =>
+				{
+					Assert.Equal("MERCADO BOM PRECO", Screen.Get<GUIObjectString>(p, "edtdclinome").getValue().Trim());
+					System.Windows.Forms.DataGridView contacts = (System.Windows.Forms.DataGridView)Screen.Get<GXSubfile>(p, "subGridelement1").GetControl();
+					Assert.Contains("LIGOU SOBRE O PDV", System.Linq.Enumerable.Select(System.Linq.Enumerable.Cast<System.Windows.Forms.DataGridViewCell>(contacts.Rows[0].Cells), c => Convert.ToString(c.Value).Trim()));
+					Type(p, "edtdclinome", "MERCADO BOM PRECO LTDA");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cancel"));
+				});
+				Assert.Equal("MERCADO BOM PRECO LTDA", Convert.ToString(Screen.Scalar("SELECT dclinome FROM dcli WHERE dclicod = 5")).Trim());
+			}
+		}
 }
 }
