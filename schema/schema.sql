@@ -361,7 +361,7 @@ CREATE TABLE IF NOT EXISTS gpBombas (destcod INTEGER, gpBombaCod INTEGER, gpBomb
 -- part 045: gpPolP
 CREATE TABLE IF NOT EXISTS gpPolP (gpPHano INTEGER, gpPHcid TEXT, gpPHhis TEXT, gpPHhis2 TEXT, gpPHloc TEXT, gpPHuf TEXT, gpPativo2 INTEGER, gpPdcli INTEGER, gpPdescto NUMERIC, gpPdtalt DATETIME, gpPdtval2 DATETIME, gpPmprocod TEXT, gpPpar10 INTEGER, gpPpar11 NUMERIC, gpPpar12 DATETIME, gpPpar13 TEXT, gpPprven NUMERIC, gpPrpl INTEGER, gpPusr INTEGER, gpPprtab NUMERIC, PRIMARY KEY (gpPdcli, gpPmprocod));
 -- part 045: mgr
-CREATE TABLE IF NOT EXISTS mgr (mgrcod INTEGER, mgrnome TEXT, mgrfator NUMERIC, PRIMARY KEY (mgrcod));
+CREATE TABLE IF NOT EXISTS mgr (mgrcod INTEGER, mgrnome TEXT, mgrfator NUMERIC, mgrd1 NUMERIC, PRIMARY KEY (mgrcod));
 -- part 045: mlote
 CREATE TABLE IF NOT EXISTS mlote (mloteDtInicio DATETIME, mloteDtTermino DATETIME, mloteES TEXT, mloteEstab INTEGER, mloteI INTEGER, mloteM INTEGER, mloteOP INTEGER, mlotePrioridade INTEGER, mloteQtde NUMERIC, mloteRef TEXT, mloteSTA TEXT, mloteTipoOP INTEGER, mprocod TEXT, mloteEtapa INTEGER, mloteEtapaF INTEGER, mloteMaq INTEGER, mloteMaqF INTEGER, mloteOP01 INTEGER, mloteHis TEXT, mlotedtalt DATETIME, mloteusr INTEGER, mloteCC INTEGER, mloteDepto INTEGER, mloteCliFor INTEGER, mloteUsrReq INTEGER, PRIMARY KEY (mprocod, mloteTipoOP, mloteOP, mloteRef));
 -- part 045: pop

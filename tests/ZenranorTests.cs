@@ -268,6 +268,76 @@ namespace Tests
 			}
 		}
 
+		// Positivação de Clientes (fat_pos, wfatpos): "Pos. X Cidade" prints, per product of the
+		// type chosen, the clients of each city who bought it in the period against those
+		// registered there (pfatpos); an invoice out of the period is left out.
+		[Fact]
+		public void PositivationByCityCountsTheClientsWhoBoughtEachProduct()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				DateTime day = new DateTime(2026, 11, 10);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'DISTRIBUIDORA', 'DISTRIBUIDORA NORTE')");
+				Screen.Sql("INSERT INTO mtip (mtipcod, mtipnome) VALUES ('V', 'VENDA')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mtipcod, mgrcod) VALUES ('A1', 'ARROZ BRANCO', 'V', 1)");
+				Screen.Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (4314902, 'PORTO ALEGRE', 'RS')");
+				Screen.Sql("INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (90010000, 4314902)");
+				Screen.Sql("INSERT INTO drep (drepcod, drepnome) VALUES (5, 'CARLOS')");
+				for (int c = 7; c <= 9; c++)
+					Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dcepcod, dclirep) VALUES (@p0, @p1, 90010000, 5)", c, "CLIENTE " + c);
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, drepcod, fndtemi, fnlan05, dcccod, dccdepto) VALUES (1, 10, '1', 7, 5, @p0, 0, 0, 0)", day);
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, drepcod, fndtemi, fnlan05, dcccod, dccdepto) VALUES (1, 11, '1', 8, 5, @p0, 0, 0, 0)", day.AddDays(-40));
+				Screen.Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT) VALUES (1, 10, '1', 1, 'A1', 3, 5, 15)");
+				Screen.Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT) VALUES (1, 11, '1', 1, 'A1', 4, 5, 20)");
+				User(context);
+				s.Run(() => new wfatpos(context, -1, new ModelContext(typeof(wfatpos))).execute(), p =>
+				{
+					Screen.Get<GUIObject>(p, "dynavTippro").setValue("V");
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemii").setValue(day.AddDays(-5));
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemif").setValue(day);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "pfatpos.txt"));
+				Assert.Contains("\"ARROZ BRANCO\"", report);
+				Assert.Contains("\"PORTO ALEGRE\"", report);
+			}
+		}
+
+		// CMV (fat_cmv, wfatcmv): Enter prints the cost of the goods sold of the branch's invoice
+		// items in the period, by product (pfatcmv); an item of an invoice out of the period is
+		// left out.
+		[Fact]
+		public void CostOfGoodsSoldListsTheProductsSoldInThePeriod()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				DateTime day = new DateTime(2026, 11, 10);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'DISTRIBUIDORA', 'DISTRIBUIDORA NORTE')");
+				Screen.Sql("INSERT INTO mgr (mgrcod, mgrnome) VALUES (1, 'CEREAIS')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mtipcod, mgrcod, mfamcod) VALUES ('A1', 'ARROZ BRANCO', 'V', 1, 1)");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mtipcod, mgrcod, mfamcod) VALUES ('F1', 'FEIJAO', 'V', 1, 1)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (7, 'MERCADO BOM')");
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, drepcod, fndtemi, fnlan05, dcccod, dccdepto, fnTipoES) VALUES (1, 10, '1', 7, 5, @p0, 0, 0, 0, 'S')", day);
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, drepcod, fndtemi, fnlan05, dcccod, dccdepto, fnTipoES) VALUES (1, 11, '1', 7, 5, @p0, 0, 0, 0, 'S')", day.AddDays(-40));
+				Screen.Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT, fnPcmv) VALUES (1, 10, '1', 1, 'A1', 3, 5, 15, 4)");
+				Screen.Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT, fnPcmv) VALUES (1, 11, '1', 1, 'F1', 4, 5, 20, 4)");
+				User(context);
+				s.Run(() => new wfatcmv(context, -1, new ModelContext(typeof(wfatcmv))).execute(), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemii").setValue(day.AddDays(-5));
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemif").setValue(day);
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement1"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "pfatcmv.txt"));
+				Assert.Contains("\"ARROZ BRANCO\"", report);
+				Assert.DoesNotContain("FEIJAO", report);
+			}
+		}
+
 		private static int CountOf(string text, string part)
 		{
 			return (text.Length - text.Replace(part, "").Length) / part.Length;

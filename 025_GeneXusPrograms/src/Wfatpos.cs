@@ -1088,8 +1088,8 @@ namespace GeneXus.Programs
           prmW00G43 = new Object[] {
           } ;
           def= new CursorDef[] {
-              new CursorDef("W00G42", "SELECT [mtipcod], [mtipnome] FROM msdl061 ORDER BY [mtipcod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00G42,0,GxCacheFrequency.OFF,true,false )
-             ,new CursorDef("W00G43", "SELECT [mtipcod], [mtipnome] FROM msdl061 ORDER BY [mtipcod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00G43,0,GxCacheFrequency.OFF,true,false )
+              new CursorDef("W00G42", "SELECT [mtipcod], [mtipnome] FROM [mtip] ORDER BY [mtipcod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00G42,0,GxCacheFrequency.OFF,true,false )
+             ,new CursorDef("W00G43", "SELECT [mtipcod], [mtipnome] FROM [mtip] ORDER BY [mtipcod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00G43,0,GxCacheFrequency.OFF,true,false )
           };
        }
     }

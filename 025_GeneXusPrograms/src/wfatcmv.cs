@@ -1011,8 +1011,8 @@ namespace GeneXus.Programs {
           prmW00P13 = new Object[] {
           };
           def= new CursorDef[] {
-              new CursorDef("W00P12", "SELECT [mtipcod], [mtipnome] FROM [mtipo] WITH (NOLOCK) ORDER BY [mtipnome]",true, true, this, prmW00P12,"",false,false,false,false,"",false,false,false,false )
-             ,new CursorDef("W00P13", "SELECT [mtipcod], [mtipnome] FROM [mtipo] WITH (NOLOCK) ORDER BY [mtipnome]",true, true, this, prmW00P13,"",false,false,false,false,"",false,false,false,false )
+              new CursorDef("W00P12", "SELECT [mtipcod], [mtipnome] FROM [mtip] WITH (NOLOCK) ORDER BY [mtipnome]",true, true, this, prmW00P12,"",false,false,false,false,"",false,false,false,false )
+             ,new CursorDef("W00P13", "SELECT [mtipcod], [mtipnome] FROM [mtip] WITH (NOLOCK) ORDER BY [mtipnome]",true, true, this, prmW00P13,"",false,false,false,false,"",false,false,false,false )
           };
        }
     }

@@ -122,6 +122,14 @@ namespace GeneXus.Data.NTier.ADO
 			NamesFromSql = true;
 		}
 
+		// A form with two groups of a text and four flags after the parameters (none of them used
+		// here).
+		public CursorDef(string name, string sql, bool generated, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, object[] parameters, string s1, bool b1, bool b2, bool b3, bool b4, string s2, bool b5, bool b6, bool b7, bool b8)
+			: this(name, sql, GxErrorMask.GX_NOMASK, parameters)
+		{
+			Helper = helper;
+		}
+
 		// Set by the newest helpers on the cursors that read in a loop; rows are read one by one here.
 		public bool ForEachOnLoad { get; set; }
 

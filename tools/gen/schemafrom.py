@@ -22,6 +22,7 @@ for n,(name,sql) in enumerate(sqls):
   ts=[t for t in re.findall(r'\(\((\w+)\[\]\) buf\[\d+\]\)\[0\] = rslt\.get',cases[n])]
   for c,t in zip(cols,ts):
     m=re.match(r'(?:(\w+)\.)?\[(\w+)\]',c)
+    if not m: continue
     tab=aliases.get(m.group(1),single) if m.group(1) else single
     add.setdefault(tab,collections.OrderedDict())[m.group(2)]=tm[t]
 for tab,cols in add.items():
