@@ -27,12 +27,24 @@ namespace GeneXus.Programs
 			}
 		}
 
+		// The attachments (paths ended by ";") are handed on mapped under GX_ROOT, as the code
+		// names Windows paths (C:\AlraVia\NFe-ZIP\...); the caller's list keeps its own.
+		private static string Anexos(string pathAnexo)
+		{
+			string mapped = "";
+			foreach (string path in (pathAnexo ?? "").Split(';'))
+				if (path.Trim() != "")
+					mapped += GeneXus.Utils.FileUtil.MapPath(path.Trim()) + ";";
+			return mapped;
+		}
+
 		public bool enviar(ref string dempEmailAddress, ref short dempEmailAuth, ref string dempEmailNome, ref string dempEmailHost, ref string dempEmailUser, ref string dempEmailPassword, ref short dempEmailSecure, ref short dempEmailPort, ref string endEmailPara, ref string endEmailCC, ref string Assunto, ref string TextoMensagem, ref string pathAnexo)
 		{
 			string host = dempEmailHost;
 			short port = dempEmailPort;
 			Server(ref host, ref port);
-			return library.Enviar(ref dempEmailAddress, ref dempEmailAuth, ref dempEmailNome, ref host, ref dempEmailUser, ref dempEmailPassword, ref dempEmailSecure, ref port, ref endEmailPara, ref endEmailCC, ref Assunto, ref TextoMensagem, ref pathAnexo);
+			string anexos = Anexos(pathAnexo);
+			return library.Enviar(ref dempEmailAddress, ref dempEmailAuth, ref dempEmailNome, ref host, ref dempEmailUser, ref dempEmailPassword, ref dempEmailSecure, ref port, ref endEmailPara, ref endEmailCC, ref Assunto, ref TextoMensagem, ref anexos);
 		}
 
 		public bool enviarrpl(ref string dempEmailAddress, ref short dempEmailAuth, ref string dempEmailNome, ref string dempEmailHost, ref string dempEmailUser, ref string dempEmailPassword, ref short dempEmailSecure, ref short dempEmailPort, ref string endEmailPara, ref string endEmailCC, ref string Assunto, ref string TextoMensagem, ref string pathAnexo, ref string msgErro)
@@ -40,7 +52,8 @@ namespace GeneXus.Programs
 			string host = dempEmailHost;
 			short port = dempEmailPort;
 			Server(ref host, ref port);
-			return library.EnviarRPL(ref dempEmailAddress, ref dempEmailAuth, ref dempEmailNome, ref host, ref dempEmailUser, ref dempEmailPassword, ref dempEmailSecure, ref port, ref endEmailPara, ref endEmailCC, ref Assunto, ref TextoMensagem, ref pathAnexo, ref msgErro);
+			string anexos = Anexos(pathAnexo);
+			return library.EnviarRPL(ref dempEmailAddress, ref dempEmailAuth, ref dempEmailNome, ref host, ref dempEmailUser, ref dempEmailPassword, ref dempEmailSecure, ref port, ref endEmailPara, ref endEmailCC, ref Assunto, ref TextoMensagem, ref anexos, ref msgErro);
 		}
 	}
 }

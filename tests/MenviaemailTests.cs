@@ -1,7 +1,9 @@
-// menviaemail (launcher 001_part, amenviaemail of part 024): the NF-e generation pnfegera that
-// amenviaemail calls when a note's XML is neither zipped nor stored.
+// menviaemail (launcher 001_part, amenviaemail of part 024): the mail queue through the launcher,
+// and the NF-e generation pnfegera that amenviaemail calls when a note's XML is neither zipped
+// nor stored.
 using System;
 using System.IO;
+using System.Linq;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
@@ -88,6 +90,56 @@ namespace Tests
 				Assert.Contains("<xNome>NF-E EMITIDA EM AMBIENTE DE HOMOLOGACAO - SEM VALOR FISCAL</xNome>", proc);
 				Assert.Contains("</infNFe><Signature xmlns=\"http://www.w3.org/2000/09/xmldsig#\">", proc);
 				Assert.Contains("<chNFe>" + chave + "</chNFe><dhRecbto>2026-12-10T00:00:00</dhRecbto><nProt>143260000001234</nProt><digVal>ABC=</digVal><cStat>100</cStat>", proc);
+			}
+		}
+
+		// The launcher with the company code: the queue row 9999994100 of note 124 (series 1) is
+		// mailed to the client's NF-e address through the mail server, with the zipped XML and
+		// the zipped DANFE, which pnfegeraenviodanfe (function 4) printed (rnfedanfe), stored in
+		// MICROdoc (sequence 3) and copied to PublicTempStorage; the row leaves the queue.
+		[Fact]
+		public void QueuedNoteIsMailedWithItsXmlAndDanfe()
+		{
+			using (Screen s = new Screen())
+			{
+				Open(s);
+				const string chave = "43261212345678000195550010000001241000001245";
+				string fan = "LOJA" + Guid.NewGuid().ToString("N").Substring(0, 8);
+				string zip = s.File("C:\\AlraVia\\NFe-ZIP\\" + chave + "-procNfe.xml.zip");
+				Directory.CreateDirectory(Path.GetDirectoryName(zip));
+				// The zipped XML pnfegera left (with P-NFEEMAIL 0 it is attached as it is).
+				File.WriteAllText(zip, "PK");
+				Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (4314902, 'PORTO ALEGRE', 'RS')");
+				Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dcepuf, dufcod, dcepcid) VALUES (90000000, 4314902, 'RS', 'RS', 'PORTO ALEGRE')");
+				Sql("INSERT INTO demp (dempcod, dcepcod, dempnome, dempfan, dempcgc, dempend, dempEndNR, dempbai, dempinscest, dempNFeVersao, dempEmailAddress, dempEmailNome, dempEmailHost, dempEmailPort, dempEmailAuth, dempEmailSecure) VALUES (1, 90000000, 'LOJA LTDA', @p0, 12345678000195, 'RUA A', '10', 'CENTRO', '0960000012', 310, 'loja@loja.example', 'Loja', 'smtp.loja.example', 587, 0, 0)", fan);
+				Sql("INSERT INTO dcli (dclicod, dclinome, dclicgccpf, dclitipofjc, dcliend, dcliendNR, dclibai, dcepcod, dcliNFeEmail) VALUES (5, 'CLIENTE SA', '98765432000198', 'J', 'RUA B', '20', 'BAIRRO', 90000000, 'cliente@cliente.example')");
+				Sql("INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('P1', 'PRODUTO UM', 'UN')");
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fndtemi, fndtsai, fnclifor, dclicod, fnNatNome, fnTipoES, fnNFeID, fnNFeCodStatus, fnNFeNrRecibo, fnNFeDataHRec, fnNFeModelo, fnttnf, fnttpro) VALUES (1, 124, '1', @p0, @p0, 'C', 5, 'VENDA', 'S', @p1, 100, 143260000001245, @p0, '55', 10, 10)", new DateTime(2026, 12, 10), chave);
+				Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT, fnpCT, fnPnat) VALUES (1, 124, '1', 1, 'P1', 2, 5, 10, '000', 5102)");
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfvrcont, lfespecie, lfNFeID, lfSit, lfdtalt, lfpar06) VALUES (1, 'S', 124, '1', 5, 10, '55', @p0, 0, @p1, 0)", chave, new DateTime(2026, 12, 10));
+				Sql("INSERT INTO lflanPro (dempcod, lfES, lfdoc, lfserie, lfclifor, lfProSeqItem, lfProduto, lfProQtde, lfProPrLiq, lfProPrtot, lfProNome) VALUES (1, 'S', 124, '1', 5, 1, 'P1', 2, 5, 10, 'PRODUTO UM')");
+				Sql("INSERT INTO tabtmp (txflag, txgr, txref, txref2, txnome, txqtde1, txqtde2, txpar1, txpar2, txpar3, txpar4, txpar5, txflag01) VALUES (9999994100, '1', '1', 124, '', 0, 0, '', '', '', '', '', 0)");
+				string cwd = Directory.GetCurrentDirectory();
+				Directory.SetCurrentDirectory(s.Root);
+				try
+				{
+					call_menviaemail.Main(new[] { "1" });
+				}
+				finally
+				{
+					Directory.SetCurrentDirectory(cwd);
+				}
+				Assert.Contains("Est: 1 Pedido: 124 Cliente: 5 Enviado com sucesso !!!", s.Messages);
+				string servers = Environment.GetEnvironmentVariable("GX_SERVERS") ?? "/tmp/gxservers";
+				string mail = Directory.GetFiles(Path.Combine(servers, "mail", "new")).Select(File.ReadAllText).Single(m => m.Contains(fan));
+				Assert.Contains("To: cliente@cliente.example", mail);
+				Assert.Contains("filename=" + chave + "-procnfe.xml.zip", mail.ToLowerInvariant());
+				Assert.Contains("filename=nfe" + chave + ".pdf.zip", mail.ToLowerInvariant());
+				string danfe = File.ReadAllText(GeneXus.Utils.FileUtil.MapPath(Path.Combine(s.Root, "DANFE-124.PDF")));
+				Assert.Contains("\"43-2612-12.345.678/0001-95-55-001-000.000.124-100.000.124-5\"", danfe);
+				Assert.Contains("\"CLIENTE SA\"", danfe);
+				Assert.Equal(0L, Convert.ToInt64(Screen.Scalar("SELECT COUNT(*) FROM tabtmp")));
+				Assert.Equal(3L, Convert.ToInt64(Screen.Scalar("SELECT docEseq FROM MICROdoc WHERE dempcod = 1 AND docEcodigo = 124")));
 			}
 		}
 	}

@@ -1,6 +1,4 @@
-// pnfegeraenvio, the NF-e sending (mnfe_enviar's ENVIAR). NOT IN THE BUILD YET (tests/Tests.csproj
-// removes this file), as pnfegeraenvio is not: it needs plfgeraregsai and pnfegeraenviodanfe with
-// its DANFE reports (README, "mnfe_enviar"). It passed with throwaway classes in their place.
+// pnfegeraenvio, the NF-e sending (mnfe_enviar's ENVIAR), against the tax authority's stand-in.
 using System;
 using System.IO;
 using com.genexus;
@@ -60,7 +58,17 @@ namespace Tests
 				short destcod = 1, modo = 0, usr = 7, modulo = 0, offline = 0, status, erro;
 				int capcod = 0, fncod = 124, notaF = 124;
 				string serie = "1", retorno = "", xmsg;
-				new pnfegeraenvio(context, -1, new ModelContext(typeof(pnfegeraenvio))).execute(ref destcod, ref capcod, ref fncod, ref notaF, ref serie, ref modo, ref usr, ref modulo, ref offline, ref retorno, out status, out erro, out xmsg);
+				// The DANFE is printed into the current folder.
+				string cwd = Directory.GetCurrentDirectory();
+				Directory.SetCurrentDirectory(s.Root);
+				try
+				{
+					new pnfegeraenvio(context, -1, new ModelContext(typeof(pnfegeraenvio))).execute(ref destcod, ref capcod, ref fncod, ref notaF, ref serie, ref modo, ref usr, ref modulo, ref offline, ref retorno, out status, out erro, out xmsg);
+				}
+				finally
+				{
+					Directory.SetCurrentDirectory(cwd);
+				}
 				Assert.Equal("", xmsg);
 				Assert.Equal(0, erro);
 				Assert.Equal(100, status);
@@ -69,7 +77,9 @@ namespace Tests
 				Assert.Equal(100L, Convert.ToInt64(Screen.Scalar("SELECT fnNFeCodStatus FROM fnota WHERE destcod = 1 AND fncod = 124")));
 				string proc = File.ReadAllText(GeneXus.Utils.FileUtil.MapPath("C:\\AlraVia\\NFe-AUT\\" + chave + "-procNfe.xml"));
 				Assert.Contains("<cStat>100</cStat>", proc);
-				Assert.Equal("C:\\AlraVia\\NFe-ZIP\\" + chave + "-procNfe.xml.zip", (string)Screen.Scalar("SELECT docEdados FROM MICROdoc WHERE dempcod = 1 AND docEmodulo = 'NFE' AND docEcodigo = 124"));
+				Assert.Equal("C:\\AlraVia\\NFe-ZIP\\" + chave + "-procNfe.xml.zip", (string)Screen.Scalar("SELECT docEdados FROM MICROdoc WHERE dempcod = 1 AND docEmodulo = 'NFE' AND docEcodigo = 124 AND docEseq = 1"));
+				// The authorised note's DANFE (pnfegeraenviodanfe, rnfedanfe) is stored too.
+				Assert.Equal(s.Root + "\\DANFE-124.PDF", (string)Screen.Scalar("SELECT docEdados FROM MICROdoc WHERE dempcod = 1 AND docEmodulo = 'NFE' AND docEcodigo = 124 AND docEseq = 3"));
 			}
 		}
 
