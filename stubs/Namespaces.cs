@@ -288,3 +288,7 @@ namespace GeneXus.Db.Linq { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Diagnostics { internal class NamespaceMarker { } }
 namespace GeneXus.Mock.Web { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.SubfileDrawingUtils { internal class NamespaceMarker { } }
+namespace GeneXus.Detour { internal class NamespaceMarker { } }
+namespace GeneXus.PocketGui { internal class NamespaceMarker { } }
+namespace GeneXus.Mobile { internal class NamespaceMarker { } }
+namespace GeneXus.Mobile.Server { internal class NamespaceMarker { } }

@@ -910,6 +910,37 @@ namespace Tests
 			}
 		}
 
+		// Operações de Caixa, the register's change lines (wgpcaixagtroco, from wgpcaixag): the
+		// grid lists the register's lines (gpLanLT) in order; on a closed register Incluir is
+		// refused before the change transaction opens.
+		[Fact]
+		public void TheRegistersChangeLinesAreListedAndAClosedRegisterRefusesANewOne()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				short modo = 1, usr = 9001, destcod = 1;
+				int caixa = 21;
+				string modulo = "", maquina = "", p01 = "", p02 = "", fech = "S";
+				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLfech) VALUES (1, 21, 'S')");
+				Sql(context, "INSERT INTO gpLanLT (destcod, gpLnrCx, gpLTseq, gpLTcd, gpLTvr, gpLThis) VALUES (1, 21, 2, 'CH', 15, 'CHEQUE')");
+				Sql(context, "INSERT INTO gpLanLT (destcod, gpLnrCx, gpLTseq, gpLTcd, gpLTvr, gpLThis) VALUES (1, 21, 1, '+', 30, 'TROCO INICIAL')");
+				Sql(context, "INSERT INTO gpLanLT (destcod, gpLnrCx, gpLTseq, gpLTcd, gpLTvr, gpLThis) VALUES (1, 22, 1, '+', 99, 'OUTRO CAIXA')");
+				s.Run(() => new wgpcaixagtroco(context, -1, new ModelContext(typeof(wgpcaixagtroco))).execute(ref destcod, ref caixa, ref fech), p =>
+				{
+					System.Collections.Generic.List<object> rows = Rows(Screen.Get<GXSubfile>(p, "subGridelement1"));
+					Assert.Equal(2, rows.Count);
+					Assert.Equal("TROCO INICIAL", ((subwgpcaixagtroco13)rows[0]).getgpLThis().Trim());
+					Assert.Equal(15m, ((subwgpcaixagtroco13)rows[1]).getgpLTvr());
+					Screen.Get<GUIObjectInt>(p, "edtavGpltseq").setValue(3);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_incluir"));
+					p.cleanup();
+				});
+				Assert.Equal(new[] { "Caixa Fechado - Alteração Não Permitida !!!" }, s.Messages);
+			}
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();

@@ -10,6 +10,7 @@ namespace GeneXus.Programs {
    using GeneXus.Utils;
    using GeneXus.Data;
    using GeneXus.Data.NTier;
+   using GeneXus.Data.NTier.ADO;
    public class tgpcaixagsangria : GXTransaction
    {
       /// <summary>
@@ -2404,7 +2405,7 @@ namespace GeneXus.Programs {
       public ICursor[] getCursors( )
       {
          cursorDefinitions();
-         return new Cursor[] {
+         return new GeneXus.Data.NTier.ADO.Cursor[] {
           new ForEachCursor(def[0])
          ,new ForEachCursor(def[1])
          ,new ForEachCursor(def[2])

@@ -320,10 +320,10 @@ namespace GeneXus.Programs {
       public override void updateAttributes( Object eventSource )
       {
          if ( edtdestcod.isEventSource(eventSource) ) {
-            A1destcod = (int)(edtdestcod.getValue());
+            A1destcod = (short)(edtdestcod.getValue());
          }
          else if ( edtdestcod.isEventSource(eventSource) ) {
-            A1destcod = (int)(edtdestcod.getValue());
+            A1destcod = (short)(edtdestcod.getValue());
          }
          else if ( edtgpLnrCx.isEventSource(eventSource) ) {
             A1378gpLnrCx = (int)(edtgpLnrCx.getValue());
@@ -605,7 +605,7 @@ namespace GeneXus.Programs {
       /// </summary>
       public override void ControlsToVariables( )
       {
-         A1destcod = (int)(edtdestcod.getValue());
+         A1destcod = (short)(edtdestcod.getValue());
          edtdestcod.setValue( A1destcod );
          A1378gpLnrCx = (int)(edtgpLnrCx.getValue());
          edtgpLnrCx.setValue( A1378gpLnrCx );

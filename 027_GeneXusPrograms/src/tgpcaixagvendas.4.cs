@@ -21,10 +21,10 @@ namespace GeneXus.Programs
 			GXt_char5 = "";
 			GXt_char6 = "";
 			GXt_char7 = "";
-			pglobal worker = new pglobal(context, remoteHandle, this.context);
+			pglobal worker = new pglobal(context, remoteHandle, base.context);
 			worker.execute( ref  GXt_int3, ref  AV14usr, ref  GXt_char4, ref  GXt_char5, ref  GXt_char6, ref  GXt_char7);
 			GXt_char8 = "GPLAN";
-			psenhan worker2 = new psenhan(context, remoteHandle, this.context);
+			psenhan worker2 = new psenhan(context, remoteHandle, base.context);
 			worker2.execute( ref  GXt_char8, ref  AV14usr, ref  AV15nivel) ;
 			// A level of 0 for "GPLAN" means the user has no access, so the form is closed before
 			// any further lookups run.
@@ -38,11 +38,11 @@ namespace GeneXus.Programs
 				if (true) return;
 			}
 			GXt_char8 = "GPLAN-FIN";
-			psenhan worker3 = new psenhan(context, remoteHandle, this.context);
+			psenhan worker3 = new psenhan(context, remoteHandle, base.context);
 			// The financial access level is read separately under "GPLAN-FIN" and kept in
 			// AV24nivelFin.
 			worker3.execute( ref  GXt_char8, ref  AV14usr, ref  AV24nivelFin) ;
-			pdtsrv worker4 = new pdtsrv(context, remoteHandle, this.context);
+			pdtsrv worker4 = new pdtsrv(context, remoteHandle, base.context);
 			worker4.execute( ref  AV7datasrv );
 			bttBtn_enter.setCaption( "&Confirma") ;
 			// Customer lookups during validation use AV10destcod, which takes its value from the
@@ -73,14 +73,14 @@ namespace GeneXus.Programs
 			eventLevelContext();
 			if ( GXCursor("A4593gpLMrep") )
 			{
-				gx07d0w repPrompt = new gx07d0w(context, remoteHandle, this.context);
+				gx07d0w repPrompt = new gx07d0w(context, remoteHandle, base.context);
 				repPrompt.execute( out  A4593gpLMrep) ;
 				edtgpLMrep.setValue( A4593gpLMrep) ;
 				setFocus( edtgpLMrep) ;
 			}
 			if ( GXCursor("A4861gpLMdocTipo") )
 			{
-				gx02b0w docTipoPrompt = new gx02b0w(context, remoteHandle, this.context);
+				gx02b0w docTipoPrompt = new gx02b0w(context, remoteHandle, base.context);
 				docTipoPrompt.execute( out  A4861gpLMdocTipo) ;
 				edtgpLMdocTipo.setValue( A4861gpLMdocTipo) ;
 				setFocus( edtgpLMdocTipo) ;
@@ -89,7 +89,7 @@ namespace GeneXus.Programs
 			{
 				// The second argument of the customer prompt is reset before each call.
 				GXt_char8 = "";
-				wdclipesquisa clientPrompt = new wdclipesquisa(context, remoteHandle, this.context);
+				wdclipesquisa clientPrompt = new wdclipesquisa(context, remoteHandle, base.context);
 				clientPrompt.execute( ref  A4575gpLMdcli, ref  GXt_char8) ;
 				edtgpLMdcli.setValue( A4575gpLMdcli) ;
 				setFocus( edtgpLMdcli) ;
@@ -599,7 +599,7 @@ namespace GeneXus.Programs
 				GXt_int3 = 0;
 				GXt_int2 = 0;
 				GXt_int1 = 0;
-				pvedoc docWorker = new pvedoc(context, remoteHandle, this.context);
+				pvedoc docWorker = new pvedoc(context, remoteHandle, base.context);
 				docWorker.execute( ref  A4861gpLMdocTipo, ref  AV19rdocdesc, ref  A1destcod, ref  AV18capdoctipoP, ref  AV20rdocDiasV, ref  AV22ContaContabil, ref  AV23rdocFatorB, ref  GXt_int3, ref  GXt_int2, ref  GXt_int1, ref  AV9Ok01) ;
 			}
 			if ( AV9Ok01 == 0 )
@@ -612,7 +612,7 @@ namespace GeneXus.Programs
 			// keeps the sale type result.
 			if ( A4575gpLMdcli > 0 )
 			{
-				pvecli clientWorker = new pvecli(context, remoteHandle, this.context);
+				pvecli clientWorker = new pvecli(context, remoteHandle, base.context);
 				clientWorker.execute( ref  AV10destcod, ref  A4575gpLMdcli, ref  AV21dclinome, ref  AV9Ok01) ;
 			}
 			if ( ( A4575gpLMdcli > 0 ) && ( AV9Ok01 == 0 ) )
@@ -621,7 +621,7 @@ namespace GeneXus.Programs
 				AnyError = 1;
 				setNextFocus( edtgpLMdcli);
 			}
-			pvefrent attendantWorker = new pvefrent(context, remoteHandle, this.context);
+			pvefrent attendantWorker = new pvefrent(context, remoteHandle, base.context);
 			// The attendant is always looked up and checked, whatever the customer and sale type
 			// results were.
 			attendantWorker.execute( ref  A4593gpLMrep, ref  AV8nomerep, ref  AV16nrcaixa, ref  AV11dtlan, ref  AV9Ok01) ;

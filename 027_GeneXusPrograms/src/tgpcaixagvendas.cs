@@ -11,7 +11,7 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
-   public class tgpcaixagvendas : com.genexus.ui.GXTransaction
+   public partial class tgpcaixagvendas : com.genexus.ui.GXTransaction
    {
       /// <summary>
       /// Used when the form runs on its own. It builds its own context, loads the data stores into

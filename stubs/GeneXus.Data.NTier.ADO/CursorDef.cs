@@ -53,6 +53,12 @@ namespace GeneXus.Data.NTier.ADO
 		}
 
 		// A stored procedure's call: its name and parameters.
+		public CursorDef(string name, string sql, int errorMask, GeneXus.Data.NTier.IDataStoreHelper helper, object[] parameters)
+			: this(name, sql, errorMask, parameters)
+		{
+			Helper = helper;
+		}
+
 		public CursorDef(string name, string procedure, int errorMask, object[] parameters, int unused)
 			: this(name, procedure, errorMask, parameters)
 		{

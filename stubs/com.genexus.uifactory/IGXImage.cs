@@ -5,7 +5,7 @@ using com.genexus.ui;
 
 namespace com.genexus.uifactory
 {
-	public class IGXImage
+	public class IGXImage : IComponent
 	{
 		public readonly PictureBox Control = new PictureBox();
 		private string bitmap = "";
