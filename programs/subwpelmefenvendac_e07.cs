@@ -11,6 +11,7 @@ namespace GeneXus.Programs
 	/// </summary>
 	public class subwpelmefenvendac_e07: GXSubfileElement
 	{
+		private short VSel01 ;
 		private int gpLMnrlan ;
 		private int gpLMrtit ;
 		private string gpLMpro = "" ;
@@ -28,7 +29,16 @@ namespace GeneXus.Programs
 		private short destcod ;
 		private int gpLnrCx ;
 		private string gpLMdoc6 = "" ;
-		private short VSel01 ;
+
+		public short getVSel01()
+		{
+			return VSel01 ;
+		}
+
+		public void setVSel01( short value )
+		{
+			VSel01 = value;
+		}
 
 		public int getgpLMnrlan()
 		{
@@ -200,18 +210,9 @@ namespace GeneXus.Programs
 			gpLMdoc6 = value;
 		}
 
-		public short getVSel01()
-		{
-			return VSel01 ;
-		}
-
-		public void setVSel01( short value )
-		{
-			VSel01 = value;
-		}
-
 		public override void clear()
 		{
+			VSel01 = 0 ;
 			gpLMnrlan = 0 ;
 			gpLMrtit = 0 ;
 			gpLMpro = "" ;
@@ -229,7 +230,6 @@ namespace GeneXus.Programs
 			destcod = 0 ;
 			gpLnrCx = 0 ;
 			gpLMdoc6 = "" ;
-			VSel01 = 0 ;
 		}
 
 		public override int compareTo( GXSubfileElement element ,
@@ -238,109 +238,109 @@ namespace GeneXus.Programs
 			switch (column)
 			{
 					case 0 :
-						if (getgpLMnrlan() > ((subwpelmefenvendac_e07)element).getgpLMnrlan())
-							return 1;
-						if (getgpLMnrlan() < ((subwpelmefenvendac_e07)element).getgpLMnrlan())
-							return -1;
-						return 0;
-					case 1 :
-						if (getgpLMrtit() > ((subwpelmefenvendac_e07)element).getgpLMrtit())
-							return 1;
-						if (getgpLMrtit() < ((subwpelmefenvendac_e07)element).getgpLMrtit())
-							return -1;
-						return 0;
-					case 2 :
-						return getgpLMpro().CompareTo(((subwpelmefenvendac_e07)element).getgpLMpro());
-					case 3 :
-						return getgpLMnome().CompareTo(((subwpelmefenvendac_e07)element).getgpLMnome());
-					case 4 :
-						if (getgpLMqtven() > ((subwpelmefenvendac_e07)element).getgpLMqtven())
-							return 1;
-						if (getgpLMqtven() < ((subwpelmefenvendac_e07)element).getgpLMqtven())
-							return -1;
-						return 0;
-					case 5 :
-						if (getgpLMttven() > ((subwpelmefenvendac_e07)element).getgpLMttven())
-							return 1;
-						if (getgpLMttven() < ((subwpelmefenvendac_e07)element).getgpLMttven())
-							return -1;
-						return 0;
-					case 6 :
-						if (getgpLMttvenda() > ((subwpelmefenvendac_e07)element).getgpLMttvenda())
-							return 1;
-						if (getgpLMttvenda() < ((subwpelmefenvendac_e07)element).getgpLMttvenda())
-							return -1;
-						return 0;
-					case 7 :
-						return getgpLMdocTipo().CompareTo(((subwpelmefenvendac_e07)element).getgpLMdocTipo());
-					case 8 :
-						if (getgpLMdcli() > ((subwpelmefenvendac_e07)element).getgpLMdcli())
-							return 1;
-						if (getgpLMdcli() < ((subwpelmefenvendac_e07)element).getgpLMdcli())
-							return -1;
-						return 0;
-					case 9 :
-						if (getgpLMrep() > ((subwpelmefenvendac_e07)element).getgpLMrep())
-							return 1;
-						if (getgpLMrep() < ((subwpelmefenvendac_e07)element).getgpLMrep())
-							return -1;
-						return 0;
-					case 10 :
-						if (getgpLMecfNr() > ((subwpelmefenvendac_e07)element).getgpLMecfNr())
-							return 1;
-						if (getgpLMecfNr() < ((subwpelmefenvendac_e07)element).getgpLMecfNr())
-							return -1;
-						return 0;
-					case 11 :
-						if (getgpLMdtemi() > ((subwpelmefenvendac_e07)element).getgpLMdtemi())
-							return 1;
-						if (getgpLMdtemi() < ((subwpelmefenvendac_e07)element).getgpLMdtemi())
-							return -1;
-						return 0;
-					case 12 :
-						if (getgpLMecfQT() > ((subwpelmefenvendac_e07)element).getgpLMecfQT())
-							return 1;
-						if (getgpLMecfQT() < ((subwpelmefenvendac_e07)element).getgpLMecfQT())
-							return -1;
-						return 0;
-					case 13 :
-						if (getgpLMecfVR() > ((subwpelmefenvendac_e07)element).getgpLMecfVR())
-							return 1;
-						if (getgpLMecfVR() < ((subwpelmefenvendac_e07)element).getgpLMecfVR())
-							return -1;
-						return 0;
-					case 14 :
-						if (getdestcod() > ((subwpelmefenvendac_e07)element).getdestcod())
-							return 1;
-						if (getdestcod() < ((subwpelmefenvendac_e07)element).getdestcod())
-							return -1;
-						return 0;
-					case 15 :
-						if (getgpLnrCx() > ((subwpelmefenvendac_e07)element).getgpLnrCx())
-							return 1;
-						if (getgpLnrCx() < ((subwpelmefenvendac_e07)element).getgpLnrCx())
-							return -1;
-						return 0;
-					case 16 :
-						return getgpLMdoc6().CompareTo(((subwpelmefenvendac_e07)element).getgpLMdoc6());
-					case 17 :
 						if (getVSel01() > ((subwpelmefenvendac_e07)element).getVSel01())
 							return 1;
 						if (getVSel01() < ((subwpelmefenvendac_e07)element).getVSel01())
 							return -1;
 						return 0;
+					case 1 :
+						if (getgpLMnrlan() > ((subwpelmefenvendac_e07)element).getgpLMnrlan())
+							return 1;
+						if (getgpLMnrlan() < ((subwpelmefenvendac_e07)element).getgpLMnrlan())
+							return -1;
+						return 0;
+					case 2 :
+						if (getgpLMrtit() > ((subwpelmefenvendac_e07)element).getgpLMrtit())
+							return 1;
+						if (getgpLMrtit() < ((subwpelmefenvendac_e07)element).getgpLMrtit())
+							return -1;
+						return 0;
+					case 3 :
+						return getgpLMpro().CompareTo(((subwpelmefenvendac_e07)element).getgpLMpro());
+					case 4 :
+						return getgpLMnome().CompareTo(((subwpelmefenvendac_e07)element).getgpLMnome());
+					case 5 :
+						if (getgpLMqtven() > ((subwpelmefenvendac_e07)element).getgpLMqtven())
+							return 1;
+						if (getgpLMqtven() < ((subwpelmefenvendac_e07)element).getgpLMqtven())
+							return -1;
+						return 0;
+					case 6 :
+						if (getgpLMttven() > ((subwpelmefenvendac_e07)element).getgpLMttven())
+							return 1;
+						if (getgpLMttven() < ((subwpelmefenvendac_e07)element).getgpLMttven())
+							return -1;
+						return 0;
+					case 7 :
+						if (getgpLMttvenda() > ((subwpelmefenvendac_e07)element).getgpLMttvenda())
+							return 1;
+						if (getgpLMttvenda() < ((subwpelmefenvendac_e07)element).getgpLMttvenda())
+							return -1;
+						return 0;
+					case 8 :
+						return getgpLMdocTipo().CompareTo(((subwpelmefenvendac_e07)element).getgpLMdocTipo());
+					case 9 :
+						if (getgpLMdcli() > ((subwpelmefenvendac_e07)element).getgpLMdcli())
+							return 1;
+						if (getgpLMdcli() < ((subwpelmefenvendac_e07)element).getgpLMdcli())
+							return -1;
+						return 0;
+					case 10 :
+						if (getgpLMrep() > ((subwpelmefenvendac_e07)element).getgpLMrep())
+							return 1;
+						if (getgpLMrep() < ((subwpelmefenvendac_e07)element).getgpLMrep())
+							return -1;
+						return 0;
+					case 11 :
+						if (getgpLMecfNr() > ((subwpelmefenvendac_e07)element).getgpLMecfNr())
+							return 1;
+						if (getgpLMecfNr() < ((subwpelmefenvendac_e07)element).getgpLMecfNr())
+							return -1;
+						return 0;
+					case 12 :
+						if (getgpLMdtemi() > ((subwpelmefenvendac_e07)element).getgpLMdtemi())
+							return 1;
+						if (getgpLMdtemi() < ((subwpelmefenvendac_e07)element).getgpLMdtemi())
+							return -1;
+						return 0;
+					case 13 :
+						if (getgpLMecfQT() > ((subwpelmefenvendac_e07)element).getgpLMecfQT())
+							return 1;
+						if (getgpLMecfQT() < ((subwpelmefenvendac_e07)element).getgpLMecfQT())
+							return -1;
+						return 0;
+					case 14 :
+						if (getgpLMecfVR() > ((subwpelmefenvendac_e07)element).getgpLMecfVR())
+							return 1;
+						if (getgpLMecfVR() < ((subwpelmefenvendac_e07)element).getgpLMecfVR())
+							return -1;
+						return 0;
+					case 15 :
+						if (getdestcod() > ((subwpelmefenvendac_e07)element).getdestcod())
+							return 1;
+						if (getdestcod() < ((subwpelmefenvendac_e07)element).getdestcod())
+							return -1;
+						return 0;
+					case 16 :
+						if (getgpLnrCx() > ((subwpelmefenvendac_e07)element).getgpLnrCx())
+							return 1;
+						if (getgpLnrCx() < ((subwpelmefenvendac_e07)element).getgpLnrCx())
+							return -1;
+						return 0;
+					case 17 :
+						return getgpLMdoc6().CompareTo(((subwpelmefenvendac_e07)element).getgpLMdoc6());
 			}
 			return 0;
 		}
 
 		public override bool isEmpty()
 		{
-			return ((getgpLMnrlan() == 0) && (getgpLMrtit() == 0) && (StringUtil.StrCmp(getgpLMpro(), "") == 0) && (StringUtil.StrCmp(getgpLMnome(), "") == 0) && (getgpLMqtven() == 0) && (getgpLMttven() == 0) && (getgpLMttvenda() == 0) && (StringUtil.StrCmp(getgpLMdocTipo(), "") == 0) && (getgpLMdcli() == 0) && (getgpLMrep() == 0) && (getgpLMecfNr() == 0) && (getgpLMdtemi() == DateTime.MinValue) && (getgpLMecfQT() == 0) && (getgpLMecfVR() == 0) && (getdestcod() == 0) && (getgpLnrCx() == 0) && (StringUtil.StrCmp(getgpLMdoc6(), "") == 0) && (getVSel01() == 0));
+			return ((getVSel01() == 0) && (getgpLMnrlan() == 0) && (getgpLMrtit() == 0) && (StringUtil.StrCmp(getgpLMpro(), "") == 0) && (StringUtil.StrCmp(getgpLMnome(), "") == 0) && (getgpLMqtven() == 0) && (getgpLMttven() == 0) && (getgpLMttvenda() == 0) && (StringUtil.StrCmp(getgpLMdocTipo(), "") == 0) && (getgpLMdcli() == 0) && (getgpLMrep() == 0) && (getgpLMecfNr() == 0) && (getgpLMdtemi() == DateTime.MinValue) && (getgpLMecfQT() == 0) && (getgpLMecfVR() == 0) && (getdestcod() == 0) && (getgpLnrCx() == 0) && (StringUtil.StrCmp(getgpLMdoc6(), "") == 0));
 		}
 
 		public bool isRealEmpty()
 		{
-			return ((getgpLMnrlan() == 0) && (getgpLMrtit() == 0) && (StringUtil.StrCmp(getgpLMpro(), "") == 0) && (StringUtil.StrCmp(getgpLMnome(), "") == 0) && (getgpLMqtven() == 0) && (getgpLMttven() == 0) && (getgpLMttvenda() == 0) && (StringUtil.StrCmp(getgpLMdocTipo(), "") == 0) && (getgpLMdcli() == 0) && (getgpLMrep() == 0) && (getgpLMecfNr() == 0) && (getgpLMdtemi() == DateTime.MinValue) && (getgpLMecfQT() == 0) && (getgpLMecfVR() == 0) && (getdestcod() == 0) && (getgpLnrCx() == 0) && (StringUtil.StrCmp(getgpLMdoc6(), "") == 0) && (getVSel01() == 0));
+			return ((getVSel01() == 0) && (getgpLMnrlan() == 0) && (getgpLMrtit() == 0) && (StringUtil.StrCmp(getgpLMpro(), "") == 0) && (StringUtil.StrCmp(getgpLMnome(), "") == 0) && (getgpLMqtven() == 0) && (getgpLMttven() == 0) && (getgpLMttvenda() == 0) && (StringUtil.StrCmp(getgpLMdocTipo(), "") == 0) && (getgpLMdcli() == 0) && (getgpLMrep() == 0) && (getgpLMecfNr() == 0) && (getgpLMdtemi() == DateTime.MinValue) && (getgpLMecfQT() == 0) && (getgpLMecfVR() == 0) && (getdestcod() == 0) && (getgpLnrCx() == 0) && (StringUtil.StrCmp(getgpLMdoc6(), "") == 0));
 		}
 
 		public override void setColumn( GXComponent cell ,
@@ -349,58 +349,58 @@ namespace GeneXus.Programs
 			switch (field)
 			{
 					case 0 :
-						cell.setValue((long)(getgpLMnrlan()));
+						cell.setValue((long)(getVSel01()));
 						break;
 					case 1 :
-						cell.setValue((long)(getgpLMrtit()));
+						cell.setValue((long)(getgpLMnrlan()));
 						break;
 					case 2 :
-						cell.setValue(getgpLMpro());
+						cell.setValue((long)(getgpLMrtit()));
 						break;
 					case 3 :
-						cell.setValue(getgpLMnome());
+						cell.setValue(getgpLMpro());
 						break;
 					case 4 :
-						cell.setValue(getgpLMqtven());
+						cell.setValue(getgpLMnome());
 						break;
 					case 5 :
-						cell.setValue(getgpLMttven());
+						cell.setValue(getgpLMqtven());
 						break;
 					case 6 :
-						cell.setValue(getgpLMttvenda());
+						cell.setValue(getgpLMttven());
 						break;
 					case 7 :
-						cell.setValue(getgpLMdocTipo());
+						cell.setValue(getgpLMttvenda());
 						break;
 					case 8 :
-						cell.setValue((long)(getgpLMdcli()));
+						cell.setValue(getgpLMdocTipo());
 						break;
 					case 9 :
-						cell.setValue((long)(getgpLMrep()));
+						cell.setValue((long)(getgpLMdcli()));
 						break;
 					case 10 :
-						cell.setValue((long)(getgpLMecfNr()));
+						cell.setValue((long)(getgpLMrep()));
 						break;
 					case 11 :
-						cell.setValue(getgpLMdtemi());
+						cell.setValue((long)(getgpLMecfNr()));
 						break;
 					case 12 :
-						cell.setValue(getgpLMecfQT());
+						cell.setValue(getgpLMdtemi());
 						break;
 					case 13 :
-						cell.setValue(getgpLMecfVR());
+						cell.setValue(getgpLMecfQT());
 						break;
 					case 14 :
-						cell.setValue((long)(getdestcod()));
+						cell.setValue(getgpLMecfVR());
 						break;
 					case 15 :
-						cell.setValue((long)(getgpLnrCx()));
+						cell.setValue((long)(getdestcod()));
 						break;
 					case 16 :
-						cell.setValue(getgpLMdoc6());
+						cell.setValue((long)(getgpLnrCx()));
 						break;
 					case 17 :
-						cell.setValue((long)(getVSel01()));
+						cell.setValue(getgpLMdoc6());
 						break;
 			}
 		}
@@ -416,58 +416,58 @@ namespace GeneXus.Programs
 			switch (i)
 			{
 					case 0 :
-						setgpLMnrlan(value.getIntValue());
+						setVSel01(value.getShortValue());
 						break;
 					case 1 :
-						setgpLMrtit(value.getIntValue());
+						setgpLMnrlan(value.getIntValue());
 						break;
 					case 2 :
-						setgpLMpro(value.getStringValue());
+						setgpLMrtit(value.getIntValue());
 						break;
 					case 3 :
-						setgpLMnome(value.getStringValue());
+						setgpLMpro(value.getStringValue());
 						break;
 					case 4 :
-						setgpLMqtven(GxConvert.AnyDecimalToDecimal(value.getDecimalValue()));
+						setgpLMnome(value.getStringValue());
 						break;
 					case 5 :
-						setgpLMttven(GxConvert.AnyDecimalToDecimal(value.getDecimalValue()));
+						setgpLMqtven(GxConvert.AnyDecimalToDecimal(value.getDecimalValue()));
 						break;
 					case 6 :
-						setgpLMttvenda(GxConvert.AnyDecimalToDecimal(value.getDecimalValue()));
+						setgpLMttven(GxConvert.AnyDecimalToDecimal(value.getDecimalValue()));
 						break;
 					case 7 :
-						setgpLMdocTipo(value.getStringValue());
+						setgpLMttvenda(GxConvert.AnyDecimalToDecimal(value.getDecimalValue()));
 						break;
 					case 8 :
-						setgpLMdcli(value.getIntValue());
+						setgpLMdocTipo(value.getStringValue());
 						break;
 					case 9 :
-						setgpLMrep(value.getIntValue());
+						setgpLMdcli(value.getIntValue());
 						break;
 					case 10 :
-						setgpLMecfNr(value.getIntValue());
+						setgpLMrep(value.getIntValue());
 						break;
 					case 11 :
-						setgpLMdtemi(GxConvert.AnyDateToDateTime(value.getDateValue()));
+						setgpLMecfNr(value.getIntValue());
 						break;
 					case 12 :
-						setgpLMecfQT(GxConvert.AnyDecimalToDecimal(value.getDecimalValue()));
+						setgpLMdtemi(GxConvert.AnyDateToDateTime(value.getDateValue()));
 						break;
 					case 13 :
-						setgpLMecfVR(GxConvert.AnyDecimalToDecimal(value.getDecimalValue()));
+						setgpLMecfQT(GxConvert.AnyDecimalToDecimal(value.getDecimalValue()));
 						break;
 					case 14 :
-						setdestcod(value.getShortValue());
+						setgpLMecfVR(GxConvert.AnyDecimalToDecimal(value.getDecimalValue()));
 						break;
 					case 15 :
-						setgpLnrCx(value.getIntValue());
+						setdestcod(value.getShortValue());
 						break;
 					case 16 :
-						setgpLMdoc6(value.getStringValue());
+						setgpLnrCx(value.getIntValue());
 						break;
 					case 17 :
-						setVSel01(value.getShortValue());
+						setgpLMdoc6(value.getStringValue());
 						break;
 			}
 		}
@@ -478,58 +478,58 @@ namespace GeneXus.Programs
 			switch (i)
 			{
 					case 0 :
-						setgpLMnrlan(((subwpelmefenvendac_e07)element).getgpLMnrlan());
+						setVSel01(((subwpelmefenvendac_e07)element).getVSel01());
 						break;
 					case 1 :
-						setgpLMrtit(((subwpelmefenvendac_e07)element).getgpLMrtit());
+						setgpLMnrlan(((subwpelmefenvendac_e07)element).getgpLMnrlan());
 						break;
 					case 2 :
-						setgpLMpro(((subwpelmefenvendac_e07)element).getgpLMpro());
+						setgpLMrtit(((subwpelmefenvendac_e07)element).getgpLMrtit());
 						break;
 					case 3 :
-						setgpLMnome(((subwpelmefenvendac_e07)element).getgpLMnome());
+						setgpLMpro(((subwpelmefenvendac_e07)element).getgpLMpro());
 						break;
 					case 4 :
-						setgpLMqtven(((subwpelmefenvendac_e07)element).getgpLMqtven());
+						setgpLMnome(((subwpelmefenvendac_e07)element).getgpLMnome());
 						break;
 					case 5 :
-						setgpLMttven(((subwpelmefenvendac_e07)element).getgpLMttven());
+						setgpLMqtven(((subwpelmefenvendac_e07)element).getgpLMqtven());
 						break;
 					case 6 :
-						setgpLMttvenda(((subwpelmefenvendac_e07)element).getgpLMttvenda());
+						setgpLMttven(((subwpelmefenvendac_e07)element).getgpLMttven());
 						break;
 					case 7 :
-						setgpLMdocTipo(((subwpelmefenvendac_e07)element).getgpLMdocTipo());
+						setgpLMttvenda(((subwpelmefenvendac_e07)element).getgpLMttvenda());
 						break;
 					case 8 :
-						setgpLMdcli(((subwpelmefenvendac_e07)element).getgpLMdcli());
+						setgpLMdocTipo(((subwpelmefenvendac_e07)element).getgpLMdocTipo());
 						break;
 					case 9 :
-						setgpLMrep(((subwpelmefenvendac_e07)element).getgpLMrep());
+						setgpLMdcli(((subwpelmefenvendac_e07)element).getgpLMdcli());
 						break;
 					case 10 :
-						setgpLMecfNr(((subwpelmefenvendac_e07)element).getgpLMecfNr());
+						setgpLMrep(((subwpelmefenvendac_e07)element).getgpLMrep());
 						break;
 					case 11 :
-						setgpLMdtemi(((subwpelmefenvendac_e07)element).getgpLMdtemi());
+						setgpLMecfNr(((subwpelmefenvendac_e07)element).getgpLMecfNr());
 						break;
 					case 12 :
-						setgpLMecfQT(((subwpelmefenvendac_e07)element).getgpLMecfQT());
+						setgpLMdtemi(((subwpelmefenvendac_e07)element).getgpLMdtemi());
 						break;
 					case 13 :
-						setgpLMecfVR(((subwpelmefenvendac_e07)element).getgpLMecfVR());
+						setgpLMecfQT(((subwpelmefenvendac_e07)element).getgpLMecfQT());
 						break;
 					case 14 :
-						setdestcod(((subwpelmefenvendac_e07)element).getdestcod());
+						setgpLMecfVR(((subwpelmefenvendac_e07)element).getgpLMecfVR());
 						break;
 					case 15 :
-						setgpLnrCx(((subwpelmefenvendac_e07)element).getgpLnrCx());
+						setdestcod(((subwpelmefenvendac_e07)element).getdestcod());
 						break;
 					case 16 :
-						setgpLMdoc6(((subwpelmefenvendac_e07)element).getgpLMdoc6());
+						setgpLnrCx(((subwpelmefenvendac_e07)element).getgpLnrCx());
 						break;
 					case 17 :
-						setVSel01(((subwpelmefenvendac_e07)element).getVSel01());
+						setgpLMdoc6(((subwpelmefenvendac_e07)element).getgpLMdoc6());
 						break;
 			}
 		}
