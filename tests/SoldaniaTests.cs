@@ -941,6 +941,45 @@ namespace Tests
 			}
 		}
 
+		// Altera Produtos of a transferred sale (pgplantransfprod, run by wgplantransfprodinclui):
+		// function 0 adds the product line to the order and its register line, and the order, the
+		// register's money line (DN on line 1) and the attendant's line grow by its total;
+		// function 9 takes it back out.
+		[Fact]
+		public void AProductAddedToATransferredOrderMovesItsTotalsAndRemovingItTakesThemBack()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO caped (destcod, capcod, dclicod, capdoctipo, capttliq, capVrPago, capVendAP, capGPvar, capRPL) VALUES (1, 500, 1, 'DN', 200, 200, 4, 0, 1)");
+				Sql(context, "INSERT INTO gpLanLC (destcod, gpLnrCx, gpLCnrlan, gpLCdoctipo, gpLCseq, gpLCVr, gpLCpre) VALUES (1, 30, 1, 'DN', 1, 200, '0')");
+				Sql(context, "INSERT INTO gpLanLA (destcod, gpLnrCx, gpLAfrentista, gpLAdoc, gpLAvrON, gpLApar5, gpLApar1) VALUES (1, 30, 4, 'DN', 200, 1, 0)");
+				Sql(context, "INSERT INTO mpro (mprocod, mpronome, mpropercom, mproprcusM) VALUES ('GAS', 'GASOLINA', 0, 4)");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLfech) VALUES (1, 30, 'N')");
+				Action<short> run = funcao =>
+				{
+					short destcod = 1, usr = 1;
+					int caixa = 30, pedido = 500, seq = 0;
+					string mprocod = "GAS";
+					decimal qt = 10, prtab = 5, prliq = 5, total = 50, var = 0;
+					new pgplantransfprod(context, -1, new ModelContext(typeof(pgplantransfprod))).execute(ref funcao, ref caixa, ref destcod, ref pedido, ref seq, ref mprocod, ref qt, ref prtab, ref prliq, ref total, ref var, ref usr);
+				};
+				run(0);
+				Assert.Equal(50m, Number(context, "SELECT gpLMttven FROM gpLanLM WHERE destcod = 1 AND gpLnrCx = 30 AND gpLMnrlan = 500 AND gpLMpro = 'GAS'"));
+				Assert.Equal(250m, Number(context, "SELECT gpLMttvenda FROM gpLanLM WHERE gpLMnrlan = 500"));
+				Assert.Equal(50m, Number(context, "SELECT capprTot FROM capedP WHERE destcod = 1 AND capcod = 500 AND mprocod = 'GAS'"));
+				Assert.Equal(250m, Number(context, "SELECT capttliq FROM caped WHERE capcod = 500"));
+				Assert.Equal(250m, Number(context, "SELECT gpLCVr FROM gpLanLC WHERE gpLnrCx = 30"));
+				Assert.Equal(250m, Number(context, "SELECT gpLAvrON FROM gpLanLA WHERE gpLnrCx = 30"));
+				run(9);
+				Assert.Equal(0L, Scalar(context, "SELECT COUNT(*) FROM gpLanLM"));
+				Assert.Equal(0L, Scalar(context, "SELECT COUNT(*) FROM capedP"));
+				Assert.Equal(200m, Number(context, "SELECT capttliq FROM caped WHERE capcod = 500"));
+				Assert.Equal(200m, Number(context, "SELECT gpLAvrON FROM gpLanLA WHERE gpLnrCx = 30"));
+				Assert.Empty(s.Messages);
+			}
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
