@@ -941,6 +941,40 @@ namespace Tests
 			}
 		}
 
+		// The register window (wgpcaixag, opened by Operações de Caixa): its header comes from the
+		// register (gpLan); a click on the sales picture opens wgpcaixagvendas, which lists the
+		// register's sale lines with their product's name.
+		[Fact]
+		public void TheRegisterWindowShowsTheRegisterAndItsSalesPictureListsTheSales()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				short modo = 1, usr = 9001, destcod = 1;
+				int caixa = 40, drep = 4;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLpdv, gpLdrep, gpLTurno, gpLobs, gpLfech) VALUES (1, 40, 3, 4, 'M', 'TURNO DA MANHA', 'N')");
+				Sql(context, "INSERT INTO mpro (mprocod, mpronome) VALUES ('GAS', 'GASOLINA')");
+				Sql(context, "INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMpro, gpLMqtven, gpLMttven) VALUES (1, 40, 7, 'GAS', 10, 55)");
+				Sql(context, "INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMpro, gpLMqtven, gpLMttven) VALUES (1, 41, 8, 'GAS', 1, 5)");
+				s.Run(() => new wgpcaixag(context, -1, new ModelContext(typeof(wgpcaixag))).execute(ref destcod, ref caixa, ref drep), p =>
+				{
+					Assert.Equal(3, Screen.Get<GUIObjectShort>(p, "edtgpLpdv").getValue());
+					Assert.Equal("TURNO DA MANHA", Screen.Get<GUIObjectString>(p, "edtgpLobs").getValue().Trim());
+					p.mouseEventDispatch(Screen.Get<com.genexus.uifactory.IGXImage>(p, "imgImg_vendas"), 1);
+					p.cleanup();
+				}, p =>
+				{
+					subwgpcaixagvendas11 row = (subwgpcaixagvendas11)Assert.Single(Rows(Screen.Get<GXSubfile>(p, "subGridelement1")));
+					Assert.Equal("GASOLINA", row.getgpLMnome().Trim());
+					Assert.Equal(55m, row.getgpLMttven());
+					p.cleanup();
+				});
+				Assert.Equal(2, s.Windows);
+			}
+		}
+
 		// Altera Produtos of a transferred sale (pgplantransfprod, run by wgplantransfprodinclui):
 		// function 0 adds the product line to the order and its register line, and the order, the
 		// register's money line (DN on line 1) and the attendant's line grow by its total;
