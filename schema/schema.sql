@@ -187,7 +187,7 @@ CREATE TABLE IF NOT EXISTS mpros (mprocod TEXT, mpsCod TEXT, mPSpar1 NUMERIC, PR
 -- part 023: ccpar
 CREATE TABLE IF NOT EXISTS ccpar (ccparcod INTEGER PRIMARY KEY, ccparusr INTEGER, ccpardesc TEXT, ccparDeb TEXT, ccparCre TEXT, ccparhis TEXT, ccpardtalt DATETIME);
 -- part 044: mncm
-CREATE TABLE IF NOT EXISTS mncm (mproNCM TEXT PRIMARY KEY, mproNCTelmerelPISe TEXT, mproNCTelmerelPIS TEXT, mproNCMex TEXT, mproNCMgenero TEXT, mproNCTelmerelPISaliq NUMERIC, mproNCTelmerelCOFINS TEXT, mproNCTelmerelCOFINSaliq NUMERIC);
+CREATE TABLE IF NOT EXISTS mncm (mproNCM TEXT PRIMARY KEY, mproNCTelmerelPISe TEXT, mproNCTelmerelPIS TEXT, mproNCMex TEXT, mproNCMgenero TEXT, mproNCTelmerelPISaliq NUMERIC, mproNCTelmerelCOFINS TEXT, mproNCTelmerelCOFINSaliq NUMERIC, mproNCMpar6 NUMERIC, mproNCMpar5 NUMERIC, mproNCMpar4 NUMERIC);
 -- part 044: fnat
 CREATE TABLE IF NOT EXISTS fnat (focod INTEGER PRIMARY KEY, fonome TEXT, foPar4 NUMERIC, foRPL INTEGER, fousr INTEGER, focontaDV TEXT, focontaCV TEXT, focontaDP TEXT, focontaCP TEXT, fohisV TEXT, fohisP TEXT, foSimples INTEGER, foEntrada INTEGER, foPar1 NUMERIC, foPar2 NUMERIC, foPar3 NUMERIC, foPar5 NUMERIC, foPar6 NUMERIC, foTipoUsoEMP TEXT, fodtalt DATETIME);
 -- part 023: cccon
