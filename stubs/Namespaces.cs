@@ -291,3 +291,7 @@ namespace GeneXus.Utils.SubfileDrawingUtils { internal class NamespaceMarker { }
 namespace GeneXus.Data.wrapper { internal class NamespaceMarker { } }
 namespace GeneXus.Ev2.Synchronization { internal class NamespaceMarker { } }
 namespace Artech.Win32.Resources { internal class NamespaceMarker { } }
+namespace GeneXus.Detour { internal class NamespaceMarker { } }
+namespace GeneXus.PocketGui { internal class NamespaceMarker { } }
+namespace GeneXus.Mobile { internal class NamespaceMarker { } }
+namespace GeneXus.Mobile.Server { internal class NamespaceMarker { } }

@@ -910,6 +910,110 @@ namespace Tests
 			}
 		}
 
+		// Operações de Caixa, the register's change lines (wgpcaixagtroco, from wgpcaixag): the
+		// grid lists the register's lines (gpLanLT) in order; on a closed register Incluir is
+		// refused before the change transaction opens.
+		[Fact]
+		public void TheRegistersChangeLinesAreListedAndAClosedRegisterRefusesANewOne()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				short modo = 1, usr = 9001, destcod = 1;
+				int caixa = 21;
+				string modulo = "", maquina = "", p01 = "", p02 = "", fech = "S";
+				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLfech) VALUES (1, 21, 'S')");
+				Sql(context, "INSERT INTO gpLanLT (destcod, gpLnrCx, gpLTseq, gpLTcd, gpLTvr, gpLThis) VALUES (1, 21, 2, 'CH', 15, 'CHEQUE')");
+				Sql(context, "INSERT INTO gpLanLT (destcod, gpLnrCx, gpLTseq, gpLTcd, gpLTvr, gpLThis) VALUES (1, 21, 1, '+', 30, 'TROCO INICIAL')");
+				Sql(context, "INSERT INTO gpLanLT (destcod, gpLnrCx, gpLTseq, gpLTcd, gpLTvr, gpLThis) VALUES (1, 22, 1, '+', 99, 'OUTRO CAIXA')");
+				s.Run(() => new wgpcaixagtroco(context, -1, new ModelContext(typeof(wgpcaixagtroco))).execute(ref destcod, ref caixa, ref fech), p =>
+				{
+					System.Collections.Generic.List<object> rows = Rows(Screen.Get<GXSubfile>(p, "subGridelement1"));
+					Assert.Equal(2, rows.Count);
+					Assert.Equal("TROCO INICIAL", ((subwgpcaixagtroco13)rows[0]).getgpLThis().Trim());
+					Assert.Equal(15m, ((subwgpcaixagtroco13)rows[1]).getgpLTvr());
+					Screen.Get<GUIObjectInt>(p, "edtavGpltseq").setValue(3);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_incluir"));
+					p.cleanup();
+				});
+				Assert.Equal(new[] { "Caixa Fechado - Alteração Não Permitida !!!" }, s.Messages);
+			}
+		}
+
+		// The register window (wgpcaixag, opened by Operações de Caixa): its header comes from the
+		// register (gpLan); a click on the sales picture opens wgpcaixagvendas, which lists the
+		// register's sale lines with their product's name.
+		[Fact]
+		public void TheRegisterWindowShowsTheRegisterAndItsSalesPictureListsTheSales()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				short modo = 1, usr = 9001, destcod = 1;
+				int caixa = 40, drep = 4;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLpdv, gpLdrep, gpLTurno, gpLobs, gpLfech) VALUES (1, 40, 3, 4, 'M', 'TURNO DA MANHA', 'N')");
+				Sql(context, "INSERT INTO mpro (mprocod, mpronome) VALUES ('GAS', 'GASOLINA')");
+				Sql(context, "INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMpro, gpLMqtven, gpLMttven) VALUES (1, 40, 7, 'GAS', 10, 55)");
+				Sql(context, "INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMpro, gpLMqtven, gpLMttven) VALUES (1, 41, 8, 'GAS', 1, 5)");
+				s.Run(() => new wgpcaixag(context, -1, new ModelContext(typeof(wgpcaixag))).execute(ref destcod, ref caixa, ref drep), p =>
+				{
+					Assert.Equal(3, Screen.Get<GUIObjectShort>(p, "edtgpLpdv").getValue());
+					Assert.Equal("TURNO DA MANHA", Screen.Get<GUIObjectString>(p, "edtgpLobs").getValue().Trim());
+					p.mouseEventDispatch(Screen.Get<com.genexus.uifactory.IGXImage>(p, "imgImg_vendas"), 1);
+					p.cleanup();
+				}, p =>
+				{
+					subwgpcaixagvendas11 row = (subwgpcaixagvendas11)Assert.Single(Rows(Screen.Get<GXSubfile>(p, "subGridelement1")));
+					Assert.Equal("GASOLINA", row.getgpLMnome().Trim());
+					Assert.Equal(55m, row.getgpLMttven());
+					p.cleanup();
+				});
+				Assert.Equal(2, s.Windows);
+			}
+		}
+
+		// Altera Produtos of a transferred sale (pgplantransfprod, run by wgplantransfprodinclui):
+		// function 0 adds the product line to the order and its register line, and the order, the
+		// register's money line (DN on line 1) and the attendant's line grow by its total;
+		// function 9 takes it back out.
+		[Fact]
+		public void AProductAddedToATransferredOrderMovesItsTotalsAndRemovingItTakesThemBack()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO caped (destcod, capcod, dclicod, capdoctipo, capttliq, capVrPago, capVendAP, capGPvar, capRPL) VALUES (1, 500, 1, 'DN', 200, 200, 4, 0, 1)");
+				Sql(context, "INSERT INTO gpLanLC (destcod, gpLnrCx, gpLCnrlan, gpLCdoctipo, gpLCseq, gpLCVr, gpLCpre) VALUES (1, 30, 1, 'DN', 1, 200, '0')");
+				Sql(context, "INSERT INTO gpLanLA (destcod, gpLnrCx, gpLAfrentista, gpLAdoc, gpLAvrON, gpLApar5, gpLApar1) VALUES (1, 30, 4, 'DN', 200, 1, 0)");
+				Sql(context, "INSERT INTO mpro (mprocod, mpronome, mpropercom, mproprcusM) VALUES ('GAS', 'GASOLINA', 0, 4)");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLfech) VALUES (1, 30, 'N')");
+				Action<short> run = funcao =>
+				{
+					short destcod = 1, usr = 1;
+					int caixa = 30, pedido = 500, seq = 0;
+					string mprocod = "GAS";
+					decimal qt = 10, prtab = 5, prliq = 5, total = 50, var = 0;
+					new pgplantransfprod(context, -1, new ModelContext(typeof(pgplantransfprod))).execute(ref funcao, ref caixa, ref destcod, ref pedido, ref seq, ref mprocod, ref qt, ref prtab, ref prliq, ref total, ref var, ref usr);
+				};
+				run(0);
+				Assert.Equal(50m, Number(context, "SELECT gpLMttven FROM gpLanLM WHERE destcod = 1 AND gpLnrCx = 30 AND gpLMnrlan = 500 AND gpLMpro = 'GAS'"));
+				Assert.Equal(250m, Number(context, "SELECT gpLMttvenda FROM gpLanLM WHERE gpLMnrlan = 500"));
+				Assert.Equal(50m, Number(context, "SELECT capprTot FROM capedP WHERE destcod = 1 AND capcod = 500 AND mprocod = 'GAS'"));
+				Assert.Equal(250m, Number(context, "SELECT capttliq FROM caped WHERE capcod = 500"));
+				Assert.Equal(250m, Number(context, "SELECT gpLCVr FROM gpLanLC WHERE gpLnrCx = 30"));
+				Assert.Equal(250m, Number(context, "SELECT gpLAvrON FROM gpLanLA WHERE gpLnrCx = 30"));
+				run(9);
+				Assert.Equal(0L, Scalar(context, "SELECT COUNT(*) FROM gpLanLM"));
+				Assert.Equal(0L, Scalar(context, "SELECT COUNT(*) FROM capedP"));
+				Assert.Equal(200m, Number(context, "SELECT capttliq FROM caped WHERE capcod = 500"));
+				Assert.Equal(200m, Number(context, "SELECT gpLAvrON FROM gpLanLA WHERE gpLnrCx = 30"));
+				Assert.Empty(s.Messages);
+			}
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
