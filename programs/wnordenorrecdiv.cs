@@ -16,7 +16,8 @@ namespace GeneXus.Programs {
 	/// and destPmora % a month by the day, after destAtraso days of grace). Receber settles the
 	/// current title into the register as wcalanrecdiv settles each selected one: picarec
 	/// (transaction 110, settlement 9110, the title's account), then pcalanrecdiv mode 1 (the cash
-	/// entry, debit the register's account, credit the title's or else the transaction's).
+	/// entry, debit the register's account, credit the title's or else the transaction's), and
+	/// commits (pcommit).
 	/// </summary>
 	public class wnordenorrecdiv : GXWorkpanel
 	{
@@ -383,6 +384,7 @@ namespace GeneXus.Programs {
 				GXutil.msg( me(), "Erro ao Baixar Lançamento !!!");
 				return ;
 			}
+			new pcommit(context, remoteHandle, base.context ).execute( ) ;
 			subGrid1.refresh();
 		}
 

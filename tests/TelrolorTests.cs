@@ -384,6 +384,155 @@ namespace Tests
 			}
 		}
 
+		// The launcher starts utelrolor the program's own way: the connection profile names this
+		// machine (pprocpdv), pvalida_versao passes on a fresh database, plockver's first run grants
+		// 31 days by itself; the user logs in (wsenhaa) with a level on "TELROLOR" (psenhan). Its
+		// "Cx.Tesouraria" opens the cash-closing window wtelrolorcaixa.
+		[Fact]
+		public void StartFromTheLauncherLogsInAndOpensTheTreasuryWindow()
+		{
+			using (Screen s = new Screen())
+			{
+				Database(s);
+				SdtDBconn_DBconnItem profile = new SdtDBconn_DBconnItem(new GxContext());
+				profile.gxTpr_Odbcdriver = "127.0.0.1";
+				System.IO.File.WriteAllText(System.IO.Path.Combine(s.Root, "MICRODB.XML"), profile.ToXml(false, true, "DBconn.DBconnItem", "siawk603_P6X"));
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destFAn) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrsenha, dusrstabl, dusrConect01) VALUES (7, 'ANA', @p0, 'A', 0)", Scrambled(new GxContext(), "ABC123"));
+				Screen.Sql("INSERT INTO BABUOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'TELROLOR', 3)");
+				new GeneXus.Data.NTier.GxDataStore().Commit();
+				string folder = Environment.CurrentDirectory;
+				Environment.CurrentDirectory = s.Root;
+				try
+				{
+					s.Run(() => call_telrolor.Main(new string[0]), lockstart => lockstart.cleanup(), login =>
+					{
+						Screen.Get<GUIObjectShort>(login, "edtavUsr").setValue((short)7);
+						Screen.Get<GUIObjectString>(login, "edtavSenha").setValue("ABC123");
+						login.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(login, "bttBtn_enter"));
+					}, p =>
+					{
+						Assert.Equal("utelrolor", p.GetType().Name);
+						Assert.Equal("ANA", Screen.Get<GUIObjectString>(p, "edtavUsrnome").getValue().Trim());
+						p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttButtonelement1"));
+						p.cleanup();
+					}, caixa =>
+					{
+						Assert.Equal("wtelrolorcaixa", caixa.GetType().Name);
+						caixa.cleanup();
+					});
+				}
+				finally
+				{
+					Environment.CurrentDirectory = folder;
+				}
+				Assert.Contains("Sistema Liberado para Processamento nos Próximos 30 Dias !!!", s.Messages);
+			}
+		}
+
+		private static void Entry(short catrans, int doc, string tipo, decimal valor)
+		{
+			Screen.Sql("INSERT INTO calan (destcod, catrans, caldoc, calser, caltabRP, calclifor, cacaixa, caldtlan, caldoctipo, dcccod, dccdepto, calvrlan, calvrjr, calvrcom, callan05, calnrCH) VALUES (1, @p0, @p1, '1', 0, 0, 1, @p2, @p3, 0, 0, @p4, 0, 0, 0, 0)", catrans, doc, DateTime.Today, tipo, valor);
+		}
+
+		private static void Registers()
+		{
+			Screen.Sql("INSERT INTO dest (destcod, destnome) VALUES (1, 'POSTO')");
+			Screen.Sql("INSERT INTO cacx (cacaixa, caTipo, canome, caDestcod, caccontabil, casaldo, casaldo5) VALUES (1, 1, 'CAIXA PISTA', 1, '1.1.01', 0, 0)");
+			Screen.Sql("INSERT INTO catrans (catrans, catnome, catcontad) VALUES (101, 'VENDAS A VISTA', '3.1')");
+			Screen.Sql("INSERT INTO catrans (catrans, catnome, catcontad) VALUES (110, 'RECEBIMENTOS', '1.1.2')");
+		}
+
+		// The cash-closing window of a register lists the day's entries by payment method
+		// (pcalans): sales and receipts of each document type and their balance.
+		[Fact]
+		public void TreasuryWindowListsTheDaysEntriesByPaymentMethod()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Registers();
+				Entry(101, 10, "DN", 150m);
+				Entry(101, 11, "CH", 80m);
+				Entry(110, 12, "DN", 40m);
+				short destcod = 1, caixa = 1, flagPAF = 0, usr = 7, finaliza = 0;
+				int caixaPDV = 0;
+				string senha = "";
+				s.Run(() => new wtelrolorcaixa(db, -1, Model()).execute(ref destcod, ref caixa, ref caixaPDV, ref flagPAF, ref usr, ref senha, ref finaliza), p =>
+				{
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)Screen.Get<GXSubfile>(p, "subGrid1").GetControl();
+					Assert.Equal(2, view.Rows.Count);
+					Assert.Equal("DN", ((string)view.Rows[1].Cells[0].Value).Trim());
+					Assert.Equal(150m, Convert.ToDecimal(view.Rows[1].Cells[2].Value));
+					Assert.Equal(40m, Convert.ToDecimal(view.Rows[1].Cells[3].Value));
+					Assert.Equal(190m, Convert.ToDecimal(view.Rows[1].Cells[7].Value));
+					p.cleanup();
+				});
+			}
+		}
+
+		// Recebimentos (wnordenorrecdiv) lists the customer's open titles and receives the chosen
+		// one into the register: the title is settled (picarec) and the cash entry written
+		// (pcalanrecdiv, "Rec.Diversos").
+		[Fact]
+		public void ReceivingACustomersTitlePostsItToTheRegister()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Registers();
+				Screen.Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid) VALUES (3550308, 'SAO PAULO')");
+				Screen.Sql("INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (1000000, 3550308)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dcepcod) VALUES (5, 'JOAO DA SILVA', 1000000)");
+				Screen.Sql("INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rdoctipo, rtitdtemi, rtitdtven, rtitvrtit, rtitvrab, rtitlan05, rtitcc, rtitdepto, rtitrep, rtithis, rtitsit) VALUES (1, 500, 'A', 5, 'DP', @p0, @p0, 300, 300, 0, 0, 0, 0, 'DUPLICATA 500', 'A')", DateTime.Today);
+				short destcod = 1, usr = 7, caixa = 1, recebeu = 0;
+				s.Run(() => new wnordenorrecdiv(db, -1, Model()).execute(ref destcod, ref usr, ref caixa, ref recebeu), p =>
+				{
+					GUIObjectInt cliente = Screen.Get<GUIObjectInt>(p, "edtavDclicod");
+					cliente.setValue(5);
+					p.DispatchLostFocus(cliente);
+					Assert.Equal("JOAO DA SILVA", Screen.Get<GUIObjectString>(p, "edtavDclinome").getValue().Trim());
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGrid1");
+					Assert.Equal(1, grid.getSize());
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+					Assert.Equal(0, grid.getSize());
+					p.cleanup();
+				});
+				Assert.Equal(1, recebeu);
+				Assert.Equal(300m, Number(db, "SELECT calvrlan FROM calan WHERE catrans = 110 AND caldoc = 500 AND calhis1 = 'Rec.Diversos'"));
+				Assert.Equal(0m, Number(db, "SELECT rtitvrab FROM rtit WHERE rtitcod = 500"));
+			}
+		}
+
+		// The treasury window's buttons open the cash reports' filters (wcalan "Caixa Analítico",
+		// wcalans "Caixa Sintético", for a user with a level on "CA-RN") and the PDV sales
+		// report's (wnordenorrel).
+		[Fact]
+		public void TreasuryButtonsOpenTheCashAndSalesReports()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Registers();
+				short modo = 1, user = 7;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(db, -1, Model()).execute(ref modo, ref user, ref modulo, ref maquina, ref p01, ref p02);
+				Screen.Sql("INSERT INTO BABUOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'CA-RN', 3)");
+				short destcod = 1, caixa = 0, flagPAF = 0, usr = 7, finaliza = 0;
+				int caixaPDV = 0;
+				string senha = "";
+				s.Run(() => new wtelrolorcaixa(db, -1, Model()).execute(ref destcod, ref caixa, ref caixaPDV, ref flagPAF, ref usr, ref senha, ref finaliza), p =>
+				{
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttButtonelement1"));
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_caixas"));
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_relatorios"));
+					p.cleanup();
+				}, w => { Assert.Equal("wcalan", w.GetType().Name); w.cleanup(); },
+				   w => { Assert.Equal("wcalans", w.GetType().Name); w.cleanup(); },
+				   w => { Assert.Equal("wnordenorrel", w.GetType().Name); w.cleanup(); });
+			}
+		}
+
 		[Fact]
 		public void FiscalPrinterDataAreFoundByTheTrimmedUpperCasedSerialAndNameItsType()
 		{
