@@ -441,6 +441,7 @@ namespace Tests
 			Screen.Sql("INSERT INTO cacx (cacaixa, caTipo, canome, caDestcod, caccontabil, casaldo, casaldo5) VALUES (1, 1, 'CAIXA PISTA', 1, '1.1.01', 0, 0)");
 			Screen.Sql("INSERT INTO catrans (catrans, catnome, catcontad) VALUES (101, 'VENDAS A VISTA', '3.1')");
 			Screen.Sql("INSERT INTO catrans (catrans, catnome, catcontad) VALUES (110, 'RECEBIMENTOS', '1.1.2')");
+			Screen.Sql("INSERT INTO catrans (catrans, catnome) VALUES (999, 'SANGRIA')");
 		}
 
 		// The cash-closing window of a register lists the day's entries by payment method
@@ -468,6 +469,35 @@ namespace Tests
 					Assert.Equal(190m, Convert.ToDecimal(view.Rows[1].Cells[7].Value));
 					p.cleanup();
 				});
+			}
+		}
+
+		// A withdrawal (999 Sangria, the operation the window starts on) of the value typed is
+		// posted to the register's cash book (pnordenorcx) and joins the day's summary.
+		[Fact]
+		public void AWithdrawalTypedInTheTreasuryWindowIsPostedToTheRegister()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Registers();
+				Entry(101, 10, "DN", 150m);
+				short destcod = 1, caixa = 1, flagPAF = 0, usr = 7, finaliza = 0;
+				int caixaPDV = 0;
+				string senha = "";
+				s.Run(() => new wtelrolorcaixa(db, -1, Model()).execute(ref destcod, ref caixa, ref caixaPDV, ref flagPAF, ref usr, ref senha, ref finaliza), p =>
+				{
+					GeneXus.Windows.GUIObjectDecimal2 valor = Screen.Get<GeneXus.Windows.GUIObjectDecimal2>(p, "edtavValor");
+					valor.setValue(50m);
+					p.DispatchLostFocus(valor);
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)Screen.Get<GXSubfile>(p, "subGrid1").GetControl();
+					Assert.Equal(50m, Convert.ToDecimal(view.Rows[0].Cells[5].Value));
+					Assert.Equal(100m, Convert.ToDecimal(view.Rows[0].Cells[7].Value));
+					p.cleanup();
+				});
+				Assert.Contains("Lançamento Realizado !!!", s.Messages);
+				Assert.Equal(50m, Number(db, "SELECT calvrlan FROM calan WHERE catrans = 999 AND cacaixa = 1"));
 			}
 		}
 
