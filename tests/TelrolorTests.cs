@@ -501,6 +501,64 @@ namespace Tests
 			}
 		}
 
+		private static void CashReports(IGxContext db)
+		{
+			Registers();
+			short modo = 1, user = 7;
+			string modulo = "", maquina = "", p01 = "", p02 = "";
+			new pglobal(db, -1, Model()).execute(ref modo, ref user, ref modulo, ref maquina, ref p01, ref p02);
+			Screen.Sql("INSERT INTO BABUOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'CA-RN', 3)");
+		}
+
+		// "Caixa Sintético" (wcalans, registers 1 to 2 from today on) prints the summary pcalans
+		// makes: each transaction and each payment method with its sales, receipts, other entries
+		// and exits.
+		[Fact]
+		public void CashSummaryPrintsTheDaysTransactionsAndPaymentMethods()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				CashReports(db);
+				Entry(101, 10, "DN", 150m);
+				Entry(110, 12, "CH", 40m);
+				s.Run(() => new wcalans(db, -1, Model()).execute(), p =>
+				{
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttButtonelement1"));
+					p.cleanup();
+				});
+				string text = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "pcalans.txt"));
+				Assert.Contains("101 VENDAS A VISTA", text);
+				Assert.Contains("110 RECEBIMENTOS", text);
+				Assert.Contains("Forma de Pagamento", text);
+				Assert.Contains("150.00", text);
+			}
+		}
+
+		// "Fundo de Caixa" (rcalansfundo) lists each register's balance on the last date, summed
+		// from its day balances, and the total.
+		[Fact]
+		public void CashFundListsEachRegistersBalance()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				CashReports(db);
+				Screen.Sql("INSERT INTO cacx (cacaixa, caTipo, canome, caDestcod, caccontabil) VALUES (2, 1, 'CAIXA LOJA', 1, '1.1.02')");
+				Screen.Sql("INSERT INTO casal (cacaixa, casdata, caslan05, cassaldo) VALUES (1, @p0, 0, 100)", DateTime.Today.AddDays(-2));
+				Screen.Sql("INSERT INTO casal (cacaixa, casdata, caslan05, cassaldo) VALUES (1, @p0, 0, 25.5)", DateTime.Today.AddDays(-1));
+				s.Run(() => new wcalans(db, -1, Model()).execute(), p =>
+				{
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttButtonelement2"));
+					p.cleanup();
+				});
+				string text = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rcalansfundo.txt"));
+				Assert.Contains("CAIXA PISTA", text);
+				Assert.Contains("125.50", text);
+				Assert.DoesNotContain("CAIXA LOJA", text);
+			}
+		}
+
 		// Recebimentos (wnordenorrecdiv) lists the customer's open titles and receives the chosen
 		// one into the register: the title is settled (picarec) and the cash entry written
 		// (pcalanrecdiv, "Rec.Diversos").
