@@ -559,6 +559,54 @@ namespace Tests
 			}
 		}
 
+		// "IMP. TXT 40" (pcalanstxt) prints the summary for the 40-column text printer: the
+		// transactions with their totals and the payment methods.
+		[Fact]
+		public void TextSummaryPrintsTheTransactionsForTheTextPrinter()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				CashReports(db);
+				Entry(101, 10, "DN", 150m);
+				s.Run(() => new wcalans(db, -1, Model()).execute(), p =>
+				{
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttButtonelement3"));
+					p.cleanup();
+				});
+				string text = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "pcalanstxt.txt"));
+				Assert.Contains("VENDAS A VISTA", text);
+				Assert.Contains("150.00", text);
+			}
+		}
+
+		// "Vendas PDV" (wnordenorrel) prints the sales of the period with their customer and items
+		// (rnordenorrel); a cancelled sale (fLcod 99) is left out.
+		[Fact]
+		public void PdvSalesReportListsTheSalesWithTheirItems()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Registers();
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (5, 'JOAO DA SILVA')");
+				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod, capdtemi, caprep, fLcod, capttliq) VALUES (1, 70, 5, @p0, 0, 0, 61.5)", DateTime.Today);
+				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod, capdtemi, caprep, fLcod, capttliq) VALUES (1, 71, 5, @p0, 0, 99, 33.33)", DateTime.Today);
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome) VALUES ('GAS', 'GASOLINA COMUM')");
+				Screen.Sql("INSERT INTO NordeNor (destcod, capcod, mprocod, mpsCod, mpsseq, capXqtped, capXprliq, capXlocal) VALUES (1, 70, 'GAS', 'GAS', 1, 10, 6.15, 1)");
+				s.Run(() => new wnordenorrel(db, -1, Model()).execute(), p =>
+				{
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string text = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rnordenorrel.txt"));
+				Assert.Contains("JOAO DA SILVA", text);
+				Assert.Contains("GASOLINA COMUM", text);
+				Assert.Contains("61.50", text);
+				Assert.DoesNotContain("33.33", text);
+			}
+		}
+
 		// Recebimentos (wnordenorrecdiv) lists the customer's open titles and receives the chosen
 		// one into the register: the title is settled (picarec) and the cash entry written
 		// (pcalanrecdiv, "Rec.Diversos").
