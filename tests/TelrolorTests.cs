@@ -384,6 +384,26 @@ namespace Tests
 			}
 		}
 
+		// The launcher runs in the folder of the connection profile MICRODB.XML, which names this
+		// machine as its own server (pprocpdv).
+		private static void Launch(Screen s, string[] args, params Action<GXWorkpanel>[] steps)
+		{
+			SdtDBconn_DBconnItem profile = new SdtDBconn_DBconnItem(new GxContext());
+			profile.gxTpr_Odbcdriver = "127.0.0.1";
+			System.IO.File.WriteAllText(System.IO.Path.Combine(s.Root, "MICRODB.XML"), profile.ToXml(false, true, "DBconn.DBconnItem", "siawk603_P6X"));
+			new GeneXus.Data.NTier.GxDataStore().Commit();
+			string folder = Environment.CurrentDirectory;
+			Environment.CurrentDirectory = s.Root;
+			try
+			{
+				s.Run(() => call_telrolor.Main(args), steps);
+			}
+			finally
+			{
+				Environment.CurrentDirectory = folder;
+			}
+		}
+
 		// The launcher starts utelrolor the program's own way: the connection profile names this
 		// machine (pprocpdv), pvalida_versao passes on a fresh database, plockver's first run grants
 		// 31 days by itself; the user logs in (wsenhaa) with a level on "TELROLOR" (psenhan). Its
@@ -394,38 +414,25 @@ namespace Tests
 			using (Screen s = new Screen())
 			{
 				Database(s);
-				SdtDBconn_DBconnItem profile = new SdtDBconn_DBconnItem(new GxContext());
-				profile.gxTpr_Odbcdriver = "127.0.0.1";
-				System.IO.File.WriteAllText(System.IO.Path.Combine(s.Root, "MICRODB.XML"), profile.ToXml(false, true, "DBconn.DBconnItem", "siawk603_P6X"));
 				Screen.Sql("INSERT INTO dest (destcod, destnome, destFAn) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
 				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrsenha, dusrstabl, dusrConect01) VALUES (7, 'ANA', @p0, 'A', 0)", Scrambled(new GxContext(), "ABC123"));
 				Screen.Sql("INSERT INTO BABUOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'TELROLOR', 3)");
-				new GeneXus.Data.NTier.GxDataStore().Commit();
-				string folder = Environment.CurrentDirectory;
-				Environment.CurrentDirectory = s.Root;
-				try
+				Launch(s, new string[0], lockstart => lockstart.cleanup(), login =>
 				{
-					s.Run(() => call_telrolor.Main(new string[0]), lockstart => lockstart.cleanup(), login =>
-					{
-						Screen.Get<GUIObjectShort>(login, "edtavUsr").setValue((short)7);
-						Screen.Get<GUIObjectString>(login, "edtavSenha").setValue("ABC123");
-						login.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(login, "bttBtn_enter"));
-					}, p =>
-					{
-						Assert.Equal("utelrolor", p.GetType().Name);
-						Assert.Equal("ANA", Screen.Get<GUIObjectString>(p, "edtavUsrnome").getValue().Trim());
-						p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttButtonelement1"));
-						p.cleanup();
-					}, caixa =>
-					{
-						Assert.Equal("wtelrolorcaixa", caixa.GetType().Name);
-						caixa.cleanup();
-					});
-				}
-				finally
+					Screen.Get<GUIObjectShort>(login, "edtavUsr").setValue((short)7);
+					Screen.Get<GUIObjectString>(login, "edtavSenha").setValue("ABC123");
+					login.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(login, "bttBtn_enter"));
+				}, p =>
 				{
-					Environment.CurrentDirectory = folder;
-				}
+					Assert.Equal("utelrolor", p.GetType().Name);
+					Assert.Equal("ANA", Screen.Get<GUIObjectString>(p, "edtavUsrnome").getValue().Trim());
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttButtonelement1"));
+					p.cleanup();
+				}, caixa =>
+				{
+					Assert.Equal("wtelrolorcaixa", caixa.GetType().Name);
+					caixa.cleanup();
+				});
 				Assert.Contains("Sistema Liberado para Processamento nos Próximos 30 Dias !!!", s.Messages);
 			}
 		}
@@ -604,6 +611,43 @@ namespace Tests
 				Assert.Contains("GASOLINA COMUM", text);
 				Assert.Contains("61.50", text);
 				Assert.DoesNotContain("33.33", text);
+			}
+		}
+
+		// Started with its user and password (launcher arguments: mode 0, user 7, the scrambled
+		// password), the main window lists the user's PDV shifts; Imprimir prints the chosen
+		// shift's cash book (rcalan: the entries of its register under that PDV register up to the
+		// shift's closing date) for a user with a level on "TELROLOR" (psenha5), and Abrir Caixa
+		// outside mode 9 leaves opening to the sales terminal.
+		[Fact]
+		public void MainWindowPrintsTheChosenShiftAndLeavesOpeningToTheTerminal()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Registers();
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrsenha, dusrstabl, dusrConect01) VALUES (7, 'ANA', @p0, 'A', 0)", Scrambled(db, "ABC123"));
+				Screen.Sql("INSERT INTO BABUOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'TELROLOR', 3)");
+				Screen.Sql("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('TELROLOR', 0)");
+				Screen.Sql("INSERT INTO RGOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'TELROLOR', 3)");
+				int caixaPDV = 0;
+				Open(db, 1, 7, 2, ref caixaPDV, DateTime.Today);
+				Entry(101, 10, "DN", 150m);
+				Screen.Sql("UPDATE calan SET calnrCH = @p0", caixaPDV);
+				Screen.Sql("UPDATE gpLan SET gpLdtFecha = @p0", DateTime.Today);
+				Launch(s, new[] { "0", "7", Scrambled(db, "ABC123") }, lockstart => lockstart.cleanup(), p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGrid");
+					Assert.Equal(1, grid.getSize());
+					p.DispatchItem(grid);
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_gprel"));
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_abrecx"));
+					p.cleanup();
+				});
+				Assert.Contains("Execute a abertura de caixa pelo MITEMEX !!!", s.Messages);
+				string text = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rcalan.txt"));
+				Assert.Contains("Movimento do Caixa 1", text);
+				Assert.Contains("150.00", text);
 			}
 		}
 
