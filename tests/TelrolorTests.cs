@@ -651,6 +651,51 @@ namespace Tests
 			}
 		}
 
+		// "Boletim de Caixa" (wcalan, register 1 from today on) prints the register's bulletin
+		// (pcalanb): the period's entries with their transaction.
+		[Fact]
+		public void CashBulletinPrintsTheRegistersEntries()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				CashReports(db);
+				Entry(101, 10, "DN", 150m);
+				s.Run(() => new wcalan(db, -1, Model()).execute(), p =>
+				{
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttButtonelement2"));
+					p.cleanup();
+				});
+				string text = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "pcalanb.txt"));
+				Assert.Contains("Boletim de Caixa", text);
+				Assert.Contains("150.00", text);
+			}
+		}
+
+		// The register pick-list of the cash reports (gx07i0w) lists the registers from the code
+		// typed on and returns the chosen one.
+		[Fact]
+		public void RegisterPickListReturnsTheChosenRegister()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Registers();
+				Screen.Sql("INSERT INTO cacx (cacaixa, caTipo, canome, caDestcod, casaldo) VALUES (2, 1, 'CAIXA LOJA', 1, 12.5)");
+				short caixa = 0;
+				s.Run(() => new gx07i0w(db, -1, Model()).execute(out caixa), p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGrid1");
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+					Assert.Equal(2, view.Rows.Count);
+					Assert.Equal("CAIXA LOJA", ((string)view.Rows[1].Cells[1].Value).Trim());
+					view.CurrentCell = view.Rows[1].Cells[0];
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+				});
+				Assert.Equal(2, caixa);
+			}
+		}
+
 		// Recebimentos (wnordenorrecdiv) lists the customer's open titles and receives the chosen
 		// one into the register: the title is settled (picarec) and the cash entry written
 		// (pcalanrecdiv, "Rec.Diversos").
