@@ -696,6 +696,38 @@ namespace Tests
 			}
 		}
 
+		// Fechar Caixa on the main window asks for a supervisor's password (wsenhaa) before
+		// closing the chosen shift; the last shift of the user's PDV (dusrPDV) may not be closed.
+		[Fact]
+		public void MainWindowRefusesToCloseThePdvsLastShift()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Registers();
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrsenha, dusrstabl, dusrConect01, dusrPDV) VALUES (7, 'ANA', @p0, 'A', 0, 2)", Scrambled(db, "ABC123"));
+				Screen.Sql("INSERT INTO BABUOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'TELROLOR', 3)");
+				Screen.Sql("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('TELROLOR', 0)");
+				Screen.Sql("INSERT INTO RGOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'TELROLOR', 3)");
+				int caixaPDV = 0;
+				Open(db, 1, 7, 2, ref caixaPDV, DateTime.Today);
+				Launch(s, new[] { "0", "7", Scrambled(db, "ABC123") }, lockstart => lockstart.cleanup(), p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGrid");
+					p.DispatchItem(grid);
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_gpfecha"));
+					p.cleanup();
+				}, supervisor =>
+				{
+					Screen.Get<GUIObjectShort>(supervisor, "edtavUsr").setValue((short)7);
+					Screen.Get<GUIObjectString>(supervisor, "edtavSenha").setValue("ABC123");
+					supervisor.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(supervisor, "bttBtn_enter"));
+				});
+				Assert.Contains("Não Poderá ser Fechado o Último Caixa !!!", s.Messages);
+				Assert.Equal("N", Scalar(db, "SELECT gpLfech FROM gpLan WHERE destcod = 81 AND gpLnrCx = @p0", caixaPDV));
+			}
+		}
+
 		// Recebimentos (wnordenorrecdiv) lists the customer's open titles and receives the chosen
 		// one into the register: the title is settled (picarec) and the cash entry written
 		// (pcalanrecdiv, "Rec.Diversos").
