@@ -384,6 +384,412 @@ namespace Tests
 			}
 		}
 
+		// The launcher runs in the folder of the connection profile MICRODB.XML, which names this
+		// machine as its own server (pprocpdv).
+		private static void Launch(Screen s, string[] args, params Action<GXWorkpanel>[] steps)
+		{
+			SdtDBconn_DBconnItem profile = new SdtDBconn_DBconnItem(new GxContext());
+			profile.gxTpr_Odbcdriver = "127.0.0.1";
+			System.IO.File.WriteAllText(System.IO.Path.Combine(s.Root, "MICRODB.XML"), profile.ToXml(false, true, "DBconn.DBconnItem", "siawk603_P6X"));
+			new GeneXus.Data.NTier.GxDataStore().Commit();
+			string folder = Environment.CurrentDirectory;
+			Environment.CurrentDirectory = s.Root;
+			try
+			{
+				s.Run(() => call_telrolor.Main(args), steps);
+			}
+			finally
+			{
+				Environment.CurrentDirectory = folder;
+			}
+		}
+
+		// The launcher starts utelrolor the program's own way: the connection profile names this
+		// machine (pprocpdv), pvalida_versao passes on a fresh database, plockver's first run grants
+		// 31 days by itself; the user logs in (wsenhaa) with a level on "TELROLOR" (psenhan). Its
+		// "Cx.Tesouraria" opens the cash-closing window wtelrolorcaixa.
+		[Fact]
+		public void StartFromTheLauncherLogsInAndOpensTheTreasuryWindow()
+		{
+			using (Screen s = new Screen())
+			{
+				Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destFAn) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrsenha, dusrstabl, dusrConect01) VALUES (7, 'ANA', @p0, 'A', 0)", Scrambled(new GxContext(), "ABC123"));
+				Screen.Sql("INSERT INTO BABUOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'TELROLOR', 3)");
+				Launch(s, new string[0], lockstart => lockstart.cleanup(), login =>
+				{
+					Screen.Get<GUIObjectShort>(login, "edtavUsr").setValue((short)7);
+					Screen.Get<GUIObjectString>(login, "edtavSenha").setValue("ABC123");
+					login.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(login, "bttBtn_enter"));
+				}, p =>
+				{
+					Assert.Equal("utelrolor", p.GetType().Name);
+					Assert.Equal("ANA", Screen.Get<GUIObjectString>(p, "edtavUsrnome").getValue().Trim());
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttButtonelement1"));
+					p.cleanup();
+				}, caixa =>
+				{
+					Assert.Equal("wtelrolorcaixa", caixa.GetType().Name);
+					caixa.cleanup();
+				});
+				Assert.Contains("Sistema Liberado para Processamento nos Próximos 30 Dias !!!", s.Messages);
+			}
+		}
+
+		private static void Entry(short catrans, int doc, string tipo, decimal valor)
+		{
+			Screen.Sql("INSERT INTO calan (destcod, catrans, caldoc, calser, caltabRP, calclifor, cacaixa, caldtlan, caldoctipo, dcccod, dccdepto, calvrlan, calvrjr, calvrcom, callan05, calnrCH) VALUES (1, @p0, @p1, '1', 0, 0, 1, @p2, @p3, 0, 0, @p4, 0, 0, 0, 0)", catrans, doc, DateTime.Today, tipo, valor);
+		}
+
+		private static void Registers()
+		{
+			Screen.Sql("INSERT INTO dest (destcod, destnome) VALUES (1, 'POSTO')");
+			Screen.Sql("INSERT INTO cacx (cacaixa, caTipo, canome, caDestcod, caccontabil, casaldo, casaldo5) VALUES (1, 1, 'CAIXA PISTA', 1, '1.1.01', 0, 0)");
+			Screen.Sql("INSERT INTO catrans (catrans, catnome, catcontad) VALUES (101, 'VENDAS A VISTA', '3.1')");
+			Screen.Sql("INSERT INTO catrans (catrans, catnome, catcontad) VALUES (110, 'RECEBIMENTOS', '1.1.2')");
+			Screen.Sql("INSERT INTO catrans (catrans, catnome) VALUES (999, 'SANGRIA')");
+		}
+
+		// The cash-closing window of a register lists the day's entries by payment method
+		// (pcalans): sales and receipts of each document type and their balance.
+		[Fact]
+		public void TreasuryWindowListsTheDaysEntriesByPaymentMethod()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Registers();
+				Entry(101, 10, "DN", 150m);
+				Entry(101, 11, "CH", 80m);
+				Entry(110, 12, "DN", 40m);
+				short destcod = 1, caixa = 1, flagPAF = 0, usr = 7, finaliza = 0;
+				int caixaPDV = 0;
+				string senha = "";
+				s.Run(() => new wtelrolorcaixa(db, -1, Model()).execute(ref destcod, ref caixa, ref caixaPDV, ref flagPAF, ref usr, ref senha, ref finaliza), p =>
+				{
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)Screen.Get<GXSubfile>(p, "subGrid1").GetControl();
+					Assert.Equal(2, view.Rows.Count);
+					Assert.Equal("DN", ((string)view.Rows[1].Cells[0].Value).Trim());
+					Assert.Equal(150m, Convert.ToDecimal(view.Rows[1].Cells[2].Value));
+					Assert.Equal(40m, Convert.ToDecimal(view.Rows[1].Cells[3].Value));
+					Assert.Equal(190m, Convert.ToDecimal(view.Rows[1].Cells[7].Value));
+					p.cleanup();
+				});
+			}
+		}
+
+		// A withdrawal (999 Sangria, the operation the window starts on) of the value typed is
+		// posted to the register's cash book (pnordenorcx) and joins the day's summary.
+		[Fact]
+		public void AWithdrawalTypedInTheTreasuryWindowIsPostedToTheRegister()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Registers();
+				Entry(101, 10, "DN", 150m);
+				short destcod = 1, caixa = 1, flagPAF = 0, usr = 7, finaliza = 0;
+				int caixaPDV = 0;
+				string senha = "";
+				s.Run(() => new wtelrolorcaixa(db, -1, Model()).execute(ref destcod, ref caixa, ref caixaPDV, ref flagPAF, ref usr, ref senha, ref finaliza), p =>
+				{
+					GeneXus.Windows.GUIObjectDecimal2 valor = Screen.Get<GeneXus.Windows.GUIObjectDecimal2>(p, "edtavValor");
+					valor.setValue(50m);
+					p.DispatchLostFocus(valor);
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)Screen.Get<GXSubfile>(p, "subGrid1").GetControl();
+					Assert.Equal(50m, Convert.ToDecimal(view.Rows[0].Cells[5].Value));
+					Assert.Equal(100m, Convert.ToDecimal(view.Rows[0].Cells[7].Value));
+					p.cleanup();
+				});
+				Assert.Contains("Lançamento Realizado !!!", s.Messages);
+				Assert.Equal(50m, Number(db, "SELECT calvrlan FROM calan WHERE catrans = 999 AND cacaixa = 1"));
+			}
+		}
+
+		private static void CashReports(IGxContext db)
+		{
+			Registers();
+			short modo = 1, user = 7;
+			string modulo = "", maquina = "", p01 = "", p02 = "";
+			new pglobal(db, -1, Model()).execute(ref modo, ref user, ref modulo, ref maquina, ref p01, ref p02);
+			Screen.Sql("INSERT INTO BABUOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'CA-RN', 3)");
+		}
+
+		// "Caixa Sintético" (wcalans, registers 1 to 2 from today on) prints the summary pcalans
+		// makes: each transaction and each payment method with its sales, receipts, other entries
+		// and exits.
+		[Fact]
+		public void CashSummaryPrintsTheDaysTransactionsAndPaymentMethods()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				CashReports(db);
+				Entry(101, 10, "DN", 150m);
+				Entry(110, 12, "CH", 40m);
+				s.Run(() => new wcalans(db, -1, Model()).execute(), p =>
+				{
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttButtonelement1"));
+					p.cleanup();
+				});
+				string text = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "pcalans.txt"));
+				Assert.Contains("101 VENDAS A VISTA", text);
+				Assert.Contains("110 RECEBIMENTOS", text);
+				Assert.Contains("Forma de Pagamento", text);
+				Assert.Contains("150.00", text);
+			}
+		}
+
+		// "Fundo de Caixa" (rcalansfundo) lists each register's balance on the last date, summed
+		// from its day balances, and the total.
+		[Fact]
+		public void CashFundListsEachRegistersBalance()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				CashReports(db);
+				Screen.Sql("INSERT INTO cacx (cacaixa, caTipo, canome, caDestcod, caccontabil) VALUES (2, 1, 'CAIXA LOJA', 1, '1.1.02')");
+				Screen.Sql("INSERT INTO casal (cacaixa, casdata, caslan05, cassaldo) VALUES (1, @p0, 0, 100)", DateTime.Today.AddDays(-2));
+				Screen.Sql("INSERT INTO casal (cacaixa, casdata, caslan05, cassaldo) VALUES (1, @p0, 0, 25.5)", DateTime.Today.AddDays(-1));
+				s.Run(() => new wcalans(db, -1, Model()).execute(), p =>
+				{
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttButtonelement2"));
+					p.cleanup();
+				});
+				string text = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rcalansfundo.txt"));
+				Assert.Contains("CAIXA PISTA", text);
+				Assert.Contains("125.50", text);
+				Assert.DoesNotContain("CAIXA LOJA", text);
+			}
+		}
+
+		// "IMP. TXT 40" (pcalanstxt) prints the summary for the 40-column text printer: the
+		// transactions with their totals and the payment methods.
+		[Fact]
+		public void TextSummaryPrintsTheTransactionsForTheTextPrinter()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				CashReports(db);
+				Entry(101, 10, "DN", 150m);
+				s.Run(() => new wcalans(db, -1, Model()).execute(), p =>
+				{
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttButtonelement3"));
+					p.cleanup();
+				});
+				string text = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "pcalanstxt.txt"));
+				Assert.Contains("VENDAS A VISTA", text);
+				Assert.Contains("150.00", text);
+			}
+		}
+
+		// "Vendas PDV" (wnordenorrel) prints the sales of the period with their customer and items
+		// (rnordenorrel); a cancelled sale (fLcod 99) is left out.
+		[Fact]
+		public void PdvSalesReportListsTheSalesWithTheirItems()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Registers();
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (5, 'JOAO DA SILVA')");
+				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod, capdtemi, caprep, fLcod, capttliq) VALUES (1, 70, 5, @p0, 0, 0, 61.5)", DateTime.Today);
+				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod, capdtemi, caprep, fLcod, capttliq) VALUES (1, 71, 5, @p0, 0, 99, 33.33)", DateTime.Today);
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome) VALUES ('GAS', 'GASOLINA COMUM')");
+				Screen.Sql("INSERT INTO NordeNor (destcod, capcod, mprocod, mpsCod, mpsseq, capXqtped, capXprliq, capXlocal) VALUES (1, 70, 'GAS', 'GAS', 1, 10, 6.15, 1)");
+				s.Run(() => new wnordenorrel(db, -1, Model()).execute(), p =>
+				{
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string text = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rnordenorrel.txt"));
+				Assert.Contains("JOAO DA SILVA", text);
+				Assert.Contains("GASOLINA COMUM", text);
+				Assert.Contains("61.50", text);
+				Assert.DoesNotContain("33.33", text);
+			}
+		}
+
+		// Started with its user and password (launcher arguments: mode 0, user 7, the scrambled
+		// password), the main window lists the user's PDV shifts; Imprimir prints the chosen
+		// shift's cash book (rcalan: the entries of its register under that PDV register up to the
+		// shift's closing date) for a user with a level on "TELROLOR" (psenha5), and Abrir Caixa
+		// outside mode 9 leaves opening to the sales terminal.
+		[Fact]
+		public void MainWindowPrintsTheChosenShiftAndLeavesOpeningToTheTerminal()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Registers();
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrsenha, dusrstabl, dusrConect01) VALUES (7, 'ANA', @p0, 'A', 0)", Scrambled(db, "ABC123"));
+				Screen.Sql("INSERT INTO BABUOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'TELROLOR', 3)");
+				Screen.Sql("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('TELROLOR', 0)");
+				Screen.Sql("INSERT INTO RGOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'TELROLOR', 3)");
+				int caixaPDV = 0;
+				Open(db, 1, 7, 2, ref caixaPDV, DateTime.Today);
+				Entry(101, 10, "DN", 150m);
+				Screen.Sql("UPDATE calan SET calnrCH = @p0", caixaPDV);
+				Screen.Sql("UPDATE gpLan SET gpLdtFecha = @p0", DateTime.Today);
+				Launch(s, new[] { "0", "7", Scrambled(db, "ABC123") }, lockstart => lockstart.cleanup(), p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGrid");
+					Assert.Equal(1, grid.getSize());
+					p.DispatchItem(grid);
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_gprel"));
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_abrecx"));
+					p.cleanup();
+				});
+				Assert.Contains("Execute a abertura de caixa pelo MITEMEX !!!", s.Messages);
+				string text = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rcalan.txt"));
+				Assert.Contains("Movimento do Caixa 1", text);
+				Assert.Contains("150.00", text);
+			}
+		}
+
+		// "Boletim de Caixa" (wcalan, register 1 from today on) prints the register's bulletin
+		// (pcalanb): the period's entries with their transaction.
+		[Fact]
+		public void CashBulletinPrintsTheRegistersEntries()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				CashReports(db);
+				Entry(101, 10, "DN", 150m);
+				s.Run(() => new wcalan(db, -1, Model()).execute(), p =>
+				{
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttButtonelement2"));
+					p.cleanup();
+				});
+				string text = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "pcalanb.txt"));
+				Assert.Contains("Boletim de Caixa", text);
+				Assert.Contains("150.00", text);
+			}
+		}
+
+		// The register pick-list of the cash reports (gx07i0w) lists the registers from the code
+		// typed on and returns the chosen one.
+		[Fact]
+		public void RegisterPickListReturnsTheChosenRegister()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Registers();
+				Screen.Sql("INSERT INTO cacx (cacaixa, caTipo, canome, caDestcod, casaldo) VALUES (2, 1, 'CAIXA LOJA', 1, 12.5)");
+				short caixa = 0;
+				s.Run(() => new gx07i0w(db, -1, Model()).execute(out caixa), p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGrid1");
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+					Assert.Equal(2, view.Rows.Count);
+					Assert.Equal("CAIXA LOJA", ((string)view.Rows[1].Cells[1].Value).Trim());
+					view.CurrentCell = view.Rows[1].Cells[0];
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+				});
+				Assert.Equal(2, caixa);
+			}
+		}
+
+		// Fechar Caixa on the main window asks for a supervisor's password (wsenhaa) before
+		// closing the chosen shift; the last shift of the user's PDV (dusrPDV) may not be closed.
+		[Fact]
+		public void MainWindowRefusesToCloseThePdvsLastShift()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Registers();
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrsenha, dusrstabl, dusrConect01, dusrPDV) VALUES (7, 'ANA', @p0, 'A', 0, 2)", Scrambled(db, "ABC123"));
+				Screen.Sql("INSERT INTO BABUOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'TELROLOR', 3)");
+				Screen.Sql("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('TELROLOR', 0)");
+				Screen.Sql("INSERT INTO RGOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'TELROLOR', 3)");
+				int caixaPDV = 0;
+				Open(db, 1, 7, 2, ref caixaPDV, DateTime.Today);
+				Launch(s, new[] { "0", "7", Scrambled(db, "ABC123") }, lockstart => lockstart.cleanup(), p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGrid");
+					p.DispatchItem(grid);
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_gpfecha"));
+					p.cleanup();
+				}, supervisor =>
+				{
+					Screen.Get<GUIObjectShort>(supervisor, "edtavUsr").setValue((short)7);
+					Screen.Get<GUIObjectString>(supervisor, "edtavSenha").setValue("ABC123");
+					supervisor.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(supervisor, "bttBtn_enter"));
+				});
+				Assert.Contains("Não Poderá ser Fechado o Último Caixa !!!", s.Messages);
+				Assert.Equal("N", Scalar(db, "SELECT gpLfech FROM gpLan WHERE destcod = 81 AND gpLnrCx = @p0", caixaPDV));
+			}
+		}
+
+		// Recebimentos (wnordenorrecdiv) lists the customer's open titles and receives the chosen
+		// one into the register: the title is settled (picarec) and the cash entry written
+		// (pcalanrecdiv, "Rec.Diversos").
+		[Fact]
+		public void ReceivingACustomersTitlePostsItToTheRegister()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Registers();
+				Screen.Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid) VALUES (3550308, 'SAO PAULO')");
+				Screen.Sql("INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (1000000, 3550308)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dcepcod) VALUES (5, 'JOAO DA SILVA', 1000000)");
+				Screen.Sql("INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rdoctipo, rtitdtemi, rtitdtven, rtitvrtit, rtitvrab, rtitlan05, rtitcc, rtitdepto, rtitrep, rtithis, rtitsit) VALUES (1, 500, 'A', 5, 'DP', @p0, @p0, 300, 300, 0, 0, 0, 0, 'DUPLICATA 500', 'A')", DateTime.Today);
+				short destcod = 1, usr = 7, caixa = 1, recebeu = 0;
+				s.Run(() => new wnordenorrecdiv(db, -1, Model()).execute(ref destcod, ref usr, ref caixa, ref recebeu), p =>
+				{
+					GUIObjectInt cliente = Screen.Get<GUIObjectInt>(p, "edtavDclicod");
+					cliente.setValue(5);
+					p.DispatchLostFocus(cliente);
+					Assert.Equal("JOAO DA SILVA", Screen.Get<GUIObjectString>(p, "edtavDclinome").getValue().Trim());
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGrid1");
+					Assert.Equal(1, grid.getSize());
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+					Assert.Equal(0, grid.getSize());
+					p.cleanup();
+				});
+				Assert.Equal(1, recebeu);
+				Assert.Equal(300m, Number(db, "SELECT calvrlan FROM calan WHERE catrans = 110 AND caldoc = 500 AND calhis1 = 'Rec.Diversos'"));
+				Assert.Equal(0m, Number(db, "SELECT rtitvrab FROM rtit WHERE rtitcod = 500"));
+			}
+		}
+
+		// The treasury window's buttons open the cash reports' filters (wcalan "Caixa Analítico",
+		// wcalans "Caixa Sintético", for a user with a level on "CA-RN") and the PDV sales
+		// report's (wnordenorrel).
+		[Fact]
+		public void TreasuryButtonsOpenTheCashAndSalesReports()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Registers();
+				short modo = 1, user = 7;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(db, -1, Model()).execute(ref modo, ref user, ref modulo, ref maquina, ref p01, ref p02);
+				Screen.Sql("INSERT INTO BABUOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'CA-RN', 3)");
+				short destcod = 1, caixa = 0, flagPAF = 0, usr = 7, finaliza = 0;
+				int caixaPDV = 0;
+				string senha = "";
+				s.Run(() => new wtelrolorcaixa(db, -1, Model()).execute(ref destcod, ref caixa, ref caixaPDV, ref flagPAF, ref usr, ref senha, ref finaliza), p =>
+				{
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttButtonelement1"));
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_caixas"));
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_relatorios"));
+					p.cleanup();
+				}, w => { Assert.Equal("wcalan", w.GetType().Name); w.cleanup(); },
+				   w => { Assert.Equal("wcalans", w.GetType().Name); w.cleanup(); },
+				   w => { Assert.Equal("wnordenorrel", w.GetType().Name); w.cleanup(); });
+			}
+		}
+
 		[Fact]
 		public void FiscalPrinterDataAreFoundByTheTrimmedUpperCasedSerialAndNameItsType()
 		{
