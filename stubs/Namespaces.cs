@@ -291,3 +291,5 @@ namespace GeneXus.Utils.SubfileDrawingUtils { internal class NamespaceMarker { }
 namespace GeneXus.Data.wrapper { internal class NamespaceMarker { } }
 namespace GeneXus.Ev2.Synchronization { internal class NamespaceMarker { } }
 namespace Artech.Win32.Resources { internal class NamespaceMarker { } }
+namespace GeneXus.XMLSchema { internal class NamespaceMarker { } }
+namespace GeneXus.Websocket { internal class NamespaceMarker { } }
