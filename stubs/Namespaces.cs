@@ -295,3 +295,5 @@ namespace GeneXus.Detour { internal class NamespaceMarker { } }
 namespace GeneXus.PocketGui { internal class NamespaceMarker { } }
 namespace GeneXus.Mobile { internal class NamespaceMarker { } }
 namespace GeneXus.Mobile.Server { internal class NamespaceMarker { } }
+namespace GeneXus.XMLSchema { internal class NamespaceMarker { } }
+namespace GeneXus.Websocket { internal class NamespaceMarker { } }
