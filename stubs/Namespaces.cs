@@ -288,3 +288,7 @@ namespace GeneXus.Db.Linq { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Diagnostics { internal class NamespaceMarker { } }
 namespace GeneXus.Mock.Web { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.SubfileDrawingUtils { internal class NamespaceMarker { } }
+namespace GeneXus.Data.SQLDataObjects { internal class NamespaceMarker { } }
+namespace GeneXus.Preferences { internal class NamespaceMarker { } }
+namespace GeneXus.Specific { internal class NamespaceMarker { } }
+namespace GeneXus.Specific.DataHandlers { internal class NamespaceMarker { } }

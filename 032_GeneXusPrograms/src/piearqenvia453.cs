@@ -765,7 +765,7 @@ namespace GeneXus.Programs {
 		public override void initialize( )
 		{
 			AV175xmsg = "";
-			AV182File = new global::GxFile("");
+			AV182File = new GxFile("");
 			AV104datasrv = DateTime.MinValue;
 			AV38Xdia = "";
 			AV39Xmes = "";
@@ -1100,7 +1100,7 @@ namespace GeneXus.Programs {
 		private string A6358dcliendNR ;
 		private string A56dclibaicob ;
 		private string A57dclicidcob ;
-		private global::GxFile AV182File ;
+		private GxFile AV182File ;
 		private GeneXus.Data.IGxDataStore dsDefault ;
 		private short aP0_destcod ;
 		private short aP1_dbcocod ;

@@ -15,6 +15,8 @@ using System.Threading;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.Data.NTier;
+using GeneXus.Data;
+using com.genexus;
 namespace GeneXus.Programs
 {
 	/// <summary>
@@ -25,7 +27,7 @@ namespace GeneXus.Programs
 	public class piearqenvia756 : GXWinProcedure
 	{
 		public piearqenvia756( int remoteHandle ,
-							   ModelContext context ) : base( remoteHandle , context )
+							   ModelContext ocontext ) : base( remoteHandle , ocontext )
 		{
 			IsMain = true;
 			context = new GxContext();

@@ -1,6 +1,7 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
+using GeneXus.Data;
 using GeneXus.Utils;
 using GeneXus.Windows;
 
@@ -225,7 +226,6 @@ namespace GeneXus.Programs {
          this.AV44rtitdtemi = aP27_rtitdtemi;
          this.AV46rtitdtven = aP28_rtitdtven;
          this.AV48calvrDoc = aP29_calvrDoc;
-         this.AV22Ok01 = aP30_Ok01;
          initialize();
          executePrivate();
          aP0_opcao01=this.AV17opcao01;
@@ -258,7 +258,6 @@ namespace GeneXus.Programs {
          aP27_rtitdtemi=this.AV44rtitdtemi;
          aP28_rtitdtven=this.AV46rtitdtven;
          aP29_calvrDoc=this.AV48calvrDoc;
-         aP30_Ok01=this.AV22Ok01;
          return AV22Ok01 ;
       }
 

@@ -81,7 +81,7 @@ namespace GeneXus.Programs {
 			if ( ( AV94qtdeTit == 0 ) )
 			{
 				AV71Liberado01 = 0;
-				new pgeralog(context, remoteHandle, context ).execute(  "FATURA", AV127Pgmname, "Sub Confere - Não Foi Selecionado Títulos ou Totalizados .... Erro!!!") ;
+				new pgeralog(context, remoteHandle, base.context ).execute(  "FATURA", AV127Pgmname, "Sub Confere - Não Foi Selecionado Títulos ou Totalizados .... Erro!!!") ;
 				msg("Não Foi Selecionado Títulos ou Totalizados .... Erro!!!");
 			}
 			else
@@ -91,7 +91,7 @@ namespace GeneXus.Programs {
 				if ( ( AV39ttGer2 > -0.11m ) && ( AV39ttGer2 < 0.11m ) )
 				{
 					AV121log = "Sub Confere - Total das Duplicatas  = 0   Será Gerado apenas a FATURA !!! TT+Mora: "+StringUtil.Trim( StringUtil.Str( AV39ttGer2, 15, 2));
-					new pgeralog(context, remoteHandle, context ).execute(  "FATURA", AV127Pgmname, AV121log) ;
+					new pgeralog(context, remoteHandle, base.context ).execute(  "FATURA", AV127Pgmname, AV121log) ;
 					msg("Total das Duplicatas  = 0   Será Gerado apenas a FATURA !!!");
 					AV98flag01 = 1;
 				}
@@ -119,7 +119,7 @@ namespace GeneXus.Programs {
 					{
 						AV71Liberado01 = 0;
 						AV121log = "Sub Confere - Desconto MAIOR do que o AUTORIZADO na Fatura!!! &dif: "+StringUtil.Trim( StringUtil.Str( AV95dif, 15, 2))+" &vrDesctoUsr: "+StringUtil.Trim( StringUtil.Str( AV110vrDesctoUsr, 15, 2))+" &desctoFAT01: "+StringUtil.Trim( StringUtil.Str( (decimal)(AV89desctoFAT01), 10, 0));
-						new pgeralog(context, remoteHandle, context ).execute(  "FATURA", AV127Pgmname, AV121log) ;
+						new pgeralog(context, remoteHandle, base.context ).execute(  "FATURA", AV127Pgmname, AV121log) ;
 						msg("Desconto MAIOR do que o AUTORIZADO na Fatura!!!");
 					}
 				}
@@ -127,7 +127,7 @@ namespace GeneXus.Programs {
 				if ( ( AV70vrdescto < Convert.ToDecimal(0) ) && ( ( AV39ttGer2 > Convert.ToDecimal(0) ) || ( AV95dif < 0.11m ) ) && ( AV88Conf01 != 1 ) )
 				{
 					AV121log = "Sub Confere - Esta sendo dado ACRESCIMO na Fatura !!! &vrdescto: "+StringUtil.Trim( StringUtil.Str( AV70vrdescto, 15, 2))+" &ttGer2: "+StringUtil.Trim( StringUtil.Str( AV39ttGer2, 15, 2))+" &dif: "+StringUtil.Trim( StringUtil.Str( AV95dif, 15, 2));
-					new pgeralog(context, remoteHandle, context ).execute(  "FATURA", AV127Pgmname, AV121log) ;
+					new pgeralog(context, remoteHandle, base.context ).execute(  "FATURA", AV127Pgmname, AV121log) ;
 					msg("Esta sendo dado ACRESCIMO na Fatura !!!");
 				}
 				// When the bills total is negative, a difference above 0.10 blocks release.
@@ -135,7 +135,7 @@ namespace GeneXus.Programs {
 				{
 					AV71Liberado01 = 0;
 					AV121log = "Sub Confere - Desconto/Acrescimo NÃO Permitido (Dif de 0.10) !!! &ttTit2: "+StringUtil.Trim( StringUtil.Str( AV24ttTit2, 15, 2))+" &Dif: "+StringUtil.Trim( StringUtil.Str( AV95dif, 15, 2));
-					new pgeralog(context, remoteHandle, context ).execute(  "FATURA", AV127Pgmname, AV121log) ;
+					new pgeralog(context, remoteHandle, base.context ).execute(  "FATURA", AV127Pgmname, AV121log) ;
 					msg("Desconto/Acrescimo NÃO Permitido (Dif de 0.10) !!!");
 				}
 			}
@@ -237,7 +237,7 @@ namespace GeneXus.Programs {
 			// The values and dates that were checked are logged on every run, whether or not they
 			// passed.
 			AV121log = "Sub Confere - &vrdp1: "+StringUtil.Trim( StringUtil.Str( AV27vrdp1, 15, 2))+" &dtven1: "+StringUtil.Trim( context.localUtil.DToC( AV26dtven1, 2, "/"))+" &vrdp2: "+StringUtil.Trim( StringUtil.Str( AV31vrdp2, 15, 2))+" &dtven2: "+StringUtil.Trim( context.localUtil.DToC( AV30dtven2, 2, "/"))+" &vrdp3: "+StringUtil.Trim( StringUtil.Str( AV51vrdp3, 15, 2))+" &dtven3: "+StringUtil.Trim( context.localUtil.DToC( AV45dtven3, 2, "/"))+" &vrdp4: "+StringUtil.Trim( StringUtil.Str( AV52vrdp4, 15, 2))+" &dtven4: "+StringUtil.Trim( context.localUtil.DToC( AV46dtven4, 2, "/"))+" &vrdp5: "+StringUtil.Trim( StringUtil.Str( AV53vrdp5, 15, 2))+" &dtven5: "+StringUtil.Trim( context.localUtil.DToC( AV47dtven5, 2, "/"))+" &vrdp6: "+StringUtil.Trim( StringUtil.Str( AV54vrdp6, 15, 2))+" &dtven6: "+StringUtil.Trim( context.localUtil.DToC( AV48dtven6, 2, "/"))+" &vrdp7: "+StringUtil.Trim( StringUtil.Str( AV55vrdp7, 15, 2))+" &dtven7: "+StringUtil.Trim( context.localUtil.DToC( AV49dtven7, 2, "/"))+" &vrdp8: "+StringUtil.Trim( StringUtil.Str( AV56vrdp8, 15, 2))+" &dtven8: "+StringUtil.Trim( context.localUtil.DToC( AV50dtven8, 2, "/"));
-			new pgeralog(context, remoteHandle, context ).execute(  "FATURA", AV127Pgmname, AV121log) ;
+			new pgeralog(context, remoteHandle, base.context ).execute(  "FATURA", AV127Pgmname, AV121log) ;
 			// Confirmation is granted only when no check above failed.
 			if ( ( AV71Liberado01 == 1 ) )
 			{
@@ -298,7 +298,7 @@ namespace GeneXus.Programs {
 			}
 			if ( (AV71Liberado01!=1) && (AV94qtdeTit>0) )
 			{
-				new pgeralog(context, remoteHandle, context ).execute(  "FATURA", AV127Pgmname, "Existem ERROS na Fatura, favor CONFERIR!!!") ;
+				new pgeralog(context, remoteHandle, base.context ).execute(  "FATURA", AV127Pgmname, "Existem ERROS na Fatura, favor CONFERIR!!!") ;
 				msg("Existem ERROS na Fatura, favor CONFERIR!!!");
 			}
 			if ( (AV94qtdeTit==0) )
@@ -331,7 +331,7 @@ namespace GeneXus.Programs {
 				GXt_char6 = "FATURA";
 				// Takes the next invoice number from the "FATURA" series into AV23fatura.
 				// A1destcod is passed by reference, so the grid row is updated afterwards.
-				new pserial(context, remoteHandle, context ).execute( ref  A1destcod, ref  GXt_char6, ref  AV23fatura) ;
+				new pserial(context, remoteHandle, base.context ).execute( ref  A1destcod, ref  GXt_char6, ref  AV23fatura) ;
 				if ( ! ((com.genexus.ui.GXSubfileBase)subGrid1).isLoading( ) )
 				{
 					((subwrfat09)((com.genexus.ui.GXSubfileBase)subGrid1).getCurrentElement( )).setdestcod( A1destcod );
@@ -348,7 +348,7 @@ namespace GeneXus.Programs {
 				}
 				// Creates the receivables and sets AV40Ok01. Every argument is by reference, so
 				// all of them are copied back to the screen afterwards.
-				new prfatgerarec(context, remoteHandle, context ).execute( ref  AV23fatura, ref  A1destcod, ref  A5dclicod, ref  AV77rep, ref  AV24ttTit2, ref  AV28ttMora2, ref  AV39ttGer2, ref  AV26dtven1, ref  AV27vrdp1, ref  AV30dtven2, ref  AV31vrdp2, ref  AV45dtven3, ref  AV51vrdp3, ref  AV46dtven4, ref  AV52vrdp4, ref  AV47dtven5, ref  AV53vrdp5, ref  AV48dtven6, ref  AV54vrdp6, ref  AV49dtven7, ref  AV55vrdp7, ref  AV50dtven8, ref  AV56vrdp8, ref  AV66emidup, ref  AV74cc, ref  AV75depto, ref  AV73percom, ref  AV40Ok01, ref  AV72his, ref  AV84dbcocod, ref  AV85rtitcenrbco, ref  AV41usr, ref  AV97capNrParc, ref  AV100contacontabil, ref  AV104LiberaDcliGrec, ref  AV105Banco9001_99, ref  AV118dtProxFatura, ref  AV120Modelo) ;
+				new prfatgerarec(context, remoteHandle, base.context ).execute( ref  AV23fatura, ref  A1destcod, ref  A5dclicod, ref  AV77rep, ref  AV24ttTit2, ref  AV28ttMora2, ref  AV39ttGer2, ref  AV26dtven1, ref  AV27vrdp1, ref  AV30dtven2, ref  AV31vrdp2, ref  AV45dtven3, ref  AV51vrdp3, ref  AV46dtven4, ref  AV52vrdp4, ref  AV47dtven5, ref  AV53vrdp5, ref  AV48dtven6, ref  AV54vrdp6, ref  AV49dtven7, ref  AV55vrdp7, ref  AV50dtven8, ref  AV56vrdp8, ref  AV66emidup, ref  AV74cc, ref  AV75depto, ref  AV73percom, ref  AV40Ok01, ref  AV72his, ref  AV84dbcocod, ref  AV85rtitcenrbco, ref  AV41usr, ref  AV97capNrParc, ref  AV100contacontabil, ref  AV104LiberaDcliGrec, ref  AV105Banco9001_99, ref  AV118dtProxFatura, ref  AV120Modelo) ;
 				edtavFatura.setValue( AV23fatura );
 				if ( ! ((com.genexus.ui.GXSubfileBase)subGrid1).isLoading( ) )
 				{
@@ -397,7 +397,7 @@ namespace GeneXus.Programs {
 					GXt_int9 = 0;
 					GXt_char5 = " ";
 					GXt_int8 = 0;
-					new prfatgera(context, remoteHandle, context ).execute( ref  A1destcod, ref  AV23fatura, ref  GXt_char6, ref  AV23fatura, ref  A5dclicod, ref  AV82vrdesctoNF, ref  AV41usr, ref  GXt_int9, ref  AV40Ok01, ref  GXt_char5, ref  GXt_int8) ;
+					new prfatgera(context, remoteHandle, base.context ).execute( ref  A1destcod, ref  AV23fatura, ref  GXt_char6, ref  AV23fatura, ref  A5dclicod, ref  AV82vrdesctoNF, ref  AV41usr, ref  GXt_int9, ref  AV40Ok01, ref  GXt_char5, ref  GXt_int8) ;
 					if ( ! ((com.genexus.ui.GXSubfileBase)subGrid1).isLoading( ) )
 					{
 						((subwrfat09)((com.genexus.ui.GXSubfileBase)subGrid1).getCurrentElement( )).setdestcod( A1destcod );
@@ -414,7 +414,7 @@ namespace GeneXus.Programs {
 					GXt_int1 = 9;
 					GXt_char3 = " ";
 					GXt_int11 = 0;
-					new prfatgera(context, remoteHandle, context ).execute( ref  A1destcod, ref  AV23fatura, ref  GXt_char4, ref  AV23fatura, ref  A5dclicod, ref  AV82vrdesctoNF, ref  AV41usr, ref  GXt_int1, ref  AV40Ok01, ref  GXt_char3, ref  GXt_int11) ;
+					new prfatgera(context, remoteHandle, base.context ).execute( ref  A1destcod, ref  AV23fatura, ref  GXt_char4, ref  AV23fatura, ref  A5dclicod, ref  AV82vrdesctoNF, ref  AV41usr, ref  GXt_int1, ref  AV40Ok01, ref  GXt_char3, ref  GXt_int11) ;
 					if ( ! ((com.genexus.ui.GXSubfileBase)subGrid1).isLoading( ) )
 					{
 						((subwrfat09)((com.genexus.ui.GXSubfileBase)subGrid1).getCurrentElement( )).setdestcod( A1destcod );
@@ -445,7 +445,7 @@ namespace GeneXus.Programs {
 				// AV120Modelo is below 5.
 				if ( A6636dcliGeraNFfatura == 1 && AV120Modelo < 5 )
 				{
-					new prfatgeraped2(context, remoteHandle, context ).execute( ref  A1destcod, ref  A1712rtitcod, ref  A1713rtitser, ref  AV23fatura, ref  AV79nfiscal, ref  A5dclicod, ref  AV70vrdescto, ref  AV41usr, ref  AV40Ok01, ref  AV72his, ref  AV82vrdesctoNF, ref  AV80fnobsNFe, ref  AV111fnobsNFeH, ref  AV108serialTabTMP, ref  AV26dtven1, ref  AV27vrdp1, ref  AV30dtven2, ref  AV31vrdp2, ref  AV45dtven3, ref  AV51vrdp3, ref  AV46dtven4, ref  AV52vrdp4, ref  AV47dtven5, ref  AV53vrdp5, ref  AV48dtven6, ref  AV54vrdp6, ref  AV49dtven7, ref  AV55vrdp7, ref  AV50dtven8, ref  AV56vrdp8, ref  AV77rep, ref  AV84dbcocod) ;
+					new prfatgeraped2(context, remoteHandle, base.context ).execute( ref  A1destcod, ref  A1712rtitcod, ref  A1713rtitser, ref  AV23fatura, ref  AV79nfiscal, ref  A5dclicod, ref  AV70vrdescto, ref  AV41usr, ref  AV40Ok01, ref  AV72his, ref  AV82vrdesctoNF, ref  AV80fnobsNFe, ref  AV111fnobsNFeH, ref  AV108serialTabTMP, ref  AV26dtven1, ref  AV27vrdp1, ref  AV30dtven2, ref  AV31vrdp2, ref  AV45dtven3, ref  AV51vrdp3, ref  AV46dtven4, ref  AV52vrdp4, ref  AV47dtven5, ref  AV53vrdp5, ref  AV48dtven6, ref  AV54vrdp6, ref  AV49dtven7, ref  AV55vrdp7, ref  AV50dtven8, ref  AV56vrdp8, ref  AV77rep, ref  AV84dbcocod) ;
 					if ( ! ((com.genexus.ui.GXSubfileBase)subGrid1).isLoading( ) )
 					{
 						((subwrfat09)((com.genexus.ui.GXSubfileBase)subGrid1).getCurrentElement( )).setdestcod( A1destcod );
@@ -489,12 +489,12 @@ namespace GeneXus.Programs {
 				// Work is committed only while AV40Ok01 stays 1 after every step.
 				if ( (AV40Ok01==1) )
 				{
-					new pcommit(context, remoteHandle, context ).execute(  ) ;
+					new pcommit(context, remoteHandle, base.context ).execute(  ) ;
 				}
 			}
 			if ( (AV40Ok01==1) )
 			{
-				new pcommit(context, remoteHandle, context ).execute(  ) ;
+				new pcommit(context, remoteHandle, base.context ).execute(  ) ;
 				// After a successful commit, totals and flags go back to their initial values,
 				// with AV88Conf01 and AV71Liberado01 at 9. The next invoice must then be totaled
 				// and confirmed again.
@@ -521,7 +521,7 @@ namespace GeneXus.Programs {
 			// Any step that left AV40Ok01 at 0 undoes all pending database work.
 			if ( (AV40Ok01==0) )
 			{
-				new prollback(context, remoteHandle, context ).execute(  ) ;
+				new prollback(context, remoteHandle, base.context ).execute(  ) ;
 			}
 			GXRefresh();
 		}
@@ -539,7 +539,7 @@ namespace GeneXus.Programs {
 			GXt_int9 = 2;
 			GXt_char5 = " ";
 			GXt_int8 = 0;
-			new prfatgera(context, remoteHandle, context ).execute( ref  GXt_int11, ref  GXt_int7, ref  GXt_char6, ref  AV23fatura, ref  A5dclicod, ref  AV70vrdescto, ref  AV41usr, ref  GXt_int9, ref  AV40Ok01, ref  GXt_char5, ref  GXt_int8) ;
+			new prfatgera(context, remoteHandle, base.context ).execute( ref  GXt_int11, ref  GXt_int7, ref  GXt_char6, ref  AV23fatura, ref  A5dclicod, ref  AV70vrdescto, ref  AV41usr, ref  GXt_int9, ref  AV40Ok01, ref  GXt_char5, ref  GXt_int8) ;
 			edtavFatura.setValue( AV23fatura );
 			edtdclicod.setValue( A5dclicod );
 			edtavVrdescto.setValue( AV70vrdescto );

@@ -832,7 +832,7 @@ namespace GeneXus.Programs
             GXt_char4 = "";
             GXt_char5 = "";
             AV34dtsrv = DateTime.MinValue;
-            AV71file = new global::GxFile("");
+            AV71file = new GeneXus.Utils.GxFile("");
             GXt_char6 = "";
             // The order of the buffers must match the column order of cursor 0 and cursor 1 in
             // wrfatdes__default. A mismatch would place values in the wrong fields.

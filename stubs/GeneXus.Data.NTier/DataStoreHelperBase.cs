@@ -8,6 +8,12 @@ namespace GeneXus.Data.NTier
 			return null;
 		}
 
+		// A condition of a dynamic statement: the first opens the WHERE, the others join with and.
+		protected void AddWhere(System.Text.StringBuilder whereString, string condition)
+		{
+			whereString.Append(whereString.Length == 0 ? " WHERE " : " and ").Append(condition);
+		}
+
 		public virtual string getDataStoreName()
 		{
 			return "DEFAULT";

@@ -106,6 +106,11 @@ namespace GeneXus.Utils
 			return RTrim(a) + b;
 		}
 
+		public static string Concat(string a, string b, string c, string d, string e)
+		{
+			return Concat(Concat(Concat(Concat(a, b), c), d), e);
+		}
+
 		public static string Format(string format, string p1, string p2, string p3, string p4, string p5, string p6, string p7, string p8, string p9)
 		{
 			string[] p = { p1, p2, p3, p4, p5, p6, p7, p8, p9 };

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace com.genexus.ui
 {
-	public abstract class GXWorkpanel : com.genexus.uifactory.IFocusListener, com.genexus.uifactory.IItemListener
+	public abstract class GXWorkpanel : com.genexus.uifactory.IFocusListener, com.genexus.uifactory.IItemListener, com.genexus.uifactory.IMouseListener
 	{
 		public static Action<GXWorkpanel> Shown;
 		private static readonly List<GXWorkpanel> open = new List<GXWorkpanel>();
@@ -107,6 +107,12 @@ namespace com.genexus.ui
 		public virtual void actionEventDispatch(object eventSource) { }
 		public virtual void itemEventDispatch(object eventSource) { }
 		public virtual void mouseEventDispatch(object eventSource, int modifier) { }
+
+		// A message box of the panel.
+		public void msg(string text)
+		{
+			GXutil.msg(this, text);
+		}
 		public virtual bool keyEventDispatch(object eventSource, int keyCode) { return false; }
 		public virtual bool contextItemDispatch(object eventSource, string action) { return false; }
 		public virtual bool menuActionPerformed(string action) { return false; }

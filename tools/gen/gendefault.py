@@ -3,7 +3,7 @@ ROOT=_os.environ.get('ROOT') or _os.path.dirname(_os.path.dirname(_os.path.dirna
 # gendefault.py SPEC  -> writes D['out']
 import sys,re,collections,glob
 exec(open(sys.argv[1]).read())
-src=''.join(open(f,encoding='utf-8',errors='replace').read() for f in D['files'])
+src=''.join(open(f,encoding='utf-8',errors='replace').read() for f in D['files']).replace('[ ]','[]')
 types={}
 for m in re.finditer(r'(?m)^\s*(?:(?:protected|private|public|internal|new)\s+)*([\w.]+(?:\[\])?)\s+(\w+)\s*(?:;|=[^=])',src):
   if m.group(1) in ('return','else','new','using','namespace'): continue

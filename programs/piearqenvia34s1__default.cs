@@ -1,0 +1,164 @@
+using System;
+using System.Data;
+using GeneXus.Application;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Data.NTier;
+using GeneXus.Data;
+using GeneXus.Utils;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Cursor definitions of piearqenvia34s1 (in no file; written from the buffers its initialize binds and
+   /// the parameters each call hands over).
+   /// </summary>
+   public class piearqenvia34s1__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      public ICursor[] getCursors( )
+      {
+         cursorDefinitions();
+         return new GeneXus.Data.NTier.ADO.Cursor[] {
+          new ForEachCursor(def[0])
+         ,new ForEachCursor(def[1])
+         ,new ForEachCursor(def[2])
+         ,new ForEachCursor(def[3])
+         ,new ForEachCursor(def[4])
+         ,new UpdateCursor(def[5])
+         };
+      }
+
+      private static CursorDef[] def;
+      private void cursorDefinitions( )
+      {
+         if ( def == null )
+         {
+            Object[] prmP007W2;
+            Object[] prmP007W3;
+            Object[] prmP007W4;
+            Object[] prmP007W5;
+            Object[] prmP007W6;
+            Object[] prmP007W7;
+            prmP007W2 = new Object[] {
+            new Object[] {"@AV107dbcocod",SqlDbType.SmallInt,4,0}
+            } ;
+            prmP007W3 = new Object[] {
+            new Object[] {"@AV190empBase",SqlDbType.SmallInt,4,0}
+            } ;
+            prmP007W4 = new Object[] {
+            new Object[] {"@AV190empBase",SqlDbType.SmallInt,4,0}
+            } ;
+            prmP007W5 = new Object[] {
+            new Object[] {"@AV107dbcocod",SqlDbType.SmallInt,4,0} ,
+            new Object[] {"@AV8destcod",SqlDbType.SmallInt,4,0}
+            } ;
+            prmP007W6 = new Object[] {
+            new Object[] {"@AV125dclicod",SqlDbType.Int,8,0}
+            } ;
+            prmP007W7 = new Object[] {
+            new Object[] {"@AV194destcod2",SqlDbType.SmallInt,4,0} ,
+            new Object[] {"@AV195rtitcod",SqlDbType.Int,8,0} ,
+            new Object[] {"@AV196rtitser",SqlDbType.Char,20,0} ,
+            new Object[] {"@AV197rlantipo2",SqlDbType.Char,20,0}
+            } ;
+            def = new CursorDef[] {
+                new CursorDef("P007W2", "SELECT [dbcocod], [dbconome], [dbcoLCarteira], [dbcocart], [dbcoPar58], [dbcoident], [dbcoLdestcod] FROM [dbco] WITH (NOLOCK) WHERE [dbcocod] = @AV107dbcocod ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP007W2, 1, 0,true,true )
+               ,                new CursorDef("P007W3", "SELECT [destcod], [destSIC] FROM [dest] WITH (NOLOCK) WHERE [destcod] = @AV190empBase ORDER BY [destcod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP007W3, 1, 0,true,true )
+               ,                new CursorDef("P007W4", "SELECT [dempcod], [dempnome], [dempcgc] FROM [demp] WITH (NOLOCK) WHERE [dempcod] = @AV190empBase ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP007W4, 1, 0,true,true )
+               ,                new CursorDef("P007W5", "SELECT TM1.[rlanbco], TM1.[destcod], TM1.[rlantipo], TM1.[rlansit], TM1.[rlanCEnrbco], T2.[rtitvrab], TM1.[rtitcod], TM1.[rtitser], T2.[rtitdtven], T2.[rtitdtemi], T2.[dclicod] FROM ([rlan] TM1 WITH (NOLOCK) INNER JOIN [rtit] T2 WITH (NOLOCK) ON T2.[destcod] = TM1.[destcod] AND T2.[rtitcod] = TM1.[rtitcod] AND T2.[rtitser] = TM1.[rtitser]) WHERE TM1.[rlanbco] = @AV107dbcocod and (@AV8destcod = 0 or TM1.[destcod] = @AV8destcod) ORDER BY TM1.[destcod], TM1.[rtitcod], TM1.[rtitser], TM1.[rlantipo] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP007W5, 1, 0,true,true )
+               ,                new CursorDef("P007W6", "SELECT T2.[dcepIBGE], TM1.[dclicod], TM1.[dclitipofjc], TM1.[dclicgccpf], TM1.[dclinome], TM1.[dcliendcob], TM1.[dcliendNR], TM1.[dcliend], TM1.[dclibai], TM1.[dcepcod], T3.[dcepcid], T2.[dufcod], TM1.[dcliendcobNR], TM1.[dclibaicob], TM1.[dclicepcob], TM1.[dclicidcob], TM1.[dcliufcob] FROM (([dcli] TM1 WITH (NOLOCK) LEFT JOIN [dcep] T2 WITH (NOLOCK) ON T2.[dcepcod] = TM1.[dcepcod]) LEFT JOIN [dIBGE] T3 WITH (NOLOCK) ON T3.[dcepIBGE] = T2.[dcepIBGE]) WHERE TM1.[dclicod] = @AV125dclicod ORDER BY TM1.[dclicod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP007W6, 1, 0,true,true )
+               ,                new CursorDef("P007W7", "UPDATE [rlan] SET [rlansit]='11'  WHERE [destcod] = @AV194destcod2 and [rtitcod] = @AV195rtitcod and [rtitser] = @AV196rtitser and [rlantipo] = @AV197rlantipo2", GxErrorMask.GX_NOMASK,prmP007W7)
+             };
+         }
+      }
+
+      public void getResults( int cursor ,
+                              IFieldGetter rslt ,
+                              Object[] buf )
+      {
+         switch ( cursor )
+         {
+               case 0 :
+                  ((short[]) buf[0])[0] = rslt.getShort(1);
+                  ((string[]) buf[1])[0] = rslt.getString(2, 30);
+                  ((short[]) buf[2])[0] = rslt.getShort(3);
+                  ((string[]) buf[3])[0] = rslt.getString(4, 20);
+                  ((short[]) buf[4])[0] = rslt.getShort(5);
+                  ((string[]) buf[5])[0] = rslt.getString(6, 20);
+                  ((short[]) buf[6])[0] = rslt.getShort(7);
+                  return;
+               case 1 :
+                  ((short[]) buf[0])[0] = rslt.getShort(1);
+                  ((string[]) buf[1])[0] = rslt.getString(2, 1);
+                  return;
+               case 2 :
+                  ((short[]) buf[0])[0] = rslt.getShort(1);
+                  ((string[]) buf[1])[0] = rslt.getString(2, 40);
+                  ((long[]) buf[2])[0] = rslt.getLong(3);
+                  return;
+               case 3 :
+                  ((short[]) buf[0])[0] = rslt.getShort(1);
+                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
+                  ((short[]) buf[2])[0] = rslt.getShort(2);
+                  ((string[]) buf[3])[0] = rslt.getString(3, 40);
+                  ((string[]) buf[4])[0] = rslt.getString(4, 2);
+                  ((long[]) buf[5])[0] = rslt.getLong(5);
+                  ((decimal[]) buf[6])[0] = rslt.getDecimal(6);
+                  ((int[]) buf[7])[0] = rslt.getInt(7);
+                  ((string[]) buf[8])[0] = rslt.getString(8, 2);
+                  ((DateTime[]) buf[9])[0] = rslt.getGXDate(9);
+                  ((DateTime[]) buf[10])[0] = rslt.getGXDate(10);
+                  ((int[]) buf[11])[0] = rslt.getInt(11);
+                  return;
+               case 4 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((int[]) buf[1])[0] = rslt.getInt(2);
+                  ((string[]) buf[2])[0] = rslt.getString(3, 1);
+                  ((string[]) buf[3])[0] = rslt.getString(4, 18);
+                  ((string[]) buf[4])[0] = rslt.getString(5, 40);
+                  ((string[]) buf[5])[0] = rslt.getString(6, 39);
+                  ((string[]) buf[6])[0] = rslt.getString(7, 10);
+                  ((string[]) buf[7])[0] = rslt.getString(8, 40);
+                  ((string[]) buf[8])[0] = rslt.getString(9, 50);
+                  ((int[]) buf[9])[0] = rslt.getInt(10);
+                  ((string[]) buf[10])[0] = rslt.getString(11, 30);
+                  ((string[]) buf[11])[0] = rslt.getString(12, 2);
+                  ((string[]) buf[12])[0] = rslt.getString(13, 10);
+                  ((string[]) buf[13])[0] = rslt.getString(14, 14);
+                  ((int[]) buf[14])[0] = rslt.getInt(15);
+                  ((string[]) buf[15])[0] = rslt.getString(16, 30);
+                  ((string[]) buf[16])[0] = rslt.getString(17, 2);
+                  return;
+         }
+      }
+
+      public void setParameters( int cursor ,
+                                 IFieldSetter stmt ,
+                                 Object[] parms )
+      {
+         switch ( cursor )
+         {
+               case 0 :
+                  stmt.SetParameter(1, (short)parms[0]);
+                  return;
+               case 1 :
+                  stmt.SetParameter(1, (short)parms[0]);
+                  return;
+               case 2 :
+                  stmt.SetParameter(1, (short)parms[0]);
+                  return;
+               case 3 :
+                  stmt.SetParameter(1, (short)parms[0]);
+                  stmt.SetParameter(2, (short)parms[1]);
+                  return;
+               case 4 :
+                  stmt.SetParameter(1, (int)parms[0]);
+                  return;
+               case 5 :
+                  stmt.SetParameter(1, (short)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  stmt.SetParameter(3, (string)parms[2]);
+                  stmt.SetParameter(4, (string)parms[3]);
+                  return;
+         }
+      }
+   }
+
+}
