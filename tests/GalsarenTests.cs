@@ -384,17 +384,15 @@ namespace Tests
 			}
 		}
 
-		// The start's version check (umcc runs pvalida_versao "GALSAREN" "160427"): GALSAREN is
-		// not a free module and this database holds no licence key for it (gobj "GALSAREN"), so
-		// the check refuses and the start ends there.
+		// The start from the launcher (009_part): umcc's version check (pvalida_versao "GALSAREN"
+		// "160427") finds GALSAREN not a free module and this database holds no licence key for it
+		// (gobj "GALSAREN"), so the check refuses and the start ends there, no window shown.
 		[Fact]
-		public void VersionCheckRefusesGalsarenWithoutItsModuleKey()
+		public void StartFromTheLauncherStopsAtTheModuleKey()
 		{
 			using (Screen s = new Screen())
 			{
 				GxContext context = Open(s);
-				string modulo = "GALSAREN", versao = "160427";
-				short ok01 = 0;
 				// The connection profile of the current folder names this machine as its own server
 				// (pprocpdv, run first, then starts no update).
 				SdtDBconn_DBconnItem profile = new SdtDBconn_DBconnItem(context);
@@ -404,14 +402,14 @@ namespace Tests
 				Environment.CurrentDirectory = s.Root;
 				try
 				{
-					new pvalida_versao(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref modulo, ref versao, ref ok01);
+					s.Run(() => call_galsaren.Main(new string[0]));
 				}
 				finally
 				{
 					Environment.CurrentDirectory = folder;
 				}
-				Assert.Equal(0, ok01);
 				Assert.Contains("O Aplicativo Não está Liberado para Uso !!!", s.Messages);
+				Assert.Equal(0, s.Windows);
 			}
 		}
 

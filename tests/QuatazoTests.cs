@@ -3,6 +3,7 @@
 using System;
 using System.Linq;
 using com.genexus;
+using com.genexus.ui;
 using GeneXus.Application;
 using GeneXus.Programs;
 using Xunit;
@@ -622,6 +623,107 @@ namespace Tests
 					Assert.Equal("4712", Convert.ToString(view.Rows[1].Cells[0].Value).Trim());
 					p.cleanup();
 				});
+			}
+		}
+		// The launcher (018_part) starts uquatazo the program's own way (connection profile naming
+		// this machine, fresh database): QUATAZO is not among pvalida_versao's free modules and no
+		// module key is made, so the start stops there with its message and no window shows.
+		[Fact]
+		public void StartFromTheLauncherStopsAtTheModuleKey()
+		{
+			using (Screen s = new Screen())
+			{
+				Database(s);
+				SdtDBconn_DBconnItem profile = new SdtDBconn_DBconnItem(new GxContext());
+				profile.gxTpr_Odbcdriver = "127.0.0.1";
+				System.IO.File.WriteAllText(System.IO.Path.Combine(s.Root, "MICRODB.XML"), profile.ToXml(false, true, "DBconn.DBconnItem", "siawk603_P6X"));
+				string folder = Environment.CurrentDirectory;
+				Environment.CurrentDirectory = s.Root;
+				try
+				{
+					s.Run(() => call_quatazo.Main(new string[0]));
+				}
+				finally
+				{
+					Environment.CurrentDirectory = folder;
+				}
+				Assert.Contains("O Aplicativo Não está Liberado para Uso !!!", s.Messages);
+				Assert.Equal(0, s.Windows);
+			}
+		}
+
+		// The remittance screen (WieARQxxx, the start window's remittance image): bank 237 looked up
+		// (its send layout 4, base bank 237) and "Gerar Remessa" write Bradesco's 400-column file
+		// c:\txt\envio\NAME.txt (piearqenvia237): header, the entry of type 1 in situation 12 with
+		// its title and payer, trailer; the entry is marked sent and the bank's file sequence goes
+		// up; an entry in situation 10 is not sent.
+		[Fact]
+		public void RemittanceScreenWritesTheBanksFileOfTheEntriesToSend()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome) VALUES (1, 'LOJA')");
+				Sql(db, "INSERT INTO demp (dempcod, dempnome, dempcgc) VALUES (1, 'EMPRESA X', 12345678000199)");
+				Sql(db, "INSERT INTO dbco (dbcocod, dbconome, dbcoEDIenv, dbcoEDIret, dbcobase, dbcocart, dbcoLCarteira, dbcoLxnNR, dbcoLag, dbcoLcon, dbcoLconDv, dbcoseqarq, dbcoLdestcod, dbcoPar58) VALUES (237, 'BRADESCO', 4, 4, 237, '09', 9, '1234567', 1234, 56789, '0', 5, 0, 1)");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dclitipofjc, dclicgccpf, dcliendcob, dclibaicob, dclicepcob, dclicidcob, dcliufcob) VALUES (42, 'CLIENTE A', 'F', '12345678901', 'RUA A 10', 'CENTRO', 1001000, 'SAO PAULO', 'SP')");
+				foreach (int t in new[] { 4205, 4206 })
+					Sql(db, "INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rtitdtemi, rtitdtven, rtitvrtit, rtitvrab, rtithis) VALUES (1, @p0, '26', 42, '2026-05-01 00:00:00', '2026-06-10 00:00:00', 150, 150, '')", t);
+				Sql(db, "INSERT INTO rlan (destcod, rtitcod, rtitser, rlantipo, rparcod, rlandtlan, rlansit, rlanbco, rlanCEnrbco) VALUES (1, 4205, '26', '1', 1, '2026-05-01 00:00:00', '12', 237, 0)");
+				Sql(db, "INSERT INTO rlan (destcod, rtitcod, rtitser, rlantipo, rparcod, rlandtlan, rlansit, rlanbco, rlanCEnrbco) VALUES (1, 4206, '26', '1', 1, '2026-05-01 00:00:00', '10', 237, 0)");
+				System.IO.Directory.CreateDirectory(GeneXus.Utils.FileUtil.MapPath("c:\\txt\\envio"));
+				LogIn(db);
+				s.Run(() => new wiearqxxx(db, -1, new ModelContext(typeof(QuatazoTests))).execute(), p =>
+				{
+					Screen.Get<GUIObject>(p, "edtavDbcocod").setValue(237);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavDbcocod"));
+					Assert.Equal("BRADESCO", Screen.Get<GUIObjectString>(p, "edtavDbconome").getValue().Trim());
+					Screen.Get<GUIObject>(p, "edtavNomearq").setValue("REM237");
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_geraremessa"));
+					p.cleanup();
+				});
+				string[] lines = System.IO.File.ReadAllLines(GeneXus.Utils.FileUtil.MapPath("c:\\txt\\envio\\REM237.txt"));
+				Assert.Equal(3, lines.Length);
+				Assert.StartsWith("01REMESSA", lines[0]);
+				Assert.Contains("CLIENTE A", lines[1]);
+				Assert.StartsWith("9", lines[2]);
+				Assert.Equal("11", Screen.Scalar("SELECT rlansit FROM rlan WHERE rtitcod = 4205"));
+				Assert.Equal("10", Screen.Scalar("SELECT rlansit FROM rlan WHERE rtitcod = 4206"));
+				Assert.Equal(6L, Screen.Scalar("SELECT dbcoseqarq FROM dbco WHERE dbcocod = 237"));
+			}
+		}
+
+		// The entries screen (wielan, the start window's entries image): "Consultar" for batch 7
+		// of the day and type 9 lists the batch's entries through pielanc (its report); the entry
+		// of batch 8 is not listed, and nothing is posted (the entries stay).
+		[Fact]
+		public void EntriesScreenListsTheEntriesOfTheBatch()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'LOJA', 'LOJA')");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome) VALUES (42, 'CLIENTE A')");
+				Sql(db, "INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('EDI-LAN', 0)");
+				Sql(db, "INSERT INTO rpar (rparcod, rpardesc, dbcocod, cccon) VALUES (7, 'LOTE 7', 0, 0)");
+				Sql(db, "INSERT INTO rpar (rparcod, rpardesc, dbcocod, cccon) VALUES (8, 'LOTE 8', 0, 0)");
+				DateTime dia = DateTime.Today;
+				foreach (int t in new[] { 4711, 4712 })
+				{
+					Sql(db, "INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rtitdtemi, rtitdtven, rtitvrtit, rtitvrab) VALUES (1, @p0, 'UN', 42, '2026-05-01 00:00:00', '2026-06-10 00:00:00', 300, 300)", t);
+					Sql(db, "INSERT INTO rlan (destcod, rtitcod, rtitser, rlantipo, rparcod, rlandtlan, rlansit, rlanvrpg9, rlanvrtit, rlancccon) VALUES (1, @p0, 'UN', '9', @p1, @p2, '11', 300, 300, 0)", t, t == 4711 ? 7 : 8, dia);
+				}
+				LogIn(db);
+				s.Run(() => new wielan(db, -1, new ModelContext(typeof(QuatazoTests))).execute(), p =>
+				{
+					Screen.Get<GUIObject>(p, "edtavLotec").setValue(7);
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement2"));
+					p.cleanup();
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "pielanc.txt"));
+				Assert.Contains("4711", report);
+				Assert.DoesNotContain("4712", report);
+				Assert.Equal(2L, Screen.Scalar("SELECT count(*) FROM rlan"));
 			}
 		}
 }

@@ -8,7 +8,10 @@ doc='''Cursor definitions of pielanc (in no file; written from the buffers its i
    /// table (tabtmp), transaction 214's accounting account (catrans), the entry, title, client,
    /// postal code and city, the cash movements (calan) and bank movements (cclan) the posting
    /// writes, the accounting entry (gcLan), the bank's return occurrence (dbcoor), the order
-   /// (caped) and the title's fee (rtitpar52).''',
+   /// (caped) and the title's fee (rtitpar52). S251's entries are those of type "I" ("Permite
+   /// Baixa COM Vr.Indevido", tielan's list; the type is a literal of the dynamic filter, as the
+   /// call binds none): each has its title's entries stamped by pielana "I" and is then removed
+   /// (cursor 31 takes only the entry's key).''',
 cursors=[])
 C=D['cursors']
 def L(n,**k): k['name']=N[n]; k.setdefault('params','auto'); C.append(k)
@@ -28,7 +31,7 @@ L(2,kind='select',tail='FROM [dbco] WITH (NOLOCK) WHERE [dbcocod] = @AV30Banco O
 # --- 3 P00B35 buffers: P00B35_A1761rlancccon P00B35_A1727rlandtlan P00B35_A1714rlantipo P00B35_A1715rparcod P00B35_A1destcod P00B35_A1736rlanvrpg9 P00B35_A3835rlanRPL P00B35_A3034rtitvrateV P00B35_A1721rtitvrab P00B35_A1713rtitser P00B35_A1712rtitcod
 # params: AV15destcod AV23Lote AV48rlantipoP AV24DataLan
 #   DYN: dynParam(3, new Object[]{ new Object[]{ AV48rlantipoP , AV23Lote , AV42contabil09 , A1destcod , AV15destcod , A1715rparcod , A1714rlantipo , A1727rlandtlan , AV24DataLan , A1761rlancccon } , new int[] { 7, 2, 2, 2, 2, 3, 7, 8, 8, 3 } });
-L(3,kind='select',pre='TM1.',alias={'rtitvrateV': 'T2', 'rtitvrab': 'T2'},tail="FROM ([rlan] TM1 WITH (NOLOCK) INNER JOIN [rtit] T2 WITH (NOLOCK) ON T2.[destcod] = TM1.[destcod] AND T2.[rtitcod] = TM1.[rtitcod] AND T2.[rtitser] = TM1.[rtitser]) WHERE TM1.[destcod] = @AV15destcod and TM1.[rparcod] = @AV23Lote and (@AV48rlantipoP = '' or TM1.[rlantipo] = @AV48rlantipoP) and TM1.[rlandtlan] = @AV24DataLan ORDER BY TM1.[destcod], TM1.[rtitcod], TM1.[rtitser], TM1.[rlantipo] ")
+L(3,kind='select',pre='TM1.',alias={'rtitvrateV': 'T2', 'rtitvrab': 'T2'},tail="FROM ([rlan] TM1 WITH (NOLOCK) INNER JOIN [rtit] T2 WITH (NOLOCK) ON T2.[destcod] = TM1.[destcod] AND T2.[rtitcod] = TM1.[rtitcod] AND T2.[rtitser] = TM1.[rtitser]) WHERE TM1.[destcod] = @AV15destcod and TM1.[rparcod] = @AV23Lote and (@AV48rlantipoP = '' or @AV48rlantipoP = '#' or TM1.[rlantipo] = @AV48rlantipoP) and TM1.[rlandtlan] = @AV24DataLan ORDER BY TM1.[destcod], TM1.[rtitcod], TM1.[rtitser], TM1.[rlantipo] ")
 # --- 4 P00B36 buffers: P00B36_A295cacaixa P00B36_A296canome P00B36_A299caccontabil
 # params: AV55caixa
 #   // do not remove them.
@@ -145,7 +148,7 @@ L(29,kind='select',tail='FROM [dbcoor] WITH (NOLOCK) WHERE [dbcocod] = @AV51dbco
 # --- 30 P00B332 buffers: P00B332_A1727rlandtlan P00B332_A1714rlantipo P00B332_A1715rparcod P00B332_A1destcod P00B332_A1712rtitcod P00B332_A1713rtitser P00B332_A3835rlanRPL
 # params: AV15destcod AV23Lote AV24DataLan
 #   DYN: dynParam(30, new Object[]{ new Object[]{ AV23Lote , AV48rlantipoP , A1715rparcod , A1727rlandtlan , AV24DataLan , A1714rlantipo , AV15destcod , A1destcod } , new int[] { 2, 7, 3, 8, 8, 7, 2, 2 } });
-L(30,kind='select',tail='FROM [rlan] WITH (NOLOCK) WHERE [destcod] = @AV15destcod and [rparcod] = @AV23Lote and [rlandtlan] = @AV24DataLan ORDER BY [destcod], [rtitcod], [rtitser], [rlantipo] ')
+L(30,kind='select',tail="FROM [rlan] WITH (NOLOCK) WHERE [destcod] = @AV15destcod and [rparcod] = @AV23Lote and [rlandtlan] = @AV24DataLan and [rlantipo] = 'I' ORDER BY [destcod], [rtitcod], [rtitser], [rlantipo] ")
 # --- 31 ? buffers: 
 # params: A1destcod A1712rtitcod A1713rtitser A1714rlantipo
 L(31,kind='delete',table='rlan')
