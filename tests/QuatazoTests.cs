@@ -726,5 +726,41 @@ namespace Tests
 				Assert.Equal(2L, Screen.Scalar("SELECT count(*) FROM rlan"));
 			}
 		}
+		// The entries screen's "Incluir" opens the entry transaction tielan on the batch and type
+		// chosen (batch 7, type 9): the title typed (4713/UN) brings its client; the paid value
+		// typed and Confirma save the entry (rlan) of the batch, with its title's open value.
+		[Fact]
+		public void EntryTypedThroughTheEntriesScreenIsSavedInTheBatch()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'LOJA', 'LOJA')");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome) VALUES (42, 'CLIENTE A')");
+				Sql(db, "INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('EDI-LAN', 0)");
+				Sql(db, "INSERT INTO rpar (rparcod, rpardesc, dbcocod, cccon) VALUES (7, 'LOTE 7', 0, 0)");
+				Sql(db, "INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rtitdtemi, rtitdtven, rtitvrtit, rtitvrab, rdoctipo) VALUES (1, 4713, 'UN', 42, '2026-05-01 00:00:00', '2026-06-10 00:00:00', 300, 300, 'DP')");
+				LogIn(db);
+				s.Run(() => new wielan(db, -1, new ModelContext(typeof(QuatazoTests))).execute(), p =>
+				{
+					Screen.Get<GUIObject>(p, "edtavLotec").setValue(7);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavLotec"));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_incluir"));
+					p.cleanup();
+				}, t =>
+				{
+					Screen.Get<GUIObject>(t, "edtrtitcod").setValue(4713);
+					t.DispatchLostFocus(Screen.Get<GUIObject>(t, "edtrtitcod"));
+					Screen.Get<GUIObject>(t, "edtrtitser").setValue("UN");
+					t.DispatchLostFocus(Screen.Get<GUIObject>(t, "edtrtitser"));
+					Assert.Equal("CLIENTE A", Screen.Get<GUIObjectString>(t, "edtdclinome").getValue().Trim());
+					Screen.Get<GUIObject>(t, "edtrlanvrpg9").setValue(300m);
+					t.DispatchAction(Screen.Get<object>(t, "bttBtn_enter"));
+					t.DispatchAction(Screen.Get<object>(t, "bttBtn_enter"));
+					t.cleanup();
+				});
+				Assert.Equal("9|7|300", Convert.ToString(Screen.Scalar("SELECT rlantipo || '|' || rparcod || '|' || CAST(rlanvrpg9 AS INTEGER) FROM rlan WHERE destcod = 1 AND rtitcod = 4713 AND rtitser = 'UN'")));
+			}
+		}
 }
 }
