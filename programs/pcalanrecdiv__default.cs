@@ -7,11 +7,10 @@ using GeneXus.Data;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Cursor definitions of pcalanrecdiv (in no file; written from the values pcalanrecdiv hands to
-   /// each call): the cash entry (calan) of a received title, its row in tabtmp under the user's
-   /// marker, and the clearing of those rows (option 0). Its cursors 2 and 4 (options 9 and 0: a
-   /// per-user change of dser that no code names) are not written, so those options stop with
-   /// an error after the tabtmp rows are cleared.
+   /// Cursor definitions of pcalanrecdiv (in no file; written from the parameters each call hands
+   /// over): the cash movement (calan) and the temporary row (tabtmp) inserted; the user's
+   /// temporary rows (tabtmp under the user's flag) and pending receipts (dser under the user's
+   /// code and the tag CALANREC, as pcalanrecimp reads them) cleared.
    /// </summary>
    public class pcalanrecdiv__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -21,9 +20,9 @@ namespace GeneXus.Programs {
          return new GeneXus.Data.NTier.ADO.Cursor[] {
           new UpdateCursor(def[0])
          ,new UpdateCursor(def[1])
-         ,null
          ,new UpdateCursor(def[2])
-         ,null
+         ,new UpdateCursor(def[3])
+         ,new UpdateCursor(def[4])
          };
       }
 
@@ -34,7 +33,9 @@ namespace GeneXus.Programs {
          {
             Object[] prmP00152;
             Object[] prmP00153;
+            Object[] prmP00154;
             Object[] prmP00155;
+            Object[] prmP00156;
             prmP00152 = new Object[] {
             new Object[] {"@destcod",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@catrans",SqlDbType.SmallInt,4,0} ,
@@ -79,13 +80,21 @@ namespace GeneXus.Programs {
             new Object[] {"@txVr3",SqlDbType.Decimal,15,4} ,
             new Object[] {"@txdt1",SqlDbType.DateTime,8,0}
             } ;
+            prmP00154 = new Object[] {
+            new Object[] {"@AV16usr",SqlDbType.SmallInt,4,0}
+            } ;
             prmP00155 = new Object[] {
             new Object[] {"@AV49txflag",SqlDbType.Decimal,18,0}
+            } ;
+            prmP00156 = new Object[] {
+            new Object[] {"@AV16usr",SqlDbType.SmallInt,4,0}
             } ;
             def = new CursorDef[] {
                 new CursorDef("P00152", "INSERT INTO [calan]([destcod], [catrans], [caldoc], [calser], [caltabRP], [calclifor], [cacaixa], [caldtlan], [calped], [calrep], [caldoctipo], [dcccod], [dccdepto], [calvrlan], [calvrcom], [calvrjr], [calcontad], [calcontac], [callan05], [calserie], [caldtemi], [calhis1], [calhis2], [caldtalt], [calusr], [calvrDoc], [calRep2], [calvrcom2], [caldtcomp], [calSeq]) VALUES(@destcod, @catrans, @caldoc, @calser, @caltabRP, @calclifor, @cacaixa, @caldtlan, @calped, @calrep, @caldoctipo, @dcccod, @dccdepto, @calvrlan, @calvrcom, @calvrjr, @calcontad, @calcontac, @callan05, @calserie, @caldtemi, @calhis1, @calhis2, @caldtalt, @calusr, @calvrDoc, @calRep2, @calvrcom2, @caldtcomp, @calSeq)", GxErrorMask.GX_NOMASK,prmP00152)
                ,                new CursorDef("P00153", "INSERT INTO [tabtmp]([txflag], [txgr], [txref], [txref2], [txqtde1], [txqtde2], [txVr1], [txVr2], [txVr3], [txdt1]) VALUES(@txflag, @txgr, @txref, @txref2, @txqtde1, @txqtde2, @txVr1, @txVr2, @txVr3, @txdt1)", GxErrorMask.GX_NOMASK,prmP00153)
+               ,                new CursorDef("P00154", "DELETE FROM [dser]  WHERE [dserEst] = @AV16usr and [dserpar] = 'CALANREC'", GxErrorMask.GX_NOMASK,prmP00154)
                ,                new CursorDef("P00155", "DELETE FROM [tabtmp]  WHERE [txflag] = @AV49txflag", GxErrorMask.GX_NOMASK,prmP00155)
+               ,                new CursorDef("P00156", "DELETE FROM [dser]  WHERE [dserEst] = @AV16usr and [dserpar] = 'CALANREC'", GxErrorMask.GX_NOMASK,prmP00156)
              };
          }
       }
@@ -149,8 +158,14 @@ namespace GeneXus.Programs {
                   stmt.SetParameter(9, (decimal)parms[8]);
                   stmt.SetParameterDatetime(10, (DateTime)parms[9]);
                   return;
+               case 2 :
+                  stmt.SetParameter(1, (short)parms[0]);
+                  return;
                case 3 :
                   stmt.SetParameter(1, (long)parms[0]);
+                  return;
+               case 4 :
+                  stmt.SetParameter(1, (short)parms[0]);
                   return;
          }
       }

@@ -297,3 +297,7 @@ namespace GeneXus.Mobile { internal class NamespaceMarker { } }
 namespace GeneXus.Mobile.Server { internal class NamespaceMarker { } }
 namespace GeneXus.XMLSchema { internal class NamespaceMarker { } }
 namespace GeneXus.Websocket { internal class NamespaceMarker { } }
+namespace GeneXus.Data.SQLDataObjects { internal class NamespaceMarker { } }
+namespace GeneXus.Preferences { internal class NamespaceMarker { } }
+namespace GeneXus.Specific { internal class NamespaceMarker { } }
+namespace GeneXus.Specific.DataHandlers { internal class NamespaceMarker { } }
