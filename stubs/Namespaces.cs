@@ -288,3 +288,8 @@ namespace GeneXus.Db.Linq { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Diagnostics { internal class NamespaceMarker { } }
 namespace GeneXus.Mock.Web { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.SubfileDrawingUtils { internal class NamespaceMarker { } }
+namespace GeneXus.XMLSchema { internal class NamespaceMarker { } }
+namespace GeneXus.Websocket { internal class NamespaceMarker { } }
+namespace GeneXus.Http.Model { internal class NamespaceMarker { } }
+namespace GeneXus.Models { internal class NamespaceMarker { } }
+namespace GeneXus.Utils.SubfileSupport { internal class NamespaceMarker { } }

@@ -227,6 +227,123 @@ namespace Tests
 			}
 		}
 
+		// The "Cancelamento" entry sending straight to the tax authority (wnfecancela): note 501 of
+		// company 1, authorised by the tax authority's stand-in, is cancelled with a justification
+		// of at least 15 characters (a shorter one is refused); the stand-in's 135 cancels the note
+		// (pfatnotacancel), gives it status 101 (pnfeatualiza) and its signed event is kept with
+		// it (pnfegeracancelamento, MICROdoc).
+		[Fact]
+		public void NoteIsCancelledAtTheTaxAuthority()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				string chave = "43261212345678000195550010000005011123456788";
+				Sql("INSERT INTO dest (destcod, destnome, destfan, destAtivo01) VALUES (1, 'MATRIZ LTDA', 'MATRIZ', 0)");
+				Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (90000000, 4314902, 'RS')");
+				Sql("INSERT INTO demp (dempcod, dcepcod, dempcgc, dempNFserie, dempTipoAmb, dempNFeVersao, demppar21, dempNFeSenha, dempNFeImpressaoDigital) VALUES (1, 90000000, 12345678000195, '1', 'H', 310, 0, 'senha', '')");
+				Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrEstB, dusrXestB) VALUES (5, 'ANA', 0, 1)");
+				string pfx = s.File("C:\\AlraVia\\Certificados\\CERTIFICADO01.pfx");
+				ServersTests.MakeCertificate(pfx, "senha");
+				Directory.CreateDirectory(s.File("C:\\AlraVia\\NFE-AUT"));
+				string nfe = "<NFe xmlns=\"http://www.portalfiscal.inf.br/nfe\"><infNFe Id=\"NFe" + chave + "\" versao=\"3.10\"><ide><cUF>43</cUF><cNF>12345678</cNF><mod>55</mod><serie>1</serie><nNF>501</nNF><tpAmb>2</tpAmb></ide><emit><CNPJ>12345678000195</CNPJ></emit></infNFe></NFe>";
+				string assinado, retorno, funcao = "ENV-NFE", lote = "1", arq = "", amb = "H", uf = "RS", apelido = "", senha = "senha", tag = "", modelo = "55";
+				short erro, conectou, destcod = 1, versao = 310, tipo = 0;
+				long recibo = 0;
+				new pnfeassinaxmlcs(context, -1, null).execute(nfe, pfx, "senha", "NFE", 0, "", out assinado, out erro);
+				new pnfeconectacs(context, -1, new com.genexus.ModelContext(typeof(pnfeconectacs))).execute(ref destcod, ref assinado, ref funcao, ref recibo, ref lote, ref arq, ref amb, ref uf, ref versao, ref tipo, ref apelido, ref senha, ref tag, ref modelo, out retorno, out conectou);
+				string nProt = System.Text.RegularExpressions.Regex.Match(retorno, "<nProt>(\\d+)</nProt>").Groups[1].Value;
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnNFeID, fnNFeCodStatus, fnNFeNrRecibo, fnclifor, dclicod, fnTipoES, fnSit019, NfeLote, fnPar62) VALUES (1, 501, '1', @p0, 100, @p1, 'C', 5, 'S', 0, 1, 0)", chave, long.Parse(nProt));
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				int nota = 501;
+				new pglobal(context, -1, new com.genexus.ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new wnfecancela(context, -1, new com.genexus.ModelContext(typeof(wnfecancela))).execute(ref usr, ref nota), p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavJustcancelamento").setValue("Erro");
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavJustcancelamento").setValue("Nota emitida em duplicidade");
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(new[] { "Favor Informar Justificativa do(s) Cancelamento(s) Com Mais de 15 Caracteres !!!", "Evento registrado e vinculado a NF-e: " + chave }, s.Messages);
+				Assert.Equal("101", Row("SELECT fnNFeCodStatus FROM fnota WHERE destcod = 1 AND fncod = 501"));
+				Assert.Equal("1", Row("SELECT COUNT(*) FROM MICROdoc WHERE dempcod = 1 AND docEcodigo = 501"));
+			}
+		}
+
+		// The "Configuração" entry (wnfeconfiguracao) and its "Clientes" button (wnfedcli): all
+		// customers are listed by name; the name search lists those starting with the text typed.
+		[Fact]
+		public void ConfigurationListsAndSearchesTheCustomers()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (4314902, 'PORTO ALEGRE', 'RS')");
+				Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (90000000, 4314902, 'RS')");
+				Sql("INSERT INTO dcli (dclicod, dclinome, dclifan, dclicgccpf, dcepcod) VALUES (7, 'SILVA E FILHOS LTDA', 'SILVA', '12345678000195', 90000000)");
+				Sql("INSERT INTO dcli (dclicod, dclinome, dclifan, dclicgccpf, dcepcod) VALUES (8, 'ANDRADE COMERCIO', 'ANDRADE', '98765432000198', 90000000)");
+				short usr = 5;
+				int todos = 0, achados = 0;
+				string nome = "", cidade = "";
+				s.Run(() => new wnfeconfiguracao(context, -1, new com.genexus.ModelContext(typeof(wnfeconfiguracao))).execute(ref usr), p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttClientes"));
+					p.cleanup();
+				}, p =>
+				{
+					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGridelement1");
+					todos = grid.getSize();
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavNome2").setValue("SIL");
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					achados = grid.getSize();
+					subwnfedcli11 row = (subwnfedcli11)grid.elements().nextElement();
+					nome = row.getdclinome().Trim();
+					cidade = row.getdcepcid().Trim();
+					p.cleanup();
+				});
+				Assert.Equal(2, todos);
+				Assert.Equal(1, achados);
+				Assert.Equal("SILVA E FILHOS LTDA", nome);
+				Assert.Equal("PORTO ALEGRE", cidade);
+			}
+		}
+
+		// The "Configuração" entry's "Empresa" button (tnfedemp, the company's NF-e settings): the
+		// company typed shows its row with the city of its zip code; a changed mail server is saved.
+		[Fact]
+		public void ConfigurationShowsTheCompanyAndSavesItsSettings()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod, dceppais, dcepddd) VALUES (4314902, 'PORTO ALEGRE', 'RS', 'BRASIL', '51')");
+				Sql("INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (90000000, 4314902)");
+				Sql("INSERT INTO demp (dempcod, dempnome, dempfan, dcepcod, dempNFserie, dempTipoAmb, dempNFeVersao) VALUES (1, 'MATRIZ LTDA', 'MATRIZ', 90000000, '1', 'H', 310)");
+				short usr = 5;
+				string nome = "", cidade = "";
+				s.Run(() => new wnfeconfiguracao(context, -1, new com.genexus.ModelContext(typeof(wnfeconfiguracao))).execute(ref usr), p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttEmpresa"));
+					p.cleanup();
+				}, p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectShort>(p, "edtdempcod").setValue((short)1);
+					p.DispatchLostFocus(Screen.Get<com.genexus.ui.GUIObject>(p, "edtdempcod"));
+					nome = Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtdempnome").getValue().Trim();
+					cidade = Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtdcepcid").getValue().Trim();
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtdempEmailHost").setValue("smtp.matriz.com.br");
+					p.DispatchLostFocus(Screen.Get<com.genexus.ui.GUIObject>(p, "edtdempEmailHost"));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal("MATRIZ LTDA", nome);
+				Assert.Equal("PORTO ALEGRE", cidade);
+				Assert.Equal("smtp.matriz.com.br", Row("SELECT dempEmailHost FROM demp WHERE dempcod = 1"));
+			}
+		}
+
 		// Runs the launcher with the current folder at s.Root.
 		static void RunPdv(Screen s)
 		{

@@ -406,7 +406,7 @@ namespace GeneXus.Programs
             A3966dempRPL = 0;
             A928dempusr = AV7usr;
             edtdempusr.setValue(A928dempusr);
-            new pdtsrvh(context, remoteHandle, context).execute(ref A927dempdtalt);
+            new pdtsrvh(context, remoteHandle, base.context).execute(ref A927dempdtalt);
         }
 
         protected void BeforeInsert8332()

@@ -75,11 +75,11 @@ namespace GeneXus.Programs {
       {
          if ( ((com.genexus.ui.GUIObject)(edtdempcod)).isEventSource(eventSource) )
          {
-            A823dempcod = (String)(edtdempcod.getValue());
+            A823dempcod = (short)(edtdempcod.getValue());
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempcod)).isEventSource(eventSource) )
          {
-            A823dempcod = (String)(edtdempcod.getValue());
+            A823dempcod = (short)(edtdempcod.getValue());
             return ;
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempnome)).isEventSource(eventSource) )
@@ -138,20 +138,20 @@ namespace GeneXus.Programs {
          }
          if ( ((com.genexus.ui.GUIObject)(edtdemptel)).isEventSource(eventSource) )
          {
-            A832demptel = (String)(edtdemptel.getValue());
+            A832demptel = (long)(edtdemptel.getValue());
          }
          if ( ((com.genexus.ui.GUIObject)(edtdemptel)).isEventSource(eventSource) )
          {
-            A832demptel = (String)(edtdemptel.getValue());
+            A832demptel = (long)(edtdemptel.getValue());
             return ;
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempfax)).isEventSource(eventSource) )
          {
-            A833dempfax = (String)(edtdempfax.getValue());
+            A833dempfax = (long)(edtdempfax.getValue());
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempfax)).isEventSource(eventSource) )
          {
-            A833dempfax = (String)(edtdempfax.getValue());
+            A833dempfax = (long)(edtdempfax.getValue());
             return ;
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempemail)).isEventSource(eventSource) )
@@ -183,11 +183,11 @@ namespace GeneXus.Programs {
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempcgc)).isEventSource(eventSource) )
          {
-            A866dempcgc = (String)(edtdempcgc.getValue());
+            A866dempcgc = (long)(edtdempcgc.getValue());
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempcgc)).isEventSource(eventSource) )
          {
-            A866dempcgc = (String)(edtdempcgc.getValue());
+            A866dempcgc = (long)(edtdempcgc.getValue());
             return ;
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempinscest)).isEventSource(eventSource) )
@@ -237,11 +237,11 @@ namespace GeneXus.Programs {
          }
          if ( ((com.genexus.ui.GUIObject)(edtdcepcod)).isEventSource(eventSource) )
          {
-            A30dcepcod = (String)(edtdcepcod.getValue());
+            A30dcepcod = (int)(edtdcepcod.getValue());
          }
          if ( ((com.genexus.ui.GUIObject)(edtdcepcod)).isEventSource(eventSource) )
          {
-            A30dcepcod = (String)(edtdcepcod.getValue());
+            A30dcepcod = (int)(edtdcepcod.getValue());
             return ;
          }
          if ( ((com.genexus.ui.GUIObject)(edtdufcod)).isEventSource(eventSource) )
@@ -255,20 +255,20 @@ namespace GeneXus.Programs {
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempdtalt)).isEventSource(eventSource) )
          {
-            A927dempdtalt = (String)(edtdempdtalt.getValue());
+            A927dempdtalt = (DateTime)(edtdempdtalt.getValue());
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempdtalt)).isEventSource(eventSource) )
          {
-            A927dempdtalt = (String)(edtdempdtalt.getValue());
+            A927dempdtalt = (DateTime)(edtdempdtalt.getValue());
             return ;
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempusr)).isEventSource(eventSource) )
          {
-            A928dempusr = (String)(edtdempusr.getValue());
+            A928dempusr = (short)(edtdempusr.getValue());
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempusr)).isEventSource(eventSource) )
          {
-            A928dempusr = (String)(edtdempusr.getValue());
+            A928dempusr = (short)(edtdempusr.getValue());
             return ;
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempbai)).isEventSource(eventSource) )
@@ -291,11 +291,11 @@ namespace GeneXus.Programs {
          }
          if ( ((com.genexus.ui.GUIObject)(raddempAtiva01)).isEventSource(eventSource) )
          {
-            A5875dempAtiva01 = (String)(raddempAtiva01.getValue());
+            A5875dempAtiva01 = (short)(raddempAtiva01.getValue());
          }
          if ( ((com.genexus.ui.GUIObject)(raddempAtiva01)).isEventSource(eventSource) )
          {
-            A5875dempAtiva01 = (String)(raddempAtiva01.getValue());
+            A5875dempAtiva01 = (short)(raddempAtiva01.getValue());
             return ;
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempEndComp)).isEventSource(eventSource) )
@@ -318,67 +318,65 @@ namespace GeneXus.Programs {
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempISS)).isEventSource(eventSource) )
          {
-            A2762dempISS = (String)(edtdempISS.getValue());
+            A2762dempISS = (decimal)(edtdempISS.getValue());
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempISS)).isEventSource(eventSource) )
          {
-            A2762dempISS = (String)(edtdempISS.getValue());
+            A2762dempISS = (decimal)(edtdempISS.getValue());
             return ;
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempIRPJ)).isEventSource(eventSource) )
          {
-            A852dempIRPJ = (String)(edtdempIRPJ.getValue());
+            A852dempIRPJ = (decimal)(edtdempIRPJ.getValue());
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempIRPJ)).isEventSource(eventSource) )
          {
-            A852dempIRPJ = (String)(edtdempIRPJ.getValue());
+            A852dempIRPJ = (decimal)(edtdempIRPJ.getValue());
             return ;
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempTabCOFINSaliq)).isEventSource(eventSource) )
          {
-            A3800dempTabCOFINSaliq = (String)(edtdempTabCOFINSaliq.getValue());
+            A3800dempTabCOFINSaliq = (decimal)(edtdempTabCOFINSaliq.getValue());
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempTabCOFINSaliq)).isEventSource(eventSource) )
          {
-            A3800dempTabCOFINSaliq = (String)(edtdempTabCOFINSaliq.getValue());
+            A3800dempTabCOFINSaliq = (decimal)(edtdempTabCOFINSaliq.getValue());
             return ;
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempTabPISaliq)).isEventSource(eventSource) )
          {
-            A3799dempTabPISaliq = (String)(edtdempTabPISaliq.getValue());
+            A3799dempTabPISaliq = (decimal)(edtdempTabPISaliq.getValue());
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempTabPISaliq)).isEventSource(eventSource) )
          {
-            A3799dempTabPISaliq = (String)(edtdempTabPISaliq.getValue());
+            A3799dempTabPISaliq = (decimal)(edtdempTabPISaliq.getValue());
             return ;
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempCSLL)).isEventSource(eventSource) )
          {
-            A4745dempCSLL = (String)(edtdempCSLL.getValue());
+            A4745dempCSLL = (decimal)(edtdempCSLL.getValue());
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempCSLL)).isEventSource(eventSource) )
          {
-            A4745dempCSLL = (String)(edtdempCSLL.getValue());
+            A4745dempCSLL = (decimal)(edtdempCSLL.getValue());
             return ;
          }
          if ( ((com.genexus.ui.GUIObject)(cmbdempICMSbase)).isEventSource(eventSource) )
          {
-            // Numeric combos hold their value as text and are parsed with "." as the decimal
-            // separator, whatever the client locale, before the cast. For example "1" becomes 1.
-            A4746dempICMSbase = (short)(NumberUtil.Val( cmbdempICMSbase.getValue(), "."));
+            A4746dempICMSbase = (short)(cmbdempICMSbase.getValue());
          }
          if ( ((com.genexus.ui.GUIObject)(cmbdempICMSbase)).isEventSource(eventSource) )
          {
-            A4746dempICMSbase = (short)(NumberUtil.Val( cmbdempICMSbase.getValue(), "."));
+            A4746dempICMSbase = (short)(cmbdempICMSbase.getValue());
             return ;
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempICMS)).isEventSource(eventSource) )
          {
-            A4747dempICMS = (String)(edtdempICMS.getValue());
+            A4747dempICMS = (decimal)(edtdempICMS.getValue());
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempICMS)).isEventSource(eventSource) )
          {
-            A4747dempICMS = (String)(edtdempICMS.getValue());
+            A4747dempICMS = (decimal)(edtdempICMS.getValue());
             return ;
          }
          if ( ((com.genexus.ui.GUIObject)(cmbdempTabPIS)).isEventSource(eventSource) )
@@ -401,20 +399,20 @@ namespace GeneXus.Programs {
          }
          if ( ((com.genexus.ui.GUIObject)(cmbdempPar12)).isEventSource(eventSource) )
          {
-            A2946dempPar12 = (String)(cmbdempPar12.getValue());
+            A2946dempPar12 = (short)(cmbdempPar12.getValue());
          }
          if ( ((com.genexus.ui.GUIObject)(cmbdempPar12)).isEventSource(eventSource) )
          {
-            A2946dempPar12 = (String)(cmbdempPar12.getValue());
+            A2946dempPar12 = (short)(cmbdempPar12.getValue());
             return ;
          }
          if ( ((com.genexus.ui.GUIObject)(cmbdempPar11)).isEventSource(eventSource) )
          {
-            A2945dempPar11 = (String)(cmbdempPar11.getValue());
+            A2945dempPar11 = (short)(cmbdempPar11.getValue());
          }
          if ( ((com.genexus.ui.GUIObject)(cmbdempPar11)).isEventSource(eventSource) )
          {
-            A2945dempPar11 = (String)(cmbdempPar11.getValue());
+            A2945dempPar11 = (short)(cmbdempPar11.getValue());
             return ;
          }
          if ( ((com.genexus.ui.GUIObject)(cmbdempSIC)).isEventSource(eventSource) )
@@ -428,11 +426,11 @@ namespace GeneXus.Programs {
          }
          if ( ((com.genexus.ui.GUIObject)(cmbdempsimples)).isEventSource(eventSource) )
          {
-            A2836dempsimples = (String)(cmbdempsimples.getValue());
+            A2836dempsimples = (short)(cmbdempsimples.getValue());
          }
          if ( ((com.genexus.ui.GUIObject)(cmbdempsimples)).isEventSource(eventSource) )
          {
-            A2836dempsimples = (String)(cmbdempsimples.getValue());
+            A2836dempsimples = (short)(cmbdempsimples.getValue());
             return ;
          }
          if ( ((com.genexus.ui.GUIObject)(cmbdempNFserie)).isEventSource(eventSource) )
@@ -446,20 +444,20 @@ namespace GeneXus.Programs {
          }
          if ( ((com.genexus.ui.GUIObject)(cmbdempPar10)).isEventSource(eventSource) )
          {
-            A2944dempPar10 = (String)(cmbdempPar10.getValue());
+            A2944dempPar10 = (short)(cmbdempPar10.getValue());
          }
          if ( ((com.genexus.ui.GUIObject)(cmbdempPar10)).isEventSource(eventSource) )
          {
-            A2944dempPar10 = (String)(cmbdempPar10.getValue());
+            A2944dempPar10 = (short)(cmbdempPar10.getValue());
             return ;
          }
          if ( ((com.genexus.ui.GUIObject)(cmbdempNFeVersao)).isEventSource(eventSource) )
          {
-            A5023dempNFeVersao = (String)(cmbdempNFeVersao.getValue());
+            A5023dempNFeVersao = (short)(cmbdempNFeVersao.getValue());
          }
          if ( ((com.genexus.ui.GUIObject)(cmbdempNFeVersao)).isEventSource(eventSource) )
          {
-            A5023dempNFeVersao = (String)(cmbdempNFeVersao.getValue());
+            A5023dempNFeVersao = (short)(cmbdempNFeVersao.getValue());
             return ;
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempNFEconsulta)).isEventSource(eventSource) )
@@ -473,11 +471,11 @@ namespace GeneXus.Programs {
          }
          if ( ((com.genexus.ui.GUIObject)(cmbdemppar21)).isEventSource(eventSource) )
          {
-            A5022demppar21 = (String)(cmbdemppar21.getValue());
+            A5022demppar21 = (short)(cmbdemppar21.getValue());
          }
          if ( ((com.genexus.ui.GUIObject)(cmbdemppar21)).isEventSource(eventSource) )
          {
-            A5022demppar21 = (String)(cmbdemppar21.getValue());
+            A5022demppar21 = (short)(cmbdemppar21.getValue());
             return ;
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempNFeSenha)).isEventSource(eventSource) )
@@ -509,32 +507,29 @@ namespace GeneXus.Programs {
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempNFeContigenciaDT)).isEventSource(eventSource) )
          {
-            // The date is converted through the client's language settings. Conversion status is
-            // written straight into AnyError, so a bad date in this field replaces any error code
-            // already set.
-            A7361dempNFeContigenciaDT = (DateTime)(context.localUtil.ClientDateTime( edtdempNFeContigenciaDT.getValue(), 2, 1091, context.GetLanguageProperty( "code"), out  AnyError));
+            A7361dempNFeContigenciaDT = (DateTime)(edtdempNFeContigenciaDT.getValue());
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempNFeContigenciaDT)).isEventSource(eventSource) )
          {
-            A7361dempNFeContigenciaDT = (DateTime)(context.localUtil.ClientDateTime( edtdempNFeContigenciaDT.getValue(), 2, 1091, context.GetLanguageProperty( "code"), out  AnyError));
+            A7361dempNFeContigenciaDT = (DateTime)(edtdempNFeContigenciaDT.getValue());
             return ;
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempNFeContigenciaUsr)).isEventSource(eventSource) )
          {
-            A7364dempNFeContigenciaUsr = (String)(edtdempNFeContigenciaUsr.getValue());
+            A7364dempNFeContigenciaUsr = (short)(edtdempNFeContigenciaUsr.getValue());
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempNFeContigenciaUsr)).isEventSource(eventSource) )
          {
-            A7364dempNFeContigenciaUsr = (String)(edtdempNFeContigenciaUsr.getValue());
+            A7364dempNFeContigenciaUsr = (short)(edtdempNFeContigenciaUsr.getValue());
             return ;
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempNFeContigenciaDtAlt)).isEventSource(eventSource) )
          {
-            A7365dempNFeContigenciaDtAlt = (DateTime)(context.localUtil.ClientDateTime( edtdempNFeContigenciaDtAlt.getValue(), 2, 1091, context.GetLanguageProperty( "code"), out  AnyError));
+            A7365dempNFeContigenciaDtAlt = (DateTime)(edtdempNFeContigenciaDtAlt.getValue());
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempNFeContigenciaDtAlt)).isEventSource(eventSource) )
          {
-            A7365dempNFeContigenciaDtAlt = (DateTime)(context.localUtil.ClientDateTime( edtdempNFeContigenciaDtAlt.getValue(), 2, 1091, context.GetLanguageProperty( "code"), out  AnyError));
+            A7365dempNFeContigenciaDtAlt = (DateTime)(edtdempNFeContigenciaDtAlt.getValue());
             return ;
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempNFeContigenciaJustif)).isEventSource(eventSource) )
@@ -548,31 +543,29 @@ namespace GeneXus.Programs {
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempNFeContigenciaHs)).isEventSource(eventSource) )
          {
-            A7362dempNFeContigenciaHs = (String)(edtdempNFeContigenciaHs.getValue());
+            A7362dempNFeContigenciaHs = (DateTime)(edtdempNFeContigenciaHs.getValue());
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempNFeContigenciaHs)).isEventSource(eventSource) )
          {
-            A7362dempNFeContigenciaHs = (String)(edtdempNFeContigenciaHs.getValue());
+            A7362dempNFeContigenciaHs = (DateTime)(edtdempNFeContigenciaHs.getValue());
             return ;
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempEmailPort)).isEventSource(eventSource) )
          {
-            // The port is typed as text and parsed with "." as the decimal separator, then cast to
-            // int. For example "587" becomes 587.
-            A6450dempEmailPort = (int)(NumberUtil.Val( edtdempEmailPort.getValue(), "."));
+            A6450dempEmailPort = (short)(edtdempEmailPort.getValue());
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempEmailPort)).isEventSource(eventSource) )
          {
-            A6450dempEmailPort = (int)(NumberUtil.Val( edtdempEmailPort.getValue(), "."));
+            A6450dempEmailPort = (short)(edtdempEmailPort.getValue());
             return ;
          }
          if ( ((com.genexus.ui.GUIObject)(cmbdempEmailSecure)).isEventSource(eventSource) )
          {
-            A6449dempEmailSecure = (short)(NumberUtil.Val( cmbdempEmailSecure.getValue(), "."));
+            A6449dempEmailSecure = (short)(cmbdempEmailSecure.getValue());
          }
          if ( ((com.genexus.ui.GUIObject)(cmbdempEmailSecure)).isEventSource(eventSource) )
          {
-            A6449dempEmailSecure = (short)(NumberUtil.Val( cmbdempEmailSecure.getValue(), "."));
+            A6449dempEmailSecure = (short)(cmbdempEmailSecure.getValue());
             return ;
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempEmailNome)).isEventSource(eventSource) )
@@ -613,11 +606,11 @@ namespace GeneXus.Programs {
          }
          if ( ((com.genexus.ui.GUIObject)(cmbdempEmailAuth)).isEventSource(eventSource) )
          {
-            A6445dempEmailAuth = (short)(NumberUtil.Val( cmbdempEmailAuth.getValue(), "."));
+            A6445dempEmailAuth = (short)(cmbdempEmailAuth.getValue());
          }
          if ( ((com.genexus.ui.GUIObject)(cmbdempEmailAuth)).isEventSource(eventSource) )
          {
-            A6445dempEmailAuth = (short)(NumberUtil.Val( cmbdempEmailAuth.getValue(), "."));
+            A6445dempEmailAuth = (short)(cmbdempEmailAuth.getValue());
             return ;
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempEmailAddress)).isEventSource(eventSource) )
@@ -665,16 +658,14 @@ namespace GeneXus.Programs {
          }
          if ( ((com.genexus.ui.GUIObject)(cmbdempMDFeVersao)).isEventSource(eventSource) )
          {
-            A8597dempMDFeVersao = (decimal)(NumberUtil.Val( cmbdempMDFeVersao.getValue(), "."));
-            // For the version, zero is what marks the attribute as null. "0" sets the flag to
-            // true, and a version such as "3.00" parses to 3.00 and sets it to false. The flag
-            // must be recomputed on every copy, or a cleared version would keep the old non-null
-            // state.
+            A8597dempMDFeVersao = (short)(cmbdempMDFeVersao.getValue());
+            // For the version, zero is what marks the attribute as null. The flag must be
+            // recomputed on every copy, or a cleared version would keep the old non-null state.
             n8597dempMDFeVersao = (bool)((A8597dempMDFeVersao!=Convert.ToDecimal(0) ? false : true));
          }
          if ( ((com.genexus.ui.GUIObject)(cmbdempMDFeVersao)).isEventSource(eventSource) )
          {
-            A8597dempMDFeVersao = (decimal)(NumberUtil.Val( cmbdempMDFeVersao.getValue(), "."));
+            A8597dempMDFeVersao = (short)(cmbdempMDFeVersao.getValue());
             n8597dempMDFeVersao = (bool)((A8597dempMDFeVersao!=Convert.ToDecimal(0) ? false : true));
             return ;
          }
@@ -689,29 +680,29 @@ namespace GeneXus.Programs {
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempregsci)).isEventSource(eventSource) )
          {
-            A838dempregsci = (String)(edtdempregsci.getValue());
+            A838dempregsci = (long)(edtdempregsci.getValue());
          }
          if ( ((com.genexus.ui.GUIObject)(edtdempregsci)).isEventSource(eventSource) )
          {
-            A838dempregsci = (String)(edtdempregsci.getValue());
+            A838dempregsci = (long)(edtdempregsci.getValue());
             return ;
          }
          if ( ((com.genexus.ui.GUIObject)(cmbdempsmoeda)).isEventSource(eventSource) )
          {
-            A844dempsmoeda = (short)(NumberUtil.Val( cmbdempsmoeda.getValue(), "."));
+            A844dempsmoeda = (string)(cmbdempsmoeda.getValue());
          }
          if ( ((com.genexus.ui.GUIObject)(cmbdempsmoeda)).isEventSource(eventSource) )
          {
-            A844dempsmoeda = (short)(NumberUtil.Val( cmbdempsmoeda.getValue(), "."));
+            A844dempsmoeda = (string)(cmbdempsmoeda.getValue());
             return ;
          }
          if ( ((com.genexus.ui.GUIObject)(cmbdempNFesp)).isEventSource(eventSource) )
          {
-            A3234dempNFesp = (decimal)(NumberUtil.Val( cmbdempNFesp.getValue(), "."));
+            A3234dempNFesp = (string)(cmbdempNFesp.getValue());
          }
          if ( ((com.genexus.ui.GUIObject)(cmbdempNFesp)).isEventSource(eventSource) )
          {
-            A3234dempNFesp = (decimal)(NumberUtil.Val( cmbdempNFesp.getValue(), "."));
+            A3234dempNFesp = (string)(cmbdempNFesp.getValue());
             return ;
          }
          if ( ((com.genexus.ui.GUIObject)(cmbdempmoeda)).isEventSource(eventSource) )
@@ -749,13 +740,13 @@ namespace GeneXus.Programs {
          }
          if ( ((com.genexus.ui.GUIObject)(cmbdempCTeVersao)).isEventSource(eventSource) )
          {
-            A9234dempCTeVersao = (decimal)(NumberUtil.Val( cmbdempCTeVersao.getValue(), "."));
+            A9234dempCTeVersao = (short)(cmbdempCTeVersao.getValue());
             // Same zero-means-null rule as the MDF-e version.
             n9234dempCTeVersao = (bool)((A9234dempCTeVersao!=Convert.ToDecimal(0) ? false : true));
          }
          if ( ((com.genexus.ui.GUIObject)(cmbdempCTeVersao)).isEventSource(eventSource) )
          {
-            A9234dempCTeVersao = (decimal)(NumberUtil.Val( cmbdempCTeVersao.getValue(), "."));
+            A9234dempCTeVersao = (short)(cmbdempCTeVersao.getValue());
             n9234dempCTeVersao = (bool)((A9234dempCTeVersao!=Convert.ToDecimal(0) ? false : true));
             return ;
          }
@@ -825,9 +816,8 @@ namespace GeneXus.Programs {
       /// </summary>
       public override bool isKeyControl( Object eventSource )
       {
-         // String != compares content, not references. Case and trailing spaces count, so "01"
-         // against "01 " is treated as a changed key.
-         if ( ( ((com.genexus.ui.GUIObject)(edtdempcod)).isEventSource(eventSource) ) && ( A823dempcod != (String)(edtdempcod.getValue()) ) )
+         // A changed key is one that differs from the value in the control.
+         if ( ( ((com.genexus.ui.GUIObject)(edtdempcod)).isEventSource(eventSource) ) && ( A823dempcod != (short)(edtdempcod.getValue()) ) )
          {
             return true ;
          }

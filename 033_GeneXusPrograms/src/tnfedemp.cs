@@ -2,7 +2,7 @@ using System;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs {
-	public class tnfedemp : com.genexus.ui.GXTransaction
+	public partial class tnfedemp : com.genexus.ui.GXTransaction
    {
       protected short A3966dempRPL ;
       protected short A928dempusr ;

@@ -58,6 +58,11 @@ namespace com.genexus.ui
 			addItem(value, (string)text, 0);
 		}
 
+		public void addItem(object value, object text, int unused)
+		{
+			addItem(value, (string)text, unused);
+		}
+
 		public void removeAllItems()
 		{
 			values.Clear();
