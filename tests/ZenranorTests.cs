@@ -338,6 +338,44 @@ namespace Tests
 			}
 		}
 
+		// Romaneio de Carga (fat_rom, wfatrom): Enter prints the load list of the period (rfatrom):
+		// the invoices of the carrier typed with their client, then their products; an invoice of
+		// another carrier is left out.
+		[Fact]
+		public void LoadListHoldsTheInvoicesOfTheCarrierTyped()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				DateTime day = new DateTime(2026, 11, 10);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'DISTRIBUIDORA', 'DISTRIBUIDORA NORTE')");
+				Screen.Sql("INSERT INTO dtra (dtracod, dtranome) VALUES (3, 'TRANSPORTES RAPIDO')");
+				Screen.Sql("INSERT INTO dtra (dtracod, dtranome) VALUES (4, 'LEVA E TRAZ')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (7, 'MERCADO BOM')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (8, 'PADARIA SOL')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mfamcod) VALUES ('A1', 'ARROZ BRANCO', 1)");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mfamcod) VALUES ('F1', 'FEIJAO', 1)");
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, dtracod, fndtemi, fnConPag, fnclifor, fnqtvol) VALUES (1, 20, '1', 7, 3, @p0, 1, 'C', 2)", day);
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, dtracod, fndtemi, fnConPag, fnclifor, fnqtvol) VALUES (1, 21, '1', 8, 4, @p0, 1, 'C', 1)", day);
+				Screen.Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat) VALUES (1, 20, '1', 1, 'A1', 3)");
+				Screen.Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat) VALUES (1, 21, '1', 1, 'F1', 4)");
+				User(context);
+				s.Run(() => new wfatrom(context, -1, new ModelContext(typeof(wfatrom))).execute(), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemii").setValue(day);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemif").setValue(day);
+					Screen.Get<GUIObjectInt>(p, "edtavDtracod").setValue(3);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "rfatrom.txt"));
+				Assert.Contains("MERCADO BOM", report);
+				Assert.Contains("ARROZ BRANCO", report);
+				Assert.DoesNotContain("PADARIA SOL", report);
+				Assert.DoesNotContain("FEIJAO", report);
+			}
+		}
+
 		private static int CountOf(string text, string part)
 		{
 			return (text.Length - text.Replace(part, "").Length) / part.Length;
