@@ -376,6 +376,40 @@ namespace Tests
 			}
 		}
 
+		// Giro Financeiro (fat_giro, wfatgiro): the clients ranked by the value they bought in the
+		// period (pfatgiro, through the clients' running totals); an invoice out of the period
+		// counts for nothing.
+		[Fact]
+		public void TurnoverRanksTheClientsByTheValueBoughtInThePeriod()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				DateTime day = new DateTime(2026, 11, 10);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'DISTRIBUIDORA', 'DISTRIBUIDORA NORTE')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mtipcod, mgrcod) VALUES ('A1', 'ARROZ BRANCO', 'V', 1)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dcliXvr1, dcliXvr2) VALUES (7, 'MERCADO BOM', 0, 0)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dcliXvr1, dcliXvr2) VALUES (8, 'PADARIA SOL', 0, 0)");
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fndtemi, fnlan05, fnTipoES) VALUES (1, 10, '1', 7, @p0, 0, 'S')", day);
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fndtemi, fnlan05, fnTipoES) VALUES (1, 11, '1', 8, @p0, 0, 'S')", day);
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fndtemi, fnlan05, fnTipoES) VALUES (1, 12, '1', 7, @p0, 0, 'S')", day.AddDays(-40));
+				Screen.Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT) VALUES (1, 10, '1', 1, 'A1', 2, 5, 10)");
+				Screen.Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT) VALUES (1, 11, '1', 1, 'A1', 6, 5, 30)");
+				Screen.Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT) VALUES (1, 12, '1', 1, 'A1', 9, 5, 45)");
+				User(context);
+				s.Run(() => new wfatgiro(context, -1, new ModelContext(typeof(wfatgiro))).execute(), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemii").setValue(day);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemif").setValue(day);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "pfatgiro.txt"));
+				Assert.True(report.IndexOf("PADARIA SOL") >= 0 && report.IndexOf("PADARIA SOL") < report.IndexOf("MERCADO BOM"));
+				Assert.Equal(10m, Convert.ToDecimal(Screen.Scalar("SELECT dcliXvr2 FROM dcli WHERE dclicod = 7")));
+			}
+		}
+
 		private static int CountOf(string text, string part)
 		{
 			return (text.Length - text.Replace(part, "").Length) / part.Length;

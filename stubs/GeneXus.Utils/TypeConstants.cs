@@ -8,5 +8,7 @@ namespace GeneXus.Utils
 		public const int LONG = 3;
 		public const int STRING = 8;
 		public const int DATE = 9;
+		public const int DECIMAL = 4;
+		public const int BOOLEAN = 10;
 	}
 }
