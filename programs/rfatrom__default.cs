@@ -12,7 +12,7 @@ namespace GeneXus.Programs {
    /// invoices (fnota) of the branch in the period and sale-type (fnConPag) range, with their client
    /// (dcli) and carrier (dtra), the salesperson, client, cost centre, department and carrier when
    /// given; their items (fnotaP) with the product (mpro) by family and loading order; the document
-   /// summary (rdoc); an order (CAP); a postal code's city (dcep, dIBGE); a supplier (dfor). The
+   /// summary (rdoc); an order (caped); a postal code's city (dcep, dIBGE); a supplier (dfor). The
    /// invoice's situation is read with no condition the code shows on it.
    /// </summary>
    public class rfatrom__default : DataStoreHelperBase, IDataStoreHelper
@@ -241,7 +241,7 @@ namespace GeneXus.Programs {
                ,                new CursorDef("P00ZE3", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00ZE3, 100, 0,false,false )
                ,                new CursorDef("P00ZE4", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00ZE4, 100, 0,false,false )
                ,                new CursorDef("P00ZE5", "SELECT [rdocXvrlan], [rdocdesc], [rdoctipo] FROM [rdoc] WITH (NOLOCK) ORDER BY [rdoctipo] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00ZE5, 100, 0,false,false )
-               ,                new CursorDef("P00ZE6", "SELECT TOP 1 [capcod], [destcod], [capdoctipo] FROM [CAP] WITH (NOLOCK) WHERE [destcod] = @AV9destcod and [capcod] = @AV65pedido ORDER BY [destcod], [capcod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00ZE6, 1, 0,true,true )
+               ,                new CursorDef("P00ZE6", "SELECT TOP 1 [capcod], [destcod], [capdoctipo] FROM [caped] WITH (NOLOCK) WHERE [destcod] = @AV9destcod and [capcod] = @AV65pedido ORDER BY [destcod], [capcod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00ZE6, 1, 0,true,true )
                ,                new CursorDef("P00ZE7", "SELECT TOP 1 T1.[dcepIBGE], T1.[dcepcod], T2.[dufcod], T2.[dcepcid] FROM ([dcep] T1 WITH (NOLOCK) LEFT JOIN [dIBGE] T2 WITH (NOLOCK) ON T2.[dcepIBGE] = T1.[dcepIBGE]) WHERE T1.[dcepcod] = @AV39dcepcod ORDER BY T1.[dcepcod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00ZE7, 1, 0,true,true )
                ,                new CursorDef("P00ZE8", "SELECT TOP 1 [dforcod], [dforend], [dfornome] FROM [dfor] WITH (NOLOCK) WHERE [dforcod] = @AV77dclicod ORDER BY [dforcod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00ZE8, 1, 0,true,true )
              };

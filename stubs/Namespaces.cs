@@ -288,3 +288,4 @@ namespace GeneXus.Db.Linq { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Diagnostics { internal class NamespaceMarker { } }
 namespace GeneXus.Mock.Web { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.SubfileDrawingUtils { internal class NamespaceMarker { } }
+namespace GeneXus.XMLReader { internal class NamespaceMarker { } }

@@ -410,6 +410,43 @@ namespace Tests
 			}
 		}
 
+		// Carregamento (fat_carrega, wfatcarrega): "A Faturar-Ped" prints the orders to load on the
+		// exit day typed, with their items and the product summary (rfatcarrega); an order of
+		// another exit day is left out.
+		[Fact]
+		public void LoadingReportListsTheOrdersOfTheExitDay()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				DateTime day = new DateTime(2026, 11, 10);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'DISTRIBUIDORA', 'DISTRIBUIDORA NORTE')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (7, 'MERCADO BOM')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (8, 'PADARIA SOL')");
+				Screen.Sql("INSERT INTO mgr (mgrcod, mgrnome) VALUES (1, 'CEREAIS')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mgrcod, mumcod) VALUES ('A1', 'ARROZ BRANCO', 1, 'UN')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mgrcod, mumcod) VALUES ('F1', 'FEIJAO', 1, 'UN')");
+				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod, capdtemi, capFdtsai, capfrota) VALUES (1, 30, 7, @p0, @p1, 0)", day, day.AddDays(1));
+				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod, capdtemi, capFdtsai, capfrota) VALUES (1, 31, 8, @p0, @p1, 0)", day, day.AddDays(2));
+				Screen.Sql("INSERT INTO capedP (destcod, capcod, capSEQitem, mprocod, capqtped, capprliq, capprTot) VALUES (1, 30, 1, 'A1', 3, 5, 15)");
+				Screen.Sql("INSERT INTO capedP (destcod, capcod, capSEQitem, mprocod, capqtped, capprliq, capprTot) VALUES (1, 31, 1, 'F1', 4, 5, 20)");
+				User(context);
+				s.Run(() => new wfatcarrega(context, -1, new ModelContext(typeof(wfatcarrega))).execute(), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtsaidai").setValue(day.AddDays(1));
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemii").setValue(day);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemif").setValue(day);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "rfatcarrega.txt"));
+				Assert.Contains("MERCADO BOM", report);
+				Assert.Contains("ARROZ BRANCO", report);
+				Assert.DoesNotContain("PADARIA SOL", report);
+				Assert.DoesNotContain("FEIJAO", report);
+			}
+		}
+
 		private static int CountOf(string text, string part)
 		{
 			return (text.Length - text.Replace(part, "").Length) / part.Length;

@@ -8,6 +8,7 @@ using GeneXus.Windows;
 using GeneXus.Procedure;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Printer;
 namespace GeneXus.Programs
 {

@@ -67,6 +67,18 @@ namespace GeneXus.Data.NTier.ADO
 			NamesFromSql = true;
 		}
 
+		// The same with a second flag after the hold flag.
+		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, int blockSize, bool hold, bool uniqueRow)
+			: this(name, sql, generated, errorMask, hasNested, helper, blockSize, hold)
+		{
+		}
+
+		// The same with the cache frequency before the hold flag.
+		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, int blockSize, int cacheFrequency, bool hold)
+			: this(name, sql, generated, errorMask, hasNested, helper, blockSize, hold)
+		{
+		}
+
 		internal static object[] NamesIn(string sql)
 		{
 			System.Collections.Generic.List<object> names = new System.Collections.Generic.List<object>();

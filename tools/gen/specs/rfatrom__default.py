@@ -16,14 +16,14 @@ doc='''Cursor definitions of rfatrom (in no file; written from the buffers rfatr
    /// invoices (fnota) of the branch in the period and sale-type (fnConPag) range, with their client
    /// (dcli) and carrier (dtra), the salesperson, client, cost centre, department and carrier when
    /// given; their items (fnotaP) with the product (mpro) by family and loading order; the document
-   /// summary (rdoc); an order (CAP); a postal code's city (dcep, dIBGE); a supplier (dfor). The
+   /// summary (rdoc); an order (caped); a postal code's city (dcep, dIBGE); a supplier (dfor). The
    /// invoice's situation is read with no condition the code shows on it.''',
 cursors=[
  dict(name='P00ZE2',kind='select',top='TOP 1 ',tail='FROM [dest] WITH (NOLOCK) WHERE [destcod] = @AV9destcod ORDER BY [destcod] ',params='auto'),
  dict(name='P00ZE3',kind='select',block=100,sql='scmdbuf',params='auto',dyn=d3),
  dict(name='P00ZE4',kind='select',block=100,sql='scmdbuf',params='auto',dyn=d4),
  dict(name='P00ZE5',kind='select',block=100,tail='FROM [rdoc] WITH (NOLOCK) ORDER BY [rdoctipo] ',params='auto'),
- dict(name='P00ZE6',kind='select',top='TOP 1 ',tail='FROM [CAP] WITH (NOLOCK) WHERE [destcod] = @AV9destcod and [capcod] = @AV65pedido ORDER BY [destcod], [capcod] ',params='auto'),
+ dict(name='P00ZE6',kind='select',top='TOP 1 ',tail='FROM [caped] WITH (NOLOCK) WHERE [destcod] = @AV9destcod and [capcod] = @AV65pedido ORDER BY [destcod], [capcod] ',params='auto'),
  dict(name='P00ZE7',kind='select',top='TOP 1 ',pre='T1.',alias={'dufcod':'T2','dcepcid':'T2'},tail='FROM ([dcep] T1 WITH (NOLOCK) LEFT JOIN [dIBGE] T2 WITH (NOLOCK) ON T2.[dcepIBGE] = T1.[dcepIBGE]) WHERE T1.[dcepcod] = @AV39dcepcod ORDER BY T1.[dcepcod] ',params='auto'),
  dict(name='P00ZE8',kind='select',top='TOP 1 ',tail='FROM [dfor] WITH (NOLOCK) WHERE [dforcod] = @AV77dclicod ORDER BY [dforcod] ',params='auto'),
 ])
