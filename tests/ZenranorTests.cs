@@ -447,6 +447,43 @@ namespace Tests
 			}
 		}
 
+		// Comissão (fat_com, wfatcom): a user who stands for a salesperson (dusrRepB, pve_repusr)
+		// gets the salesperson field set and locked, and "Sobre Vendas" prints only that
+		// salesperson's invoices (rfatcom).
+		[Fact]
+		public void CommissionOfASalespersonUserListsOnlyTheirInvoices()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				DateTime day = new DateTime(2026, 11, 10);
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrRepB) VALUES (9001, 'ANA', 5)");
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'DISTRIBUIDORA', 'DISTRIBUIDORA NORTE')");
+				Screen.Sql("INSERT INTO drep (drepcod, drepnome) VALUES (5, 'CARLOS')");
+				Screen.Sql("INSERT INTO drep (drepcod, drepnome) VALUES (6, 'BEATRIZ')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (7, 'MERCADO BOM')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (8, 'PADARIA SOL')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome) VALUES ('A1', 'ARROZ BRANCO')");
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, drepcod, fndtemi, fnSit019, dcccod, dccdepto, fnTipoES) VALUES (1, 10, '1', 7, 5, @p0, 0, 0, 0, 'S')", day);
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, drepcod, fndtemi, fnSit019, dcccod, dccdepto, fnTipoES) VALUES (1, 11, '1', 8, 6, @p0, 0, 0, 0, 'S')", day);
+				Screen.Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT, fnpvrcom) VALUES (1, 10, '1', 1, 'A1', 3, 5, 15, 1)");
+				Screen.Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT, fnpvrcom) VALUES (1, 11, '1', 1, 'A1', 4, 5, 20, 1)");
+				User(context);
+				s.Run(() => new wfatcom(context, -1, new ModelContext(typeof(wfatcom))).execute(), p =>
+				{
+					GUIObjectInt rep = Screen.Get<GUIObjectInt>(p, "edtavRep");
+					Assert.Equal(5, rep.getValue());
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemii").setValue(day);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemif").setValue(day);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "rfatcom.txt"));
+				Assert.Contains("MERCADO BOM", report);
+				Assert.DoesNotContain("PADARIA SOL", report);
+			}
+		}
+
 		private static int CountOf(string text, string part)
 		{
 			return (text.Length - text.Replace(part, "").Length) / part.Length;

@@ -25,6 +25,13 @@ namespace GeneXus.Data.NTier
 
 		protected const int GX_NOMASK = GxErrorMask.GX_NOMASK;
 
+		// The newest helpers (rfatcomcp) build their definitions in an override of this, into def.
+		protected GeneXus.Data.NTier.ADO.CursorDef[] def;
+
+		protected virtual void cursorDefinitions()
+		{
+		}
+
 		// The newer helpers read their results with a null flag for each column; the newest with
 		// readRow.
 		public virtual void getResults(int cursor, IFieldGetter rslt, object[] buf)
