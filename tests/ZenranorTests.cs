@@ -484,6 +484,70 @@ namespace Tests
 			}
 		}
 
+		// Estatística x Clientes (fat_estatistica, wfatestatistica): a month out of range is
+		// refused; Enter prints the clients who bought in the month of the salesperson typed, the
+		// largest value first, and how many of the clients registered bought (pfatestatistica).
+		[Fact]
+		public void MonthStatisticsRankTheClientsWhoBought()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'DISTRIBUIDORA', 'DISTRIBUIDORA NORTE')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclirep) VALUES (7, 'MERCADO BOM', 5)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclirep) VALUES (8, 'PADARIA SOL', 5)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclirep) VALUES (9, 'BAR DO ZE', 5)");
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, drepcod, fndtemi, fnttnf, fnTipoES) VALUES (1, 10, '1', 7, 5, @p0, 100, 'S')", new DateTime(2026, 11, 3));
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, drepcod, fndtemi, fnttnf, fnTipoES) VALUES (1, 11, '1', 8, 5, @p0, 250, 'S')", new DateTime(2026, 11, 20));
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, drepcod, fndtemi, fnttnf, fnTipoES) VALUES (1, 12, '1', 9, 5, @p0, 900, 'S')", new DateTime(2026, 10, 31));
+				User(context);
+				s.Run(() => new wfatestatistica(context, -1, new ModelContext(typeof(wfatestatistica))).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "edtavMes").setValue((short)13);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					Assert.Contains("Mês Inválido !!!", s.Messages);
+					Screen.Get<GUIObjectShort>(p, "edtavMes").setValue((short)11);
+					Screen.Get<GUIObjectShort>(p, "edtavAno").setValue((short)2026);
+					Screen.Get<GUIObjectInt>(p, "edtavRep").setValue(5);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "pfatestatistica.txt"));
+				Assert.True(report.IndexOf("PADARIA SOL") >= 0 && report.IndexOf("PADARIA SOL") < report.IndexOf("MERCADO BOM"));
+				Assert.DoesNotContain("BAR DO ZE", report);
+				Assert.Contains("Clientes que compraram: 2 de 3 cadastrados", report);
+			}
+		}
+
+		// Prazo Médio (fat_prazo, wfatprazo): Enter prints each client's invoiced value in the period
+		// with its average term, the days to each instalment weighed by its value, an invoice with
+		// no instalment at 0 days, and the average of all (rfatprazo).
+		[Fact]
+		public void AverageTermWeighsEachInstalmentByItsValue()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				DateTime day = new DateTime(2026, 11, 10);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'DISTRIBUIDORA', 'DISTRIBUIDORA NORTE')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (7, 'MERCADO BOM')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (8, 'PADARIA SOL')");
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fndtemi, fnttnf, fnTipoES, fnvrdp1, fndtdp1, fnvrdp2, fndtdp2) VALUES (1, 10, '1', 7, @p0, 100, 'S', 50, @p1, 50, @p2)", day, day.AddDays(30), day.AddDays(60));
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fndtemi, fnttnf, fnTipoES) VALUES (1, 11, '1', 8, @p0, 80, 'S')", day);
+				User(context);
+				s.Run(() => new wfatprazo(context, -1, new ModelContext(typeof(wfatprazo))).execute(), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemii").setValue(day);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemif").setValue(day);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "rfatprazo.txt"));
+				Assert.Contains("\"45.0\"", report);
+				Assert.Contains("\"25.0\"", report);
+			}
+		}
+
 		private static int CountOf(string text, string part)
 		{
 			return (text.Length - text.Replace(part, "").Length) / part.Length;
