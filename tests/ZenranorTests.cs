@@ -548,6 +548,42 @@ namespace Tests
 			}
 		}
 
+		// Vendas (fat_ven, wfatven): the series comes from the branch's company, "1" when it has
+		// none; "FAT-Cli x Notas" prints the invoices of the series and period of the salesperson
+		// typed, with their items (rfatvena); another salesperson's invoice is left out.
+		[Fact]
+		public void SalesByInvoiceListTheSalespersonsInvoicesOfTheSeries()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				DateTime day = new DateTime(2026, 11, 10);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'DISTRIBUIDORA', 'DISTRIBUIDORA NORTE')");
+				Screen.Sql("INSERT INTO drep (drepcod, drepnome) VALUES (5, 'CARLOS')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (7, 'MERCADO BOM')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (8, 'PADARIA SOL')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome) VALUES ('A1', 'ARROZ BRANCO')");
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, drepcod, fndtemi, fnSit019, dcccod, dccdepto, fnTipoES, fnclifor) VALUES (1, 10, '1', 7, 5, @p0, 0, 0, 0, 'S', 'C')", day);
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, drepcod, fndtemi, fnSit019, dcccod, dccdepto, fnTipoES, fnclifor) VALUES (1, 11, '1', 8, 6, @p0, 0, 0, 0, 'S', 'C')", day);
+				Screen.Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT) VALUES (1, 10, '1', 1, 'A1', 3, 5, 15)");
+				User(context);
+				int pdclicod = 0;
+				s.Run(() => new wfatven(context, -1, new ModelContext(typeof(wfatven))).execute(ref pdclicod), p =>
+				{
+					Assert.Equal("1", Screen.Get<GUIObjectString>(p, "edtavSerienf").getValue().Trim());
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemii").setValue(day);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemif").setValue(day);
+					Screen.Get<GUIObjectInt>(p, "edtavRep").setValue(5);
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement2"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "rfatvena.txt"));
+				Assert.Contains("MERCADO BOM", report);
+				Assert.Contains("ARROZ BRANCO", report);
+				Assert.DoesNotContain("PADARIA SOL", report);
+			}
+		}
+
 		private static int CountOf(string text, string part)
 		{
 			return (text.Length - text.Replace(part, "").Length) / part.Length;

@@ -4,7 +4,7 @@ ROOT=_os.environ.get('ROOT') or _os.path.dirname(_os.path.dirname(_os.path.dirna
 # into D['out']: a conditional_<name> per cursor, getDynamicStatement, and setParameters that skip the
 # masked values (the mask comes first in parms, then the values in the order of the call).
 # dyn=dict(args=[(type,name,index in dynConstraints)...], select='SELECT ... FROM ...',
-#          where=[fixed terms], opt=[(C# condition, term, [mask slots skipped when false])...],
+#          where=[fixed terms], opt=[(C# condition, term, [mask slots skipped when false])...; condition None: slots never bound, term a comment],
 #          order='ORDER BY ...', doc='...')
 import sys,re
 exec(open(sys.argv[1]).read())
@@ -21,6 +21,8 @@ for n,c in enumerate(D['cursors']):
   o.append('         scmdbuf = "%s";\n'%d['select'])
   for w in d.get('where',[]): o.append('         sWhereString = sWhereString + " and (%s)";\n'%w)
   for cond,term,slots in d.get('opt',[]):
+    if cond is None:
+      o.append('         // %s\n'%term+''.join('         GXv_int1[%d] = 1;\n'%k for k in slots)); continue
     o.append('         if ( %s )\n         {\n            sWhereString = sWhereString + " and (%s)";\n         }\n'%(cond,term))
     if slots: o.append('         else\n         {\n'+''.join('            GXv_int1[%d] = 1;\n'%k for k in slots)+'         }\n')
   o.append('         if ( StringUtil.StrCmp("", sWhereString) != 0 )\n         {\n            scmdbuf = scmdbuf + " WHERE" + StringUtil.Substring( sWhereString, 5, -1);\n         }\n')
