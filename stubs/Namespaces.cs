@@ -306,3 +306,4 @@ namespace GeneXus.Websocket { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Model { internal class NamespaceMarker { } }
 namespace GeneXus.Models { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.SubfileSupport { internal class NamespaceMarker { } }
+namespace GeneXus.XMLReader { internal class NamespaceMarker { } }
