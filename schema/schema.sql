@@ -169,7 +169,7 @@ CREATE TABLE IF NOT EXISTS eBAgenda (eBAgcod INTEGER, eBAgdata DATETIME, eBAgsit
 -- part 035: lflanICM
 CREATE TABLE IF NOT EXISTS lflanICM (dempcod INTEGER, lfES TEXT, lfdoc INTEGER, lfserie TEXT, lfclifor INTEGER, lfIcmAliq NUMERIC, lfIcmTipo INTEGER, lfIcmBase NUMERIC, lfIcmBaseST NUMERIC, lfIcmBaseO NUMERIC, lfIcmBaseI NUMERIC, lficmMD5 TEXT, lfIcmOpNaoFiscais NUMERIC, lfIcmTTcancelamento NUMERIC, lfIcmTTacrescimo NUMERIC, lfIcmTTdescto NUMERIC, lfIcmIPIvr NUMERIC, lfIcmIPIperc INTEGER, lfIcmpar6 TEXT, lfIcmECFct TEXT, lfIcmsPar5 DATETIME, lfIcmsPar4 TEXT, lfIpar5 TEXT, lfIpar4 TEXT, lfIaliqX TEXT, lfIcmPar3 NUMERIC, lfIcmPar2 NUMERIC, lfIcmPar1 INTEGER, lfIcmTrib TEXT, lfIcmVrST NUMERIC, lfIcmVr NUMERIC, PRIMARY KEY (dempcod, lfES, lfdoc, lfserie, lfclifor, lfIcmAliq, lfIcmTipo));
 -- part 035: mkar
-CREATE TABLE IF NOT EXISTS mkar (mprocod TEXT, mkarest INTEGER, mkarsis TEXT, mkardoc INTEGER, mkarser TEXT, mkarclifor INTEGER, mkarDep INTEGER, mkarqtde NUMERIC, mkarDepdes INTEGER, mkarestdes INTEGER, dcccod INTEGER, dccdepto INTEGER, mkardtlan DATETIME, mkarES TEXT, mkartipolan TEXT, mkarcmc NUMERIC, mkarcms NUMERIC, mkarprvcc NUMERIC, mkarprcus NUMERIC, mkarlan05 INTEGER, mkarhis2 TEXT, mkarTan INTEGER, mkarRPL INTEGER, mkarusr INTEGER, mkardtalt DATETIME, mkarTransf01 INTEGER, mkarnum INTEGER, mkaares2 INTEGER, mkarmatfun INTEGER, mkarLote TEXT, mkarhis1 TEXT, mkarpar03 NUMERIC, PRIMARY KEY (mprocod, mkarest, mkarsis, mkardoc, mkarser, mkarclifor, mkarDep));
+CREATE TABLE IF NOT EXISTS mkar (mprocod TEXT, mkarest INTEGER, mkarsis TEXT, mkardoc INTEGER, mkarser TEXT, mkarclifor INTEGER, mkarDep INTEGER, mkarqtde NUMERIC, mkarDepdes INTEGER, mkarestdes INTEGER, dcccod INTEGER, dccdepto INTEGER, mkardtlan DATETIME, mkarES TEXT, mkartipolan TEXT, mkarcmc NUMERIC, mkarcms NUMERIC, mkarprvcc NUMERIC, mkarprcus NUMERIC, mkarlan05 INTEGER, mkarhis2 TEXT, mkarTan INTEGER, mkarRPL INTEGER, mkarusr INTEGER, mkardtalt DATETIME, mkarTransf01 INTEGER, mkarnum INTEGER, mkaares2 INTEGER, mkarmatfun INTEGER, mkarLote TEXT, mkarhis1 TEXT, mkarpar03 NUMERIC, mkarICM NUMERIC, mkarIPI INTEGER, mkarpar04 NUMERIC, PRIMARY KEY (mprocod, mkarest, mkarsis, mkardoc, mkarser, mkarclifor, mkarDep));
 -- part 035: mkarPP
 CREATE TABLE IF NOT EXISTS mkarPP (mprocod TEXT, mkarest INTEGER, mkarsis TEXT, mkardoc INTEGER, mkarser TEXT, mkarclifor INTEGER, mkarDep INTEGER, mkarPPdtval DATETIME, mkarPPlote TEXT, mkarPPdoc INTEGER, mkarPPqtdis NUMERIC, PRIMARY KEY (mprocod, mkarest, mkarsis, mkardoc, mkarser, mkarclifor, mkarDep, mkarPPdtval, mkarPPlote, mkarPPdoc));
 -- part 035: lfinvData
@@ -187,7 +187,7 @@ CREATE TABLE IF NOT EXISTS mpros (mprocod TEXT, mpsCod TEXT, mPSpar1 NUMERIC, PR
 -- part 023: ccpar
 CREATE TABLE IF NOT EXISTS ccpar (ccparcod INTEGER PRIMARY KEY, ccparusr INTEGER, ccpardesc TEXT, ccparDeb TEXT, ccparCre TEXT, ccparhis TEXT, ccpardtalt DATETIME);
 -- part 044: mncm
-CREATE TABLE IF NOT EXISTS mncm (mproNCM TEXT PRIMARY KEY, mproNCTelmerelPISe TEXT, mproNCTelmerelPIS TEXT, mproNCMex TEXT, mproNCMgenero TEXT, mproNCTelmerelPISaliq NUMERIC, mproNCTelmerelCOFINS TEXT, mproNCTelmerelCOFINSaliq NUMERIC);
+CREATE TABLE IF NOT EXISTS mncm (mproNCM TEXT PRIMARY KEY, mproNCTelmerelPISe TEXT, mproNCTelmerelPIS TEXT, mproNCMex TEXT, mproNCMgenero TEXT, mproNCTelmerelPISaliq NUMERIC, mproNCTelmerelCOFINS TEXT, mproNCTelmerelCOFINSaliq NUMERIC, mproNCMpar1 INTEGER, mproNCTelmerelPISe2 TEXT, mproNCTelmerelCOFINSe2 TEXT, mproNCTelmerelPISe2Aliq NUMERIC, mproNCTelmerelCOFINSe2Aliq NUMERIC, mproNCTelmerelCOFINSe TEXT, mproNCTelmerelPISeAliq NUMERIC, mproNCTelmerelCOFINSeAliq NUMERIC);
 -- part 044: fnat
 CREATE TABLE IF NOT EXISTS fnat (focod INTEGER PRIMARY KEY, fonome TEXT, foPar4 NUMERIC, foRPL INTEGER, fousr INTEGER, focontaDV TEXT, focontaCV TEXT, focontaDP TEXT, focontaCP TEXT, fohisV TEXT, fohisP TEXT, foSimples INTEGER, foEntrada INTEGER, foPar1 NUMERIC, foPar2 NUMERIC, foPar3 NUMERIC, foPar5 NUMERIC, foPar6 NUMERIC, foTipoUsoEMP TEXT, fodtalt DATETIME);
 -- part 023: cccon
@@ -217,7 +217,7 @@ CREATE TABLE IF NOT EXISTS dtra (dtracod INTEGER, dtrausr INTEGER, dtraRPL INTEG
 -- part 045: coc
 CREATE TABLE IF NOT EXISTS coc (coccod INTEGER, dtracod INTEGER, dcccod INTEGER, dccdepto INTEGER, mcpcod INTEGER, dforcod INTEGER);
 -- part 045: cbx
-CREATE TABLE IF NOT EXISTS cbx (cbxdoc INTEGER, cbxser TEXT, cbxfor INTEGER, dtracod INTEGER, dcccod INTEGER, dccdepto INTEGER, cbxdata DATETIME, cbxDestcod INTEGER, mcpcod INTEGER, cbxlanproc TEXT, cbxespecie TEXT, cbxdtemi DATETIME, cbxttnota NUMERIC, rdoctipo TEXT, dforcod INTEGER, cbxbco INTEGER);
+CREATE TABLE IF NOT EXISTS cbx (cbxdoc INTEGER, cbxser TEXT, cbxfor INTEGER, dtracod INTEGER, dcccod INTEGER, dccdepto INTEGER, cbxdata DATETIME, cbxDestcod INTEGER, mcpcod INTEGER, cbxlanproc TEXT, cbxespecie TEXT, cbxdtemi DATETIME, cbxttnota NUMERIC, rdoctipo TEXT, dforcod INTEGER, cbxbco INTEGER, cbxGClote INTEGER, cbxLFemp INTEGER, cbxcontad5 TEXT, cbxCOTcod INTEGER, cbxCOTserie TEXT, cbxtracod INTEGER, cbxtracodn TEXT, cbxCOTcnpj TEXT, cbxCOTie TEXT, cbxCOTUF TEXT, cbxCOTsubserie INTEGER, cbxCOTModelo TEXT, cbxCOTdata DATETIME, cbxCOTvrdoc NUMERIC, cbxCOTcfop INTEGER, cbxCOTicmsBase NUMERIC, cbxCOTicmsVr NUMERIC, cbxCOTicmsI NUMERIC, cbxCOTicmsO NUMERIC, cbxpar46 TEXT, cbxttpro NUMERIC, cbxNat INTEGER, cbxicm NUMERIC, cbxVrAcess NUMERIC, cbxVricmRet NUMERIC, cbxBicmRet NUMERIC, cbxDescto NUMERIC, cbxcp INTEGER, cbxbipi NUMERIC, cbxvripi NUMERIC, cbxcontad1 TEXT, cbxcontad2 TEXT, cbxcontad3 TEXT, cbxcontad4 TEXT, cbxVrDeb1 NUMERIC, cbxVrDeb2 NUMERIC, cbxVrDeb3 NUMERIC, cbxVrDeb4 NUMERIC, cbxcontac TEXT, cbxpar20 NUMERIC, cbxpar21 NUMERIC, cbxSTPIS NUMERIC, cbxSTCOFINS NUMERIC, cbxMLF01 INTEGER, cbxhiscont INTEGER, cbxhiscomp TEXT, cbxNFeID TEXT, cbxpar40 INTEGER, cbxpar41 NUMERIC, cbxpar42 NUMERIC, cbxpar43 NUMERIC, cbxLote INTEGER, cbxlanProcFin TEXT, cbxNFecodStatus INTEGER, cbxblfipi TEXT, cbxpar44 NUMERIC, cbxcc INTEGER, cbxdepto INTEGER, cbxcodreq INTEGER, cbxpar22 INTEGER, cbxdp1 NUMERIC, cbxdt1 DATETIME, cbxsdp1 TEXT, cbxdp2 NUMERIC, cbxdt2 DATETIME, cbxsdp2 TEXT, cbxdp3 NUMERIC, cbxdt3 DATETIME, cbxsdp3 TEXT, cbxdp4 NUMERIC, cbxdt4 DATETIME, cbxsdp4 TEXT, cbxdp5 NUMERIC, cbxdt5 DATETIME, cbxsdp5 TEXT, cbxdp6 NUMERIC, cbxdt6 DATETIME, cbxsdp6 TEXT, cbxdp7 NUMERIC, cbxdt7 DATETIME, cbxsdp7 TEXT, cbxRPL INTEGER);
 -- part 045: CTe
 CREATE TABLE IF NOT EXISTS CTe (dempcod INTEGER, CTECod INTEGER, CTEserie TEXT, focod INTEGER, CTeDtalt DATETIME);
 -- part 045: LF-Demostrativo IPI
@@ -281,7 +281,7 @@ CREATE TABLE IF NOT EXISTS fnotaE (destcod INTEGER, fncod INTEGER, fnserie TEXT,
 -- part 035: gcPlano
 CREATE TABLE IF NOT EXISTS gcPlano (gcPMcod INTEGER, gcPconta TEXT, gcPcontaR TEXT, gcPnome TEXT, gcPnat TEXT, gcParCatrans INTEGER, gcParDforcod INTEGER, gcParDiaVencto INTEGER, gcParServico INTEGER, gcParCC INTEGER, gcParDepto INTEGER, gcParHis TEXT, gcPcorrecao INTEGER, gcPdv TEXT, gcPtipoAS TEXT, gcPgrau INTEGER, PRIMARY KEY (gcPMcod, gcPconta));
 -- part 027: cbxP
-CREATE TABLE IF NOT EXISTS cbxP (cbxdoc INTEGER, cbxser TEXT, cbxfor INTEGER, mprocod TEXT, cbxPseqItem INTEGER, cbxPct TEXT, cbxgptan INTEGER, cbxgpqtde NUMERIC, cbxgptan2 INTEGER, cbxgpqtde2 NUMERIC, cbxgptan3 INTEGER, cbxgpqtde3 NUMERIC, cbxgptan4 INTEGER, cbxgpqtde4 NUMERIC, cbxqtlan1 NUMERIC, cbxprliq NUMERIC, PRIMARY KEY (cbxdoc, cbxser, cbxfor, mprocod, cbxPseqItem));
+CREATE TABLE IF NOT EXISTS cbxP (cbxdoc INTEGER, cbxser TEXT, cbxfor INTEGER, mprocod TEXT, cbxPseqItem INTEGER, cbxPct TEXT, cbxgptan INTEGER, cbxgpqtde NUMERIC, cbxgptan2 INTEGER, cbxgpqtde2 NUMERIC, cbxgptan3 INTEGER, cbxgpqtde3 NUMERIC, cbxgptan4 INTEGER, cbxgpqtde4 NUMERIC, cbxqtlan1 NUMERIC, cbxprliq NUMERIC, cbxPEAN TEXT, cbxPnat INTEGER, cbxPorigem TEXT, cbxPprtot NUMERIC, cbxicmP NUMERIC, cbxPicmsVR NUMERIC, cbxPbicm NUMERIC, cbxPbicmST NUMERIC, cbxPvricmST NUMERIC, cbxPicmST NUMERIC, cbxPvrIPI NUMERIC, cbxipi NUMERIC, cbxPIPICT TEXT, cbxPIPIBase NUMERIC, cbxPseguroVr NUMERIC, cbxPFretev NUMERIC, cbxQtpcn NUMERIC, cbxPTabPIS TEXT, cbxPTabPISaliq NUMERIC, cbxPPISvr NUMERIC, cbxPTabCOFINS TEXT, cbxPTabCOFINSaliq NUMERIC, cbxPCOFINSvr NUMERIC, cbxPNCM TEXT, cbxPNCMex TEXT, cbxPNCMgenero TEXT, cbxPvrDescto NUMERIC, PRIMARY KEY (cbxdoc, cbxser, cbxfor, mprocod, cbxPseqItem));
 -- part 028: mestPP
 CREATE TABLE IF NOT EXISTS mestPP (destcod INTEGER, mdepcod INTEGER, mprocod TEXT, mPPdtval DATETIME, mPPlote TEXT, mPPdoc INTEGER, mPPqtdis NUMERIC, mPPfor INTEGER, mPPser TEXT, mPPsis TEXT, mPPobs TEXT, mPPpar1 NUMERIC, mPPpar2 INTEGER, mPPpar3 NUMERIC, PRIMARY KEY (destcod, mdepcod, mprocod, mPPdtval, mPPlote, mPPdoc));
 -- part 028: fnotaPP
@@ -423,7 +423,7 @@ CREATE TABLE IF NOT EXISTS dempUF (dempcod INTEGER, dempUFST TEXT, dempUFSTIE TE
 -- part 030: gcSal
 CREATE TABLE IF NOT EXISTS gcSal (dempcod INTEGER, gcSconta TEXT, gcSfilial INTEGER, gcScc INTEGER, gcSano INTEGER, gcSmes INTEGER);
 -- part 030: gcloteC
-CREATE TABLE IF NOT EXISTS gcloteC (dempcod INTEGER, gcLoteCmod TEXT, gcLoteCnr INTEGER);
+CREATE TABLE IF NOT EXISTS gcloteC (dempcod INTEGER, gcLoteCmod TEXT, gcLoteCnr INTEGER, gcLoteCdtIni DATETIME, gcLoteCdtFim DATETIME, gcLoteCclifor INTEGER, gcLoteCdtalt DATETIME, gcLoteCusr INTEGER, gcLoteCobs TEXT, gcLoteCdoc INTEGER, gcLoteCpar01 INTEGER, gcLoteCpar02 INTEGER, gcLoteCpar03 INTEGER, gcLoteCcc INTEGER, gcLoteCfilial INTEGER);
 -- part 030: RH-Funcionarios
 CREATE TABLE IF NOT EXISTS "RH-Funcionarios" (dempcod INTEGER, rhFmat INTEGER);
 -- part 030: GCi-Bens Imobilizado
@@ -432,3 +432,5 @@ CREATE TABLE IF NOT EXISTS "GCi-Bens Imobilizado" (dempcod INTEGER, gcIcod INTEG
 CREATE TABLE IF NOT EXISTS "LF-GIA" (dempcod INTEGER, lfGano INTEGER, lfGmes INTEGER, lfGuf TEXT, lfGes TEXT);
 -- part 030: LF-Demostrativo IPI
 CREATE TABLE IF NOT EXISTS "LF-Demostrativo IPI" (dempcod INTEGER, lfdAno INTEGER, lfdMes INTEGER, focod INTEGER, lfDcf INTEGER);
+-- part 044: gcH
+CREATE TABLE IF NOT EXISTS gcH (gcHcod INTEGER, gcHdesc TEXT);

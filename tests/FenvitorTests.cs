@@ -169,5 +169,70 @@ namespace Tests
 				Assert.Equal(0, closed);
 			}
 		}
+
+		// F9 "Gera Lanctos" of wlfgerareg, Saídas: plfgeraregsai books the branch's sale notes of
+		// the period (fnota, its items fnotaP) as book rows (lflan "S", lflanPro) and puts the new
+		// accounting batch on the note; a note of the test environment (fnbLFicms "2") and a
+		// cancelled one (situation 5) are left out.
+		[Fact]
+		public void SaleNotesOfThePeriodBecomeBookRowsWithTheirBatch()
+		{
+			using (Screen s = Open())
+			{
+				Sql("INSERT INTO dest (destcod, destnome, destSIC, destID) VALUES (1, 'MATRIZ', 'S', '0001')");
+				Sql("INSERT INTO dcli (dclicod, dclinome, dclicgccpf, dcepcod) VALUES (44, 'CLIENTE', '12345678901', 0)");
+				Sql("INSERT INTO mpro (mprocod, mpronome, mumcod, mtipcod) VALUES ('GAS01', 'GASOLINA', 'LT', 'MR')");
+				foreach (object[] n in new[] { new object[] { 10, "1", 0 }, new object[] { 11, "2", 0 }, new object[] { 12, "1", 5 } })
+				{
+					Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnTipoES, fnclifor, dclicod, fndtemi, fnbLFicms, fnlan05, fnGClote, focod, fnttnf, fnttpro, fnSit019) VALUES (1, @p0, '1', 'S', 'C', 44, @p1, @p2, @p3, 0, 5102, 100, 100, 0)", n[0], new DateTime(2024, 3, 5), n[1], n[2]);
+					Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT, fnpCT, fnPnat) VALUES (1, @p0, '1', 1, 'GAS01', 20, 5, 100, '000', 5102)", n[0]);
+				}
+				GxContext context = new GxContext();
+				short demp = 1, usr = 1, funcao = 0, group = 1, commit = 0; DateTime dtI = new DateTime(2024, 3, 1), dtF = new DateTime(2024, 3, 31);
+				string es = "S", serie = ""; long batch = 0; int count = 0, doc = 0;
+				new plfgeraregsai(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref demp, ref dtI, ref dtF, ref es, ref usr, ref funcao, ref group, ref batch, ref count, ref commit, ref doc, ref serie);
+				GeneXus.Data.NTier.GxDataStore store = (GeneXus.Data.NTier.GxDataStore)new GxContext().GetDataStore("Default");
+				using (SqliteCommand cmd = new SqliteCommand("SELECT group_concat(lfES || lfdoc || ':' || lfnomeCF || ':' || lfvrcont, ';') FROM lflan", store.Connection))
+					Assert.Equal("S10:CLIENTE:100", Convert.ToString(cmd.ExecuteScalar()));
+				using (SqliteCommand cmd = new SqliteCommand("SELECT group_concat(lfdoc || ':' || lfProduto || ':' || lfProQtde, ';') FROM lflanPro", store.Connection))
+					Assert.Equal("10:GAS01:20", Convert.ToString(cmd.ExecuteScalar()));
+				using (SqliteCommand cmd = new SqliteCommand("SELECT group_concat(fncod || ':' || fnGClote, ';') FROM fnota ORDER BY fncod", store.Connection))
+					Assert.Equal("10:" + batch + ";11:0;12:0", Convert.ToString(cmd.ExecuteScalar()));
+				Assert.NotEqual(0, batch);
+				Assert.Contains("Fim de Operação!!!  => Registro(s) Gerado:          1", s.Messages);
+			}
+		}
+
+		// The same for Entradas: plfgeraregent books the company's posted purchase notes of the
+		// period (cbx, its items cbxP) as entry rows (lflan "E", lflanPro) with the supplier's
+		// name and the batch put on the note; a note not yet posted (cbxlanproc "N") is left out.
+		[Fact]
+		public void PurchaseNotesOfThePeriodBecomeEntryRowsWithTheirBatch()
+		{
+			using (Screen s = Open())
+			{
+				Sql("INSERT INTO dest (destcod, destnome, destSIC) VALUES (1, 'MATRIZ', 'S')");
+				Sql("INSERT INTO dfor (dforcod, dfornome, dforcgccpf, dcepcod) VALUES (77, 'FORNECEDOR', '12345678000195', 0)");
+				Sql("INSERT INTO mpro (mprocod, mpronome, mumcod, mtipcod) VALUES ('GAS01', 'GASOLINA', 'LT', 'MR')");
+				foreach (object[] n in new[] { new object[] { 20, "S" }, new object[] { 21, "N" } })
+				{
+					Sql("INSERT INTO cbx (cbxdoc, cbxser, cbxfor, cbxLFemp, cbxDestcod, cbxlanproc, cbxdata, cbxdtemi, cbxGClote, cbxNat, cbxttnota, cbxttpro, rdoctipo, cbxCOTvrdoc) VALUES (@p0, '1', 77, 1, 1, @p1, @p2, @p2, 0, 1102, 90, 90, 'NF', 0)", n[0], n[1], new DateTime(2024, 3, 6));
+					Sql("INSERT INTO cbxP (cbxdoc, cbxser, cbxfor, mprocod, cbxPseqItem, cbxPct, cbxqtlan1, cbxprliq, cbxPprtot, cbxPnat) VALUES (@p0, '1', 77, 'GAS01', 1, '000', 18, 5, 90, 1102)", n[0]);
+				}
+				GxContext context = new GxContext();
+				short demp = 1, usr = 1, funcao = 0, group = 1, commit = 0; int doc = 0, supplier = 0, count = 0;
+				DateTime dtI = new DateTime(2024, 3, 1), dtF = new DateTime(2024, 3, 31); string serie = "", es = "E"; long batch = 0;
+				new plfgeraregent(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref demp, ref doc, ref serie, ref supplier, ref dtI, ref dtF, ref es, ref usr, ref funcao, ref group, ref batch, ref count, ref commit);
+				GeneXus.Data.NTier.GxDataStore store = (GeneXus.Data.NTier.GxDataStore)new GxContext().GetDataStore("Default");
+				using (SqliteCommand cmd = new SqliteCommand("SELECT group_concat(lfES || lfdoc || ':' || lfnomeCF || ':' || lfvrcont, ';') FROM lflan", store.Connection))
+					Assert.Equal("E20:FORNECEDOR:90", Convert.ToString(cmd.ExecuteScalar()));
+				using (SqliteCommand cmd = new SqliteCommand("SELECT group_concat(lfdoc || ':' || lfProduto || ':' || lfProQtde, ';') FROM lflanPro", store.Connection))
+					Assert.Equal("20:GAS01:18", Convert.ToString(cmd.ExecuteScalar()));
+				using (SqliteCommand cmd = new SqliteCommand("SELECT group_concat(cbxdoc || ':' || cbxGClote, ';') FROM cbx ORDER BY cbxdoc", store.Connection))
+					Assert.Equal("20:" + batch + ";21:0", Convert.ToString(cmd.ExecuteScalar()));
+				Assert.NotEqual(0, batch);
+				Assert.Equal(1, count);
+			}
+		}
 	}
 }

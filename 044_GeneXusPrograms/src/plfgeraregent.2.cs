@@ -399,7 +399,7 @@ namespace GeneXus.Programs {
                GXt_int1 = 5;
                // Validates the new entry against the document keys, the accounting value and the
                // accessory value captured above. Its error output goes to AV121Erro01.
-               new plflanvalida(context ).execute( ref  AV8dempcod, ref  GXt_char2, ref  AV111lfdoc, ref  AV112lfserie, ref  AV110lfclifor, ref  AV122lfvrcont, ref  AV146lfvrAcess, ref  AV148dempSIC, ref  AV121Erro01, ref  GXt_int1) ;
+               new plflanvalida(context, remoteHandle, jContext ).execute( ref  AV8dempcod, ref  GXt_char2, ref  AV111lfdoc, ref  AV112lfserie, ref  AV110lfclifor, ref  AV122lfvrcont, ref  AV146lfvrAcess, ref  AV148dempSIC, ref  AV121Erro01, ref  GXt_int1) ;
                AV117cont = 1;
                // Walks installment slots 1 to 7. A slot is passed to S145 only when its amount is
                // above zero. Empty slots in the middle are skipped, not treated as the end.

@@ -63,7 +63,7 @@ namespace GeneXus.Programs {
       private short A2192lfacumula ;
       private short A6487lfNFecodStatus ;
       private short A5634lfISSpar01 ;
-      private short AV117cont ;
+      private int AV117cont ;
       private short AV113Ok01 ;
       private short AV214GXLvl595 ;
       private short A4171lfProNat ;
@@ -101,7 +101,7 @@ namespace GeneXus.Programs {
       /// </summary>
       private int AV202cbxdocP ;
       private int AV204cbxforP ;
-      private int AV147cont2 ;
+      private long AV147cont2 ;
       private int A5917dempLFdep ;
       private int AV124mlfDep ;
       private int A293cbxdoc ;
