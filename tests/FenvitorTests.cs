@@ -203,11 +203,12 @@ namespace Tests
 			}
 		}
 
-		// The same for Entradas: plfgeraregent books the company's posted purchase notes of the
-		// period (cbx, its items cbxP) as entry rows (lflan "E", lflanPro) with the supplier's
-		// name and the batch put on the note; a note not yet posted (cbxlanproc "N") is left out.
+		// F9 (wlfgerareg), Entradas as it opens, "Gera Lanctos": plfgeraregent books the company's
+		// posted purchase notes of the period (cbx, its items cbxP; the server's day as the window
+		// fills it in) as entry rows (lflan "E", lflanPro) with the supplier's name, and the batch
+		// put on the note shows in the window; a note not yet posted (cbxlanproc "N") is left out.
 		[Fact]
-		public void PurchaseNotesOfThePeriodBecomeEntryRowsWithTheirBatch()
+		public void GeraLanctosBooksThePurchaseNotesOfThePeriodAsEntries()
 		{
 			using (Screen s = Open())
 			{
@@ -216,13 +217,19 @@ namespace Tests
 				Sql("INSERT INTO mpro (mprocod, mpronome, mumcod, mtipcod) VALUES ('GAS01', 'GASOLINA', 'LT', 'MR')");
 				foreach (object[] n in new[] { new object[] { 20, "S" }, new object[] { 21, "N" } })
 				{
-					Sql("INSERT INTO cbx (cbxdoc, cbxser, cbxfor, cbxLFemp, cbxDestcod, cbxlanproc, cbxdata, cbxdtemi, cbxGClote, cbxNat, cbxttnota, cbxttpro, rdoctipo, cbxCOTvrdoc) VALUES (@p0, '1', 77, 1, 1, @p1, @p2, @p2, 0, 1102, 90, 90, 'NF', 0)", n[0], n[1], new DateTime(2024, 3, 6));
+					Sql("INSERT INTO cbx (cbxdoc, cbxser, cbxfor, cbxLFemp, cbxDestcod, cbxlanproc, cbxdata, cbxdtemi, cbxGClote, cbxNat, cbxttnota, cbxttpro, rdoctipo, cbxCOTvrdoc) VALUES (@p0, '1', 77, 1, 1, @p1, @p2, @p2, 0, 1102, 90, 90, 'NF', 0)", n[0], n[1], DateTime.Today);
 					Sql("INSERT INTO cbxP (cbxdoc, cbxser, cbxfor, mprocod, cbxPseqItem, cbxPct, cbxqtlan1, cbxprliq, cbxPprtot, cbxPnat) VALUES (@p0, '1', 77, 'GAS01', 1, '000', 18, 5, 90, 1102)", n[0]);
 				}
 				GxContext context = new GxContext();
-				short demp = 1, usr = 1, funcao = 0, group = 1, commit = 0; int doc = 0, supplier = 0, count = 0;
-				DateTime dtI = new DateTime(2024, 3, 1), dtF = new DateTime(2024, 3, 31); string serie = "", es = "E"; long batch = 0;
-				new plfgeraregent(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref demp, ref doc, ref serie, ref supplier, ref dtI, ref dtF, ref es, ref usr, ref funcao, ref group, ref batch, ref count, ref commit);
+				short mode = 1, usr = 9001; string module = "FENVITOR", a = "", b = "", c = "";
+				new pglobal(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref mode, ref usr, ref module, ref a, ref b, ref c);
+				long batch = -1;
+				s.Run(() => new wlfgerareg(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(), p =>
+				{
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter1"));
+					batch = Screen.Get<long>(p, "AV23LoteContabil");
+					p.cleanup();
+				});
 				GeneXus.Data.NTier.GxDataStore store = (GeneXus.Data.NTier.GxDataStore)new GxContext().GetDataStore("Default");
 				using (SqliteCommand cmd = new SqliteCommand("SELECT group_concat(lfES || lfdoc || ':' || lfnomeCF || ':' || lfvrcont, ';') FROM lflan", store.Connection))
 					Assert.Equal("E20:FORNECEDOR:90", Convert.ToString(cmd.ExecuteScalar()));
@@ -231,7 +238,9 @@ namespace Tests
 				using (SqliteCommand cmd = new SqliteCommand("SELECT group_concat(cbxdoc || ':' || cbxGClote, ';') FROM cbx ORDER BY cbxdoc", store.Connection))
 					Assert.Equal("20:" + batch + ";21:0", Convert.ToString(cmd.ExecuteScalar()));
 				Assert.NotEqual(0, batch);
-				Assert.Equal(1, count);
+				// The window then runs plfgeraregsai for the same period; it finds no note of this
+				// direction and reports the count the two carried.
+				Assert.Equal(new[] { "Fim de Operação!!!  => Registro(s) Gerado:          1" }, s.Messages);
 			}
 		}
 	}
