@@ -170,6 +170,26 @@ namespace Tests
 			}
 		}
 
+		private static void SaleNotes(params object[][] notes)
+		{
+			Sql("INSERT INTO dest (destcod, destnome, destSIC, destID) VALUES (1, 'MATRIZ', 'S', '0001')");
+			Sql("INSERT INTO dcli (dclicod, dclinome, dclicgccpf, dcepcod) VALUES (44, 'CLIENTE', '12345678901', 0)");
+			Sql("INSERT INTO mpro (mprocod, mpronome, mumcod, mtipcod) VALUES ('GAS01', 'GASOLINA', 'LT', 'MR')");
+			foreach (object[] n in notes)
+			{
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnTipoES, fnclifor, dclicod, fndtemi, fnbLFicms, fnlan05, fnGClote, focod, fnttnf, fnttpro, fnSit019) VALUES (1, @p0, '1', 'S', 'C', 44, @p1, @p2, @p3, 0, 5102, 100, 100, 0)", n[0], new DateTime(2024, 3, 5), n[1], n[2]);
+				Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT, fnpCT, fnPnat) VALUES (1, @p0, '1', 1, 'GAS01', 20, 5, 100, '000', 5102)", n[0]);
+			}
+		}
+
+		// plfgeraregsai for company 1 and March 2024: function 0 generates, 9 deletes the batch given.
+		private static void Sales(short funcao, ref long batch)
+		{
+			short demp = 1, usr = 1, group = 1, commit = 0; DateTime dtI = new DateTime(2024, 3, 1), dtF = new DateTime(2024, 3, 31);
+			string es = "S", serie = ""; int count = 0, doc = 0;
+			new plfgeraregsai(new GxContext(), -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref demp, ref dtI, ref dtF, ref es, ref usr, ref funcao, ref group, ref batch, ref count, ref commit, ref doc, ref serie);
+		}
+
 		// F9 "Gera Lanctos" of wlfgerareg, Saídas: plfgeraregsai books the branch's sale notes of
 		// the period (fnota, its items fnotaP) as book rows (lflan "S", lflanPro) and puts the new
 		// accounting batch on the note; a note of the test environment (fnbLFicms "2") and a
@@ -179,18 +199,9 @@ namespace Tests
 		{
 			using (Screen s = Open())
 			{
-				Sql("INSERT INTO dest (destcod, destnome, destSIC, destID) VALUES (1, 'MATRIZ', 'S', '0001')");
-				Sql("INSERT INTO dcli (dclicod, dclinome, dclicgccpf, dcepcod) VALUES (44, 'CLIENTE', '12345678901', 0)");
-				Sql("INSERT INTO mpro (mprocod, mpronome, mumcod, mtipcod) VALUES ('GAS01', 'GASOLINA', 'LT', 'MR')");
-				foreach (object[] n in new[] { new object[] { 10, "1", 0 }, new object[] { 11, "2", 0 }, new object[] { 12, "1", 5 } })
-				{
-					Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnTipoES, fnclifor, dclicod, fndtemi, fnbLFicms, fnlan05, fnGClote, focod, fnttnf, fnttpro, fnSit019) VALUES (1, @p0, '1', 'S', 'C', 44, @p1, @p2, @p3, 0, 5102, 100, 100, 0)", n[0], new DateTime(2024, 3, 5), n[1], n[2]);
-					Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT, fnpCT, fnPnat) VALUES (1, @p0, '1', 1, 'GAS01', 20, 5, 100, '000', 5102)", n[0]);
-				}
-				GxContext context = new GxContext();
-				short demp = 1, usr = 1, funcao = 0, group = 1, commit = 0; DateTime dtI = new DateTime(2024, 3, 1), dtF = new DateTime(2024, 3, 31);
-				string es = "S", serie = ""; long batch = 0; int count = 0, doc = 0;
-				new plfgeraregsai(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref demp, ref dtI, ref dtF, ref es, ref usr, ref funcao, ref group, ref batch, ref count, ref commit, ref doc, ref serie);
+				SaleNotes(new object[] { 10, "1", 0 }, new object[] { 11, "2", 0 }, new object[] { 12, "1", 5 });
+				long batch = 0;
+				Sales(0, ref batch);
 				GeneXus.Data.NTier.GxDataStore store = (GeneXus.Data.NTier.GxDataStore)new GxContext().GetDataStore("Default");
 				using (SqliteCommand cmd = new SqliteCommand("SELECT group_concat(lfES || lfdoc || ':' || lfnomeCF || ':' || lfvrcont, ';') FROM lflan", store.Connection))
 					Assert.Equal("S10:CLIENTE:100", Convert.ToString(cmd.ExecuteScalar()));
@@ -200,6 +211,27 @@ namespace Tests
 					Assert.Equal("10:" + batch + ";11:0;12:0", Convert.ToString(cmd.ExecuteScalar()));
 				Assert.NotEqual(0, batch);
 				Assert.Contains("Fim de Operação!!!  => Registro(s) Gerado:          1", s.Messages);
+			}
+		}
+
+		// "Exclui Lanctos" (function 9) with the batch generated: the notes of the batch lose their
+		// book rows (lflan, lflanPro) and their batch; the batch header (gcloteC "MLF-REG-S-1") goes.
+		[Fact]
+		public void ExcluiLanctosClearsTheBookRowsOfTheBatch()
+		{
+			using (Screen s = Open())
+			{
+				SaleNotes(new object[] { 10, "1", 0 });
+				long batch = 0;
+				Sales(0, ref batch);
+				Assert.Equal(1L, Screen.Scalar("SELECT count(*) FROM lflan"));
+				Assert.Equal(1L, Screen.Scalar("SELECT count(*) FROM gcloteC WHERE gcLoteCmod = 'MLF-REG-S-1'"));
+				Sales(9, ref batch);
+				Assert.Equal(0L, Screen.Scalar("SELECT count(*) FROM lflan"));
+				Assert.Equal(0L, Screen.Scalar("SELECT count(*) FROM lflanPro"));
+				Assert.Equal(0L, Screen.Scalar("SELECT fnGClote FROM fnota WHERE fncod = 10"));
+				Assert.Equal(0L, Screen.Scalar("SELECT count(*) FROM gcloteC WHERE gcLoteCmod = 'MLF-REG-S-1'"));
+				Assert.Equal(new[] { "Fim de Operação!!!  => Registro(s) Gerado:          1", "Contabilização Cancelada!!!" }, s.Messages);
 			}
 		}
 
