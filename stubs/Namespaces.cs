@@ -290,3 +290,8 @@ namespace GeneXus.Mock.Web { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.SubfileDrawingUtils { internal class NamespaceMarker { } }
 namespace GeneXus.Ev2.Synchronization { internal class NamespaceMarker { } }
 namespace Artech.Win32.Resources { internal class NamespaceMarker { } }
+namespace com.genexus.db.file { internal class NamespaceMarker { } }
+namespace GeneXus.Configuration.Windows { internal class NamespaceMarker { } }
+namespace GeneXus.Configuration.Stub { internal class NamespaceMarker { } }
+namespace GeneXus.Reorg.Windows { internal class NamespaceMarker { } }
+namespace GeneXus.Utils.Stub { internal class NamespaceMarker { } }

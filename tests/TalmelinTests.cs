@@ -1004,5 +1004,33 @@ namespace Tests
 				Assert.Equal("MERCADO BOM PRECO LTDA", Convert.ToString(Screen.Scalar("SELECT dclinome FROM dcli WHERE dclicod = 5")).Trim());
 			}
 		}
+
+		// The client register (tdcli, which "Clientes" (mdcliview) opens for a branch of kind
+		// "C"): a client opened for change is shown; its new name confirmed is saved.
+		[Fact]
+		public void GeneralClientRegisterSavesANewName()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destSIC) VALUES (1, 'POSTO CENTRAL LTDA', 'C')");
+				Screen.Sql("INSERT INTO dmd (dmdcod, dmdnome) VALUES (1, 'GERAL')");
+				Screen.Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (4314902, 'PORTO ALEGRE', 'RS')");
+				Screen.Sql("INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (90000000, 4314902)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dcliend, dclitipofjc, dclicgccpf, destcod, dclitipocre, dclicredito, dclimd, dcepcod) VALUES (5, 'TRANSPORTES SUL', 'RUA A', 'J', '', 1, 0, 0, 1, 90000000)");
+				Started(context);
+				int dclicod = 5;
+				string mode = "UPD";
+				short origem = 0;
+				s.Run(() => new tdcli(context, -1, Model()).execute(ref dclicod, ref mode, ref origem), p =>
+				{
+					Assert.Equal("TRANSPORTES SUL", Screen.Get<GUIObjectString>(p, "edtdclinome").getValue().Trim());
+					Type(p, "edtdclinome", "TRANSPORTES SUL LTDA");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cancel"));
+				});
+				Assert.Equal("TRANSPORTES SUL LTDA", Convert.ToString(Screen.Scalar("SELECT dclinome FROM dcli WHERE dclicod = 5")).Trim());
+			}
+		}
 }
 }

@@ -1,7 +1,7 @@
 using java.lang;
 
 namespace GeneXus.Programs {
-   public class tdcli : com.genexus.ui.GXTransaction
+   public partial class tdcli : com.genexus.ui.GXTransaction
    {
       public override void screen( )
       {

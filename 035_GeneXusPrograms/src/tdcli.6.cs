@@ -134,37 +134,6 @@ namespace GeneXus.Programs {
 			Valid_Drotacod () ;
 			}
 		}
-		/// <summary>
-		/// Each control's declared type matches the kind of value its field holds, for example a
-		/// short for the combo boxes that store codes and a datetime for every date field.
-		/// </summary>
-		protected com.genexus.ui.GUIObjectInt edtdclicod;
-		protected com.genexus.ui.GUIObjectString edtdclinome;
-		protected com.genexus.ui.GUIObjectString cmbdclitipofjc;
-		protected com.genexus.ui.GUIObjectShort edtdestcod;
-		protected com.genexus.ui.GUIObjectString edtdclifan;
-		protected com.genexus.ui.GUIObjectString edtdclicgccpf;
-		protected com.genexus.ui.GUIObjectLong edtdclitel;
-		protected com.genexus.ui.GUIObjectShort cmbdclitipocre;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtdclicredito;
-		protected GeneXus.Windows.GUIObjectDatetime edtdclidtalt;
-		protected com.genexus.ui.GUIObjectString edtdcliend;
-		protected com.genexus.ui.GUIObjectInt edtdcepcod;
-		protected com.genexus.ui.GUIObjectString edtdclibai;
-		protected com.genexus.ui.GUIObjectString edtdcliinscest;
-		protected GeneXus.Windows.GUIObjectDatetime edtdclidtsuframa;
-		protected com.genexus.ui.GUIObjectString edtdclici;
-		protected GeneXus.Windows.GUIObjectDatetime edtdclicidtemi;
-		protected GeneXus.Windows.GUIObjectDatetime edtdclidtnas;
-		protected GeneXus.Windows.GUIObjectDatetime edtdclidtadm;
-		protected GeneXus.Windows.GUIObjectDatetime edtdclidtconcl;
-		protected com.genexus.ui.GUIObjectString edtdclimae;
-		protected GeneXus.Windows.GUIObjectDatetime edtdclidtpro;
-		protected com.genexus.ui.GUIObjectInt edtdclimd;
-		protected com.genexus.ui.GUIObjectInt edtdrotacod;
-		protected com.genexus.ui.GUIObjectInt edtdclirep;
-		protected com.genexus.ui.GUIObjectShort cmbdcliGrec;
-		protected com.genexus.ui.GUIObjectString edtdclinomeH;
-		protected GeneXus.Windows.GUIObjectDatetime edtdclidtvis;
+		// The controls are declared in tdcli.cs.
 	}
 }
