@@ -295,3 +295,5 @@ namespace GeneXus.Configuration.Windows { internal class NamespaceMarker { } }
 namespace GeneXus.Configuration.Stub { internal class NamespaceMarker { } }
 namespace GeneXus.Reorg.Windows { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.Stub { internal class NamespaceMarker { } }
+namespace com.genexus.ui.widgets { internal class NamespaceMarker { } }
+namespace com.genexus.utils { internal class NamespaceMarker { } }

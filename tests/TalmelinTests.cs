@@ -1032,5 +1032,31 @@ namespace Tests
 				Assert.Equal("TRANSPORTES SUL LTDA", Convert.ToString(Screen.Scalar("SELECT dclinome FROM dcli WHERE dclicod = 5")).Trim());
 			}
 		}
+
+		// A client's policy prices (wdclipoliticaview, which the client view WDCLIVIEWG opens):
+		// each product of the client's policy is listed with its name and table price from mpro.
+		[Fact]
+		public void PolicyPricesOfAClientAreListed()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mproprven) VALUES ('GAS01', 'GASOLINA COMUM', 6.19)");
+				Screen.Sql("INSERT INTO gpPolP (gpPdcli, gpPmprocod, gpPprven, gpPusr) VALUES (5, 'GAS01', 5.99, 7)");
+				Screen.Sql("INSERT INTO gpPolP (gpPdcli, gpPmprocod, gpPprven, gpPusr) VALUES (6, 'GAS01', 5.89, 7)");
+				Started(context);
+				int dclicod = 5;
+				string nome = "TRANSPORTES SUL";
+				s.Run(() => new wdclipoliticaview(context, -1, Model()).execute(ref dclicod, ref nome), p =>
+				{
+					System.Windows.Forms.DataGridView grid = (System.Windows.Forms.DataGridView)Screen.Get<GXSubfile>(p, "subGrid").GetControl();
+					Assert.Equal(1, grid.Rows.Count);
+					string[] cells = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Linq.Enumerable.Cast<System.Windows.Forms.DataGridViewCell>(grid.Rows[0].Cells), c => Convert.ToString(c.Value).Trim()));
+					Assert.Contains("GASOLINA COMUM", cells);
+					Assert.Contains("GAS01", cells);
+					p.cleanup();
+				});
+			}
+		}
 }
 }

@@ -849,7 +849,7 @@ namespace GeneXus.Programs {
          }
          stopThreads();
          CloseOpenCursors();
-         Application.cleanup(base.context, this, remoteHandle);
+         com.genexus.Application.cleanup(base.context, this, remoteHandle);
          base.cleanup();
          // Connections are closed only when this screen created its own context; an embedded
          // screen shares its caller's context and leaves it open.

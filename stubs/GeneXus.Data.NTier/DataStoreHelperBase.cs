@@ -25,6 +25,12 @@ namespace GeneXus.Data.NTier
 
 		protected const int GX_NOMASK = GxErrorMask.GX_NOMASK;
 
+		// A dynamic statement's condition: the first opens the WHERE, the others are joined by "and".
+		protected void AddWhere(System.Text.StringBuilder cmd, string condition)
+		{
+			cmd.Append(cmd.Length == 0 ? " WHERE " : " and ").Append(condition);
+		}
+
 		// The newer helpers read their results with a null flag for each column; the newest with
 		// readRow.
 		public virtual void getResults(int cursor, IFieldGetter rslt, object[] buf)
