@@ -1058,5 +1058,30 @@ namespace Tests
 				});
 			}
 		}
+
+		// A client's plates (wdcliplacaview, which the client view WDCLIVIEWG opens): the plates
+		// of the client are listed, another client's are not.
+		[Fact]
+		public void PlatesOfAClientAreListed()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dcliFrota (dclicod, dcliFtipoReg, dcliFplaca, dcliFvei, dcliFfrota, dcliFativo) VALUES (5, 1, 'ABC1234', 'CAMINHAO', 7, 1)");
+				Screen.Sql("INSERT INTO dcliFrota (dclicod, dcliFtipoReg, dcliFplaca, dcliFvei, dcliFfrota, dcliFativo) VALUES (5, 1, 'XYZ9876', 'VAN', 8, 1)");
+				Screen.Sql("INSERT INTO dcliFrota (dclicod, dcliFtipoReg, dcliFplaca, dcliFvei, dcliFfrota, dcliFativo) VALUES (6, 1, 'QQQ1111', 'MOTO', 1, 1)");
+				Started(context);
+				int dclicod = 5;
+				string nome = "TRANSPORTES SUL";
+				s.Run(() => new wdcliplacaview(context, -1, Model()).execute(ref dclicod, ref nome), p =>
+				{
+					System.Windows.Forms.DataGridView grid = (System.Windows.Forms.DataGridView)Screen.Get<GXSubfile>(p, "subGridelement1").GetControl();
+					Assert.Equal(2, grid.Rows.Count);
+					Assert.Equal("ABC1234", Convert.ToString(grid.Rows[0].Cells[0].Value).Trim());
+					Assert.Equal("XYZ9876", Convert.ToString(grid.Rows[1].Cells[0].Value).Trim());
+					p.cleanup();
+				});
+			}
+		}
 }
 }
