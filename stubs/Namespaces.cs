@@ -297,3 +297,4 @@ namespace GeneXus.Reorg.Windows { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.Stub { internal class NamespaceMarker { } }
 namespace com.genexus.ui.widgets { internal class NamespaceMarker { } }
 namespace com.genexus.utils { internal class NamespaceMarker { } }
+namespace GeneXus.SQLDataStores { internal class NamespaceMarker { } }

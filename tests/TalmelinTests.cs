@@ -1083,5 +1083,34 @@ namespace Tests
 				});
 			}
 		}
+
+		// The print of a client's occurrences (wdcliocorrenciasimp, from the occurrences window
+		// wdcliocorrenciaview, with its print rdcliocorrenciasimp): the occurrences (type 1) of
+		// the client are printed with its name, its plates (type 0) and other clients' are not.
+		[Fact]
+		public void OccurrencesOfAClientArePrinted()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destfan) VALUES (1, 'POSTO CENTRAL')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (5, 'TRANSPORTES SUL'), (6, 'OUTRO CLIENTE')");
+				Screen.Sql("INSERT INTO dcliFrota (dclicod, dcliFtipoReg, dcliFplaca, dcliFobs, dcliFdt) VALUES (5, 1, '0001', 'RECLAMOU DO PRECO', @p0)", new DateTime(2026, 12, 1));
+				Screen.Sql("INSERT INTO dcliFrota (dclicod, dcliFtipoReg, dcliFplaca, dcliFobs) VALUES (5, 0, 'ABC1234', 'CAMINHAO')");
+				Screen.Sql("INSERT INTO dcliFrota (dclicod, dcliFtipoReg, dcliFplaca, dcliFobs) VALUES (6, 1, '0001', 'PEDIU VISITA')");
+				Started(context);
+				int dclicod = 5;
+				s.Run(() => new wdcliocorrenciasimp(context, -1, Model()).execute(ref dclicod), p =>
+				{
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_imprimir"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cance1"));
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rdcliocorrenciasimp.txt"));
+				Assert.Contains("\"RECLAMOU DO PRECO\"", report);
+				Assert.Contains("\"TRANSPORTES SUL\"", report);
+				Assert.DoesNotContain("CAMINHAO", report);
+				Assert.DoesNotContain("PEDIU VISITA", report);
+			}
+		}
 }
 }

@@ -277,28 +277,28 @@ namespace GeneXus.Programs {
          // Integer edits use the picture "ZZZZZ9", which shows at most six digits with leading
          // zeros blanked. For example, 42 shows as "    42".
          edtavDclicod = new com.genexus.ui.GUIObjectInt(new com.genexus.ui.GXEdit(6, "ZZZZZ9", com.genexus.uifactory.UIFactory.getFont("Arial", 0, 16), 177, 76, 80, 29, GXPanel1, false, 1, com.genexus.GXTypeConstants.NUMERIC, false, true), GXPanel1, 177, 76, 80, 29, com.genexus.uifactory.UIFactory.getColor(5), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont("Arial", 0, 16), true, "AV10dclicod");
-         ((com.genexus.ui.GXEdit)(java.lang.Object)((com.genexus.ui.GUIObject)edtavDclicod).getGXComponent()).setAlignment(1);
+         ((com.genexus.ui.GXEdit)(object)((com.genexus.ui.GUIObject)edtavDclicod).getGXComponent()).setAlignment(1);
          ((com.genexus.ui.GUIObject)edtavDclicod).addFocusListener(this);
          ((com.genexus.ui.GUIObject)edtavDclicod).getGXComponent().setHelpId("HLP_WdcliOcorrenciasImp.htm");
          edtavDrepcod = new com.genexus.ui.GUIObjectInt(new com.genexus.ui.GXEdit(6, "ZZZZZ9", com.genexus.uifactory.UIFactory.getFont("Arial", 0, 12), 488, 79, 62, 23, GXPanel1, false, 1, com.genexus.GXTypeConstants.NUMERIC, false, true), GXPanel1, 488, 79, 62, 23, com.genexus.uifactory.UIFactory.getColor(5), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont("Arial", 0, 12), true, "AV15drepcod");
-         ((com.genexus.ui.GXEdit)(java.lang.Object)((com.genexus.ui.GUIObject)edtavDrepcod).getGXComponent()).setAlignment(1);
+         ((com.genexus.ui.GXEdit)(object)((com.genexus.ui.GUIObject)edtavDrepcod).getGXComponent()).setAlignment(1);
          ((com.genexus.ui.GUIObject)edtavDrepcod).addFocusListener(this);
          ((com.genexus.ui.GUIObject)edtavDrepcod).getGXComponent().setHelpId("HLP_WdcliOcorrenciasImp.htm");
          // Date edits have 8 digits shown through the picture "99/99/9999"; AV12dataI and
          // AV13dataF start at DateTime.MinValue in initialize().
          edtavDatai = new GeneXus.Windows.GUIObjectDatetime(new com.genexus.ui.GXEdit(8, "99/99/9999", com.genexus.uifactory.UIFactory.getFont("Arial", 0, 16), 177, 160, 116, 29, GXPanel1, false, 1, com.genexus.GXTypeConstants.DATE, false, true), GXPanel1, 177, 160, 116, 29, com.genexus.uifactory.UIFactory.getColor(5), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont("Arial", 0, 16), true, "AV12dataI");
-         ((com.genexus.ui.GXEdit)(java.lang.Object)((com.genexus.ui.GUIObject)edtavDatai).getGXComponent()).setAlignment(0);
+         ((com.genexus.ui.GXEdit)(object)((com.genexus.ui.GUIObject)edtavDatai).getGXComponent()).setAlignment(0);
          ((com.genexus.ui.GUIObject)edtavDatai).addFocusListener(this);
          ((com.genexus.ui.GUIObject)edtavDatai).getGXComponent().setHelpId("HLP_WdcliOcorrenciasImp.htm");
          edtavDataf = new GeneXus.Windows.GUIObjectDatetime(new com.genexus.ui.GXEdit(8, "99/99/9999", com.genexus.uifactory.UIFactory.getFont("Arial", 0, 16), 488, 160, 116, 29, GXPanel1, false, 1, com.genexus.GXTypeConstants.DATE, false, true), GXPanel1, 488, 160, 116, 29, com.genexus.uifactory.UIFactory.getColor(5), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont("Arial", 0, 16), true, "AV13dataF");
-         ((com.genexus.ui.GXEdit)(java.lang.Object)((com.genexus.ui.GUIObject)edtavDataf).getGXComponent()).setAlignment(0);
+         ((com.genexus.ui.GXEdit)(object)((com.genexus.ui.GUIObject)edtavDataf).getGXComponent()).setAlignment(0);
          ((com.genexus.ui.GUIObject)edtavDataf).addFocusListener(this);
          ((com.genexus.ui.GUIObject)edtavDataf).getGXComponent().setHelpId("HLP_WdcliOcorrenciasImp.htm");
          // The combo values must stay 0 and 1. E12V1AR2 sets 1 by default and the report receives
          // the selected number.
          cmbavDcliftiporeg = new com.genexus.ui.GUIObjectInt(new com.genexus.ui.GXComboBox(GXPanel1), GXPanel1, 177, 266, 111, 23, com.genexus.uifactory.UIFactory.getColor(5), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont("Arial", 0, 12), true, "AV14dcliFtipoReg");
-         ((com.genexus.ui.GXComboBox)(java.lang.Object)((com.genexus.ui.GUIObject)cmbavDcliftiporeg).getGXComponent()).addItem((Object)(new java.lang.Integer( 0 )), "Placa");
-         ((com.genexus.ui.GXComboBox)(java.lang.Object)((com.genexus.ui.GUIObject)cmbavDcliftiporeg).getGXComponent()).addItem((Object)(new java.lang.Integer( 1 )), "Ocorrências");
+         ((com.genexus.ui.GXComboBox)(object)((com.genexus.ui.GUIObject)cmbavDcliftiporeg).getGXComponent()).addItem((Object)(new java.lang.Integer( 0 )), "Placa");
+         ((com.genexus.ui.GXComboBox)(object)((com.genexus.ui.GUIObject)cmbavDcliftiporeg).getGXComponent()).addItem((Object)(new java.lang.Integer( 1 )), "Ocorrências");
          ((com.genexus.ui.GUIObject)cmbavDcliftiporeg).addFocusListener(this);
          ((com.genexus.ui.GUIObject)cmbavDcliftiporeg).addItemListener(this);
          ((com.genexus.ui.GUIObject)cmbavDcliftiporeg).getGXComponent().setHelpId("HLP_WdcliOcorrenciasImp.htm");
