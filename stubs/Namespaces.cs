@@ -307,3 +307,11 @@ namespace GeneXus.Http.Model { internal class NamespaceMarker { } }
 namespace GeneXus.Models { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.SubfileSupport { internal class NamespaceMarker { } }
 namespace GeneXus.XMLReader { internal class NamespaceMarker { } }
+namespace com.genexus.db.file { internal class NamespaceMarker { } }
+namespace GeneXus.Configuration.Windows { internal class NamespaceMarker { } }
+namespace GeneXus.Configuration.Stub { internal class NamespaceMarker { } }
+namespace GeneXus.Reorg.Windows { internal class NamespaceMarker { } }
+namespace GeneXus.Utils.Stub { internal class NamespaceMarker { } }
+namespace com.genexus.ui.widgets { internal class NamespaceMarker { } }
+namespace com.genexus.utils { internal class NamespaceMarker { } }
+namespace GeneXus.SQLDataStores { internal class NamespaceMarker { } }
