@@ -301,8 +301,6 @@ namespace GeneXus.Data.SQLDataObjects { internal class NamespaceMarker { } }
 namespace GeneXus.Preferences { internal class NamespaceMarker { } }
 namespace GeneXus.Specific { internal class NamespaceMarker { } }
 namespace GeneXus.Specific.DataHandlers { internal class NamespaceMarker { } }
-namespace GeneXus.XMLSchema { internal class NamespaceMarker { } }
-namespace GeneXus.Websocket { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Model { internal class NamespaceMarker { } }
 namespace GeneXus.Models { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.SubfileSupport { internal class NamespaceMarker { } }
