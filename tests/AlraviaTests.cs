@@ -227,7 +227,7 @@ namespace Tests
 			}
 		}
 
-		// The "Cancelamento" entry sending straight to the tax authority (wnfecancela): note 501 of
+		// The "Cancelamento" entry sending straight to the tax authority (wnfecancela): note 777 of
 		// company 1, authorised by the tax authority's stand-in, is cancelled with a justification
 		// of at least 15 characters (a shorter one is refused); the stand-in's 135 cancels the note
 		// (pfatnotacancel), gives it status 101 (pnfeatualiza) and its signed event is kept with
@@ -238,7 +238,7 @@ namespace Tests
 			using (Screen s = new Screen())
 			{
 				GxContext context = Open(s);
-				string chave = "43261212345678000195550010000005011123456788";
+				string chave = "43261212345678000195550010000007771123456787";
 				Sql("INSERT INTO dest (destcod, destnome, destfan, destAtivo01) VALUES (1, 'MATRIZ LTDA', 'MATRIZ', 0)");
 				Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (90000000, 4314902, 'RS')");
 				Sql("INSERT INTO demp (dempcod, dcepcod, dempcgc, dempNFserie, dempTipoAmb, dempNFeVersao, demppar21, dempNFeSenha, dempNFeImpressaoDigital) VALUES (1, 90000000, 12345678000195, '1', 'H', 310, 0, 'senha', '')");
@@ -246,17 +246,17 @@ namespace Tests
 				string pfx = s.File("C:\\AlraVia\\Certificados\\CERTIFICADO01.pfx");
 				ServersTests.MakeCertificate(pfx, "senha");
 				Directory.CreateDirectory(s.File("C:\\AlraVia\\NFE-AUT"));
-				string nfe = "<NFe xmlns=\"http://www.portalfiscal.inf.br/nfe\"><infNFe Id=\"NFe" + chave + "\" versao=\"3.10\"><ide><cUF>43</cUF><cNF>12345678</cNF><mod>55</mod><serie>1</serie><nNF>501</nNF><tpAmb>2</tpAmb></ide><emit><CNPJ>12345678000195</CNPJ></emit></infNFe></NFe>";
+				string nfe = "<NFe xmlns=\"http://www.portalfiscal.inf.br/nfe\"><infNFe Id=\"NFe" + chave + "\" versao=\"3.10\"><ide><cUF>43</cUF><cNF>12345678</cNF><mod>55</mod><serie>1</serie><nNF>777</nNF><tpAmb>2</tpAmb></ide><emit><CNPJ>12345678000195</CNPJ></emit></infNFe></NFe>";
 				string assinado, retorno, funcao = "ENV-NFE", lote = "1", arq = "", amb = "H", uf = "RS", apelido = "", senha = "senha", tag = "", modelo = "55";
 				short erro, conectou, destcod = 1, versao = 310, tipo = 0;
 				long recibo = 0;
 				new pnfeassinaxmlcs(context, -1, null).execute(nfe, pfx, "senha", "NFE", 0, "", out assinado, out erro);
 				new pnfeconectacs(context, -1, new com.genexus.ModelContext(typeof(pnfeconectacs))).execute(ref destcod, ref assinado, ref funcao, ref recibo, ref lote, ref arq, ref amb, ref uf, ref versao, ref tipo, ref apelido, ref senha, ref tag, ref modelo, out retorno, out conectou);
 				string nProt = System.Text.RegularExpressions.Regex.Match(retorno, "<nProt>(\\d+)</nProt>").Groups[1].Value;
-				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnNFeID, fnNFeCodStatus, fnNFeNrRecibo, fnclifor, dclicod, fnTipoES, fnSit019, NfeLote, fnPar62) VALUES (1, 501, '1', @p0, 100, @p1, 'C', 5, 'S', 0, 1, 0)", chave, long.Parse(nProt));
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnNFeID, fnNFeCodStatus, fnNFeNrRecibo, fnclifor, dclicod, fnTipoES, fnSit019, NfeLote, fnPar62) VALUES (1, 777, '1', @p0, 100, @p1, 'C', 5, 'S', 0, 1, 0)", chave, long.Parse(nProt));
 				short modo = 1, usr = 5;
 				string modulo = "", maquina = "", p01 = "", p02 = "";
-				int nota = 501;
+				int nota = 777;
 				new pglobal(context, -1, new com.genexus.ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
 				s.Run(() => new wnfecancela(context, -1, new com.genexus.ModelContext(typeof(wnfecancela))).execute(ref usr, ref nota), p =>
 				{
@@ -267,8 +267,8 @@ namespace Tests
 					p.cleanup();
 				});
 				Assert.Equal(new[] { "Favor Informar Justificativa do(s) Cancelamento(s) Com Mais de 15 Caracteres !!!", "Evento registrado e vinculado a NF-e: " + chave }, s.Messages);
-				Assert.Equal("101", Row("SELECT fnNFeCodStatus FROM fnota WHERE destcod = 1 AND fncod = 501"));
-				Assert.Equal("1", Row("SELECT COUNT(*) FROM MICROdoc WHERE dempcod = 1 AND docEcodigo = 501"));
+				Assert.Equal("101", Row("SELECT fnNFeCodStatus FROM fnota WHERE destcod = 1 AND fncod = 777"));
+				Assert.Equal("1", Row("SELECT COUNT(*) FROM MICROdoc WHERE dempcod = 1 AND docEcodigo = 777"));
 			}
 		}
 
