@@ -762,5 +762,36 @@ namespace Tests
 				Assert.Equal("9|7|300", Convert.ToString(Screen.Scalar("SELECT rlantipo || '|' || rparcod || '|' || CAST(rlanvrpg9 AS INTEGER) FROM rlan WHERE destcod = 1 AND rtitcod = 4713 AND rtitser = 'UN'")));
 			}
 		}
+		// The remittance screen's "Ler Retorno" for Itaú (bank 341, return layout 4): the file's
+		// header names the bank's agency and account, its paid slip (occurrence 06) of title
+		// 4205/26 becomes the title's settlement entry (rlan type 9, batch code 9341) with the
+		// amount paid and the date of the file (piearqretorno341).
+		[Fact]
+		public void ReturnFileReadOnTheRemittanceScreenRecordsThePayment()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome) VALUES (1, 'LOJA')");
+				Sql(db, "INSERT INTO dbco (dbcocod, dbconome, dbcoEDIenv, dbcoEDIret, dbcobase, dbcocart, dbcoident, dbcoLag, dbcoLcon, dbcoLdestcod) VALUES (341, 'ITAU', 4, 4, 341, '109', '1234567890', 1234, 56789, 1)");
+				Sql(db, "INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rtitbco, rtitcenrbco) VALUES (1, 4205, '26', 42, 341, 0)");
+				string arq = System.IO.Path.Combine(s.Root, "RET341.TXT");
+				System.IO.File.WriteAllLines(arq, new[] {
+					Cnab(1, "02", 10, "01", 27, "1234", 33, "567890", 77, "341", 395, "000001"),
+					Cnab(1, "1", 18, "1234", 24, "56789", 47, "00004205", 55, "26", 109, "06", 111, "150526", 153, "0000000015000", 254, "0000000015000", 395, "000002"),
+					Cnab(1, "9", 395, "000003") });
+				LogIn(db);
+				s.Run(() => new wiearqxxx(db, -1, new ModelContext(typeof(QuatazoTests))).execute(), p =>
+				{
+					Screen.Get<GUIObject>(p, "edtavDbcocod").setValue(341);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavDbcocod"));
+					Screen.Get<GUIObject>(p, "edtavNomearq").setValue(arq);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_leitura"));
+					p.cleanup();
+				});
+				Assert.Equal("9|9341|150", Convert.ToString(Screen.Scalar("SELECT rlantipo || '|' || rparcod || '|' || CAST(rlanvrpg9 AS INTEGER) FROM rlan WHERE destcod = 1 AND rtitcod = 4205 AND rtitser = '26'")));
+				Assert.Equal(new DateTime(2026, 5, 15), Convert.ToDateTime(Screen.Scalar("SELECT rlandtlan FROM rlan WHERE rtitcod = 4205")));
+			}
+		}
 }
 }
