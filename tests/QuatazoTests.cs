@@ -793,5 +793,40 @@ namespace Tests
 				Assert.Equal(new DateTime(2026, 5, 15), Convert.ToDateTime(Screen.Scalar("SELECT rlandtlan FROM rlan WHERE rtitcod = 4205")));
 			}
 		}
+		// The entries screen's "Contabilizar" for batch 7 of the day (type 9, cash box 500, the
+		// batch's bank account 237/12345): pielanc books the batch (accounting flag 9): the paid
+		// title's cash movement (calan, transaction 113, 300.00), the batch's transfer out of the
+		// cash box (transaction 213) and its debit in the bank account (cclan "D", 300.00); the
+		// entry is marked booked (rlancccon 9) and stays for "Atualizar".
+		[Fact]
+		public void EntriesScreenBooksTheBatch()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'LOJA', 'LOJA')");
+				Sql(db, "INSERT INTO demp (dempcod, dempnome) VALUES (1, 'EMPRESA X')");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome) VALUES (42, 'CLIENTE A')");
+				Sql(db, "INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('EDI-LAN', 0)");
+				Sql(db, "INSERT INTO rpar (rparcod, rpardesc, dbcocod, cccon) VALUES (7, 'LOTE 7', 237, 12345)");
+				Sql(db, "INSERT INTO dbco (dbcocod, dbconome) VALUES (237, 'BRADESCO')");
+				Sql(db, "INSERT INTO cccon (dbcocod, cccon, ccnome) VALUES (237, 12345, 'CONTA')");
+				Sql(db, "INSERT INTO cacx (cacaixa, canome) VALUES (500, 'CAIXA ADM')");
+				DateTime dia = DateTime.Today;
+				Sql(db, "INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rtitdtemi, rtitdtven, rtitvrtit, rtitvrab) VALUES (1, 4711, 'UN', 42, '2026-05-01 00:00:00', '2026-06-10 00:00:00', 300, 300)");
+				Sql(db, "INSERT INTO rlan (destcod, rtitcod, rtitser, rlantipo, rparcod, rlandtlan, rlansit, rlanvrpg9, rlanvrtit, rlancccon) VALUES (1, 4711, 'UN', '9', 7, @p0, '11', 300, 300, 0)", dia);
+				LogIn(db);
+				s.Run(() => new wielan(db, -1, new ModelContext(typeof(QuatazoTests))).execute(), p =>
+				{
+					Screen.Get<GUIObject>(p, "edtavLotec").setValue(7);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavLotec"));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_contabilizar"));
+					p.cleanup();
+				});
+				Assert.Equal("113/4711/UN/300/500,213/1/ED/300/500", Convert.ToString(Screen.Scalar("SELECT group_concat(catrans || '/' || caldoc || '/' || calser || '/' || CAST(calvrlan AS INTEGER) || '/' || cacaixa) FROM calan")));
+				Assert.Equal("DB/D/300", Convert.ToString(Screen.Scalar("SELECT ccltipoDoc || '/' || ccldc || '/' || CAST(cclvrlan AS INTEGER) FROM cclan WHERE dbcocod = 237 AND cccon = 12345")));
+				Assert.Equal(9L, Screen.Scalar("SELECT rlancccon FROM rlan WHERE rtitcod = 4711"));
+			}
+		}
 }
 }
