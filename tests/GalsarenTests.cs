@@ -877,6 +877,36 @@ namespace Tests
 		}
 
 		// The user the login leaves for the program's windows (pglobal).
+		// The menu's MCHEQUE/QUATAZO (wmcheque, for a user with a level on "MCHEQUE"): its QUATAZO
+		// button opens the bank-collection entries (032's wielan) for the logged-in user, listing
+		// the site's pending batch.
+		[Fact]
+		public void ChequeWindowsQuatazoButtonOpensTheEntriesScreen()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'LOJA', 'LOJA')");
+				Sql("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('MCHEQUE', 0)");
+				Sql("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('EDI-LAN', 0)");
+				Sql("INSERT INTO rlan (destcod, rtitcod, rtitser, rlantipo, rparcod, rlandtlan, rlansit) VALUES (1, 4711, 'UN', '9', 7, '2026-05-15 00:00:00', '11')");
+				Login(context, 9001);
+				short usr = 9001;
+				string nome = "ADMIN";
+				s.Run(() => new wmcheque(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref usr, ref nome), p =>
+				{
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttButtonelement4"));
+					p.cleanup();
+				}, lan =>
+				{
+					Assert.Equal("wielan", lan.GetType().Name);
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)Screen.Get<GXSubfile>(lan, "subGrid_lotes").GetControl();
+					Assert.Equal("7", Convert.ToString(view.Rows[0].Cells[0].Value).Trim());
+					lan.cleanup();
+				});
+			}
+		}
+
 		private static void Login(GxContext context, short usr)
 		{
 			short modo = 1;
