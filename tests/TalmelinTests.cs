@@ -1112,5 +1112,28 @@ namespace Tests
 				Assert.DoesNotContain("PEDIU VISITA", report);
 			}
 		}
+
+		// The ECF window of the customer service register (tecfsac, its "E C F" button): the
+		// client's fiscal printer is shown by its sequence (the client's code); "Autoriza" asks the
+		// ECF licence routine plocklibecf, which refuses, so no release key is written.
+		[Fact]
+		public void ServiceClientsFiscalPrinterIsShownAndNotReleased()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO ECF (ECFdestcod, ECFSeq, ECFNrSerie, ECFpar5) VALUES (1, 5, 'BE0123456789', '')");
+				Started(context);
+				int seq = 5;
+				short usr = 7;
+				s.Run(() => new tecfsac(context, -1, Model()).execute(ref seq, ref usr), p =>
+				{
+					Assert.Equal("BE0123456789", Screen.Get<GUIObjectString>(p, "edtECFNrSerie").getValue().Trim());
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttButtonelement1"));
+					p.cleanup();
+				});
+				Assert.Equal("", Convert.ToString(Screen.Scalar("SELECT ECFpar5 FROM ECF WHERE ECFSeq = 5")).Trim());
+			}
+		}
 }
 }
