@@ -293,3 +293,16 @@ namespace GeneXus.Ev2.Synchronization { internal class NamespaceMarker { } }
 namespace Artech.Win32.Resources { internal class NamespaceMarker { } }
 namespace GeneXus.XMLSchema { internal class NamespaceMarker { } }
 namespace GeneXus.Websocket { internal class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.Loader { internal class NamespaceMarker { } }
+namespace GeneXus.Messaging.Common { internal class NamespaceMarker { } }
+namespace GeneXus.Programs.pos { internal class NamespaceMarker { } }
+namespace GeneXus.Programs.prccomm { internal class NamespaceMarker { } }
+namespace GeneXus.Programs.prcgert { internal class NamespaceMarker { } }
+namespace GeneXus.Services.Mail { internal class NamespaceMarker { } }
+namespace GeneXus.Themes { internal class NamespaceMarker { } }
+namespace GeneXus.Web.Session { internal class NamespaceMarker { } }
+namespace GxReports { internal class NamespaceMarker { } }
+namespace java.text { internal class NamespaceMarker { } }
+namespace GeneXus.Mobile { internal class NamespaceMarker { } }
+namespace GeneXus.PocketGui { internal class NamespaceMarker { } }
+namespace GeneXus.Mobile.Server { internal class NamespaceMarker { } }

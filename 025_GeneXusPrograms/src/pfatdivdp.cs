@@ -1,6 +1,7 @@
 using com.genexus;
 using GeneXus.Application;
 using GeneXus.Cryptography;
+using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;

@@ -22,7 +22,7 @@ using GeneXus.Utils;
 using GeneXus.Xml;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {
-   public class pfatgeranf : GeneXus.Windows.GXWinProcedure
+   public partial class pfatgeranf : GeneXus.Windows.GXWinProcedure
    {
       /// <summary>
       /// Computes one invoice item's taxes and adds them to the invoice running totals. Per-item

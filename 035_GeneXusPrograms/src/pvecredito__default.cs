@@ -3,6 +3,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
 using com.genexus.reports;
 namespace GeneXus.Programs {
