@@ -7,10 +7,10 @@ using GeneXus.Data;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Cursor definitions of 035's pdclirevcad (in no file; written from its two statements): flag 9
-   /// removes the client's review request order (caped by branch and order; only the keys are
-   /// bound), any other flag writes a new request order (document type "DN") with the fields the
-   /// procedure sets.
+   /// Cursor definitions of pdclirevcad (in no file; written from the parameters of
+   /// pdclirevcad_CS.cs): with flag 9 the customer's order is marked for the registration review
+   /// (capTPdv '2', the mark the insert path gives a new order when the user may not end it, as
+   /// pnordenorgpda's own SQL sets it); else a new order header (caped) with the columns it hands.
    /// </summary>
    public class pdclirevcad__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -28,13 +28,13 @@ namespace GeneXus.Programs {
       {
          if ( def == null )
          {
-            Object[] prmP001N2;
-            Object[] prmP001N3;
-            prmP001N2 = new Object[] {
+            Object[] prmP00RC2;
+            Object[] prmP00RC3;
+            prmP00RC2 = new Object[] {
             new Object[] {"@AV10destcod",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@AV14capcod",SqlDbType.Int,8,0}
             } ;
-            prmP001N3 = new Object[] {
+            prmP00RC3 = new Object[] {
             new Object[] {"@destcod",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@capcod",SqlDbType.Int,8,0} ,
             new Object[] {"@dclicod",SqlDbType.Int,8,0} ,
@@ -60,8 +60,8 @@ namespace GeneXus.Programs {
             new Object[] {"@capObsG",SqlDbType.Char,500,0}
             } ;
             def = new CursorDef[] {
-                new CursorDef("P001N2", "DELETE FROM [caped]  WHERE [destcod] = @AV10destcod AND [capcod] = @AV14capcod", GxErrorMask.GX_NOMASK,prmP001N2)
-               ,                new CursorDef("P001N3", "INSERT INTO [caped]([destcod], [capcod], [dclicod], [capdtemi], [capdoctipo], [calcp], [caprep], [capcc], [capdepto], [capdt1], [capdtalt], [capusr], [capTP], [capTPdv], [capmerEnt], [capnrNF], [capttliq], [capVrEnt], [capVrPago], [capTPecf], [fLcod], [capGPvar], [capObsG]) VALUES(@destcod, @capcod, @dclicod, @capdtemi, @capdoctipo, @calcp, @caprep, @capcc, @capdepto, @capdt1, @capdtalt, @capusr, @capTP, @capTPdv, @capmerEnt, @capnrNF, @capttliq, @capVrEnt, @capVrPago, @capTPecf, @fLcod, @capGPvar, @capObsG)", GxErrorMask.GX_NOMASK,prmP001N3)
+                new CursorDef("P00RC2", "UPDATE [caped] SET [capTPdv]='2'  WHERE [destcod] = @AV10destcod and [capcod] = @AV14capcod", GxErrorMask.GX_NOMASK,prmP00RC2)
+               ,                new CursorDef("P00RC3", "INSERT INTO [caped]([destcod], [capcod], [dclicod], [capdtemi], [capdoctipo], [calcp], [caprep], [capcc], [capdepto], [capdt1], [capdtalt], [capusr], [capTP], [capTPdv], [capmerEnt], [capnrNF], [capttliq], [capVrEnt], [capVrPago], [capTPecf], [fLcod], [capGPvar], [capObsG]) VALUES(@destcod, @capcod, @dclicod, @capdtemi, @capdoctipo, @calcp, @caprep, @capcc, @capdepto, @capdt1, @capdtalt, @capusr, @capTP, @capTPdv, @capmerEnt, @capnrNF, @capttliq, @capVrEnt, @capVrPago, @capTPecf, @fLcod, @capGPvar, @capObsG)", GxErrorMask.GX_NOMASK,prmP00RC3)
              };
          }
       }

@@ -1,22 +1,23 @@
 using System;
 using System.Data;
-using GeneXus.Data;
-using GeneXus.Data.NTier;
+using GeneXus.Application;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Data.NTier;
+using GeneXus.Data;
+using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Cursor definitions of the written rrfat: 0 the company (demp), 1 the client (dcli), 2 the
-   /// titles of the bill (rfat of the branch and bill number).
+   /// Cursor definitions of rrfat (written with it): the client's name (dcli) and the invoice's
+   /// titles (rfat) of a site, number and client.
    /// </summary>
    public class rrfat__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
       {
          cursorDefinitions();
-         return new Cursor[] {
-           new ForEachCursor(def[0])
-          ,new ForEachCursor(def[1])
-          ,new ForEachCursor(def[2])
+         return new GeneXus.Data.NTier.ADO.Cursor[] {
+          new ForEachCursor(def[0])
+         ,new ForEachCursor(def[1])
          };
       }
 
@@ -25,27 +26,59 @@ namespace GeneXus.Programs {
       {
          if ( def == null )
          {
-            Object[] prmP01RF2;
-            prmP01RF2 = new Object[] {
-            new Object[] {"@AV8destcod",SqlDbType.SmallInt,4,0}
-            };
-            Object[] prmP01RF3;
-            prmP01RF3 = new Object[] {
-            new Object[] {"@AV10dclicod",SqlDbType.Int,6,0}
-            };
-            Object[] prmP01RF4;
-            prmP01RF4 = new Object[] {
+            Object[] prmP00FT2;
+            Object[] prmP00FT3;
+            prmP00FT2 = new Object[] {
+            new Object[] {"@AV10dclicod",SqlDbType.Int,8,0}
+            } ;
+            prmP00FT3 = new Object[] {
             new Object[] {"@AV8destcod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@AV9rfatcod",SqlDbType.Int,8,0}
-            };
-            def= new CursorDef[] {
-                 new CursorDef("P01RF2", "SELECT TOP 1 [dempnome] FROM [demp] WITH (NOLOCK) WHERE [dempcod] = @AV8destcod ORDER BY [dempcod]",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RF2,1,GxCacheFrequency.OFF ,false,true )
-                ,new CursorDef("P01RF3", "SELECT TOP 1 [dclinome], [dclicgccpf], [dcliend], [dcliendNR], [dclibai] FROM [dcli] WITH (NOLOCK) WHERE [dclicod] = @AV10dclicod ORDER BY [dclicod]",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RF3,1,GxCacheFrequency.OFF ,false,true )
-                ,new CursorDef("P01RF4", "SELECT [rfattit], [rfatser], [rfatdtemi], [rfatdtven], [rfatvrtit] FROM [rfat] WITH (NOLOCK) WHERE [destcod] = @AV8destcod and [rfatcod] = @AV9rfatcod ORDER BY [destcod], [rfatcod], [rfattit], [rfatser]",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RF4,100,GxCacheFrequency.OFF ,false,false )
+            new Object[] {"@AV9rfatcod",SqlDbType.Int,8,0} ,
+            new Object[] {"@AV10dclicod",SqlDbType.Int,8,0}
+            } ;
+            def = new CursorDef[] {
+                new CursorDef("P00FT2", "SELECT [dclinome] FROM [dcli] WITH (NOLOCK) WHERE [dclicod] = @AV10dclicod ORDER BY [dclicod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00FT2, 1, 0,true,true )
+               ,                new CursorDef("P00FT3", "SELECT [rfattit], [rfatser], [rdoctipo], [rfatdtemi], [rfatdtven], [rfatvrtit] FROM [rfat] WITH (NOLOCK) WHERE [destcod] = @AV8destcod and [rfatcod] = @AV9rfatcod and [dclicod] = @AV10dclicod ORDER BY [destcod], [rfatcod], [rfattit], [rfatser] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00FT3, 1, 0,true,true )
              };
          }
       }
 
+      public void getResults( int cursor ,
+                              IFieldGetter rslt ,
+                              Object[] buf )
+      {
+         switch ( cursor )
+         {
+               case 0 :
+                  ((string[]) buf[0])[0] = rslt.getString(1, 40);
+                  return;
+               case 1 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((string[]) buf[1])[0] = rslt.getString(2, 6);
+                  ((string[]) buf[2])[0] = rslt.getString(3, 2);
+                  ((DateTime[]) buf[3])[0] = rslt.getGXDate(4);
+                  ((DateTime[]) buf[4])[0] = rslt.getGXDate(5);
+                  ((decimal[]) buf[5])[0] = rslt.getDecimal(6);
+                  return;
+         }
+      }
+
+      public void setParameters( int cursor ,
+                                 IFieldSetter stmt ,
+                                 Object[] parms )
+      {
+         switch ( cursor )
+         {
+               case 0 :
+                  stmt.SetParameter(1, (int)parms[0]);
+                  return;
+               case 1 :
+                  stmt.SetParameter(1, (short)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  stmt.SetParameter(3, (int)parms[2]);
+                  return;
+         }
+      }
    }
 
 }

@@ -1004,5 +1004,113 @@ namespace Tests
 				Assert.Equal("MERCADO BOM PRECO LTDA", Convert.ToString(Screen.Scalar("SELECT dclinome FROM dcli WHERE dclicod = 5")).Trim());
 			}
 		}
+
+		// The client register (tdcli, which "Clientes" (mdcliview) opens for a branch of kind
+		// "C"): a client opened for change is shown; its new name confirmed is saved.
+		[Fact]
+		public void GeneralClientRegisterSavesANewName()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destSIC) VALUES (1, 'POSTO CENTRAL LTDA', 'C')");
+				Screen.Sql("INSERT INTO dmd (dmdcod, dmdnome) VALUES (1, 'GERAL')");
+				Screen.Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (4314902, 'PORTO ALEGRE', 'RS')");
+				Screen.Sql("INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (90000000, 4314902)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dcliend, dclitipofjc, dclicgccpf, destcod, dclitipocre, dclicredito, dclimd, dcepcod) VALUES (5, 'TRANSPORTES SUL', 'RUA A', 'J', '', 1, 0, 0, 1, 90000000)");
+				Started(context);
+				int dclicod = 5;
+				string mode = "UPD";
+				short origem = 0;
+				s.Run(() => new tdcli(context, -1, Model()).execute(ref dclicod, ref mode, ref origem), p =>
+				{
+					Assert.Equal("TRANSPORTES SUL", Screen.Get<GUIObjectString>(p, "edtdclinome").getValue().Trim());
+					Type(p, "edtdclinome", "TRANSPORTES SUL LTDA");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cancel"));
+				});
+				Assert.Equal("TRANSPORTES SUL LTDA", Convert.ToString(Screen.Scalar("SELECT dclinome FROM dcli WHERE dclicod = 5")).Trim());
+			}
+		}
+
+		// A client's policy prices (wdclipoliticaview, which the client view WDCLIVIEWG opens):
+		// each product of the client's policy is listed with its name and table price from mpro.
+		[Fact]
+		public void PolicyPricesOfAClientAreListed()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mproprven) VALUES ('GAS01', 'GASOLINA COMUM', 6.19)");
+				Screen.Sql("INSERT INTO gpPolP (gpPdcli, gpPmprocod, gpPprven, gpPusr) VALUES (5, 'GAS01', 5.99, 7)");
+				Screen.Sql("INSERT INTO gpPolP (gpPdcli, gpPmprocod, gpPprven, gpPusr) VALUES (6, 'GAS01', 5.89, 7)");
+				Started(context);
+				int dclicod = 5;
+				string nome = "TRANSPORTES SUL";
+				s.Run(() => new wdclipoliticaview(context, -1, Model()).execute(ref dclicod, ref nome), p =>
+				{
+					System.Windows.Forms.DataGridView grid = (System.Windows.Forms.DataGridView)Screen.Get<GXSubfile>(p, "subGrid").GetControl();
+					Assert.Equal(1, grid.Rows.Count);
+					string[] cells = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Linq.Enumerable.Cast<System.Windows.Forms.DataGridViewCell>(grid.Rows[0].Cells), c => Convert.ToString(c.Value).Trim()));
+					Assert.Contains("GASOLINA COMUM", cells);
+					Assert.Contains("GAS01", cells);
+					p.cleanup();
+				});
+			}
+		}
+
+		// A client's plates (wdcliplacaview, which the client view WDCLIVIEWG opens): the plates
+		// of the client are listed, another client's are not.
+		[Fact]
+		public void PlatesOfAClientAreListed()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dcliFrota (dclicod, dcliFtipoReg, dcliFplaca, dcliFvei, dcliFfrota, dcliFativo) VALUES (5, 1, 'ABC1234', 'CAMINHAO', 7, 1)");
+				Screen.Sql("INSERT INTO dcliFrota (dclicod, dcliFtipoReg, dcliFplaca, dcliFvei, dcliFfrota, dcliFativo) VALUES (5, 1, 'XYZ9876', 'VAN', 8, 1)");
+				Screen.Sql("INSERT INTO dcliFrota (dclicod, dcliFtipoReg, dcliFplaca, dcliFvei, dcliFfrota, dcliFativo) VALUES (6, 1, 'QQQ1111', 'MOTO', 1, 1)");
+				Started(context);
+				int dclicod = 5;
+				string nome = "TRANSPORTES SUL";
+				s.Run(() => new wdcliplacaview(context, -1, Model()).execute(ref dclicod, ref nome), p =>
+				{
+					System.Windows.Forms.DataGridView grid = (System.Windows.Forms.DataGridView)Screen.Get<GXSubfile>(p, "subGridelement1").GetControl();
+					Assert.Equal(2, grid.Rows.Count);
+					Assert.Equal("ABC1234", Convert.ToString(grid.Rows[0].Cells[0].Value).Trim());
+					Assert.Equal("XYZ9876", Convert.ToString(grid.Rows[1].Cells[0].Value).Trim());
+					p.cleanup();
+				});
+			}
+		}
+
+		// The print of a client's occurrences (wdcliocorrenciasimp, from the occurrences window
+		// wdcliocorrenciaview, with its print rdcliocorrenciasimp): the occurrences (type 1) of
+		// the client are printed with its name, its plates (type 0) and other clients' are not.
+		[Fact]
+		public void OccurrencesOfAClientArePrinted()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destfan) VALUES (1, 'POSTO CENTRAL')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (5, 'TRANSPORTES SUL'), (6, 'OUTRO CLIENTE')");
+				Screen.Sql("INSERT INTO dcliFrota (dclicod, dcliFtipoReg, dcliFplaca, dcliFobs, dcliFdt) VALUES (5, 1, '0001', 'RECLAMOU DO PRECO', @p0)", new DateTime(2026, 12, 1));
+				Screen.Sql("INSERT INTO dcliFrota (dclicod, dcliFtipoReg, dcliFplaca, dcliFobs) VALUES (5, 0, 'ABC1234', 'CAMINHAO')");
+				Screen.Sql("INSERT INTO dcliFrota (dclicod, dcliFtipoReg, dcliFplaca, dcliFobs) VALUES (6, 1, '0001', 'PEDIU VISITA')");
+				Started(context);
+				int dclicod = 5;
+				s.Run(() => new wdcliocorrenciasimp(context, -1, Model()).execute(ref dclicod), p =>
+				{
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_imprimir"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cance1"));
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rdcliocorrenciasimp.txt"));
+				Assert.Contains("\"RECLAMOU DO PRECO\"", report);
+				Assert.Contains("\"TRANSPORTES SUL\"", report);
+				Assert.DoesNotContain("CAMINHAO", report);
+				Assert.DoesNotContain("PEDIU VISITA", report);
+			}
+		}
 }
 }

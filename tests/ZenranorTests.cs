@@ -338,6 +338,252 @@ namespace Tests
 			}
 		}
 
+		// Romaneio de Carga (fat_rom, wfatrom): Enter prints the load list of the period (rfatrom):
+		// the invoices of the carrier typed with their client, then their products; an invoice of
+		// another carrier is left out.
+		[Fact]
+		public void LoadListHoldsTheInvoicesOfTheCarrierTyped()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				DateTime day = new DateTime(2026, 11, 10);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'DISTRIBUIDORA', 'DISTRIBUIDORA NORTE')");
+				Screen.Sql("INSERT INTO dtra (dtracod, dtranome) VALUES (3, 'TRANSPORTES RAPIDO')");
+				Screen.Sql("INSERT INTO dtra (dtracod, dtranome) VALUES (4, 'LEVA E TRAZ')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (7, 'MERCADO BOM')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (8, 'PADARIA SOL')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mfamcod) VALUES ('A1', 'ARROZ BRANCO', 1)");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mfamcod) VALUES ('F1', 'FEIJAO', 1)");
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, dtracod, fndtemi, fnConPag, fnclifor, fnqtvol) VALUES (1, 20, '1', 7, 3, @p0, 1, 'C', 2)", day);
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, dtracod, fndtemi, fnConPag, fnclifor, fnqtvol) VALUES (1, 21, '1', 8, 4, @p0, 1, 'C', 1)", day);
+				Screen.Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat) VALUES (1, 20, '1', 1, 'A1', 3)");
+				Screen.Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat) VALUES (1, 21, '1', 1, 'F1', 4)");
+				User(context);
+				s.Run(() => new wfatrom(context, -1, new ModelContext(typeof(wfatrom))).execute(), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemii").setValue(day);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemif").setValue(day);
+					Screen.Get<GUIObjectInt>(p, "edtavDtracod").setValue(3);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "rfatrom.txt"));
+				Assert.Contains("MERCADO BOM", report);
+				Assert.Contains("ARROZ BRANCO", report);
+				Assert.DoesNotContain("PADARIA SOL", report);
+				Assert.DoesNotContain("FEIJAO", report);
+			}
+		}
+
+		// Giro Financeiro (fat_giro, wfatgiro): the clients ranked by the value they bought in the
+		// period (pfatgiro, through the clients' running totals); an invoice out of the period
+		// counts for nothing.
+		[Fact]
+		public void TurnoverRanksTheClientsByTheValueBoughtInThePeriod()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				DateTime day = new DateTime(2026, 11, 10);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'DISTRIBUIDORA', 'DISTRIBUIDORA NORTE')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mtipcod, mgrcod) VALUES ('A1', 'ARROZ BRANCO', 'V', 1)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dcliXvr1, dcliXvr2) VALUES (7, 'MERCADO BOM', 0, 0)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dcliXvr1, dcliXvr2) VALUES (8, 'PADARIA SOL', 0, 0)");
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fndtemi, fnlan05, fnTipoES) VALUES (1, 10, '1', 7, @p0, 0, 'S')", day);
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fndtemi, fnlan05, fnTipoES) VALUES (1, 11, '1', 8, @p0, 0, 'S')", day);
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fndtemi, fnlan05, fnTipoES) VALUES (1, 12, '1', 7, @p0, 0, 'S')", day.AddDays(-40));
+				Screen.Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT) VALUES (1, 10, '1', 1, 'A1', 2, 5, 10)");
+				Screen.Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT) VALUES (1, 11, '1', 1, 'A1', 6, 5, 30)");
+				Screen.Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT) VALUES (1, 12, '1', 1, 'A1', 9, 5, 45)");
+				User(context);
+				s.Run(() => new wfatgiro(context, -1, new ModelContext(typeof(wfatgiro))).execute(), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemii").setValue(day);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemif").setValue(day);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "pfatgiro.txt"));
+				Assert.True(report.IndexOf("PADARIA SOL") >= 0 && report.IndexOf("PADARIA SOL") < report.IndexOf("MERCADO BOM"));
+				Assert.Equal(10m, Convert.ToDecimal(Screen.Scalar("SELECT dcliXvr2 FROM dcli WHERE dclicod = 7")));
+			}
+		}
+
+		// Carregamento (fat_carrega, wfatcarrega): "A Faturar-Ped" prints the orders to load on the
+		// exit day typed, with their items and the product summary (rfatcarrega); an order of
+		// another exit day is left out.
+		[Fact]
+		public void LoadingReportListsTheOrdersOfTheExitDay()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				DateTime day = new DateTime(2026, 11, 10);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'DISTRIBUIDORA', 'DISTRIBUIDORA NORTE')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (7, 'MERCADO BOM')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (8, 'PADARIA SOL')");
+				Screen.Sql("INSERT INTO mgr (mgrcod, mgrnome) VALUES (1, 'CEREAIS')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mgrcod, mumcod) VALUES ('A1', 'ARROZ BRANCO', 1, 'UN')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mgrcod, mumcod) VALUES ('F1', 'FEIJAO', 1, 'UN')");
+				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod, capdtemi, capFdtsai, capfrota) VALUES (1, 30, 7, @p0, @p1, 0)", day, day.AddDays(1));
+				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod, capdtemi, capFdtsai, capfrota) VALUES (1, 31, 8, @p0, @p1, 0)", day, day.AddDays(2));
+				Screen.Sql("INSERT INTO capedP (destcod, capcod, capSEQitem, mprocod, capqtped, capprliq, capprTot) VALUES (1, 30, 1, 'A1', 3, 5, 15)");
+				Screen.Sql("INSERT INTO capedP (destcod, capcod, capSEQitem, mprocod, capqtped, capprliq, capprTot) VALUES (1, 31, 1, 'F1', 4, 5, 20)");
+				User(context);
+				s.Run(() => new wfatcarrega(context, -1, new ModelContext(typeof(wfatcarrega))).execute(), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtsaidai").setValue(day.AddDays(1));
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemii").setValue(day);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemif").setValue(day);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "rfatcarrega.txt"));
+				Assert.Contains("MERCADO BOM", report);
+				Assert.Contains("ARROZ BRANCO", report);
+				Assert.DoesNotContain("PADARIA SOL", report);
+				Assert.DoesNotContain("FEIJAO", report);
+			}
+		}
+
+		// Comissão (fat_com, wfatcom): a user who stands for a salesperson (dusrRepB, pve_repusr)
+		// gets the salesperson field set and locked, and "Sobre Vendas" prints only that
+		// salesperson's invoices (rfatcom).
+		[Fact]
+		public void CommissionOfASalespersonUserListsOnlyTheirInvoices()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				DateTime day = new DateTime(2026, 11, 10);
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrRepB) VALUES (9001, 'ANA', 5)");
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'DISTRIBUIDORA', 'DISTRIBUIDORA NORTE')");
+				Screen.Sql("INSERT INTO drep (drepcod, drepnome) VALUES (5, 'CARLOS')");
+				Screen.Sql("INSERT INTO drep (drepcod, drepnome) VALUES (6, 'BEATRIZ')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (7, 'MERCADO BOM')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (8, 'PADARIA SOL')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome) VALUES ('A1', 'ARROZ BRANCO')");
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, drepcod, fndtemi, fnSit019, dcccod, dccdepto, fnTipoES) VALUES (1, 10, '1', 7, 5, @p0, 0, 0, 0, 'S')", day);
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, drepcod, fndtemi, fnSit019, dcccod, dccdepto, fnTipoES) VALUES (1, 11, '1', 8, 6, @p0, 0, 0, 0, 'S')", day);
+				Screen.Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT, fnpvrcom) VALUES (1, 10, '1', 1, 'A1', 3, 5, 15, 1)");
+				Screen.Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT, fnpvrcom) VALUES (1, 11, '1', 1, 'A1', 4, 5, 20, 1)");
+				User(context);
+				s.Run(() => new wfatcom(context, -1, new ModelContext(typeof(wfatcom))).execute(), p =>
+				{
+					GUIObjectInt rep = Screen.Get<GUIObjectInt>(p, "edtavRep");
+					Assert.Equal(5, rep.getValue());
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemii").setValue(day);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemif").setValue(day);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "rfatcom.txt"));
+				Assert.Contains("MERCADO BOM", report);
+				Assert.DoesNotContain("PADARIA SOL", report);
+			}
+		}
+
+		// Estatística x Clientes (fat_estatistica, wfatestatistica): a month out of range is
+		// refused; Enter prints the clients who bought in the month of the salesperson typed, the
+		// largest value first, and how many of the clients registered bought (pfatestatistica).
+		[Fact]
+		public void MonthStatisticsRankTheClientsWhoBought()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'DISTRIBUIDORA', 'DISTRIBUIDORA NORTE')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclirep) VALUES (7, 'MERCADO BOM', 5)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclirep) VALUES (8, 'PADARIA SOL', 5)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclirep) VALUES (9, 'BAR DO ZE', 5)");
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, drepcod, fndtemi, fnttnf, fnTipoES) VALUES (1, 10, '1', 7, 5, @p0, 100, 'S')", new DateTime(2026, 11, 3));
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, drepcod, fndtemi, fnttnf, fnTipoES) VALUES (1, 11, '1', 8, 5, @p0, 250, 'S')", new DateTime(2026, 11, 20));
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, drepcod, fndtemi, fnttnf, fnTipoES) VALUES (1, 12, '1', 9, 5, @p0, 900, 'S')", new DateTime(2026, 10, 31));
+				User(context);
+				s.Run(() => new wfatestatistica(context, -1, new ModelContext(typeof(wfatestatistica))).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "edtavMes").setValue((short)13);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					Assert.Contains("Mês Inválido !!!", s.Messages);
+					Screen.Get<GUIObjectShort>(p, "edtavMes").setValue((short)11);
+					Screen.Get<GUIObjectShort>(p, "edtavAno").setValue((short)2026);
+					Screen.Get<GUIObjectInt>(p, "edtavRep").setValue(5);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "pfatestatistica.txt"));
+				Assert.True(report.IndexOf("PADARIA SOL") >= 0 && report.IndexOf("PADARIA SOL") < report.IndexOf("MERCADO BOM"));
+				Assert.DoesNotContain("BAR DO ZE", report);
+				Assert.Contains("Clientes que compraram: 2 de 3 cadastrados", report);
+			}
+		}
+
+		// Prazo Médio (fat_prazo, wfatprazo): Enter prints each client's invoiced value in the period
+		// with its average term, the days to each instalment weighed by its value, an invoice with
+		// no instalment at 0 days, and the average of all (rfatprazo).
+		[Fact]
+		public void AverageTermWeighsEachInstalmentByItsValue()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				DateTime day = new DateTime(2026, 11, 10);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'DISTRIBUIDORA', 'DISTRIBUIDORA NORTE')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (7, 'MERCADO BOM')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (8, 'PADARIA SOL')");
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fndtemi, fnttnf, fnTipoES, fnvrdp1, fndtdp1, fnvrdp2, fndtdp2) VALUES (1, 10, '1', 7, @p0, 100, 'S', 50, @p1, 50, @p2)", day, day.AddDays(30), day.AddDays(60));
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fndtemi, fnttnf, fnTipoES) VALUES (1, 11, '1', 8, @p0, 80, 'S')", day);
+				User(context);
+				s.Run(() => new wfatprazo(context, -1, new ModelContext(typeof(wfatprazo))).execute(), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemii").setValue(day);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemif").setValue(day);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "rfatprazo.txt"));
+				Assert.Contains("\"45.0\"", report);
+				Assert.Contains("\"25.0\"", report);
+			}
+		}
+
+		// Vendas (fat_ven, wfatven): the series comes from the branch's company, "1" when it has
+		// none; "FAT-Cli x Notas" prints the invoices of the series and period of the salesperson
+		// typed, with their items (rfatvena); another salesperson's invoice is left out.
+		[Fact]
+		public void SalesByInvoiceListTheSalespersonsInvoicesOfTheSeries()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				DateTime day = new DateTime(2026, 11, 10);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'DISTRIBUIDORA', 'DISTRIBUIDORA NORTE')");
+				Screen.Sql("INSERT INTO drep (drepcod, drepnome) VALUES (5, 'CARLOS')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (7, 'MERCADO BOM')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (8, 'PADARIA SOL')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome) VALUES ('A1', 'ARROZ BRANCO')");
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, drepcod, fndtemi, fnSit019, dcccod, dccdepto, fnTipoES, fnclifor) VALUES (1, 10, '1', 7, 5, @p0, 0, 0, 0, 'S', 'C')", day);
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, drepcod, fndtemi, fnSit019, dcccod, dccdepto, fnTipoES, fnclifor) VALUES (1, 11, '1', 8, 6, @p0, 0, 0, 0, 'S', 'C')", day);
+				Screen.Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT) VALUES (1, 10, '1', 1, 'A1', 3, 5, 15)");
+				User(context);
+				int pdclicod = 0;
+				s.Run(() => new wfatven(context, -1, new ModelContext(typeof(wfatven))).execute(ref pdclicod), p =>
+				{
+					Assert.Equal("1", Screen.Get<GUIObjectString>(p, "edtavSerienf").getValue().Trim());
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemii").setValue(day);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemif").setValue(day);
+					Screen.Get<GUIObjectInt>(p, "edtavRep").setValue(5);
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement2"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "rfatvena.txt"));
+				Assert.Contains("MERCADO BOM", report);
+				Assert.Contains("ARROZ BRANCO", report);
+				Assert.DoesNotContain("PADARIA SOL", report);
+			}
+		}
+
 		private static int CountOf(string text, string part)
 		{
 			return (text.Length - text.Replace(part, "").Length) / part.Length;

@@ -53,6 +53,12 @@ namespace GeneXus.Data.NTier.ADO
 		}
 
 		// A stored procedure's call: its name and parameters.
+		public CursorDef(string name, string sql, int errorMask, GeneXus.Data.NTier.IDataStoreHelper helper, object[] parameters)
+			: this(name, sql, errorMask, parameters)
+		{
+			Helper = helper;
+		}
+
 		public CursorDef(string name, string procedure, int errorMask, object[] parameters, int unused)
 			: this(name, procedure, errorMask, parameters)
 		{
@@ -65,6 +71,18 @@ namespace GeneXus.Data.NTier.ADO
 		{
 			Helper = helper;
 			NamesFromSql = true;
+		}
+
+		// The same with a second flag after the hold flag.
+		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, int blockSize, bool hold, bool uniqueRow)
+			: this(name, sql, generated, errorMask, hasNested, helper, blockSize, hold)
+		{
+		}
+
+		// The same with the cache frequency before the hold flag.
+		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, int blockSize, int cacheFrequency, bool hold)
+			: this(name, sql, generated, errorMask, hasNested, helper, blockSize, hold)
+		{
 		}
 
 		internal static object[] NamesIn(string sql)
