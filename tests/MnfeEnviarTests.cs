@@ -116,6 +116,48 @@ namespace Tests
 			}
 		}
 
+		// The launcher with its five arguments (branch 1, order 0, note 741, series 1, ENVIAR):
+		// pmnfe_enviar hands the note to pnfegeraenvio, which signs and sends it to the tax
+		// authority's stand-in; the note is authorised (status 100) and the result row
+		// (9999995000, branch, order) gets the error flag 0 and the note number (pgravatabtmp3).
+		[Fact]
+		public void LauncherSendsTheNoteAndRecordsTheResult()
+		{
+			using (Screen s = new Screen())
+			{
+				Open(s);
+				// Certificate type 0: the signing takes the code's default password, the sending the
+				// stored one (the same here).
+				ServersTests.MakeCertificate(Path.Combine(s.Root, "c", "AlraVia", "Certificados", "CERTIFICADO01.pfx"), "CERTIFICATE_PASSWORD_PLACEHOLDER");
+				Directory.CreateDirectory(Path.Combine(s.Root, "c", "AlraVia", "NFe-ZIP"));
+				string xsd = Path.Combine(s.Root, "c", "AlraVia", "Schemas", "PL_008h2");
+				Directory.CreateDirectory(xsd);
+				File.WriteAllText(Path.Combine(xsd, "nfe_v3.10.xsd"), "<xs:schema xmlns:xs=\"http://www.w3.org/2001/XMLSchema\" targetNamespace=\"http://www.portalfiscal.inf.br/nfe\" elementFormDefault=\"qualified\"><xs:element name=\"NFe\"><xs:complexType><xs:sequence><xs:any processContents=\"skip\" maxOccurs=\"unbounded\"/></xs:sequence></xs:complexType></xs:element></xs:schema>");
+				Sql("INSERT INTO dest (destcod, destnome, destTxVA) VALUES (1, 'LOJA 1', 0)");
+				Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod, dceppais) VALUES (4314902, 'PORTO ALEGRE', 'RS', 'BRASIL')");
+				Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dcepuf, dufcod) VALUES (90000000, 4314902, 'RS', 'RS')");
+				Sql("INSERT INTO duf (dufcod, dufCodIBGE) VALUES ('RS', 43)");
+				Sql("INSERT INTO demp (dempcod, dcepcod, dempnome, dempfan, dempcgc, dempend, dempEndNR, dempbai, dempinscest, dempTipoAmb, dempNFeVersao, demppar21, dempNFeSenha) VALUES (1, 90000000, 'LOJA LTDA', 'LOJA', 12345678000195, 'RUA A', '10', 'CENTRO', '0960000012', '2', 310, 0, 'CERTIFICATE_PASSWORD_PLACEHOLDER')");
+				Sql("INSERT INTO dcli (dclicod, dclinome, dclicgccpf, dclitipofjc, dcliend, dcliendNR, dclibai, dcepcod) VALUES (5, 'CLIENTE SA', 98765432000198, 'J', 'RUA B', '20', 'BAIRRO', 90000000)");
+				Sql("INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('P1', 'PRODUTO UM', 'UN')");
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fndtemi, fndtsai, fnclifor, dclicod, fnNatNome, fnTipoES, fnNFeCodStatus, fnttnf, fnttpro, fnNFeFinalidade, fnNFeModelo) VALUES (1, 741, '1', @p0, @p0, 'C', 5, 'VENDA', 'S', 0, 10, 10, 1, '55')", DateTime.Today);
+				Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT, fnpCT, fnPnat) VALUES (1, 741, '1', 1, 'P1', 2, 5, 10, '000', 5102)");
+				string cwd = Directory.GetCurrentDirectory();
+				Directory.SetCurrentDirectory(s.Root);
+				try
+				{
+					call_mnfe_enviar.Main(new[] { "1", "0", "741", "1", "ENVIAR" });
+				}
+				finally
+				{
+					Directory.SetCurrentDirectory(cwd);
+				}
+				Assert.Equal(100L, Convert.ToInt64(Screen.Scalar("SELECT fnNFeCodStatus FROM fnota WHERE destcod = 1 AND fncod = 741")));
+				Assert.Equal(44, ((string)Screen.Scalar("SELECT fnNFeID FROM fnota WHERE destcod = 1 AND fncod = 741")).Trim().Length);
+				Assert.Equal("0/741", Screen.Scalar("SELECT CAST(txqtde1 AS INTEGER) || '/' || CAST(txVr1 AS INTEGER) FROM tabtmp WHERE txflag = 9999995000 AND txgr = '1' AND txref2 = 0"));
+			}
+		}
+
 		private static void Sql(string text, params object[] values)
 		{
 			Screen.Sql(text, values);
