@@ -158,6 +158,21 @@ namespace Tests
 			}
 		}
 
+		// PROCESSAR for an order that is not there (branch 1, order 55): pfatgeranf finds no order
+		// header, raises its validation flag with the order's (unknown) CFOP, and writes nothing;
+		// the result row (9999995000, branch, order) gets error 1, note 0 and that message.
+		[Fact]
+		public void ProcessingAMissingOrderIsRefused()
+		{
+			using (Screen s = new Screen())
+			{
+				Open(s);
+				call_mnfe_enviar.Main(new[] { "1", "55", "0", "1", "PROCESSAR" });
+				Assert.Equal("1/0/CFOP: 0 NÃO cadastrada !!!", Screen.Scalar("SELECT CAST(txqtde1 AS INTEGER) || '/' || CAST(txVr1 AS INTEGER) || '/' || RTRIM(txnome) FROM tabtmp WHERE txflag = 9999995000 AND txgr = '1' AND txref2 = 55"));
+				Assert.Equal(0L, Convert.ToInt64(Screen.Scalar("SELECT COUNT(*) FROM fnota")));
+			}
+		}
+
 		private static void Sql(string text, params object[] values)
 		{
 			Screen.Sql(text, values);
