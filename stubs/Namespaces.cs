@@ -297,6 +297,16 @@ namespace GeneXus.Mobile { internal class NamespaceMarker { } }
 namespace GeneXus.Mobile.Server { internal class NamespaceMarker { } }
 namespace GeneXus.XMLSchema { internal class NamespaceMarker { } }
 namespace GeneXus.Websocket { internal class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.Loader { internal class NamespaceMarker { } }
+namespace GeneXus.Messaging.Common { internal class NamespaceMarker { } }
+namespace GeneXus.Programs.pos { internal class NamespaceMarker { } }
+namespace GeneXus.Programs.prccomm { internal class NamespaceMarker { } }
+namespace GeneXus.Programs.prcgert { internal class NamespaceMarker { } }
+namespace GeneXus.Services.Mail { internal class NamespaceMarker { } }
+namespace GeneXus.Themes { internal class NamespaceMarker { } }
+namespace GeneXus.Web.Session { internal class NamespaceMarker { } }
+namespace GxReports { internal class NamespaceMarker { } }
+namespace java.text { internal class NamespaceMarker { } }
 namespace GeneXus.Data.SQLDataObjects { internal class NamespaceMarker { } }
 namespace GeneXus.Preferences { internal class NamespaceMarker { } }
 namespace GeneXus.Specific { internal class NamespaceMarker { } }
