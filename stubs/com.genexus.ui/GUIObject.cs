@@ -37,6 +37,12 @@ namespace com.genexus.ui
 		}
 
 		public GXComponent getGXComponent() { return component; }
+
+		// Leaving the field after changing it reloads the grid whose rows it filters.
+		public void refreshOnChange(GXSubfile subfile)
+		{
+			GetControl().Leave += (s, e) => subfile.autoRefresh();
+		}
 		public GXComponent GXComponent { get { return component; } }
 
 		// Colours: the last ones set stay known so that a grid's conditional colour can go back to them.

@@ -9,11 +9,5 @@ namespace com.genexus.ui
 			: base(control, panel, x, y, width, height, background, foreground, font, enabled, cursor) { }
 
 		public string getValue() { return ToText(); }
-
-		// Leaving the field after changing it reloads the grid whose rows it filters.
-		public void refreshOnChange(GXSubfile subfile)
-		{
-			GetControl().Leave += (s, e) => subfile.autoRefresh();
-		}
 	}
 }

@@ -249,9 +249,14 @@ namespace com.genexus.ui
 			});
 		}
 
+		// Set false by a panel while Esc must not close it (a routine half done).
+		protected bool escapeExitForm = true;
+
 		// Esc presses the panel's cancel button, or closes a panel that has none.
 		internal void Escape()
 		{
+			if (!escapeExitForm)
+				return;
 			com.genexus.uifactory.IGXButton cancel = getCancelButton();
 			if (cancel != null)
 				DispatchAction(cancel);
