@@ -1,51 +1,48 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Windows;
-using com.genexus;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The attendant (representative) linked to a user (in no file; written from its helper
-   /// pve_repusr__default (025) and its callers, 038's ppelmefenvendaoff and 025's wfatcom, which
-   /// hand it the user and take the attendant): dusr.dusrRepB of the user; a user not found
-   /// leaves the attendant as handed.
+   /// Written from its callers (wfatcom, ppelmefenvendaoff) and its cursor helper
+   /// pve_repusr__default (025): the salesperson a user stands for, dusrRepB of the user's dusr row;
+   /// 0 when the user has none or is not there (the callers then leave the salesperson open or
+   /// keep their own).
    /// </summary>
-   public class pve_repusr : GXWinProcedure
+   public class pve_repusr : GeneXus.Windows.GXWinProcedure
    {
       private short AV10dusrcod ;
-      private int AV11repB ;
-      private short[] P00TD2_A60dusrcod ;
-      private int[] P00TD2_A2000dusrRepB ;
+      private int AV9drepcod ;
+      private IGxDataStore dsDefault ;
       private IDataStoreProvider pr_default ;
+      private short[] P00TD2_A10dusrcod ;
+      private int[] P00TD2_A1112dusrRepB ;
 
-      public pve_repusr( IGxContext context ,
-                      int remoteHandle ,
-                      ModelContext modelContext )
-         : base( remoteHandle , modelContext )
+      public pve_repusr( IGxContext context ,  int hnd ,  com.genexus.ModelContext jContext ) : base(  hnd ,  jContext )
       {
          this.context = context;
          IsMain = false;
+         dsDefault = context.GetDataStore("Default");
       }
 
       public void execute( ref short aP0_usr ,
-                           ref int aP1_repB )
+                           ref int aP1_drepcod )
       {
          this.AV10dusrcod = aP0_usr;
-         this.AV11repB = aP1_repB;
          initialize();
          executePrivate();
-         aP0_usr=this.AV10dusrcod;
-         aP1_repB=this.AV11repB;
+         aP1_drepcod=this.AV9drepcod;
       }
 
-      private void executePrivate( )
+      void executePrivate( )
       {
+         AV9drepcod = 0;
          /* Using cursor P00TD2 */
          pr_default.execute(0, new Object[] {AV10dusrcod});
-         if ( pr_default.getStatus(0) != 101 )
+         if ( (pr_default.getStatus(0) != 101) )
          {
-            AV11repB = P00TD2_A2000dusrRepB[0];
+            AV9drepcod = P00TD2_A1112dusrRepB[0];
          }
          pr_default.close(0);
          cleanup();
@@ -62,17 +59,16 @@ namespace GeneXus.Programs {
 
       public override void initialize( )
       {
-         P00TD2_A60dusrcod = new short[1] ;
-         P00TD2_A2000dusrRepB = new int[1] ;
+         P00TD2_A10dusrcod = new short[1] ;
+         P00TD2_A1112dusrRepB = new int[1] ;
          pr_default = new DataStoreProvider(context, new pve_repusr__default(),
             new Object[][] {
                 new Object[] {
-               P00TD2_A60dusrcod, P00TD2_A2000dusrRepB
+               P00TD2_A10dusrcod, P00TD2_A1112dusrRepB
                }
             }
          );
          context.Gx_err = 0;
       }
    }
-
 }

@@ -8,6 +8,12 @@ namespace GeneXus.Data.NTier
 			return null;
 		}
 
+		// A condition of a dynamic statement: the first opens the WHERE, the others join with and.
+		protected void AddWhere(System.Text.StringBuilder whereString, string condition)
+		{
+			whereString.Append(whereString.Length == 0 ? " WHERE " : " and ").Append(condition);
+		}
+
 		public virtual string getDataStoreName()
 		{
 			return "DEFAULT";
@@ -24,6 +30,13 @@ namespace GeneXus.Data.NTier
 		}
 
 		protected const int GX_NOMASK = GxErrorMask.GX_NOMASK;
+
+		// The newest helpers (rfatcomcp) build their definitions in an override of this, into def.
+		protected GeneXus.Data.NTier.ADO.CursorDef[] def;
+
+		protected virtual void cursorDefinitions()
+		{
+		}
 
 		// The newer helpers read their results with a null flag for each column; the newest with
 		// readRow.
