@@ -1014,6 +1014,68 @@ namespace Tests
 			}
 		}
 
+		// "Altera Produtos" of Transfere Venda (wgplantransfprod): the order's customer and document
+		// type are read from caped and the product window opens for that order.
+		[Fact]
+		public void ChangingATransferredSalesProductsOpensTheProductWindowForTheOrdersCustomer()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO caped (destcod, capcod, dclicod, capdoctipo, capttliq) VALUES (1, 600, 7, 'FA', 80)");
+				short destcod = 1;
+				int pedido = 600, caixa = 30;
+				s.Run(() => new wgplantransfprod(context, -1, new ModelContext(typeof(wgplantransfprod))).execute(ref destcod, ref pedido, ref caixa), p =>
+				{
+					Assert.IsType<wgplantransfprodinclui>(p);
+					Assert.Equal(7, Screen.Get<int>(p, "AV44dclicod"));
+					Assert.Equal("FA", Screen.Get<string>(p, "AV76capdoctipo").Trim());
+					Assert.Equal(600, Screen.Get<int>(p, "AV20capcod"));
+					p.cleanup();
+				});
+			}
+		}
+
+		// The pista's fiscal menu (wpafmenufiscal_ap): Leitura X goes to the fiscal printer
+		// (model 4, the Elgin stand-in, which logs the call).
+		[Fact]
+		public void TheFiscalMenuSendsTheXReadingToThePrinter()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				short destcod = 1, impMod = 4;
+				s.Run(() => new wpafmenufiscal_ap(context, -1, new ModelContext(typeof(wpafmenufiscal_ap))).execute(ref destcod, ref impMod), p =>
+				{
+					Assert.Equal("Menu Fiscal - PAF", p.getFrmTitle());
+					Screen.Get<GUIObjectString>(p, "lstavXopcao").setValue("X");
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string log = System.IO.File.ReadAllText(System.IO.Path.Combine(Environment.GetEnvironmentVariable("GX_DEVICE_LOG") ?? System.IO.Path.Combine(s.Root, "devices"), "Elgin.log"));
+				Assert.Contains("Elgin_LeituraX()", log);
+			}
+		}
+
+		// Cancelling a unification of pista sales (ppelmefenunificac) is refused while the
+		// fuelling is being printed by the Z reduction (gpCOMpar13 above 0); nothing is written.
+		[Fact]
+		public void CancellingAUnificationIsRefusedWhileTheZReductionPrintsIt()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO PelmeFen (gpCOMdestcod, gpCOMped, gpBico, gpCOMpar13) VALUES (1, 700, 3, 1)");
+				Sql(context, "INSERT INTO capedP (destcod, capcod, capSEQitem, mprocod, capprTot) VALUES (1, 700, 0, 'GAS', 50)");
+				short destcod = 1, nrECF = 0, usr = 1, flag09 = 9, flagZ09 = 0;
+				int pedido = 700, seq = 0, nrNF = 0;
+				string mprocod = "GAS", tpEcf = "";
+				new ppelmefenunificac(context, -1, new ModelContext(typeof(ppelmefenunificac))).execute(ref destcod, ref pedido, ref seq, ref mprocod, ref tpEcf, ref nrECF, ref nrNF, ref usr, ref flag09, ref flagZ09);
+				Assert.Equal(new[] { "Operação não permitida!!! Lançamento sendo impresso pela Redução Z !!!" }, s.Messages);
+				Assert.Equal(1L, Scalar(context, "SELECT COUNT(*) FROM PelmeFen"));
+			}
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
