@@ -1076,6 +1076,30 @@ namespace Tests
 			}
 		}
 
+		// A pista sale typed off-line (ppelmefenvendaoff, function 0, order 0): the order is
+		// numbered from the "CAPED" serial and written with its item and its fuelling, each with
+		// the litres times the price truncated to cents (10.5 L at 4.999 = 52.48).
+		[Fact]
+		public void AnOfflineSaleIsNumberedAndWrittenWithItsItemAndFuelling()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				short destcod = 1, usr = 1, pdv = 1, bico = 3, nrECF = 0, prop = 0, offLine = 1, insDel = 0, identFid = 0, nat = 0, erro = 9;
+				int pedido = 0, dclicod = 0, rep = 4, seqECF = 0, seqItem = 1, ccf = 0, nrNF = 0;
+				string mprocod = "GAS", iat = "T", serie = "", modelo = "", cliente = "", doctipo = "", aliq = "", his = "", placa = "", mctDest = "";
+				decimal litros = 10.5m, prvend = 4.999m, prtab = 4.999m, icms = 0, iss = 0, pis = 0, cofins = 0, cide = 0, ipi = 0, icmsst = 0, perIcms = 0;
+				DateTime dataH = DateTime.MinValue, dtMov = DateTime.MinValue;
+				new ppelmefenvendaoff(context, -1, new ModelContext(typeof(ppelmefenvendaoff))).execute(ref destcod, ref pedido, ref dclicod, ref usr, ref rep, ref pdv, ref bico, ref seqECF, ref seqItem, ref mprocod, ref litros, ref prvend, ref prtab, ref iat, ref nrECF, ref serie, ref modelo, ref prop, ref ccf, ref nrNF, ref dataH, ref offLine, ref cliente, ref doctipo, ref aliq, ref insDel, ref icms, ref iss, ref pis, ref cofins, ref cide, ref ipi, ref icmsst, ref his, ref identFid, ref dtMov, ref placa, ref nat, ref mctDest, ref perIcms, ref erro);
+				Assert.Equal((short)0, erro);
+				Assert.True(pedido > 0);
+				Assert.Equal(52.48m, Number(context, "SELECT capttliq FROM caped WHERE destcod = 1 AND capcod = @p0", pedido));
+				Assert.Equal("DN", Scalar(context, "SELECT capdoctipo FROM caped WHERE capcod = @p0", pedido).ToString().Trim());
+				Assert.Equal(52.48m, Number(context, "SELECT capprTot FROM capedP WHERE capcod = @p0 AND mprocod = 'GAS'", pedido));
+				Assert.Equal(52.48m, Number(context, "SELECT gpCOMpagar FROM PelmeFen WHERE gpCOMped = @p0", pedido));
+			}
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
