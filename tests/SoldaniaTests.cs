@@ -1100,6 +1100,26 @@ namespace Tests
 			}
 		}
 
+		// Cancelling a pista sale (ppelmefenvendac): an order neither sent to the pista nor to the
+		// fiscal printer (capTP and capTPecf "N") has nothing to reverse; it and its item stay.
+		[Fact]
+		public void CancellingASaleNotSentToThePistaOrThePrinterReversesNothing()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO caped (destcod, capcod, dclicod, capdoctipo, capTP, capTPecf, capttliq, capNrCx) VALUES (1, 900, 1, 'DN', 'N', 'N', 50, 30)");
+				Sql(context, "INSERT INTO capedP (destcod, capcod, capSEQitem, mprocod, capprTot) VALUES (1, 900, 1, 'GAS', 50)");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLfech) VALUES (1, 30, 'N')");
+				short destcod = 1, ecf09 = 0, retaguarda09 = 0, rpl09 = 0, unificacao = 0, usr = 1;
+				int caixa = 30, pedido = 900;
+				string docI = "", docF = "";
+				new ppelmefenvendac(context, -1, new ModelContext(typeof(ppelmefenvendac))).execute(ref destcod, ref caixa, ref pedido, ref ecf09, ref retaguarda09, ref rpl09, ref docI, ref docF, ref unificacao, ref usr);
+				Assert.Equal(1L, Scalar(context, "SELECT COUNT(*) FROM caped WHERE capcod = 900"));
+				Assert.Equal(50m, Number(context, "SELECT capprTot FROM capedP WHERE capcod = 900"));
+			}
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
