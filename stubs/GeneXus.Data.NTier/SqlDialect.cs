@@ -1,7 +1,8 @@
 // Stand-in for SQL Server's dialect on SQLite: changes only what SQLite lacks in the code's SQL
 // (table hints, the row-lock mark {UPDLOCK}, TOP n, OPTION (...), convert( DATETIME, 'yyyymmdd', 112 ), convert(int, 0) on a literal,
 // the MD5 of a text that ppafmd5 asks of master.dbo.fn_md5 through two derived tables,
-// the join delete "DELETE T FROM T a, U b WHERE ...", a date column compared with a 'yyyymmdd' literal).
+// the join delete "DELETE T FROM T a, U b WHERE ...", a date column compared with a 'yyyymmdd' literal,
+// the row lock "FOR UPDATE [OF T]" at the end of a SELECT).
 using System.Text.RegularExpressions;
 
 namespace GeneXus.Data.NTier
@@ -12,6 +13,7 @@ namespace GeneXus.Data.NTier
 		private static readonly Regex Top = new Regex(@"^\s*SELECT\s+TOP\s+(\d+)\s+", RegexOptions.IgnoreCase);
 		private static readonly Regex LockMark = new Regex(@"\s*\{UPDLOCK\}", RegexOptions.IgnoreCase);
 		private static readonly Regex Option = new Regex(@"\s*OPTION\s*\([^)]*\)\s*$", RegexOptions.IgnoreCase);
+		private static readonly Regex ForUpdate = new Regex(@"\s+FOR\s+UPDATE(\s+OF\s+\w+(\s*,\s*\w+)*)?\s*$", RegexOptions.IgnoreCase);
 		private static readonly Regex ConvertDate = new Regex(@"convert\s*\(\s*DATETIME\s*,\s*'(\d{4})(\d{2})(\d{2})'\s*,\s*112\s*\)", RegexOptions.IgnoreCase);
 
 		private static readonly Regex ConvertLiteral = new Regex(@"convert\s*\(\s*(int|smallint|bigint|tinyint|bit|decimal|numeric)(\s*\([^)]*\))?\s*,\s*(-?\d+(\.\d+)?)\s*\)", RegexOptions.IgnoreCase);
@@ -55,6 +57,7 @@ namespace GeneXus.Data.NTier
 			string s = Hints.Replace(sql, "");
 			s = LockMark.Replace(s, "");
 			s = Option.Replace(s, "");
+			s = ForUpdate.Replace(s, "");
 			s = ConvertDate.Replace(s, "'$1-$2-$3 00:00:00'");
 			s = ConvertLiteral.Replace(s, "$3");
 			Match top = Top.Match(s);
