@@ -1014,6 +1014,112 @@ namespace Tests
 			}
 		}
 
+		// "Altera Produtos" of Transfere Venda (wgplantransfprod): the order's customer and document
+		// type are read from caped and the product window opens for that order.
+		[Fact]
+		public void ChangingATransferredSalesProductsOpensTheProductWindowForTheOrdersCustomer()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO caped (destcod, capcod, dclicod, capdoctipo, capttliq) VALUES (1, 600, 7, 'FA', 80)");
+				short destcod = 1;
+				int pedido = 600, caixa = 30;
+				s.Run(() => new wgplantransfprod(context, -1, new ModelContext(typeof(wgplantransfprod))).execute(ref destcod, ref pedido, ref caixa), p =>
+				{
+					Assert.IsType<wgplantransfprodinclui>(p);
+					Assert.Equal(7, Screen.Get<int>(p, "AV44dclicod"));
+					Assert.Equal("FA", Screen.Get<string>(p, "AV76capdoctipo").Trim());
+					Assert.Equal(600, Screen.Get<int>(p, "AV20capcod"));
+					p.cleanup();
+				});
+			}
+		}
+
+		// The pista's fiscal menu (wpafmenufiscal_ap): Leitura X goes to the fiscal printer
+		// (model 4, the Elgin stand-in, which logs the call).
+		[Fact]
+		public void TheFiscalMenuSendsTheXReadingToThePrinter()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				short destcod = 1, impMod = 4;
+				s.Run(() => new wpafmenufiscal_ap(context, -1, new ModelContext(typeof(wpafmenufiscal_ap))).execute(ref destcod, ref impMod), p =>
+				{
+					Assert.Equal("Menu Fiscal - PAF", p.getFrmTitle());
+					Screen.Get<GUIObjectString>(p, "lstavXopcao").setValue("X");
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string log = System.IO.File.ReadAllText(System.IO.Path.Combine(Environment.GetEnvironmentVariable("GX_DEVICE_LOG") ?? System.IO.Path.Combine(s.Root, "devices"), "Elgin.log"));
+				Assert.Contains("Elgin_LeituraX()", log);
+			}
+		}
+
+		// Cancelling a unification of pista sales (ppelmefenunificac) is refused while the
+		// fuelling is being printed by the Z reduction (gpCOMpar13 above 0); nothing is written.
+		[Fact]
+		public void CancellingAUnificationIsRefusedWhileTheZReductionPrintsIt()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO PelmeFen (gpCOMdestcod, gpCOMped, gpBico, gpCOMpar13) VALUES (1, 700, 3, 1)");
+				Sql(context, "INSERT INTO capedP (destcod, capcod, capSEQitem, mprocod, capprTot) VALUES (1, 700, 0, 'GAS', 50)");
+				short destcod = 1, nrECF = 0, usr = 1, flag09 = 9, flagZ09 = 0;
+				int pedido = 700, seq = 0, nrNF = 0;
+				string mprocod = "GAS", tpEcf = "";
+				new ppelmefenunificac(context, -1, new ModelContext(typeof(ppelmefenunificac))).execute(ref destcod, ref pedido, ref seq, ref mprocod, ref tpEcf, ref nrECF, ref nrNF, ref usr, ref flag09, ref flagZ09);
+				Assert.Equal(new[] { "Operação não permitida!!! Lançamento sendo impresso pela Redução Z !!!" }, s.Messages);
+				Assert.Equal(1L, Scalar(context, "SELECT COUNT(*) FROM PelmeFen"));
+			}
+		}
+
+		// A pista sale typed off-line (ppelmefenvendaoff, function 0, order 0): the order is
+		// numbered from the "CAPED" serial and written with its item and its fuelling, each with
+		// the litres times the price truncated to cents (10.5 L at 4.999 = 52.48).
+		[Fact]
+		public void AnOfflineSaleIsNumberedAndWrittenWithItsItemAndFuelling()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				short destcod = 1, usr = 1, pdv = 1, bico = 3, nrECF = 0, prop = 0, offLine = 1, insDel = 0, identFid = 0, nat = 0, erro = 9;
+				int pedido = 0, dclicod = 0, rep = 4, seqECF = 0, seqItem = 1, ccf = 0, nrNF = 0;
+				string mprocod = "GAS", iat = "T", serie = "", modelo = "", cliente = "", doctipo = "", aliq = "", his = "", placa = "", mctDest = "";
+				decimal litros = 10.5m, prvend = 4.999m, prtab = 4.999m, icms = 0, iss = 0, pis = 0, cofins = 0, cide = 0, ipi = 0, icmsst = 0, perIcms = 0;
+				DateTime dataH = DateTime.MinValue, dtMov = DateTime.MinValue;
+				new ppelmefenvendaoff(context, -1, new ModelContext(typeof(ppelmefenvendaoff))).execute(ref destcod, ref pedido, ref dclicod, ref usr, ref rep, ref pdv, ref bico, ref seqECF, ref seqItem, ref mprocod, ref litros, ref prvend, ref prtab, ref iat, ref nrECF, ref serie, ref modelo, ref prop, ref ccf, ref nrNF, ref dataH, ref offLine, ref cliente, ref doctipo, ref aliq, ref insDel, ref icms, ref iss, ref pis, ref cofins, ref cide, ref ipi, ref icmsst, ref his, ref identFid, ref dtMov, ref placa, ref nat, ref mctDest, ref perIcms, ref erro);
+				Assert.Equal((short)0, erro);
+				Assert.True(pedido > 0);
+				Assert.Equal(52.48m, Number(context, "SELECT capttliq FROM caped WHERE destcod = 1 AND capcod = @p0", pedido));
+				Assert.Equal("DN", Scalar(context, "SELECT capdoctipo FROM caped WHERE capcod = @p0", pedido).ToString().Trim());
+				Assert.Equal(52.48m, Number(context, "SELECT capprTot FROM capedP WHERE capcod = @p0 AND mprocod = 'GAS'", pedido));
+				Assert.Equal(52.48m, Number(context, "SELECT gpCOMpagar FROM PelmeFen WHERE gpCOMped = @p0", pedido));
+			}
+		}
+
+		// Cancelling a pista sale (ppelmefenvendac): an order neither sent to the pista nor to the
+		// fiscal printer (capTP and capTPecf "N") has nothing to reverse; it and its item stay.
+		[Fact]
+		public void CancellingASaleNotSentToThePistaOrThePrinterReversesNothing()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO caped (destcod, capcod, dclicod, capdoctipo, capTP, capTPecf, capttliq, capNrCx) VALUES (1, 900, 1, 'DN', 'N', 'N', 50, 30)");
+				Sql(context, "INSERT INTO capedP (destcod, capcod, capSEQitem, mprocod, capprTot) VALUES (1, 900, 1, 'GAS', 50)");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLfech) VALUES (1, 30, 'N')");
+				short destcod = 1, ecf09 = 0, retaguarda09 = 0, rpl09 = 0, unificacao = 0, usr = 1;
+				int caixa = 30, pedido = 900;
+				string docI = "", docF = "";
+				new ppelmefenvendac(context, -1, new ModelContext(typeof(ppelmefenvendac))).execute(ref destcod, ref caixa, ref pedido, ref ecf09, ref retaguarda09, ref rpl09, ref docI, ref docF, ref unificacao, ref usr);
+				Assert.Equal(1L, Scalar(context, "SELECT COUNT(*) FROM caped WHERE capcod = 900"));
+				Assert.Equal(50m, Number(context, "SELECT capprTot FROM capedP WHERE capcod = 900"));
+			}
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
