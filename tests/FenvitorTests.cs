@@ -275,5 +275,37 @@ namespace Tests
 				Assert.Equal(new[] { "Fim de Operação!!!  => Registro(s) Gerado:          1" }, s.Messages);
 			}
 		}
+
+		// Blocks D, E, G, H, K and 1 as pmspedfiscal01 asks for them after block C: E110 from the
+		// ICMS of the period's book entries, H005/H010 from the inventory of the period's last day.
+		[Fact]
+		public void BlocksDEGHAnd1HoldThePeriodsIcmsAndInventoryWithTheirCounts()
+		{
+			using (Screen s = Open())
+			{
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtcon, lfvricm) VALUES (1, 'S', 10, '1', 5, @p0, 180)", new DateTime(2024, 3, 5));
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtcon, lfvricm) VALUES (1, 'E', 11, '1', 6, @p0, 50)", new DateTime(2024, 3, 31));
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtcon, lfvricm) VALUES (1, 'S', 12, '1', 5, @p0, 999)", new DateTime(2024, 4, 1));
+				Sql("INSERT INTO lfinv (dempcod, lfIdata, lfImpro, mumcod, lfIqtfis, lfIcmedio, lfIvricm) VALUES (1, @p0, 'GAS01', 'LT', 100, 5.5, 550)", new DateTime(2024, 3, 31));
+				GxContext context = new GxContext();
+				string file = Path.Combine(s.Root, "sped.txt");
+				context.FileIOInstance.dfwopen(file, "", "", 0, "ANSI");
+				short dest = 1, demp = 1, group = 0, versao = 10, erro = 0, paf = 0, inv = 1, k = 1;
+				string perfil = "A", sic = "";
+				DateTime ini = new DateTime(2024, 3, 1), fim = new DateTime(2024, 3, 31);
+				long[] n = new long[50];
+				new pmspedfiscal_blocosdegh1(context).execute(ref dest, ref demp, ref group, ref perfil, ref sic, ref ini, ref fim, ref n[0], ref n[1], ref n[2], ref n[3], ref n[4], ref n[5], ref n[6], ref n[7], ref n[8], ref n[9], ref n[10], ref n[11], ref n[12], ref n[13], ref n[14], ref n[15], ref n[16], ref n[17], ref n[18], ref n[19], ref n[20], ref n[21], ref n[22], ref n[23], ref n[24], ref n[25], ref n[26], ref n[27], ref n[28], ref n[29], ref n[30], ref n[31], ref n[32], ref n[33], ref n[34], ref n[35], ref n[36], ref n[37], ref n[38], ref versao, ref erro, ref paf, ref inv, ref n[39], ref n[40], ref n[41], ref n[42], ref n[43], ref n[44], ref n[45], ref k);
+				context.FileIOInstance.dfwclose();
+				Assert.Equal(new[] { "|D001|1|", "|D990|2|", "|E001|0|", "|E100|01032024|31032024|",
+					"|E110|180,00|0|0|0|50,00|0|0|0|0|130,00|0|130,00|0,00|0|", "|E990|4|", "|G001|1|", "|G990|2|",
+					"|H001|0|", "|H005|31032024|550,00|01|", "|H010|GAS01|LT|100,000|5,500000|550,00|0||||550,00|", "|H990|4|",
+					"|K001|1|", "|K990|2|", "|1001|0|", "|1010|N|N|N|N|N|N|N|N|N|", "|1990|3|" },
+					File.ReadAllLines(file, System.Text.Encoding.GetEncoding(1252)));
+				// the counts handed back: 1001, 1010, block 1, 1990; block H, H001, H005, H010, H990; block E,
+				// E001, E100, E110, E990; block D, D001, D990; G001, G990, block G; K001, K990, block K
+				Assert.Equal(new long[] { 1, 1, 3, 1, 4, 1, 1, 1, 1, 4, 1, 1, 1, 1, 2, 1, 1, 1, 1, 2, 1, 1, 2 },
+					new[] { n[0], n[1], n[2], n[10], n[11], n[12], n[13], n[14], n[15], n[18], n[19], n[20], n[21], n[27], n[28], n[29], n[34], n[36], n[37], n[38], n[39], n[40], n[41] });
+			}
+		}
 	}
 }
