@@ -307,5 +307,39 @@ namespace Tests
 					new[] { n[0], n[1], n[2], n[10], n[11], n[12], n[13], n[14], n[15], n[18], n[19], n[20], n[21], n[27], n[28], n[29], n[34], n[36], n[37], n[38], n[39], n[40], n[41] });
 			}
 		}
+
+		// Blocks D, F, M, P and 1 of the PIS/COFINS book as pmspedfiscalpis01 asks for them: M200/M600
+		// hold the PIS and COFINS of the period's sale items of the companies in the CNPJ range.
+		[Fact]
+		public void PisBlocksHoldThePeriodsContributionsWithTheirCounts()
+		{
+			using (Screen s = Open())
+			{
+				Sql("UPDATE demp SET dempcgc = 12345678000195");
+				Sql("INSERT INTO demp (dempcod, dempGrupo, dempcgc) VALUES (2, 0, 99999999000191)");
+				foreach (object[] e in new[] { new object[] { 1, "S", 10, 3, 1.65m, 7.60m }, new object[] { 1, "S", 10, 3, 0.35m, 1.60m },
+					new object[] { 1, "E", 11, 3, 5m, 5m }, new object[] { 1, "S", 12, 4, 9m, 9m }, new object[] { 2, "S", 13, 3, 9m, 9m } })
+				{
+					Sql("INSERT OR IGNORE INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtcon) VALUES (@p0, @p1, @p2, '1', 5, @p3)", e[0], e[1], e[2], new DateTime(2024, (int)e[3], 10));
+					Sql("INSERT INTO lflanPro (dempcod, lfES, lfdoc, lfserie, lfclifor, lfProSeqItem, lfProduto, lfProPISvr, lfProCOFINSvr) VALUES (@p0, @p1, @p2, '1', 5, (SELECT count(*) FROM lflanPro), 'GAS01', @p3, @p4)", e[0], e[1], e[2], e[4], e[5]);
+				}
+				GxContext context = new GxContext();
+				string file = Path.Combine(s.Root, "pis.txt");
+				context.FileIOInstance.dfwopen(file, "", "", 0, "ANSI");
+				short tmp = 1, dest = 1, demp = 1, group = 0, v2012 = 1, cum = 0, inc = 1;
+				long cgcI = 12345678000000, cgcF = 12345678999999, flag1900 = 0;
+				DateTime ini = new DateTime(2024, 3, 1), fim = new DateTime(2024, 3, 31);
+				long[] n = new long[41];
+				new pmspedfiscalpis_blocosdfm1(context).execute(ref tmp, ref dest, ref demp, ref group, ref cgcI, ref cgcF, ref ini, ref fim, ref n[0], ref n[1], ref n[2], ref n[3], ref n[4], ref n[5], ref n[6], ref n[7], ref n[8], ref n[9], ref n[10], ref n[11], ref n[12], ref n[13], ref n[14], ref n[15], ref n[16], ref n[17], ref n[18], ref n[19], ref n[20], ref n[21], ref n[22], ref n[23], ref n[24], ref n[25], ref n[26], ref n[27], ref n[28], ref n[29], ref n[30], ref n[31], ref n[32], ref n[33], ref n[34], ref n[35], ref n[36], ref n[37], ref n[38], ref n[39], ref n[40], ref v2012, ref cum, ref flag1900, ref inc);
+				context.FileIOInstance.dfwclose();
+				Assert.Equal(new[] { "|D001|1|", "|D990|2|", "|F001|1|", "|F990|2|", "|M001|0|",
+					"|M200|2,00|0|0|2,00|0|0|2,00|0|0|0|0|2,00|", "|M600|9,20|0|0|9,20|0|0|9,20|0|0|0|0|9,20|", "|M990|4|",
+					"|P001|1|", "|P990|2|", "|1001|1|", "|1990|2|" },
+					File.ReadAllLines(file, System.Text.Encoding.GetEncoding(1252)));
+				// block D, D001, D990; block F, F001, F990; block M, M001, M200, M600, M990; block P, P001, P990; block 1, 1001, 1990
+				Assert.Equal(new long[] { 2, 1, 1, 2, 1, 1, 4, 1, 1, 1, 1, 2, 1, 1, 2, 1, 1 },
+					new[] { n[5], n[6], n[15], n[16], n[17], n[21], n[22], n[23], n[24], n[27], n[30], n[31], n[32], n[36], n[37], n[38], n[40] });
+			}
+		}
 	}
 }
