@@ -341,5 +341,52 @@ namespace Tests
 					new[] { n[5], n[6], n[15], n[16], n[17], n[21], n[22], n[23], n[24], n[27], n[30], n[31], n[32], n[36], n[37], n[38], n[40] });
 			}
 		}
+
+		// The blocks of a SPED file in order, each closed by its x990 with the count of its lines,
+		// and 9999 with the count of all.
+		private static string Blocks(string[] lines)
+		{
+			string order = "";
+			foreach (string l in lines)
+			{
+				string block = l.Substring(1, 1);
+				if (!order.EndsWith(block))
+					order += block;
+				if (l.Substring(2, 3) == "990")
+					Assert.Equal("|" + block + "990|" + Array.FindAll(lines, x => x.Substring(1, 1) == block).Length + "|", l);
+			}
+			Assert.Equal("|9999|" + lines.Length + "|", lines[lines.Length - 1]);
+			return order;
+		}
+
+		// "Sped Fiscal" (wmspedfiscal): Gerar for company 1 and March 2024 writes its file in C:\Txt
+		// through pmspedfiscal01 and its block procedures.
+		[Fact]
+		public void SpedFiscalWindowWritesTheBookOfTheMonth()
+		{
+			using (Screen s = Open())
+			{
+				Sql("UPDATE demp SET dempnome = 'MATRIZ', dempcgc = 12345678000195, dempinscest = '123', dcepcod = 1, dempINDPERFIL = 'A' WHERE dempcod = 1");
+				Sql("INSERT INTO dest (destcod, destnome, destSIC) VALUES (1, 'MATRIZ', 'S')");
+				Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (1, 3550308, 'SP')");
+				Sql("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('MSPEDFISCAL', 1)");
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtcon, lfvricm) VALUES (1, 'S', 10, '1', 5, @p0, 18)", new DateTime(2024, 3, 5));
+				GxContext context = new GxContext();
+				short mode = 1, usr = 9001; string module = "FENVITOR", a = "", b = "", c = "";
+				new pglobal(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref mode, ref usr, ref module, ref a, ref b, ref c);
+				short paf = 0;
+				s.Run(() => new wmspedfiscal(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref paf), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDatainicial").setValue(new DateTime(2024, 3, 1));
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDatafinal").setValue(new DateTime(2024, 3, 31));
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				// The file is named after the moment it is written (SPEDfiscal_yyyyMMdd_hhmmss.txt).
+				string[] lines = File.ReadAllLines(Directory.GetFiles(s.File("C:\\Txt"), "*.txt")[0], System.Text.Encoding.GetEncoding(1252));
+				Assert.Equal("0CDEGH19", Blocks(lines));
+				Assert.Contains("|E110|18,00|0|0|0|0,00|0|0|0|0|18,00|0|18,00|0,00|0|", lines);
+			}
+		}
 	}
 }
