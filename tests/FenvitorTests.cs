@@ -388,5 +388,39 @@ namespace Tests
 				Assert.Contains("|E110|18,00|0|0|0|0,00|0|0|0|0|18,00|0|18,00|0,00|0|", lines);
 			}
 		}
+
+		// "Sped PIS/Cofins" (wmspedfiscalpis): Gerar for company 1 (its CNPJ root) and March 2024,
+		// non-cumulative, writes its file in C:\Txt through pmspedfiscalpis01 and its block procedures.
+		[Fact]
+		public void SpedPisWindowWritesTheBookOfTheMonth()
+		{
+			using (Screen s = Open())
+			{
+				Sql("UPDATE demp SET dempnome = 'MATRIZ', dempcgc = 12345678000195, dempinscest = '123', dcepcod = 1, dempAtiva01 = 1 WHERE dempcod = 1");
+				Sql("INSERT INTO dest (destcod, destnome, destSIC) VALUES (1, 'MATRIZ', 'S')");
+				Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (1, 3550308, 'SP')");
+				Sql("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('MSPEDFISCALPIS', 1)");
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtcon) VALUES (1, 'S', 10, '1', 5, @p0)", new DateTime(2024, 3, 5));
+				Sql("INSERT INTO lflanPro (dempcod, lfES, lfdoc, lfserie, lfclifor, lfProSeqItem, lfProduto, lfProPISvr, lfProCOFINSvr) VALUES (1, 'S', 10, '1', 5, 1, 'GAS01', 1.65, 7.60)");
+				GxContext context = new GxContext();
+				short mode = 1, usr = 9001; string module = "FENVITOR", a = "", b = "", c = "";
+				new pglobal(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref mode, ref usr, ref module, ref a, ref b, ref c);
+				short paf = 0;
+				s.Run(() => new wmspedfiscalpis(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref paf), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDatainicial").setValue(new DateTime(2024, 3, 1));
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDatafinal").setValue(new DateTime(2024, 3, 31));
+					foreach (string combo in new[] { "cmbavInctrib", "cmbavAprocred", "cmbavTipocont" })
+						((com.genexus.ui.GUIObject)Screen.Get<object>(p, combo)).setValue(1L);
+					Screen.Set(p, "AV26cgcI", 12345678000000L);
+					Screen.Set(p, "AV27cgcF", 12345678999999L);
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string[] lines = File.ReadAllLines(Directory.GetFiles(s.File("C:\\Txt"), "*.txt")[0], System.Text.Encoding.GetEncoding(1252));
+				Assert.Equal("0ACDFMP19", Blocks(lines));
+				Assert.Contains("|M200|1,65|0|0|1,65|0|0|1,65|0|0|0|0|1,65|", lines);
+			}
+		}
 	}
 }

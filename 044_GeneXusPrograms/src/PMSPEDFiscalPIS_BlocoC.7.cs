@@ -77,7 +77,7 @@ namespace GeneXus.Programs {
 			if ( AV20codRelErros == 0 )
 			{
 				GXt_char41 = "TABTMP";
-				new pserial10(context ).execute( out  AV104destcodTABTMP, ref  GXt_char41, out  AV20codRelErros) ;
+				new pserial10(context ).execute( ref  AV104destcodTABTMP, ref  GXt_char41, ref  AV20codRelErros) ;
 				GXt_char40 = "";
 				GXt_char28 = "";
 				GXt_char27 = "";
@@ -92,7 +92,7 @@ namespace GeneXus.Programs {
 				GXt_int38 = 0;
 				GXt_int37 = (short)(9);
 				GXt_int36 = 0;
-				new pgravatabtmp(context ).execute( ref  AV20codRelErros, ref  GXt_char40, ref  GXt_char28, ref  GXt_char27, ref  GXt_decimal35, ref  GXt_decimal34, ref  GXt_decimal33, ref  GXt_decimal32, ref  GXt_decimal31, ref  GXt_decimal30, ref  GXt_decimal29, ref  GXt_int39, ref  GXt_int38, ref  GXt_int37, out  GXt_int36) ;
+				new pgravatabtmp(context ).execute( ref  AV20codRelErros, ref  GXt_char40, ref  GXt_char28, ref  GXt_char27, ref  GXt_decimal35, ref  GXt_decimal34, ref  GXt_decimal33, ref  GXt_decimal32, ref  GXt_decimal31, ref  GXt_decimal30, ref  GXt_decimal29, ref  GXt_int39, ref  GXt_int38, ref  GXt_int37, ref  GXt_int36) ;
 			}
 			AV90qtdeErros = (long)(AV90qtdeErros+1);
 			GXt_char41 = "";
@@ -109,7 +109,7 @@ namespace GeneXus.Programs {
 			// Writes one error row of type 1 with the group and message. AV90qtdeErros is
 			// incremented just above and is then passed as an out argument, so its final value
 			// comes from pgravatabtmp.
-			new pgravatabtmp(context ).execute( ref  AV20codRelErros, ref  AV102txgrErros, ref  GXt_char41, ref  AV103xmsg, ref  GXt_decimal35, ref  GXt_decimal34, ref  GXt_decimal33, ref  GXt_decimal32, ref  GXt_decimal31, ref  GXt_decimal30, ref  GXt_decimal29, ref  GXt_int39, ref  GXt_int38, ref  GXt_int37, out  AV90qtdeErros) ;
+			new pgravatabtmp(context ).execute( ref  AV20codRelErros, ref  AV102txgrErros, ref  GXt_char41, ref  AV103xmsg, ref  GXt_decimal35, ref  GXt_decimal34, ref  GXt_decimal33, ref  GXt_decimal32, ref  GXt_decimal31, ref  GXt_decimal30, ref  GXt_decimal29, ref  GXt_int39, ref  GXt_int38, ref  GXt_int37, ref  AV90qtdeErros) ;
 		}
 
 		protected void S156( )
