@@ -275,5 +275,152 @@ namespace Tests
 				Assert.Equal(new[] { "Fim de Operação!!!  => Registro(s) Gerado:          1" }, s.Messages);
 			}
 		}
+
+		// Blocks D, E, G, H, K and 1 as pmspedfiscal01 asks for them after block C: E110 from the
+		// ICMS of the period's book entries, H005/H010 from the inventory of the period's last day.
+		[Fact]
+		public void BlocksDEGHAnd1HoldThePeriodsIcmsAndInventoryWithTheirCounts()
+		{
+			using (Screen s = Open())
+			{
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtcon, lfvricm) VALUES (1, 'S', 10, '1', 5, @p0, 180)", new DateTime(2024, 3, 5));
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtcon, lfvricm) VALUES (1, 'E', 11, '1', 6, @p0, 50)", new DateTime(2024, 3, 31));
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtcon, lfvricm) VALUES (1, 'S', 12, '1', 5, @p0, 999)", new DateTime(2024, 4, 1));
+				Sql("INSERT INTO lfinv (dempcod, lfIdata, lfImpro, mumcod, lfIqtfis, lfIcmedio, lfIvricm) VALUES (1, @p0, 'GAS01', 'LT', 100, 5.5, 550)", new DateTime(2024, 3, 31));
+				GxContext context = new GxContext();
+				string file = Path.Combine(s.Root, "sped.txt");
+				context.FileIOInstance.dfwopen(file, "", "", 0, "ANSI");
+				short dest = 1, demp = 1, group = 0, versao = 10, erro = 0, paf = 0, inv = 1, k = 1;
+				string perfil = "A", sic = "";
+				DateTime ini = new DateTime(2024, 3, 1), fim = new DateTime(2024, 3, 31);
+				long[] n = new long[50];
+				new pmspedfiscal_blocosdegh1(context).execute(ref dest, ref demp, ref group, ref perfil, ref sic, ref ini, ref fim, ref n[0], ref n[1], ref n[2], ref n[3], ref n[4], ref n[5], ref n[6], ref n[7], ref n[8], ref n[9], ref n[10], ref n[11], ref n[12], ref n[13], ref n[14], ref n[15], ref n[16], ref n[17], ref n[18], ref n[19], ref n[20], ref n[21], ref n[22], ref n[23], ref n[24], ref n[25], ref n[26], ref n[27], ref n[28], ref n[29], ref n[30], ref n[31], ref n[32], ref n[33], ref n[34], ref n[35], ref n[36], ref n[37], ref n[38], ref versao, ref erro, ref paf, ref inv, ref n[39], ref n[40], ref n[41], ref n[42], ref n[43], ref n[44], ref n[45], ref k);
+				context.FileIOInstance.dfwclose();
+				Assert.Equal(new[] { "|D001|1|", "|D990|2|", "|E001|0|", "|E100|01032024|31032024|",
+					"|E110|180,00|0|0|0|50,00|0|0|0|0|130,00|0|130,00|0,00|0|", "|E990|4|", "|G001|1|", "|G990|2|",
+					"|H001|0|", "|H005|31032024|550,00|01|", "|H010|GAS01|LT|100,000|5,500000|550,00|0||||550,00|", "|H990|4|",
+					"|K001|1|", "|K990|2|", "|1001|0|", "|1010|N|N|N|N|N|N|N|N|N|", "|1990|3|" },
+					File.ReadAllLines(file, System.Text.Encoding.GetEncoding(1252)));
+				// the counts handed back: 1001, 1010, block 1, 1990; block H, H001, H005, H010, H990; block E,
+				// E001, E100, E110, E990; block D, D001, D990; G001, G990, block G; K001, K990, block K
+				Assert.Equal(new long[] { 1, 1, 3, 1, 4, 1, 1, 1, 1, 4, 1, 1, 1, 1, 2, 1, 1, 1, 1, 2, 1, 1, 2 },
+					new[] { n[0], n[1], n[2], n[10], n[11], n[12], n[13], n[14], n[15], n[18], n[19], n[20], n[21], n[27], n[28], n[29], n[34], n[36], n[37], n[38], n[39], n[40], n[41] });
+			}
+		}
+
+		// Blocks D, F, M, P and 1 of the PIS/COFINS book as pmspedfiscalpis01 asks for them: M200/M600
+		// hold the PIS and COFINS of the period's sale items of the companies in the CNPJ range.
+		[Fact]
+		public void PisBlocksHoldThePeriodsContributionsWithTheirCounts()
+		{
+			using (Screen s = Open())
+			{
+				Sql("UPDATE demp SET dempcgc = 12345678000195");
+				Sql("INSERT INTO demp (dempcod, dempGrupo, dempcgc) VALUES (2, 0, 99999999000191)");
+				foreach (object[] e in new[] { new object[] { 1, "S", 10, 3, 1.65m, 7.60m }, new object[] { 1, "S", 10, 3, 0.35m, 1.60m },
+					new object[] { 1, "E", 11, 3, 5m, 5m }, new object[] { 1, "S", 12, 4, 9m, 9m }, new object[] { 2, "S", 13, 3, 9m, 9m } })
+				{
+					Sql("INSERT OR IGNORE INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtcon) VALUES (@p0, @p1, @p2, '1', 5, @p3)", e[0], e[1], e[2], new DateTime(2024, (int)e[3], 10));
+					Sql("INSERT INTO lflanPro (dempcod, lfES, lfdoc, lfserie, lfclifor, lfProSeqItem, lfProduto, lfProPISvr, lfProCOFINSvr) VALUES (@p0, @p1, @p2, '1', 5, (SELECT count(*) FROM lflanPro), 'GAS01', @p3, @p4)", e[0], e[1], e[2], e[4], e[5]);
+				}
+				GxContext context = new GxContext();
+				string file = Path.Combine(s.Root, "pis.txt");
+				context.FileIOInstance.dfwopen(file, "", "", 0, "ANSI");
+				short tmp = 1, dest = 1, demp = 1, group = 0, v2012 = 1, cum = 0, inc = 1;
+				long cgcI = 12345678000000, cgcF = 12345678999999, flag1900 = 0;
+				DateTime ini = new DateTime(2024, 3, 1), fim = new DateTime(2024, 3, 31);
+				long[] n = new long[41];
+				new pmspedfiscalpis_blocosdfm1(context).execute(ref tmp, ref dest, ref demp, ref group, ref cgcI, ref cgcF, ref ini, ref fim, ref n[0], ref n[1], ref n[2], ref n[3], ref n[4], ref n[5], ref n[6], ref n[7], ref n[8], ref n[9], ref n[10], ref n[11], ref n[12], ref n[13], ref n[14], ref n[15], ref n[16], ref n[17], ref n[18], ref n[19], ref n[20], ref n[21], ref n[22], ref n[23], ref n[24], ref n[25], ref n[26], ref n[27], ref n[28], ref n[29], ref n[30], ref n[31], ref n[32], ref n[33], ref n[34], ref n[35], ref n[36], ref n[37], ref n[38], ref n[39], ref n[40], ref v2012, ref cum, ref flag1900, ref inc);
+				context.FileIOInstance.dfwclose();
+				Assert.Equal(new[] { "|D001|1|", "|D990|2|", "|F001|1|", "|F990|2|", "|M001|0|",
+					"|M200|2,00|0|0|2,00|0|0|2,00|0|0|0|0|2,00|", "|M600|9,20|0|0|9,20|0|0|9,20|0|0|0|0|9,20|", "|M990|4|",
+					"|P001|1|", "|P990|2|", "|1001|1|", "|1990|2|" },
+					File.ReadAllLines(file, System.Text.Encoding.GetEncoding(1252)));
+				// block D, D001, D990; block F, F001, F990; block M, M001, M200, M600, M990; block P, P001, P990; block 1, 1001, 1990
+				Assert.Equal(new long[] { 2, 1, 1, 2, 1, 1, 4, 1, 1, 1, 1, 2, 1, 1, 2, 1, 1 },
+					new[] { n[5], n[6], n[15], n[16], n[17], n[21], n[22], n[23], n[24], n[27], n[30], n[31], n[32], n[36], n[37], n[38], n[40] });
+			}
+		}
+
+		// The blocks of a SPED file in order, each closed by its x990 with the count of its lines,
+		// and 9999 with the count of all.
+		private static string Blocks(string[] lines)
+		{
+			string order = "";
+			foreach (string l in lines)
+			{
+				string block = l.Substring(1, 1);
+				if (!order.EndsWith(block))
+					order += block;
+				if (l.Substring(2, 3) == "990")
+					Assert.Equal("|" + block + "990|" + Array.FindAll(lines, x => x.Substring(1, 1) == block).Length + "|", l);
+			}
+			Assert.Equal("|9999|" + lines.Length + "|", lines[lines.Length - 1]);
+			return order;
+		}
+
+		// "Sped Fiscal" (wmspedfiscal): Gerar for company 1 and March 2024 writes its file in C:\Txt
+		// through pmspedfiscal01 and its block procedures.
+		[Fact]
+		public void SpedFiscalWindowWritesTheBookOfTheMonth()
+		{
+			using (Screen s = Open())
+			{
+				Sql("UPDATE demp SET dempnome = 'MATRIZ', dempcgc = 12345678000195, dempinscest = '123', dcepcod = 1, dempINDPERFIL = 'A' WHERE dempcod = 1");
+				Sql("INSERT INTO dest (destcod, destnome, destSIC) VALUES (1, 'MATRIZ', 'S')");
+				Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (1, 3550308, 'SP')");
+				Sql("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('MSPEDFISCAL', 1)");
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtcon, lfvricm) VALUES (1, 'S', 10, '1', 5, @p0, 18)", new DateTime(2024, 3, 5));
+				GxContext context = new GxContext();
+				short mode = 1, usr = 9001; string module = "FENVITOR", a = "", b = "", c = "";
+				new pglobal(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref mode, ref usr, ref module, ref a, ref b, ref c);
+				short paf = 0;
+				s.Run(() => new wmspedfiscal(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref paf), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDatainicial").setValue(new DateTime(2024, 3, 1));
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDatafinal").setValue(new DateTime(2024, 3, 31));
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				// The file is named after the moment it is written (SPEDfiscal_yyyyMMdd_hhmmss.txt).
+				string[] lines = File.ReadAllLines(Directory.GetFiles(s.File("C:\\Txt"), "*.txt")[0], System.Text.Encoding.GetEncoding(1252));
+				Assert.Equal("0CDEGH19", Blocks(lines));
+				Assert.Contains("|E110|18,00|0|0|0|0,00|0|0|0|0|18,00|0|18,00|0,00|0|", lines);
+			}
+		}
+
+		// "Sped PIS/Cofins" (wmspedfiscalpis): Gerar for company 1 (its CNPJ root) and March 2024,
+		// non-cumulative, writes its file in C:\Txt through pmspedfiscalpis01 and its block procedures.
+		[Fact]
+		public void SpedPisWindowWritesTheBookOfTheMonth()
+		{
+			using (Screen s = Open())
+			{
+				Sql("UPDATE demp SET dempnome = 'MATRIZ', dempcgc = 12345678000195, dempinscest = '123', dcepcod = 1, dempAtiva01 = 1 WHERE dempcod = 1");
+				Sql("INSERT INTO dest (destcod, destnome, destSIC) VALUES (1, 'MATRIZ', 'S')");
+				Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (1, 3550308, 'SP')");
+				Sql("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('MSPEDFISCALPIS', 1)");
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtcon) VALUES (1, 'S', 10, '1', 5, @p0)", new DateTime(2024, 3, 5));
+				Sql("INSERT INTO lflanPro (dempcod, lfES, lfdoc, lfserie, lfclifor, lfProSeqItem, lfProduto, lfProPISvr, lfProCOFINSvr) VALUES (1, 'S', 10, '1', 5, 1, 'GAS01', 1.65, 7.60)");
+				GxContext context = new GxContext();
+				short mode = 1, usr = 9001; string module = "FENVITOR", a = "", b = "", c = "";
+				new pglobal(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref mode, ref usr, ref module, ref a, ref b, ref c);
+				short paf = 0;
+				s.Run(() => new wmspedfiscalpis(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref paf), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDatainicial").setValue(new DateTime(2024, 3, 1));
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDatafinal").setValue(new DateTime(2024, 3, 31));
+					foreach (string combo in new[] { "cmbavInctrib", "cmbavAprocred", "cmbavTipocont" })
+						((com.genexus.ui.GUIObject)Screen.Get<object>(p, combo)).setValue(1L);
+					Screen.Set(p, "AV26cgcI", 12345678000000L);
+					Screen.Set(p, "AV27cgcF", 12345678999999L);
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string[] lines = File.ReadAllLines(Directory.GetFiles(s.File("C:\\Txt"), "*.txt")[0], System.Text.Encoding.GetEncoding(1252));
+				Assert.Equal("0ACDFMP19", Blocks(lines));
+				Assert.Contains("|M200|1,65|0|0|1,65|0|0|1,65|0|0|0|0|1,65|", lines);
+			}
+		}
 	}
 }
