@@ -272,6 +272,34 @@ namespace Tests
 			}
 		}
 
+		// The "DANFE" entry (wnfedanfe): the branch's default series comes from its company; the
+		// grid lists the series' authorised notes not yet printed (fnSit019 0, fnlan05 below 5).
+		[Fact]
+		public void DanfeListsTheAuthorisedNotesOfTheSeries()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dest (destcod, destnome, destfan, destAtivo01) VALUES (1, 'MATRIZ LTDA', 'MATRIZ', 0)");
+				Sql("INSERT INTO demp (dempcod, dempNFserie) VALUES (1, '2')");
+				Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (7, 'SILVA E FILHOS LTDA')");
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnNFeCodStatus, fnSit019, fnlan05, fnclifor) VALUES (1, 801, '2', 7, 100, 0, 0, 'C')");
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnNFeCodStatus, fnSit019, fnlan05, fnclifor) VALUES (1, 802, '2', 7, 0, 0, 0, 'C')");
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnNFeCodStatus, fnSit019, fnlan05, fnclifor) VALUES (1, 803, '1', 7, 100, 0, 0, 'C')");
+				short usr = 5;
+				int linhas = 0, nota = 0;
+				s.Run(() => new wnfedanfe(context, -1, new com.genexus.ModelContext(typeof(wnfedanfe))).execute(ref usr), p =>
+				{
+					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGridelement1");
+					linhas = grid.getSize();
+					if (linhas > 0) nota = ((subwnfedanfe11)grid.elements().nextElement()).getfncod();
+					p.cleanup();
+				});
+				Assert.Equal(1, linhas);
+				Assert.Equal(801, nota);
+			}
+		}
+
 		// The "Configuração" entry (wnfeconfiguracao) and its "Clientes" button (wnfedcli): all
 		// customers are listed by name; the name search lists those starting with the text typed.
 		[Fact]

@@ -14,6 +14,7 @@ using GeneXus.Utils;
 using GeneXus.Data;
 
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 
 using GeneXus.Windows;
 
@@ -1019,83 +1020,4 @@ namespace GeneXus.Programs {
 			}
 		}
 	}
-
-		public class wnfedanfe__default : DataStoreHelperBase, IDataStoreHelper
-		{
-			public ICursor[] getCursors( )
-			{
-				cursorDefinitions();
-				return new Cursor[] {
-					 new ForEachCursor(def[0])
-					,new ForEachCursor(def[1])
-				};
-			}
-
-			private static CursorDef[] def;
-			private void cursorDefinitions( )
-			{
-				if ( def == null )
-				 {
-					 // The definitions are static and built once, then shared by every instance.
-					 // W00PG2 reads the W00PG2 column list, with NOLOCK, so uncommitted rows can
-					 // appear.
-					 def = new CursorDef[] {
-						 new CursorDef("W00PG2", "SELECT T3.[destcod], T1.[fnlan05], T1.[fnNFeCodStatus], T3.[dclinome], T1.[fnclifor], T1.[NfeLote], T1.[fnNFeNrRecibo], T1.[fnNFeID], T1.[fnusr], T1.[fnttpro], T1.[fnttnf], T1.[fnSit019], T1.[fnped], T1.[dclicod], T1.[fndtemi], T1.[fnserie], T1.[fncod] FROM ([fnotafiscal] T1 WITH (NOLOCK) INNER JOIN [empresadcli] T2 WITH (NOLOCK) ON T2.[dclicod] = T1.[dclicod]) LEFT JOIN [empresadest] T3 WITH (NOLOCK) ON T3.[destcod] = T2.[destcod] WHERE (T1.[fnSit019] = 1 OR T1.[fnSit019] = 2 OR T1.[fnSit019] = 3 OR T1.[fnSit019] = 7) AND (T3.[destcod] >= @AV7destcod) AND (T1.[fnserie] = @AV29serieNF) AND (T1.[fncod] >= @AV30fncod) ORDER BY T3.[destcod], T1.[fnserie], T1.[fncod]  OPTION (OPTIMIZE FOR (@AV30fncod=0))",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,0,false )
-						,new CursorDef("W00PG3", "SELECT [dempcod], [dempNFserie] FROM [empresadest] WITH (NOLOCK) WHERE [destcod] = @AV7destcod ORDER BY [destcod], [dempcod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,1,false )
-					 };
-				 }
-			}
-
-			public void getResults( int cursor ,
-										 IFieldGetter rslt ,
-										 Object[] buf )
-			{
-				switch ( cursor )
-				{
-					case 0 :
-						((short[]) buf[0])[0] = rslt.getShort(1) ;
-						((short[]) buf[1])[0] = rslt.getShort(2) ;
-						((short[]) buf[2])[0] = rslt.getShort(3) ;
-						((string[]) buf[3])[0] = rslt.getString(4, 40) ;
-						((string[]) buf[4])[0] = rslt.getString(5, 1) ;
-						((long[]) buf[5])[0] = rslt.getLong(6) ;
-						((bool[]) buf[6])[0] = rslt.wasNull(6);
-						((long[]) buf[7])[0] = rslt.getLong(7) ;
-						((string[]) buf[8])[0] = rslt.getString(8, 44) ;
-						((short[]) buf[9])[0] = rslt.getShort(9) ;
-						((decimal[]) buf[10])[0] = rslt.getDecimal(10) ;
-						((decimal[]) buf[11])[0] = rslt.getDecimal(11) ;
-						((short[]) buf[12])[0] = rslt.getShort(12) ;
-						((int[]) buf[13])[0] = rslt.getInt(13) ;
-						((int[]) buf[14])[0] = rslt.getInt(14) ;
-						((DateTime[]) buf[15])[0] = rslt.getGXDate(15) ;
-						((string[]) buf[16])[0] = rslt.getString(16, 3) ;
-						((int[]) buf[17])[0] = rslt.getInt(17) ;
-						break;
-					case 1 :
-						((short[]) buf[0])[0] = rslt.getShort(1) ;
-						((string[]) buf[1])[0] = rslt.getString(2, 3) ;
-						break;
-				}
-			}
-
-			/// <summary>
-			/// Neither cursor reads more than one row at a time, so there is nothing to do here.
-			/// </summary>
-			public void getMultiple( int cursor ,
-										  int offset ,
-										  IFieldGetter rslt ,
-										  Object[] buf )
-			{
-				switch ( cursor )
-				{
-					case 0 :
-						break;
-					case 1 :
-						break;
-				}
-			}
-
-		}
-
 }

@@ -28,6 +28,8 @@ namespace com.genexus.uifactory
 
 		public string getBitmap() { return bitmap; }
 		public void setGXVisible(int visible) { Control.Visible = visible != 0; }
+		public void setIForeground(int color) { Control.ForeColor = UIFactory.ToColor(color); }
+		public void setIBackground(int color) { Control.BackColor = UIFactory.ToColor(color); }
 
 		// A click goes to the listening panel's mouseEventDispatch with the number of clicks.
 		public void addMouseListener(object listener)

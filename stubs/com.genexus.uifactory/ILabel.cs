@@ -4,7 +4,7 @@ using com.genexus.ui;
 
 namespace com.genexus.uifactory
 {
-	public class ILabel
+	public class ILabel : IComponent
 	{
 		public readonly Label Control = new Label();
 
@@ -25,5 +25,7 @@ namespace com.genexus.uifactory
 		public void setVisible(bool visible) { Control.Visible = visible; }
 		public void setGXVisible(int visible) { Control.Visible = visible != 0; }
 		public void setIForeground(int color) { Control.ForeColor = UIFactory.ToColor(color); }
+		public void setIBackground(int color) { Control.BackColor = UIFactory.ToColor(color); }
+		public bool isEventSource(object source) { return source == this || source == Control; }
 	}
 }
