@@ -300,6 +300,38 @@ namespace Tests
 			}
 		}
 
+		// The "Relatório" entry (wnferel, report rnferel): "NF-e Canceladas" of the series and
+		// period lists the notes cancelled (fnSit019 9) of that series only.
+		[Fact]
+		public void ReportListsTheCancelledNotesOfTheSeriesAndPeriod()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				DateTime dia = new DateTime(2026, 3, 10);
+				Sql("INSERT INTO dest (destcod, destnome, destfan, destAtivo01) VALUES (1, 'MATRIZ LTDA', 'MATRIZ NORTE', 0)");
+				Sql("INSERT INTO demp (dempcod, dempNFserie) VALUES (1, '2')");
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnSit019, fnlan05, fnNFeCodStatus, fnGClote, fndtemi, fnttnf) VALUES (1, 901, '2', 9, 0, 101, 1, @p0, 150.25)", dia);
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnSit019, fnlan05, fnNFeCodStatus, fnGClote, fndtemi, fnttnf) VALUES (1, 902, '2', 0, 0, 100, 1, @p0, 80)", dia);
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnSit019, fnlan05, fnNFeCodStatus, fnGClote, fndtemi, fnttnf) VALUES (1, 903, '1', 9, 0, 101, 1, @p0, 80)", dia);
+				short usr = 5;
+				s.Run(() => new wnferel(context, -1, new com.genexus.ModelContext(typeof(wnferel))).execute(ref usr), p =>
+				{
+					Assert.Equal("2", Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavSerienf").getValue().Trim());
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemii").setValue(dia.AddDays(-1));
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemif").setValue(dia.AddDays(1));
+					Screen.Get<com.genexus.ui.GUIObjectShort>(p, "lstavTiporel").setValue((short)9);
+					p.DispatchAction(Screen.Get<object>(p, "bttImprimir"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "rnferel.txt"));
+				Assert.Contains("\"CANCELADAS\"", report);
+				Assert.Contains("\"901\"", report);
+				Assert.DoesNotContain("\"902\"", report);
+				Assert.DoesNotContain("\"903\"", report);
+			}
+		}
+
 		// The "Configuração" entry (wnfeconfiguracao) and its "Clientes" button (wnfedcli): all
 		// customers are listed by name; the name search lists those starting with the text typed.
 		[Fact]
