@@ -272,6 +272,66 @@ namespace Tests
 			}
 		}
 
+		// The "DANFE" entry (wnfedanfe): the branch's default series comes from its company; the
+		// grid lists the series' authorised notes not yet printed (fnSit019 0, fnlan05 below 5).
+		[Fact]
+		public void DanfeListsTheAuthorisedNotesOfTheSeries()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dest (destcod, destnome, destfan, destAtivo01) VALUES (1, 'MATRIZ LTDA', 'MATRIZ', 0)");
+				Sql("INSERT INTO demp (dempcod, dempNFserie) VALUES (1, '2')");
+				Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (7, 'SILVA E FILHOS LTDA')");
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnNFeCodStatus, fnSit019, fnlan05, fnclifor) VALUES (1, 801, '2', 7, 100, 0, 0, 'C')");
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnNFeCodStatus, fnSit019, fnlan05, fnclifor) VALUES (1, 802, '2', 7, 0, 0, 0, 'C')");
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnNFeCodStatus, fnSit019, fnlan05, fnclifor) VALUES (1, 803, '1', 7, 100, 0, 0, 'C')");
+				short usr = 5;
+				int linhas = 0, nota = 0;
+				s.Run(() => new wnfedanfe(context, -1, new com.genexus.ModelContext(typeof(wnfedanfe))).execute(ref usr), p =>
+				{
+					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGridelement1");
+					linhas = grid.getSize();
+					if (linhas > 0) nota = ((subwnfedanfe11)grid.elements().nextElement()).getfncod();
+					p.cleanup();
+				});
+				Assert.Equal(1, linhas);
+				Assert.Equal(801, nota);
+			}
+		}
+
+		// The "Relatório" entry (wnferel, report rnferel): "NF-e Canceladas" of the series and
+		// period lists the notes cancelled (fnSit019 9) of that series only.
+		[Fact]
+		public void ReportListsTheCancelledNotesOfTheSeriesAndPeriod()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				DateTime dia = new DateTime(2026, 3, 10);
+				Sql("INSERT INTO dest (destcod, destnome, destfan, destAtivo01) VALUES (1, 'MATRIZ LTDA', 'MATRIZ NORTE', 0)");
+				Sql("INSERT INTO demp (dempcod, dempNFserie) VALUES (1, '2')");
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnSit019, fnlan05, fnNFeCodStatus, fnGClote, fndtemi, fnttnf) VALUES (1, 901, '2', 9, 0, 101, 1, @p0, 150.25)", dia);
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnSit019, fnlan05, fnNFeCodStatus, fnGClote, fndtemi, fnttnf) VALUES (1, 902, '2', 0, 0, 100, 1, @p0, 80)", dia);
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnSit019, fnlan05, fnNFeCodStatus, fnGClote, fndtemi, fnttnf) VALUES (1, 903, '1', 9, 0, 101, 1, @p0, 80)", dia);
+				short usr = 5;
+				s.Run(() => new wnferel(context, -1, new com.genexus.ModelContext(typeof(wnferel))).execute(ref usr), p =>
+				{
+					Assert.Equal("2", Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavSerienf").getValue().Trim());
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemii").setValue(dia.AddDays(-1));
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemif").setValue(dia.AddDays(1));
+					Screen.Get<com.genexus.ui.GUIObjectShort>(p, "lstavTiporel").setValue((short)9);
+					p.DispatchAction(Screen.Get<object>(p, "bttImprimir"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "rnferel.txt"));
+				Assert.Contains("\"CANCELADAS\"", report);
+				Assert.Contains("\"901\"", report);
+				Assert.DoesNotContain("\"902\"", report);
+				Assert.DoesNotContain("\"903\"", report);
+			}
+		}
+
 		// The "Configuração" entry (wnfeconfiguracao) and its "Clientes" button (wnfedcli): all
 		// customers are listed by name; the name search lists those starting with the text typed.
 		[Fact]
