@@ -149,7 +149,7 @@ CREATE TABLE IF NOT EXISTS ebl (eBLreg INTEGER, mcolecao INTEGER);
 -- part 045: drota
 CREATE TABLE IF NOT EXISTS drota (drotacod INTEGER, drotaRPL INTEGER, drotausr INTEGER, drotanome TEXT, drotacid TEXT, drotameta NUMERIC, drotaqtvis INTEGER, drotaxvr1 NUMERIC, drotaXvr2 NUMERIC, drotadtalt DATETIME, PRIMARY KEY (drotacod));
 -- part 045: V_ROTAROJA
-CREATE TABLE IF NOT EXISTS V_ROTAROJA (dclicod INTEGER, drotacod INTEGER, drepcod INTEGER, dcepcod INTEGER);
+CREATE TABLE IF NOT EXISTS V_ROTAROJA (dclicod INTEGER, drotacod INTEGER, drepcod INTEGER, dcepcod INTEGER, dcepIBGE INTEGER, fnpedven TEXT, fnDocTipo TEXT, fnConPag INTEGER, dcliramaltra TEXT, dufcod TEXT, dclinome TEXT, fndtemi DATETIME, fnmsg1 TEXT, dclicgccpf TEXT, dclifan TEXT, dcliendNR TEXT, dcliinscest TEXT, dclibai TEXT, dcliend TEXT, fnpar10 INTEGER, fndtsai DATETIME, fnSit019 INTEGER, destcod INTEGER, fncod INTEGER, fnserie TEXT, fnttcom NUMERIC, rotacapacidade INTEGER);
 -- part 045: fmsg
 CREATE TABLE IF NOT EXISTS fmsg (fmDestcod INTEGER, fmcod INTEGER, fmRPL INTEGER, fmusr INTEGER, fmdesc TEXT, fmvalor INTEGER, fmhis TEXT, fmpar1 INTEGER, fmNFitens INTEGER, fmpar10 INTEGER, fmpar11 INTEGER, fmpar12 INTEGER, fmpar13 INTEGER, fmpar14 NUMERIC, fmpar15 DATETIME, fmpar16 TEXT, fmdtalt DATETIME, PRIMARY KEY (fmDestcod, fmcod));
 -- part 045: mfam
@@ -440,3 +440,29 @@ CREATE TABLE IF NOT EXISTS NordeNor (mprocod TEXT, destcod INTEGER, capcod INTEG
 CREATE TABLE IF NOT EXISTS mps (mpsCod TEXT, mPSnome TEXT, mprocod TEXT);
 -- part 044: gcH
 CREATE TABLE IF NOT EXISTS gcH (gcHcod INTEGER, gcHdesc TEXT);
+-- part 025: DESTINAT (rfatcarregafat: the branch's fantasy name)
+CREATE TABLE IF NOT EXISTS DESTINAT (destcod INTEGER PRIMARY KEY, destfan TEXT);
+-- part 025: V_NFESVEND (rfatcarregafat: the items of an invoice with their product)
+CREATE TABLE IF NOT EXISTS V_NFESVEND (destcod INTEGER, fncod INTEGER, fnserie TEXT, fnPseqItem INTEGER, fnpqtfat NUMERIC, fnpprToT NUMERIC, fnpprliq NUMERIC, fnpqtVol INTEGER, mumcod TEXT, mpronome TEXT, mprocod TEXT, mgrcod INTEGER, PRIMARY KEY (destcod, fncod, fnserie, fnPseqItem));
+-- part 025: TABTMP1 (rfatcarregafat reads back the summary rows pgravatabtmp writes to tabtmp under its run flag: the same rows)
+CREATE VIEW IF NOT EXISTS TABTMP1 AS SELECT * FROM tabtmp;
+-- part 025: MPROGRP
+CREATE TABLE IF NOT EXISTS MPROGRP (mgrcod INTEGER PRIMARY KEY, mgrd1 NUMERIC, mgrnome TEXT);
+-- part 025: MCONPAG
+CREATE TABLE IF NOT EXISTS MCONPAG (mcpcod INTEGER PRIMARY KEY, mcp13 NUMERIC, mcpnome TEXT);
+-- part 025: destin (rfatcomcp)
+CREATE TABLE IF NOT EXISTS destin (destcod INTEGER PRIMARY KEY, destfan TEXT, dufcod TEXT);
+-- part 025: fatcomcp (rfatcomcp: the invoices)
+CREATE TABLE IF NOT EXISTS fatcomcp (destcod INTEGER, fncod INTEGER, fnserie TEXT, drepcod INTEGER, fnDocTipo TEXT, fnConPag INTEGER, fndtemi DATETIME, dclicod INTEGER, fnvrdp1 NUMERIC, fndtdp1 DATETIME, fnvrdp2 NUMERIC, fndtdp2 DATETIME, fnvrdp3 NUMERIC, fndtdp3 DATETIME, fnvrdp4 NUMERIC, fndtdp4 DATETIME, fnvrdp5 NUMERIC, fndtdp5 DATETIME, fnvrdp6 NUMERIC, fndtdp6 DATETIME, fnvrdp7 NUMERIC, fndtdp7 DATETIME, fnvrdp8 NUMERIC, fndtdp8 DATETIME, fnvrdp9 NUMERIC, fndtdp9 DATETIME, fnvrdp10 NUMERIC, fndtdp10 DATETIME, fnvrdp11 NUMERIC, fndtdp11 DATETIME, fnvrdp12 NUMERIC, fndtdp12 DATETIME, fnSit019 INTEGER, fnttpro NUMERIC, fnttcom NUMERIC, fnTipoES TEXT, PRIMARY KEY (destcod, fncod, fnserie));
+-- part 025: destcc (rfatcomcp)
+CREATE TABLE IF NOT EXISTS destcc (destcod INTEGER, dcccod INTEGER, dccdepcod INTEGER, dccdepto INTEGER, PRIMARY KEY (destcod, dcccod, dccdepcod));
+-- part 025: dclien (rfatcomcp)
+CREATE TABLE IF NOT EXISTS dclien (dclicod INTEGER PRIMARY KEY, dclinome TEXT, dcepcod INTEGER, dclicgccpf TEXT, dcliinscest TEXT, dclibai TEXT, dcliend TEXT);
+-- part 025: drepre (rfatcomcp)
+CREATE TABLE IF NOT EXISTS drepre (drepcod INTEGER PRIMARY KEY, drepnome TEXT, drepsta INTEGER, dufcod TEXT);
+-- part 025: fatcompr (rfatcomcp: the items)
+CREATE TABLE IF NOT EXISTS fatcompr (destcod INTEGER, fncod INTEGER, fnserie TEXT, fnPseqItem INTEGER, mprocod TEXT, fnpLocal INTEGER, fnpicms NUMERIC, fnpqtfat NUMERIC, fnpprliq NUMERIC, fnpvrcom NUMERIC, fndtemi DATETIME, PRIMARY KEY (destcod, fncod, fnserie, fnPseqItem));
+-- part 025: mater (rfatcomcp)
+CREATE TABLE IF NOT EXISTS mater (mprocod TEXT PRIMARY KEY, mpronome TEXT);
+-- part 025: dufs (rfatcomcp)
+CREATE TABLE IF NOT EXISTS dufs (dufcod TEXT PRIMARY KEY, dcepIBGE INTEGER);

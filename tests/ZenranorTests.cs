@@ -447,6 +447,74 @@ namespace Tests
 			}
 		}
 
+		// Carregamento, "Faturado-NF" (rfatcarregafat): the invoices of the exit day typed
+		// (V_ROTAROJA) with their items (V_NFESVEND) and the product summary; an invoice of
+		// another exit day is left out.
+		[Fact]
+		public void InvoicedLoadingReportListsTheInvoicesOfTheExitDay()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				DateTime day = new DateTime(2026, 11, 10);
+				Screen.Sql("INSERT INTO DESTINAT (destcod, destfan) VALUES (0, 'DISTRIBUIDORA NORTE')");
+				Screen.Sql("INSERT INTO V_ROTAROJA (destcod, fncod, fnserie, dclicod, dclinome, drotacod, drepcod, fndtemi, fndtsai, fnSit019, fnpar10, fnttcom, rotacapacidade) VALUES (0, 40, '1', 7, 'MERCADO BOM', 0, 0, @p0, @p1, 0, 0, 15, 0)", day, day.AddDays(1));
+				Screen.Sql("INSERT INTO V_ROTAROJA (destcod, fncod, fnserie, dclicod, dclinome, drotacod, drepcod, fndtemi, fndtsai, fnSit019, fnpar10, fnttcom, rotacapacidade) VALUES (0, 41, '1', 8, 'PADARIA SOL', 0, 0, @p0, @p1, 0, 0, 20, 0)", day, day.AddDays(2));
+				Screen.Sql("INSERT INTO V_NFESVEND (destcod, fncod, fnserie, fnPseqItem, mprocod, mpronome, mumcod, mgrcod, fnpqtfat, fnpprliq, fnpprToT, fnpqtVol) VALUES (0, 40, '1', 1, 'A1', 'ARROZ BRANCO', 'UN', 1, 3, 5, 15, 1)");
+				Screen.Sql("INSERT INTO V_NFESVEND (destcod, fncod, fnserie, fnPseqItem, mprocod, mpronome, mumcod, mgrcod, fnpqtfat, fnpprliq, fnpprToT, fnpqtVol) VALUES (0, 41, '1', 1, 'F1', 'FEIJAO', 'UN', 1, 4, 5, 20, 1)");
+				User(context);
+				s.Run(() => new wfatcarrega(context, -1, new ModelContext(typeof(wfatcarrega))).execute(), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtsaidai").setValue(day.AddDays(1));
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemii").setValue(day);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemif").setValue(day);
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement1"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "rfatcarregafat.txt"));
+				Assert.Contains("MERCADO BOM", report);
+				Assert.Contains("ARROZ BRANCO", report);
+				Assert.DoesNotContain("PADARIA SOL", report);
+				Assert.DoesNotContain("FEIJAO", report);
+			}
+		}
+
+		// Comissão, "Comissão-CP" (rfatcomcp): the invoices of the period of a salesperson of the
+		// branch's state with their items; an invoice out of the period is left out.
+		[Fact]
+		public void PayableCommissionListsTheInvoicesOfThePeriod()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				DateTime day = new DateTime(2026, 11, 10);
+				Screen.Sql("INSERT INTO destin (destcod, destfan, dufcod) VALUES (0, 'DISTRIBUIDORA NORTE', 'SP')");
+				Screen.Sql("INSERT INTO destcc (destcod, dcccod, dccdepcod, dccdepto) VALUES (0, 0, 0, 0)");
+				Screen.Sql("INSERT INTO dufs (dufcod, dcepIBGE) VALUES ('SP', 35)");
+				Screen.Sql("INSERT INTO dcep (dcepcod, dufcod, dcepcid) VALUES (1000, 'SP', 'CAMPINAS')");
+				Screen.Sql("INSERT INTO drepre (drepcod, drepnome, drepsta, dufcod) VALUES (5, 'CARLOS', 1, 'SP')");
+				Screen.Sql("INSERT INTO dclien (dclicod, dclinome, dcepcod) VALUES (7, 'MERCADO BOM', 1000)");
+				Screen.Sql("INSERT INTO dclien (dclicod, dclinome, dcepcod) VALUES (8, 'PADARIA SOL', 1000)");
+				Screen.Sql("INSERT INTO mater (mprocod, mpronome) VALUES ('A1', 'ARROZ BRANCO')");
+				Screen.Sql("INSERT INTO fatcomcp (destcod, fncod, fnserie, dclicod, drepcod, fndtemi, fnSit019, fnTipoES, fnttpro, fnttcom) VALUES (0, 10, '1', 7, 5, @p0, 0, 'S', 15, 1)", day);
+				Screen.Sql("INSERT INTO fatcomcp (destcod, fncod, fnserie, dclicod, drepcod, fndtemi, fnSit019, fnTipoES, fnttpro, fnttcom) VALUES (0, 11, '1', 8, 5, @p0, 0, 'S', 20, 1)", day.AddDays(5));
+				Screen.Sql("INSERT INTO fatcompr (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpLocal, fndtemi, fnpqtfat, fnpprliq, fnpvrcom) VALUES (0, 10, '1', 1, 'A1', 0, @p0, 3, 5, 1)", day);
+				User(context);
+				s.Run(() => new wfatcom(context, -1, new ModelContext(typeof(wfatcom))).execute(), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemii").setValue(day);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemif").setValue(day);
+					Screen.Get<GUIObjectString>(p, "edtavUf").setValue("SP");
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement1"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "rfatcomcp.txt"));
+				Assert.Contains("MERCADO BOM", report);
+				Assert.Contains("ARROZ BRANCO", report);
+				Assert.DoesNotContain("PADARIA SOL", report);
+			}
+		}
+
 		// Comissão (fat_com, wfatcom): a user who stands for a salesperson (dusrRepB, pve_repusr)
 		// gets the salesperson field set and locked, and "Sobre Vendas" prints only that
 		// salesperson's invoices (rfatcom).

@@ -332,7 +332,7 @@ namespace GeneXus.Programs {
 			                                     }
 			});
 			/* Using cursor P01033 */
-			pr_default.execute(1, new Object[] {AV15repI, AV20dtemiI, AV21dtemiF, AV22ccI, AV23ccF, AV24deptoI, AV25deptoF, AV38dclicodI, AV39dclicodF, AV9destcod, AV16repF, AV46UF});
+			pr_default.execute(1, new Object[] {AV9destcod, AV24deptoI, AV25deptoF, AV22ccI, AV23ccF, AV38dclicodI, AV39dclicodF, AV46UF, AV15repI, AV16repF, AV20dtemiI, AV21dtemiF});
 			// Invoices arrive ordered by branch, then issue date, then descending invoice number.
 			// They are not ordered by salesperson. A salesperson subtotal therefore closes each
 			// time consecutive invoices change salesperson, and one salesperson can get several
@@ -430,7 +430,7 @@ namespace GeneXus.Programs {
 				                                     }
 				});
 				/* Using cursor P01034 */
-				pr_default.execute(2, new Object[] {A1destcod, AV17capcod, A1266fnserie, AV56mdepcod, AV57mprocodP});
+				pr_default.execute(2, new Object[] {AV56mdepcod, AV57mprocodP, A1destcod, A1209fndtemi, AV17capcod, A1266fnserie, A1203fncod});
 				while ( (pr_default.getStatus(2) != 101) )
 				{
 					A474mprocod = P01034_A474mprocod[0];

@@ -115,6 +115,7 @@ namespace GeneXus.Programs {
 			new ParameterDef("@AV56mdepcod",GXType.Int32,3,0) ,
 			new ParameterDef("@AV57mprocodP",GXType.Char,7,0) ,
 			new ParameterDef("@A1destcod",GXType.Int16,3,0) ,
+			new ParameterDef("@A1209fndtemi",GXType.Date,8,0) ,
 			new ParameterDef("@AV17capcod",GXType.Int16,2,0) ,
 			new ParameterDef("@A1266fnserie",GXType.Char,7,0) ,
 			new ParameterDef("@A1203fncod",GXType.Int32,6,0)
