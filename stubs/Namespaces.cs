@@ -313,3 +313,9 @@ namespace GeneXus.Utils.Stub { internal class NamespaceMarker { } }
 namespace com.genexus.ui.widgets { internal class NamespaceMarker { } }
 namespace com.genexus.utils { internal class NamespaceMarker { } }
 namespace GeneXus.SQLDataStores { internal class NamespaceMarker { } }
+namespace GeneXus.ReportDefinition { internal class NamespaceMarker { } }
+namespace GeneXus.Data.Model { internal class NamespaceMarker { } }
+namespace com.genexus.sdt { internal class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.STD { internal class NamespaceMarker { } }
+namespace GeneXus.Data.STD { internal class NamespaceMarker { } }
+namespace jdbcDotNet { internal class NamespaceMarker { } }
