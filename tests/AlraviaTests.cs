@@ -332,6 +332,38 @@ namespace Tests
 			}
 		}
 
+		// The "Enviar XML" entry (wnfeenviaremail): the series' authorised notes still "A Enviar"
+		// (fnNFeEmail01 1) are listed; "Cancela Envio" takes the current one off the list to send.
+		[Fact]
+		public void SendXmlListsTheNotesToSendAndCancelsOne()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dest (destcod, destnome, destfan, destAtivo01) VALUES (1, 'MATRIZ LTDA', 'MATRIZ', 0)");
+				Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (90000000, 4314902, 'RS')");
+				Sql("INSERT INTO demp (dempcod, dcepcod, dempNFserie, dempcgc, dempTipoAmb) VALUES (1, 90000000, '2', 12345678000195, 'H')");
+				Sql("INSERT INTO dcli (dclicod, dclinome, dcliNFeEmail) VALUES (7, 'SILVA E FILHOS LTDA', 'nfe@silva.com.br')");
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnNFeCodStatus, fnNFeEmail01, fnSit019, fnlan05, fnclifor) VALUES (1, 601, '2', 7, 100, 1, 0, 0, 'C')");
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnNFeCodStatus, fnNFeEmail01, fnSit019, fnlan05, fnclifor) VALUES (1, 602, '2', 7, 100, 9, 0, 0, 'C')");
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnNFeCodStatus, fnNFeEmail01, fnSit019, fnlan05, fnclifor) VALUES (1, 603, '2', 7, 0, 1, 0, 0, 'C')");
+				short usr = 5;
+				int linhas = 0, nota = 0;
+				s.Run(() => new wnfeenviaremail(context, -1, new com.genexus.ModelContext(typeof(wnfeenviaremail))).execute(ref usr), p =>
+				{
+					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGridelement1");
+					linhas = grid.getSize();
+					if (linhas > 0) nota = ((subwnfeenviaremail18)grid.elements().nextElement()).getfncod();
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement2"));
+					p.cleanup();
+				});
+				Assert.Equal(1, linhas);
+				Assert.Equal(601, nota);
+				Assert.Equal("0", Row("SELECT fnNFeEmail01 FROM fnota WHERE destcod = 1 AND fncod = 601"));
+				Assert.Equal("9", Row("SELECT fnNFeEmail01 FROM fnota WHERE destcod = 1 AND fncod = 602"));
+			}
+		}
+
 		// The "Configuração" entry (wnfeconfiguracao) and its "Clientes" button (wnfedcli): all
 		// customers are listed by name; the name search lists those starting with the text typed.
 		[Fact]
