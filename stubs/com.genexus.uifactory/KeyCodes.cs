@@ -11,6 +11,7 @@ namespace com.genexus.uifactory
 		public int getF4() { return (int)Keys.F4; }
 		public int getF5() { return (int)Keys.F5; }
 		public int getF6() { return (int)Keys.F6; }
+		public int getF7() { return (int)Keys.F7; }
 		public int getF8() { return (int)Keys.F8; }
 		public int getF9() { return (int)Keys.F9; }
 		public int getF10() { return (int)Keys.F10; }
