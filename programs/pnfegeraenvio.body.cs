@@ -44,7 +44,7 @@ namespace GeneXus.Programs
 				AV63dempUF = A29dufcod;
 				AV72dufcod2 = A29dufcod;
 				AV21CertificadoTipo = A5022demppar21;
-				AV20CertificadoSenha = A848dempNFeSenha;
+				AV20CertificadoSenha = StringUtil.Trim( A848dempNFeSenha);
 				AV18CertificadoApelido = A7344dempNFeImpressaoDigital;
 				AV231Achou01 = 1;
 				/* Exiting from a For First loop. */
