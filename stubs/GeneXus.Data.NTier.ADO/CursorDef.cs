@@ -85,6 +85,12 @@ namespace GeneXus.Data.NTier.ADO
 		{
 		}
 
+		// The same with the unique-row flag after the hold flag.
+		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, int blockSize, int cacheFrequency, bool hold, bool uniqueRow)
+			: this(name, sql, generated, errorMask, hasNested, helper, blockSize, hold)
+		{
+		}
+
 		internal static object[] NamesIn(string sql)
 		{
 			System.Collections.Generic.List<object> names = new System.Collections.Generic.List<object>();
