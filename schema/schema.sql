@@ -473,3 +473,13 @@ CREATE TABLE IF NOT EXISTS fatcompr (destcod INTEGER, fncod INTEGER, fnserie TEX
 CREATE TABLE IF NOT EXISTS mater (mprocod TEXT PRIMARY KEY, mpronome TEXT);
 -- part 025: dufs (rfatcomcp)
 CREATE TABLE IF NOT EXISTS dufs (dufcod TEXT PRIMARY KEY, dcepIBGE INTEGER);
+-- part 043: EMPRESA (pnfcecabecalhorodape)
+CREATE TABLE IF NOT EXISTS EMPRESA (dempcod INTEGER PRIMARY KEY, dempnome TEXT, demptel INTEGER, dempddd TEXT, dcepcod INTEGER, dufcod TEXT, dcepcid TEXT, dempbai TEXT, dempEndComp TEXT, dempEndNR TEXT, dempend TEXT, dempcgc INTEGER, dempinscest TEXT, dempinscmun TEXT);
+-- part 043: CEP (pnfcecabecalhorodape)
+CREATE TABLE IF NOT EXISTS CEP (dcepcod INTEGER PRIMARY KEY, dcepIBGE INTEGER);
+-- part 043: PAISINFORMACAO (pnfcecabecalhorodape)
+CREATE TABLE IF NOT EXISTS PAISINFORMACAO (dcepIBGE INTEGER);
+-- part 043: DOCUMENTOSEMPRESA (pnfcecabecalhorodape)
+CREATE TABLE IF NOT EXISTS DOCUMENTOSEMPRESA (dempcod INTEGER, docEtipo TEXT, docEmodulo TEXT, docEseq INTEGER, docEcodigo INTEGER, docEextensao TEXT, docEdados TEXT, PRIMARY KEY (dempcod, docEtipo, docEmodulo, docEseq));
+-- part 043: SERIAL (pnfcecabecalhorodape)
+CREATE TABLE IF NOT EXISTS SERIAL (dserpar TEXT PRIMARY KEY, dserEst INTEGER, dsernome TEXT, dserserial INTEGER, dserpar1 TEXT);

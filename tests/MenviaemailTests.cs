@@ -142,5 +142,21 @@ namespace Tests
 				Assert.Equal(3L, Convert.ToInt64(Screen.Scalar("SELECT docEseq FROM MICROdoc WHERE dempcod = 1 AND docEcodigo = 124")));
 			}
 		}
+
+		[Fact]
+		public void NfceHeaderHoldsTheCompanyNameAddressAndCnpj()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO PAISINFORMACAO (dcepIBGE) VALUES (3304557)");
+				Sql("INSERT INTO EMPRESA (dempcod, dempnome, dempend, dempEndNR, dempEndComp, dempbai, dcepcid, dufcod, dcepcod, dempddd, demptel, dempcgc, dempinscest, dempinscmun) VALUES (1, 'POSTO RIO LTDA', 'AV BRASIL', '100', 'LOJA 2', 'CENTRO', 'RIO DE JANEIRO', 'RJ', 20000000, '21', 22223333, 12345678000195, '123456', '')");
+				string funcao = "CAB", porta = "", texto;
+				short modelo = 1, dempcod = 1;
+				texto = new pnfcecabecalhorodape(context).executeUdp(ref funcao, ref modelo, ref porta, ref dempcod);
+				Assert.StartsWith("<ce><b>POSTO RIO LTDA</b></ce><l></l><ju>AV BRASIL, 100 - LOJA 2 - CENTRO, RIO DE JANEIRO, RJ - CEP: 20000000 - Fone/Fax: (21)22223333</ju>", texto);
+				Assert.Contains("CNPJ: 12.345.678/0001-95 IE:123456</ju><tc>-</tc>", texto);
+			}
+		}
 	}
 }
