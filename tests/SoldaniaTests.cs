@@ -19,6 +19,57 @@ namespace Tests
 			return new GxContext();
 		}
 
+		// The launcher (005_part) starts umgp_e the program's own way (connection profile naming this
+		// machine, fresh database): the module is not among pvalida_versao's free ones and no key is
+		// made, so the start stops there with its message and no window shows.
+		[Fact]
+		public void StartFromTheLauncherStopsAtTheModuleKey()
+		{
+			using (Screen s = new Screen())
+			{
+				Database(s);
+				SdtDBconn_DBconnItem profile = new SdtDBconn_DBconnItem(new GxContext());
+				profile.gxTpr_Odbcdriver = "127.0.0.1";
+				System.IO.File.WriteAllText(System.IO.Path.Combine(s.Root, "MICRODB.XML"), profile.ToXml(false, true, "DBconn.DBconnItem", "siawk603_P6X"));
+				string folder = Environment.CurrentDirectory;
+				Environment.CurrentDirectory = s.Root;
+				try
+				{
+					s.Run(() => call_soldania.Main(new string[0]));
+				}
+				finally
+				{
+					Environment.CurrentDirectory = folder;
+				}
+				Assert.Contains("O Aplicativo Não está Liberado para Uso !!!", s.Messages);
+				Assert.Equal(0, s.Windows);
+			}
+		}
+
+		// The menu's "Operações de Caixa" (wgpcaixa): the registers of the site (gpLan) are listed in
+		// their order, closed and open.
+		[Fact]
+		public void RegisterOperationsListTheSitesRegisters()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome) VALUES (1, 'POSTO')");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLfech, gpLpdv, gpLdata) VALUES (1, 13, 'N', 2, @p0)", DateTime.Today);
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLfech, gpLpdv, gpLdata) VALUES (1, 12, 'S', 1, @p0)", DateTime.Today.AddDays(-1));
+				Sql(context, "INSERT INTO BABUOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (5, 'GPOPCX', 3)");
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new wgpcaixa(context, -1, new ModelContext(typeof(wgpcaixa))).execute(), p =>
+				{
+					System.Collections.Generic.List<object> rows = Rows(Screen.Get<GXSubfile>(p, "subGrid"));
+					Assert.Equal(new[] { "12S", "13N" }, rows.ConvertAll(r => ((subwgpcaixa08)r).getgpLnrCx() + ((subwgpcaixa08)r).getgpLfech().Trim()).ToArray());
+					p.cleanup();
+				});
+			}
+		}
+
 		private static object Scalar(IGxContext context, string sql, params object[] values)
 		{
 			return Screen.Scalar(sql, values);
