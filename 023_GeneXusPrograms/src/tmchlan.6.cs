@@ -163,7 +163,6 @@ namespace GeneXus.Programs {
       protected string[] T002A25_A309catnome ;
       protected string[] T002A25_A314catbxpag ;
       protected int[] T002A26_A1876cglseqH ;
-      protected short nGXsfl_46_idx ;
       protected void GetKey2A92( )
       {
          // This only checks whether the key exists. It sets RcdFound92 and loads no field values.

@@ -12,7 +12,7 @@ namespace GeneXus.Programs {
    /// number. The A fields hold current values, Z the values last read, K the key as it stood
    /// before a reset, i the insert defaults, and O and X a running total across resets.
    /// </summary>
-   public class tmchlan : com.genexus.ui.GXTransaction
+   public partial class tmchlan : com.genexus.ui.GXTransaction
    {
       /// <summary>
       /// Standalone entry point. It builds its own context and loads the data stores before it
@@ -427,7 +427,6 @@ namespace GeneXus.Programs {
          start();
       }
 
-      protected short IsConfirmed ;
       protected short IsModified ;
       protected short nKeyPressed ;
       protected short A1875cglusr ;
@@ -444,30 +443,9 @@ namespace GeneXus.Programs {
       protected short Z5821cgLrpl ;
       protected short A5378ccDestcod ;
       protected short K324dbcocod ;
-      protected short A324dbcocod ;
       protected short i1864cglcx ;
       protected short AV18Ok01 ;
-      protected short A304catrans ;
-      protected short A3782cgLpar1 ;
-      protected short A3781cgLpar5 ;
-      protected short A5230cgLcaixaD ;
-      protected short A7459cgLclifor ;
-      protected short A7664cgLpar50 ;
-      protected short A7665cgLpar51 ;
-      protected short A3943cgLcc ;
-      protected short A3944cgLdepto ;
-      protected short A3978cgLdest ;
       protected short AV9destcod ;
-      protected short Z3943cgLcc ;
-      protected short Z3944cgLdepto ;
-      protected short Z3978cgLdest ;
-      protected short Z3782cgLpar1 ;
-      protected short Z3781cgLpar5 ;
-      protected short Z5230cgLcaixaD ;
-      protected short Z7459cgLclifor ;
-      protected short Z7664cgLpar50 ;
-      protected short Z7665cgLpar51 ;
-      protected short Z304catrans ;
       protected short i3943cgLcc ;
       protected short i3944cgLdepto ;
       protected short i3978cgLdest ;
@@ -475,59 +453,27 @@ namespace GeneXus.Programs {
       protected short AV13nivel ;
       protected short AV26param01 ;
       protected short GX_JID ;
-      protected short Z324dbcocod ;
       protected short Z5378ccDestcod ;
       protected short Gx_BScreen ;
       protected short RcdFound91 ;
       protected short hasData ;
-      protected short RcdFound92 ;
       protected short GXt_int1 ;
       protected int trnEnded ;
       protected int K1865cglnrlan ;
-      protected int A1865cglnrlan ;
       protected int K325cccon ;
-      protected int A325cccon ;
-      protected int A1877cgldocH ;
-      protected int A3778cgLfor ;
-      protected int A7666cgLpar52 ;
-      protected int Z1877cgldocH ;
-      protected int Z3778cgLfor ;
-      protected int Z7666cgLpar52 ;
-      protected int A1876cglseqH ;
-      protected int K1876cglseqH ;
       protected int lastAnyError ;
       protected int AV25vr8 ;
-      protected int Z1865cglnrlan ;
-      protected int Z325cccon ;
-      protected int Z1876cglseqH ;
       protected decimal A1868cglvrlan ;
       /// <summary>
       /// X holds the total carried across a header reset, O the total before the latest change, and
       /// A the current sum of the grid's paid amounts.
       /// </summary>
       protected decimal X3958cgLFttlan ;
-      protected decimal A3958cgLFttlan ;
-      protected decimal O3958cgLFttlan ;
       protected decimal Z1868cglvrlan ;
-      protected decimal A4915cgLFvrpg ;
-      protected decimal A1880cglvrH ;
-      protected decimal A3780cgLvrPG ;
-      protected decimal A3783cgLpar2 ;
-      protected decimal A7667cgLpar53 ;
-      protected decimal A7668cgLpar54 ;
       protected decimal AV27vrtit ;
-      protected decimal O4915cgLFvrpg ;
       protected decimal X4915cgLFvrpg ;
-      protected decimal Z1880cglvrH ;
-      protected decimal Z3780cgLvrPG ;
-      protected decimal Z3783cgLpar2 ;
-      protected decimal Z7667cgLpar53 ;
-      protected decimal Z7668cgLpar54 ;
       protected decimal Z3958cgLFttlan ;
-      protected decimal s3958cgLFttlan ;
       protected decimal Y4915cgLFvrpg ;
-      protected string PreviousTooltip ;
-      protected string PreviousBitmap ;
       protected string AV21canome ;
       protected string A1869cglbenef ;
       protected string A1872cglcontaC ;
@@ -541,23 +487,8 @@ namespace GeneXus.Programs {
       protected string A657ccdv ;
       protected string i1871cglcontaD ;
       protected string AV20destfan ;
-      protected string A3779cgLser ;
-      protected string A1878cglsacH ;
-      protected string A309catnome ;
-      protected string A314catbxpag ;
-      protected string A3784cgLpar3 ;
-      protected string A3901cgLpar4 ;
-      protected string A5992cgLcontaGC ;
-      protected string A7460cgLtipo ;
       protected string AV23dccdnome ;
       protected string AV19nomecc ;
-      protected string Z3779cgLser ;
-      protected string Z1878cglsacH ;
-      protected string Z3784cgLpar3 ;
-      protected string Z3901cgLpar4 ;
-      protected string Z5992cgLcontaGC ;
-      protected string Z7460cgLtipo ;
-      protected string sMode92 ;
       protected string scmdbuf ;
       protected string GXt_char2 ;
       protected string GXt_char3 ;
@@ -567,7 +498,6 @@ namespace GeneXus.Programs {
       protected string Z657ccdv ;
       protected string Z368ccnome ;
       protected string Z718cccontabil ;
-      protected string sMode91 ;
       protected string oldMode ;
       protected string Z309catnome ;
       protected string Z314catbxpag ;
@@ -584,36 +514,18 @@ namespace GeneXus.Programs {
       protected DateTime Z5228cgLdtcomp ;
       protected DateTime i1867cgldtlan ;
       protected DateTime i1866cgldtcx ;
-      protected DateTime A1879cgldtH ;
-      protected DateTime A5229cgLdtcomp2 ;
-      protected DateTime A7669cgLpar55 ;
-      protected DateTime Z1879cgldtH ;
-      protected DateTime Z5229cgLdtcomp2 ;
-      protected DateTime Z7669cgLpar55 ;
       /// <summary>
       /// True when the total is null in the database. Reads from T002A10 and T002A12 fill it
       /// through their n arrays.
       /// </summary>
-      protected bool n3958cgLFttlan ;
       protected bool returnInSub ;
-      protected bool Gx_longc ;
       protected string A1870cgLhis ;
       protected string Z1870cgLhis ;
-      protected string A1881cglobsH ;
-      protected string A3945cgLpaghis ;
-      protected string A7670cgLpar56 ;
-      protected string Z1881cglobsH ;
-      protected string Z3945cgLpaghis ;
-      protected string Z7670cgLpar56 ;
-      protected GeneXus.Data.IGxDataStore dsDefault ;
-      protected GeneXus.Application.IGxContext context ;
-      protected bool IsMain ;
       protected short aP0_dbcocod ;
       protected int aP1_cccon ;
       protected int aP2_cglnrlan ;
       protected DateTime aP3_dtsrv ;
       protected com.genexus.ui.GXPanel GXPanel1 ;
-      protected com.genexus.ui.GUIObjectShort edtdbcocod ;
       protected com.genexus.ui.GUIObjectInt edtcglnrlan ;
       protected com.genexus.ui.GUIObjectInt edtcccon ;
       protected com.genexus.ui.GUIObjectString edtdbconome ;
@@ -631,14 +543,11 @@ namespace GeneXus.Programs {
       protected com.genexus.ui.GUIObjectString edtcglcontaD ;
       protected com.genexus.ui.GUIObjectShort edtcglcx ;
       protected GeneXus.Windows.GUIObjectDatetime edtcgldtcx ;
-      protected com.genexus.ui.GXSubfileTRN subSfl_1 ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtcgLFttlan ;
       protected com.genexus.uifactory.IGXButton bttBtn_first ;
       protected com.genexus.uifactory.IGXButton bttBtn_previo ;
       protected com.genexus.uifactory.IGXButton bttBtn_next ;
       protected com.genexus.uifactory.IGXButton bttBtn_last ;
       protected com.genexus.uifactory.IGXButton bttBtn_select ;
-      protected com.genexus.uifactory.IGXButton bttBtn_enter ;
       protected com.genexus.uifactory.IGXButton bttBtn_consultas ;
       protected com.genexus.uifactory.IGXButton bttButtonelement1 ;
       protected com.genexus.uifactory.IGXButton bttButtonelement2 ;
@@ -667,8 +576,6 @@ namespace GeneXus.Programs {
       protected com.genexus.uifactory.IGXRectangle rctRectelement3 ;
       protected com.genexus.uifactory.IGXRectangle rctRectelement2 ;
       protected com.genexus.uifactory.IGXRectangle rctRectelement1 ;
-      protected subtmchlan46 subtmchlan46 ;
-      protected GeneXus.Data.NTier.IDataStoreProvider pr_default ;
       protected string[] T002A2_A309catnome ;
       protected string[] T002A2_A314catbxpag ;
       protected string[] T002A7_A613dbconome ;
@@ -745,40 +652,6 @@ namespace GeneXus.Programs {
       protected DateTime[] T002A5_A1874cgldtalt ;
       protected short[] T002A5_A324dbcocod ;
       protected int[] T002A5_A325cccon ;
-      protected short[] T002A4_A324dbcocod ;
-      protected int[] T002A4_A325cccon ;
-      protected int[] T002A4_A1865cglnrlan ;
-      protected int[] T002A4_A1876cglseqH ;
-      protected short[] T002A4_A3943cgLcc ;
-      protected short[] T002A4_A3944cgLdepto ;
-      protected short[] T002A4_A3978cgLdest ;
-      protected int[] T002A4_A1877cgldocH ;
-      protected string[] T002A4_A3779cgLser ;
-      protected string[] T002A4_A1878cglsacH ;
-      protected DateTime[] T002A4_A1879cgldtH ;
-      protected decimal[] T002A4_A1880cglvrH ;
-      protected string[] T002A4_A1881cglobsH ;
-      protected decimal[] T002A4_A3780cgLvrPG ;
-      protected int[] T002A4_A3778cgLfor ;
-      protected string[] T002A4_A3945cgLpaghis ;
-      protected short[] T002A4_A3782cgLpar1 ;
-      protected decimal[] T002A4_A3783cgLpar2 ;
-      protected string[] T002A4_A3784cgLpar3 ;
-      protected string[] T002A4_A3901cgLpar4 ;
-      protected short[] T002A4_A3781cgLpar5 ;
-      protected DateTime[] T002A4_A5229cgLdtcomp2 ;
-      protected short[] T002A4_A5230cgLcaixaD ;
-      protected string[] T002A4_A5992cgLcontaGC ;
-      protected short[] T002A4_A7459cgLclifor ;
-      protected string[] T002A4_A7460cgLtipo ;
-      protected short[] T002A4_A7664cgLpar50 ;
-      protected short[] T002A4_A7665cgLpar51 ;
-      protected int[] T002A4_A7666cgLpar52 ;
-      protected decimal[] T002A4_A7667cgLpar53 ;
-      protected decimal[] T002A4_A7668cgLpar54 ;
-      protected DateTime[] T002A4_A7669cgLpar55 ;
-      protected string[] T002A4_A7670cgLpar56 ;
-      protected short[] T002A4_A304catrans ;
       protected short[] T002A19_A324dbcocod ;
       protected int[] T002A19_A325cccon ;
       protected int[] T002A19_A1865cglnrlan ;
@@ -826,42 +699,9 @@ namespace GeneXus.Programs {
       protected int[] T002A3_A325cccon ;
       protected int[] T002A3_A1865cglnrlan ;
       protected int[] T002A3_A1876cglseqH ;
-      protected short[] T002A3_A3943cgLcc ;
-      protected short[] T002A3_A3944cgLdepto ;
-      protected short[] T002A3_A3978cgLdest ;
-      protected int[] T002A3_A1877cgldocH ;
-      protected string[] T002A3_A3779cgLser ;
-      protected string[] T002A3_A1878cglsacH ;
-      protected DateTime[] T002A3_A1879cgldtH ;
-      protected decimal[] T002A3_A1880cglvrH ;
-      protected string[] T002A3_A1881cglobsH ;
-      protected decimal[] T002A3_A3780cgLvrPG ;
-      protected int[] T002A3_A3778cgLfor ;
-      protected string[] T002A3_A3945cgLpaghis ;
-      protected short[] T002A3_A3782cgLpar1 ;
-      protected decimal[] T002A3_A3783cgLpar2 ;
-      protected string[] T002A3_A3784cgLpar3 ;
-      protected string[] T002A3_A3901cgLpar4 ;
-      protected short[] T002A3_A3781cgLpar5 ;
-      protected DateTime[] T002A3_A5229cgLdtcomp2 ;
-      protected short[] T002A3_A5230cgLcaixaD ;
-      protected string[] T002A3_A5992cgLcontaGC ;
-      protected short[] T002A3_A7459cgLclifor ;
-      protected string[] T002A3_A7460cgLtipo ;
-      protected short[] T002A3_A7664cgLpar50 ;
-      protected short[] T002A3_A7665cgLpar51 ;
-      protected int[] T002A3_A7666cgLpar52 ;
-      protected decimal[] T002A3_A7667cgLpar53 ;
-      protected decimal[] T002A3_A7668cgLpar54 ;
-      protected DateTime[] T002A3_A7669cgLpar55 ;
-      protected string[] T002A3_A7670cgLpar56 ;
-      protected short[] T002A3_A304catrans ;
-      protected string[] T002A25_A309catnome ;
-      protected string[] T002A25_A314catbxpag ;
       protected short[] T002A26_A324dbcocod ;
       protected int[] T002A26_A325cccon ;
       protected int[] T002A26_A1865cglnrlan ;
-      protected int[] T002A26_A1876cglseqH ;
       /// <summary>
       /// All three start at 1, so the first key entered is looked up and the grid begins at its
       /// first row.
