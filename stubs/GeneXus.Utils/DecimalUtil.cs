@@ -7,5 +7,10 @@ namespace GeneXus.Utils
 		{
 			return (decimal)value;
 		}
+
+		public static decimal DoubleToDec(double value)
+		{
+			return (decimal)value;
+		}
 	}
 }
