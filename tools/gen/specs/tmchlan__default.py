@@ -72,10 +72,10 @@ L(8,kind='select',pre='TM1.',alias={'dbconome': 'T2', 'ccdv': 'T3', 'ccnome': 'T
 L(9,kind='select',tail='FROM [CGlan] WITH (NOLOCK) WHERE [dbcocod] = @dbcocod and [cccon] = @cccon and [cglnrlan] = @cglnrlan ')
 # --- 10 T002A14 buffers: T002A14_A324dbcocod T002A14_A325cccon T002A14_A1865cglnrlan
 # params: A324dbcocod A325cccon A1865cglnrlan
-L(10,kind='select',tail='FROM [CGlan] WITH (NOLOCK) WHERE [dbcocod] = @dbcocod and [cccon] = @cccon and [cglnrlan] = @cglnrlan ')
+L(10,kind='select',top='TOP 1 ',tail='FROM [CGlan] WITH (NOLOCK) WHERE ( [dbcocod] = @dbcocod and [cccon] = @cccon and [cglnrlan] > @cglnrlan) ORDER BY [dbcocod], [cccon], [cglnrlan] ')
 # --- 11 T002A15 buffers: T002A15_A324dbcocod T002A15_A325cccon T002A15_A1865cglnrlan
 # params: A324dbcocod A325cccon A1865cglnrlan
-L(11,kind='select',tail='FROM [CGlan] WITH (NOLOCK) WHERE [dbcocod] = @dbcocod and [cccon] = @cccon and [cglnrlan] = @cglnrlan ')
+L(11,kind='select',top='TOP 1 ',tail='FROM [CGlan] WITH (NOLOCK) WHERE ( [dbcocod] = @dbcocod and [cccon] = @cccon and [cglnrlan] < @cglnrlan) ORDER BY [dbcocod], [cccon], [cglnrlan] DESC ')
 # --- 12 ? buffers: 
 # params: A1865cglnrlan A1875cglusr A1864cglcx A1866cgldtcx A1867cgldtlan A1868cglvrlan A1869cglbenef A1870cgLhis A1871cglcontaD A1872cglcontaC A1873cgllan05 A4929cgLdestcod A5228cgLdtcomp A5821cgLrpl A1874cgldtalt A324dbcocod A325cccon
 L(12,kind='insert',table='CGlan')
