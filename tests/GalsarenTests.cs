@@ -82,6 +82,34 @@ namespace Tests
 			Sql("INSERT INTO cccon (dbcocod, cccon, ccnome) VALUES (237, 12345, 'CONTA MOVIMENTO')");
 		}
 
+		// A pending cheque posting (CGlan) opened in tmchlanaltera by its bank, account and number
+		// shows its beneficiary; the one typed over it is saved on confirming (its cash box, checked by
+		// pvecaixa2, is there).
+		[Fact]
+		public void PendingChequePostingIsChangedThroughItsTransaction()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Sql("INSERT INTO cacx (cacaixa, canome) VALUES (3, 'CAIXA ADM')");
+				Sql("INSERT INTO CGlan (dbcocod, cccon, cglnrlan, cglcx, cgldtcx, cgldtlan, cglvrlan, cglbenef, cgLhis, cglcontaD, cglcontaC, cgllan05, cgldtalt, cglusr, cgLdestcod, cgLdtcomp, cgLrpl) VALUES (237, 12345, 10, 3, @p0, @p0, 500, 'JOAO', 'ALUGUEL', '', '', 0, @p0, 5, 1, @p0, 0)", DateTime.Today.ToString("yyyy-MM-dd HH:mm:ss"));
+				Login(context, 5);
+				string shown = null;
+				short bco = 237; int con = 12345, lan = 10; DateTime dt = DateTime.Today;
+				s.Run(() => new tmchlanaltera(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref bco, ref con, ref lan, ref dt), p =>
+				{
+					shown = Screen.Get<GUIObjectString>(p, "edtcglbenef").getValue().Trim();
+					Type(p, "edtcglbenef", "MARIA");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal("JOAO", shown);
+				Assert.Equal("MARIA", Row("SELECT trim(cglbenef) FROM CGlan WHERE dbcocod = 237 AND cccon = 12345 AND cglnrlan = 10"));
+			}
+		}
+
 		[Fact]
 		public void ChequesIssuedAreReportedWithTheirBills()
 		{
