@@ -1178,5 +1178,31 @@ namespace Tests
 				rows.Add(e.nextElement());
 			return rows;
 		}
+
+		// The tanks' movements window of the pista (WgpTanMovAP, "Tanques - Movimentações") lists the
+		// station's active tanks with their product; an inactive tank stays out.
+		[Fact]
+		public void TankMovementsListTheStationsActiveTanks()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome, destAPcom) VALUES (1, 'POSTO RIO', '')");
+				Sql(db, "INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('GC', 'GASOLINA COMUM', 'LT')");
+				Sql(db, "INSERT INTO gpTan (gpTdestcod, gpTan, mprocod, gpTsituacao, gpTQtDis, gpTmedidorAtivo) VALUES (1, 2, 'GC', 'A', 4000, 0), (1, 3, 'GC', 'I', 100, 0)");
+				short station = 1, flag = 1, modo = 1, usr = 5;
+				DateTime day = DateTime.Today;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(db, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new wgptanmovap(db, -1, new ModelContext(typeof(wgptanmovap))).execute(ref station, ref flag, ref day), p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGrid");
+					Assert.Equal(1, grid.getSize());
+					subwgptanmovap08 row = (subwgptanmovap08)grid.elements().nextElement();
+					Assert.Equal("GASOLINA COMUM", row.getmpronome().Trim());
+					p.cleanup();
+				});
+			}
+		}
 	}
 }
