@@ -52,13 +52,14 @@ namespace GeneXus.Data.NTier.ADO
 			Helper = helper;
 		}
 
-		// A stored procedure's call: its name and parameters.
+		// The same with only the error mask, the helper and the parameters.
 		public CursorDef(string name, string sql, int errorMask, GeneXus.Data.NTier.IDataStoreHelper helper, object[] parameters)
 			: this(name, sql, errorMask, parameters)
 		{
 			Helper = helper;
 		}
 
+		// A stored procedure's call: its name and parameters.
 		public CursorDef(string name, string procedure, int errorMask, object[] parameters, int unused)
 			: this(name, procedure, errorMask, parameters)
 		{

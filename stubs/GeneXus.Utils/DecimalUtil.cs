@@ -8,9 +8,10 @@ namespace GeneXus.Utils
 			return (decimal)value;
 		}
 
+		// The same under the name newer code calls it by.
 		public static decimal DoubleToDec(double value)
 		{
-			return (decimal)value;
+			return doubleToDec(value);
 		}
 	}
 }
