@@ -935,6 +935,143 @@ namespace Tests
 			}
 		}
 
+		// A pending cheque posting opened in tmchlan: "Bx. MREC F4" opens wmchlanincluititmrec with
+		// the site's open receivables of type CP due up to today; the one ticked is attached to the
+		// posting (pmchlanincluitit) as its first client line, sequence 700, transaction 110, with
+		// the bill's client, name and open value.
+		[Fact]
+		public void ReceivableTickedInTheIncludeWindowBecomesAPostingLine()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Posting();
+				Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (77, 'MERCADO BOM')");
+				Sql("INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rdoctipo, rtitdtemi, rtitdtven, rtitvrtit, rtitvrab, rtitcc, rtitdepto, rtitsit, rtithis, rtitrep, rtitaviso) VALUES (1, 4711, 'UN', 77, 'CP', '2024-02-01 00:00:00', '2024-03-10 00:00:00', 300, 280, 0, 0, '10', '', 0, 0)");
+				s.Run(() => Tmchlan(context), p =>
+				{
+					Assert.Equal("JOAO", Screen.Get<GUIObjectString>(p, "edtcglbenef").getValue().Trim());
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttButtonelement2"));
+					p.cleanup();
+				}, w =>
+				{
+					Tick(w);
+					w.DispatchAction(Screen.Get<IGXButton>(w, "bttBtn_enter"));
+				});
+				Assert.Equal("700|4711|UN|77|MERCADO BOM|280|280|110", Row("SELECT cglseqH, cgldocH, cgLser, cgLfor, cglsacH, cglvrH, cgLvrPG, catrans FROM CGlanH WHERE dbcocod = 237 AND cccon = 12345 AND cglnrlan = 10"));
+			}
+		}
+
+		// "Bx. MPAG F3" of tmchlan opens wmchlanincluititmpag with the suppliers' open bills; the
+		// one ticked becomes the posting's first supplier line, sequence 500, transaction 210; a
+		// settled bill (no open value) is not listed.
+		[Fact]
+		public void PayableTickedInTheIncludeWindowBecomesAPostingLine()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Posting();
+				Sql("INSERT INTO ptit (ptitcod, ptitser, dforcod, rdoctipo, ptitdtven, ptitvrtit, ptitvrab, dcccod, dccdepto, ptithis) VALUES (4712, 'UN', 55, 'NF', '2024-03-10 00:00:00', 500, 450, 1, 1, ''), (4713, 'UN', 55, 'NF', '2024-03-11 00:00:00', 90, 0, 1, 1, '')");
+				int rows = 0;
+				s.Run(() => Tmchlan(context), p =>
+				{
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttButtonelement1"));
+					p.cleanup();
+				}, w =>
+				{
+					rows = Screen.Get<GXSubfile>(w, "subGridelement1").getItemCount();
+					Tick(w);
+					w.DispatchAction(Screen.Get<IGXButton>(w, "bttBtn_enter"));
+				});
+				Assert.Equal(1, rows);
+				Assert.Equal("500|4712|UN|55|AUTO PECAS|450|450|210|1|1", Row("SELECT cglseqH, cgldocH, cgLser, cgLfor, cglsacH, cglvrH, cgLvrPG, catrans, cgLcc, cgLdepto FROM CGlanH WHERE dbcocod = 237 AND cccon = 12345 AND cglnrlan = 10"));
+			}
+		}
+
+		// A supplier line typed on tmchlan's grid takes its bill's name, open value, cost centre and
+		// department on confirming (pcglan2 finds the bill by number, series and supplier); a bill
+		// number the supplier has not is refused with "Titulo/Série Não Cadastrado…".
+		[Fact]
+		public void TypedSupplierLineTakesItsBillOrIsRefused()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Posting();
+				Sql("INSERT INTO ptit (ptitcod, ptitser, dforcod, rdoctipo, ptitdtven, ptitvrtit, ptitvrab, dcccod, dccdepto, ptithis) VALUES (4712, 'UN', 55, 'NF', '2024-03-10 00:00:00', 500, 450, 1, 1, '')");
+				foreach (int doc in new[] { 9999, 4712 })
+				{
+					s.Run(() => Tmchlan(context), p =>
+					{
+						GXSubfileTRN grid = Screen.Get<GXSubfileTRN>(p, "subSfl_1");
+						System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+						int line = grid.getItemCount() - 1;
+						foreach (object[] cell in new[] { new object[] { 0, "500" }, new object[] { 1, "55" }, new object[] { 3, doc.ToString() }, new object[] { 4, "UN" }, new object[] { 5, "1" }, new object[] { 9, "210" } })
+						{
+							view.CurrentCell = view.Rows[line].Cells[(int)cell[0]];
+							view.BeginEdit(true);
+							view.EditingControl.Text = (string)cell[1];
+							view.EndEdit();
+						}
+						p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+						p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+						p.cleanup();
+					});
+				}
+				Assert.Contains("Titulo/Série Não Cadastrado para este Fornecedor !!!", s.Messages);
+				Assert.Equal("500|4712|AUTO PECAS|450|450|1|1", Row("SELECT cglseqH, cgldocH, cglsacH, cglvrH, cgLvrPG, cgLcc, cgLdepto FROM CGlanH WHERE dbcocod = 237 AND cccon = 12345 AND cglnrlan = 10"));
+			}
+		}
+
+		// The accounts' cash-flow forecast (psafluxofinccz) for 05/03/2024: an account's day
+		// balances up to the day make its first column, the next day the second, days +10 to +20
+		// the "20" column and all after +30 the last; the balance columns left from before are
+		// zeroed, and so are the documents' launched totals.
+		[Fact]
+		public void CashFlowForecastSumsTheDayBalancesByWindow()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Sql("UPDATE cccon SET ccsaldo = 1000, ccxCs1 = 9, ccxL30 = 4");
+				Sql("INSERT INTO ccsal (dbcocod, cccon, ccsdata, ccssaldo) VALUES (237, 12345, '2024-03-01 00:00:00', 100), (237, 12345, '2024-03-05 00:00:00', 50), (237, 12345, '2024-03-06 00:00:00', 20), (237, 12345, '2024-03-20 00:00:00', 7), (237, 12345, '2024-05-01 00:00:00', 3)");
+				Sql("INSERT INTO rdoc (rdoctipo, rdocXvrlan) VALUES ('CH', 10)");
+				DateTime dtlan = new DateTime(2024, 3, 5);
+				new psafluxofinccz(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref dtlan);
+				Assert.Equal("150|20|0|7|0|3|0", Row("SELECT ccxL1, ccxL2, ccxL3, ccxL20, ccxL30, ccxL99, ccxCs1 FROM cccon WHERE dbcocod = 237 AND cccon = 12345"));
+				Assert.Equal("0", Row("SELECT rdocXvrlan FROM rdoc WHERE rdoctipo = 'CH'"));
+			}
+		}
+
+		// The pending posting 237/12345/10 of site 1, with its supplier, cost centre and transactions.
+		private static void Posting()
+		{
+			Account();
+			Sql("INSERT INTO cacx (cacaixa, canome) VALUES (3, 'CAIXA ADM')");
+			Sql("INSERT INTO dfor (dforcod, dfornome) VALUES (55, 'AUTO PECAS')");
+			Sql("INSERT INTO dcc (dcccod, dccnome) VALUES (1, 'ADM')");
+			Sql("INSERT INTO dccd (dcccod, dccdepto, dccdnome) VALUES (1, 1, 'GERAL')");
+			Sql("INSERT INTO catrans (catrans, catnome, catbxpag) VALUES (210, 'BAIXA PAGAR', 'S'), (110, 'BAIXA RECEBER', '')");
+			Sql("INSERT INTO CGlan (dbcocod, cccon, cglnrlan, cglcx, cgldtcx, cgldtlan, cglvrlan, cglbenef, cgLhis, cglcontaD, cglcontaC, cgllan05, cgldtalt, cglusr, cgLdestcod, cgLdtcomp, cgLrpl) VALUES (237, 12345, 10, 3, @p0, @p0, 500, 'JOAO', 'ALUGUEL', '', '', 0, @p0, 5, 1, @p0, 0)", DateTime.Today.ToString("yyyy-MM-dd HH:mm:ss"));
+		}
+
+		private static void Tmchlan(GxContext context)
+		{
+			Login(context, 5);
+			short bco = 237; int con = 12345, lan = 10; DateTime dt = DateTime.Today;
+			new tmchlan(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref bco, ref con, ref lan, ref dt);
+		}
+
+		// Ticks the first row of an include window's grid.
+		private static void Tick(GXWorkpanel w)
+		{
+			java.util.Enumeration rows = ((GXSubfileBase)Screen.Get<GXSubfile>(w, "subGridelement1")).elements();
+			object row = rows.nextElement();
+			row.GetType().GetMethod("setVopcao01").Invoke(row, new object[] { (short)1 });
+		}
+
 		private static void Login(GxContext context, short usr)
 		{
 			short modo = 1;
