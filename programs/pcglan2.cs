@@ -108,8 +108,10 @@ namespace GeneXus.Programs {
    /// supplier, from 700 to 899 the site's bill rtit by number and series, of that client. When
    /// found, the line takes the name, due date, open value (and as value paid when none is typed),
    /// cost centre and department of the bill, vrtit its face value, and Ok01 is 1; else Ok01 is 0.
-   /// Lines of 900 and above name no bill (Ok01 1). The mode (0 checking a line, 9 from the
-   /// prompt) is not read. No column of ptit/rtit tells a forecast bill (the caller's Ok01 2,
+   /// Lines of 900 and above name no bill (Ok01 1). Mode 9 (tmchlan's prompt on the site,
+   /// supplier or document column) first opens the search of bills to pay WPpesPag for a supplier's
+   /// line (the one caller-less window of the part that hands back site, supplier, number and
+   /// series); the client's line has no such search (032's wrpesrec is a cashier's receipt screen). No column of ptit/rtit tells a forecast bill (the caller's Ok01 2,
    /// "PREVISÃO (MPAG)"), so 2 is never returned.
    /// </summary>
    public class pcglan2 : GXWinProcedure
@@ -213,6 +215,10 @@ namespace GeneXus.Programs {
       {
          AV22Ok01 = 0;
          AV21vrtit = 0;
+         if ( AV17modo == 9 && AV8seqH < 700 )
+         {
+            new wppespag(context, remoteHandle, jContext ).execute( ref  AV9dest, ref  AV10for, ref  AV12doc, ref  AV13ser) ;
+         }
          if ( AV8seqH < 700 )
          {
             /* Using cursor P00CG2 */

@@ -1045,6 +1045,80 @@ namespace Tests
 			}
 		}
 
+		// The prompt (F2) on the supplier column of a new supplier line of tmchlan (pcglan2, mode 9)
+		// opens the search of bills to pay WPpesPag; the supplier's code typed there opens its open
+		// bills (wppespagcod, wppespaga); the bill confirmed fills the line: supplier, number,
+		// series, name and open value.
+		[Fact]
+		public void PromptOnASupplierLineFillsItFromTheBillChosen()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Posting();
+				Sql("INSERT INTO ptit (ptitcod, ptitser, dforcod, rdoctipo, ptitdtven, ptitvrtit, ptitvrab, dcccod, dccdepto, ptithis, ptitEst) VALUES (4712, 'UN', 55, 'NF', '2024-03-10 00:00:00', 500, 450, 1, 1, '', 1)");
+				string line = null, window = null;
+				s.Run(() => Tmchlan(context), p =>
+				{
+					GXSubfileTRN grid = Screen.Get<GXSubfileTRN>(p, "subSfl_1");
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+					int last = grid.getItemCount() - 1;
+					foreach (object[] cell in new[] { new object[] { 0, "500" }, new object[] { 5, "1" } })
+					{
+						view.CurrentCell = view.Rows[last].Cells[(int)cell[0]];
+						view.BeginEdit(true);
+						view.EditingControl.Text = (string)cell[1];
+						view.EndEdit();
+					}
+					p.setGXCursor("A3778cgLfor");
+					p.keyEventDispatch(null, UIFactory.getKeyCodes().getF2());
+					subtmchlan46 row = (subtmchlan46)grid.getCurrentElement();
+					line = row.getcgLfor() + "|" + row.getcgldocH() + "|" + row.getcgLser().Trim() + "|" + row.getcglsacH().Trim() + "|" + row.getcglvrH();
+					p.cleanup();
+				}, w =>
+				{
+					Assert.Equal("wppespag", w.GetType().Name);
+					Screen.Get<GUIObjectInt>(w, "edtavDclicod").setValue(55);
+					w.GXEnter();
+				}, a =>
+				{
+					window = a.GetType().Name;
+					a.GXEnter();
+				});
+				Assert.Equal("wppespagcod", window);
+				Assert.Equal("55|4712|UN|AUTO PECAS|450", line);
+			}
+		}
+
+		// The supplier's open bills (wppespaga): a settled bill is not listed; "Extrato" prints the
+		// supplier's statement (rpextab) with the open bills and their total; the bill confirmed
+		// comes back with its site.
+		[Fact]
+		public void SuppliersBillsWindowPrintsItsStatementAndReturnsTheBillChosen()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dfor (dforcod, dfornome) VALUES (55, 'AUTO PECAS')");
+				Sql("INSERT INTO ptit (ptitcod, ptitser, dforcod, rdoctipo, ptitdtemi, ptitdtven, ptitvrtit, ptitvrab, ptitEst) VALUES (4712, 'UN', 55, 'NF', '2024-02-10 00:00:00', '2024-03-10 00:00:00', 500, 450, 2), (4713, 'UN', 55, 'NF', '2024-02-11 00:00:00', '2024-03-11 00:00:00', 90, 0, 2), (4714, 'UN', 55, 'NF', '2024-02-12 00:00:00', '2024-04-12 00:00:00', 100, 100, 2)");
+				short dest = 1; int dfor = 55, codigo = 0, doc = 0; string ser = "";
+				int rows = 0;
+				s.Run(() => new wppespaga(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref dest, ref dfor, ref codigo, ref doc, ref ser), a =>
+				{
+					rows = Screen.Get<GXSubfile>(a, "subGridelement1").getItemCount();
+					a.DispatchAction(Screen.Get<IGXButton>(a, "bttButtonelement1"));
+					a.DispatchAction(Screen.Get<IGXButton>(a, "bttBtn_enter"));
+				});
+				Assert.Equal(2, rows);
+				Assert.Equal("4712|UN|55|2", doc + "|" + ser.Trim() + "|" + codigo + "|" + dest);
+				string[] lines = File.ReadAllLines(Path.Combine(s.Root, "reports", "rpextab.txt"));
+				Assert.Contains(lines, l => l.Contains("\"55 - AUTO PECAS\""));
+				Assert.Contains(lines, l => l.Contains("\"4714-UN\""));
+				Assert.DoesNotContain(lines, l => l.Contains("\"4713-UN\""));
+				Assert.Contains(lines, l => l.EndsWith("\"550.00\""));
+			}
+		}
+
 		// The pending posting 237/12345/10 of site 1, with its supplier, cost centre and transactions.
 		private static void Posting()
 		{

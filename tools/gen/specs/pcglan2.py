@@ -6,8 +6,10 @@ doc='''The bill of a cheque posting's line (written from its caller tmchlan, whi
    /// supplier, from 700 to 899 the site's bill rtit by number and series, of that client. When
    /// found, the line takes the name, due date, open value (and as value paid when none is typed),
    /// cost centre and department of the bill, vrtit its face value, and Ok01 is 1; else Ok01 is 0.
-   /// Lines of 900 and above name no bill (Ok01 1). The mode (0 checking a line, 9 from the
-   /// prompt) is not read. No column of ptit/rtit tells a forecast bill (the caller's Ok01 2,
+   /// Lines of 900 and above name no bill (Ok01 1). Mode 9 (tmchlan's prompt on the site,
+   /// supplier or document column) first opens the search of bills to pay WPpesPag for a supplier's
+   /// line (the one caller-less window of the part that hands back site, supplier, number and
+   /// series); the client's line has no such search (032's wrpesrec is a cashier's receipt screen). No column of ptit/rtit tells a forecast bill (the caller's Ok01 2,
    /// "PREVISÃO (MPAG)"), so 2 is never returned.''',
 args=[('AV8seqH','int'),('AV9dest','short'),('AV10for','int'),('AV11sac','string'),('AV12doc','int'),('AV13ser','string'),('AV14dt','DateTime'),('AV15vrH','decimal'),('AV16vrPG','decimal'),('AV17modo','short'),('AV18catrans','short'),('AV19cc','short'),('AV20depto','short'),('AV21vrtit','decimal'),('AV22Ok01','short')],
 cursors=[dict(name='P00CG2',sql="SELECT TOP 1 T1.[ptitcod], T1.[ptitser], T1.[dforcod], T2.[dfornome], T1.[ptitdtven], T1.[ptitvrtit], T1.[ptitvrab], T1.[dcccod], T1.[dccdepto] FROM ([ptit] T1 WITH (NOLOCK) INNER JOIN [dfor] T2 WITH (NOLOCK) ON T2.[dforcod] = T1.[dforcod]) WHERE T1.[ptitcod] = @AV12doc and T1.[ptitser] = @AV13ser and T1.[dforcod] = @AV10for ORDER BY T1.[ptitcod], T1.[ptitser], T1.[dforcod] ",
@@ -18,6 +20,10 @@ cursors=[dict(name='P00CG2',sql="SELECT TOP 1 T1.[ptitcod], T1.[ptitser], T1.[df
  cols=[('A1destcod','short'),('A1712rtitcod','int'),('A1713rtitser','string',2),('A5dclicod','int'),('A6dclinome','string',40),('A1718rtitdtven','DateTime'),('A367rtitvrtit','decimal'),('A1721rtitvrab','decimal'),('A1817rtitcc','short'),('A1818rtitdepto','short')])],
 body='''         AV22Ok01 = 0;
          AV21vrtit = 0;
+         if ( AV17modo == 9 && AV8seqH < 700 )
+         {
+            new wppespag(context, remoteHandle, jContext ).execute( ref  AV9dest, ref  AV10for, ref  AV12doc, ref  AV13ser) ;
+         }
          if ( AV8seqH < 700 )
          {
             /* Using cursor P00CG2 */
