@@ -133,7 +133,7 @@ CREATE TABLE IF NOT EXISTS agenda (agdcod INTEGER PRIMARY KEY, agdRPL INTEGER, a
 -- part 035: dmd
 CREATE TABLE IF NOT EXISTS dmd (dmdcod INTEGER PRIMARY KEY, dmdnome TEXT, dmdRPL INTEGER, dmdusr INTEGER, dmdtdoc1 TEXT, dmdtdoc2 TEXT, dmdtdoc3 TEXT, dmddt1 DATETIME, dmddt2 DATETIME, dmdpar01 INTEGER, dmdpar02 NUMERIC, dmdpar03 INTEGER, dmdpar05 INTEGER, dmdpar06 TEXT, dmddtalt DATETIME);
 -- part 028: gpLanLB
-CREATE TABLE IF NOT EXISTS gpLanLB (destcod INTEGER, gpLnrCx INTEGER, gpBico INTEGER, gpLBencLtant NUMERIC, gpLBencLT NUMERIC, gpLBttcbLT NUMERIC, gpLBttcbVR NUMERIC, gpLBafe NUMERIC, gpLBmprocod TEXT, gpLBpar1 NUMERIC, gpLBpar02 NUMERIC, gpLBpar03 NUMERIC, gpLBprtab NUMERIC, gpLBencVrAnt NUMERIC, gpLBencVR NUMERIC, gpLBqtAbast INTEGER, gpLBvarCB NUMERIC, gpLBAencLt NUMERIC, gpLBAencVr NUMERIC, gpLBprcus NUMERIC, gpLBecfQT NUMERIC, gpLBecfVR NUMERIC, PRIMARY KEY (destcod, gpLnrCx, gpBico));
+CREATE TABLE IF NOT EXISTS gpLanLB (destcod INTEGER, gpLnrCx INTEGER, gpBico INTEGER, gpLBencLtant NUMERIC, gpLBencLT NUMERIC, gpLBttcbLT NUMERIC, gpLBttcbVR NUMERIC, gpLBafe NUMERIC, gpLBmprocod TEXT, gpLBpar1 NUMERIC, gpLBpar2 NUMERIC, gpLBmpronome TEXT, gpLBpar02 NUMERIC, gpLBpar03 NUMERIC, gpLBprtab NUMERIC, gpLBencVrAnt NUMERIC, gpLBencVR NUMERIC, gpLBqtAbast INTEGER, gpLBvarCB NUMERIC, gpLBAencLt NUMERIC, gpLBAencVr NUMERIC, gpLBprcus NUMERIC, gpLBecfQT NUMERIC, gpLBecfVR NUMERIC, PRIMARY KEY (destcod, gpLnrCx, gpBico));
 -- part 045: mum
 CREATE TABLE IF NOT EXISTS mum (mumcod TEXT, mumusr INTEGER, mumnome TEXT, mumvendas TEXT, mumdtalt DATETIME, mumxsel01 INTEGER, mumpar1 INTEGER, mumpar2 NUMERIC, mumpar3 NUMERIC, PRIMARY KEY (mumcod));
 -- part 045: lfinv

@@ -329,3 +329,5 @@ namespace com.genexus.sdt { internal class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.STD { internal class NamespaceMarker { } }
 namespace GeneXus.Data.STD { internal class NamespaceMarker { } }
 namespace jdbcDotNet { internal class NamespaceMarker { } }
+namespace com.genexus.ws.wrapper { internal class NamespaceMarker { } }
+namespace GeneXus.http { internal class NamespaceMarker { } }

@@ -1204,5 +1204,67 @@ namespace Tests
 				});
 			}
 		}
+
+		// Opening a register of the pista (pgpcxabre): the station's GPNRCX serial gives number 42,
+		// which the island's serial and the attendant keep; each active nozzle of the island
+		// starts from the readings of the island's previous register (41), which is closed.
+		[Fact]
+		public void OpeningARegisterCarriesTheIslandsReadingsAndClosesThePreviousOne()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome) VALUES (1, 'POSTO')");
+				Sql(context, "INSERT INTO dser (dserEst, dserpar, dserserial) VALUES (1, 'GPNRCX', 41)");
+				Sql(context, "INSERT INTO drep (drepcod, drepnome) VALUES (4, 'JOAO')");
+				Sql(context, "INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('GC', 'GASOLINA COMUM', 'CB')");
+				Sql(context, "INSERT INTO gpBico (destcod, gpBico, gpBpdv, gpBativo, gpTan, mprocod, gpBprven, gpBencLt, gpBencVr) VALUES (1, 3, 1, 1, 2, 'GC', 5.99, 900, 4000), (1, 4, 1, 0, 2, 'GC', 5.99, 0, 0)");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLpdv, gpLdrep, gpLdata, gpLfech, gpLobs) VALUES (1, 41, 1, 4, @p0, 'N', '')", DateTime.Today.AddDays(-1));
+				Sql(context, "INSERT INTO gpLanLB (destcod, gpLnrCx, gpBico, gpLBencLT, gpLBencVR) VALUES (1, 41, 3, 1000.5, 5000)");
+				short destcod = 1, pdv = 1, abre09 = 0, usr = 5, impMod = 0, ok01 = 0;
+				int rep = 4;
+				DateTime dia = DateTime.Today;
+				decimal valor = 100;
+				string his = "", turno = "M";
+				new pgpcxabre(context, -1, new ModelContext(typeof(pgpcxabre))).execute(ref destcod, ref rep, ref dia, ref valor, ref his, ref turno, ref pdv, ref abre09, ref usr, ref impMod, ref ok01);
+				Assert.Equal((short)1, ok01);
+				Assert.Equal("P", Scalar(context, "SELECT gpLfech FROM gpLan WHERE destcod = 1 AND gpLnrCx = 42 AND gpLpdv = 1 AND gpLdrep = 4"));
+				Assert.Equal(42L, Scalar(context, "SELECT dserserial FROM dser WHERE dserpar = 'GPNRCX-ILHA1'"));
+				Assert.Equal(42L, Scalar(context, "SELECT drepNrCx FROM drep WHERE drepcod = 4"));
+				Assert.Equal(1000.5m, Number(context, "SELECT gpLBencLtant FROM gpLanLB WHERE gpLnrCx = 42 AND gpBico = 3"));
+				Assert.Equal(1L, Scalar(context, "SELECT COUNT(*) FROM gpLanLB WHERE gpLnrCx = 42"));
+				Assert.Equal("P", Scalar(context, "SELECT gpLfech FROM gpLan WHERE gpLnrCx = 41 AND gpLdtFecha IS NOT NULL"));
+			}
+		}
+
+		// The register's summary on the fiscal printer (pgplancecf, run by the opening when the
+		// previous register was still open): a management report (model 4, the Elgin stand-in,
+		// which logs each line) with the register's header, its attendant and the other goods
+		// sold (units other than CB) with quantity and amount.
+		[Fact]
+		public void TheRegistersSummaryIsPrintedOnTheFiscalPrinter()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome, destfan, destImpFis) VALUES (1, 'POSTO', 'POSTO RIO', 4)");
+				Sql(context, "INSERT INTO drep (drepcod, drepnome) VALUES (4, 'JOAO')");
+				Sql(context, "INSERT INTO gobj (gobjCod, gobjmodo, gobjobs2, gobjHis2, gobjVr1, gobjVr2) VALUES ('P-ECFLOCAL', 1, '', '', 0, 0)");
+				Sql(context, "INSERT INTO BABGOBJ (gobjCod, gobjmodo) VALUES ('GP-CAIXA', 0), ('GPRESUMO', 0)");
+				Sql(context, "INSERT INTO BABUOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (5, 'GP-CAIXA', 3), (5, 'GPRESUMO', 3)");
+				Sql(context, "INSERT INTO mpro (mprocod, mpronome, mumcod, mtipcod) VALUES ('OL', 'OLEO MOTOR', 'UN', 'LUB')");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLpdv, gpLdrep, gpLdata, gpLfech, gpLdtAbre) VALUES (1, 41, 1, 4, @p0, 'P', @p0)", DateTime.Today);
+				Sql(context, "INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMpro, gpLMqtven, gpLMttven, gpLMrep) VALUES (1, 41, 1, 'OL', 2, 50, 4)");
+				short destcod = 1, usr = 5, contabil = 0, resumo = 0, produtos = 0;
+				int caixa = 41;
+				DateTime dia = DateTime.Today;
+				string turno = "";
+				new pgplancecf(context, -1, new ModelContext(typeof(pgplancecf))).execute(ref destcod, ref caixa, ref usr, ref contabil, ref dia, ref turno, ref resumo, ref produtos);
+				string log = System.IO.File.ReadAllText(System.IO.Path.Combine(Environment.GetEnvironmentVariable("GX_DEVICE_LOG") ?? System.IO.Path.Combine(s.Root, "devices"), "Elgin.log"));
+				Assert.Contains("INFORMACOES DO CAIXA", log);
+				Assert.Contains("Operador..: 4 - JOAO", log);
+				Assert.Contains("OLEO MOTOR", log);
+			}
+		}
 	}
 }
