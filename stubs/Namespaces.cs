@@ -329,3 +329,6 @@ namespace com.genexus.sdt { internal class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.STD { internal class NamespaceMarker { } }
 namespace GeneXus.Data.STD { internal class NamespaceMarker { } }
 namespace jdbcDotNet { internal class NamespaceMarker { } }
+namespace GeneXus.Media { internal class NamespaceMarker { } }
+namespace GeneXus.Utils.Numeric { internal class NamespaceMarker { } }
+namespace com.genexus.db.web { internal class NamespaceMarker { } }
