@@ -422,5 +422,35 @@ namespace Tests
 				Assert.Contains("|M200|1,65|0|0|1,65|0|0|1,65|0|0|0|0|1,65|", lines);
 			}
 		}
-	}
+			// "Apuração" of wlflannotas (tlflanapuracao, the entry's tax figures): the book entry given
+		// (company, E/S, document, series, supplier) is shown with its company and total, and the
+		// IPI value typed is saved on it.
+		[Fact]
+		public void ApuracaoShowsTheBookEntryAndSavesItsIpi()
+		{
+			using (Screen s = Open())
+			{
+				Sql("UPDATE demp SET dempnome = 'MATRIZ' WHERE dempcod = 1");
+				Sql("INSERT INTO fnat (focod, fonome) VALUES (1102, 'COMPRA PARA REVENDA')");
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, focod, lfvrcont, lfvripi, lfdtemi, lfdtcon, lfGClote) VALUES (1, 'E', 500, '1', 77, 1102, 150, 0, @p0, @p0, 0)", new DateTime(2024, 3, 1));
+				short demp = 1, focod = 1102, simples = 0; string es = "E", serie = "1", sic = "N", uf = "PR"; long doc = 500; int clifor = 77;
+				string shown = null; decimal total = 0;
+				GxContext context = new GxContext();
+				short mode = 1, usr = 9001; string module = "FENVITOR", a = "", b = "", c = "";
+				new pglobal(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref mode, ref usr, ref module, ref a, ref b, ref c);
+				s.Run(() => new tlflanapuracao(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref demp, ref es, ref doc, ref serie, ref clifor, ref focod, ref simples, ref sic, ref uf), p =>
+				{
+					shown = Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtdempnome").getValue().Trim();
+					total = Screen.Get<com.genexus.ui.GUIObjectDecimal>(p, "edtlfvrcont").getValue().ToDecimal();
+					Screen.Get<com.genexus.ui.GUIObjectDecimal>(p, "edtlfvripi").setValue(12.5m);
+					p.DispatchLostFocus(Screen.Get<com.genexus.ui.GUIObject>(p, "edtlfvripi"));
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal("MATRIZ", shown);
+				Assert.Equal(150m, total);
+				Assert.Equal(12.5m, Convert.ToDecimal(Screen.Scalar("SELECT lfvripi FROM lflan WHERE dempcod = 1 AND lfdoc = 500")));
+			}
+		}
+}
 }
