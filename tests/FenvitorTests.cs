@@ -452,5 +452,29 @@ namespace Tests
 				Assert.Equal(12.5m, Convert.ToDecimal(Screen.Scalar("SELECT lfvripi FROM lflan WHERE dempcod = 1 AND lfdoc = 500")));
 			}
 		}
+		// "Apuração Complementar" of wlflannotas (tlflanapuracaoc): an entry whose accounting batch
+		// is posted (lfGClote above 1) is not changed; the window says so and the row stays.
+		[Fact]
+		public void ApuracaoComplementarRefusesAPostedEntry()
+		{
+			using (Screen s = Open())
+			{
+				Sql("INSERT INTO fnat (focod, fonome) VALUES (1102, 'COMPRA PARA REVENDA')");
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, focod, lfvrcont, lfvripi, lfdtemi, lfdtcon, lfGClote, lfseloFis) VALUES (1, 'E', 501, '1', 77, 1102, 150, 0, @p0, @p0, 8, '12345678')", new DateTime(2024, 3, 1));
+				GxContext context = new GxContext();
+				short mode = 1, usr = 9001; string module = "FENVITOR", a = "", b = "", c = "";
+				new pglobal(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref mode, ref usr, ref module, ref a, ref b, ref c);
+				short demp = 1, focod = 1102, simples = 0; string es = "E", serie = "1", sic = "N", uf = "PR"; long doc = 501; int clifor = 77;
+				s.Run(() => new tlflanapuracaoc(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref demp, ref es, ref doc, ref serie, ref clifor, ref focod, ref simples, ref sic, ref uf), p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectDecimal>(p, "edtlfvripi").setValue(12.5m);
+					p.DispatchLostFocus(Screen.Get<com.genexus.ui.GUIObject>(p, "edtlfvripi"));
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Contains("Alteração Não Permitida. Lançamento já Contabilizado!!!", s.Messages);
+				Assert.Equal(0m, Convert.ToDecimal(Screen.Scalar("SELECT lfvripi FROM lflan WHERE dempcod = 1 AND lfdoc = 501")));
+			}
+		}
 }
 }

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace com.genexus.ui
 {
-	public abstract class GXWorkpanel : com.genexus.uifactory.IFocusListener, com.genexus.uifactory.IItemListener, com.genexus.uifactory.IMouseListener, com.genexus.uifactory.IContextMenuListener
+	public abstract class GXWorkpanel : com.genexus.uifactory.IFocusListener, com.genexus.uifactory.IItemListener, com.genexus.uifactory.IMouseListener, com.genexus.uifactory.IContextMenuListener, com.genexus.uifactory.IActionListener
 	{
 		public static Action<GXWorkpanel> Shown;
 		private static readonly List<GXWorkpanel> open = new List<GXWorkpanel>();
