@@ -331,3 +331,6 @@ namespace GeneXus.Data.STD { internal class NamespaceMarker { } }
 namespace jdbcDotNet { internal class NamespaceMarker { } }
 namespace com.genexus.ws.wrapper { internal class NamespaceMarker { } }
 namespace GeneXus.http { internal class NamespaceMarker { } }
+namespace GeneXus.Media { internal class NamespaceMarker { } }
+namespace GeneXus.Utils.Numeric { internal class NamespaceMarker { } }
+namespace com.genexus.db.web { internal class NamespaceMarker { } }
