@@ -329,3 +329,7 @@ namespace com.genexus.sdt { internal class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.STD { internal class NamespaceMarker { } }
 namespace GeneXus.Data.STD { internal class NamespaceMarker { } }
 namespace jdbcDotNet { internal class NamespaceMarker { } }
+namespace GeneXus.WE { internal class NamespaceMarker { } }
+namespace GeneXusDataProtection { internal class NamespaceMarker { } }
+namespace GeneXus.Win.Controls { internal class NamespaceMarker { } }
+namespace Database { internal class NamespaceMarker { } }

@@ -155,6 +155,20 @@ namespace GeneXus.Data.NTier.ADO
 			Helper = helper;
 		}
 
+		// A form with two flags before the error mask (pvesaldodevolucao).
+		public CursorDef(string name, string sql, bool generated, bool hasNested, int errorMask, bool b1, GeneXus.Data.NTier.IDataStoreHelper helper, object[] parameters, int blockSize, int cacheFrequency, bool hold, bool uniqueRow)
+			: this(name, sql, errorMask, parameters)
+		{
+			Helper = helper;
+		}
+
+		// A form with the cache frequency before the parameters and the helper after them (pnordenorg).
+		public CursorDef(string name, string sql, int cacheFrequency, object[] parameters, int blockSize, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, bool hold, bool uniqueRow)
+			: this(name, sql, errorMask, parameters)
+		{
+			Helper = helper;
+		}
+
 		// Set by the newest helpers on the cursors that read in a loop; rows are read one by one here.
 		public bool ForEachOnLoad { get; set; }
 

@@ -67,6 +67,12 @@ namespace GeneXus.Data.NTier
 			return false;
 		}
 
+		// Asked of the helpers that say whether the server pages the rows; here none does.
+		public virtual bool UseBuiltInPagination
+		{
+			get { return false; }
+		}
+
 		public virtual bool getMultiple()
 		{
 			return false;

@@ -3,6 +3,12 @@ namespace GeneXus.Utils
 {
 	public class GXUtil
 	{
+		// A message box of the procedure (pecfaliquotas).
+		public static void Msg(object panel, string text)
+		{
+			com.genexus.GXutil.msg(panel, text);
+		}
+
 		public static void SaveToEventLog(string source, System.Exception e)
 		{
 			System.Console.Error.WriteLine(source + ": " + e);
