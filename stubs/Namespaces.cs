@@ -333,3 +333,4 @@ namespace GeneXus.WE { internal class NamespaceMarker { } }
 namespace GeneXusDataProtection { internal class NamespaceMarker { } }
 namespace GeneXus.Win.Controls { internal class NamespaceMarker { } }
 namespace Database { internal class NamespaceMarker { } }
+namespace com.genexus.urlredirect { internal class NamespaceMarker { } }

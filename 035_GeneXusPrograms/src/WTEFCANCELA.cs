@@ -682,39 +682,6 @@ namespace GeneXus.Programs {
       protected IGXRectangle rctRectelement1 ;
    }
 
-   public class bbinfo : GXWinMenuBar
-   {
-      public bbinfo( IGxContext context ,
-                     GXWorkpanel wp )
-         :base( context , wp )
-      {
-      }
-
-      public bbinfo( IGxContext context ,
-                     Object wp )
-         :base( context , wp )
-      {
-      }
-
-      public override void initMenuBar( )
-      {
-         IMenu Menu = UIFactory.getMenu( "Info", "gx_help","", 0, true);
-         add(Menu);
-         addMenuItem(Menu, "&Sobre", "gx_about", "", 0, false, true, false, 0) ;
-         addToolBarButton("", "", "", true, true);
-         addToolBarButton("", "", "", true, true);
-      }
-
-      public override bool menuActionPerformed( String action )
-      {
-         return false;
-      }
-
-      public override void initialize( )
-      {
-      }
-   }
-
    public class pserialgc_wrapper : GeneXus.Windows.GXJWin
    {
       public pserialgc_wrapper( int hnd ,

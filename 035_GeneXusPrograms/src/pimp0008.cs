@@ -5,6 +5,7 @@ using GeneXus.Procedure;
 using GeneXus.Data.Types;
 using GeneXus.Application;
 using GeneXus.Utils;
+using GeneXus.Data;
 using GeneXus.Data.NTier;
 using System.Data.Common;
 using GeneXus.Data.NTier.ADO;

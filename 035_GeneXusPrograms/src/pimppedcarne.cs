@@ -14,6 +14,7 @@ using System.Data.SqlTypes;   /* 14  */
 using System.IO;   /* 15  */
 using GeneXus.Data;   /* 16  */
 using GeneXus.Data.NTier;   /* 17  */
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Windows;
 using System.Data;
