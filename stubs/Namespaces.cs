@@ -334,3 +334,8 @@ namespace GeneXus.http { internal class NamespaceMarker { } }
 namespace GeneXus.Media { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.Numeric { internal class NamespaceMarker { } }
 namespace com.genexus.db.web { internal class NamespaceMarker { } }
+namespace GeneXus.WE { internal class NamespaceMarker { } }
+namespace GeneXusDataProtection { internal class NamespaceMarker { } }
+namespace GeneXus.Win.Controls { internal class NamespaceMarker { } }
+namespace Database { internal class NamespaceMarker { } }
+namespace com.genexus.urlredirect { internal class NamespaceMarker { } }
