@@ -111,7 +111,7 @@ CREATE TABLE IF NOT EXISTS ccsal (dbcocod INTEGER, cccon INTEGER, ccsdata DATETI
 -- part 026: gpPol
 CREATE TABLE IF NOT EXISTS gpPol (gpPdcli INTEGER PRIMARY KEY, gpPdcliN2 TEXT, gpP2rpl INTEGER, gpPobs TEXT, gpPdtval DATETIME, gpPativo INTEGER, gpPpar1 INTEGER, gpPpar2 INTEGER, gpPpar3 TEXT, gpPpar4 INTEGER);
 -- part 035: flote
-CREATE TABLE IF NOT EXISTS flote (flcod INTEGER PRIMARY KEY, fLdtemi DATETIME, fLclifor INTEGER, fLplaca TEXT, fLdtalt DATETIME, fLusr INTEGER, fldestcod INTEGER, fLnomecli TEXT, fLped INTEGER, fLsis09 INTEGER);
+CREATE TABLE IF NOT EXISTS flote (flcod INTEGER PRIMARY KEY, fLdtemi DATETIME, fLclifor INTEGER, fLplaca TEXT, fLdtalt DATETIME, fLusr INTEGER, fldestcod INTEGER, fLnomecli TEXT, fLped INTEGER, fLsis09 INTEGER, fLes TEXT);
 -- part 035: admsis
 CREATE TABLE IF NOT EXISTS admsis (admScod TEXT PRIMARY KEY, admSnome TEXT);
 -- part 035: mcp

@@ -329,3 +329,7 @@ namespace com.genexus.sdt { internal class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.STD { internal class NamespaceMarker { } }
 namespace GeneXus.Data.STD { internal class NamespaceMarker { } }
 namespace jdbcDotNet { internal class NamespaceMarker { } }
+namespace GeneXus.Windows.Actions { internal class NamespaceMarker { } }
+namespace GeneXus.Windows.BitmapFactory { internal class NamespaceMarker { } }
+namespace GeneXus.Windows.FormResult { internal class NamespaceMarker { } }
+namespace Genexus.Server.ImageList { internal class NamespaceMarker { } }
