@@ -339,3 +339,7 @@ namespace GeneXusDataProtection { internal class NamespaceMarker { } }
 namespace GeneXus.Win.Controls { internal class NamespaceMarker { } }
 namespace Database { internal class NamespaceMarker { } }
 namespace com.genexus.urlredirect { internal class NamespaceMarker { } }
+namespace GeneXus.Windows.Actions { internal class NamespaceMarker { } }
+namespace GeneXus.Windows.BitmapFactory { internal class NamespaceMarker { } }
+namespace GeneXus.Windows.FormResult { internal class NamespaceMarker { } }
+namespace Genexus.Server.ImageList { internal class NamespaceMarker { } }
