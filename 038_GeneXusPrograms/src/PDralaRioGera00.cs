@@ -101,7 +101,6 @@ namespace GeneXus.Programs
 			this.AV94Erro019 = aP5_Erro019;
 			this.AV96reset01 = aP6_reset01;
 			this.AV104novoRPL01 = aP7_novoRPL01;
-			this.AV99versao = aP8_versao;
 			initialize();
 			executePrivate();
 			aP0_loja=this.AV18loja;
@@ -112,7 +111,6 @@ namespace GeneXus.Programs
 			aP5_Erro019=this.AV94Erro019;
 			aP6_reset01=this.AV96reset01;
 			aP7_novoRPL01=this.AV104novoRPL01;
-			aP8_versao=this.AV99versao;
 			return AV99versao ;
 		}
 

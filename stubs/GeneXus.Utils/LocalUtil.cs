@@ -117,6 +117,12 @@ namespace GeneXus.Utils
 			return DateTime.Now.ToString("HH:mm:ss", CultureInfo.InvariantCulture);
 		}
 
+		// The empty date, as the code compares dates with it.
+		public DateTime NullDate()
+		{
+			return DateTime.MinValue;
+		}
+
 		// This machine's time as hh:mm:ss.
 		public string Time()
 		{
