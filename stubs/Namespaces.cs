@@ -333,3 +333,14 @@ namespace GeneXus.Windows.Actions { internal class NamespaceMarker { } }
 namespace GeneXus.Windows.BitmapFactory { internal class NamespaceMarker { } }
 namespace GeneXus.Windows.FormResult { internal class NamespaceMarker { } }
 namespace Genexus.Server.ImageList { internal class NamespaceMarker { } }
+namespace com.genexus.db.udp { internal class NamespaceMarker { } }
+namespace com.genexus.reorganization { internal class NamespaceMarker { } }
+namespace com.genexus.gx { internal class NamespaceMarker { } }
+namespace com.genexus.db.bc { internal class NamespaceMarker { } }
+namespace com.genexus.db.tree { internal class NamespaceMarker { } }
+namespace GeneXus.UI { internal class NamespaceMarker { } }
+namespace GeneXus.Transaction { internal class NamespaceMarker { } }
+namespace GeneXus.Office.Excel { internal class NamespaceMarker { } }
+namespace GeneXus.Office.Word { internal class NamespaceMarker { } }
+namespace GeneXus.Serialization { internal class NamespaceMarker { } }
+namespace Artech.Genexus.Common.Layout { internal class NamespaceMarker { } }

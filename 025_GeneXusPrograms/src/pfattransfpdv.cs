@@ -272,7 +272,7 @@ namespace GeneXus.Programs
 							GXt_char1 = "P-NFNATUREZA";
 							GXt_char2 = "";
 							GXt_char3 = "";
-							new pveparam(context, remoteHandle, jContext ).execute( ref  GXt_char1, out  AV15param01, ref  GXt_char2, out  GXt_char3, out  AV16vr8) ;
+							new pveparam(context, remoteHandle, jContext ).execute( ref  GXt_char1, ref  AV15param01, ref  GXt_char2, ref  GXt_char3, ref  AV16vr8) ;
 							if ( ( AV15param01 == 1 ) && ( AV16vr8 > 0 ) )
 							{
 								// The short cast keeps only the low 16 bits, so vr8 must fit in a
@@ -286,7 +286,7 @@ namespace GeneXus.Programs
 							GXt_char3 = "P-NFNATUREZA2";
 							GXt_char2 = "";
 							GXt_char1 = "";
-							new pveparam(context, remoteHandle, jContext ).execute( ref  GXt_char3, out  AV15param01, ref  GXt_char2, out  GXt_char1, out  AV16vr8) ;
+							new pveparam(context, remoteHandle, jContext ).execute( ref  GXt_char3, ref  AV15param01, ref  GXt_char2, ref  GXt_char1, ref  AV16vr8) ;
 							if ( ( AV15param01 == 1 ) && ( AV16vr8 > 0 ) )
 							{
 								A1193focod = (short)(AV16vr8);
@@ -319,7 +319,7 @@ namespace GeneXus.Programs
 					AV18xmsg = "Este Pedido ( Cód. " + StringUtil.Trim( StringUtil.Str( (decimal)(AV11capcod), 10, 0)) + " ) Foi Convertido para Faturamento! Deseja Desfazer ?";
 					// The confirmation defaults to N; only an Ok01 of 1 runs S111.
 					GXt_char3 = "N";
-					new wconfirm(context, remoteHandle, jContext ).execute( ref  AV18xmsg, ref  GXt_char3, out  AV19Ok01) ;
+					new wconfirm(context, remoteHandle, jContext ).execute( ref  AV18xmsg, ref  GXt_char3, ref  AV19Ok01) ;
 					if ( AV19Ok01 == 1 )
 					{
 						/* Execute user subroutine: S111 */

@@ -117,10 +117,10 @@ namespace GeneXus.Programs
 			// codes mix letters and digits ("S", "1", "E", "2"), so code that reads this value
 			// must compare it against these exact strings.
 			cmbcapemiNF = new GUIObjectString((GXComponent)new GXComboBox(tpageTabpageelement1.getGXPanel()), tpageTabpageelement1.getGXPanel() , 146 , 29 , 95 , 19 , UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Arial" , 1, 8), true , "A452capemiNF" );
-			((GXComboBox)(((GUIObject)(cmbcapemiNF.getGXComponent()))) ).addItem( "S", "NF:Saida Cli");
-			((GXComboBox)(((GUIObject)(cmbcapemiNF.getGXComponent()))) ).addItem( "1", "NF:Saida Forn");
-			((GXComboBox)(((GUIObject)(cmbcapemiNF.getGXComponent()))) ).addItem( "E", "NF:Entrada Forn");
-			((GXComboBox)(((GUIObject)(cmbcapemiNF.getGXComponent()))) ).addItem( "2", "NF:Entrada Cli");
+			((GXComboBox)(((GUIObject)(cmbcapemiNF)).getGXComponent()) ).addItem( "S", "NF:Saida Cli");
+			((GXComboBox)(((GUIObject)(cmbcapemiNF)).getGXComponent()) ).addItem( "1", "NF:Saida Forn");
+			((GXComboBox)(((GUIObject)(cmbcapemiNF)).getGXComponent()) ).addItem( "E", "NF:Entrada Forn");
+			((GXComboBox)(((GUIObject)(cmbcapemiNF)).getGXComponent()) ).addItem( "2", "NF:Entrada Cli");
 			((GUIObject)(cmbcapemiNF)).addFocusListener(this);
 			((GUIObject)(cmbcapemiNF)).addItemListener(this);
 			((GUIObject)(cmbcapemiNF)).getGXComponent().setHelpId("HLP_TfatGeraNF_e.htm");
@@ -179,14 +179,14 @@ namespace GeneXus.Programs
 			// The stored values are "S" and "N" for yes and no. The same pair is used by every
 			// yes/no combo on this screen.
 			cmbcapFipiFrete = new GUIObjectString((GXComponent)new GXComboBox(tpageTabpageelement1.getGXPanel()), tpageTabpageelement1.getGXPanel() , 412 , 134 , 49 , 20 , UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Arial" , 1, 8), true , "A2103capFipiFrete" );
-			((GXComboBox)(((GUIObject)(cmbcapFipiFrete.getGXComponent()))) ).addItem( "S", "Sim");
-			((GXComboBox)(((GUIObject)(cmbcapFipiFrete.getGXComponent()))) ).addItem( "N", "Não");
+			((GXComboBox)(((GUIObject)(cmbcapFipiFrete)).getGXComponent()) ).addItem( "S", "Sim");
+			((GXComboBox)(((GUIObject)(cmbcapFipiFrete)).getGXComponent()) ).addItem( "N", "Não");
 			((GUIObject)(cmbcapFipiFrete)).addFocusListener(this);
 			((GUIObject)(cmbcapFipiFrete)).addItemListener(this);
 			((GUIObject)(cmbcapFipiFrete)).getGXComponent().setHelpId("HLP_TfatGeraNF_e.htm");
 			cmbcapFdesfrete = new GUIObjectString((GXComponent)new GXComboBox(tpageTabpageelement1.getGXPanel()), tpageTabpageelement1.getGXPanel() , 626 , 134 , 44 , 19 , UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Arial" , 1, 8), true , "A2102capFdesfrete" );
-			((GXComboBox)(((GUIObject)(cmbcapFdesfrete.getGXComponent()))) ).addItem( "S", "Sim");
-			((GXComboBox)(((GUIObject)(cmbcapFdesfrete.getGXComponent()))) ).addItem( "N", "Não");
+			((GXComboBox)(((GUIObject)(cmbcapFdesfrete)).getGXComponent()) ).addItem( "S", "Sim");
+			((GXComboBox)(((GUIObject)(cmbcapFdesfrete)).getGXComponent()) ).addItem( "N", "Não");
 			((GUIObject)(cmbcapFdesfrete)).addFocusListener(this);
 			((GUIObject)(cmbcapFdesfrete)).addItemListener(this);
 			((GUIObject)(cmbcapFdesfrete)).getGXComponent().setHelpId("HLP_TfatGeraNF_e.htm");
@@ -201,10 +201,10 @@ namespace GeneXus.Programs
 			// The stored values are "0", "1", "2" and "9". There is a gap between 2 and 9, so code
 			// that reads this value cannot assume a contiguous range.
 			cmbcapFfreteED = new GUIObjectString((GXComponent)new GXComboBox(tpageTabpageelement1.getGXPanel()), tpageTabpageelement1.getGXPanel() , 462 , 161 , 132 , 20 , UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Arial" , 1, 8), true , "A2101capFfreteED" );
-			((GXComboBox)(((GUIObject)(cmbcapFfreteED.getGXComponent()))) ).addItem( "0", "0-Emitente");
-			((GXComboBox)(((GUIObject)(cmbcapFfreteED.getGXComponent()))) ).addItem( "1", "1-Destinatário/Rem");
-			((GXComboBox)(((GUIObject)(cmbcapFfreteED.getGXComponent()))) ).addItem( "2", "2-Terceiros");
-			((GXComboBox)(((GUIObject)(cmbcapFfreteED.getGXComponent()))) ).addItem( "9", "9-Sem frete");
+			((GXComboBox)(((GUIObject)(cmbcapFfreteED)).getGXComponent()) ).addItem( "0", "0-Emitente");
+			((GXComboBox)(((GUIObject)(cmbcapFfreteED)).getGXComponent()) ).addItem( "1", "1-Destinatário/Rem");
+			((GXComboBox)(((GUIObject)(cmbcapFfreteED)).getGXComponent()) ).addItem( "2", "2-Terceiros");
+			((GXComboBox)(((GUIObject)(cmbcapFfreteED)).getGXComponent()) ).addItem( "9", "9-Sem frete");
 			((GUIObject)(cmbcapFfreteED)).addFocusListener(this);
 			((GUIObject)(cmbcapFfreteED)).addItemListener(this);
 			((GUIObject)(cmbcapFfreteED)).getGXComponent().setHelpId("HLP_TfatGeraNF_e.htm");
@@ -242,9 +242,9 @@ namespace GeneXus.Programs
 			// The stored codes are "1" to "3". The second label is long, but the combo is 287
 			// pixels wide, so it may be cut off on screen.
 			cmbcaplibsip = new GUIObjectString((GXComponent)new GXComboBox(tpageTabpageelement1.getGXPanel()), tpageTabpageelement1.getGXPanel() , 67 , 233 , 287 , 18 , UIFactory.getColor(5), UIFactory.getColor(0,0,128), UIFactory.getFont( "Arial" , 1, 8), true , "A375caplibsip" );
-			((GXComboBox)(((GUIObject)(cmbcaplibsip.getGXComponent()))) ).addItem( "1", "1 - Simples Nacional");
-			((GXComboBox)(((GUIObject)(cmbcaplibsip.getGXComponent()))) ).addItem( "2", "2 - Simples Nacional - excesso de sublimite de receita bruta");
-			((GXComboBox)(((GUIObject)(cmbcaplibsip.getGXComponent()))) ).addItem( "3", "3 - Regime Normal");
+			((GXComboBox)(((GUIObject)(cmbcaplibsip)).getGXComponent()) ).addItem( "1", "1 - Simples Nacional");
+			((GXComboBox)(((GUIObject)(cmbcaplibsip)).getGXComponent()) ).addItem( "2", "2 - Simples Nacional - excesso de sublimite de receita bruta");
+			((GXComboBox)(((GUIObject)(cmbcaplibsip)).getGXComponent()) ).addItem( "3", "3 - Regime Normal");
 			((GUIObject)(cmbcaplibsip)).addFocusListener(this);
 			((GUIObject)(cmbcaplibsip)).addItemListener(this);
 			((GUIObject)(cmbcaplibsip)).getGXComponent().setHelpId("HLP_TfatGeraNF_e.htm");
@@ -310,8 +310,8 @@ namespace GeneXus.Programs
 			((GUIObject)(edtcapdtEnt)).addFocusListener(this);
 			((GUIObject)(edtcapdtEnt)).getGXComponent().setHelpId("HLP_TfatGeraNF_e.htm");
 			cmbcaplibfin = new GUIObjectString((GXComponent)new GXComboBox(tpageTabpageelement1.getGXPanel()), tpageTabpageelement1.getGXPanel() , 609 , 340 , 61 , 19 , UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Arial" , 1, 8), true , "A374caplibfin" );
-			((GXComboBox)(((GUIObject)(cmbcaplibfin.getGXComponent()))) ).addItem( "S", "Sim");
-			((GXComboBox)(((GUIObject)(cmbcaplibfin.getGXComponent()))) ).addItem( "N", "Não");
+			((GXComboBox)(((GUIObject)(cmbcaplibfin)).getGXComponent()) ).addItem( "S", "Sim");
+			((GXComboBox)(((GUIObject)(cmbcaplibfin)).getGXComponent()) ).addItem( "N", "Não");
 			((GUIObject)(cmbcaplibfin)).addFocusListener(this);
 			((GUIObject)(cmbcaplibfin)).addItemListener(this);
 			((GUIObject)(cmbcaplibfin)).getGXComponent().setHelpId("HLP_TfatGeraNF_e.htm");
@@ -330,10 +330,10 @@ namespace GeneXus.Programs
 			// This combo stores long values. The codes 1, 0, 99 and 8 are not in sequence, so a
 			// stored value has to be matched by value and not by its position in the list.
 			cmbfLcod = new GUIObjectLong((GXComponent)new GXComboBox(tpageTabpageelement1.getGXPanel()), tpageTabpageelement1.getGXPanel() , 609 , 368 , 61 , 18 , UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Arial" , 1, 8), true , "A2117fLcod" );
-			((GXComboBox)(((GUIObject)(cmbfLcod.getGXComponent()))) ).addItem( new java.lang.Long(1L), "Sim");
-			((GXComboBox)(((GUIObject)(cmbfLcod.getGXComponent()))) ).addItem( new java.lang.Long(0L), "Não");
-			((GXComboBox)(((GUIObject)(cmbfLcod.getGXComponent()))) ).addItem( new java.lang.Long(99L), "Fat");
-			((GXComboBox)(((GUIObject)(cmbfLcod.getGXComponent()))) ).addItem( new java.lang.Long(8L), "Mfrigo");
+			((GXComboBox)(((GUIObject)(cmbfLcod)).getGXComponent()) ).addItem( new java.lang.Long(1L), "Sim");
+			((GXComboBox)(((GUIObject)(cmbfLcod)).getGXComponent()) ).addItem( new java.lang.Long(0L), "Não");
+			((GXComboBox)(((GUIObject)(cmbfLcod)).getGXComponent()) ).addItem( new java.lang.Long(99L), "Fat");
+			((GXComboBox)(((GUIObject)(cmbfLcod)).getGXComponent()) ).addItem( new java.lang.Long(8L), "Mfrigo");
 			((GUIObject)(cmbfLcod)).addFocusListener(this);
 			((GUIObject)(cmbfLcod)).addItemListener(this);
 			((GUIObject)(cmbfLcod)).getGXComponent().setHelpId("HLP_TfatGeraNF_e.htm");
@@ -461,21 +461,21 @@ namespace GeneXus.Programs
 			// This combo stores short values. The codes 0, 8, 5, 9, 3 and 2 are listed out of
 			// numeric order. Unlike the other fields on this page, it uses its own help page.
 			cmbcaplan05 = new GUIObjectShort((GXComponent)new GXComboBox(tpageTabpageelement2.getGXPanel()), tpageTabpageelement2.getGXPanel() , 151 , 48 , 90 , 20 , UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Arial" , 1, 8), true , "A377caplan05" );
-			((GXComboBox)(((GUIObject)(cmbcaplan05.getGXComponent()))) ).addItem(new java.lang.Short((short)(0)), "Venda");
-			((GXComboBox)(((GUIObject)(cmbcaplan05.getGXComponent()))) ).addItem(new java.lang.Short((short)(8)), "Orçamento");
-			((GXComboBox)(((GUIObject)(cmbcaplan05.getGXComponent()))) ).addItem(new java.lang.Short((short)(5)), "Gerenc");
-			((GXComboBox)(((GUIObject)(cmbcaplan05.getGXComponent()))) ).addItem(new java.lang.Short((short)(9)), "Cancelado");
-			((GXComboBox)(((GUIObject)(cmbcaplan05.getGXComponent()))) ).addItem(new java.lang.Short((short)(3)), "Troca");
-			((GXComboBox)(((GUIObject)(cmbcaplan05.getGXComponent()))) ).addItem(new java.lang.Short((short)(2)), "Bonificação");
+			((GXComboBox)(((GUIObject)(cmbcaplan05)).getGXComponent()) ).addItem(new java.lang.Short((short)(0)), "Venda");
+			((GXComboBox)(((GUIObject)(cmbcaplan05)).getGXComponent()) ).addItem(new java.lang.Short((short)(8)), "Orçamento");
+			((GXComboBox)(((GUIObject)(cmbcaplan05)).getGXComponent()) ).addItem(new java.lang.Short((short)(5)), "Gerenc");
+			((GXComboBox)(((GUIObject)(cmbcaplan05)).getGXComponent()) ).addItem(new java.lang.Short((short)(9)), "Cancelado");
+			((GXComboBox)(((GUIObject)(cmbcaplan05)).getGXComponent()) ).addItem(new java.lang.Short((short)(3)), "Troca");
+			((GXComboBox)(((GUIObject)(cmbcaplan05)).getGXComponent()) ).addItem(new java.lang.Short((short)(2)), "Bonificação");
 			((GUIObject)(cmbcaplan05)).addFocusListener(this);
 			((GUIObject)(cmbcaplan05)).addItemListener(this);
 			((GUIObject)(cmbcaplan05)).getGXComponent().setHelpId("HLP_Acaplan05.htm");
 			// The stored codes 0, 1, 4 and 5 skip 2 and 3, so they are not contiguous.
 			cmbcapTipoVenda = new GUIObjectShort((GXComponent)new GXComboBox(tpageTabpageelement2.getGXPanel()), tpageTabpageelement2.getGXPanel() , 491 , 48 , 110 , 20 , UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Arial" , 1, 8), true , "A7936capTipoVenda" );
-			((GXComboBox)(((GUIObject)(cmbcapTipoVenda.getGXComponent()))) ).addItem(new java.lang.Short((short)(0)), "Direta");
-			((GXComboBox)(((GUIObject)(cmbcapTipoVenda.getGXComponent()))) ).addItem(new java.lang.Short((short)(1)), "Representante");
-			((GXComboBox)(((GUIObject)(cmbcapTipoVenda.getGXComponent()))) ).addItem(new java.lang.Short((short)(4)), "Internet");
-			((GXComboBox)(((GUIObject)(cmbcapTipoVenda.getGXComponent()))) ).addItem(new java.lang.Short((short)(5)), "Gerec-Interna");
+			((GXComboBox)(((GUIObject)(cmbcapTipoVenda)).getGXComponent()) ).addItem(new java.lang.Short((short)(0)), "Direta");
+			((GXComboBox)(((GUIObject)(cmbcapTipoVenda)).getGXComponent()) ).addItem(new java.lang.Short((short)(1)), "Representante");
+			((GXComboBox)(((GUIObject)(cmbcapTipoVenda)).getGXComponent()) ).addItem(new java.lang.Short((short)(4)), "Internet");
+			((GXComboBox)(((GUIObject)(cmbcapTipoVenda)).getGXComponent()) ).addItem(new java.lang.Short((short)(5)), "Gerec-Interna");
 			((GUIObject)(cmbcapTipoVenda)).addFocusListener(this);
 			((GUIObject)(cmbcapTipoVenda)).addItemListener(this);
 			((GUIObject)(cmbcapTipoVenda)).getGXComponent().setHelpId("HLP_TfatGeraNF_e.htm");
@@ -513,10 +513,10 @@ namespace GeneXus.Programs
 			// The situation codes are kept as strings ("10", "11", "12", "51"), not as numbers.
 			// Any comparison against them must use these strings.
 			cmbcapFcobsit = new GUIObjectString((GXComponent)new GXComboBox(tpageTabpageelement2.getGXPanel()), tpageTabpageelement2.getGXPanel() , 122 , 184 , 54 , 18 , UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Arial" , 1, 8), true , "A2108capFcobsit" );
-			((GXComboBox)(((GUIObject)(cmbcapFcobsit.getGXComponent()))) ).addItem( "10", "10");
-			((GXComboBox)(((GUIObject)(cmbcapFcobsit.getGXComponent()))) ).addItem( "11", "11");
-			((GXComboBox)(((GUIObject)(cmbcapFcobsit.getGXComponent()))) ).addItem( "12", "12");
-			((GXComboBox)(((GUIObject)(cmbcapFcobsit.getGXComponent()))) ).addItem( "51", "51");
+			((GXComboBox)(((GUIObject)(cmbcapFcobsit)).getGXComponent()) ).addItem( "10", "10");
+			((GXComboBox)(((GUIObject)(cmbcapFcobsit)).getGXComponent()) ).addItem( "11", "11");
+			((GXComboBox)(((GUIObject)(cmbcapFcobsit)).getGXComponent()) ).addItem( "12", "12");
+			((GXComboBox)(((GUIObject)(cmbcapFcobsit)).getGXComponent()) ).addItem( "51", "51");
 			((GUIObject)(cmbcapFcobsit)).addFocusListener(this);
 			((GUIObject)(cmbcapFcobsit)).addItemListener(this);
 			((GUIObject)(cmbcapFcobsit)).getGXComponent().setHelpId("HLP_TfatGeraNF_e.htm");
@@ -535,19 +535,19 @@ namespace GeneXus.Programs
 			// The first entry stores an empty string and is labelled "Selecione". When the field
 			// is empty, no discount base has been chosen.
 			cmbcapFbdesfat = new GUIObjectString((GXComponent)new GXComboBox(tpageTabpageelement2.getGXPanel()), tpageTabpageelement2.getGXPanel() , 531 , 213 , 142 , 20 , UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Arial" , 1, 8), true , "A2106capFbdesfat" );
-			((GXComboBox)(((GUIObject)(cmbcapFbdesfat.getGXComponent()))) ).addItem( "", "Selecione");
-			((GXComboBox)(((GUIObject)(cmbcapFbdesfat.getGXComponent()))) ).addItem( "1", "1-Desconto em Valor");
-			((GXComboBox)(((GUIObject)(cmbcapFbdesfat.getGXComponent()))) ).addItem( "2", "2-Desconto em %");
+			((GXComboBox)(((GUIObject)(cmbcapFbdesfat)).getGXComponent()) ).addItem( "", "Selecione");
+			((GXComboBox)(((GUIObject)(cmbcapFbdesfat)).getGXComponent()) ).addItem( "1", "1-Desconto em Valor");
+			((GXComboBox)(((GUIObject)(cmbcapFbdesfat)).getGXComponent()) ).addItem( "2", "2-Desconto em %");
 			((GUIObject)(cmbcapFbdesfat)).addFocusListener(this);
 			((GUIObject)(cmbcapFbdesfat)).addItemListener(this);
 			((GUIObject)(cmbcapFbdesfat)).getGXComponent().setHelpId("HLP_TfatGeraNF_e.htm");
 			// The stored values "S" and "N" each appear twice, under two different labels. When a
 			// value is set, more than one entry matches it.
 			cmbcapFemiDup = new GUIObjectString((GXComponent)new GXComboBox(tpageTabpageelement2.getGXPanel()), tpageTabpageelement2.getGXPanel() , 122 , 214 , 59 , 20 , UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Arial" , 1, 8), true , "A2400capFemiDup" );
-			((GXComboBox)(((GUIObject)(cmbcapFemiDup.getGXComponent()))) ).addItem( "S", "Sim");
-			((GXComboBox)(((GUIObject)(cmbcapFemiDup.getGXComponent()))) ).addItem( "N", "Não");
-			((GXComboBox)(((GUIObject)(cmbcapFemiDup.getGXComponent()))) ).addItem( "S", "1-Sim");
-			((GXComboBox)(((GUIObject)(cmbcapFemiDup.getGXComponent()))) ).addItem( "N", "2-Não");
+			((GXComboBox)(((GUIObject)(cmbcapFemiDup)).getGXComponent()) ).addItem( "S", "Sim");
+			((GXComboBox)(((GUIObject)(cmbcapFemiDup)).getGXComponent()) ).addItem( "N", "Não");
+			((GXComboBox)(((GUIObject)(cmbcapFemiDup)).getGXComponent()) ).addItem( "S", "1-Sim");
+			((GXComboBox)(((GUIObject)(cmbcapFemiDup)).getGXComponent()) ).addItem( "N", "2-Não");
 			((GUIObject)(cmbcapFemiDup)).addFocusListener(this);
 			((GUIObject)(cmbcapFemiDup)).addItemListener(this);
 			((GUIObject)(cmbcapFemiDup)).getGXComponent().setHelpId("HLP_TfatGeraNF_e.htm");
@@ -562,23 +562,23 @@ namespace GeneXus.Programs
 			// Value 0 is the "Selecione" placeholder, and real choices start at 1. This combo and
 			// the next one use a lilac background.
 			cmbcapYtpOP = new GUIObjectShort((GXComponent)new GXComboBox(tpageTabpageelement2.getGXPanel()), tpageTabpageelement2.getGXPanel() , 122 , 287 , 144 , 19 , UIFactory.getColor(192,192,255), UIFactory.getColor(8), UIFactory.getFont( "Arial" , 0, 8), true , "A8100capYtpOP" );
-			((GXComboBox)(((GUIObject)(cmbcapYtpOP.getGXComponent()))) ).addItem(new java.lang.Short((short)(0)), "0 - Selecione");
-			((GXComboBox)(((GUIObject)(cmbcapYtpOP.getGXComponent()))) ).addItem(new java.lang.Short((short)(1)), "1 - Venda concessionária");
-			((GXComboBox)(((GUIObject)(cmbcapYtpOP.getGXComponent()))) ).addItem(new java.lang.Short((short)(2)), "2 - Faturamento direto para consumidor final");
-			((GXComboBox)(((GUIObject)(cmbcapYtpOP.getGXComponent()))) ).addItem(new java.lang.Short((short)(3)), "3 - Venda direta para grandesconsumidores (frotista, governo)");
-			((GXComboBox)(((GUIObject)(cmbcapYtpOP.getGXComponent()))) ).addItem(new java.lang.Short((short)(4)), "4 - Outros");
+			((GXComboBox)(((GUIObject)(cmbcapYtpOP)).getGXComponent()) ).addItem(new java.lang.Short((short)(0)), "0 - Selecione");
+			((GXComboBox)(((GUIObject)(cmbcapYtpOP)).getGXComponent()) ).addItem(new java.lang.Short((short)(1)), "1 - Venda concessionária");
+			((GXComboBox)(((GUIObject)(cmbcapYtpOP)).getGXComponent()) ).addItem(new java.lang.Short((short)(2)), "2 - Faturamento direto para consumidor final");
+			((GXComboBox)(((GUIObject)(cmbcapYtpOP)).getGXComponent()) ).addItem(new java.lang.Short((short)(3)), "3 - Venda direta para grandesconsumidores (frotista, governo)");
+			((GXComboBox)(((GUIObject)(cmbcapYtpOP)).getGXComponent()) ).addItem(new java.lang.Short((short)(4)), "4 - Outros");
 			((GUIObject)(cmbcapYtpOP)).addFocusListener(this);
 			((GUIObject)(cmbcapYtpOP)).addItemListener(this);
 			((GUIObject)(cmbcapYtpOP)).getGXComponent().setHelpId("HLP_TfatGeraNF_e.htm");
 			// The stored codes run from 0 to 5 and then jump to 9. Value 0 is the placeholder.
 			cmbcapYtpRest = new GUIObjectShort((GXComponent)new GXComboBox(tpageTabpageelement2.getGXPanel()), tpageTabpageelement2.getGXPanel() , 350 , 287 , 139 , 19 , UIFactory.getColor(192,192,255), UIFactory.getColor(8), UIFactory.getFont( "Arial" , 0, 8), true , "A8101capYtpRest" );
-			((GXComboBox)(((GUIObject)(cmbcapYtpRest.getGXComponent()))) ).addItem(new java.lang.Short((short)(0)), "0 - Selecione");
-			((GXComboBox)(((GUIObject)(cmbcapYtpRest.getGXComponent()))) ).addItem(new java.lang.Short((short)(1)), "1 - Alienação Fiduciária");
-			((GXComboBox)(((GUIObject)(cmbcapYtpRest.getGXComponent()))) ).addItem(new java.lang.Short((short)(2)), "2 - Arrendamento Mercantil");
-			((GXComboBox)(((GUIObject)(cmbcapYtpRest.getGXComponent()))) ).addItem(new java.lang.Short((short)(3)), "3 - Reserva de Domínio");
-			((GXComboBox)(((GUIObject)(cmbcapYtpRest.getGXComponent()))) ).addItem(new java.lang.Short((short)(4)), "4 - Penhor de Veículos");
-			((GXComboBox)(((GUIObject)(cmbcapYtpRest.getGXComponent()))) ).addItem(new java.lang.Short((short)(5)), "5 - Não há");
-			((GXComboBox)(((GUIObject)(cmbcapYtpRest.getGXComponent()))) ).addItem(new java.lang.Short((short)(9)), "9 - outras");
+			((GXComboBox)(((GUIObject)(cmbcapYtpRest)).getGXComponent()) ).addItem(new java.lang.Short((short)(0)), "0 - Selecione");
+			((GXComboBox)(((GUIObject)(cmbcapYtpRest)).getGXComponent()) ).addItem(new java.lang.Short((short)(1)), "1 - Alienação Fiduciária");
+			((GXComboBox)(((GUIObject)(cmbcapYtpRest)).getGXComponent()) ).addItem(new java.lang.Short((short)(2)), "2 - Arrendamento Mercantil");
+			((GXComboBox)(((GUIObject)(cmbcapYtpRest)).getGXComponent()) ).addItem(new java.lang.Short((short)(3)), "3 - Reserva de Domínio");
+			((GXComboBox)(((GUIObject)(cmbcapYtpRest)).getGXComponent()) ).addItem(new java.lang.Short((short)(4)), "4 - Penhor de Veículos");
+			((GXComboBox)(((GUIObject)(cmbcapYtpRest)).getGXComponent()) ).addItem(new java.lang.Short((short)(5)), "5 - Não há");
+			((GXComboBox)(((GUIObject)(cmbcapYtpRest)).getGXComponent()) ).addItem(new java.lang.Short((short)(9)), "9 - outras");
 			((GUIObject)(cmbcapYtpRest)).addFocusListener(this);
 			((GUIObject)(cmbcapYtpRest)).addItemListener(this);
 			((GUIObject)(cmbcapYtpRest)).getGXComponent().setHelpId("HLP_TfatGeraNF_e.htm");
@@ -686,8 +686,8 @@ namespace GeneXus.Programs
 			// This combo stores short values: 0 means normal, and 1 means accounts are typed by
 			// hand.
 			cmbcapPar61 = new GUIObjectShort((GXComponent)new GXComboBox(tpageTabpageelement3.getGXPanel()), tpageTabpageelement3.getGXPanel() , 199 , 311 , 210 , 23 , UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Arial" , 1, 10), true , "A7937capPar61" );
-			((GXComboBox)(((GUIObject)(cmbcapPar61.getGXComponent()))) ).addItem(new java.lang.Short((short)(0)), "Normal");
-			((GXComboBox)(((GUIObject)(cmbcapPar61.getGXComponent()))) ).addItem(new java.lang.Short((short)(1)), "Parâmetro 1-Contas Digitada");
+			((GXComboBox)(((GUIObject)(cmbcapPar61)).getGXComponent()) ).addItem(new java.lang.Short((short)(0)), "Normal");
+			((GXComboBox)(((GUIObject)(cmbcapPar61)).getGXComponent()) ).addItem(new java.lang.Short((short)(1)), "Parâmetro 1-Contas Digitada");
 			((GUIObject)(cmbcapPar61)).addFocusListener(this);
 			((GUIObject)(cmbcapPar61)).addItemListener(this);
 			((GUIObject)(cmbcapPar61)).getGXComponent().setHelpId("HLP_TfatGeraNF_e.htm");

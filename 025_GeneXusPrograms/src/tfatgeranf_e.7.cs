@@ -129,7 +129,7 @@ namespace GeneXus.Programs
 			((com.genexus.ui.GUIObject)(this.edtdclicod)).setValue( (long)(A5dclicod) );
 			A372capcod = (int)(edtcapcod.getValue());
 			((com.genexus.ui.GUIObject)(this.edtcapcod)).setValue( (long)(A372capcod) );
-			A1destcod = (int)(edtdestcod.getValue());
+			A1destcod = (short)(edtdestcod.getValue());
 			((com.genexus.ui.GUIObject)(this.edtdestcod)).setValue( (long)(A1destcod) );
 			A396caprep = (int)(edtcaprep.getValue());
 			((com.genexus.ui.GUIObject)(this.edtcaprep)).setValue( (long)(A396caprep) );
@@ -164,7 +164,7 @@ namespace GeneXus.Programs
 			A384mcp2 = (short)(edtmcp2.getValue());
 			((com.genexus.ui.GUIObject)(this.edtmcp2)).setValue( (long)(A384mcp2) );
 			n384mcp2 = false;
-			A322calcp = (int)(edtcalcp.getValue());
+			A322calcp = (short)(edtcalcp.getValue());
 			((com.genexus.ui.GUIObject)(this.edtcalcp)).setValue( (long)(A322calcp) );
 			A436capobsC = edtcapobsC.getValue();
 			((com.genexus.ui.GUIObject)(this.edtcapobsC)).setValue( A436capobsC );
@@ -172,7 +172,7 @@ namespace GeneXus.Programs
 			this.edtcapicm.setValue(A403capicm);
 			A404capfrete = edtcapfrete.getValue();
 			this.edtcapfrete.setValue(A404capfrete);
-			A1193focod = (int)(edtfocod.getValue());
+			A1193focod = (short)(edtfocod.getValue());
 			((com.genexus.ui.GUIObject)(this.edtfocod)).setValue( (long)(A1193focod) );
 			A1194fonome = edtfonome.getValue();
 			((com.genexus.ui.GUIObject)(this.edtfonome)).setValue( A1194fonome );
@@ -274,7 +274,7 @@ namespace GeneXus.Programs
 			((com.genexus.ui.GUIObject)(this.edtcapobs5)).setValue( A441capobs5 );
 			A3398capFcobcon = (short)(edtcapFcobcon.getValue());
 			((com.genexus.ui.GUIObject)(this.edtcapFcobcon)).setValue( (long)(A3398capFcobcon) );
-			A377caplan05 = (int)(cmbcaplan05.getValue());
+			A377caplan05 = (short)(cmbcaplan05.getValue());
 			((com.genexus.ui.GUIObject)(this.cmbcaplan05)).setValue( (long)(A377caplan05) );
 			A3051capPdescto = edtcapPdescto.getValue();
 			this.edtcapPdescto.setValue(A3051capPdescto);
@@ -308,15 +308,15 @@ namespace GeneXus.Programs
 			((com.genexus.ui.GUIObject)(this.edtcapObsNFe)).setValue( A6805capObsNFe );
 			A442capdtalt = edtcapdtalt.getValue();
 			this.edtcapdtalt.setValue(A442capdtalt);
-			A443capusr = (int)(edtcapusr.getValue());
+			A443capusr = (short)(edtcapusr.getValue());
 			((com.genexus.ui.GUIObject)(this.edtcapusr)).setValue( (long)(A443capusr) );
-			A467capfrota = (int)(edtcapfrota.getValue());
+			A467capfrota = (short)(edtcapfrota.getValue());
 			((com.genexus.ui.GUIObject)(this.edtcapfrota)).setValue( (long)(A467capfrota) );
 			A453capnrNF = (int)(edtcapnrNF.getValue());
 			((com.genexus.ui.GUIObject)(this.edtcapnrNF)).setValue( (long)(A453capnrNF) );
-			A401capcc = (int)(edtcapcc.getValue());
+			A401capcc = (short)(edtcapcc.getValue());
 			((com.genexus.ui.GUIObject)(this.edtcapcc)).setValue( (long)(A401capcc) );
-			A402capdepto = (int)(edtcapdepto.getValue());
+			A402capdepto = (short)(edtcapdepto.getValue());
 			((com.genexus.ui.GUIObject)(this.edtcapdepto)).setValue( (long)(A402capdepto) );
 			A328dccdnome = edtdccdnome.getValue();
 			((com.genexus.ui.GUIObject)(this.edtdccdnome)).setValue( A328dccdnome );
@@ -376,7 +376,7 @@ namespace GeneXus.Programs
 			// The current A401capcc is passed in as input, and only A402capdepto comes back. The
 			// capcc control is not touched, so the department is looked up for whatever capcc
 			// already holds.
-			new gx00r1w(this.context ,                      this.remoteHandle,                      this.context ).execute(A401capcc,                                                             out A402capdepto) ;
+			new gx00r1w(this.context ,                      this.remoteHandle,                      base.context ).execute(A401capcc,                                                             out A402capdepto) ;
 			((com.genexus.ui.GUIObject)(this.edtcapdepto)).setValue( (long)(A402capdepto) );
 			// Focus moves back to the field that was just filled. The caption is then reset, which
 			// each prompt does after returning.
@@ -387,28 +387,28 @@ namespace GeneXus.Programs
 		{
 			// The code comes back through an out argument, so the field is always overwritten with
 			// what the dialog returns.
-			new gx00q0w(this.context ,                      this.remoteHandle,                      this.context ).execute(out   A401capcc) ;
+			new gx00q0w(this.context ,                      this.remoteHandle,                      base.context ).execute(out   A401capcc) ;
 			((com.genexus.ui.GUIObject)(this.edtcapcc)).setValue( (long)(A401capcc) );
 			this.setFocus((com.genexus.ui.IFocusableControl)edtcapcc);
 			this.ResetCaptionAY0( ) ;
 		}
 		protected void prompt_322_8( )
 		{
-			new gx01w0w(this.context ,                      this.remoteHandle,                      this.context ).execute(out   A322calcp) ;
+			new gx01w0w(this.context ,                      this.remoteHandle,                      base.context ).execute(out   A322calcp) ;
 			((com.genexus.ui.GUIObject)(this.edtcalcp)).setValue( (long)(A322calcp) );
 			this.setFocus((com.genexus.ui.IFocusableControl)edtcalcp);
 			this.ResetCaptionAY0( ) ;
 		}
 		protected void prompt_379_8( )
 		{
-			new gx02b0w(this.context ,                      this.remoteHandle,                      this.context ).execute(out   A379capdoctipo) ;
+			new gx02b0w(this.context ,                      this.remoteHandle,                      base.context ).execute(out   A379capdoctipo) ;
 			((com.genexus.ui.GUIObject)(this.edtcapdoctipo)).setValue( A379capdoctipo );
 			this.setFocus((com.genexus.ui.IFocusableControl)edtcapdoctipo);
 			this.ResetCaptionAY0( ) ;
 		}
 		protected void prompt_3457_8( )
 		{
-			new gx06g0w(this.context ,                      this.remoteHandle,                      this.context ).execute(out   A3457mtabcod) ;
+			new gx06g0w(this.context ,                      this.remoteHandle,                      base.context ).execute(out   A3457mtabcod) ;
 			((com.genexus.ui.GUIObject)(this.edtmtabcod)).setValue( (long)(A3457mtabcod) );
 			// The null flag is cleared whatever code the dialog returns, including 0. The next
 			// ControlsToVariables sets it from the value again.
@@ -418,7 +418,7 @@ namespace GeneXus.Programs
 		}
 		protected void prompt_1193_8( )
 		{
-			new gx01i0w(this.context ,                      this.remoteHandle,                      this.context ).execute(out   A1193focod) ;
+			new gx01i0w(this.context ,                      this.remoteHandle,                      base.context ).execute(out   A1193focod) ;
 			((com.genexus.ui.GUIObject)(this.edtfocod)).setValue( (long)(A1193focod) );
 			this.setFocus((com.genexus.ui.IFocusableControl)edtfocod);
 			this.ResetCaptionAY0( ) ;
@@ -427,7 +427,7 @@ namespace GeneXus.Programs
 		{
 			// This is passed by ref, so the current carrier code goes into the dialog and whatever
 			// the dialog leaves in it is shown.
-			new gx0130w(this.context ,                      this.remoteHandle,                      this.context ).execute(ref  A397dtracod) ;
+			new gx0130w(this.context ,                      this.remoteHandle,                      base.context ).execute(ref  A397dtracod) ;
 			((com.genexus.ui.GUIObject)(this.edtdtracod)).setValue( (long)(A397dtracod) );
 			this.setFocus((com.genexus.ui.IFocusableControl)edtdtracod);
 			this.ResetCaptionAY0( ) ;
@@ -436,7 +436,7 @@ namespace GeneXus.Programs
 		{
 			// This is passed by ref, like the carrier prompt. The existing customer code reaches
 			// the dialog.
-			new gx00x0w(this.context ,                      this.remoteHandle,                      this.context ).execute(ref  A5dclicod) ;
+			new gx00x0w(this.context ,                      this.remoteHandle,                      base.context ).execute(ref  A5dclicod) ;
 			((com.genexus.ui.GUIObject)(this.edtdclicod)).setValue( (long)(A5dclicod) );
 			this.setFocus((com.genexus.ui.IFocusableControl)edtdclicod);
 			this.ResetCaptionAY0( ) ;

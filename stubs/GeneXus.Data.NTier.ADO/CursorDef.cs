@@ -117,6 +117,15 @@ namespace GeneXus.Data.NTier.ADO
 			NamesFromSql = true;
 		}
 
+		// The (empty) nested update cursors, then a null flag for each column read: binds the
+		// @names its SQL holds.
+		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, UpdateCursor[] nested, bool[] nullable, bool hold, bool uniqueRow)
+			: this(name, sql, errorMask, NamesIn(sql))
+		{
+			Helper = helper;
+			NamesFromSql = true;
+		}
+
 		// The newest kind: the (empty) nested update cursors, then the parameters (ParDef each).
 		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, UpdateCursor[] nested, object[] parameters)
 			: this(name, sql, errorMask, parameters)

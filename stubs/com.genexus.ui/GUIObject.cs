@@ -132,6 +132,7 @@ namespace com.genexus.ui
 
 		public void setEnabled(bool enabled) { component.setEnabled(enabled); }
 		public void setEnabled(int enabled) { component.setEnabled(enabled != 0); }
+		public int Enabled { get { return isEnabled() ? 1 : 0; } set { setEnabled(value); } }
 
 		// The field's prompt button (the button beside it that opens its list).
 		private IGXButton prompt;
