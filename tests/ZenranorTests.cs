@@ -656,5 +656,26 @@ namespace Tests
 		{
 			return (text.Length - text.Replace(part, "").Length) / part.Length;
 		}
+
+		// "Encaminha" of the invoicing screens (wfatgeranf_e, wfatgerente_e, wfatped_e, asked for
+		// a web-released order, capTPdv "L"): pencaminhapedidofatweb gives the order back to its
+		// salesperson on the web, "D" (web typing), and clears its replication mark; another
+		// order is left as it is.
+		[Fact]
+		public void ForwardedWebOrderGoesBackToTypingOnTheWeb()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO caped (destcod, capcod, capTPdv, capRPL) VALUES (1, 701, 'L', 4)");
+				Screen.Sql("INSERT INTO caped (destcod, capcod, capTPdv, capRPL) VALUES (1, 702, 'L', 4)");
+				short destcod = 1;
+				int capcod = 701;
+				new pencaminhapedidofatweb(context, -1, new ModelContext(typeof(pencaminhapedidofatweb))).execute(ref destcod, ref capcod);
+				Assert.Equal("D", Screen.Scalar("SELECT capTPdv FROM caped WHERE capcod = 701"));
+				Assert.Equal(0L, Screen.Scalar("SELECT capRPL FROM caped WHERE capcod = 701"));
+				Assert.Equal("L", Screen.Scalar("SELECT capTPdv FROM caped WHERE capcod = 702"));
+			}
+		}
 	}
 }

@@ -440,7 +440,7 @@ namespace GeneXus.Programs {
       {
          eventLevelContext();
          GXt_int29 = 1 ;
-         new GeneXus.Programs.wfatgeranfgp_e(context, remoteHandle, base.context).execute( ref  GXt_int29) ;
+         new GeneXus.Programs.wfatgeranf_e(context, remoteHandle, base.context).execute( ref  GXt_int29) ;
       }
 
       protected void E14V19G2( )
@@ -536,7 +536,7 @@ namespace GeneXus.Programs {
       {
          eventLevelContext();
          GXt_int26 = 1 ;
-         new GeneXus.Programs.wfatgeranfgp_e(context, remoteHandle, base.context).execute( ref  GXt_int26) ;
+         new GeneXus.Programs.wfatgeranf_e(context, remoteHandle, base.context).execute( ref  GXt_int26) ;
       }
 
       protected void E26V19G2( )
