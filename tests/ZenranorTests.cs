@@ -677,5 +677,40 @@ namespace Tests
 				Assert.Equal("L", Screen.Scalar("SELECT capTPdv FROM caped WHERE capcod = 702"));
 			}
 		}
+
+		// "Clientes Inativos" (wsacliinativo), its Enter "Visita" (psacliinativovis): the clients
+		// not visited for the days typed who have an order at the branch are listed, and with a
+		// batch number the clients of an earlier batch are cleared (dcliIndex) and those listed
+		// get the number.
+		[Fact]
+		public void InactiveClientsNotVisitedAreListedAndPutInTheBatch()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrstabl) VALUES (9001, 'ANA', '')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclidtvis, dcliIndex) VALUES (1, 'ALFREDO LIMA', @p0, 0)", DateTime.Today.AddDays(-60));
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclidtvis, dcliIndex) VALUES (2, 'BETO SOUZA', @p0, 0)", DateTime.Today.AddDays(-2));
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclidtvis, dcliIndex) VALUES (3, 'CARLA DIAS', @p0, 7)", DateTime.Today.AddDays(-90));
+				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod) VALUES (1, 801, 1)");
+				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod) VALUES (1, 802, 2)");
+				User(context);
+				s.Run(() => new wsacliinativo(context, -1, new ModelContext(typeof(wsacliinativo))).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "edtavDestcod").setValue(1);
+					Screen.Get<GUIObjectShort>(p, "edtavDiasv").setValue(30);
+					Screen.Get<GUIObjectShort>(p, "edtavLotetmp").setValue(1);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "psacliinativovis.txt"));
+				Assert.Contains("ALFREDO LIMA", report);
+				Assert.DoesNotContain("BETO SOUZA", report);
+				Assert.DoesNotContain("CARLA DIAS", report);
+				Assert.Equal(1L, Screen.Scalar("SELECT dcliIndex FROM dcli WHERE dclicod = 1"));
+				Assert.Equal(0L, Screen.Scalar("SELECT dcliIndex FROM dcli WHERE dclicod = 2"));
+				Assert.Equal(0L, Screen.Scalar("SELECT dcliIndex FROM dcli WHERE dclicod = 3"));
+			}
+		}
 	}
 }

@@ -36,6 +36,9 @@ namespace GeneXus.Data.NTier
 		private static readonly Regex HashMd5 = new Regex(@"CONVERT\s*\(\s*char\s*\(\s*32\s*\)\s*,\s*HashBytes\s*\(\s*'MD5'\s*,\s*(@\w+)\s*\)\s*,\s*2\s*\)", RegexOptions.IgnoreCase);
 		private static readonly Regex DateLiteral = new Regex(@"(\b\w*dt\w*\s*(<=|>=|<>|=|<|>)\s*)'(\d{4})(0[1-9]|1[0-2])(0[1-9]|[12]\d|3[01])'", RegexOptions.IgnoreCase);
 
+		// SQL Server's DAY(date) / MONTH(date): SQLite has strftime.
+		private static readonly Regex DayMonth = new Regex(@"\b(DAY|MONTH)\s*\(([^()]*)\)", RegexOptions.IgnoreCase);
+
 		public static string ToSqlite(string sql)
 		{
 			sql = Md5Select.Replace(sql, Md5);
@@ -60,6 +63,7 @@ namespace GeneXus.Data.NTier
 			s = ForUpdate.Replace(s, "");
 			s = ConvertDate.Replace(s, "'$1-$2-$3 00:00:00'");
 			s = ConvertLiteral.Replace(s, "$3");
+			s = DayMonth.Replace(s, m => "CAST(strftime('" + (m.Groups[1].Value.ToUpper() == "DAY" ? "%d" : "%m") + "', " + m.Groups[2].Value + ") AS INTEGER)");
 			Match top = Top.Match(s);
 			if (top.Success)
 				s = "SELECT " + s.Substring(top.Length) + " LIMIT " + top.Groups[1].Value;
