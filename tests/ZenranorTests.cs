@@ -712,5 +712,37 @@ namespace Tests
 				Assert.Equal(0L, Screen.Scalar("SELECT dcliIndex FROM dcli WHERE dclicod = 3"));
 			}
 		}
+
+		// Its "Faturamento" (psacliinativofat), "Não Compraram": with no day count the clients with
+		// an order at the branch whose last purchase is outside the period typed are listed and
+		// put in the batch; a client who bought in the period is not.
+		[Fact]
+		public void ClientsWhoDidNotBuyInThePeriodAreListed()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrstabl) VALUES (9001, 'ANA', '')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclidtultcom, dclivrultcom, dcliIndex) VALUES (1, 'ALFREDO LIMA', @p0, 150, 0)", DateTime.Today.AddDays(-100));
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclidtultcom, dclivrultcom, dcliIndex) VALUES (2, 'BETO SOUZA', @p0, 80, 0)", DateTime.Today.AddDays(-5));
+				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod) VALUES (1, 801, 1)");
+				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod) VALUES (1, 802, 2)");
+				User(context);
+				s.Run(() => new wsacliinativo(context, -1, new ModelContext(typeof(wsacliinativo))).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "edtavDestcod").setValue(1);
+					Screen.Get<GUIObjectShort>(p, "edtavLotetmp").setValue(2);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDti").setValue(DateTime.Today.AddDays(-30));
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtf").setValue(DateTime.Today);
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement1"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "psacliinativofat.txt"));
+				Assert.Contains("ALFREDO LIMA", report);
+				Assert.DoesNotContain("BETO SOUZA", report);
+				Assert.Equal(2L, Screen.Scalar("SELECT dcliIndex FROM dcli WHERE dclicod = 1"));
+				Assert.Equal(0L, Screen.Scalar("SELECT dcliIndex FROM dcli WHERE dclicod = 2"));
+			}
+		}
 	}
 }
