@@ -1266,5 +1266,31 @@ namespace Tests
 				Assert.Contains("OLEO MOTOR", log);
 			}
 		}
+
+		// The net total of a pista sale (pgpcomliq): each item counts in whole cents, truncated
+		// (12.345 + 7.50 = 19.84), and an unpaid order gets it as paid too; with the stock check on,
+		// a product short in stock (025's pcritest: 1 in depot 1, 2 sold) is warned and, with no
+		// TEF payment, fails the sale.
+		[Fact]
+		public void ASalesNetTotalIsSummedInCentsAndAShortProductFailsIt()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO mpro (mprocod, mpronome, mumcod, mproBpdv) VALUES ('GC', 'GASOLINA', 'CB', 0), ('OL', 'OLEO', 'UN', 0)");
+				Sql(context, "INSERT INTO mest (destcod, mdepcod, mprocod, mestqtdis) VALUES (1, 1, 'OL', 1)");
+				Sql(context, "INSERT INTO caped (destcod, capcod, dclicod, capdoctipo, capttliq, capVrPago) VALUES (1, 800, 0, 'DN', 0, 0)");
+				Sql(context, "INSERT INTO capedP (destcod, capcod, capSEQitem, mprocod, capqtped, capprTot) VALUES (1, 800, 1, 'GC', 2.47, 12.345), (1, 800, 2, 'OL', 2, 7.50)");
+				int pedido = 800, caixa = 60;
+				short destcod = 1, modo059 = 0, tef01 = 0, estoque01 = 1, ok01 = 0;
+				decimal vrLiq = 0;
+				string doctipo = "DN";
+				new pgpcomliq(context, -1, new ModelContext(typeof(pgpcomliq))).execute(ref pedido, ref destcod, ref caixa, ref modo059, ref vrLiq, ref doctipo, ref tef01, ref estoque01, ref ok01);
+				Assert.Equal(19.84m, Number(context, "SELECT capttliq FROM caped WHERE capcod = 800"));
+				Assert.Equal(19.84m, Number(context, "SELECT capVrPago FROM caped WHERE capcod = 800"));
+				Assert.Equal(new[] { "Estoque Insuficiente!!!!  => Produto: OL  => Necessidade:         1  => Confira o Estoque!!!" }, s.Messages);
+				Assert.Equal((short)1, ok01);
+			}
+		}
 	}
 }
