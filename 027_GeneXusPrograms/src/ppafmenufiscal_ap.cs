@@ -3,6 +3,7 @@ using GeneXus.Utils;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Windows;
 using GeneXus.Procedure;
 namespace GeneXus.Programs {
