@@ -52,5 +52,17 @@ namespace GeneXus.Programs
 		{
 			return library.DarumaStatusImpressora();
 		}
+
+		// The image's path is handed on mapped under GX_ROOT, as the code names Windows paths.
+		public int gerarqrcode(ref String Caminho, ref String Texto)
+		{
+			String mapped = GeneXus.Utils.FileUtil.MapPath(Caminho);
+			return library.GerarQRCode(ref mapped, ref Texto);
+		}
+
+		public int bematechimprimirqrcode(ref short nivelCorrecao, ref short tamanhoModulo, ref short Tipo, ref short QrcodeVersao, ref short QrcodeFormato, ref String Texto)
+		{
+			return library.BematechImprimirQrcode(ref nivelCorrecao, ref tamanhoModulo, ref Tipo, ref QrcodeVersao, ref QrcodeFormato, ref Texto);
+		}
 	}
 }

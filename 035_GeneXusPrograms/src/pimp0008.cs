@@ -8,6 +8,7 @@ using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using System.Data.Common;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Data;
 
 namespace GeneXus.Programs
 {

@@ -18,6 +18,7 @@ using GeneXus.Application;
 using GeneXus.Windows;
 using System.Data;
 using System.Data.Common;
+using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
    public class pimppedcarne : GXWinProcedure {
       /// <summary>

@@ -92,6 +92,30 @@ namespace GeneXus.Data.NTier.ADO
 		{
 		}
 
+		// A form with a buffering hint after the nested flag and no parameter list: it binds the
+		// @names its SQL holds.
+		public CursorDef(string name, string sql, int errorMask, bool hasNested, int bufferingHint, bool hold, bool uniqueRow)
+			: this(name, sql, errorMask, NamesIn(sql))
+		{
+			NamesFromSql = true;
+		}
+
+		// Name, SQL and the nested flag only: it binds the @names its SQL holds.
+		public CursorDef(string name, string sql, bool hasNested)
+			: this(name, sql, GxErrorMask.GX_NOMASK, NamesIn(sql))
+		{
+			NamesFromSql = true;
+		}
+
+		// The helper then a flag, a text and a flag (not used here) and no parameter list: it binds
+		// the @names its SQL holds.
+		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, bool hold, string s1, bool b1)
+			: this(name, sql, errorMask, NamesIn(sql))
+		{
+			Helper = helper;
+			NamesFromSql = true;
+		}
+
 		internal static object[] NamesIn(string sql)
 		{
 			System.Collections.Generic.List<object> names = new System.Collections.Generic.List<object>();

@@ -31,6 +31,12 @@ namespace GeneXus.Data.NTier
 
 		protected const int GX_NOMASK = GxErrorMask.GX_NOMASK;
 
+		// The rows a cursor fetches at a time; rows are read one by one here, the hint is handed back.
+		protected int UpdateBufferingHint(int hint)
+		{
+			return hint;
+		}
+
 		// The newest helpers (rfatcomcp) build their definitions in an override of this, into def.
 		protected GeneXus.Data.NTier.ADO.CursorDef[] def;
 

@@ -61,6 +61,8 @@ namespace GeneXus.Data.NTier
 
 		public string getVarchar(int i) { return Text(i); }
 		public string getLongVarchar(int i) { return Text(i); }
+		// The stored type (file extension) of a multimedia column, as text.
+		public string getMultimediaType(int i) { return Text(i); }
 
 		public DateTime getDateTime(int i)
 		{

@@ -10,6 +10,7 @@ namespace GeneXus.Data.NTier
 		string getString(int i, int length);
 		string getVarchar(int i);
 		string getLongVarchar(int i);
+		string getMultimediaType(int i);
 		System.DateTime getGXDate(int i);
 		System.DateTime getGXDateTime(int i);
 		System.DateTime getGXDateTime(int i, bool hasMilliseconds);
