@@ -329,3 +329,17 @@ namespace com.genexus.sdt { internal class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.STD { internal class NamespaceMarker { } }
 namespace GeneXus.Data.STD { internal class NamespaceMarker { } }
 namespace jdbcDotNet { internal class NamespaceMarker { } }
+namespace com.genexus.ws.wrapper { internal class NamespaceMarker { } }
+namespace GeneXus.http { internal class NamespaceMarker { } }
+namespace GeneXus.Media { internal class NamespaceMarker { } }
+namespace GeneXus.Utils.Numeric { internal class NamespaceMarker { } }
+namespace com.genexus.db.web { internal class NamespaceMarker { } }
+namespace GeneXus.WE { internal class NamespaceMarker { } }
+namespace GeneXusDataProtection { internal class NamespaceMarker { } }
+namespace GeneXus.Win.Controls { internal class NamespaceMarker { } }
+namespace Database { internal class NamespaceMarker { } }
+namespace com.genexus.urlredirect { internal class NamespaceMarker { } }
+namespace GeneXus.Windows.Actions { internal class NamespaceMarker { } }
+namespace GeneXus.Windows.BitmapFactory { internal class NamespaceMarker { } }
+namespace GeneXus.Windows.FormResult { internal class NamespaceMarker { } }
+namespace Genexus.Server.ImageList { internal class NamespaceMarker { } }

@@ -5,10 +5,10 @@ using GeneXus.Procedure;
 using GeneXus.Data.Types;
 using GeneXus.Application;
 using GeneXus.Utils;
+using GeneXus.Data;
 using GeneXus.Data.NTier;
 using System.Data.Common;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data;
 
 namespace GeneXus.Programs
 {
