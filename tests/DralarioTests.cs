@@ -106,5 +106,27 @@ namespace Tests
 				Assert.Equal(2L, Screen.Scalar("SELECT MAX(txref2) FROM tabtmp WHERE txflag = @p0", 9999994000L));
 			}
 		}
+
+		// The reading side of the cycle, pdralariole01: an "MFAM" line of another store's file adds
+		// the product family with the fields in their order and stamps it with the replication
+		// sequence; the same family again updates the row it finds.
+		[Fact]
+		public void FamilyLineOfAReceivedFileIsWrittenAndUpdated()
+		{
+			using (new Screen())
+			{
+				foreach (string nome in new[] { "FAMILIA SETE", "FAMILIA 7" })
+				{
+					short loja = 1, origem = 2, seq = 42;
+					string retorno = "MFAM", texto = "000007\u00a4" + nome + "\u00a41.1.01\u00a45\u00a40\u00a40\u00a41.5\u00a418\u00a40\u00a401/12/26 10:00:00\u00a43\u00a41\u00a42\u00a40\u00a4", registro = "";
+					DateTime dtsrv = DateTime.Today;
+					new pdralariole01(new GxContext(), -1, new com.genexus.ModelContext(typeof(pdralariole01))).execute(ref loja, ref origem, ref seq, ref retorno, ref texto, ref registro, ref dtsrv);
+				}
+				Assert.Equal(1L, Screen.Scalar("SELECT COUNT(*) FROM mfam WHERE mfamcod = @p0", 7));
+				Assert.Equal("FAMILIA 7", Screen.Scalar("SELECT mfamnome FROM mfam WHERE mfamcod = @p0", 7));
+				Assert.Equal("1.1.01", Screen.Scalar("SELECT mfamconta FROM mfam WHERE mfamcod = @p0", 7));
+				Assert.Equal(42L, Screen.Scalar("SELECT mfamRPL FROM mfam WHERE mfamcod = @p0", 7));
+			}
+		}
 	}
 }

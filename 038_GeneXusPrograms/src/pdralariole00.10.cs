@@ -1,5 +1,6 @@
 using System;
 using GeneXus.Application;
+using GeneXus.Utils;
 
 namespace GeneXus.Programs {
 	public partial class pdralariole00 : GeneXus.Windows.GXWinProcedure
