@@ -128,5 +128,25 @@ namespace Tests
 				Assert.Equal(42L, Screen.Scalar("SELECT mfamRPL FROM mfam WHERE mfamcod = @p0", 7));
 			}
 		}
+
+		// pdralariole07's "MDFEUFP" record (a state the manifest crosses): the key is read by the
+		// caller, the reading subroutine written for it reads the other four fields in the order
+		// pdralariogera03 writes them and adds the row; the same key again updates it.
+		[Fact]
+		public void ManifestRouteStateLineIsWrittenAndUpdated()
+		{
+			using (new Screen())
+			{
+				foreach (string par4 in new[] { "PRIMEIRA", "SEGUNDA" })
+				{
+					short loja = 1, origem = 2, seq = 42;
+					string retorno = "MDFEUFP", texto = "1\u00a4500\u00a41\u00a4PR\u00a43\u00a41.5\u00a401/12/26 10:00:00\u00a4" + par4 + "\u00a4";
+					new pdralariole07(new GxContext(), -1, new com.genexus.ModelContext(typeof(pdralariole07))).execute(ref loja, ref origem, ref seq, ref retorno, ref texto);
+				}
+				Assert.Equal(1L, Screen.Scalar("SELECT COUNT(*) FROM MDFeUFP WHERE dempcod = @p0 AND MDFcod = @p1 AND MDFserie = @p2 AND MDFUFPercurso = @p3", 1, 500, "1", "PR"));
+				Assert.Equal("SEGUNDA", Screen.Scalar("SELECT MDFUFPpar4 FROM MDFeUFP WHERE MDFcod = @p0", 500));
+				Assert.Equal(3L, Screen.Scalar("SELECT MDFUFPpar1 FROM MDFeUFP WHERE MDFcod = @p0", 500));
+			}
+		}
 	}
 }
