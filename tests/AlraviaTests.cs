@@ -364,6 +364,59 @@ namespace Tests
 			}
 		}
 
+		// The "Envio" entry (wnfeenvio), asked for the service status at its start (Status09 9):
+		// the tax authority's stand-in answers 107; of the series' notes only the one still to be
+		// authorised (124; 125 is authorised already) is listed; ticked ("Selecionar Todos") and
+		// sent ("Enviar"), it is generated, signed and sent (pnfegeraenvio) and authorised (100).
+		[Fact]
+		public void SendListsTheNotesToAuthoriseAndSendsOne()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				ServersTests.MakeCertificate(s.File("C:\\AlraVia\\Certificados\\CERTIFICADO01.pfx"), "CERTIFICATE_PASSWORD_PLACEHOLDER");
+				Directory.CreateDirectory(s.File("C:\\AlraVia\\NFe-ZIP"));
+				string xsd = s.File("C:\\AlraVia\\Schemas\\PL_008h2");
+				Directory.CreateDirectory(xsd);
+				File.WriteAllText(Path.Combine(xsd, "nfe_v3.10.xsd"), "<xs:schema xmlns:xs=\"http://www.w3.org/2001/XMLSchema\" targetNamespace=\"http://www.portalfiscal.inf.br/nfe\" elementFormDefault=\"qualified\"><xs:element name=\"NFe\"><xs:complexType><xs:sequence><xs:any processContents=\"skip\" maxOccurs=\"unbounded\"/></xs:sequence></xs:complexType></xs:element></xs:schema>");
+				Sql("INSERT INTO dest (destcod, destnome, destTxVA) VALUES (1, 'LOJA 1', 0)");
+				Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod, dceppais) VALUES (4314902, 'PORTO ALEGRE', 'RS', 'BRASIL')");
+				Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dcepuf, dufcod) VALUES (90000000, 4314902, 'RS', 'RS')");
+				Sql("INSERT INTO duf (dufcod, dufCodIBGE) VALUES ('RS', 43)");
+				Sql("INSERT INTO demp (dempcod, dcepcod, dempnome, dempfan, dempcgc, dempend, dempEndNR, dempbai, dempinscest, dempNFserie, dempTipoAmb, dempNFeVersao, demppar21, dempNFeSenha) VALUES (1, 90000000, 'LOJA LTDA', 'LOJA', 12345678000195, 'RUA A', '10', 'CENTRO', '0960000012', '1', 'H', 310, 0, 'CERTIFICATE_PASSWORD_PLACEHOLDER')");
+				Sql("INSERT INTO dcli (dclicod, dclinome, dclicgccpf, dclitipofjc, dcliend, dcliendNR, dclibai, dcepcod) VALUES (5, 'CLIENTE SA', 98765432000198, 'J', 'RUA B', '20', 'BAIRRO', 90000000)");
+				Sql("INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('P1', 'PRODUTO UM', 'UN')");
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fndtemi, fndtsai, fnclifor, dclicod, fnNatNome, fnTipoES, fnNFeCodStatus, fnttnf, fnttpro, fnNFeFinalidade, fnNFeModelo, fnSit019, fnlan05) VALUES (1, 124, '1', @p0, @p0, 'C', 5, 'VENDA', 'S', 0, 10, 10, 1, '55', 0, 0)", DateTime.Today);
+				Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT, fnpCT, fnPnat) VALUES (1, 124, '1', 1, 'P1', 2, 5, 10, '000', 5102)");
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnclifor, dclicod, fnNFeCodStatus, fnSit019, fnlan05) VALUES (1, 125, '1', 'C', 5, 100, 0, 0)");
+				short usr = 7, status09 = 9, codStat = 0;
+				string xmotivo = "";
+				int linhas = 0, nota = 0;
+				string cwd = Directory.GetCurrentDirectory();
+				Directory.SetCurrentDirectory(s.Root);
+				try
+				{
+					s.Run(() => new wnfeenvio(context, -1, new com.genexus.ModelContext(typeof(wnfeenvio))).execute(ref usr, ref status09, ref codStat, ref xmotivo), p =>
+					{
+						com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGridnfe");
+						linhas = grid.getSize();
+						if (linhas > 0) nota = ((subwnfeenvio31)grid.elements().nextElement()).getfncod();
+						p.DispatchAction(Screen.Get<object>(p, "bttBtn_sel"));
+						p.DispatchAction(Screen.Get<object>(p, "bttButtoncontrol2"));
+						p.cleanup();
+					});
+				}
+				finally
+				{
+					Directory.SetCurrentDirectory(cwd);
+				}
+				Assert.Equal(107, codStat);
+				Assert.Equal(1, linhas);
+				Assert.Equal(124, nota);
+				Assert.Equal("100", Row("SELECT fnNFeCodStatus FROM fnota WHERE destcod = 1 AND fncod = 124"));
+			}
+		}
+
 		// The "Configuração" entry (wnfeconfiguracao) and its "Clientes" button (wnfedcli): all
 		// customers are listed by name; the name search lists those starting with the text typed.
 		[Fact]

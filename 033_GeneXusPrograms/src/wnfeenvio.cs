@@ -1592,9 +1592,9 @@ namespace GeneXus.Programs {
             if ( AV5Achou01 == 1 )
             {
                AV52xmlReader.Read();
-               // This loop ends only when it reaches an element named nfeStatusServicoNF2Result.
-               // If the reply lacks that element, the reads continue past the end of the document.
-               while ( StringUtil.StrCmp(AV52xmlReader.Name, "nfeStatusServicoNF2Result") != 0 )
+               // This loop ends at an element named nfeStatusServicoNF2Result or at the end of the
+               // reply (the library hands back retConsStatServ alone).
+               while ( ( StringUtil.StrCmp(AV52xmlReader.Name, "nfeStatusServicoNF2Result") != 0 ) && ! AV52xmlReader.EOF )
                {
                   if ( StringUtil.StrCmp(AV52xmlReader.Name, "cStat") == 0 )
                   {
