@@ -332,3 +332,6 @@ namespace jdbcDotNet { internal class NamespaceMarker { } }
 namespace GeneXus.Media { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.Numeric { internal class NamespaceMarker { } }
 namespace com.genexus.db.web { internal class NamespaceMarker { } }
+namespace GeneXus.Serialization { internal class NamespaceMarker { } }
+namespace Artech.Security { internal class NamespaceMarker { } }
+namespace GeneXus.Data.GxEncryption { internal class NamespaceMarker { } }

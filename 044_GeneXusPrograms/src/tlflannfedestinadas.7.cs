@@ -2,6 +2,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using System;
+using com.genexus.ui;
 namespace GeneXus.Programs
 {
    public partial class tlflannfedestinadas : GXTransaction
