@@ -389,6 +389,15 @@ namespace Tests
 			}
 		}
 
+		// The user the book windows run as (pglobal): 9001, full level on LFLAN (psenhan).
+		private static GxContext Login()
+		{
+			GxContext context = new GxContext();
+			short mode = 1, usr = 9001; string module = "FENVITOR", a = "", b = "", c = "";
+			new pglobal(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref mode, ref usr, ref module, ref a, ref b, ref c);
+			return context;
+		}
+
 		// "Sped PIS/Cofins" (wmspedfiscalpis): Gerar for company 1 (its CNPJ root) and March 2024,
 		// non-cumulative, writes its file in C:\Txt through pmspedfiscalpis01 and its block procedures.
 		[Fact]
@@ -402,9 +411,7 @@ namespace Tests
 				Sql("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('MSPEDFISCALPIS', 1)");
 				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtcon) VALUES (1, 'S', 10, '1', 5, @p0)", new DateTime(2024, 3, 5));
 				Sql("INSERT INTO lflanPro (dempcod, lfES, lfdoc, lfserie, lfclifor, lfProSeqItem, lfProduto, lfProPISvr, lfProCOFINSvr) VALUES (1, 'S', 10, '1', 5, 1, 'GAS01', 1.65, 7.60)");
-				GxContext context = new GxContext();
-				short mode = 1, usr = 9001; string module = "FENVITOR", a = "", b = "", c = "";
-				new pglobal(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref mode, ref usr, ref module, ref a, ref b, ref c);
+				GxContext context = Login();
 				short paf = 0;
 				s.Run(() => new wmspedfiscalpis(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref paf), p =>
 				{
@@ -435,9 +442,7 @@ namespace Tests
 				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, focod, lfvrcont, lfvripi, lfdtemi, lfdtcon, lfGClote) VALUES (1, 'E', 500, '1', 77, 1102, 150, 0, @p0, @p0, 0)", new DateTime(2024, 3, 1));
 				short demp = 1, focod = 1102, simples = 0; string es = "E", serie = "1", sic = "N", uf = "PR"; long doc = 500; int clifor = 77;
 				string shown = null; decimal total = 0;
-				GxContext context = new GxContext();
-				short mode = 1, usr = 9001; string module = "FENVITOR", a = "", b = "", c = "";
-				new pglobal(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref mode, ref usr, ref module, ref a, ref b, ref c);
+				GxContext context = Login();
 				s.Run(() => new tlflanapuracao(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref demp, ref es, ref doc, ref serie, ref clifor, ref focod, ref simples, ref sic, ref uf), p =>
 				{
 					shown = Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtdempnome").getValue().Trim();
@@ -461,9 +466,7 @@ namespace Tests
 			{
 				Sql("INSERT INTO fnat (focod, fonome) VALUES (1102, 'COMPRA PARA REVENDA')");
 				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, focod, lfvrcont, lfvripi, lfdtemi, lfdtcon, lfGClote, lfseloFis) VALUES (1, 'E', 501, '1', 77, 1102, 150, 0, @p0, @p0, 8, '12345678')", new DateTime(2024, 3, 1));
-				GxContext context = new GxContext();
-				short mode = 1, usr = 9001; string module = "FENVITOR", a = "", b = "", c = "";
-				new pglobal(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref mode, ref usr, ref module, ref a, ref b, ref c);
+				GxContext context = Login();
 				short demp = 1, focod = 1102, simples = 0; string es = "E", serie = "1", sic = "N", uf = "PR"; long doc = 501; int clifor = 77;
 				s.Run(() => new tlflanapuracaoc(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref demp, ref es, ref doc, ref serie, ref clifor, ref focod, ref simples, ref sic, ref uf), p =>
 				{
@@ -474,6 +477,34 @@ namespace Tests
 				});
 				Assert.Contains("Alteração Não Permitida. Lançamento já Contabilizado!!!", s.Messages);
 				Assert.Equal(0m, Convert.ToDecimal(Screen.Scalar("SELECT lfvripi FROM lflan WHERE dempcod = 1 AND lfdoc = 501")));
+			}
+		}
+		// "NF-e Destinadas" of wlflannotas (tlflannfedestinadas): the book entry of a received NF-e
+		// is shown with its issuer and access key; the window is read-only, a change is refused
+		// with its message and the row stays.
+		[Fact]
+		public void NfeDestinadasShowsTheEntryAndRefusesChanges()
+		{
+			using (Screen s = Open())
+			{
+				Sql("INSERT INTO fnat (focod, fonome) VALUES (5101, 'VENDA')");
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, focod, lfvrcont, lfnomeCF, lfNFeID, lfespecie, lfdtemi, lfdtcon) VALUES (1, 'E', 502, '1', 77, 5101, 150, 'FORNECEDOR', '35240312345678000195550010000005021000005020', '55', @p0, @p0)", new DateTime(2024, 3, 1));
+				GxContext context = Login();
+				short demp = 1; string es = "E", serie = "1"; long doc = 502; int clifor = 77;
+				string issuer = null, key = null;
+				s.Run(() => new tlflannfedestinadas(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref demp, ref es, ref doc, ref serie, ref clifor), p =>
+				{
+					issuer = Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtlfnomeCF").getValue().Trim();
+					key = Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtlfNFeID").getValue().Trim();
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtlfnomeCF").setValue("OUTRO");
+					p.DispatchLostFocus(Screen.Get<com.genexus.ui.GUIObject>(p, "edtlfnomeCF"));
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal("FORNECEDOR", issuer);
+				Assert.Equal("35240312345678000195550010000005021000005020", key);
+				Assert.Contains("Inclusão/Alteração/Exclusão Não Permitida !!!", s.Messages);
+				Assert.Equal("FORNECEDOR", ((string)Screen.Scalar("SELECT lfnomeCF FROM lflan WHERE dempcod = 1 AND lfdoc = 502")).Trim());
 			}
 		}
 }
