@@ -335,3 +335,4 @@ namespace com.genexus.db.web { internal class NamespaceMarker { } }
 namespace GeneXus.Serialization { internal class NamespaceMarker { } }
 namespace Artech.Security { internal class NamespaceMarker { } }
 namespace GeneXus.Data.GxEncryption { internal class NamespaceMarker { } }
+namespace GeneXus.Presenter { internal class NamespaceMarker { } }

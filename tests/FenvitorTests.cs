@@ -507,5 +507,32 @@ namespace Tests
 				Assert.Equal("FORNECEDOR", ((string)Screen.Scalar("SELECT lfnomeCF FROM lflan WHERE dempcod = 1 AND lfdoc = 502")).Trim());
 			}
 		}
+		// "Apuração ICMS-ST / SPED" of wlflannotas (tlflanapuracaost): the entry given is shown and
+		// the retained ICMS-ST typed is saved on it; an entry with no issue date is refused.
+		[Fact]
+		public void ApuracaoStSavesTheRetainedIcmsAndAsksForTheIssueDate()
+		{
+			using (Screen s = Open())
+			{
+				Sql("INSERT INTO fnat (focod, fonome) VALUES (1403, 'COMPRA ST')");
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, focod, lfvrcont, lfvricmRet, lfdtemi, lfdtcon, lfGClote) VALUES (1, 'E', 503, '1', 77, 1403, 150, 0, @p0, @p0, 0)", new DateTime(2024, 3, 1));
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, focod, lfvrcont, lfvricmRet, lfdtcon, lfGClote) VALUES (1, 'E', 504, '1', 77, 1403, 150, 0, @p0, 0)", new DateTime(2024, 3, 1));
+				GxContext context = Login();
+				foreach (long entry in new long[] { 503, 504 })
+				{
+					short demp = 1, focod = 1403, simples = 0; string es = "E", serie = "1", sic = "N", uf = "PR"; long doc = entry; int clifor = 77;
+					s.Run(() => new tlflanapuracaost(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref demp, ref es, ref doc, ref serie, ref clifor, ref focod, ref simples, ref sic, ref uf), p =>
+					{
+						Screen.Get<com.genexus.ui.GUIObjectDecimal>(p, "edtlfvricmRet").setValue(9.5m);
+						p.DispatchLostFocus(Screen.Get<com.genexus.ui.GUIObject>(p, "edtlfvricmRet"));
+						p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+						p.cleanup();
+					});
+				}
+				Assert.Equal(9.5m, Convert.ToDecimal(Screen.Scalar("SELECT lfvricmRet FROM lflan WHERE lfdoc = 503")));
+				Assert.Equal(0m, Convert.ToDecimal(Screen.Scalar("SELECT lfvricmRet FROM lflan WHERE lfdoc = 504")));
+				Assert.Equal(new[] { "Informe Data de Emissão!!!" }, s.Messages.FindAll(m => m.StartsWith("Informe")));
+			}
+		}
 }
 }

@@ -1,11 +1,11 @@
-# Also used for tlflanapuracaoc (same cursors): CLS=tlflanapuracaoc python3 gendefault.py this
+# Also used for tlflanapuracaoc and tlflanapuracaost (same cursors): CLS=tlflanapuracaoc python3 gendefault.py this
 import os
 CLS=os.environ.get('CLS','tlflanapuracao')
-PFX={'tlflanapuracao':'T008Q','tlflanapuracaoc':'T009J'}[CLS]
+PFX={'tlflanapuracao':'T008Q','tlflanapuracaoc':'T009J','tlflanapuracaost':'T0097'}[CLS]
 W=ROOT+'/044_GeneXusPrograms/src/'
 import glob
 D=dict(cls=CLS+'__default',out=ROOT+'/programs/%s__default.cs'%CLS,
-files=sorted(glob.glob(W+CLS+'.*cs')+glob.glob(W+CLS+'_impl*.cs')+(glob.glob(W+'tlflanApuracaoC_impl.cs') if CLS=='tlflanapuracaoc' else []),key=lambda f:('new DataStoreProvider' not in open(f,errors='replace').read(),f)),
+files=sorted(glob.glob(W+CLS+'.*cs')+glob.glob(W+CLS+'_impl*.cs')+(glob.glob(W+'tlflanApuracaoC_impl.cs') if CLS=='tlflanapuracaoc' else [])+glob.glob(ROOT+'/programs/%s.init.cs'%CLS)+glob.glob(ROOT+'/programs/%s.decl.cs'%CLS),key=lambda f:('new DataStoreProvider' not in open(f,errors='replace').read(),f)),
 doc='''Cursor definitions of %s (in no file; written from the buffers its initialize binds and
    /// the parameters each call hands over): the fiscal book entry (lflan) by its five-part key,
    /// read locked and plain, its company (demp) and operation nature (fnat), the total of its
