@@ -152,5 +152,46 @@ namespace Tests
 				Assert.Equal("0|9", Screen.Scalar("SELECT group_concat(destVP101, '|') FROM (SELECT destVP101 FROM dest ORDER BY destcod)"));
 			}
 		}
+
+		// The sale's settlement (pnordenorproc, which the sales screen runs when a sale is
+		// closed): the order's items (NordeNor, product by its sale code mpsCod) become the
+		// order's items (capedP), the stock goes down (mest, mkar) and the cash is booked (calan).
+		private static short Process(GxContext context, int pedido)
+		{
+			short destcod = 3, caixa = 1, cal05 = 0, usr = 5, altven = 0, catrans = 101, estNeg = 1, vdExt = 0, comFin = 0, lib = 0, funcao = 0, flagPAF = 0, offLine = 0, ok01 = 0;
+			int localP = 1, dclicod = 1, caltabRP = 0, caixaPDV = 0;
+			decimal descto = 0;
+			string calser = "1", retTEF = "";
+			new pnordenorproc(context, -1, Model()).execute(ref destcod, ref pedido, ref caixa, ref cal05, ref localP, ref usr, ref descto, ref altven, ref catrans, ref calser, ref dclicod, ref caltabRP, ref estNeg, ref vdExt, ref comFin, ref lib, ref funcao, ref flagPAF, ref retTEF, ref caixaPDV, ref offLine, ref ok01);
+			return ok01;
+		}
+
+		[Fact]
+		public void SaleOfOneItemIsSettled()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Screen.Sql("INSERT INTO demp (dempcod, dempnome, dcepcod) VALUES (3, 'PRAIA', 1000000)");
+				Screen.Sql("INSERT INTO dest (destcod, destfan) VALUES (3, 'PRAIA')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (1, 'CONSUMIDOR')");
+				Screen.Sql("INSERT INTO fnat (focod, fonome, foTipoUsoEMP, foEntrada) VALUES (5102, 'VENDA', 'C', 0)");
+				Screen.Sql("INSERT INTO mct (mctcod, mctPerICMS) VALUES ('T18', 18)");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mumcod, mproprven, mctcod) VALUES ('P1', 'CAFE', 'UN', 10, 'T18')");
+				Screen.Sql("INSERT INTO mest (destcod, mdepcod, mprocod, mestqtdis) VALUES (3, 1, 'P1', 5)");
+				Screen.Sql("INSERT INTO rdoc (rdoctipo, rdocdesc, rdocPadrao, rdocCaixaVP, rdocIncluiPDV, rdocEstB) VALUES ('DN', 'DINHEIRO', 'DN', 1, 0, 0)");
+				Screen.Sql("INSERT INTO drep (drepcod, drepnome, drepAtivo, drepest) VALUES (5, 'JOAO', 0, 3)");
+				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod, capTP, capTPdv, capttliq, capdoctipo, caprep) VALUES (3, 123, 1, 'N', '0', 10, 'DN', 5)");
+				Screen.Sql("INSERT INTO NordeNor (destcod, capcod, mpsseq, mprocod, mpsCod, capXqtped, capXprliq, capXprtab, capXlocal) VALUES (3, 123, 1, 'P1', 'P1', 1, 10, 10, 1)");
+				short ok01 = Process(context, 123);
+				Assert.Equal(1, ok01);
+				Assert.Empty(s.Messages);
+				Assert.Equal("S", Screen.Scalar("SELECT capTP FROM caped WHERE destcod = 3 AND capcod = 123"));
+				Assert.Equal(4m, Convert.ToDecimal(Screen.Scalar("SELECT mestqtdis FROM mest WHERE destcod = 3 AND mprocod = 'P1'")));
+				Assert.Equal("P1/1/10", Screen.Scalar("SELECT mprocod || '/' || capqtped || '/' || capprTot FROM capedP WHERE destcod = 3 AND capcod = 123"));
+				Assert.Equal("P1/1/S", Screen.Scalar("SELECT mprocod || '/' || mkarqtde || '/' || mkarES FROM mkar"));
+				Assert.Equal("101/10/1", Screen.Scalar("SELECT catrans || '/' || calvrlan || '/' || cacaixa FROM calan WHERE destcod = 3 AND caldoc = 123"));
+			}
+		}
 	}
 }
