@@ -334,3 +334,5 @@ namespace GeneXusDataProtection { internal class NamespaceMarker { } }
 namespace GeneXus.Win.Controls { internal class NamespaceMarker { } }
 namespace Database { internal class NamespaceMarker { } }
 namespace com.genexus.urlredirect { internal class NamespaceMarker { } }
+namespace GeneXus.Winforms { internal class NamespaceMarker { } }
+namespace com.genexus.win { internal class NamespaceMarker { } }

@@ -299,7 +299,7 @@ namespace GeneXus.Programs {
 		private short A5223rdocPar23 ;
 		private short A5259rdocCaixaVP ;
 		private short AV125parmTEF ;
-		private short AV160imp ;
+		private int AV160imp ;
 		private short A5263mtsDocpar6 ;
 		private short A4058mtsDocpar1 ;
 		private short AV49flag ;
@@ -325,7 +325,7 @@ namespace GeneXus.Programs {
 		private int A4742capSEQitem ;
 		private int A6009capSeqECF ;
 		private int AV179capSeqItem ;
-		private int AV139SeqEcf ;
+		private decimal AV139SeqEcf ;
 		private int A3052capVendAP ;
 		private int A396caprep ;
 		private int A463capkm ;
@@ -846,6 +846,6 @@ namespace GeneXus.Programs {
 		private string[] P00G231_A819dcliFplaca ;
 		private int[] P00G231_A510dcliFkm ;
 		private int[] P00G231_A8127dcliFtipoReg ;
-		private global::GxFile AV206file ;
+		private GeneXus.Utils.GxFile AV206file ;
 	}
 }
