@@ -358,3 +358,5 @@ namespace GeneXus.Serialization { internal class NamespaceMarker { } }
 namespace Artech.Security { internal class NamespaceMarker { } }
 namespace GeneXus.Data.GxEncryption { internal class NamespaceMarker { } }
 namespace GeneXus.Presenter { internal class NamespaceMarker { } }
+namespace GeneXus.Winforms { internal class NamespaceMarker { } }
+namespace com.genexus.win { internal class NamespaceMarker { } }
