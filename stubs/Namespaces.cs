@@ -354,7 +354,6 @@ namespace GeneXus.Office.Excel { internal class NamespaceMarker { } }
 namespace GeneXus.Office.Word { internal class NamespaceMarker { } }
 namespace GeneXus.Serialization { internal class NamespaceMarker { } }
 namespace Artech.Genexus.Common.Layout { internal class NamespaceMarker { } }
-namespace GeneXus.Serialization { internal class NamespaceMarker { } }
 namespace Artech.Security { internal class NamespaceMarker { } }
 namespace GeneXus.Data.GxEncryption { internal class NamespaceMarker { } }
 namespace GeneXus.Presenter { internal class NamespaceMarker { } }
