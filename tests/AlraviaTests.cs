@@ -366,7 +366,7 @@ namespace Tests
 
 		// The "Envio" entry (wnfeenvio), asked for the service status at its start (Status09 9):
 		// the tax authority's stand-in answers 107; of the series' notes only the one still to be
-		// authorised (124; 125 is authorised already) is listed; ticked ("Selecionar Todos") and
+		// authorised (224; 225 is authorised already) is listed; ticked ("Selecionar Todos") and
 		// sent ("Enviar"), it is generated, signed and sent (pnfegeraenvio) and authorised (100).
 		[Fact]
 		public void SendListsTheNotesToAuthoriseAndSendsOne()
@@ -386,9 +386,9 @@ namespace Tests
 				Sql("INSERT INTO demp (dempcod, dcepcod, dempnome, dempfan, dempcgc, dempend, dempEndNR, dempbai, dempinscest, dempNFserie, dempTipoAmb, dempNFeVersao, demppar21, dempNFeSenha) VALUES (1, 90000000, 'LOJA LTDA', 'LOJA', 12345678000195, 'RUA A', '10', 'CENTRO', '0960000012', '1', 'H', 310, 0, 'CERTIFICATE_PASSWORD_PLACEHOLDER')");
 				Sql("INSERT INTO dcli (dclicod, dclinome, dclicgccpf, dclitipofjc, dcliend, dcliendNR, dclibai, dcepcod) VALUES (5, 'CLIENTE SA', 98765432000198, 'J', 'RUA B', '20', 'BAIRRO', 90000000)");
 				Sql("INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('P1', 'PRODUTO UM', 'UN')");
-				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fndtemi, fndtsai, fnclifor, dclicod, fnNatNome, fnTipoES, fnNFeCodStatus, fnttnf, fnttpro, fnNFeFinalidade, fnNFeModelo, fnSit019, fnlan05) VALUES (1, 124, '1', @p0, @p0, 'C', 5, 'VENDA', 'S', 0, 10, 10, 1, '55', 0, 0)", DateTime.Today);
-				Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT, fnpCT, fnPnat) VALUES (1, 124, '1', 1, 'P1', 2, 5, 10, '000', 5102)");
-				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnclifor, dclicod, fnNFeCodStatus, fnSit019, fnlan05) VALUES (1, 125, '1', 'C', 5, 100, 0, 0)");
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fndtemi, fndtsai, fnclifor, dclicod, fnNatNome, fnTipoES, fnNFeCodStatus, fnttnf, fnttpro, fnNFeFinalidade, fnNFeModelo, fnSit019, fnlan05) VALUES (1, 224, '1', @p0, @p0, 'C', 5, 'VENDA', 'S', 0, 10, 10, 1, '55', 0, 0)", DateTime.Today);
+				Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT, fnpCT, fnPnat) VALUES (1, 224, '1', 1, 'P1', 2, 5, 10, '000', 5102)");
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnclifor, dclicod, fnNFeCodStatus, fnSit019, fnlan05) VALUES (1, 225, '1', 'C', 5, 100, 0, 0)");
 				short usr = 7, status09 = 9, codStat = 0;
 				string xmotivo = "";
 				int linhas = 0, nota = 0;
@@ -412,8 +412,8 @@ namespace Tests
 				}
 				Assert.Equal(107, codStat);
 				Assert.Equal(1, linhas);
-				Assert.Equal(124, nota);
-				Assert.Equal("100", Row("SELECT fnNFeCodStatus FROM fnota WHERE destcod = 1 AND fncod = 124"));
+				Assert.Equal(224, nota);
+				Assert.Equal("100", Row("SELECT fnNFeCodStatus FROM fnota WHERE destcod = 1 AND fncod = 224"));
 			}
 		}
 
