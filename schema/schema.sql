@@ -337,7 +337,7 @@ CREATE TABLE IF NOT EXISTS [REC-Faturas (RPL*)] (destcod INTEGER, rfatcod INTEGE
 CREATE TABLE IF NOT EXISTS [ESP-Autocad (microau - automóveis)] (autplaca TEXT, rdoctipo TEXT);
 -- part 045: ESP-Autocad
 CREATE TABLE IF NOT EXISTS [ESP-Autocad] (autplaca TEXT, rdoctipo TEXT, dforcod INTEGER);-- part 030: mtab
-CREATE TABLE IF NOT EXISTS mtab (mtabcod INTEGER PRIMARY KEY, mtabdesc TEXT);
+CREATE TABLE IF NOT EXISTS mtab (mtabcod INTEGER PRIMARY KEY, mtabdesc TEXT, mtabBase INTEGER, mtabReajuste NUMERIC, mtabdtalt DATETIME, mtabRPL2 INTEGER, mtabusr INTEGER);
 -- part 027: gpLanT
 CREATE TABLE IF NOT EXISTS gpLanT (destcod INTEGER, gpLnrCx INTEGER, gpLTseq INTEGER, gpLTcd TEXT, gpLTdclicod INTEGER, gpLTvr NUMERIC, gpLThis TEXT, gpLTpar1 INTEGER, PRIMARY KEY (destcod, gpLnrCx, gpLTseq));
 -- part 027: gpLanD

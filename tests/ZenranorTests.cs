@@ -744,5 +744,29 @@ namespace Tests
 				Assert.Equal(0L, Screen.Scalar("SELECT dcliIndex FROM dcli WHERE dclicod = 2"));
 			}
 		}
+
+		// The salespersons' list of the order entry (tfatgeranf_e's button, wdrep): "Inativo" (1)
+		// prints the inactive salespersons only (rdrep).
+		[Fact]
+		public void SalespersonListPrintsTheKindChosen()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrstabl) VALUES (9001, 'ANA', '')");
+				Screen.Sql("INSERT INTO drep (drepcod, drepnome, drepAtivo) VALUES (11, 'PAULO ATIVO', 0)");
+				Screen.Sql("INSERT INTO drep (drepcod, drepnome, drepAtivo) VALUES (12, 'RUI INATIVO', 1)");
+				User(context);
+				s.Run(() => new wdrep(context, -1, new ModelContext(typeof(wdrep))).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "radavDrepativo").setValue(1);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "rdrep.txt"));
+				Assert.Contains("RUI INATIVO", report);
+				Assert.DoesNotContain("PAULO ATIVO", report);
+			}
+		}
 	}
 }
