@@ -768,5 +768,37 @@ namespace Tests
 				Assert.DoesNotContain("PAULO ATIVO", report);
 			}
 		}
+
+		// The packing of an order's product (pbxestres, basis 2, as the order export and its
+		// order entry call it): "S" moves the quantity from the available stock to the packed one
+		// and adds it to the order item's packed quantity; more than is available is refused and
+		// leaves the stock as it was.
+		[Fact]
+		public void PackingMovesAvailableStockAndRefusesMoreThanThereIs()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('P1', 'PARAFUSO', 'UN')");
+				Screen.Sql("INSERT INTO mest (destcod, mdepcod, mprocod, mestqtdis, mestQtEmb, mestqtres, mestpar2) VALUES (1, 1, 'P1', 10, 0, 0, 0)");
+				Screen.Sql("INSERT INTO capedP (destcod, capcod, capSEQitem, mprocod, capqtped, capxqtDv) VALUES (1, 900, 1, 'P1', 6, 0)");
+				Func<decimal, short> move = qt =>
+				{
+					short destcod = 1, base01 = 2, usr = 9001, cc = 0, depto = 0, neg = 0, ok01 = 0;
+					int capcod = 900, mdepcod = 1;
+					string mprocod = "P1", tipo = "S";
+					DateTime data = DateTime.Today, termino = DateTime.MinValue;
+					new pbxestres(context, -1, new ModelContext(typeof(pbxestres))).execute(ref destcod, ref capcod, ref mdepcod, ref mprocod, ref qt, ref tipo, ref base01, ref usr, ref data, ref termino, ref cc, ref depto, ref neg, ref ok01);
+					return ok01;
+				};
+				Assert.Equal(1, move(4));
+				Assert.Equal(6.0, Convert.ToDouble(Screen.Scalar("SELECT mestqtdis FROM mest WHERE mprocod = 'P1'")));
+				Assert.Equal(4.0, Convert.ToDouble(Screen.Scalar("SELECT mestQtEmb FROM mest WHERE mprocod = 'P1'")));
+				Assert.Equal(4.0, Convert.ToDouble(Screen.Scalar("SELECT capxqtDv FROM capedP WHERE capcod = 900")));
+				Assert.Equal(0, move(20));
+				Assert.Equal(6.0, Convert.ToDouble(Screen.Scalar("SELECT mestqtdis FROM mest WHERE mprocod = 'P1'")));
+				Assert.Equal(4.0, Convert.ToDouble(Screen.Scalar("SELECT capxqtDv FROM capedP WHERE capcod = 900")));
+			}
+		}
 	}
 }
