@@ -8,7 +8,9 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// Cursor definitions of pbxestres (in no file; written from the buffers its initialize binds and
-   /// the parameters each call hands over).
+   /// the parameters each call hands over): the stock row (mest) of the branch, depot and product
+   /// with the product's unit, its balances written back, a product (mpro), a new stock row, the
+   /// order's items of the product (capedP) and their pending quantity.
    /// </summary>
    public class pbxestres__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -196,7 +198,7 @@ namespace GeneXus.Programs {
             new Object[] {"@mprocod",SqlDbType.Char,15,0}
             } ;
             def = new CursorDef[] {
-                new CursorDef("P00F02", "SELECT TM1.[mprocod], TM1.[mdepcod], TM1.[destcod], T2.[mumcod], TM1.[mestQtEmb], TM1.[mestqtdis], TM1.[mestpar2], TM1.[mestqtres] FROM ([mest] TM1 WITH (NOLOCK) INNER JOIN [mpro] T2 WITH (NOLOCK) ON T2.[mprocod] = TM1.[mprocod]) WHERE TM1.[destcod] = @AV9destcod and TM1.[mdepcod] = @AV10mdepcod and TM1.[mprocod] = @AV11mprocod ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00F02, 1, 0,true,true )
+                new CursorDef("P00F02", "SELECT TOP 1 T1.[mprocod], T1.[mdepcod], T1.[destcod], T2.[mumcod], T1.[mestQtEmb], T1.[mestqtdis], T1.[mestpar2], T1.[mestqtres] FROM ([mest] T1 WITH (UPDLOCK) INNER JOIN [mpro] T2 WITH (NOLOCK) ON T2.[mprocod] = T1.[mprocod]) WHERE T1.[destcod] = @AV9destcod and T1.[mdepcod] = @AV10mdepcod and T1.[mprocod] = @AV11mprocod ORDER BY T1.[destcod], T1.[mdepcod], T1.[mprocod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00F02, 1, 0,true,true )
                ,                new CursorDef("P00F03", "UPDATE [mest] SET [mestQtEmb]=@mestQtEmb, [mestqtdis]=@mestqtdis, [mestpar2]=@mestpar2, [mestqtres]=@mestqtres  WHERE [destcod] = @destcod AND [mdepcod] = @mdepcod AND [mprocod] = @mprocod", GxErrorMask.GX_NOMASK,prmP00F03)
                ,                new CursorDef("P00F04", "UPDATE [mest] SET [mestQtEmb]=@mestQtEmb, [mestqtdis]=@mestqtdis, [mestpar2]=@mestpar2, [mestqtres]=@mestqtres  WHERE [destcod] = @destcod AND [mdepcod] = @mdepcod AND [mprocod] = @mprocod", GxErrorMask.GX_NOMASK,prmP00F04)
                ,                new CursorDef("P00F05", "UPDATE [mest] SET [mestQtEmb]=@mestQtEmb, [mestqtdis]=@mestqtdis, [mestpar2]=@mestpar2, [mestqtres]=@mestqtres  WHERE [destcod] = @destcod AND [mdepcod] = @mdepcod AND [mprocod] = @mprocod", GxErrorMask.GX_NOMASK,prmP00F05)
@@ -209,9 +211,9 @@ namespace GeneXus.Programs {
                ,                new CursorDef("P00F012", "UPDATE [mest] SET [mestQtEmb]=@mestQtEmb, [mestqtdis]=@mestqtdis, [mestpar2]=@mestpar2, [mestqtres]=@mestqtres  WHERE [destcod] = @destcod AND [mdepcod] = @mdepcod AND [mprocod] = @mprocod", GxErrorMask.GX_NOMASK,prmP00F012)
                ,                new CursorDef("P00F013", "UPDATE [mest] SET [mestQtEmb]=@mestQtEmb, [mestqtdis]=@mestqtdis, [mestpar2]=@mestpar2, [mestqtres]=@mestqtres  WHERE [destcod] = @destcod AND [mdepcod] = @mdepcod AND [mprocod] = @mprocod", GxErrorMask.GX_NOMASK,prmP00F013)
                ,                new CursorDef("P00F014", "UPDATE [mest] SET [mestQtEmb]=@mestQtEmb, [mestqtdis]=@mestqtdis, [mestpar2]=@mestpar2, [mestqtres]=@mestqtres  WHERE [destcod] = @destcod AND [mdepcod] = @mdepcod AND [mprocod] = @mprocod", GxErrorMask.GX_NOMASK,prmP00F014)
-               ,                new CursorDef("P00F015", "SELECT [mprocod], [mproprven], [mumcod] FROM [mpro] WITH (NOLOCK) WHERE [mprocod] = @AV11mprocod ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00F015, 1, 0,true,true )
+               ,                new CursorDef("P00F015", "SELECT TOP 1 [mprocod], [mproprven], [mumcod] FROM [mpro] WITH (NOLOCK) WHERE [mprocod] = @AV11mprocod ORDER BY [mprocod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00F015, 1, 0,true,true )
                ,                new CursorDef("P00F016", "INSERT INTO [mest]([destcod], [mdepcod], [mprocod], [mestqtdis], [mestqtmin], [mestqtmax], [mestpar2]) VALUES(@destcod, @mdepcod, @mprocod, @mestqtdis, @mestqtmin, @mestqtmax, @mestpar2)", GxErrorMask.GX_NOMASK,prmP00F016)
-               ,                new CursorDef("P00F017", "SELECT [mprocod], [capcod], [destcod], [capqtped], [capxqtDv], [capSEQitem] FROM [capedP] WITH (NOLOCK) WHERE [destcod] = @AV9destcod and [capcod] = @AV15capcod and [mprocod] = @AV11mprocod ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00F017, 1, 0,true,true )
+               ,                new CursorDef("P00F017", "SELECT [mprocod], [capcod], [destcod], [capqtped], [capxqtDv], [capSEQitem] FROM [capedP] WITH (UPDLOCK) WHERE [destcod] = @AV9destcod and [capcod] = @AV15capcod and [mprocod] = @AV11mprocod ORDER BY [destcod], [capcod], [capSEQitem] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00F017, 100, 0,false,false )
                ,                new CursorDef("P00F018", "UPDATE [capedP] SET [capxqtDv]=@capxqtDv  WHERE [destcod] = @destcod AND [capcod] = @capcod AND [capSEQitem] = @capSEQitem AND [mprocod] = @mprocod", GxErrorMask.GX_NOMASK,prmP00F018)
              };
          }

@@ -338,6 +338,7 @@ CREATE TABLE IF NOT EXISTS [ESP-Autocad (microau - automóveis)] (autplaca TEXT,
 -- part 045: ESP-Autocad
 CREATE TABLE IF NOT EXISTS [ESP-Autocad] (autplaca TEXT, rdoctipo TEXT, dforcod INTEGER);-- part 030: mtab
 CREATE TABLE IF NOT EXISTS mtab (mtabcod INTEGER PRIMARY KEY, mtabdesc TEXT, mtabdtalt DATETIME, mtabusr INTEGER, mtabRPL2 INTEGER, mtabReajuste NUMERIC, mtabBase INTEGER, mtabDocPadrao TEXT, mtabAtiva01 INTEGER, mtabPercom NUMERIC, mtabpar10 INTEGER, mtabpar11 INTEGER, mtabpar12 NUMERIC, mtabpar13 DATETIME, mtabpar14 TEXT);
+CREATE TABLE IF NOT EXISTS mtab (mtabcod INTEGER PRIMARY KEY, mtabdesc TEXT, mtabBase INTEGER, mtabReajuste NUMERIC, mtabdtalt DATETIME, mtabRPL2 INTEGER, mtabusr INTEGER);
 -- part 027: gpLanT
 CREATE TABLE IF NOT EXISTS gpLanT (destcod INTEGER, gpLnrCx INTEGER, gpLTseq INTEGER, gpLTcd TEXT, gpLTdclicod INTEGER, gpLTvr NUMERIC, gpLThis TEXT, gpLTpar1 INTEGER, PRIMARY KEY (destcod, gpLnrCx, gpLTseq));
 -- part 027: gpLanD
