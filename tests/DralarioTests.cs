@@ -106,5 +106,47 @@ namespace Tests
 				Assert.Equal(2L, Screen.Scalar("SELECT MAX(txref2) FROM tabtmp WHERE txflag = @p0", 9999994000L));
 			}
 		}
+
+		// The reading side of the cycle, pdralariole01: an "MFAM" line of another store's file adds
+		// the product family with the fields in their order and stamps it with the replication
+		// sequence; the same family again updates the row it finds.
+		[Fact]
+		public void FamilyLineOfAReceivedFileIsWrittenAndUpdated()
+		{
+			using (new Screen())
+			{
+				foreach (string nome in new[] { "FAMILIA SETE", "FAMILIA 7" })
+				{
+					short loja = 1, origem = 2, seq = 42;
+					string retorno = "MFAM", texto = "000007\u00a4" + nome + "\u00a41.1.01\u00a45\u00a40\u00a40\u00a41.5\u00a418\u00a40\u00a401/12/26 10:00:00\u00a43\u00a41\u00a42\u00a40\u00a4", registro = "";
+					DateTime dtsrv = DateTime.Today;
+					new pdralariole01(new GxContext(), -1, new com.genexus.ModelContext(typeof(pdralariole01))).execute(ref loja, ref origem, ref seq, ref retorno, ref texto, ref registro, ref dtsrv);
+				}
+				Assert.Equal(1L, Screen.Scalar("SELECT COUNT(*) FROM mfam WHERE mfamcod = @p0", 7));
+				Assert.Equal("FAMILIA 7", Screen.Scalar("SELECT mfamnome FROM mfam WHERE mfamcod = @p0", 7));
+				Assert.Equal("1.1.01", Screen.Scalar("SELECT mfamconta FROM mfam WHERE mfamcod = @p0", 7));
+				Assert.Equal(42L, Screen.Scalar("SELECT mfamRPL FROM mfam WHERE mfamcod = @p0", 7));
+			}
+		}
+
+		// pdralariole07's "MDFEUFP" record (a state the manifest crosses): the key is read by the
+		// caller, the reading subroutine written for it reads the other four fields in the order
+		// pdralariogera03 writes them and adds the row; the same key again updates it.
+		[Fact]
+		public void ManifestRouteStateLineIsWrittenAndUpdated()
+		{
+			using (new Screen())
+			{
+				foreach (string par4 in new[] { "PRIMEIRA", "SEGUNDA" })
+				{
+					short loja = 1, origem = 2, seq = 42;
+					string retorno = "MDFEUFP", texto = "1\u00a4500\u00a41\u00a4PR\u00a43\u00a41.5\u00a401/12/26 10:00:00\u00a4" + par4 + "\u00a4";
+					new pdralariole07(new GxContext(), -1, new com.genexus.ModelContext(typeof(pdralariole07))).execute(ref loja, ref origem, ref seq, ref retorno, ref texto);
+				}
+				Assert.Equal(1L, Screen.Scalar("SELECT COUNT(*) FROM MDFeUFP WHERE dempcod = @p0 AND MDFcod = @p1 AND MDFserie = @p2 AND MDFUFPercurso = @p3", 1, 500, "1", "PR"));
+				Assert.Equal("SEGUNDA", Screen.Scalar("SELECT MDFUFPpar4 FROM MDFeUFP WHERE MDFcod = @p0", 500));
+				Assert.Equal(3L, Screen.Scalar("SELECT MDFUFPpar1 FROM MDFeUFP WHERE MDFcod = @p0", 500));
+			}
+		}
 	}
 }

@@ -656,5 +656,93 @@ namespace Tests
 		{
 			return (text.Length - text.Replace(part, "").Length) / part.Length;
 		}
+
+		// "Encaminha" of the invoicing screens (wfatgeranf_e, wfatgerente_e, wfatped_e, asked for
+		// a web-released order, capTPdv "L"): pencaminhapedidofatweb gives the order back to its
+		// salesperson on the web, "D" (web typing), and clears its replication mark; another
+		// order is left as it is.
+		[Fact]
+		public void ForwardedWebOrderGoesBackToTypingOnTheWeb()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO caped (destcod, capcod, capTPdv, capRPL) VALUES (1, 701, 'L', 4)");
+				Screen.Sql("INSERT INTO caped (destcod, capcod, capTPdv, capRPL) VALUES (1, 702, 'L', 4)");
+				short destcod = 1;
+				int capcod = 701;
+				new pencaminhapedidofatweb(context, -1, new ModelContext(typeof(pencaminhapedidofatweb))).execute(ref destcod, ref capcod);
+				Assert.Equal("D", Screen.Scalar("SELECT capTPdv FROM caped WHERE capcod = 701"));
+				Assert.Equal(0L, Screen.Scalar("SELECT capRPL FROM caped WHERE capcod = 701"));
+				Assert.Equal("L", Screen.Scalar("SELECT capTPdv FROM caped WHERE capcod = 702"));
+			}
+		}
+
+		// "Clientes Inativos" (wsacliinativo), its Enter "Visita" (psacliinativovis): the clients
+		// not visited for the days typed who have an order at the branch are listed, and with a
+		// batch number the clients of an earlier batch are cleared (dcliIndex) and those listed
+		// get the number.
+		[Fact]
+		public void InactiveClientsNotVisitedAreListedAndPutInTheBatch()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrstabl) VALUES (9001, 'ANA', '')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclidtvis, dcliIndex) VALUES (1, 'ALFREDO LIMA', @p0, 0)", DateTime.Today.AddDays(-60));
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclidtvis, dcliIndex) VALUES (2, 'BETO SOUZA', @p0, 0)", DateTime.Today.AddDays(-2));
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclidtvis, dcliIndex) VALUES (3, 'CARLA DIAS', @p0, 7)", DateTime.Today.AddDays(-90));
+				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod) VALUES (1, 801, 1)");
+				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod) VALUES (1, 802, 2)");
+				User(context);
+				s.Run(() => new wsacliinativo(context, -1, new ModelContext(typeof(wsacliinativo))).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "edtavDestcod").setValue(1);
+					Screen.Get<GUIObjectShort>(p, "edtavDiasv").setValue(30);
+					Screen.Get<GUIObjectShort>(p, "edtavLotetmp").setValue(1);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "psacliinativovis.txt"));
+				Assert.Contains("ALFREDO LIMA", report);
+				Assert.DoesNotContain("BETO SOUZA", report);
+				Assert.DoesNotContain("CARLA DIAS", report);
+				Assert.Equal(1L, Screen.Scalar("SELECT dcliIndex FROM dcli WHERE dclicod = 1"));
+				Assert.Equal(0L, Screen.Scalar("SELECT dcliIndex FROM dcli WHERE dclicod = 2"));
+				Assert.Equal(0L, Screen.Scalar("SELECT dcliIndex FROM dcli WHERE dclicod = 3"));
+			}
+		}
+
+		// Its "Faturamento" (psacliinativofat), "Não Compraram": with no day count the clients with
+		// an order at the branch whose last purchase is outside the period typed are listed and
+		// put in the batch; a client who bought in the period is not.
+		[Fact]
+		public void ClientsWhoDidNotBuyInThePeriodAreListed()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrstabl) VALUES (9001, 'ANA', '')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclidtultcom, dclivrultcom, dcliIndex) VALUES (1, 'ALFREDO LIMA', @p0, 150, 0)", DateTime.Today.AddDays(-100));
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclidtultcom, dclivrultcom, dcliIndex) VALUES (2, 'BETO SOUZA', @p0, 80, 0)", DateTime.Today.AddDays(-5));
+				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod) VALUES (1, 801, 1)");
+				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod) VALUES (1, 802, 2)");
+				User(context);
+				s.Run(() => new wsacliinativo(context, -1, new ModelContext(typeof(wsacliinativo))).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "edtavDestcod").setValue(1);
+					Screen.Get<GUIObjectShort>(p, "edtavLotetmp").setValue(2);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDti").setValue(DateTime.Today.AddDays(-30));
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtf").setValue(DateTime.Today);
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement1"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "psacliinativofat.txt"));
+				Assert.Contains("ALFREDO LIMA", report);
+				Assert.DoesNotContain("BETO SOUZA", report);
+				Assert.Equal(2L, Screen.Scalar("SELECT dcliIndex FROM dcli WHERE dclicod = 1"));
+				Assert.Equal(0L, Screen.Scalar("SELECT dcliIndex FROM dcli WHERE dclicod = 2"));
+			}
+		}
 	}
 }
