@@ -336,3 +336,7 @@ namespace GeneXus.Serialization { internal class NamespaceMarker { } }
 namespace Artech.Security { internal class NamespaceMarker { } }
 namespace GeneXus.Data.GxEncryption { internal class NamespaceMarker { } }
 namespace GeneXus.Presenter { internal class NamespaceMarker { } }
+namespace GeneXus.Optimization { internal class NamespaceMarker { } }
+namespace GeneXus.Httpclient { internal class NamespaceMarker { } }
+namespace GeneXus.Http.GXWebPanel { internal class NamespaceMarker { } }
+namespace GeneXus.Optimization.Dynamic { internal class NamespaceMarker { } }

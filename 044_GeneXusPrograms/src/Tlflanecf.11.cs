@@ -6,27 +6,6 @@ namespace GeneXus.Programs
 {
    public partial class tlflanecf : com.genexus.ui.GXTransaction
  {
-      protected short IsConfirmed ;
-      protected short RcdFound289 ;
-      protected short RcdFound519 ;
-      protected short RcdFound290 ;
-      protected string PreviousTooltip ;
-      protected string PreviousBitmap ;
-      protected string sMode118 ;
-      protected GeneXus.Application.IGxContext context ;
-      protected bool IsMain ;
-      protected com.genexus.ui.GUIObjectShort edtdempcod ;
-      protected com.genexus.uifactory.IGXButton bttBtn_enter ;
-      protected com.genexus.ui.GXSubfileTRN subGridelement1 ;
-      protected com.genexus.ui.GXSubfileTRN subGridelement2 ;
-      protected com.genexus.ui.GXSubfileTRN subGridelement3 ;
-      protected subtlflanecf55 subtlflanecf55 ;
-      protected subtlflanecf107 subtlflanecf107 ;
-      protected subtlflanecf117 subtlflanecf117 ;
-      protected IDataStoreProvider pr_default ;
-      protected short nGXsfl_117_idx ;
-      protected short nGXsfl_107_idx ;
-      protected short nGXsfl_55_idx ;
       protected void DisableAttributes70290( )
       {
          // Makes all eleven columns of subGridelement1, indexes 0 through 10, read-only.

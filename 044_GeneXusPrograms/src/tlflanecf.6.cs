@@ -167,7 +167,7 @@ namespace GeneXus.Programs
 			}
 			// Each value is read and then written straight back. The write-back shows the value as
 			// it was stored, for example an edit holding 12.7 is cast to int and displays as 12.
-			A823dempcod = (int)(edtdempcod.getValue());
+			A823dempcod = (short)(edtdempcod.getValue());
 			edtdempcod.setValue( (decimal)(A823dempcod) );
 			A825dempnome = edtdempnome.getValue();
 			edtdempnome.setValue( A825dempnome );
@@ -191,7 +191,7 @@ namespace GeneXus.Programs
 			edtlfECFcrz.setValue( (decimal)(A4923lfECFcrz) );
 			A4924lfECFcro = (int)(edtlfECFcro.getValue());
 			edtlfECFcro.setValue( (decimal)(A4924lfECFcro) );
-			A5112lfCP = (int)(cmblfCP.getValue());
+			A5112lfCP = (short)(cmblfCP.getValue());
 			cmblfCP.setValue( (decimal)(A5112lfCP) );
 			A5251lfECFcupom = (int)(edtlfECFcupom.getValue());
 			edtlfECFcupom.setValue( (decimal)(A5251lfECFcupom) );
@@ -209,7 +209,7 @@ namespace GeneXus.Programs
 			// is cast.
 			A2196lfusr = (short)(edtlfusr.getValue());
 			edtlfusr.setValue( (decimal)(A2196lfusr) );
-			A1193focod = (int)(edtfocod.getValue());
+			A1193focod = (short)(edtfocod.getValue());
 			edtfocod.setValue( (decimal)(A1193focod) );
 			A2172lfdtcon = edtlfdtcon.getValue();
 			edtlfdtcon.setValue( A2172lfdtcon );
@@ -614,9 +614,9 @@ namespace GeneXus.Programs
 			GXt_char4 = "";
 			GXt_char5 = "";
 			// pglobal fills AV7usr. The other outputs go into scratch variables and are ignored.
-			new pglobal(context, remoteHandle, context ).execute( ref  GXt_int1, ref  AV7usr, ref  GXt_char2, ref  GXt_char3, ref  GXt_char4, ref  GXt_char5) ;
+			new pglobal(context, remoteHandle, base.context ).execute( ref  GXt_int1, ref  AV7usr, ref  GXt_char2, ref  GXt_char3, ref  GXt_char4, ref  GXt_char5) ;
 			GXt_char6 = "LFLAN";
-			new psenhan(context, remoteHandle, context ).execute( ref  GXt_char6, ref  AV7usr, ref  AV8nivel) ;
+			new psenhan(context, remoteHandle, base.context ).execute( ref  GXt_char6, ref  AV7usr, ref  AV8nivel) ;
 			// Level 0 means no access. The form is cleaned up and closed before any data loads.
 			if ( AV8nivel == 0 )
 			{
@@ -627,8 +627,8 @@ namespace GeneXus.Programs
 				}
 				return;
 			}
-			new pveest(context, remoteHandle, context ).execute( ref  AV10destcod) ;
-			new pdtsrv(context, remoteHandle, context ).execute( ref  AV12datasrv) ;
+			new pveest(context, remoteHandle, base.context ).execute( ref  AV10destcod) ;
+			new pdtsrv(context, remoteHandle, base.context ).execute( ref  AV12datasrv) ;
 			// Fill the register-serial combo from the SDT collection. The collection is 1-based,
 			// so the loop runs from 1 through Count, and an empty collection leaves the combo with
 			// no items.
@@ -656,19 +656,19 @@ namespace GeneXus.Programs
 				// opens a different picker that replaces the code.
 				if ( StringUtil.StrCmp(A2162lfES, "S") == 0 )
 				{
-					new wgx0760(context, remoteHandle, context ).execute( ref  A2165lfclifor) ;
+					new wgx0760(context, remoteHandle, base.context ).execute( ref  A2165lfclifor) ;
 					edtlfclifor.setValue( (decimal)(A2165lfclifor) );
 				}
 				else
 				{
-					new gx00y0w(context, remoteHandle, context ).execute( out  A2165lfclifor) ;
+					new gx00y0w(context, remoteHandle, base.context ).execute( out  A2165lfclifor) ;
 					edtlfclifor.setValue( (decimal)(A2165lfclifor) );
 				}
 				setFocus((IFocusableControl) edtlfclifor);
 			}
 			if ( GXCursor("A1193focod") )
 			{
-				new gx01i0w(context, remoteHandle, context ).execute( out  A1193focod) ;
+				new gx01i0w(context, remoteHandle, base.context ).execute( out  A1193focod) ;
 				edtfocod.setValue( (decimal)(A1193focod) );
 				setFocus((IFocusableControl) edtfocod);
 			}

@@ -123,7 +123,7 @@ namespace GeneXus.Programs {
                GXt_char9 = "";
                // Type and series are passed by reference and pushed back to their controls
                // afterwards, so the screen shows whatever values ppafmd5 leaves in them.
-               new ppafmd5(context, remoteHandle, context ).execute( ref  GXt_char6, ref  GXt_int7, ref  GXt_int1, ref  GXt_int8, ref  AV20xdempcod, ref  A2162lfES, ref  AV21xlfdoc, ref  A2164lfserie, ref  AV22xLFclifor, ref  GXt_char5, ref  GXt_char4, ref  GXt_char3, ref  GXt_char2, ref  GXt_char9) ;
+               new ppafmd5(context, remoteHandle, base.context ).execute( ref  GXt_char6, ref  GXt_int7, ref  GXt_int1, ref  GXt_int8, ref  AV20xdempcod, ref  A2162lfES, ref  AV21xlfdoc, ref  A2164lfserie, ref  AV22xLFclifor, ref  GXt_char5, ref  GXt_char4, ref  GXt_char3, ref  GXt_char2, ref  GXt_char9) ;
                ((GUIObject) cmblfES).setValue( A2162lfES );
                ((GUIObject) edtlfserie).setValue( A2164lfserie );
             }
@@ -212,7 +212,7 @@ namespace GeneXus.Programs {
          // included.
          A2196lfusr = AV7usr;
          ((GUIObject) edtlfusr).setValue( (long)A2196lfusr );
-         new pdtsrvh(context, remoteHandle, context ).execute( ref  A2195lfdtalt) ;
+         new pdtsrvh(context, remoteHandle, base.context ).execute( ref  A2195lfdtalt) ;
          // For types F and Z, a changed fiscal printer serial is rejected when AV11Ok01 is 0.
          // AV11Ok01 is the flag that pecfdados sets further down, so the value it holds at this
          // point is whatever the previous lookup left.
@@ -230,7 +230,7 @@ namespace GeneXus.Programs {
             {
                GXt_char9 = "";
                GXt_int10 = 0;
-               new pecfdados(context, remoteHandle, context ).execute( ref  A5662lfECFnrSerie, ref  A6286lfECFmarca, ref  A6262lfECFmodelo, ref  A5250lfECFnr, ref  GXt_char9, ref  A6284lfECFproprietario, ref  A4924lfECFcro, ref  A6287lfECFtipo, ref  A6266lfECFversaoSB, ref  A6267lfECFversaoSBdtH, ref  A6268lfECFdesctoISS, ref  A4921lfECFcooI, ref  A4922lfECFcooF, ref  GXt_int10, ref  AV11Ok01) ;
+               new pecfdados(context, remoteHandle, base.context ).execute( ref  A5662lfECFnrSerie, ref  A6286lfECFmarca, ref  A6262lfECFmodelo, ref  A5250lfECFnr, ref  GXt_char9, ref  A6284lfECFproprietario, ref  A4924lfECFcro, ref  A6287lfECFtipo, ref  A6266lfECFversaoSB, ref  A6267lfECFversaoSBdtH, ref  A6268lfECFdesctoISS, ref  A4921lfECFcooI, ref  A4922lfECFcooF, ref  GXt_int10, ref  AV11Ok01) ;
             }
             // A batch number above 1 is treated as already posted to the ledger. Update and delete
             // are blocked in that case, while insert is still allowed.
