@@ -534,5 +534,31 @@ namespace Tests
 				Assert.Equal(new[] { "Informe Data de Emissão!!!" }, s.Messages.FindAll(m => m.StartsWith("Informe")));
 			}
 		}
+		// "Redução Z" of wlflannotas (tlflanecf, a fiscal printer's day in the Z book): the entry is
+		// shown with its ICMS rate rows in the grid, and the reduction counter typed is saved.
+		[Fact]
+		public void ReducaoZShowsItsIcmsRatesAndSavesTheCounter()
+		{
+			using (Screen s = Open())
+			{
+				Sql("INSERT INTO fnat (focod, fonome) VALUES (5102, 'VENDA')");
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, focod, lfvrcont, lfespecie, lfECFcrz, lfdtemi, lfdtcon, lfGClote) VALUES (1, 'Z', 505, 'ECF', 1, 5102, 300, '2D', 0, @p0, @p0, 0)", new DateTime(2024, 3, 1));
+				Sql("INSERT INTO lflanICM (dempcod, lfES, lfdoc, lfserie, lfclifor, lfIcmAliq, lfIcmBase, lfIcmVr) VALUES (1, 'Z', 505, 'ECF', 1, 18, 300, 54)");
+				GxContext context = Login();
+				short demp = 1, focod = 5102, simples = 0; string es = "Z", serie = "ECF", sic = "N", uf = "PR"; long doc = 505; int clifor = 1;
+				GeneXus.Utils.IGxCollection ecfs = new GeneXus.Utils.GxObjectCollection(context, "SDT_ECF.SDT_ECFItem", "", "SdtSDT_ECF_SDT_ECFItem", "GeneXus.Programs");
+				decimal rate = 0;
+				s.Run(() => new tlflanecf(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref demp, ref es, ref doc, ref serie, ref clifor, ref focod, ref simples, ref sic, ref uf, ref ecfs), p =>
+				{
+					rate = ((subtlflanecf55)Screen.Get<com.genexus.ui.GXSubfileTRN>(p, "subGridelement1").getElementAt(0)).getlfIcmAliq();
+					Screen.Get<com.genexus.ui.GUIObjectInt>(p, "edtlfECFcrz").setValue(77);
+					p.DispatchLostFocus(Screen.Get<com.genexus.ui.GUIObject>(p, "edtlfECFcrz"));
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(18m, rate);
+				Assert.Equal(77L, Convert.ToInt64(Screen.Scalar("SELECT lfECFcrz FROM lflan WHERE lfdoc = 505")));
+			}
+		}
 }
 }
