@@ -359,3 +359,7 @@ namespace GeneXus.Data.GxEncryption { internal class NamespaceMarker { } }
 namespace GeneXus.Presenter { internal class NamespaceMarker { } }
 namespace GeneXus.Winforms { internal class NamespaceMarker { } }
 namespace com.genexus.win { internal class NamespaceMarker { } }
+namespace GeneXus.Optimization { internal class NamespaceMarker { } }
+namespace GeneXus.Httpclient { internal class NamespaceMarker { } }
+namespace GeneXus.Http.GXWebPanel { internal class NamespaceMarker { } }
+namespace GeneXus.Optimization.Dynamic { internal class NamespaceMarker { } }
