@@ -387,7 +387,7 @@ CREATE TABLE IF NOT EXISTS eDiarioL (eTurma TEXT, eDcod TEXT, dclicod INTEGER);
 -- part 026: dcliAE
 CREATE TABLE IF NOT EXISTS dcliAE (dclicod INTEGER, eDoccod TEXT);
 -- part 026: dcliDep
-CREATE TABLE IF NOT EXISTS dcliDep (dclicod INTEGER, dcliDcod INTEGER);
+CREATE TABLE IF NOT EXISTS dcliDep (dclicod INTEGER, dcliDcod INTEGER, dcliDnome TEXT, dcliDdtnas DATETIME, dcliDgrau TEXT);
 -- part 035: PelmeFen
 CREATE TABLE IF NOT EXISTS PelmeFen (gpCOMdestcod INTEGER, gpCOMped INTEGER, gpBico INTEGER, gpCOMprL NUMERIC, gpCOMpar13 INTEGER, gpCOMbico INTEGER, gpCOMpar12 INTEGER, gpCOMpagar NUMERIC, gpCOMlitros NUMERIC, gpCOMencerrante NUMERIC, gpCOMencerranteI NUMERIC, gpCOMflag INTEGER, gpCOMdia INTEGER, gpCOMdtalt DATETIME, gpCOMhora INTEGER, gpCOMusr INTEGER, gpCOMmin INTEGER, gpCOMpar1 INTEGER, gpCOMtempo INTEGER, gpCOMpar2 INTEGER, gpCOMfrentista INTEGER, gpCOMpar5 TEXT, gpCOMpar44 TEXT, PRIMARY KEY (gpCOMdestcod, gpCOMped, gpBico));
 -- part 025: mproFor

@@ -343,3 +343,12 @@ namespace GeneXus.Windows.Actions { internal class NamespaceMarker { } }
 namespace GeneXus.Windows.BitmapFactory { internal class NamespaceMarker { } }
 namespace GeneXus.Windows.FormResult { internal class NamespaceMarker { } }
 namespace Genexus.Server.ImageList { internal class NamespaceMarker { } }
+namespace GeneXus.Utils.Printer { internal class NamespaceMarker { } }
+namespace GeneXus.Utils.UiHelper { internal class NamespaceMarker { } }
+namespace java.awt { internal class NamespaceMarker { } }
+namespace java.awt.print { internal class NamespaceMarker { } }
+namespace Microsoft.VisualBasic.Compatibility { internal class NamespaceMarker { } }
+namespace GeneXus.Expirations { internal class NamespaceMarker { } }
+namespace GeneXus.Workflow { internal class NamespaceMarker { } }
+namespace GeneXus.Controls.Pdf { internal class NamespaceMarker { } }
+namespace GeneXus.XMLSerializer.Serialization { internal class NamespaceMarker { } }

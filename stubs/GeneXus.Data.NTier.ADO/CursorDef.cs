@@ -147,6 +147,36 @@ namespace GeneXus.Data.NTier.ADO
 			NamesFromSql = true;
 		}
 
+		// The newest form with its error mask and the rows to buffer (pimppedcarne); the parameters are
+		// the @names its SQL holds.
+		public CursorDef(string name, string sql, int errorMask, bool generated, int bufferRows, bool hold, bool uniqueRow)
+			: this(name, sql, errorMask, NamesIn(sql))
+		{
+			NamesFromSql = true;
+		}
+
+		// A form with the helper, a hold flag, a text and a flag after it (pimppedcarne; not used here);
+		// the parameters are the @names its SQL holds.
+		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, bool hold, string s1, bool b1)
+			: this(name, sql, errorMask, NamesIn(sql))
+		{
+			NamesFromSql = true;
+		}
+
+		// The newest form with the database optimizer's hint (OptimizerState); the hint is not used here.
+		public CursorDef(string name, string sql, bool generated, bool hasNested, OptimizerState optimizer)
+			: this(name, sql, generated, hasNested)
+		{
+		}
+
+		// The optimizer's hint a cursor may carry (a number and a plan shape); kept, not used.
+		public class OptimizerState
+		{
+			public readonly int Id;
+			public string Shape { get; set; }
+			public OptimizerState(int id) { Id = id; }
+		}
+
 		// A form with two groups of a text and four flags after the parameters (none of them used
 		// here).
 		public CursorDef(string name, string sql, bool generated, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, object[] parameters, string s1, bool b1, bool b2, bool b3, bool b4, string s2, bool b5, bool b6, bool b7, bool b8)

@@ -19,6 +19,12 @@ namespace GeneXus.Data.NTier
 			return "DEFAULT";
 		}
 
+		// The rows a cursor is asked to buffer (pimppedcarne's definitions); the hint is the count.
+		protected int UpdateBufferingHint(int rows)
+		{
+			return rows;
+		}
+
 		public virtual bool getPrepareOnce(int cursor)
 		{
 			return true;

@@ -58,6 +58,12 @@ namespace GeneXus.Procedure
 			return getPrinter().GxPrTextInit(output, ref this.gxXPage, ref this.gxYPage, iniFile, form, printer, mode, paperLength, paperWidth, gridX, gridY, pageLines);
 		}
 
+		// The same with a fractional vertical grid (rrdp0001 passes 17.00f); the grid is in whole units.
+		protected bool initTextPrinter(string output, int gxXPage, int gxYPage, string iniFile, string form, string printer, int mode, int paperLength, int paperWidth, int gridX, float gridY, int pageLines)
+		{
+			return initTextPrinter(output, gxXPage, gxYPage, iniFile, form, printer, mode, paperLength, paperWidth, gridX, (int)gridY, pageLines);
+		}
+
 		protected void endPrinter()
 		{
 			waitPrinterEnd();
