@@ -1135,5 +1135,49 @@ namespace Tests
 				Assert.Equal("", Convert.ToString(Screen.Scalar("SELECT ECFpar5 FROM ECF WHERE ECFSeq = 5")).Trim());
 			}
 		}
-}
+
+		// Menu "Clientes" (mdcliview): the clients found are listed; "Visualizar" opens the client's
+		// view (WDCLIVIEWG), whose "Alterar/Consultar" opens the register of the branch's kind
+		// ("C": tdcli) on that client, with its tab pages.
+		[Fact]
+		public void ClientsWindowOpensTheClientWithItsTabs()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destSIC) VALUES (1, 'POSTO CENTRAL LTDA', 'C')");
+				Screen.Sql("INSERT INTO dmd (dmdcod, dmdnome) VALUES (1, 'GERAL')");
+				Screen.Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (4314902, 'PORTO ALEGRE', 'RS')");
+				Screen.Sql("INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (90000000, 4314902)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dcliend, dclitipofjc, dclicgccpf, destcod, dclitipocre, dclicredito, dclimd, dcepcod) VALUES (5, 'TRANSPORTES SUL', 'RUA A', 'J', '', 1, 0, 0, 1, 90000000)");
+				Started(context);
+				short usr = 7;
+				string senha = "", pdv = "", parm4 = "";
+				int pages = 0;
+				string viewed = "", registered = "";
+				s.Run(() => new mdcliview(context, -1, Model()).execute(ref usr, ref senha, ref pdv, ref parm4), p =>
+				{
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_atuali"));
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)Screen.Get<GXSubfile>(p, "subGrid").GetControl();
+					Assert.Equal(1, view.Rows.Count);
+					view.CurrentCell = view.Rows[0].Cells[0];
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_visualizar"));
+					p.cleanup();
+				}, p =>
+				{
+					viewed = Screen.Get<GUIObjectString>(p, "edtdclinome").getValue().Trim();
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_alterar"));
+					p.cleanup();
+				}, p =>
+				{
+					registered = Screen.Get<GUIObjectString>(p, "edtdclinome").getValue().Trim();
+					pages = Screen.Get<GXTabControl>(p, "tctrlTabdcli").Control.TabPages.Count;
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cancel"));
+				});
+				Assert.Equal("TRANSPORTES SUL", viewed);
+				Assert.Equal("TRANSPORTES SUL", registered);
+				Assert.True(pages >= 5, pages + " tab pages");
+			}
+		}
+	}
 }
