@@ -1179,5 +1179,59 @@ namespace Tests
 				Assert.True(pages >= 5, pages + " tab pages");
 			}
 		}
+	
+		// "Gera Mens" of the club's client register (wregtit): each active contributing client gets
+		// a title of the series due on the date asked; a remido or cancelled client gets none, and a
+		// second run makes none again.
+		[Fact]
+		public void MonthlyFeesAreGivenToActiveContributorsOnce()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destSIC) VALUES (1, 'CLUBE CENTRAL', 'X')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dcliSitTit, dcliCatTit) VALUES (5, 'ANA', 'A', 'C'), (6, 'BETO', 'A', 'R'), (7, 'CAIO', 'C', 'C')");
+				Screen.Sql("INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rtitdtven) VALUES (1, 40, 'MEN', 9, @p0)", new DateTime(2026, 11, 10));
+				Started(context);
+				for (int run = 0; run < 2; run++)
+					s.Run(() => new wregtit(context, -1, Model()).execute(), p =>
+					{
+						Type(p, "edtavDtven", new DateTime(2026, 12, 10));
+						Type(p, "edtavValor", 85.5m);
+						p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+						p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cance1"));
+					});
+				Assert.Equal(new[] { "Mensalidades geradas: 1", "Mensalidades geradas: 0" }, s.Messages.ToArray());
+				Assert.Equal(1L, Screen.Scalar("SELECT COUNT(*) FROM rtit WHERE rtitser = 'MEN' AND dclicod <> 9"));
+				Assert.Equal(41L, Screen.Scalar("SELECT rtitcod FROM rtit WHERE dclicod = 5"));
+				Assert.Equal(85.5m, Convert.ToDecimal(Screen.Scalar("SELECT rtitvrab FROM rtit WHERE dclicod = 5")));
+			}
+		}
+
+		// The client's web password (wsenhacrm, from the client view): two passwords that differ are
+		// refused and nothing is written; the same twice is saved to the client.
+		[Fact]
+		public void WebPasswordIsSavedOnlyWhenConfirmed()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclisenha) VALUES (5, 'TRANSPORTES SUL', '')");
+				short destcod = 1;
+				int dclicod = 5;
+				s.Run(() => new wsenhacrm(context, -1, Model()).execute(ref destcod, ref dclicod), p =>
+				{
+					Assert.Equal("TRANSPORTES SUL", Screen.Get<GUIObjectString>(p, "edtavDclinome").getValue().Trim());
+					Type(p, "edtavSenha", "abc123");
+					Type(p, "edtavSenha2", "abc124");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					Assert.Equal("", Convert.ToString(Screen.Scalar("SELECT dclisenha FROM dcli WHERE dclicod = 5")));
+					Type(p, "edtavSenha2", "abc123");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+				});
+				Assert.Equal(new[] { "Senhas não conferem !!!", "Senha gravada !!!" }, s.Messages.ToArray());
+				Assert.Equal("abc123", Convert.ToString(Screen.Scalar("SELECT dclisenha FROM dcli WHERE dclicod = 5")).Trim());
+			}
+		}
 	}
 }
