@@ -1233,5 +1233,42 @@ namespace Tests
 				Assert.Equal("abc123", Convert.ToString(Screen.Scalar("SELECT dclisenha FROM dcli WHERE dclicod = 5")).Trim());
 			}
 		}
+	
+		// The associates' register (tdclix, which the client view opens for a club branch, kind "X"
+		// with an ID other than "0000"): a client opened for change shows its name, its dependants
+		// in their grid and its tab pages; a new name confirmed is saved.
+		[Fact]
+		public void AssociateIsShownWithItsDependantsAndSaved()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destSIC, destID) VALUES (1, 'CLUBE CENTRAL', 'X', '0036')");
+				Screen.Sql("INSERT INTO dmd (dmdcod, dmdnome) VALUES (1, 'GERAL')");
+				Screen.Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (4314902, 'PORTO ALEGRE', 'RS')");
+				Screen.Sql("INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (90000000, 4314902)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dcliend, dclitipofjc, dclicgccpf, destcod, dclitipocre, dclicredito, dclimd, dcepcod, dcliSitTit, dcliCatTit) VALUES (5, 'ANA SOUZA', 'RUA A', 'F', '', 1, 0, 0, 1, 90000000, 'A', 'C')");
+				Screen.Sql("INSERT INTO dcliDep (dclicod, dcliDcod, dcliDnome, dcliDgrau) VALUES (5, 1, 'JOAO SOUZA', 'FILHO'), (5, 2, 'MARIA SOUZA', 'FILHA'), (6, 1, 'OUTRO', 'PAI')");
+				Started(context);
+				int dclicod = 5;
+				string mode = "UPD";
+				short origem = 0;
+				s.Run(() => new tdclix(context, -1, Model()).execute(ref dclicod, ref mode, ref origem), p =>
+				{
+					Assert.Equal("ANA SOUZA", Screen.Get<GUIObjectString>(p, "edtdclinome").getValue().Trim());
+					System.Windows.Forms.DataGridView deps = (System.Windows.Forms.DataGridView)Screen.Get<GXSubfile>(p, "subGridelement1").GetControl();
+					var names = System.Linq.Enumerable.ToList(System.Linq.Enumerable.SelectMany(System.Linq.Enumerable.Cast<System.Windows.Forms.DataGridViewRow>(deps.Rows), r => System.Linq.Enumerable.Select(System.Linq.Enumerable.Cast<System.Windows.Forms.DataGridViewCell>(r.Cells), c => Convert.ToString(c.Value).Trim())));
+					Assert.Contains("JOAO SOUZA", names);
+					Assert.Contains("MARIA SOUZA", names);
+					Assert.DoesNotContain("OUTRO", names);
+					Assert.True(Screen.Get<GXTabControl>(p, "tctrlTabsdcli").Control.TabPages.Count >= 4);
+					Type(p, "edtdclinome", "ANA SOUZA LIMA");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cancel"));
+				});
+				Assert.Equal("ANA SOUZA LIMA", Convert.ToString(Screen.Scalar("SELECT dclinome FROM dcli WHERE dclicod = 5")).Trim());
+				Assert.Equal(2L, Screen.Scalar("SELECT COUNT(*) FROM dcliDep WHERE dclicod = 5"));
+			}
+		}
 	}
 }
