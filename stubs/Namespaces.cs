@@ -363,3 +363,12 @@ namespace GeneXus.Optimization { internal class NamespaceMarker { } }
 namespace GeneXus.Httpclient { internal class NamespaceMarker { } }
 namespace GeneXus.Http.GXWebPanel { internal class NamespaceMarker { } }
 namespace GeneXus.Optimization.Dynamic { internal class NamespaceMarker { } }
+namespace GeneXus.Utils.Printer { internal class NamespaceMarker { } }
+namespace GeneXus.Utils.UiHelper { internal class NamespaceMarker { } }
+namespace java.awt { internal class NamespaceMarker { } }
+namespace java.awt.print { internal class NamespaceMarker { } }
+namespace Microsoft.VisualBasic.Compatibility { internal class NamespaceMarker { } }
+namespace GeneXus.Expirations { internal class NamespaceMarker { } }
+namespace GeneXus.Workflow { internal class NamespaceMarker { } }
+namespace GeneXus.Controls.Pdf { internal class NamespaceMarker { } }
+namespace GeneXus.XMLSerializer.Serialization { internal class NamespaceMarker { } }
