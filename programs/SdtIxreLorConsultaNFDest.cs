@@ -15,7 +15,8 @@ namespace GeneXus.Programs
 
 		public bool consulta(ref string UF, ref string xcodUF, ref string tipoAmb, ref string xtipoCert, ref string CertficadoApelido, ref string CertificadoPath, ref string CertificadoSenha, ref string xmlIN, ref string resposta)
 		{
-			return library.Consulta(ref UF, ref xcodUF, ref tipoAmb, ref xtipoCert, ref CertficadoApelido, ref CertificadoPath, ref CertificadoSenha, ref xmlIN, ref resposta);
+			string path = GeneXus.Utils.FileUtil.MapPath(CertificadoPath);
+			return library.Consulta(ref UF, ref xcodUF, ref tipoAmb, ref xtipoCert, ref CertficadoApelido, ref path, ref CertificadoSenha, ref xmlIN, ref resposta);
 		}
 	}
 }

@@ -364,9 +364,30 @@ namespace Tests
 			}
 		}
 
+		// Branch and company destcod (tax number cgc; RS, homologation, version 3.10, certificate
+		// type 0) with note fncod of series 1, not yet sent, to customer 5 whose tax number is cnpj,
+		// with one item; the schema and the folders the sending needs.
+		private static void Nota(Screen s, short destcod, long cgc, int fncod, long cnpj)
+		{
+			ServersTests.MakeCertificate(s.File("C:\\AlraVia\\Certificados\\CERTIFICADO0" + destcod + ".pfx"), "CERTIFICATE_PASSWORD_PLACEHOLDER");
+			Directory.CreateDirectory(s.File("C:\\AlraVia\\NFe-ZIP"));
+			string xsd = s.File("C:\\AlraVia\\Schemas\\PL_008h2");
+			Directory.CreateDirectory(xsd);
+			File.WriteAllText(Path.Combine(xsd, "nfe_v3.10.xsd"), "<xs:schema xmlns:xs=\"http://www.w3.org/2001/XMLSchema\" targetNamespace=\"http://www.portalfiscal.inf.br/nfe\" elementFormDefault=\"qualified\"><xs:element name=\"NFe\"><xs:complexType><xs:sequence><xs:any processContents=\"skip\" maxOccurs=\"unbounded\"/></xs:sequence></xs:complexType></xs:element></xs:schema>");
+			Sql("INSERT INTO dest (destcod, destnome, destTxVA) VALUES (@p0, 'LOJA 1', 0)", destcod);
+			Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod, dceppais) VALUES (4314902, 'PORTO ALEGRE', 'RS', 'BRASIL')");
+			Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dcepuf, dufcod) VALUES (90000000, 4314902, 'RS', 'RS')");
+			Sql("INSERT INTO duf (dufcod, dufCodIBGE) VALUES ('RS', 43)");
+			Sql("INSERT INTO demp (dempcod, dcepcod, dempnome, dempfan, dempcgc, dempend, dempEndNR, dempbai, dempinscest, dempNFserie, dempTipoAmb, dempNFeVersao, demppar21, dempNFeSenha) VALUES (@p0, 90000000, 'LOJA LTDA', 'LOJA', @p1, 'RUA A', '10', 'CENTRO', '0960000012', '1', 'H', 310, 0, 'CERTIFICATE_PASSWORD_PLACEHOLDER')", destcod, cgc);
+			Sql("INSERT INTO dcli (dclicod, dclinome, dclicgccpf, dclitipofjc, dcliend, dcliendNR, dclibai, dcepcod) VALUES (5, 'CLIENTE SA', @p0, 'J', 'RUA B', '20', 'BAIRRO', 90000000)", cnpj);
+			Sql("INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('P1', 'PRODUTO UM', 'UN')");
+			Sql("INSERT INTO fnota (destcod, fncod, fnserie, fndtemi, fndtsai, fnclifor, dclicod, fnNatNome, fnTipoES, fnNFeCodStatus, fnttnf, fnttpro, fnNFeFinalidade, fnNFeModelo, fnSit019, fnlan05) VALUES (@p2, @p1, '1', @p0, @p0, 'C', 5, 'VENDA', 'S', 0, 10, 10, 1, '55', 0, 0)", DateTime.Today, fncod, destcod);
+			Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT, fnpCT, fnPnat) VALUES (@p1, @p0, '1', 1, 'P1', 2, 5, 10, '000', 5102)", fncod, destcod);
+		}
+
 		// The "Envio" entry (wnfeenvio), asked for the service status at its start (Status09 9):
 		// the tax authority's stand-in answers 107; of the series' notes only the one still to be
-		// authorised (124; 125 is authorised already) is listed; ticked ("Selecionar Todos") and
+		// authorised (531; 532 is authorised already) is listed; ticked ("Selecionar Todos") and
 		// sent ("Enviar"), it is generated, signed and sent (pnfegeraenvio) and authorised (100).
 		[Fact]
 		public void SendListsTheNotesToAuthoriseAndSendsOne()
@@ -374,21 +395,8 @@ namespace Tests
 			using (Screen s = new Screen())
 			{
 				GxContext context = Open(s);
-				ServersTests.MakeCertificate(s.File("C:\\AlraVia\\Certificados\\CERTIFICADO01.pfx"), "CERTIFICATE_PASSWORD_PLACEHOLDER");
-				Directory.CreateDirectory(s.File("C:\\AlraVia\\NFe-ZIP"));
-				string xsd = s.File("C:\\AlraVia\\Schemas\\PL_008h2");
-				Directory.CreateDirectory(xsd);
-				File.WriteAllText(Path.Combine(xsd, "nfe_v3.10.xsd"), "<xs:schema xmlns:xs=\"http://www.w3.org/2001/XMLSchema\" targetNamespace=\"http://www.portalfiscal.inf.br/nfe\" elementFormDefault=\"qualified\"><xs:element name=\"NFe\"><xs:complexType><xs:sequence><xs:any processContents=\"skip\" maxOccurs=\"unbounded\"/></xs:sequence></xs:complexType></xs:element></xs:schema>");
-				Sql("INSERT INTO dest (destcod, destnome, destTxVA) VALUES (1, 'LOJA 1', 0)");
-				Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod, dceppais) VALUES (4314902, 'PORTO ALEGRE', 'RS', 'BRASIL')");
-				Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dcepuf, dufcod) VALUES (90000000, 4314902, 'RS', 'RS')");
-				Sql("INSERT INTO duf (dufcod, dufCodIBGE) VALUES ('RS', 43)");
-				Sql("INSERT INTO demp (dempcod, dcepcod, dempnome, dempfan, dempcgc, dempend, dempEndNR, dempbai, dempinscest, dempNFserie, dempTipoAmb, dempNFeVersao, demppar21, dempNFeSenha) VALUES (1, 90000000, 'LOJA LTDA', 'LOJA', 12345678000195, 'RUA A', '10', 'CENTRO', '0960000012', '1', 'H', 310, 0, 'CERTIFICATE_PASSWORD_PLACEHOLDER')");
-				Sql("INSERT INTO dcli (dclicod, dclinome, dclicgccpf, dclitipofjc, dcliend, dcliendNR, dclibai, dcepcod) VALUES (5, 'CLIENTE SA', 98765432000198, 'J', 'RUA B', '20', 'BAIRRO', 90000000)");
-				Sql("INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('P1', 'PRODUTO UM', 'UN')");
-				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fndtemi, fndtsai, fnclifor, dclicod, fnNatNome, fnTipoES, fnNFeCodStatus, fnttnf, fnttpro, fnNFeFinalidade, fnNFeModelo, fnSit019, fnlan05) VALUES (1, 124, '1', @p0, @p0, 'C', 5, 'VENDA', 'S', 0, 10, 10, 1, '55', 0, 0)", DateTime.Today);
-				Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT, fnpCT, fnPnat) VALUES (1, 124, '1', 1, 'P1', 2, 5, 10, '000', 5102)");
-				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnclifor, dclicod, fnNFeCodStatus, fnSit019, fnlan05) VALUES (1, 125, '1', 'C', 5, 100, 0, 0)");
+				Nota(s, 1, 12345678000195, 531, 98765432000198);
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnclifor, dclicod, fnNFeCodStatus, fnSit019, fnlan05) VALUES (1, 532, '1', 'C', 5, 100, 0, 0)");
 				short usr = 7, status09 = 9, codStat = 0;
 				string xmotivo = "";
 				int linhas = 0, nota = 0;
@@ -412,8 +420,52 @@ namespace Tests
 				}
 				Assert.Equal(107, codStat);
 				Assert.Equal(1, linhas);
-				Assert.Equal(124, nota);
-				Assert.Equal("100", Row("SELECT fnNFeCodStatus FROM fnota WHERE destcod = 1 AND fncod = 124"));
+				Assert.Equal(531, nota);
+				Assert.Equal("100", Row("SELECT fnNFeCodStatus FROM fnota WHERE destcod = 1 AND fncod = 531"));
+			}
+		}
+
+		// The "NF-e destinadas" entry (wnfedestinadas): note 541 issued by branch 2 to company 1 is
+		// authorised by the tax authority's stand-in; company 1's "Consultar" asks the stand-in for
+		// the notes issued to it (consNFeDest, 138): the note is kept in the fiscal book (lflan, by
+		// pnfedestinadas), listed, and the last NSU kept for the next query (pseriallg14). This
+		// screen opens a type-0 certificate with its own fixed password ("123456").
+		[Fact]
+		public void ReceivedNotesAreQueriedKeptAndListed()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Nota(s, 2, 11222333000181, 541, 12345678000195);
+				Sql("INSERT INTO dest (destcod, destnome, destTxVA) VALUES (1, 'MATRIZ', 0)");
+				Sql("INSERT INTO demp (dempcod, dcepcod, dempnome, dempcgc, dempNFserie, dempTipoAmb, dempNFeVersao, demppar21, dempNFeSenha) VALUES (1, 90000000, 'MATRIZ LTDA', 12345678000195, '1', 'H', 310, 0, '')");
+				ServersTests.MakeCertificate(s.File("C:\\AlraVia\\Certificados\\CERTIFICADO01.pfx"), "123456");
+				short destcod = 2, modo = 0, usr = 7, modulo = 0, offline = 0, status, erro;
+				int capcod = 0, fncod = 541, notaF = 541;
+				string serie = "1", retorno = "", xmsg, xmotivo = "";
+				short status09 = 0, codStat = 0;
+				int linhas = 0;
+				string cwd = Directory.GetCurrentDirectory();
+				Directory.SetCurrentDirectory(s.Root);
+				try
+				{
+					new pnfegeraenvio(context, -1, new com.genexus.ModelContext(typeof(pnfegeraenvio))).execute(ref destcod, ref capcod, ref fncod, ref notaF, ref serie, ref modo, ref usr, ref modulo, ref offline, ref retorno, out status, out erro, out xmsg);
+					s.Run(() => new wnfedestinadas(context, -1, new com.genexus.ModelContext(typeof(wnfedestinadas))).execute(ref usr, ref status09, ref codStat, ref xmotivo), p =>
+					{
+						p.DispatchAction(Screen.Get<object>(p, "bttButtoncontrol5"));
+						linhas = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGridcontrol4").getSize();
+						p.cleanup();
+					});
+				}
+				finally
+				{
+					Directory.SetCurrentDirectory(cwd);
+				}
+				Assert.Equal(100, status);
+				string chave = Row("SELECT fnNFeID FROM fnota WHERE destcod = 2 AND fncod = 541");
+				Assert.Equal("541|LOJA LTDA|1", Row("SELECT lfdoc, lfnomeCF, lfISStipoTrib FROM lflan WHERE dempcod = 1 AND lfES = '1' AND lfNFeID = '" + chave + "'"));
+				Assert.Equal(1, linhas);
+				Assert.Equal("541", Row("SELECT dserserial FROM dser WHERE dserEst = 1 AND dserpar = 'NFE-NSU'"));
 			}
 		}
 

@@ -1447,9 +1447,9 @@ namespace GeneXus.Programs {
             AV6AchouNFe01 = 0;
             AV20continua01 = 0;
             AV102xmlReader.Read();
-            // The loop reads until it gets back to the closing retConsNFeDest. If that tag is
-            // missing, the loop keeps reading past the end of the document.
-            while ( StringUtil.StrCmp(AV102xmlReader.Name, "retConsNFeDest") != 0 )
+            // The loop reads until it gets back to the closing retConsNFeDest or to the end of
+            // the document.
+            while ( ( StringUtil.StrCmp(AV102xmlReader.Name, "retConsNFeDest") != 0 ) && ! AV102xmlReader.EOF )
             {
                if ( StringUtil.StrCmp(AV102xmlReader.Name, "cStat") == 0 )
                {

@@ -207,15 +207,20 @@ public class Sefaz
 	{
 		string cnpj = Text(msg, "CNPJ");
 		StringBuilder found = new StringBuilder();
+		// ultNSU: the last NSU listed (the one asked for when none is).
+		string ultNSU = Text(msg, "ultNSU");
 		foreach (KeyValuePair<string, XmlElement> d in documents)
 			if (Text(Child(d.Value, "infNFe") is XmlElement inf ? Child(inf, "dest") : null, "CNPJ") == cnpj)
+			{
+				ultNSU = d.Key.Substring(25, 9);
 				found.Append("<ret><resNFe NSU=\"" + d.Key.Substring(25, 9) + "\">" + Field("chNFe", d.Key) + Field("CNPJ", Text(Child(Child(d.Value, "infNFe"), "emit"), "CNPJ"))
 					+ Field("xNome", Text(Child(Child(d.Value, "infNFe"), "emit"), "xNome")) + Field("vNF", Text(d.Value, "vNF")) + Field("digVal", Digest(d.Value))
-					+ Field("cSitNFe", cancelled.Contains(d.Key) ? "3" : "1") + "</resNFe></ret>");
+					+ Field("cSitNFe", cancelled.Contains(d.Key) ? "3" : "1") + Field("cSitConf", "0") + "</resNFe></ret>");
+			}
 		string head = Field("tpAmb", Text(msg, "tpAmb")) + Field("verAplic", "SefazStandIn");
 		if (found.Length == 0)
-			return Ret("retConsNFeDest", msg, head + Status("137", "Nenhum documento localizado para o Destinatário") + Field("dhResp", Now()) + Field("indCont", "0"));
-		return Ret("retConsNFeDest", msg, head + Status("138", "Documento localizado para o Destinatário") + Field("dhResp", Now()) + Field("indCont", "0") + found);
+			return Ret("retConsNFeDest", msg, head + Status("137", "Nenhum documento localizado para o Destinatário") + Field("dhResp", Now()) + Field("indCont", "0") + Field("ultNSU", ultNSU));
+		return Ret("retConsNFeDest", msg, head + Status("138", "Documento localizado para o Destinatário") + Field("dhResp", Now()) + Field("indCont", "0") + Field("ultNSU", ultNSU) + found);
 	}
 
 	private string Download(XmlElement msg, string[] n)

@@ -92,6 +92,22 @@ namespace GeneXus.Data.NTier.ADO
 		{
 		}
 
+		// A select that lists no parameters, with only the hold and unique-row flags after the
+		// helper: it binds the @names its SQL holds.
+		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, bool hold, bool uniqueRow)
+			: this(name, sql, errorMask, NamesIn(sql))
+		{
+			Helper = helper;
+			NamesFromSql = true;
+		}
+
+		// An update, insert or delete with only its error mask: it binds the @names its SQL holds.
+		public CursorDef(string name, string sql, int errorMask)
+			: this(name, sql, errorMask, NamesIn(sql))
+		{
+			NamesFromSql = true;
+		}
+
 		internal static object[] NamesIn(string sql)
 		{
 			System.Collections.Generic.List<object> names = new System.Collections.Generic.List<object>();
