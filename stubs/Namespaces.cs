@@ -329,3 +329,6 @@ namespace com.genexus.sdt { internal class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.STD { internal class NamespaceMarker { } }
 namespace GeneXus.Data.STD { internal class NamespaceMarker { } }
 namespace jdbcDotNet { internal class NamespaceMarker { } }
+namespace GeneXus.Artech.Data { internal class NamespaceMarker { } }
+namespace GeneXus.Artech.Search { internal class NamespaceMarker { } }
+namespace GeneXus.Web.Controls { internal class NamespaceMarker { } }
