@@ -372,3 +372,6 @@ namespace GeneXus.Expirations { internal class NamespaceMarker { } }
 namespace GeneXus.Workflow { internal class NamespaceMarker { } }
 namespace GeneXus.Controls.Pdf { internal class NamespaceMarker { } }
 namespace GeneXus.XMLSerializer.Serialization { internal class NamespaceMarker { } }
+namespace GeneXus.Artech.Data { internal class NamespaceMarker { } }
+namespace GeneXus.Artech.Search { internal class NamespaceMarker { } }
+namespace GeneXus.Web.Controls { internal class NamespaceMarker { } }
