@@ -166,23 +166,30 @@ namespace Tests
 			return ok01;
 		}
 
+		// A store, a customer, a salesman, cash as document type and an order of one coffee (P1,
+		// 5 in stock) at 10.00.
+		private static void OrderOfOneItem()
+		{
+			Screen.Sql("INSERT INTO demp (dempcod, dempnome, dcepcod) VALUES (3, 'PRAIA', 1000000)");
+			Screen.Sql("INSERT INTO dest (destcod, destfan) VALUES (3, 'PRAIA')");
+			Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (1, 'CONSUMIDOR')");
+			Screen.Sql("INSERT INTO fnat (focod, fonome, foTipoUsoEMP, foEntrada) VALUES (5102, 'VENDA', 'C', 0)");
+			Screen.Sql("INSERT INTO mct (mctcod, mctPerICMS) VALUES ('T18', 18)");
+			Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mumcod, mproprven, mctcod) VALUES ('P1', 'CAFE', 'UN', 10, 'T18')");
+			Screen.Sql("INSERT INTO mest (destcod, mdepcod, mprocod, mestqtdis) VALUES (3, 1, 'P1', 5)");
+			Screen.Sql("INSERT INTO rdoc (rdoctipo, rdocdesc, rdocPadrao, rdocCaixaVP, rdocIncluiPDV, rdocEstB) VALUES ('DN', 'DINHEIRO', 'DN', 1, 0, 0)");
+			Screen.Sql("INSERT INTO drep (drepcod, drepnome, drepAtivo, drepest) VALUES (5, 'JOAO', 0, 3)");
+			Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod, capTP, capTPdv, capttliq, capdoctipo, caprep) VALUES (3, 123, 1, 'N', '0', 10, 'DN', 5)");
+			Screen.Sql("INSERT INTO NordeNor (destcod, capcod, mpsseq, mprocod, mpsCod, capXqtped, capXprliq, capXprtab, capXlocal) VALUES (3, 123, 1, 'P1', 'P1', 1, 10, 10, 1)");
+		}
+
 		[Fact]
 		public void SaleOfOneItemIsSettled()
 		{
 			using (Screen s = new Screen())
 			{
 				GxContext context = Open(s);
-				Screen.Sql("INSERT INTO demp (dempcod, dempnome, dcepcod) VALUES (3, 'PRAIA', 1000000)");
-				Screen.Sql("INSERT INTO dest (destcod, destfan) VALUES (3, 'PRAIA')");
-				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (1, 'CONSUMIDOR')");
-				Screen.Sql("INSERT INTO fnat (focod, fonome, foTipoUsoEMP, foEntrada) VALUES (5102, 'VENDA', 'C', 0)");
-				Screen.Sql("INSERT INTO mct (mctcod, mctPerICMS) VALUES ('T18', 18)");
-				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mumcod, mproprven, mctcod) VALUES ('P1', 'CAFE', 'UN', 10, 'T18')");
-				Screen.Sql("INSERT INTO mest (destcod, mdepcod, mprocod, mestqtdis) VALUES (3, 1, 'P1', 5)");
-				Screen.Sql("INSERT INTO rdoc (rdoctipo, rdocdesc, rdocPadrao, rdocCaixaVP, rdocIncluiPDV, rdocEstB) VALUES ('DN', 'DINHEIRO', 'DN', 1, 0, 0)");
-				Screen.Sql("INSERT INTO drep (drepcod, drepnome, drepAtivo, drepest) VALUES (5, 'JOAO', 0, 3)");
-				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod, capTP, capTPdv, capttliq, capdoctipo, caprep) VALUES (3, 123, 1, 'N', '0', 10, 'DN', 5)");
-				Screen.Sql("INSERT INTO NordeNor (destcod, capcod, mpsseq, mprocod, mpsCod, capXqtped, capXprliq, capXprtab, capXlocal) VALUES (3, 123, 1, 'P1', 'P1', 1, 10, 10, 1)");
+				OrderOfOneItem();
 				short ok01 = Process(context, 123);
 				Assert.Equal(1, ok01);
 				Assert.Empty(s.Messages);
@@ -191,6 +198,27 @@ namespace Tests
 				Assert.Equal("P1/1/10", Screen.Scalar("SELECT mprocod || '/' || capqtped || '/' || capprTot FROM capedP WHERE destcod = 3 AND capcod = 123"));
 				Assert.Equal("P1/1/S", Screen.Scalar("SELECT mprocod || '/' || mkarqtde || '/' || mkarES FROM mkar"));
 				Assert.Equal("101/10/1", Screen.Scalar("SELECT catrans || '/' || calvrlan || '/' || cacaixa FROM calan WHERE destcod = 3 AND caldoc = 123"));
+			}
+		}
+
+		// Cancelling the settled sale the same day (pnordenorcancel, run by the screen's
+		// cancel through pecfcancela_pdv) puts the stock back and removes its cash entry.
+		[Fact]
+		public void CancelledSaleIsUndone()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				OrderOfOneItem();
+				Assert.Equal(1, Process(context, 123));
+				short destcod = 3, rpl09 = 0;
+				int pedido = 123;
+				new pnordenorcancel(context, -1, Model()).execute(ref destcod, ref pedido, ref rpl09);
+				Assert.Equal(new[] { "Cancelamento Executado com Sucesso !!!" }, s.Messages);
+				Assert.Equal("N", Screen.Scalar("SELECT capTP FROM caped WHERE destcod = 3 AND capcod = 123"));
+				Assert.Equal(5m, Convert.ToDecimal(Screen.Scalar("SELECT mestqtdis FROM mest WHERE destcod = 3 AND mprocod = 'P1'")));
+				Assert.Equal(0L, Screen.Scalar("SELECT COUNT(*) FROM calan"));
+				Assert.Equal(0L, Screen.Scalar("SELECT COUNT(*) FROM mkar"));
 			}
 		}
 	}
