@@ -336,3 +336,4 @@ namespace Database { internal class NamespaceMarker { } }
 namespace com.genexus.urlredirect { internal class NamespaceMarker { } }
 namespace GeneXus.Winforms { internal class NamespaceMarker { } }
 namespace com.genexus.win { internal class NamespaceMarker { } }
+namespace GeneXus.Syscall { internal class NamespaceMarker { } }

@@ -3,6 +3,9 @@ namespace GeneXus.Utils
 {
 	public static class DecimalUtil
 	{
+		// The zero the grid rows start their amounts at (wnordenorutil).
+		public static readonly decimal ZERO = 0m;
+
 		public static decimal doubleToDec(double value)
 		{
 			return (decimal)value;
