@@ -337,3 +337,5 @@ namespace com.genexus.urlredirect { internal class NamespaceMarker { } }
 namespace GeneXus.Winforms { internal class NamespaceMarker { } }
 namespace com.genexus.win { internal class NamespaceMarker { } }
 namespace GeneXus.Syscall { internal class NamespaceMarker { } }
+namespace GeneXus.Windows.Wrapper { internal class NamespaceMarker { } }
+namespace GxEncrypt { internal class NamespaceMarker { } }
