@@ -339,3 +339,4 @@ namespace com.genexus.win { internal class NamespaceMarker { } }
 namespace GeneXus.Syscall { internal class NamespaceMarker { } }
 namespace GeneXus.Windows.Wrapper { internal class NamespaceMarker { } }
 namespace GxEncrypt { internal class NamespaceMarker { } }
+namespace log4net { internal class NamespaceMarker { } }

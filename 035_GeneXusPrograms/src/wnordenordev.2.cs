@@ -98,7 +98,7 @@ namespace GeneXus.Programs {
       public  ICursor[] getCursors( )
       {
          cursorDefinitions();
-         return new Cursor[] {
+         return new GeneXus.Data.NTier.ADO.Cursor[] {
                               new ForEachCursor(def[0])
                              };
       }
