@@ -169,6 +169,21 @@ namespace GeneXus.Data.NTier.ADO
 			Helper = helper;
 		}
 
+		// A form with the block size after the nested-cursors flag (pimppedcarne).
+		public CursorDef(string name, string sql, int errorMask, bool hasNested, int blockSize, bool hold, bool uniqueRow)
+			: this(name, sql, errorMask, NamesIn(sql))
+		{
+			NamesFromSql = true;
+		}
+
+		// A form with the helper, a hold flag and a text after it (pimppedcarne).
+		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, bool hold, string s1, bool b1)
+			: this(name, sql, errorMask, NamesIn(sql))
+		{
+			Helper = helper;
+			NamesFromSql = true;
+		}
+
 		// Set by the newest helpers on the cursors that read in a loop; rows are read one by one here.
 		public bool ForEachOnLoad { get; set; }
 

@@ -67,6 +67,12 @@ namespace GeneXus.Data.NTier
 			return false;
 		}
 
+		// The block size a helper asks for a cursor (pimppedcarne); rows are read one by one here.
+		protected int UpdateBufferingHint(int blockSize)
+		{
+			return blockSize;
+		}
+
 		// Asked of the helpers that say whether the server pages the rows; here none does.
 		public virtual bool UseBuiltInPagination
 		{

@@ -61,6 +61,7 @@ namespace GeneXus.Data.NTier
 
 		public string getVarchar(int i) { return Text(i); }
 		public string getLongVarchar(int i) { return Text(i); }
+		public string getMultimediaType(int i) { return Text(i); }
 
 		public DateTime getDateTime(int i)
 		{

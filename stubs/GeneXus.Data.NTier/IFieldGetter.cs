@@ -10,6 +10,8 @@ namespace GeneXus.Data.NTier
 		string getString(int i, int length);
 		string getVarchar(int i);
 		string getLongVarchar(int i);
+		// The type (file extension) of a picture column; the column's text here.
+		string getMultimediaType(int i);
 		System.DateTime getGXDate(int i);
 		System.DateTime getGXDateTime(int i);
 		System.DateTime getGXDateTime(int i, bool hasMilliseconds);
