@@ -340,3 +340,6 @@ namespace GeneXus.Syscall { internal class NamespaceMarker { } }
 namespace GeneXus.Windows.Wrapper { internal class NamespaceMarker { } }
 namespace GxEncrypt { internal class NamespaceMarker { } }
 namespace log4net { internal class NamespaceMarker { } }
+namespace GeneXus.Data.SqlTypes { internal class NamespaceMarker { } }
+namespace GeneXus.Menus { internal class NamespaceMarker { } }
+namespace com.geneXus.notification { internal class NamespaceMarker { } }

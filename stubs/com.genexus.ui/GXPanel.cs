@@ -45,6 +45,11 @@ namespace com.genexus.ui
 		{
 		}
 
+		// The same with fractional resolutions (WNordeNorEntrega).
+		public void setPixelsPerInch(float x, float y)
+		{
+		}
+
 		public void refreshFrame()
 		{
 			Control.Invalidate();
