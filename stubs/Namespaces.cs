@@ -375,3 +375,10 @@ namespace GeneXus.XMLSerializer.Serialization { internal class NamespaceMarker {
 namespace GeneXus.Artech.Data { internal class NamespaceMarker { } }
 namespace GeneXus.Artech.Search { internal class NamespaceMarker { } }
 namespace GeneXus.Web.Controls { internal class NamespaceMarker { } }
+namespace GeneXus.Syscall { internal class NamespaceMarker { } }
+namespace GeneXus.Windows.Wrapper { internal class NamespaceMarker { } }
+namespace GxEncrypt { internal class NamespaceMarker { } }
+namespace log4net { internal class NamespaceMarker { } }
+namespace GeneXus.Data.SqlTypes { internal class NamespaceMarker { } }
+namespace GeneXus.Menus { internal class NamespaceMarker { } }
+namespace com.geneXus.notification { internal class NamespaceMarker { } }
