@@ -10,7 +10,128 @@ using GeneXus.Utils;
 using GeneXus.Windows;
 
 namespace GeneXus.Programs {
-	// pvecaixapdv__default is built from programs/pvecaixapdv__default.cs; its repeat here was removed.
+	/// <summary>
+	/// Cursor helper for the cash-register lookups. Entries in getCursors, the CursorDef array,
+	/// getResults and setParameters are matched by index, so adding or moving a cursor means
+	/// changing all four in step.
+	/// </summary>
+	public class pvecaixapdv__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+				new ForEachCursor(def[0]) ,
+				new ForEachCursor(def[1]) ,
+				new ForEachCursor(def[2]) ,
+				new ForEachCursor(def[3])
+			};
+		}
+
+		/// <summary>
+		/// Static, so the definitions are built once and shared by every instance of this helper.
+		/// </summary>
+		private static CursorDef[] def;
+
+		private void cursorDefinitions( )
+		{
+			// Built only on first use; later calls reuse the array already stored in def.
+			if ( def == null )
+			{
+				Object[] prmP01FW2;
+				 prmP01FW2 = new Object[] {
+				new Object[] {"@AV9usr",SqlDbType.SmallInt,4,0}
+				} ;
+				Object[] prmP01FW3;
+				 prmP01FW3 = new Object[] {
+				new Object[] {"@AV16dusrTELMEREL",SqlDbType.SmallInt,4,0}
+				} ;
+				Object[] prmP01FW4;
+				 prmP01FW4 = new Object[] {
+				new Object[] {"@AV10caixa",SqlDbType.SmallInt,4,0}
+				} ;
+				Object[] prmP01FW5;
+				 prmP01FW5 = new Object[] {
+				new Object[] {"@AV23destcodAux",SqlDbType.SmallInt,2,0} ,
+				new Object[] {"@AV21caixaPDV",SqlDbType.Int,8,0}
+				} ;
+				// Every query reads WITH (NOLOCK), so it takes no shared locks and can see rows
+				// another transaction has not yet committed.
+				def = new CursorDef[] {
+					new CursorDef("P01FW2", "SELECT [dusrcod], [dusrnome], [dusrCaixa], [dusrLocal], [dusrRepB], [dusrPdescto], [dusrTELMEREL], [dusrPDV] FROM [dusr] WITH (NOLOCK) WHERE [dusrcod] = @AV9usr ORDER BY [dusrcod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01FW2,1,0,false,true)
+					,new CursorDef("P01FW3", "SELECT [mtabcod], [telmerelBase] FROM [telmerel] WITH (NOLOCK) WHERE [mtabcod] = @AV16dusrTELMEREL ORDER BY [mtabcod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01FW3,1,0,false,true)
+					,new CursorDef("P01FW4", "SELECT [cacaixa], [caTipo] FROM [cacx] WITH (NOLOCK) WHERE [cacaixa] = @AV10caixa ORDER BY [cacaixa] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01FW4,1,0,false,true)
+					,new CursorDef("P01FW5", "SELECT [gpLnrCx], [destcod], [gpLdtFecha] FROM [gpLan] WITH (NOLOCK) WHERE [destcod] = @AV23destcodAux and [gpLnrCx] = @AV21caixaPDV ORDER BY [destcod], [gpLnrCx] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01FW5,1,0,false,true)
+				};
+			}
+		}
+
+		/// <summary>
+		/// Buffer slots follow the SELECT column order, and column indexes start at 1. A changed
+		/// column list needs a matching change here and in the caller's buffer array.
+		/// </summary>
+		public void getResults( int cursor ,
+                              IFieldGetter rslt ,
+                              Object[] buf )
+		{
+			switch ( cursor )
+			{
+				// dusrnome is read at a fixed 20 characters. dusrLocal and dusrRepB are read as
+				// int while the other codes are short, so the caller's buffers must use those same
+				// types.
+				case 0 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 20);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					((int[]) buf[3])[0] = rslt.getInt(4);
+					((int[]) buf[4])[0] = rslt.getInt(5);
+					((decimal[]) buf[5])[0] = rslt.getDecimal(6);
+					((short[]) buf[6])[0] = rslt.getShort(7);
+					((short[]) buf[7])[0] = rslt.getShort(8);
+					return;
+				case 1 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					return;
+				case 2 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					return;
+				// gpLdtFecha is read as a GeneXus date-time into a DateTime buffer.
+				case 3 :
+					((int[]) buf[0])[0] = rslt.getInt(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+                                 IFieldSetter stmt ,
+                                 Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.SetParameter(1, (short)parms[0]);
+					return;
+				case 1 :
+					stmt.SetParameter(1, (short)parms[0]);
+					return;
+				case 2 :
+					stmt.SetParameter(1, (short)parms[0]);
+					return;
+				// Parameters go in the order of prmP01FW5: destination code first (short), then
+				// register number (int). The caller's Object[] must use the same order and boxed
+				// types, or the casts throw.
+				case 3 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (int)parms[1]);
+					return;
+			}
+		}
+
+	}
 
 	public class pvelocal_wrapper : GXJWin
 	{

@@ -196,22 +196,6 @@ namespace GeneXus.Data.NTier.ADO
 			NamesFromSql = true;
 		}
 
-		// The newest form with its error mask and the rows to buffer (pimppedcarne); the parameters are
-		// the @names its SQL holds.
-		public CursorDef(string name, string sql, int errorMask, bool generated, int bufferRows, bool hold, bool uniqueRow)
-			: this(name, sql, errorMask, NamesIn(sql))
-		{
-			NamesFromSql = true;
-		}
-
-		// A form with the helper, a hold flag, a text and a flag after it (pimppedcarne; not used here);
-		// the parameters are the @names its SQL holds.
-		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, bool hold, string s1, bool b1)
-			: this(name, sql, errorMask, NamesIn(sql))
-		{
-			NamesFromSql = true;
-		}
-
 		// The newest form with the database optimizer's hint (OptimizerState); the hint is not used here.
 		public CursorDef(string name, string sql, bool generated, bool hasNested, OptimizerState optimizer)
 			: this(name, sql, generated, hasNested)
@@ -246,21 +230,6 @@ namespace GeneXus.Data.NTier.ADO
 			: this(name, sql, errorMask, parameters)
 		{
 			Helper = helper;
-		}
-
-		// A form with the block size after the nested-cursors flag (pimppedcarne).
-		public CursorDef(string name, string sql, int errorMask, bool hasNested, int blockSize, bool hold, bool uniqueRow)
-			: this(name, sql, errorMask, NamesIn(sql))
-		{
-			NamesFromSql = true;
-		}
-
-		// A form with the helper, a hold flag and a text after it (pimppedcarne).
-		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, bool hold, string s1, bool b1)
-			: this(name, sql, errorMask, NamesIn(sql))
-		{
-			Helper = helper;
-			NamesFromSql = true;
 		}
 
 		// Set by the newest helpers on the cursors that read in a loop; rows are read one by one here.

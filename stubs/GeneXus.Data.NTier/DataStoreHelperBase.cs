@@ -37,12 +37,6 @@ namespace GeneXus.Data.NTier
 
 		protected const int GX_NOMASK = GxErrorMask.GX_NOMASK;
 
-		// The rows a cursor fetches at a time; rows are read one by one here, the hint is handed back.
-		protected int UpdateBufferingHint(int hint)
-		{
-			return hint;
-		}
-
 		// The newest helpers (rfatcomcp) build their definitions in an override of this, into def.
 		protected GeneXus.Data.NTier.ADO.CursorDef[] def;
 
@@ -77,12 +71,6 @@ namespace GeneXus.Data.NTier
 		public virtual bool getLast()
 		{
 			return false;
-		}
-
-		// The block size a helper asks for a cursor (pimppedcarne); rows are read one by one here.
-		protected int UpdateBufferingHint(int blockSize)
-		{
-			return blockSize;
 		}
 
 		// Asked of the helpers that say whether the server pages the rows; here none does.

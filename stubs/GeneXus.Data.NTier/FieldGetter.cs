@@ -91,7 +91,5 @@ namespace GeneXus.Data.NTier
 
 		public string getBLOBFile(int i, string extension) { return getBLOBFile(i, extension, ""); }
 		public string getBLOBFile(int i) { return getBLOBFile(i, "tmp", ""); }
-		// The type of a multimedia column (its file's kind), kept as text in the column.
-		public string getMultimediaType(int i) { return getString(i, 0); }
 	}
 }

@@ -19,7 +19,6 @@ namespace GeneXus.Data.NTier
 		string getBLOBFile(int i, string extension, string name);
 		string getBLOBFile(int i, string extension);
 		string getBLOBFile(int i);
-		string getMultimediaType(int i);
 		bool wasNull(int i);
 		bool wasNull();
 		bool isMultiType();
