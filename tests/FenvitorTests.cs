@@ -389,6 +389,15 @@ namespace Tests
 			}
 		}
 
+		// The user the book windows run as (pglobal): 9001, full level on LFLAN (psenhan).
+		private static GxContext Login()
+		{
+			GxContext context = new GxContext();
+			short mode = 1, usr = 9001; string module = "FENVITOR", a = "", b = "", c = "";
+			new pglobal(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref mode, ref usr, ref module, ref a, ref b, ref c);
+			return context;
+		}
+
 		// "Sped PIS/Cofins" (wmspedfiscalpis): Gerar for company 1 (its CNPJ root) and March 2024,
 		// non-cumulative, writes its file in C:\Txt through pmspedfiscalpis01 and its block procedures.
 		[Fact]
@@ -402,9 +411,7 @@ namespace Tests
 				Sql("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('MSPEDFISCALPIS', 1)");
 				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtcon) VALUES (1, 'S', 10, '1', 5, @p0)", new DateTime(2024, 3, 5));
 				Sql("INSERT INTO lflanPro (dempcod, lfES, lfdoc, lfserie, lfclifor, lfProSeqItem, lfProduto, lfProPISvr, lfProCOFINSvr) VALUES (1, 'S', 10, '1', 5, 1, 'GAS01', 1.65, 7.60)");
-				GxContext context = new GxContext();
-				short mode = 1, usr = 9001; string module = "FENVITOR", a = "", b = "", c = "";
-				new pglobal(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref mode, ref usr, ref module, ref a, ref b, ref c);
+				GxContext context = Login();
 				short paf = 0;
 				s.Run(() => new wmspedfiscalpis(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref paf), p =>
 				{
@@ -422,5 +429,136 @@ namespace Tests
 				Assert.Contains("|M200|1,65|0|0|1,65|0|0|1,65|0|0|0|0|1,65|", lines);
 			}
 		}
-	}
+			// "Apuração" of wlflannotas (tlflanapuracao, the entry's tax figures): the book entry given
+		// (company, E/S, document, series, supplier) is shown with its company and total, and the
+		// IPI value typed is saved on it.
+		[Fact]
+		public void ApuracaoShowsTheBookEntryAndSavesItsIpi()
+		{
+			using (Screen s = Open())
+			{
+				Sql("UPDATE demp SET dempnome = 'MATRIZ' WHERE dempcod = 1");
+				Sql("INSERT INTO fnat (focod, fonome) VALUES (1102, 'COMPRA PARA REVENDA')");
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, focod, lfvrcont, lfvripi, lfdtemi, lfdtcon, lfGClote) VALUES (1, 'E', 500, '1', 77, 1102, 150, 0, @p0, @p0, 0)", new DateTime(2024, 3, 1));
+				short demp = 1, focod = 1102, simples = 0; string es = "E", serie = "1", sic = "N", uf = "PR"; long doc = 500; int clifor = 77;
+				string shown = null; decimal total = 0;
+				GxContext context = Login();
+				s.Run(() => new tlflanapuracao(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref demp, ref es, ref doc, ref serie, ref clifor, ref focod, ref simples, ref sic, ref uf), p =>
+				{
+					shown = Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtdempnome").getValue().Trim();
+					total = Screen.Get<com.genexus.ui.GUIObjectDecimal>(p, "edtlfvrcont").getValue().ToDecimal();
+					Screen.Get<com.genexus.ui.GUIObjectDecimal>(p, "edtlfvripi").setValue(12.5m);
+					p.DispatchLostFocus(Screen.Get<com.genexus.ui.GUIObject>(p, "edtlfvripi"));
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal("MATRIZ", shown);
+				Assert.Equal(150m, total);
+				Assert.Equal(12.5m, Convert.ToDecimal(Screen.Scalar("SELECT lfvripi FROM lflan WHERE dempcod = 1 AND lfdoc = 500")));
+			}
+		}
+		// "Apuração Complementar" of wlflannotas (tlflanapuracaoc): an entry whose accounting batch
+		// is posted (lfGClote above 1) is not changed; the window says so and the row stays.
+		[Fact]
+		public void ApuracaoComplementarRefusesAPostedEntry()
+		{
+			using (Screen s = Open())
+			{
+				Sql("INSERT INTO fnat (focod, fonome) VALUES (1102, 'COMPRA PARA REVENDA')");
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, focod, lfvrcont, lfvripi, lfdtemi, lfdtcon, lfGClote, lfseloFis) VALUES (1, 'E', 501, '1', 77, 1102, 150, 0, @p0, @p0, 8, '12345678')", new DateTime(2024, 3, 1));
+				GxContext context = Login();
+				short demp = 1, focod = 1102, simples = 0; string es = "E", serie = "1", sic = "N", uf = "PR"; long doc = 501; int clifor = 77;
+				s.Run(() => new tlflanapuracaoc(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref demp, ref es, ref doc, ref serie, ref clifor, ref focod, ref simples, ref sic, ref uf), p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectDecimal>(p, "edtlfvripi").setValue(12.5m);
+					p.DispatchLostFocus(Screen.Get<com.genexus.ui.GUIObject>(p, "edtlfvripi"));
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Contains("Alteração Não Permitida. Lançamento já Contabilizado!!!", s.Messages);
+				Assert.Equal(0m, Convert.ToDecimal(Screen.Scalar("SELECT lfvripi FROM lflan WHERE dempcod = 1 AND lfdoc = 501")));
+			}
+		}
+		// "NF-e Destinadas" of wlflannotas (tlflannfedestinadas): the book entry of a received NF-e
+		// is shown with its issuer and access key; the window is read-only, a change is refused
+		// with its message and the row stays.
+		[Fact]
+		public void NfeDestinadasShowsTheEntryAndRefusesChanges()
+		{
+			using (Screen s = Open())
+			{
+				Sql("INSERT INTO fnat (focod, fonome) VALUES (5101, 'VENDA')");
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, focod, lfvrcont, lfnomeCF, lfNFeID, lfespecie, lfdtemi, lfdtcon) VALUES (1, 'E', 502, '1', 77, 5101, 150, 'FORNECEDOR', '35240312345678000195550010000005021000005020', '55', @p0, @p0)", new DateTime(2024, 3, 1));
+				GxContext context = Login();
+				short demp = 1; string es = "E", serie = "1"; long doc = 502; int clifor = 77;
+				string issuer = null, key = null;
+				s.Run(() => new tlflannfedestinadas(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref demp, ref es, ref doc, ref serie, ref clifor), p =>
+				{
+					issuer = Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtlfnomeCF").getValue().Trim();
+					key = Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtlfNFeID").getValue().Trim();
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtlfnomeCF").setValue("OUTRO");
+					p.DispatchLostFocus(Screen.Get<com.genexus.ui.GUIObject>(p, "edtlfnomeCF"));
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal("FORNECEDOR", issuer);
+				Assert.Equal("35240312345678000195550010000005021000005020", key);
+				Assert.Contains("Inclusão/Alteração/Exclusão Não Permitida !!!", s.Messages);
+				Assert.Equal("FORNECEDOR", ((string)Screen.Scalar("SELECT lfnomeCF FROM lflan WHERE dempcod = 1 AND lfdoc = 502")).Trim());
+			}
+		}
+		// "Apuração ICMS-ST / SPED" of wlflannotas (tlflanapuracaost): the entry given is shown and
+		// the retained ICMS-ST typed is saved on it; an entry with no issue date is refused.
+		[Fact]
+		public void ApuracaoStSavesTheRetainedIcmsAndAsksForTheIssueDate()
+		{
+			using (Screen s = Open())
+			{
+				Sql("INSERT INTO fnat (focod, fonome) VALUES (1403, 'COMPRA ST')");
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, focod, lfvrcont, lfvricmRet, lfdtemi, lfdtcon, lfGClote) VALUES (1, 'E', 503, '1', 77, 1403, 150, 0, @p0, @p0, 0)", new DateTime(2024, 3, 1));
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, focod, lfvrcont, lfvricmRet, lfdtcon, lfGClote) VALUES (1, 'E', 504, '1', 77, 1403, 150, 0, @p0, 0)", new DateTime(2024, 3, 1));
+				GxContext context = Login();
+				foreach (long entry in new long[] { 503, 504 })
+				{
+					short demp = 1, focod = 1403, simples = 0; string es = "E", serie = "1", sic = "N", uf = "PR"; long doc = entry; int clifor = 77;
+					s.Run(() => new tlflanapuracaost(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref demp, ref es, ref doc, ref serie, ref clifor, ref focod, ref simples, ref sic, ref uf), p =>
+					{
+						Screen.Get<com.genexus.ui.GUIObjectDecimal>(p, "edtlfvricmRet").setValue(9.5m);
+						p.DispatchLostFocus(Screen.Get<com.genexus.ui.GUIObject>(p, "edtlfvricmRet"));
+						p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+						p.cleanup();
+					});
+				}
+				Assert.Equal(9.5m, Convert.ToDecimal(Screen.Scalar("SELECT lfvricmRet FROM lflan WHERE lfdoc = 503")));
+				Assert.Equal(0m, Convert.ToDecimal(Screen.Scalar("SELECT lfvricmRet FROM lflan WHERE lfdoc = 504")));
+				Assert.Equal(new[] { "Informe Data de Emissão!!!" }, s.Messages.FindAll(m => m.StartsWith("Informe")));
+			}
+		}
+		// "Redução Z" of wlflannotas (tlflanecf, a fiscal printer's day in the Z book): the entry is
+		// shown with its ICMS rate rows in the grid, and the reduction counter typed is saved.
+		[Fact]
+		public void ReducaoZShowsItsIcmsRatesAndSavesTheCounter()
+		{
+			using (Screen s = Open())
+			{
+				Sql("INSERT INTO fnat (focod, fonome) VALUES (5102, 'VENDA')");
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, focod, lfvrcont, lfespecie, lfECFcrz, lfdtemi, lfdtcon, lfGClote) VALUES (1, 'Z', 505, 'ECF', 1, 5102, 300, '2D', 0, @p0, @p0, 0)", new DateTime(2024, 3, 1));
+				Sql("INSERT INTO lflanICM (dempcod, lfES, lfdoc, lfserie, lfclifor, lfIcmAliq, lfIcmBase, lfIcmVr) VALUES (1, 'Z', 505, 'ECF', 1, 18, 300, 54)");
+				GxContext context = Login();
+				short demp = 1, focod = 5102, simples = 0; string es = "Z", serie = "ECF", sic = "N", uf = "PR"; long doc = 505; int clifor = 1;
+				GeneXus.Utils.IGxCollection ecfs = new GeneXus.Utils.GxObjectCollection(context, "SDT_ECF.SDT_ECFItem", "", "SdtSDT_ECF_SDT_ECFItem", "GeneXus.Programs");
+				decimal rate = 0;
+				s.Run(() => new tlflanecf(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref demp, ref es, ref doc, ref serie, ref clifor, ref focod, ref simples, ref sic, ref uf, ref ecfs), p =>
+				{
+					rate = ((subtlflanecf55)Screen.Get<com.genexus.ui.GXSubfileTRN>(p, "subGridelement1").getElementAt(0)).getlfIcmAliq();
+					Screen.Get<com.genexus.ui.GUIObjectInt>(p, "edtlfECFcrz").setValue(77);
+					p.DispatchLostFocus(Screen.Get<com.genexus.ui.GUIObject>(p, "edtlfECFcrz"));
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(18m, rate);
+				Assert.Equal(77L, Convert.ToInt64(Screen.Scalar("SELECT lfECFcrz FROM lflan WHERE lfdoc = 505")));
+			}
+		}
+}
 }

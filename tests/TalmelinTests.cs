@@ -1135,5 +1135,140 @@ namespace Tests
 				Assert.Equal("", Convert.ToString(Screen.Scalar("SELECT ECFpar5 FROM ECF WHERE ECFSeq = 5")).Trim());
 			}
 		}
-}
+
+		// Menu "Clientes" (mdcliview): the clients found are listed; "Visualizar" opens the client's
+		// view (WDCLIVIEWG), whose "Alterar/Consultar" opens the register of the branch's kind
+		// ("C": tdcli) on that client, with its tab pages.
+		[Fact]
+		public void ClientsWindowOpensTheClientWithItsTabs()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destSIC) VALUES (1, 'POSTO CENTRAL LTDA', 'C')");
+				Screen.Sql("INSERT INTO dmd (dmdcod, dmdnome) VALUES (1, 'GERAL')");
+				Screen.Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (4314902, 'PORTO ALEGRE', 'RS')");
+				Screen.Sql("INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (90000000, 4314902)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dcliend, dclitipofjc, dclicgccpf, destcod, dclitipocre, dclicredito, dclimd, dcepcod) VALUES (5, 'TRANSPORTES SUL', 'RUA A', 'J', '', 1, 0, 0, 1, 90000000)");
+				Started(context);
+				short usr = 7;
+				string senha = "", pdv = "", parm4 = "";
+				int pages = 0;
+				string viewed = "", registered = "";
+				s.Run(() => new mdcliview(context, -1, Model()).execute(ref usr, ref senha, ref pdv, ref parm4), p =>
+				{
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_atuali"));
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)Screen.Get<GXSubfile>(p, "subGrid").GetControl();
+					Assert.Equal(1, view.Rows.Count);
+					view.CurrentCell = view.Rows[0].Cells[0];
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_visualizar"));
+					p.cleanup();
+				}, p =>
+				{
+					viewed = Screen.Get<GUIObjectString>(p, "edtdclinome").getValue().Trim();
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_alterar"));
+					p.cleanup();
+				}, p =>
+				{
+					registered = Screen.Get<GUIObjectString>(p, "edtdclinome").getValue().Trim();
+					pages = Screen.Get<GXTabControl>(p, "tctrlTabdcli").Control.TabPages.Count;
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cancel"));
+				});
+				Assert.Equal("TRANSPORTES SUL", viewed);
+				Assert.Equal("TRANSPORTES SUL", registered);
+				Assert.True(pages >= 5, pages + " tab pages");
+			}
+		}
+	
+		// "Gera Mens" of the club's client register (wregtit): each active contributing client gets
+		// a title of the series due on the date asked; a remido or cancelled client gets none, and a
+		// second run makes none again.
+		[Fact]
+		public void MonthlyFeesAreGivenToActiveContributorsOnce()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destSIC) VALUES (1, 'CLUBE CENTRAL', 'X')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dcliSitTit, dcliCatTit) VALUES (5, 'ANA', 'A', 'C'), (6, 'BETO', 'A', 'R'), (7, 'CAIO', 'C', 'C')");
+				Screen.Sql("INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rtitdtven) VALUES (1, 40, 'MEN', 9, @p0)", new DateTime(2026, 11, 10));
+				Started(context);
+				for (int run = 0; run < 2; run++)
+					s.Run(() => new wregtit(context, -1, Model()).execute(), p =>
+					{
+						Type(p, "edtavDtven", new DateTime(2026, 12, 10));
+						Type(p, "edtavValor", 85.5m);
+						p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+						p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cance1"));
+					});
+				Assert.Equal(new[] { "Mensalidades geradas: 1", "Mensalidades geradas: 0" }, s.Messages.ToArray());
+				Assert.Equal(1L, Screen.Scalar("SELECT COUNT(*) FROM rtit WHERE rtitser = 'MEN' AND dclicod <> 9"));
+				Assert.Equal(41L, Screen.Scalar("SELECT rtitcod FROM rtit WHERE dclicod = 5"));
+				Assert.Equal(85.5m, Convert.ToDecimal(Screen.Scalar("SELECT rtitvrab FROM rtit WHERE dclicod = 5")));
+			}
+		}
+
+		// The client's web password (wsenhacrm, from the client view): two passwords that differ are
+		// refused and nothing is written; the same twice is saved to the client.
+		[Fact]
+		public void WebPasswordIsSavedOnlyWhenConfirmed()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclisenha) VALUES (5, 'TRANSPORTES SUL', '')");
+				short destcod = 1;
+				int dclicod = 5;
+				s.Run(() => new wsenhacrm(context, -1, Model()).execute(ref destcod, ref dclicod), p =>
+				{
+					Assert.Equal("TRANSPORTES SUL", Screen.Get<GUIObjectString>(p, "edtavDclinome").getValue().Trim());
+					Type(p, "edtavSenha", "abc123");
+					Type(p, "edtavSenha2", "abc124");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					Assert.Equal("", Convert.ToString(Screen.Scalar("SELECT dclisenha FROM dcli WHERE dclicod = 5")));
+					Type(p, "edtavSenha2", "abc123");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+				});
+				Assert.Equal(new[] { "Senhas não conferem !!!", "Senha gravada !!!" }, s.Messages.ToArray());
+				Assert.Equal("abc123", Convert.ToString(Screen.Scalar("SELECT dclisenha FROM dcli WHERE dclicod = 5")).Trim());
+			}
+		}
+	
+		// The associates' register (tdclix, which the client view opens for a club branch, kind "X"
+		// with an ID other than "0000"): a client opened for change shows its name, its dependants
+		// in their grid and its tab pages; a new name confirmed is saved.
+		[Fact]
+		public void AssociateIsShownWithItsDependantsAndSaved()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destSIC, destID) VALUES (1, 'CLUBE CENTRAL', 'X', '0036')");
+				Screen.Sql("INSERT INTO dmd (dmdcod, dmdnome) VALUES (1, 'GERAL')");
+				Screen.Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (4314902, 'PORTO ALEGRE', 'RS')");
+				Screen.Sql("INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (90000000, 4314902)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dcliend, dclitipofjc, dclicgccpf, destcod, dclitipocre, dclicredito, dclimd, dcepcod, dcliSitTit, dcliCatTit) VALUES (5, 'ANA SOUZA', 'RUA A', 'F', '', 1, 0, 0, 1, 90000000, 'A', 'C')");
+				Screen.Sql("INSERT INTO dcliDep (dclicod, dcliDcod, dcliDnome, dcliDgrau) VALUES (5, 1, 'JOAO SOUZA', 'FILHO'), (5, 2, 'MARIA SOUZA', 'FILHA'), (6, 1, 'OUTRO', 'PAI')");
+				Started(context);
+				int dclicod = 5;
+				string mode = "UPD";
+				short origem = 0;
+				s.Run(() => new tdclix(context, -1, Model()).execute(ref dclicod, ref mode, ref origem), p =>
+				{
+					Assert.Equal("ANA SOUZA", Screen.Get<GUIObjectString>(p, "edtdclinome").getValue().Trim());
+					System.Windows.Forms.DataGridView deps = (System.Windows.Forms.DataGridView)Screen.Get<GXSubfile>(p, "subGridelement1").GetControl();
+					var names = System.Linq.Enumerable.ToList(System.Linq.Enumerable.SelectMany(System.Linq.Enumerable.Cast<System.Windows.Forms.DataGridViewRow>(deps.Rows), r => System.Linq.Enumerable.Select(System.Linq.Enumerable.Cast<System.Windows.Forms.DataGridViewCell>(r.Cells), c => Convert.ToString(c.Value).Trim())));
+					Assert.Contains("JOAO SOUZA", names);
+					Assert.Contains("MARIA SOUZA", names);
+					Assert.DoesNotContain("OUTRO", names);
+					Assert.True(Screen.Get<GXTabControl>(p, "tctrlTabsdcli").Control.TabPages.Count >= 4);
+					Type(p, "edtdclinome", "ANA SOUZA LIMA");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cancel"));
+				});
+				Assert.Equal("ANA SOUZA LIMA", Convert.ToString(Screen.Scalar("SELECT dclinome FROM dcli WHERE dclicod = 5")).Trim());
+				Assert.Equal(2L, Screen.Scalar("SELECT COUNT(*) FROM dcliDep WHERE dclicod = 5"));
+			}
+		}
+	}
 }

@@ -656,5 +656,149 @@ namespace Tests
 		{
 			return (text.Length - text.Replace(part, "").Length) / part.Length;
 		}
+
+		// "Encaminha" of the invoicing screens (wfatgeranf_e, wfatgerente_e, wfatped_e, asked for
+		// a web-released order, capTPdv "L"): pencaminhapedidofatweb gives the order back to its
+		// salesperson on the web, "D" (web typing), and clears its replication mark; another
+		// order is left as it is.
+		[Fact]
+		public void ForwardedWebOrderGoesBackToTypingOnTheWeb()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO caped (destcod, capcod, capTPdv, capRPL) VALUES (1, 701, 'L', 4)");
+				Screen.Sql("INSERT INTO caped (destcod, capcod, capTPdv, capRPL) VALUES (1, 702, 'L', 4)");
+				short destcod = 1;
+				int capcod = 701;
+				new pencaminhapedidofatweb(context, -1, new ModelContext(typeof(pencaminhapedidofatweb))).execute(ref destcod, ref capcod);
+				Assert.Equal("D", Screen.Scalar("SELECT capTPdv FROM caped WHERE capcod = 701"));
+				Assert.Equal(0L, Screen.Scalar("SELECT capRPL FROM caped WHERE capcod = 701"));
+				Assert.Equal("L", Screen.Scalar("SELECT capTPdv FROM caped WHERE capcod = 702"));
+			}
+		}
+
+		// "Clientes Inativos" (wsacliinativo), its Enter "Visita" (psacliinativovis): the clients
+		// not visited for the days typed who have an order at the branch are listed, and with a
+		// batch number the clients of an earlier batch are cleared (dcliIndex) and those listed
+		// get the number.
+		[Fact]
+		public void InactiveClientsNotVisitedAreListedAndPutInTheBatch()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrstabl) VALUES (9001, 'ANA', '')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclidtvis, dcliIndex) VALUES (1, 'ALFREDO LIMA', @p0, 0)", DateTime.Today.AddDays(-60));
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclidtvis, dcliIndex) VALUES (2, 'BETO SOUZA', @p0, 0)", DateTime.Today.AddDays(-2));
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclidtvis, dcliIndex) VALUES (3, 'CARLA DIAS', @p0, 7)", DateTime.Today.AddDays(-90));
+				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod) VALUES (1, 801, 1)");
+				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod) VALUES (1, 802, 2)");
+				User(context);
+				s.Run(() => new wsacliinativo(context, -1, new ModelContext(typeof(wsacliinativo))).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "edtavDestcod").setValue(1);
+					Screen.Get<GUIObjectShort>(p, "edtavDiasv").setValue(30);
+					Screen.Get<GUIObjectShort>(p, "edtavLotetmp").setValue(1);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "psacliinativovis.txt"));
+				Assert.Contains("ALFREDO LIMA", report);
+				Assert.DoesNotContain("BETO SOUZA", report);
+				Assert.DoesNotContain("CARLA DIAS", report);
+				Assert.Equal(1L, Screen.Scalar("SELECT dcliIndex FROM dcli WHERE dclicod = 1"));
+				Assert.Equal(0L, Screen.Scalar("SELECT dcliIndex FROM dcli WHERE dclicod = 2"));
+				Assert.Equal(0L, Screen.Scalar("SELECT dcliIndex FROM dcli WHERE dclicod = 3"));
+			}
+		}
+
+		// Its "Faturamento" (psacliinativofat), "Não Compraram": with no day count the clients with
+		// an order at the branch whose last purchase is outside the period typed are listed and
+		// put in the batch; a client who bought in the period is not.
+		[Fact]
+		public void ClientsWhoDidNotBuyInThePeriodAreListed()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrstabl) VALUES (9001, 'ANA', '')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclidtultcom, dclivrultcom, dcliIndex) VALUES (1, 'ALFREDO LIMA', @p0, 150, 0)", DateTime.Today.AddDays(-100));
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclidtultcom, dclivrultcom, dcliIndex) VALUES (2, 'BETO SOUZA', @p0, 80, 0)", DateTime.Today.AddDays(-5));
+				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod) VALUES (1, 801, 1)");
+				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod) VALUES (1, 802, 2)");
+				User(context);
+				s.Run(() => new wsacliinativo(context, -1, new ModelContext(typeof(wsacliinativo))).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "edtavDestcod").setValue(1);
+					Screen.Get<GUIObjectShort>(p, "edtavLotetmp").setValue(2);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDti").setValue(DateTime.Today.AddDays(-30));
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtf").setValue(DateTime.Today);
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement1"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "psacliinativofat.txt"));
+				Assert.Contains("ALFREDO LIMA", report);
+				Assert.DoesNotContain("BETO SOUZA", report);
+				Assert.Equal(2L, Screen.Scalar("SELECT dcliIndex FROM dcli WHERE dclicod = 1"));
+				Assert.Equal(0L, Screen.Scalar("SELECT dcliIndex FROM dcli WHERE dclicod = 2"));
+			}
+		}
+
+		// The salespersons' list of the order entry (tfatgeranf_e's button, wdrep): "Inativo" (1)
+		// prints the inactive salespersons only (rdrep).
+		[Fact]
+		public void SalespersonListPrintsTheKindChosen()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrstabl) VALUES (9001, 'ANA', '')");
+				Screen.Sql("INSERT INTO drep (drepcod, drepnome, drepAtivo) VALUES (11, 'PAULO ATIVO', 0)");
+				Screen.Sql("INSERT INTO drep (drepcod, drepnome, drepAtivo) VALUES (12, 'RUI INATIVO', 1)");
+				User(context);
+				s.Run(() => new wdrep(context, -1, new ModelContext(typeof(wdrep))).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "radavDrepativo").setValue(1);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "rdrep.txt"));
+				Assert.Contains("RUI INATIVO", report);
+				Assert.DoesNotContain("PAULO ATIVO", report);
+			}
+		}
+
+		// The packing of an order's product (pbxestres, basis 2, as the order export and its
+		// order entry call it): "S" moves the quantity from the available stock to the packed one
+		// and adds it to the order item's packed quantity; more than is available is refused and
+		// leaves the stock as it was.
+		[Fact]
+		public void PackingMovesAvailableStockAndRefusesMoreThanThereIs()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('P1', 'PARAFUSO', 'UN')");
+				Screen.Sql("INSERT INTO mest (destcod, mdepcod, mprocod, mestqtdis, mestQtEmb, mestqtres, mestpar2) VALUES (1, 1, 'P1', 10, 0, 0, 0)");
+				Screen.Sql("INSERT INTO capedP (destcod, capcod, capSEQitem, mprocod, capqtped, capxqtDv) VALUES (1, 900, 1, 'P1', 6, 0)");
+				Func<decimal, short> move = qt =>
+				{
+					short destcod = 1, base01 = 2, usr = 9001, cc = 0, depto = 0, neg = 0, ok01 = 0;
+					int capcod = 900, mdepcod = 1;
+					string mprocod = "P1", tipo = "S";
+					DateTime data = DateTime.Today, termino = DateTime.MinValue;
+					new pbxestres(context, -1, new ModelContext(typeof(pbxestres))).execute(ref destcod, ref capcod, ref mdepcod, ref mprocod, ref qt, ref tipo, ref base01, ref usr, ref data, ref termino, ref cc, ref depto, ref neg, ref ok01);
+					return ok01;
+				};
+				Assert.Equal(1, move(4));
+				Assert.Equal(6.0, Convert.ToDouble(Screen.Scalar("SELECT mestqtdis FROM mest WHERE mprocod = 'P1'")));
+				Assert.Equal(4.0, Convert.ToDouble(Screen.Scalar("SELECT mestQtEmb FROM mest WHERE mprocod = 'P1'")));
+				Assert.Equal(4.0, Convert.ToDouble(Screen.Scalar("SELECT capxqtDv FROM capedP WHERE capcod = 900")));
+				Assert.Equal(0, move(20));
+				Assert.Equal(6.0, Convert.ToDouble(Screen.Scalar("SELECT mestqtdis FROM mest WHERE mprocod = 'P1'")));
+				Assert.Equal(4.0, Convert.ToDouble(Screen.Scalar("SELECT capxqtDv FROM capedP WHERE capcod = 900")));
+			}
+		}
 	}
 }

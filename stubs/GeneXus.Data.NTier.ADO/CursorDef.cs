@@ -92,6 +92,30 @@ namespace GeneXus.Data.NTier.ADO
 		{
 		}
 
+		// A form with a buffering hint after the nested flag and no parameter list: it binds the
+		// @names its SQL holds.
+		public CursorDef(string name, string sql, int errorMask, bool hasNested, int bufferingHint, bool hold, bool uniqueRow)
+			: this(name, sql, errorMask, NamesIn(sql))
+		{
+			NamesFromSql = true;
+		}
+
+		// Name, SQL and the nested flag only: it binds the @names its SQL holds.
+		public CursorDef(string name, string sql, bool hasNested)
+			: this(name, sql, GxErrorMask.GX_NOMASK, NamesIn(sql))
+		{
+			NamesFromSql = true;
+		}
+
+		// The helper then a flag, a text and a flag (not used here) and no parameter list: it binds
+		// the @names its SQL holds.
+		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, bool hold, string s1, bool b1)
+			: this(name, sql, errorMask, NamesIn(sql))
+		{
+			Helper = helper;
+			NamesFromSql = true;
+		}
+
 		// A select that lists no parameters, with only the hold and unique-row flags after the
 		// helper: it binds the @names its SQL holds.
 		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, bool hold, bool uniqueRow)
@@ -133,6 +157,15 @@ namespace GeneXus.Data.NTier.ADO
 			NamesFromSql = true;
 		}
 
+		// The (empty) nested update cursors, then a null flag for each column read: binds the
+		// @names its SQL holds.
+		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, UpdateCursor[] nested, bool[] nullable, bool hold, bool uniqueRow)
+			: this(name, sql, errorMask, NamesIn(sql))
+		{
+			Helper = helper;
+			NamesFromSql = true;
+		}
+
 		// The newest kind: the (empty) nested update cursors, then the parameters (ParDef each).
 		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, UpdateCursor[] nested, object[] parameters)
 			: this(name, sql, errorMask, parameters)
@@ -163,10 +196,38 @@ namespace GeneXus.Data.NTier.ADO
 			NamesFromSql = true;
 		}
 
+		// The newest form with the database optimizer's hint (OptimizerState); the hint is not used here.
+		public CursorDef(string name, string sql, bool generated, bool hasNested, OptimizerState optimizer)
+			: this(name, sql, generated, hasNested)
+		{
+		}
+
+		// The optimizer's hint a cursor may carry (a number and a plan shape); kept, not used.
+		public class OptimizerState
+		{
+			public readonly int Id;
+			public string Shape { get; set; }
+			public OptimizerState(int id) { Id = id; }
+		}
+
 		// A form with two groups of a text and four flags after the parameters (none of them used
 		// here).
 		public CursorDef(string name, string sql, bool generated, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, object[] parameters, string s1, bool b1, bool b2, bool b3, bool b4, string s2, bool b5, bool b6, bool b7, bool b8)
 			: this(name, sql, GxErrorMask.GX_NOMASK, parameters)
+		{
+			Helper = helper;
+		}
+
+		// A form with two flags before the error mask (pvesaldodevolucao).
+		public CursorDef(string name, string sql, bool generated, bool hasNested, int errorMask, bool b1, GeneXus.Data.NTier.IDataStoreHelper helper, object[] parameters, int blockSize, int cacheFrequency, bool hold, bool uniqueRow)
+			: this(name, sql, errorMask, parameters)
+		{
+			Helper = helper;
+		}
+
+		// A form with the cache frequency before the parameters and the helper after them (pnordenorg).
+		public CursorDef(string name, string sql, int cacheFrequency, object[] parameters, int blockSize, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, bool hold, bool uniqueRow)
+			: this(name, sql, errorMask, parameters)
 		{
 			Helper = helper;
 		}

@@ -19,6 +19,12 @@ namespace GeneXus.Data.NTier
 			return "DEFAULT";
 		}
 
+		// The rows a cursor is asked to buffer (pimppedcarne's definitions); the hint is the count.
+		protected int UpdateBufferingHint(int rows)
+		{
+			return rows;
+		}
+
 		public virtual bool getPrepareOnce(int cursor)
 		{
 			return true;
@@ -65,6 +71,12 @@ namespace GeneXus.Data.NTier
 		public virtual bool getLast()
 		{
 			return false;
+		}
+
+		// Asked of the helpers that say whether the server pages the rows; here none does.
+		public virtual bool UseBuiltInPagination
+		{
+			get { return false; }
 		}
 
 		public virtual bool getMultiple()
