@@ -2,8 +2,8 @@
 // and pdralarioutil (options 26, 27) and its helper pdralariomprofoto__default (part 038): the
 // product photos travel as /FOTOS/MPRO-<code>.JPG on the FTP server. mproRPLb 9 = photo to send,
 // 7 = photo to receive (again), 0 = done. The callers hand no server or login: the FTP user is
-// P-MRPL02-FTP's, as pdralarioemaillog reads it; the server and password are empty (GX_FTP points
-// the library at the server). enviado01 is 0 when every photo went through, 1 otherwise.
+// P-MRPL02-FTP's text, as pdralarioemaillog reads it, the password that parameter's second text
+// (which no caller reads); the server is empty (GX_FTP points the library at the server). enviado01 is 0 when every photo went through, 1 otherwise.
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -56,7 +56,7 @@ namespace GeneXus.Programs {
          /* Main Processing */
          AV9enviado01 = 0;
          GXt_char1 = "P-MRPL02-FTP";
-         new pveparam(context, remoteHandle, jContext ).execute( ref  GXt_char1, ref  GXt_int2, ref  AV10usuario, ref  GXt_char3, ref  GXt_int4) ;
+         new pveparam(context, remoteHandle, jContext ).execute( ref  GXt_char1, ref  GXt_int2, ref  AV10usuario, ref  AV14password, ref  GXt_int4) ;
          if ( StringUtil.StrCmp(StringUtil.Trim( AV8modo), "SELECIONA") == 0 )
          {
             /* Every product with a photo is marked to send it */

@@ -148,5 +148,33 @@ namespace Tests
 				Assert.Equal(3L, Screen.Scalar("SELECT MDFUFPpar1 FROM MDFeUFP WHERE MDFcod = @p0", 500));
 			}
 		}
+
+		// pdralariomprofoto: 'ENVIAFOTO' sends each product photo marked 9 to /FOTOS/MPRO-<code>.JPG
+		// and marks it 0 (enviado01 0); 'CARREGAFOTO' of a product whose photo is not on the server
+		// marks it 7, for pdralario's next pass, and answers 1.
+		[Fact]
+		public void ProductPhotoIsSentAndAMissingOneMarkedToReceiveAgain()
+		{
+			using (new Screen())
+			{
+				string servers = Environment.GetEnvironmentVariable("GX_SERVERS") ?? "/tmp/gxservers";
+				string cod = "F" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper(), falta = cod + "X";
+				Directory.CreateDirectory(Path.Combine(servers, "ftp", "FOTOS"));
+				Screen.Sql("DELETE FROM gobj WHERE gobjCod = 'P-MRPL02-FTP'");
+				Screen.Sql("INSERT INTO gobj (gobjCod, gobjmodo, gobjobs2, gobjHis2, gobjVr1) VALUES ('P-MRPL02-FTP', 1, 'lanledor', 'lanledor', 0)");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mproRPLb, mproFotoBext, mproFotoB) VALUES (@p0, 'PRODUTO', 9, 'jpg', 'FOTO-JPEG')", cod);
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mproRPLb, mproFotoBext) VALUES (@p0, 'OUTRO', 0, 'jpg')", falta);
+				string modo = "ENVIAFOTO", vazio = "";
+				short enviado01 = 9;
+				new pdralariomprofoto(new GxContext()).execute(ref modo, ref vazio, ref enviado01);
+				Assert.Equal(0, enviado01);
+				Assert.Equal("FOTO-JPEG", File.ReadAllText(Path.Combine(servers, "ftp", "FOTOS", "MPRO-" + cod + ".JPG")));
+				Assert.Equal(0L, Screen.Scalar("SELECT mproRPLb FROM mpro WHERE mprocod = @p0", cod));
+				modo = "CARREGAFOTO";
+				new pdralariomprofoto(new GxContext()).execute(ref modo, ref falta, ref enviado01);
+				Assert.Equal(1, enviado01);
+				Assert.Equal(7L, Screen.Scalar("SELECT mproRPLb FROM mpro WHERE mprocod = @p0", falta));
+			}
+		}
 	}
 }

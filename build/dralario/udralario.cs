@@ -10,7 +10,8 @@ namespace GeneXus.Programs
 	/// Main object of dralario (launcher 014_part), missing from the code and written from its
 	/// launcher and from pdralario: the one text argument is the number of a replication to send
 	/// again (pdralario's rpl); blank or not a number gives 0, a normal replication cycle. The store
-	/// comes from P-MRPL01 and the FTP user from P-MRPL02-FTP, as pdralarioemaillog reads them.
+	/// comes from P-MRPL01 and the FTP user from P-MRPL02-FTP, as pdralarioemaillog reads them, the
+	/// password from that parameter's second text (as pdralariomprofoto reads it).
 	/// </summary>
 	public class udralario : GeneXus.Windows.GXWinProcedure
 	{
@@ -82,7 +83,7 @@ namespace GeneXus.Programs
 			GXt_int1 = 0;
 			GXt_char5 = "";
 			GXt_int6 = 0;
-			new pveparam(context, remoteHandle, jContext ).execute( ref  GXt_char3, ref  GXt_int1, ref  AV14usuario, ref  GXt_char5, ref  GXt_int6) ;
+			new pveparam(context, remoteHandle, jContext ).execute( ref  GXt_char3, ref  GXt_int1, ref  AV14usuario, ref  AV15password, ref  GXt_int6) ;
 			new pdralario(context, remoteHandle, jContext ).execute( ref  AV9rpl, ref  AV12loja, ref  AV13servidor, ref  AV14usuario, ref  AV15password, ref  AV16novoRPL01, ref  AV17xStatus, ref  AV18versao, ref  AV19erro019) ;
 			cleanup();
 		}
