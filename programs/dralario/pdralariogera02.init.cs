@@ -12,6 +12,7 @@ namespace GeneXus.Programs {
    {
       public override void initialize( )
       {
+         initializeStages();
          pr_default = new DataStoreProvider(context, new GeneXus.Programs.pdralariogera02__default(),
             new Object[][] {
                 new Object[] {
@@ -601,6 +602,30 @@ namespace GeneXus.Programs {
                ,new Object[] {
                }
                ,new Object[] {
+               }
+               ,new Object[] {
+               P00JD74_A4596gpTdestcod, P00JD74_A1359gpTan, P00JD74_A1447gpTQtDis, P00JD74_A1448gpTQtmax, P00JD74_A1449gpTqtmin, P00JD74_A474mprocod, P00JD74_A3155gpTprven, P00JD74_A3102gpTprpro, P00JD74_A3103gpTdtIpro, P00JD74_A3104gpTdtFpro, P00JD74_A3160gpTpar1, P00JD74_A3161gpTar2, P00JD74_A4128gpTpar3, P00JD74_A4129gpTpar4, P00JD74_A4573gpTmedidorAtivo, P00JD74_A4130gpTrpl, P00JD74_A1450gpTdtal, P00JD74_A1451gpTusr, P00JD74_A7086gpTdtAtivacao, P00JD74_A7087gpTsituacao, P00JD74_A7474gpTmedidor1, P00JD74_A7475gpTmedidor2, P00JD74_A7476gpTmedidor3, P00JD74_A7477gpTmedidor4, P00JD74_A7478gpTmedidor5, P00JD74_A7479gpTpar50, P00JD74_A7480gpTpar51, P00JD74_A7481gpTpar52, P00JD74_A7482gpTpar53, P00JD74_A7483gpTpar54, P00JD74_A7484gpTpar55, P00JD74_A7485gpTpar56
+               }
+               ,new Object[] {
+               
+               }
+               ,new Object[] {
+               P00JD76_A4596gpTdestcod, P00JD76_A1359gpTan, P00JD76_A4847gpTMdata, P00JD76_A4848gpTMperda, P00JD76_A4849gpTMsaldo, P00JD76_A4850gpTMent, P00JD76_A4851gpTMsai, P00JD76_A4852gpTMdoc, P00JD76_A4853gpTMfor, P00JD76_A4854gpTMusr, P00JD76_A4855gpTMdtalt, P00JD76_A4856gpTMperda2, P00JD76_A4857gpTMsaldo2, P00JD76_A4911gpTMfrentista
+               }
+               ,new Object[] {
+               
+               }
+               ,new Object[] {
+               P00JD78_A3232dcepIBGE, P00JD78_A29dufcod, P00JD78_A36dcepcid, P00JD78_A37dceppais, P00JD78_A785dcepvrfrete, P00JD78_A2727dcepperFrete, P00JD78_A786dcepddd, P00JD78_A8179dIBGEusr, P00JD78_A8173dIBGEdtalt, P00JD78_A8174dIBGEpar1, P00JD78_A8175dIBGEpar2, P00JD78_A8176dIBGEpar3, P00JD78_A8177dIBGEpar4, P00JD78_A8178dIBGErpl
+               }
+               ,new Object[] {
+               
+               }
+               ,new Object[] {
+               P00JD80_A5553fmDestcod, P00JD80_A1188fmcod, P00JD80_A1189fmdesc, P00JD80_A1190fmvalor, P00JD80_A4591fmhis, P00JD80_A4592fmpar1, P00JD80_A3971fmRPL, P00JD80_A2433fmdtalt, P00JD80_A1192fmusr, P00JD80_A5596fmNFitens
+               }
+               ,new Object[] {
+               
                }
             }
          );

@@ -135,6 +135,14 @@ namespace GeneXus.Programs {
          ,new UpdateCursor(def[69])
          ,new UpdateCursor(def[70])
          ,new UpdateCursor(def[71])
+         ,new ForEachCursor(def[72])
+         ,new UpdateCursor(def[73])
+         ,new ForEachCursor(def[74])
+         ,new UpdateCursor(def[75])
+         ,new ForEachCursor(def[76])
+         ,new UpdateCursor(def[77])
+         ,new ForEachCursor(def[78])
+         ,new UpdateCursor(def[79])
          };
       }
 
@@ -215,6 +223,14 @@ namespace GeneXus.Programs {
             Object[] prmP00JD71;
             Object[] prmP00JD72;
             Object[] prmP00JD73;
+            Object[] prmP00JD74;
+            Object[] prmP00JD75;
+            Object[] prmP00JD76;
+            Object[] prmP00JD77;
+            Object[] prmP00JD78;
+            Object[] prmP00JD79;
+            Object[] prmP00JD80;
+            Object[] prmP00JD81;
             prmP00JD2 = new Object[] {
             new Object[] {"@AV33RPL",SqlDbType.SmallInt,4,0}
             } ;
@@ -510,6 +526,38 @@ namespace GeneXus.Programs {
             new Object[] {"@AV151gcPMsic",SqlDbType.Char,20,0} ,
             new Object[] {"@AV152gcDseq",SqlDbType.SmallInt,4,0}
             } ;
+            prmP00JD74 = new Object[] {
+            new Object[] {"@AV33RPL",SqlDbType.SmallInt,4,0}
+            } ;
+            prmP00JD75 = new Object[] {
+            new Object[] {"@AV39RPLseq",SqlDbType.SmallInt,4,0} ,
+            new Object[] {"@AV163gpTdestcod",SqlDbType.SmallInt,4,0} ,
+            new Object[] {"@AV164gpTan",SqlDbType.SmallInt,4,0}
+            } ;
+            prmP00JD76 = new Object[] {
+            new Object[] {"@AV33RPL",SqlDbType.SmallInt,4,0}
+            } ;
+            prmP00JD77 = new Object[] {
+            new Object[] {"@AV39RPLseq",SqlDbType.SmallInt,4,0} ,
+            new Object[] {"@AV165gpTdestcod",SqlDbType.SmallInt,4,0} ,
+            new Object[] {"@AV166gpTan",SqlDbType.SmallInt,4,0} ,
+            new Object[] {"@AV167gpTMdata",SqlDbType.Date,8,0}
+            } ;
+            prmP00JD78 = new Object[] {
+            new Object[] {"@AV33RPL",SqlDbType.SmallInt,4,0}
+            } ;
+            prmP00JD79 = new Object[] {
+            new Object[] {"@AV39RPLseq",SqlDbType.SmallInt,4,0} ,
+            new Object[] {"@AV168dcepIBGE",SqlDbType.Int,8,0}
+            } ;
+            prmP00JD80 = new Object[] {
+            new Object[] {"@AV33RPL",SqlDbType.SmallInt,4,0}
+            } ;
+            prmP00JD81 = new Object[] {
+            new Object[] {"@AV39RPLseq",SqlDbType.SmallInt,4,0} ,
+            new Object[] {"@AV169fmDestcod",SqlDbType.SmallInt,4,0} ,
+            new Object[] {"@AV170fmcod",SqlDbType.Int,8,0}
+            } ;
             def = new CursorDef[] {
                 new CursorDef("P00JD2", "SELECT [dbcoRPL], [dbcocod], [dbconome], [dbcod1], [dbcoident], [dbcoarq], [dbcoseqarq], [dbconrbco], [dbcodtger], [dbcocontato], [dbcoPerCob], [dbcoAtraso], [dbcodtalt], [dbcousr], [dbcocart], [dbcoLag], [dbcoLagDv], [dbcoLproduto], [dbcoLcon], [dbcoLconDv], [dbcoLCarteira], [dbcoLnNRseq], [dbcoLxnNR], [dbcoGjr], [dbcoJRatraso], [dbcoLtipoCob], [dbcoEDIenv], [dbcoEDIret], [dbco9000], [dbcopar1], [dbcoLnNRseqF], [dbcobase], [dbcoLdestcod], [dbcoPar3q], [dbcoDv], [dbcoCob1Vencto], [dbcoCob2Vencto], [dbcoCob3Vencto], [dbcoCobVariacao], [dbcoCobDiasProtesto], [dbcoCob1COM], [dbcoCob2COM], [dbcoCob3COM], [dbcoCob4COM], [dbcoCob5COM], [dbcoAtivo01], [dbcoLogoBext], [dbcoPar50], [dbcoPar51], [dbcoPar52], [dbcoPar53], [dbcoPar54], [dbcoPar55], [dbcoPar56], [dbcoPar57], [dbcoPar58], [dbcoPar59], [dbcoPar60] FROM [dbco] WITH (NOLOCK) WHERE [dbcoRPL] = @AV33RPL ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00JD2, 1, 0,true,true )
                ,                new CursorDef("P00JD3", "SELECT [dbcocod], [ccRPL], [cccon], [ccdv], [ccnome], [ccdtext], [ccnrext], [ccsaldo], [cccontabil], [ccultch], [ccAtiva], [ccacesso], [ccvrlimite], [ccxL1], [ccxL2], [ccxL3], [ccxL4], [ccxL5], [ccxL6], [ccxL7], [ccxL8], [ccxL9], [ccxL10], [ccxL20], [ccxL30], [ccxL99], [ccxCs1], [ccxCs2], [ccxCs3], [ccxCs4], [ccxCs5], [ccxCs6], [ccxCs7], [ccxCs8], [ccxCs9], [ccxCs10], [ccxCs20], [ccxCs30], [ccxCs99], [ccxCd1], [ccxCd2], [ccxCd3], [ccxCd4], [ccxCd5], [ccxCd6], [ccxCd7], [ccxCd8], [ccxCd9], [ccxCd10], [ccxCd20], [ccxCd30], [ccxCd99], [ccobs], [ccend], [ccbai], [cccid], [ccuf], [cccep], [cctel], [ccdtalt], [ccusr], [ccDestcod], [ccAgencia], [ccAgenciaDV], [ccTipoConta], [ccCentroCusto], [ccpar50], [ccpar51], [ccpar52], [ccpar53], [ccpar54], [ccpar55], [ccpar56], [ccpar57] FROM [cccon] WITH (NOLOCK) WHERE [dbcocod] = @AV111dbcocod ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00JD3, 1, 0,true,true )
@@ -583,6 +631,14 @@ namespace GeneXus.Programs {
                ,                new CursorDef("P00JD71", "UPDATE [saEstatistica] SET [saErpl]=@AV39RPLseq  WHERE [saEcodigo] = @AV147saEcodigo and [saEpergunta] = @AV148saEpergunta", GxErrorMask.GX_NOMASK,prmP00JD71)
                ,                new CursorDef("P00JD72", "UPDATE [mmva] SET [mmvaRPL]=@AV39RPLseq  WHERE [mproNCM] = @AV146mproNCM and [dufcod] = @AV140dufcod and [mmvaUFdes] = @AV149mmvaUFdes and [mmvaST] = @AV150mmvaST", GxErrorMask.GX_NOMASK,prmP00JD72)
                ,                new CursorDef("P00JD73", "UPDATE [gcPlano] SET [gcDrpl]=@AV39RPLseq  WHERE [gcPMcod] = @AV96gcPMcod and [gcPMsic] = @AV151gcPMsic and [gcDseq] = @AV152gcDseq", GxErrorMask.GX_NOMASK,prmP00JD73)
+               ,                new CursorDef("P00JD74", "SELECT [gpTdestcod], [gpTan], [gpTQtDis], [gpTQtmax], [gpTqtmin], [mprocod], [gpTprven], [gpTprpro], [gpTdtIpro], [gpTdtFpro], [gpTpar1], [gpTar2], [gpTpar3], [gpTpar4], [gpTmedidorAtivo], [gpTrpl], [gpTdtal], [gpTusr], [gpTdtAtivacao], [gpTsituacao], [gpTmedidor1], [gpTmedidor2], [gpTmedidor3], [gpTmedidor4], [gpTmedidor5], [gpTpar50], [gpTpar51], [gpTpar52], [gpTpar53], [gpTpar54], [gpTpar55], [gpTpar56] FROM [gpTan] WITH (UPDLOCK) WHERE [gpTrpl] = @AV33RPL ORDER BY [gpTdestcod], [gpTan] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00JD74, 1, 0,true,false )
+               ,                new CursorDef("P00JD75", "UPDATE [gpTan] SET [gpTrpl]=@AV39RPLseq  WHERE [gpTdestcod] = @AV163gpTdestcod and [gpTan] = @AV164gpTan", GxErrorMask.GX_NOMASK,prmP00JD75)
+               ,                new CursorDef("P00JD76", "SELECT [gpTdestcod], [gpTan], [gpTMdata], [gpTMperda], [gpTMsaldo], [gpTMent], [gpTMsai], [gpTMdoc], [gpTMfor], [gpTMusr], [gpTMdtalt], [gpTMperda2], [gpTMsaldo2], [gpTMfrentista] FROM [gpTanMov] WITH (UPDLOCK) WHERE [gpTMfrentista] = @AV33RPL ORDER BY [gpTdestcod], [gpTan], [gpTMdata] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00JD76, 1, 0,true,false )
+               ,                new CursorDef("P00JD77", "UPDATE [gpTanMov] SET [gpTMfrentista]=@AV39RPLseq  WHERE [gpTdestcod] = @AV165gpTdestcod and [gpTan] = @AV166gpTan and [gpTMdata] = @AV167gpTMdata", GxErrorMask.GX_NOMASK,prmP00JD77)
+               ,                new CursorDef("P00JD78", "SELECT [dcepIBGE], [dufcod], [dcepcid], [dceppais], [dcepvrfrete], [dcepperFrete], [dcepddd], [dIBGEusr], [dIBGEdtalt], [dIBGEpar1], [dIBGEpar2], [dIBGEpar3], [dIBGEpar4], [dIBGErpl] FROM [dIBGE] WITH (UPDLOCK) WHERE [dIBGErpl] = @AV33RPL ORDER BY [dcepIBGE] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00JD78, 1, 0,true,false )
+               ,                new CursorDef("P00JD79", "UPDATE [dIBGE] SET [dIBGErpl]=@AV39RPLseq  WHERE [dcepIBGE] = @AV168dcepIBGE", GxErrorMask.GX_NOMASK,prmP00JD79)
+               ,                new CursorDef("P00JD80", "SELECT [fmDestcod], [fmcod], [fmdesc], [fmvalor], [fmhis], [fmpar1], [fmRPL], [fmdtalt], [fmusr], [fmNFitens] FROM [fmsg] WITH (UPDLOCK) WHERE [fmRPL] = @AV33RPL ORDER BY [fmDestcod], [fmcod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00JD80, 1, 0,true,false )
+               ,                new CursorDef("P00JD81", "UPDATE [fmsg] SET [fmRPL]=@AV39RPLseq  WHERE [fmDestcod] = @AV169fmDestcod and [fmcod] = @AV170fmcod", GxErrorMask.GX_NOMASK,prmP00JD81)
              };
          }
       }
@@ -2821,6 +2877,84 @@ namespace GeneXus.Programs {
                   ((decimal[]) buf[17])[0] = rslt.getDecimal(18);
                   ((short[]) buf[18])[0] = rslt.getShort(19);
                   return;
+               case 72 :
+                  ((short[]) buf[0])[0] = rslt.getShort(1);
+                  ((short[]) buf[1])[0] = rslt.getShort(2);
+                  ((decimal[]) buf[2])[0] = rslt.getDecimal(3);
+                  ((decimal[]) buf[3])[0] = rslt.getDecimal(4);
+                  ((decimal[]) buf[4])[0] = rslt.getDecimal(5);
+                  ((string[]) buf[5])[0] = rslt.getString(6, 40);
+                  ((decimal[]) buf[6])[0] = rslt.getDecimal(7);
+                  ((decimal[]) buf[7])[0] = rslt.getDecimal(8);
+                  ((DateTime[]) buf[8])[0] = rslt.getGXDateTime(9);
+                  ((DateTime[]) buf[9])[0] = rslt.getGXDateTime(10);
+                  ((short[]) buf[10])[0] = rslt.getShort(11);
+                  ((short[]) buf[11])[0] = rslt.getShort(12);
+                  ((short[]) buf[12])[0] = rslt.getShort(13);
+                  ((decimal[]) buf[13])[0] = rslt.getDecimal(14);
+                  ((short[]) buf[14])[0] = rslt.getShort(15);
+                  ((short[]) buf[15])[0] = rslt.getShort(16);
+                  ((DateTime[]) buf[16])[0] = rslt.getGXDateTime(17);
+                  ((short[]) buf[17])[0] = rslt.getShort(18);
+                  ((DateTime[]) buf[18])[0] = rslt.getGXDate(19);
+                  ((string[]) buf[19])[0] = rslt.getString(20, 40);
+                  ((short[]) buf[20])[0] = rslt.getShort(21);
+                  ((short[]) buf[21])[0] = rslt.getShort(22);
+                  ((short[]) buf[22])[0] = rslt.getShort(23);
+                  ((short[]) buf[23])[0] = rslt.getShort(24);
+                  ((short[]) buf[24])[0] = rslt.getShort(25);
+                  ((short[]) buf[25])[0] = rslt.getShort(26);
+                  ((short[]) buf[26])[0] = rslt.getShort(27);
+                  ((short[]) buf[27])[0] = rslt.getShort(28);
+                  ((long[]) buf[28])[0] = rslt.getLong(29);
+                  ((decimal[]) buf[29])[0] = rslt.getDecimal(30);
+                  ((DateTime[]) buf[30])[0] = rslt.getGXDate(31);
+                  ((string[]) buf[31])[0] = rslt.getString(32, 40);
+                  return;
+               case 74 :
+                  ((short[]) buf[0])[0] = rslt.getShort(1);
+                  ((short[]) buf[1])[0] = rslt.getShort(2);
+                  ((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
+                  ((decimal[]) buf[3])[0] = rslt.getDecimal(4);
+                  ((decimal[]) buf[4])[0] = rslt.getDecimal(5);
+                  ((decimal[]) buf[5])[0] = rslt.getDecimal(6);
+                  ((decimal[]) buf[6])[0] = rslt.getDecimal(7);
+                  ((int[]) buf[7])[0] = rslt.getInt(8);
+                  ((int[]) buf[8])[0] = rslt.getInt(9);
+                  ((short[]) buf[9])[0] = rslt.getShort(10);
+                  ((DateTime[]) buf[10])[0] = rslt.getGXDateTime(11);
+                  ((decimal[]) buf[11])[0] = rslt.getDecimal(12);
+                  ((decimal[]) buf[12])[0] = rslt.getDecimal(13);
+                  ((short[]) buf[13])[0] = rslt.getShort(14);
+                  return;
+               case 76 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((string[]) buf[1])[0] = rslt.getString(2, 40);
+                  ((string[]) buf[2])[0] = rslt.getString(3, 40);
+                  ((string[]) buf[3])[0] = rslt.getString(4, 40);
+                  ((decimal[]) buf[4])[0] = rslt.getDecimal(5);
+                  ((decimal[]) buf[5])[0] = rslt.getDecimal(6);
+                  ((string[]) buf[6])[0] = rslt.getString(7, 40);
+                  ((short[]) buf[7])[0] = rslt.getShort(8);
+                  ((DateTime[]) buf[8])[0] = rslt.getGXDateTime(9);
+                  ((short[]) buf[9])[0] = rslt.getShort(10);
+                  ((decimal[]) buf[10])[0] = rslt.getDecimal(11);
+                  ((DateTime[]) buf[11])[0] = rslt.getGXDate(12);
+                  ((string[]) buf[12])[0] = rslt.getString(13, 40);
+                  ((short[]) buf[13])[0] = rslt.getShort(14);
+                  return;
+               case 78 :
+                  ((short[]) buf[0])[0] = rslt.getShort(1);
+                  ((int[]) buf[1])[0] = rslt.getInt(2);
+                  ((string[]) buf[2])[0] = rslt.getString(3, 40);
+                  ((long[]) buf[3])[0] = rslt.getLong(4);
+                  ((string[]) buf[4])[0] = rslt.getString(5, 40);
+                  ((int[]) buf[5])[0] = rslt.getInt(6);
+                  ((short[]) buf[6])[0] = rslt.getShort(7);
+                  ((DateTime[]) buf[7])[0] = rslt.getGXDateTime(8);
+                  ((short[]) buf[8])[0] = rslt.getShort(9);
+                  ((short[]) buf[9])[0] = rslt.getShort(10);
+                  return;
          }
       }
 
@@ -3133,6 +3267,38 @@ namespace GeneXus.Programs {
                   stmt.SetParameter(2, (short)parms[1]);
                   stmt.SetParameter(3, (string)parms[2]);
                   stmt.SetParameter(4, (short)parms[3]);
+                  return;
+               case 72 :
+                  stmt.SetParameter(1, (short)parms[0]);
+                  return;
+               case 73 :
+                  stmt.SetParameter(1, (short)parms[0]);
+                  stmt.SetParameter(2, (short)parms[1]);
+                  stmt.SetParameter(3, (short)parms[2]);
+                  return;
+               case 74 :
+                  stmt.SetParameter(1, (short)parms[0]);
+                  return;
+               case 75 :
+                  stmt.SetParameter(1, (short)parms[0]);
+                  stmt.SetParameter(2, (short)parms[1]);
+                  stmt.SetParameter(3, (short)parms[2]);
+                  stmt.SetParameterDatetime(4, (DateTime)parms[3]);
+                  return;
+               case 76 :
+                  stmt.SetParameter(1, (short)parms[0]);
+                  return;
+               case 77 :
+                  stmt.SetParameter(1, (short)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  return;
+               case 78 :
+                  stmt.SetParameter(1, (short)parms[0]);
+                  return;
+               case 79 :
+                  stmt.SetParameter(1, (short)parms[0]);
+                  stmt.SetParameter(2, (short)parms[1]);
+                  stmt.SetParameter(3, (int)parms[2]);
                   return;
          }
       }
