@@ -382,3 +382,5 @@ namespace log4net { internal class NamespaceMarker { } }
 namespace GeneXus.Data.SqlTypes { internal class NamespaceMarker { } }
 namespace GeneXus.Menus { internal class NamespaceMarker { } }
 namespace com.geneXus.notification { internal class NamespaceMarker { } }
+namespace GeneXus.Utils.Diagnostics { internal class NamespaceMarker { } }
+namespace GeneXus.Programs.fenvitor { internal class NamespaceMarker { } }

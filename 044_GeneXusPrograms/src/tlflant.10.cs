@@ -10,7 +10,7 @@ namespace GeneXus.Programs
 	/// Transaction form for fiscal book entries of a company division; keyed by division,
 	/// entry/exit flag, document, series and counterparty, as passed to the cursors below.
 	/// </summary>
-	public class tlflant : com.genexus.ui.GXTransaction
+	public partial class tlflant : com.genexus.ui.GXTransaction
 	{
 		/// <summary>
 		/// Runs on every pass regardless of mode: locks the audit and accounting-batch fields,

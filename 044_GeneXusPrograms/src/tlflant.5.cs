@@ -16,7 +16,7 @@ namespace GeneXus.Programs {
    /// Data-entry transaction form for one fiscal document and its item grid. Header fields are held
    /// in A-prefixed members and item rows travel through the subtlflant69 grid element.
    /// </summary>
-   public class tlflant : com.genexus.ui.GXTransaction
+   public partial class tlflant : com.genexus.ui.GXTransaction
    {
 
       /// <summary>
