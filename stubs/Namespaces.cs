@@ -384,3 +384,8 @@ namespace GeneXus.Menus { internal class NamespaceMarker { } }
 namespace com.geneXus.notification { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.Diagnostics { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.fenvitor { internal class NamespaceMarker { } }
+namespace GeneXus.Data.NTierTypes { internal class NamespaceMarker { } }
+namespace GeneXus.Data.NTiered { internal class NamespaceMarker { } }
+namespace GeneXus.Data.NTiered.Types { internal class NamespaceMarker { } }
+namespace GeneXus.Data.NTiered.Exceptions { internal class NamespaceMarker { } }
+namespace GeneXus.Data.NTiered.Service { internal class NamespaceMarker { } }

@@ -357,26 +357,5 @@ namespace GeneXus.Programs
          
       }
 
-		protected short IsConfirmed ;
-		protected int trnEnded ;
-		protected int lastAnyError ;
-		protected string A1491mtipcod ;
-		protected string sMode519 ;
-		protected GeneXus.Application.IGxContext context;
-		protected com.genexus.ui.GUIObjectString edtlfnomeCF;
-		protected com.genexus.uifactory.IGXButton bttBtn_first;
-		protected com.genexus.uifactory.IGXButton bttBtn_previo;
-		protected com.genexus.uifactory.IGXButton bttBtn_next;
-		protected com.genexus.uifactory.IGXButton bttBtn_last;
-		protected com.genexus.uifactory.IGXButton bttBtn_select;
-		protected com.genexus.uifactory.IGXButton bttBtn_enter;
-		protected com.genexus.uifactory.IGXButton bttBtn_form2;
-		protected com.genexus.uifactory.IGXButton bttButtonelement1;
-		protected com.genexus.uifactory.IGXButton bttBtn_delete;
-		protected com.genexus.uifactory.IGXButton bttBtn_help;
-		protected com.genexus.uifactory.IGXButton bttBtn_cancel;
-		protected com.genexus.uifactory.IGXButton bttbmp_prompt1193;
-		protected com.genexus.ui.GXSubfileTRN subGridelement1;
-		protected subtlflaniss99 subtlflaniss99;
 	}
 }
