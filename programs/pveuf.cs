@@ -108,8 +108,7 @@ namespace GeneXus.Programs {
          pr_default.execute(0, new Object[] {AV8dufcod});
          if ( (pr_default.getStatus(0) != 101) )
          {
-            A1091dufnome = P00VU2_A1091dufnome[0];
-            AV9dufnome = A1091dufnome;
+            AV9dufnome = P00VU2_A1091dufnome[0];
             AV10Ok01 = 1;
          }
          pr_default.close(0);
