@@ -170,6 +170,21 @@ namespace Tests
 			}
 		}
 
+		// plfgemp (the registers of wlfregentsaida call it when printed): the last page number of
+		// the book printed is kept on the company, the entry book's for "E", the exit book's for
+		// "S"; the other book's number stays.
+		[Fact]
+		public void PrintedRegisterKeepsItsLastPageOnTheCompany()
+		{
+			using (Screen s = Open())
+			{
+				Sql("UPDATE demp SET dempNrFolhaE = 12, dempNrFolhaS = 30, dempNrFolhaI = 4 WHERE dempcod = 1");
+				short demp = 1; string es = "S"; int page = 57;
+				new plfgemp(new GxContext(), -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref demp, ref es, ref page);
+				Assert.Equal("12:57:4", Convert.ToString(Screen.Scalar("SELECT dempNrFolhaE || ':' || dempNrFolhaS || ':' || dempNrFolhaI FROM demp WHERE dempcod = 1")));
+			}
+		}
+
 		private static void SaleNotes(params object[][] notes)
 		{
 			Sql("INSERT INTO dest (destcod, destnome, destSIC, destID) VALUES (1, 'MATRIZ', 'S', '0001')");
