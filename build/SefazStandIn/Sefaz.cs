@@ -213,7 +213,7 @@ public class Sefaz
 			if (Text(Child(d.Value, "infNFe") is XmlElement inf ? Child(inf, "dest") : null, "CNPJ") == cnpj)
 			{
 				ultNSU = d.Key.Substring(25, 9);
-				found.Append("<ret><resNFe NSU=\"" + d.Key.Substring(25, 9) + "\">" + Field("chNFe", d.Key) + Field("CNPJ", Text(Child(Child(d.Value, "infNFe"), "emit"), "CNPJ"))
+				found.Append("<ret><resNFe NSU=\"" + ultNSU + "\">" + Field("chNFe", d.Key) + Field("CNPJ", Text(Child(Child(d.Value, "infNFe"), "emit"), "CNPJ"))
 					+ Field("xNome", Text(Child(Child(d.Value, "infNFe"), "emit"), "xNome")) + Field("vNF", Text(d.Value, "vNF")) + Field("digVal", Digest(d.Value))
 					+ Field("cSitNFe", cancelled.Contains(d.Key) ? "3" : "1") + Field("cSitConf", "0") + "</resNFe></ret>");
 			}
