@@ -109,7 +109,7 @@ namespace GeneXus.Programs {
 				// On insert, this procedure fills product data and the PIS/COFINS tables and rates
 				// by reference. It must run before the rates are used in the tax computations
 				// below.
-				new plflan_produto(context, remoteHandle, context ).execute( ref  A823dempcod, ref  A7463lfProduto, ref  A6904lfProNome, ref  A7464lfProAplic, ref  A6905lfProUM, ref  A6230lfProNCM, ref  A6231lfProNCMex, ref  A6232lfProNCMgenero, ref  A1491mtipcod, ref  A7487lfProComPro, ref  A7488lfProMgrcod, ref  A7489lfProMfamcod, ref  A5140lfProprcusM, ref  A5141lfProprcusS, ref  A7492lfProPrcom, ref  A4172lfProCt, ref  A4171lfProNat, ref  A1193focod, ref  A7469lfProTabPIS, ref  A5101lfProTabPISaliq, ref  A7470lfProTabCOFINS, ref  A5102lfProTabCOFINSaliq, ref  AV11Ok01) ;
+				new plflan_produto(context, remoteHandle, base.context ).execute( ref  A823dempcod, ref  A7463lfProduto, ref  A6904lfProNome, ref  A7464lfProAplic, ref  A6905lfProUM, ref  A6230lfProNCM, ref  A6231lfProNCMex, ref  A6232lfProNCMgenero, ref  A1491mtipcod, ref  A7487lfProComPro, ref  A7488lfProMgrcod, ref  A7489lfProMfamcod, ref  A5140lfProprcusM, ref  A5141lfProprcusS, ref  A7492lfProPrcom, ref  A4172lfProCt, ref  A4171lfProNat, ref  A1193focod, ref  A7469lfProTabPIS, ref  A5101lfProTabPISaliq, ref  A7470lfProTabCOFINS, ref  A5102lfProTabCOFINSaliq, ref  AV11Ok01) ;
 			}
 			/* Using cursor T00933 */
 			pr_default.execute(1, new Object[] {A1491mtipcod});
@@ -126,7 +126,7 @@ namespace GeneXus.Programs {
 			// This is reset before being passed by reference, so no value left from an earlier
 			// call reaches pvenat.
 			GXt_int8 = 0;
-			new pvenat(context, remoteHandle, context ).execute( ref  A4171lfProNat, ref  AV16fonome, ref  GXt_int8, ref  A823dempcod, ref  AV11Ok01) ;
+			new pvenat(context, remoteHandle, base.context ).execute( ref  A4171lfProNat, ref  AV16fonome, ref  GXt_int8, ref  A823dempcod, ref  AV11Ok01) ;
 			// AV11Ok01 is overwritten by pvenat, so any value set by plflan_produto above no
 			// longer affects this check. A zero means the nature of operation was not accepted.
 			if ( AV11Ok01 == 0 )

@@ -167,7 +167,7 @@ namespace GeneXus.Programs {
             // product fields.
             if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
             {
-               new plflan_produto(context, remoteHandle, context).execute(ref A823dempcod, ref A7463lfProduto, ref A6904lfProNome, ref A7464lfProAplic, ref A6905lfProUM, ref A6230lfProNCM, ref A6231lfProNCMex, ref A6232lfProNCMgenero, ref A1491mtipcod, ref A7487lfProComPro, ref A7488lfProMgrcod, ref A7489lfProMfamcod, ref A5140lfProprcusM, ref A5141lfProprcusS, ref A7492lfProPrcom, ref A4172lfProCt, ref A4171lfProNat, ref A1193focod, ref A7469lfProTabPIS, ref A5101lfProTabPISaliq, ref A7470lfProTabCOFINS, ref A5102lfProTabCOFINSaliq, ref AV11Ok01) ;
+               new plflan_produto(context, remoteHandle, base.context).execute(ref A823dempcod, ref A7463lfProduto, ref A6904lfProNome, ref A7464lfProAplic, ref A6905lfProUM, ref A6230lfProNCM, ref A6231lfProNCMex, ref A6232lfProNCMgenero, ref A1491mtipcod, ref A7487lfProComPro, ref A7488lfProMgrcod, ref A7489lfProMfamcod, ref A5140lfProprcusM, ref A5141lfProprcusS, ref A7492lfProPrcom, ref A4172lfProCt, ref A4171lfProNat, ref A1193focod, ref A7469lfProTabPIS, ref A5101lfProTabPISaliq, ref A7470lfProTabCOFINS, ref A5102lfProTabCOFINSaliq, ref AV11Ok01) ;
                edtdempcod.setValue(A823dempcod) ;
                edtfocod.setValue(A1193focod) ;
                // While the grid is loading, the current element is not the line being edited, so
