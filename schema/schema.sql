@@ -567,3 +567,9 @@ CREATE TABLE IF NOT EXISTS CTePerigosos (CTEPseq INTEGER, CTEserie TEXT, CTECod 
 CREATE TABLE IF NOT EXISTS pfabcom (pfabRef TEXT, mprocod TEXT, pcomQtde NUMERIC, pcomEtapa INTEGER);
 -- part 035: mtabpro
 CREATE TABLE IF NOT EXISTS mtabpro (mprocod TEXT, mtabcod INTEGER, mtabprven NUMERIC);
+-- part 044: semfonat
+CREATE TABLE IF NOT EXISTS semfonat (focod INTEGER, fousr INTEGER, foEntrada INTEGER, PRIMARY KEY (focod));
+-- part 044: sysdcep
+CREATE TABLE IF NOT EXISTS sysdcep (dcepcod INTEGER, dcepIBGE INTEGER, dufcod TEXT, PRIMARY KEY (dcepcod));
+-- part 044: sysdemp
+CREATE TABLE IF NOT EXISTS sysdemp (dempcod INTEGER, dcepcod INTEGER, dempend TEXT, PRIMARY KEY (dempcod));

@@ -3,6 +3,7 @@ using System.Threading;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Procedure;

@@ -309,7 +309,7 @@ namespace GeneXus.Programs {
             // The current element has to become subtlflant69 and be copied into the member
             // variables before validation, because validate_on_delete519 works on those variables
             // and not on the grid element.
-            subtlflant69 = (GeneXus.Programs.subtlflant69)(((com.genexus.ui.GXSubfileBase)((com.genexus.ui.GXSubfileBase)(subGridelement1)).getCurrentElement()));
+            subtlflant69 = (GeneXus.Programs.subtlflant69)(((com.genexus.ui.GXSubfileBase)(subGridelement1)).getCurrentElement());
             subfileToVariables69();
             validate_on_delete519( ) ;
          }

@@ -314,7 +314,7 @@ namespace GeneXus.Programs {
          // exactly what the variable now holds. The (int) and (short) casts run under C#'s default
          // unchecked arithmetic, so an out-of-range entry wraps rather than failing. For example,
          // 4294967297 read as a long becomes 1 as an int, and the write-back then displays 1.
-         A823dempcod = (int)(edtdempcod.getValue());
+         A823dempcod = (short)(edtdempcod.getValue());
          edtdempcod.setValue( (long)A823dempcod );
          A825dempnome = edtdempnome.getValue();
          edtdempnome.setValue( A825dempnome );
@@ -336,7 +336,7 @@ namespace GeneXus.Programs {
          edtlfdtcon.setValue(A2172lfdtcon);
          A2173lfdtemi = edtlfdtemi.getValue();
          edtlfdtemi.setValue(A2173lfdtemi);
-         A1193focod = (int)(edtfocod.getValue());
+         A1193focod = (short)(edtfocod.getValue());
          edtfocod.setValue( (long)A1193focod );
          A1194fonome = edtfonome.getValue();
          edtfonome.setValue( A1194fonome );
@@ -352,7 +352,7 @@ namespace GeneXus.Programs {
          cmblfTRcont09.setValue( (long)A2193lfTRcont09 );
          A2171lfespecie = cmblfespecie.getValue();
          cmblfespecie.setValue( A2171lfespecie );
-         A4404lfpar04 = (int)(edtlfpar04.getValue());
+         A4404lfpar04 = (short)(edtlfpar04.getValue());
          edtlfpar04.setValue( (long)A4404lfpar04 );
          A4167lfTfrete = (short)(cmblfTfrete.getValue());
          cmblfTfrete.setValue( (long)A4167lfTfrete );
@@ -379,9 +379,9 @@ namespace GeneXus.Programs {
          edtlfhis.setValue( A2373lfhis );
          A2195lfdtalt = edtlfdtalt.getValue();
          edtlfdtalt.setValue(A2195lfdtalt);
-         A2196lfusr = (int)(edtlfusr.getValue());
+         A2196lfusr = (short)(edtlfusr.getValue());
          edtlfusr.setValue( (long)A2196lfusr );
-         A5891lfCC = (int)(edtlfCC.getValue());
+         A5891lfCC = (short)(edtlfCC.getValue());
          edtlfCC.setValue( (long)A5891lfCC );
          A4956lfGClote = edtlfGClote.getValue();
          edtlfGClote.setValue( A4956lfGClote );

@@ -166,6 +166,14 @@ namespace GeneXus.Data.NTier.ADO
 			NamesFromSql = true;
 		}
 
+		// A form with five flags, block size, cache frequency and a last flag, and no parameter list:
+		// binds the @names its SQL holds.
+		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, bool flag1, bool flag2, bool flag3, bool flag4, int blockSize, int cacheFrequency, bool uniqueRow)
+			: this(name, sql, errorMask, NamesIn(sql))
+		{
+			NamesFromSql = true;
+		}
+
 		// The newest kind: the (empty) nested update cursors, then the parameters (ParDef each).
 		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, UpdateCursor[] nested, object[] parameters)
 			: this(name, sql, errorMask, parameters)

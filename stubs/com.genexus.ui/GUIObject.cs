@@ -7,7 +7,7 @@ using com.genexus.uifactory;
 
 namespace com.genexus.ui
 {
-	public class GUIObject : IFocusableControl, GeneXus.Windows.IGXControl
+	public class GUIObject : IFocusableControl, GeneXus.Windows.IGXControl, GUISubfileColumn
 	{
 		protected readonly GXComponent component;
 		protected readonly GXPanel panel;
