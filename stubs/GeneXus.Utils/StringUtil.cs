@@ -111,6 +111,12 @@ namespace GeneXus.Utils
 			return Concat(Concat(Concat(Concat(a, b), c), d), e);
 		}
 
+		// Eight values (rlfregsaidap2): the ninth marker stays empty.
+		public static string Format(string format, string p1, string p2, string p3, string p4, string p5, string p6, string p7, string p8)
+		{
+			return Format(format, p1, p2, p3, p4, p5, p6, p7, p8, "");
+		}
+
 		public static string Format(string format, string p1, string p2, string p3, string p4, string p5, string p6, string p7, string p8, string p9)
 		{
 			string[] p = { p1, p2, p3, p4, p5, p6, p7, p8, p9 };
