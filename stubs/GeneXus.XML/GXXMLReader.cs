@@ -16,7 +16,8 @@ namespace GeneXus.XML
 		public string Name { get { return name; } }
 		public bool EOF { get { return eof; } }
 
-		// The text of the element Read stopped on (read on first use).
+		// The text of the element Read stopped on (read on first use); a node read past it is
+		// kept for the next Read.
 		public string Value
 		{
 			get
@@ -28,11 +29,52 @@ namespace GeneXus.XML
 					{
 						if (reader.NodeType == XmlNodeType.Text || reader.NodeType == XmlNodeType.CDATA)
 							value = reader.Value;
-						pending = reader.NodeType == XmlNodeType.Element;
+						else
+							pending = true;
 					}
 				}
 				return value;
 			}
+		}
+
+		// The open elements, each with whether it holds elements: like the runtime's reader, the
+		// end of an element that holds elements is a node of its own (named as the element), that
+		// of a simple element is not.
+		private readonly System.Collections.Generic.List<bool> open = new System.Collections.Generic.List<bool>();
+
+		// Takes the node the reader is on: 1 start of an element, 2 end of an element that holds
+		// elements, 4 text, 0 any other (the end of a simple element).
+		private int Take()
+		{
+			if (reader.NodeType == XmlNodeType.Element)
+			{
+				if (open.Count > 0) open[open.Count - 1] = true;
+				if (!reader.IsEmptyElement) open.Add(false);
+				return 1;
+			}
+			if (reader.NodeType == XmlNodeType.EndElement)
+			{
+				bool holds = open.Count > 0 && open[open.Count - 1];
+				if (open.Count > 0) open.RemoveAt(open.Count - 1);
+				return holds ? 2 : 0;
+			}
+			return reader.NodeType == XmlNodeType.Text || reader.NodeType == XmlNodeType.CDATA ? 4 : 0;
+		}
+
+		private bool Next()
+		{
+			if (pending) { pending = false; return true; }
+			return reader.Read();
+		}
+
+		// The name of the i-th attribute (from 1) of the element Read stopped on; "" past the last.
+		public string GetAttributeName(int i)
+		{
+			if (reader == null || reader.NodeType != XmlNodeType.Element || i < 1 || i > reader.AttributeCount) return "";
+			reader.MoveToAttribute(i - 1);
+			string n = reader.Name;
+			reader.MoveToElement();
+			return n;
 		}
 
 		public GXXMLReader(string baseDirectory) { }
@@ -41,6 +83,7 @@ namespace GeneXus.XML
 		{
 			Close();
 			eof = false;
+			open.Clear();
 			string local = GeneXus.Utils.FileUtil.MapPath(path);
 			if (!System.IO.File.Exists(local)) return ErrCode = 1;
 			reader = XmlReader.Create(local, new XmlReaderSettings { IgnoreWhitespace = true, DtdProcessing = DtdProcessing.Ignore });
@@ -51,6 +94,7 @@ namespace GeneXus.XML
 		{
 			Close();
 			eof = false;
+			open.Clear();
 			reader = XmlReader.Create(new System.IO.StringReader(xml ?? ""), new XmlReaderSettings { IgnoreWhitespace = true, DtdProcessing = DtdProcessing.Ignore });
 			return ErrCode = 0;
 		}
@@ -62,11 +106,15 @@ namespace GeneXus.XML
 			if (reader == null) return 0;
 			try
 			{
-				while (reader.Read())
+				while (Next())
 				{
-					int t = reader.NodeType == XmlNodeType.Element ? 1 : reader.NodeType == XmlNodeType.EndElement ? 2 : reader.NodeType == XmlNodeType.Text || reader.NodeType == XmlNodeType.CDATA ? 4 : 0;
+					int t = Take();
 					if (t == type && (string.IsNullOrEmpty(name) || reader.LocalName == name))
+					{
+						this.name = reader.Name;
+						value = t == 1 ? null : t == 4 ? reader.Value : "";
 						return 1;
+					}
 				}
 			}
 			catch (XmlException)
@@ -81,17 +129,17 @@ namespace GeneXus.XML
 			return reader == null ? "" : reader.GetAttribute(name) ?? "";
 		}
 
-		// Moves to the next element; 0 at the end.
+		// Moves to the next element, or to the end of one that holds elements; 0 at the end.
 		public short Read()
 		{
 			if (reader == null) { eof = true; return 0; }
-			while (pending || reader.Read())
+			while (Next())
 			{
-				pending = false;
-				if (reader.NodeType == XmlNodeType.Element)
+				int t = Take();
+				if (t == 1 || t == 2)
 				{
 					name = reader.Name;
-					value = null;
+					value = t == 1 ? null : "";
 					return 1;
 				}
 			}
@@ -104,7 +152,12 @@ namespace GeneXus.XML
 		public string ReadRawXML()
 		{
 			if (reader == null || reader.NodeType != XmlNodeType.Element) return "";
-			return reader.ReadOuterXml();
+			bool empty = reader.IsEmptyElement;
+			string xml = reader.ReadOuterXml();
+			// The element is read to its end: it is closed, and the node after it is the next.
+			if (!empty && open.Count > 0) open.RemoveAt(open.Count - 1);
+			pending = !reader.EOF;
+			return xml;
 		}
 
 		public short Close()
@@ -112,6 +165,7 @@ namespace GeneXus.XML
 			if (reader != null) reader.Dispose();
 			reader = null;
 			pending = false;
+			open.Clear();
 			return 0;
 		}
 	}
