@@ -2732,12 +2732,9 @@ namespace GeneXus.Programs {
 			case 0 :
 				return;
 			case 1 :
-				stmt.SetParameter(1, (String)parms[0]);
-				stmt.SetParameter(2, (short)parms[1]);
-				stmt.SetParameter(3, (short)parms[2]);
-				stmt.SetParameter(4, (int)parms[3]);
-				stmt.SetParameter(5, (int)parms[4]);
-				stmt.SetParameter(6, (String)parms[5]);
+				stmt.SetParameter(1, (String)parms[2]);
+				stmt.SetParameter(2, (short)parms[0]);
+				stmt.SetParameter(3, (int)parms[1]);
 				return;
 			case 2 :
 				stmt.SetParameter(1, (String)parms[0]);

@@ -109,6 +109,7 @@ for n,c in enumerate(D['cursors']):
       o.append('                  ((bool[]) buf[%d])[0] = rslt.wasNull(%d);\n'%(bi,ci)); continue
     ci+=1; t=bt(b)[:-2]
     g=('rslt.getString(%d, %d)'%(ci,slen(col(b)))) if t=='string' else getter[t]%ci
+    if t=='DateTime' and col(b) in D.get('datetime',()): g='rslt.getGXDateTime(%d)'%ci
     o.append('                  ((%s[]) buf[%d])[0] = %s;\n'%(t,bi,g))
   o.append('                  return;\n')
 o.append('''         }

@@ -1,0 +1,115 @@
+// ppafmenufiscal and ppafmenufiscal_ap (parts 035 and 027): the PAF-ECF fiscal menu's files and
+// reports, each option on rows the test inserts; the files are read back under GX_ROOT, the printed
+// reports from the fiscal printer stand-in's log (model 4, Elgin).
+using System;
+using System.IO;
+using com.genexus;
+using GeneXus.Application;
+using GeneXus.Programs;
+using Xunit;
+
+namespace Tests
+{
+	[Collection("screen")]
+	public class PafTests
+	{
+		private static readonly DateTime Day = new DateTime(2026, 3, 2);
+
+		private static IGxContext Database(Screen s)
+		{
+			Environment.SetEnvironmentVariable("GX_DB", Path.Combine(s.Root, "gx.db"));
+			IGxContext context = new GxContext();
+			Screen.Sql("INSERT INTO dest (destcod, destnome, destImpFis) VALUES (1, 'LOJA UM', 4)");
+			Screen.Sql("INSERT INTO demp (dempcod, dempnome, dempcgc, dempinscest, dempinscmun) VALUES (1, 'LOJA UM LTDA', 12345678000199, '123.456.789', '55')");
+			Screen.Sql("INSERT INTO rdoc (rdoctipo, rdocdesc, rdocECF) VALUES ('DN', 'DINHEIRO', 1)");
+			Screen.Sql("INSERT INTO rdoc (rdoctipo, rdocdesc, rdocECF) VALUES ('CH', 'CHEQUE', 4)");
+			Screen.Sql("INSERT INTO ECF (ECFdestcod, ECFSeq, ECFNrSerie, ECFMarca, ECFModelo, ECFNumero, ECFmfAdicional) VALUES (1, 1, 'EL0001', 'ELGIN', 'FIT', 1, '')");
+			return context;
+		}
+
+		// A day of printer EL0001: its reduction Z (CRZ 12, COO 345, 80.00 with 30.00 at 18 % and
+		// 50.00 of substitution), coupon 340 (CCF 100) of one item paid 50.00 cash and 30.00 by
+		// cheque, and the non-fiscal voucher 341 (GNF 7).
+		private static void Movement()
+		{
+			Screen.Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfespecie, lfdtcon, lfdtemi, lfECFnrSerie, lfECFnrSeriePAF, lfECFmodelo, lfECFproprietario, lfECFcrz, lfECFcupom, lfECFcro, lfvrcont, lfECFhora, lfECFdesctoISS, lfSit) VALUES (1, 'Z', 20260302, '60M', 1, '2D', ?, ?, 'EL0001', 'EL0001', 'FIT', 1, 12, 345, 2, 80, ?, 0, 0)", Day, Day, Day.AddHours(18.5));
+			Screen.Sql("INSERT INTO lflanICM (dempcod, lfES, lfdoc, lfserie, lfclifor, lfIcmAliq, lfIcmTipo, lfIcmBase, lfIcmBaseST, lfIcmBaseI, lfIcmBaseO, lfIcmTTacrescimo, lfIcmTTdescto, lfIcmTTcancelamento, lfIcmECFct) VALUES (1, 'Z', 20260302, '60M', 1, 18, 0, 30, 0, 0, 0, 0, 0, 0, '')");
+			Screen.Sql("INSERT INTO lflanICM (dempcod, lfES, lfdoc, lfserie, lfclifor, lfIcmAliq, lfIcmTipo, lfIcmBase, lfIcmBaseST, lfIcmBaseI, lfIcmBaseO, lfIcmTTacrescimo, lfIcmTTdescto, lfIcmTTcancelamento, lfIcmECFct) VALUES (1, 'Z', 20260302, '60M', 1, 0, 0, 0, 50, 0, 0, 0, 0, 0, '')");
+			Screen.Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfespecie, lfdtcon, lfdtemi, lfECFnrSerie, lfECFnrSeriePAF, lfECFmodelo, lfECFproprietario, lfECFcupom, lfECFccf, lfvrcont, lfVrDescto, lfnomeCF, lfcgc, lfECFoffLine, lfSit, lfECFhora) VALUES (1, 'F', 340, '', 1, '2D', ?, ?, 'EL0001', 'EL0001', 'FIT', 1, 340, 100, 80, 0, 'CONSUMIDOR', '', 0, 0, ?)", Day, Day, Day.AddHours(10));
+			Screen.Sql("INSERT INTO lflanPro (dempcod, lfES, lfdoc, lfserie, lfclifor, lfProSeqItem, lfProduto, lfProNome, lfProQtde, lfProUM, lfProPrLiq, lfProPrtot, lfProVrDescto, lfProECFct, lfProSit, lfProIAT, lfProComPro) VALUES (1, 'F', 340, '', 1, 1, '7891', 'FILTRO DE OLEO', 2, 'UN', 40, 80, 0, '01T1800', 0, 1, 'T')");
+			Screen.Sql("INSERT INTO lflanFat (dempcod, lfES, lfdoc, lfserie, lfclifor, lfFatCod, lfFatSer, lfFatVr, lfFatDocTipo, lfFatECFCoo) VALUES (1, 'F', 340, '', 1, 1, '', 50, 'DN', 340)");
+			Screen.Sql("INSERT INTO lflanFat (dempcod, lfES, lfdoc, lfserie, lfclifor, lfFatCod, lfFatSer, lfFatVr, lfFatDocTipo, lfFatECFCoo) VALUES (1, 'F', 340, '', 1, 2, '', 30, 'CH', 340)");
+			Screen.Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfespecie, lfdtcon, lfdtemi, lfECFnrSerie, lfECFnrSeriePAF, lfECFmodelo, lfECFproprietario, lfECFcupom, lfECFgnf, lfECFgrg, lfECFcdc, lfvrcont, lfSit, lfECFhora) VALUES (1, 'O', 341, 'CN', 1, 'CN', ?, ?, 'EL0001', 'EL0001', 'FIT', 1, 341, 7, 0, 0, 20, 0, ?)", Day, Day, Day.AddHours(11));
+		}
+
+		// The PAF's identification file (.\PAF\LANLEDOR.PAF, beside the program) is there, empty:
+		// a missing one is written anew by ppafdemp, which can't be done here (its key is a
+		// placeholder), and that write would close the file being generated.
+		private static short Run(Screen s, IGxContext context, string opcao, string arq, string p01 = "")
+		{
+			short destcod = 1, ok01 = 0;
+			DateTime ini = Day, fim = Day;
+			string serie = "", p02 = "", cwd = Directory.GetCurrentDirectory();
+			Directory.CreateDirectory(Path.Combine(s.Root, "paf"));
+			File.WriteAllText(Path.Combine(s.Root, "paf", "lanledor.paf"), "");
+			Directory.CreateDirectory(Path.Combine(s.Root, "c", "txt"));
+			Directory.SetCurrentDirectory(s.Root);
+			try
+			{
+				new ppafmenufiscal(context, -1, new ModelContext(typeof(PafTests))).execute(ref destcod, ref opcao, ref ini, ref fim, ref serie, ref p01, ref p02, ref arq, ref ok01);
+			}
+			finally
+			{
+				Directory.SetCurrentDirectory(cwd);
+			}
+			return ok01;
+		}
+
+		private static string[] Lines(Screen s, string name)
+		{
+			return File.ReadAllLines(Path.Combine(s.Root, "c", "txt", name));
+		}
+
+		private static string PrinterLog(Screen s)
+		{
+			string path = Path.Combine(Environment.GetEnvironmentVariable("GX_DEVICE_LOG") ?? Path.Combine(s.Root, "devices"), "Elgin.log");
+			return File.Exists(path) ? File.ReadAllText(path) : "";
+		}
+
+		// MOVECF: R01 to R07 of the printer, each record with its fields at the layout's places.
+		[Fact]
+		public void MovementOfThePrinterWritesTheRecordsR01ToR07()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Movement();
+				Assert.Equal(1, Run(s, context, "MOVECF", "c:\\txt\\movecf.txt"));
+				string[] l = Lines(s, "movecf.txt");
+				Assert.Equal(9, l.Length);
+				// R01: serial, brand, model, the printer number 001, the user's CNPJ and the period.
+				Assert.StartsWith("R01EL0001 ", l[0]);
+				Assert.Equal("ELGIN", l[0].Substring(31, 20).Trim());
+				Assert.Equal("FIT", l[0].Substring(51, 20).Trim());
+				Assert.Equal("00112345678000199", l[0].Substring(95, 17));
+				Assert.Contains("2026030220260302", l[0]);
+				// R02: CRZ 12, COO 345, CRO 2, the day, 18:30:00 and the gross sale 80.00.
+				Assert.Equal("R02EL0001               FIT                 01" + "000012000345000002" + "20260302" + "20260302" + "183000" + "00000000008000" + "N", l[1]);
+				// R03: the taxed total T1800 of 30.00 and the substitution F1 of 50.00; the tax rows
+				// carry no MD5 of theirs, so the model is filled with "?".
+				Assert.Equal("R03EL0001               FIT?????????????????01000012T1800  0000000003000", l[2]);
+				Assert.Equal("R03EL0001               FIT?????????????????01000012F1     0000000005000", l[3]);
+				// R04: CCF 100, COO 340, the day, subtotal and net 80.00, not cancelled, the buyer.
+				Assert.Equal("R04EL0001               FIT                 01" + "000100000340" + "20260302" + "00000000008000" + "0000000000000V" + "0000000000000V" + "00000000008000" + "N" + "0000000000000" + "D" + "CONSUMIDOR".PadRight(40) + "00000000000000", l[4]);
+				// R05: item 1 of 7891, 2.000 units of 40.00, 80.00 net, totaliser 01T1800.
+				Assert.StartsWith("R05EL0001               FIT?????????????????01" + "000340000100001" + "7891          " + "FILTRO DE OLEO", l[5]);
+				Assert.EndsWith("0002000UN 00004000" + "00000000" + "00000000" + "00000000008000" + "01T1800" + "N" + "0000000" + "0000000000000" + "0000000000000" + "TT32", l[5]);
+				// R06: the voucher CN with COO 341 and GNF 7, issued at 11:00:00.
+				Assert.Equal("R06EL0001               FIT                 01" + "000341000007000000" + "0000" + "CN" + "20260302" + "110000", l[6]);
+				// R07: the coupon's payments, 50.00 cash and 30.00 by cheque.
+				Assert.Equal("R07EL0001               FIT?????????????????01" + "000340000100000000" + "Dinheiro       " + "0000000005000" + "N0000000000000", l[7]);
+				Assert.Equal("R07EL0001               FIT?????????????????01" + "000340000100000000" + "Cheque         " + "0000000003000" + "N0000000000000", l[8]);
+			}
+		}
+	}
+}
