@@ -391,3 +391,5 @@ namespace GeneXus.Data.NTiered.Exceptions { internal class NamespaceMarker { } }
 namespace GeneXus.Data.NTiered.Service { internal class NamespaceMarker { } }
 namespace GeneXus.XML.AnyObject { internal class NamespaceMarker { } }
 namespace GeneXus.XML.Serialization { internal class NamespaceMarker { } }
+namespace GeneXus.Windows.Themes { internal class NamespaceMarker { } }
+namespace GeneXus.Application.Constants { internal class NamespaceMarker { } }
