@@ -389,3 +389,9 @@ namespace GeneXus.Data.NTiered { internal class NamespaceMarker { } }
 namespace GeneXus.Data.NTiered.Types { internal class NamespaceMarker { } }
 namespace GeneXus.Data.NTiered.Exceptions { internal class NamespaceMarker { } }
 namespace GeneXus.Data.NTiered.Service { internal class NamespaceMarker { } }
+namespace GeneXus.Rest { internal class NamespaceMarker { } }
+namespace com.genexus.plugins { internal class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.IO { internal class NamespaceMarker { } }
+namespace WebSpecialCharacters { internal class NamespaceMarker { } }
+namespace com.genexus.ui.controls { internal class NamespaceMarker { } }
+namespace java.lang.reflect { internal class NamespaceMarker { } }

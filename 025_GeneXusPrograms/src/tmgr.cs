@@ -9,6 +9,7 @@ namespace GeneXus.Programs {
    using GeneXus.Application;
    using GeneXus.Data;
    using GeneXus.Data.NTier;
+   using GeneXus.Data.NTier.ADO;
    using GeneXus.Windows;
    using com.genexus.xml;
    using com.genexus.webpanels;

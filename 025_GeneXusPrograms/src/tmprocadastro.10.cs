@@ -456,7 +456,7 @@ namespace GeneXus.Programs
          edtmprodtalt.setEnabled( 0) ;
          Gx_BScreen = 0;
          AV21xvar = StringUtil.Substring( A474mprocod, 2, 1);
-         new pveusrmtipo(context, remoteHandle, context ).execute( ref AV17usr, ref AV33mtipcod, ref A474mprocod, ref AV51serieNF, ref AV32flag01) ;
+         new pveusrmtipo(context, remoteHandle, base.context).execute( ref AV17usr, ref AV33mtipcod, ref A474mprocod, ref AV51serieNF, ref AV32flag01) ;
          edtmprocod.setValue( A474mprocod) ;
          n474mprocod = false ;
          if ( (0==AV32flag01) )
@@ -467,7 +467,7 @@ namespace GeneXus.Programs
             sanomodError = 1;
          }
          GXt_int18 = 0;
-         new pvemest4(context, remoteHandle, context ).execute( ref AV13destcod, ref A474mprocod, ref AV11mqtdedis, ref AV12mqtderes, ref AV19mqtdeMin, ref AV20mqtdeMax, ref GXt_int18) ;
+         new pvemest4(context, remoteHandle, base.context).execute( ref AV13destcod, ref A474mprocod, ref AV11mqtdedis, ref AV12mqtderes, ref AV19mqtdeMin, ref AV20mqtdeMax, ref GXt_int18) ;
          edtmprocod.setValue( A474mprocod) ;
          n474mprocod = false ;
          edtavMqtdedis.setValue( AV11mqtdedis) ;

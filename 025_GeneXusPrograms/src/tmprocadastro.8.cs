@@ -372,7 +372,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void prompt_7608_77( )
       {
-         new gx0ek0w(context ,remoteHandle, context).execute( out  A7608mNatRcod );
+         new gx0ek0w(context ,remoteHandle, base.context).execute( out  A7608mNatRcod );
          ((GUIObject) edtmNatRcod).setValue( A7608mNatRcod );
          // A value picked from the lookup is treated as present, so the null flag is cleared even
          // if the dialog hands back an empty code.
@@ -383,7 +383,7 @@ namespace GeneXus.Programs {
 
       protected void prompt_6135_77( )
       {
-         new gx0ec0w(context ,remoteHandle, context).execute( out  A6135mproNCM );
+         new gx0ec0w(context ,remoteHandle, base.context).execute( out  A6135mproNCM );
          ((GUIObject) edtmproNCM).setValue( A6135mproNCM );
          n6135mproNCM = false ;
          this.setFocus((IFocusableControl)this.edtmproNCM);
@@ -392,7 +392,7 @@ namespace GeneXus.Programs {
 
       protected void prompt_5925_77( )
       {
-         new gx0d80w(context ,remoteHandle, context).execute( out  A5925mcolecao );
+         new gx0d80w(context ,remoteHandle, base.context).execute( out  A5925mcolecao );
          ((GUIObject) edtmcolecao).setValue( (long)(A5925mcolecao) );
          n5925mcolecao = false ;
          this.setFocus((IFocusableControl)this.edtmcolecao);
@@ -401,7 +401,7 @@ namespace GeneXus.Programs {
 
       protected void prompt_4302_77( )
       {
-         new gx07z0w(context ,remoteHandle, context).execute( out  A4302mGrade );
+         new gx07z0w(context ,remoteHandle, base.context).execute( out  A4302mGrade );
          ((GUIObject) edtmGrade).setValue( (long)(A4302mGrade) );
          n4302mGrade = false ;
          this.setFocus((IFocusableControl)this.edtmGrade);
@@ -413,7 +413,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void prompt_1311_77( )
       {
-         new gx0270w(context ,remoteHandle, context).execute( out  A1311mumcod );
+         new gx0270w(context ,remoteHandle, base.context).execute( out  A1311mumcod );
          ((GUIObject) edtmumcod).setValue( A1311mumcod );
          this.setFocus((IFocusableControl)this.edtmumcod);
          ResetCaption9N0( ) ;
@@ -421,7 +421,7 @@ namespace GeneXus.Programs {
 
       protected void prompt_1312_77( )
       {
-         new gx01v0w(context ,remoteHandle, context).execute( out  A1312mcfcod );
+         new gx01v0w(context ,remoteHandle, base.context).execute( out  A1312mcfcod );
          ((GUIObject) edtmcfcod).setValue( A1312mcfcod );
          n1312mcfcod = false ;
          this.setFocus((IFocusableControl)this.edtmcfcod);
@@ -430,7 +430,7 @@ namespace GeneXus.Programs {
 
       protected void prompt_1313_77( )
       {
-         new gx01x0w(context ,remoteHandle, context).execute( out  A1313mctcod );
+         new gx01x0w(context ,remoteHandle, base.context).execute( out  A1313mctcod );
          ((GUIObject) edtmctcod).setValue( A1313mctcod );
          this.setFocus((IFocusableControl)this.edtmctcod);
          ResetCaption9N0( ) ;
@@ -438,7 +438,7 @@ namespace GeneXus.Programs {
 
       protected void prompt_180_77( )
       {
-         new gx00y0w(context ,remoteHandle, context).execute( out  A180dforcod );
+         new gx00y0w(context ,remoteHandle, base.context).execute( out  A180dforcod );
          ((GUIObject) edtdforcod).setValue( (long)(A180dforcod) );
          n180dforcod = false ;
          this.setFocus((IFocusableControl)this.edtdforcod);
@@ -450,7 +450,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void prompt_1489_77( )
       {
-         new gx0200w(context ,remoteHandle, context).execute( out  A1489mfamcod );
+         new gx0200w(context ,remoteHandle, base.context).execute( out  A1489mfamcod );
          ((GUIObject) edtmfamcod).setValue( (long)(A1489mfamcod) );
          this.setFocus((IFocusableControl)this.edtmfamcod);
          ResetCaption9N0( ) ;
@@ -458,7 +458,7 @@ namespace GeneXus.Programs {
 
       protected void prompt_1487_77( )
       {
-         new gx0230w(context ,remoteHandle, context).execute( out  A1487mgrcod );
+         new gx0230w(context ,remoteHandle, base.context).execute( out  A1487mgrcod );
          ((GUIObject) edtmgrcod).setValue( (long)(A1487mgrcod) );
          this.setFocus((IFocusableControl)this.edtmgrcod);
          ResetCaption9N0( ) ;

@@ -21,7 +21,6 @@ namespace GeneXus.Programs
 {
 	public partial class tmprocadastro : GXTransaction
 	{
-		protected short IsConfirmed ;
 		/// <summary>
 		/// The product code is validated before focus moves to the name, so the record for any code
 		/// already entered is loaded first.
@@ -32,9 +31,6 @@ namespace GeneXus.Programs
 			this.setFocus((IFocusableControl)edtmpronome, true);
 		}
 
-		protected int trnEnded ;
-		protected int lastAnyError ;
-		protected IGxContext context ;
 
 		public override void reloadDynamicLists( int id )
 		{
@@ -58,34 +54,6 @@ namespace GeneXus.Programs
 			}
 		}
 
-		protected IGXButton bttBtn_first ;
-		protected IGXButton bttBtn_previo ;
-		protected IGXButton bttBtn_next ;
-		protected IGXButton bttBtn_last ;
-		protected IGXButton bttBtn_select ;
-		protected IGXButton bttBtn_enter ;
-		protected IGXButton bttBtn_delete ;
-		protected IGXButton bttButtonelement6 ;
-		protected IGXButton bttButtonelement4 ;
-		protected IGXButton bttBtn_cmpro ;
-		protected IGXButton bttButtonelement5 ;
-		protected IGXButton bttBtn_help ;
-		protected IGXButton bttBtn_cancel ;
-		protected GUIObjectString edtmpronome ;
-		protected GUIObjectString dynmtipcod ;
-		protected IGXButton bttButtonelement1 ;
-		protected IGXButton bttButtonelement2 ;
-		protected IGXButton bttbmp_prompt1489 ;
-		protected IGXButton bttbmp_prompt1487 ;
-		protected IGXButton bttbmp_prompt180 ;
-		protected IGXButton bttButtonelement3 ;
-		protected IGXButton bttbmp_prompt1313 ;
-		protected IGXButton bttbmp_prompt1311 ;
-		protected IGXButton bttbmp_prompt1312 ;
-		protected IGXButton bttbmp_prompt6135 ;
-		protected IGXButton bttbmp_prompt7608 ;
-		protected IGXButton bttbmp_prompt4302 ;
-		protected IGXButton bttbmp_prompt5925 ;
 
 		/// <summary>
 		/// Clearing resets only the non-key fields, so the current key stays in place.
@@ -511,13 +479,10 @@ namespace GeneXus.Programs
 			}
 		}
 
-		protected IDataStoreProvider pr_default ;
 		/// <summary>
 		/// These arrays are filled by the data store for the product-type cursor. Index 0 holds the
 		/// current row's code and name.
 		/// </summary>
-		protected string[] T009N2_A1491mtipcod ;
-		protected string[] T009N2_A1500mtipnome ;
 	}
 
 }

@@ -172,7 +172,7 @@ namespace GeneXus.Programs
 			// The lookup writes the picked table code into A3457mtabcod. The grid row is updated
 			// only when the grid is not loading, because during a load the current element is the
 			// row being built.
-			new gx06g0w(context, remoteHandle, this.context).execute(out  A3457mtabcod );
+			new gx06g0w(context, remoteHandle, base.context).execute(out  A3457mtabcod );
 			if ( ! subGridelement2.isLoading( ))
 			{
 				((subtmprotabelas20)subGridelement2.getCurrentElement()).setmtabcod( A3457mtabcod );
@@ -365,7 +365,7 @@ namespace GeneXus.Programs
 			/* Start Routine */
 			this.eventNoLevelContext();
 			GXt_char1 = "MPRO";
-			new psenhan(context, remoteHandle, this.context).execute( ref  GXt_char1, ref  AV17usr, ref  AV18nivel );
+			new psenhan(context, remoteHandle, base.context).execute( ref  GXt_char1, ref  AV17usr, ref  AV18nivel );
 			if ( AV18nivel == 0 )
 			{
 				if ( this.canCleanup() )
@@ -401,7 +401,7 @@ namespace GeneXus.Programs
 			// picked code is pushed into the current purchase row.
 			if ( this.GXCursor("A6731mForcod"))
 			{
-				new gx00y0w(context, remoteHandle, this.context).execute(out  A6731mForcod );
+				new gx00y0w(context, remoteHandle, base.context).execute(out  A6731mForcod );
 				if ( ! subGridelement3.isLoading( ))
 				{
 					((subtmprotabelas26)subGridelement3.getCurrentElement()).setmForcod( A6731mForcod );
@@ -503,7 +503,7 @@ namespace GeneXus.Programs
 			// and return a parent code and photo. The control is refreshed to match.
 			if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( A4301mproGradeP01 == 5 ) )
 			{
-				new pvefotogradepai(context, remoteHandle, this.context).execute( ref  A474mprocod, ref  AV43mprocodP, ref  AV44mproFotoB );
+				new pvefotogradepai(context, remoteHandle, base.context).execute( ref  A474mprocod, ref  AV43mprocodP, ref  AV44mproFotoB );
 				edtmprocod.setValue( A474mprocod );
 				n474mprocod = false ;
 			}

@@ -44,6 +44,13 @@ namespace GeneXus.Data.NTier
 		{
 		}
 
+		// Some helpers (WMPROCADASTRO__default) override this; the others declare their own for
+		// IDataStoreHelper.
+		public virtual ICursor[] getCursors()
+		{
+			return new ICursor[0];
+		}
+
 		// The newer helpers read their results with a null flag for each column; the newest with
 		// readRow.
 		public virtual void getResults(int cursor, IFieldGetter rslt, object[] buf)

@@ -36,7 +36,7 @@ def attrnum(col):
     if allsrc is None: allsrc=''.join(open(f,errors='replace').read() for f in glob.glob(ROOT+'/0[2-4]*/src/*.cs'))
     m=re.search(r'\bA(\d+)('+re.escape(col)+r')\b',allsrc,re.I)
   return m.group(1) if m else None
-used=set(re.findall(r'\b(P\w+?_[An]\d+\w+)\b',src))
+used=set(re.findall(r'\b([PTW]\w+?_[An]\d+\w+)\b',src))
 bufs=[];extra=[]
 for name,sql in defs:
   if sql=='scmdbuf':
