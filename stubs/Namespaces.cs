@@ -393,3 +393,9 @@ namespace GeneXus.XML.AnyObject { internal class NamespaceMarker { } }
 namespace GeneXus.XML.Serialization { internal class NamespaceMarker { } }
 namespace GeneXus.Windows.Themes { internal class NamespaceMarker { } }
 namespace GeneXus.Application.Constants { internal class NamespaceMarker { } }
+namespace GeneXus.Rest { internal class NamespaceMarker { } }
+namespace com.genexus.plugins { internal class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.IO { internal class NamespaceMarker { } }
+namespace WebSpecialCharacters { internal class NamespaceMarker { } }
+namespace com.genexus.ui.controls { internal class NamespaceMarker { } }
+namespace java.lang.reflect { internal class NamespaceMarker { } }
