@@ -1,5 +1,6 @@
 // Wrapper through which the generated code reaches Lanledor.Ftp (library 039_Lanledor): each call
-// is handed on to the library class, written from its callers.
+// is handed on to the library class, written from its callers; the local file's Windows path maps
+// into GX_ROOT (FileUtil.MapPath) as the runtime's own files do.
 namespace GeneXus.Programs
 {
 	using System;
@@ -35,7 +36,7 @@ namespace GeneXus.Programs
 
 		public bool download(String arquivoOrigem, String arquivoDestino)
 		{
-			return library.download(arquivoOrigem, arquivoDestino);
+			return library.download(arquivoOrigem, GeneXus.Utils.FileUtil.MapPath(arquivoDestino));
 		}
 
 		public bool renomeararquivo(String arquivoOriginal, String arquivoDestino)
@@ -50,7 +51,7 @@ namespace GeneXus.Programs
 
 		public bool upload(String arquivoOrigem, String arquivoDestino)
 		{
-			return library.upload(arquivoOrigem, arquivoDestino);
+			return library.upload(GeneXus.Utils.FileUtil.MapPath(arquivoOrigem), arquivoDestino);
 		}
 	}
 }

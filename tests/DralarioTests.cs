@@ -176,5 +176,99 @@ namespace Tests
 				Assert.Equal(7L, Screen.Scalar("SELECT mproRPLb FROM mpro WHERE mprocod = @p0", falta));
 			}
 		}
+			// The start from the launcher (call_dralario) as the store set up for replication: store 7
+		// (P-MRPL01), the FTP login of P-MRPL02-FTP, the connection profile c:\siaw\imagens\microdb.xml
+		// (pdbopen) and the folders c:\txt\mreplica\IN and OUT. GX_FTP points the cycle at the local
+		// FTP server, whose root is $GX_SERVERS/ftp.
+		private static Screen Store(string servers)
+		{
+			Screen s = new Screen();
+			SdtDBconn_DBconnItem profile = new SdtDBconn_DBconnItem(new GxContext());
+			profile.gxTpr_Odbcdriver = "127.0.0.1";
+			Directory.CreateDirectory(s.File("C:\\siaw\\imagens"));
+			File.WriteAllText(Path.Combine(s.File("C:\\siaw\\imagens"), "microdb.xml"), profile.ToXml(false, true, "DBconn.DBconnItem", "siawk603_P6X"));
+			Directory.CreateDirectory(s.File("C:\\txt\\mreplica\\OUT"));
+			Directory.CreateDirectory(s.File("C:\\txt\\mreplica\\IN"));
+			Screen.Sql("INSERT INTO gobj (gobjCod, gobjmodo, gobjobs2, gobjHis2, gobjVr1) VALUES ('P-MRPL01', 1, '', '', 7)");
+			Screen.Sql("INSERT INTO gobj (gobjCod, gobjmodo, gobjobs2, gobjHis2, gobjVr1) VALUES ('P-MRPL02-FTP', 1, 'lanledor', 'lanledor', 0)");
+			Screen.Sql("INSERT INTO dest (destcod, destnome, destfan, destPar40) VALUES (7, 'LOJA 7', 'LOJA SETE', 0)");
+			foreach (string loja in new[] { "05", "07" })
+			{
+				Directory.CreateDirectory(Path.Combine(servers, "ftp", loja));
+				foreach (string f in Directory.GetFiles(Path.Combine(servers, "ftp", loja)))
+					File.Delete(f);
+			}
+			return s;
+		}
+
+		private static void Cycle(Screen s)
+		{
+			new GeneXus.Data.NTier.GxDataStore().Commit();
+			string folder = Environment.CurrentDirectory;
+			Environment.CurrentDirectory = s.Root;
+			try
+			{
+				s.Run(() => call_dralario.Main(new string[0]));
+			}
+			finally
+			{
+				Environment.CurrentDirectory = folder;
+			}
+		}
+
+		// One cycle with store 5 as the other store (its received counter RPL-L05 at 2): its file 3,
+		// compressed by pcompactaarquivo as /05/MRPL-Z05.0003 on the server, is fetched, unpacked into
+		// IN and read by pdralariole00 (an MFAM line adds family 9 stamped with sequence 3), the counter
+		// goes to 3 and the file is deleted. Then the store's own file is generated: family 8 is pending
+		// (mfamRPL 0) and its line goes through pdralariocriptografia, which refuses the code's key
+		// YOUR_ENCRYPTION_KEY: the cycle stops there, family 8 is not stamped and nothing is sent.
+		[Fact]
+		public void CycleReadsTheOtherStoresFileAndStopsAtTheKeyWhenItWritesItsOwn()
+		{
+			string servers = Environment.GetEnvironmentVariable("GX_SERVERS") ?? "/tmp/gxservers";
+			using (Screen s = Store(servers))
+			{
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan, destPar40) VALUES (5, 'LOJA 5', 'LOJA CINCO', 0)");
+				Screen.Sql("INSERT INTO dser (dserEst, dserpar, dserserial) VALUES (0, 'RPL-L05', 2)");
+				Screen.Sql("INSERT INTO mfam (mfamcod, mfamnome, mfamRPL) VALUES (8, 'FAMILIA OITO', 0)");
+				string g05 = s.File("C:\\txt\\MRPL-G05.0003"), z05 = Path.Combine(s.Root, "z05");
+				File.WriteAllText(g05, "RPL-G05\u00a43\u00a4\u00a4\u00a4#EOL\r\nMFAM\u00a4I\u00a4000009\u00a4FAMILIA NOVE\u00a41.1.09\u00a45\u00a40\u00a40\u00a41.5\u00a418\u00a40\u00a401/12/26 10:00:00\u00a43\u00a41\u00a42\u00a43\u00a4#EOL\r\n#EOF\r\n3\r\n", System.Text.Encoding.GetEncoding("ISO-8859-1"));
+				short ok01;
+				new pcompactaarquivo(new GxContext(), -1, null).execute(g05, z05, out ok01);
+				File.Delete(g05);
+				File.Move(z05, Path.Combine(servers, "ftp", "05", "MRPL-Z05.0003"));
+				Exception e = Assert.ThrowsAny<Exception>(() => Cycle(s));
+				Assert.IsType<FormatException>(e.GetBaseException());
+				Assert.Contains("pdralariocriptografia", e.GetBaseException().StackTrace);
+				Assert.Equal("FAMILIA NOVE", Screen.Scalar("SELECT mfamnome FROM mfam WHERE mfamcod = @p0", 9));
+				Assert.Equal(3L, Screen.Scalar("SELECT mfamRPL FROM mfam WHERE mfamcod = @p0", 9));
+				Assert.Equal(3L, Screen.Scalar("SELECT dserserial FROM dser WHERE dserpar = @p0", "RPL-L05"));
+				Assert.Empty(Directory.GetFiles(s.File("C:\\txt\\mreplica\\IN")));
+				Assert.Equal(0L, Screen.Scalar("SELECT mfamRPL FROM mfam WHERE mfamcod = @p0", 8));
+				Assert.Empty(Directory.GetFiles(Path.Combine(servers, "ftp", "07")));
+			}
+		}
+
+		// One cycle with no other store to poll and nothing pending: the own file comes out empty (its
+		// serial goes back), and the close notice is written to C:\txt\mreplica\OUT\RPL-CLOSE and sent
+		// by pdralarioenvia as /07/RPL-CLOSE (each text in the quotes its open names); the other
+		// side's answer /07/RPL-RESET is fetched and deleted from the server, and the counters are
+		// reset (RPL-G07 and RPL-ENV 2, RPL-RESET one more, the RPL-CLOSE row gone) with the message
+		// to rename IN and OUT.
+		[Fact]
+		public void CycleWithNoOtherStoreSendsTheCloseNoticeAndTakesTheReset()
+		{
+			string servers = Environment.GetEnvironmentVariable("GX_SERVERS") ?? "/tmp/gxservers";
+			using (Screen s = Store(servers))
+			{
+				File.WriteAllText(Path.Combine(servers, "ftp", "07", "RPL-RESET"), "RPL-RESET\u00a4#EOL\r\n#EOF\r\n2\r\n");
+				Cycle(s);
+				Assert.Equal("\"RPL-RESET\u00a4#EOL\"\r\n\"#EOF\"\r\n\"2\"\r\n", File.ReadAllText(Path.Combine(servers, "ftp", "07", "RPL-CLOSE"), System.Text.Encoding.GetEncoding("ISO-8859-1")));
+				Assert.False(File.Exists(Path.Combine(servers, "ftp", "07", "RPL-CLOSE.tmp")));
+				Assert.False(File.Exists(Path.Combine(servers, "ftp", "07", "RPL-RESET")));
+				Assert.Contains(s.Messages, m => m.StartsWith("Renomeie as pastas IN e OUT"));
+				Assert.Equal("RPL-ENV=2 RPL-G07=2 RPL-RESET=1", Screen.Scalar("SELECT group_concat(dserpar || '=' || dserserial, ' ') FROM (SELECT dserpar, dserserial FROM dser ORDER BY dserpar)"));
+			}
+		}
 	}
 }

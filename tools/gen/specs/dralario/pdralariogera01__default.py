@@ -28,7 +28,7 @@ L(4,kind='select',tail='FROM [cbxP] WITH (NOLOCK) WHERE [cbxdoc] = @AV71cbxdoc a
 # params: AV71cbxdoc AV72cbxser AV73cbxfor
 #   // The line buffer is cleared before the read. If no row matches, nothing is written and
 #   // the buffer stays empty.
-L(5,kind='select',tail='FROM [cbxPP] WITH (NOLOCK) WHERE [cbxdoc] = @AV71cbxdoc and [cbxser] = @AV72cbxser and [cbxfor] = @AV73cbxfor ')
+L(5,kind='select',tail='FROM [CBXLANPP] WITH (NOLOCK) WHERE [cbxdoc] = @AV71cbxdoc and [cbxser] = @AV72cbxser and [cbxfor] = @AV73cbxfor ')
 # --- 6 ? buffers: P00ET8_A3786cocRPL P00ET8_A680coclibflx P00ET8_A678coccod P00ET8_A530cocfor P00ET8_A679coccodreq P00ET8_A532cocdata P00ET8_A541coctracod P00ET8_n541coctracod P00ET8_A681cocred P00ET8_n681cocred P00ET8_A537cocentrega P00ET8_n537cocentrega P00ET8_A539coccc P00ET8_A540cocdepto P00ET8_A544cocicm P00ET8_A545cocfrete P00ET8_A546cocseguro P00ET8_A683coccontato P00ET8_A684cocdtent P00ET8_A685cochiscont P00ET8_A686coccontad P00ET8_A687coccontac P00ET8_A688cocblficm P00ET8_A689cocblfipi P00ET8_A690cocpedfor P00ET8_A556cocobs P00ET8_A691cocdtalt P00ET8_A692cocusr P00ET8_A3785cocCP P00ET8_A4389cocEstab P00ET8_A6857COCContaBco P00ET8_A6858COCContaAg P00ET8_A6859COCConta P00ET8_A6860COCcontaDv P00ET8_A7248cocNat P00ET8_A7249cocDestcod P00ET8_A7250cocMdepcod P00ET8_A7251cocLFemp P00ET8_A7252cocpar01 P00ET8_A7253cocpar02 P00ET8_A7254cocpar03 P00ET8_A7255cocpar04 P00ET8_A7256cocpar05 P00ET8_A7257cocpar06 P00ET8_A7258cocpar07
 # params: AV33RPL
 #   // The status text names the record type being generated so the user can see progress per
@@ -41,7 +41,7 @@ L(6,kind='select',tail='FROM [coc] WITH (NOLOCK) WHERE [cocRPL] = @AV33RPL ')
 L(7,kind='select',tail='FROM [cocPro] WITH (NOLOCK) WHERE [coccod] = @AV74coccod ')
 # --- 8 ? buffers: P00ET10_A678coccod P00ET10_A7900cocPPdtval P00ET10_A7901cocPPlote P00ET10_A7902cocPPqtdis P00ET10_A7903cocPPgrade P00ET10_A7904cocPPgradeC P00ET10_A7905cocPPgradeT P00ET10_A7906cocPPpar1 P00ET10_A7907cocPPpar2 P00ET10_A7908cocPPpar3 P00ET10_A7909cocPPpar4 P00ET10_A7910cocPPpar5 P00ET10_A7911cocPPobs P00ET10_A474mprocod
 # params: AV74coccod
-L(8,kind='select',tail='FROM [cocPP] WITH (NOLOCK) WHERE [coccod] = @AV74coccod ')
+L(8,kind='select',tail='FROM [cocProPP] WITH (NOLOCK) WHERE [coccod] = @AV74coccod ')
 # --- 9 P00ET11 buffers: P00ET11_A3818dusrRPL P00ET11_A3dusrcod P00ET11_A4dusrnome P00ET11_A1099dusrsenha P00ET11_A1100dusrdtnas P00ET11_A1101dusrstabl P00ET11_A1102dusrend P00ET11_A1103dusrbai P00ET11_A1104dusrcid P00ET11_A1105dusrcep P00ET11_A1106dusrddd P00ET11_A1107dusrtel P00ET11_A1108dusresp P00ET11_A1109dusrobs P00ET11_A1110dusrCPF P00ET11_A1111dusrHab P00ET11_A1112dusrRepB P00ET11_A1113dusrEstB P00ET11_A1114dusrdtalt P00ET11_A1115dusrusr P00ET11_A2052dusrnomec P00ET11_A2451dusrCaixa P00ET11_A2452dusrLocal P00ET11_A2973dusrPar1 P00ET11_A2974dusrPar2 P00ET11_A2975dusrMsg P00ET11_A2976dusrEspec P00ET11_A3067dusrPdescto P00ET11_A3164dusrSerial P00ET11_A3169dusrPar3 P00ET11_A3816dusrpar4 P00ET11_A3817dusrpar5 P00ET11_A3942dusrXestB P00ET11_A3956dusrEstB2 P00ET11_A3957dusrEstB3 P00ET11_A4287dusrMtip P00ET11_A4749dusrUF P00ET11_A4750dusrHabVal P00ET11_A4751dusrPDV P00ET11_A4881dusrdtacessoU P00ET11_A4919dusrnrECF P00ET11_A5012dusrXemp P00ET11_A5257dusrGav01 P00ET11_A5266dusrdtadm P00ET11_A5271dusrFotoBext P00ET11_A5355dusrAEprof P00ET11_A5384dusrConect01 P00ET11_A5515dusrAEacervoB P00ET11_A5516dusrXAEacervoB P00ET11_A5731dusrCcusto P00ET11_A5961dusrCdepto P00ET11_A5986dusrTELMEREL P00ET11_A5989dusrMatTransfEst P00ET11_A5990dusrMatTransfDep P00ET11_A5997dusrMatGer P00ET11_A6282dusrSACGer P00ET11_A6604dusrEndNr P00ET11_A6605dusrEndCompl P00ET11_A7389dusrDiasRetroativo P00ET11_A7390dusrDiasPosterior P00ET11_A7614dusrPerfil
 # params: AV33RPL
 #   /// <summary>
@@ -81,7 +81,7 @@ L(12,kind='select',tail='FROM [gpLan] WITH (NOLOCK) WHERE [gpLrpl] = @AV33RPL ')
 #   /// </summary>
 #   // Clears the buffer the caller has already passed to S122, so nothing from the parent
 #   // record is carried over.
-L(13,kind='select',tail='FROM [gpLanR] WITH (NOLOCK) WHERE [destcod] = @AV9destcod and [gpLnrCx] = @AV86gpLnrCx ')
+L(13,kind='select',tail='FROM [gpLanLR] WITH (NOLOCK) WHERE [destcod] = @AV9destcod and [gpLnrCx] = @AV86gpLnrCx ')
 # --- 14 P00ET16 buffers: P00ET16_A1378gpLnrCx P00ET16_A1destcod P00ET16_A2292gpBico P00ET16_A1414gpLBAencLt P00ET16_A1415gpLBAencVr P00ET16_A1416gpLBencLT P00ET16_A1417gpLBencVR P00ET16_A2632gpLBttcbLT P00ET16_A2633gpLBttcbVR P00ET16_A1418gpLBencLtant P00ET16_A1419gpLBencVrAnt P00ET16_A1424gpLBVrVen P00ET16_A1425gpLBafe P00ET16_A1426gpLBprtab P00ET16_A2695gpLBqtAbast P00ET16_A2934gpLBvarCB P00ET16_A3275gpLBecfQT P00ET16_A3276gpLBecfVR P00ET16_A3277gpLBpar1 P00ET16_A3278gpLBpar2 P00ET16_A4052gpLBprcus P00ET16_A4070gpLBqtdis P00ET16_A6219gpLBmprocod P00ET16_A6220gpLBpar01 P00ET16_A6221gpLBpar02 P00ET16_A6222gpLBpar03 P00ET16_A6223gpLBpar04 P00ET16_A6224gpLBpar05 P00ET16_A6279gpLBmpronome
 # params: AV9destcod AV86gpLnrCx
 #   /// returning.

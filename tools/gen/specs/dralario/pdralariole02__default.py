@@ -252,10 +252,10 @@ L(49,kind='select',tail='FROM [gpLan] WITH (NOLOCK) WHERE [destcod] = @AV9destco
 L(50,kind='select',pre='TM1.',alias={},tail='FROM [gpLanLR] TM1 WITH (UPDLOCK) WHERE TM1.[destcod] = @AV9destcod and TM1.[gpLnrCx] = @AV91gplnrcx and TM1.[gpLRdestcod] = @AV114gpLRdestcod and TM1.[gpLRtit] = @AV92gpLrtit and TM1.[gpLRser] = @AV93gpLRser ')
 # --- 51 P00CN53 buffers: 
 # params: A5dclicod A1408gpLRtipodoc A1409gpLRdtemi A1410gpLRdtven A1411gpLRvrab A1412gpLRvrpg A6347gpLRcc A6348gpLRdepto A6349gpLRrep A6350gpLRrep2 A6351gpLRpercom A6352gpLRpercom2 A6353gpLRpar01 A6354gpLRpar02 A6355gpLRpar03 A6356gpLRpar04 A6357gpLRgcConta A1destcod A1378gpLnrCx A4571gpLRdestcod A1406gpLRtit A1407gpLRser
-L(51,kind='update',table='gpLanLR',keys=1)
+L(51,kind='update',table='gpLanLR',keys=5)
 # --- 52 P00CN54 buffers: 
 # params: A1destcod A1378gpLnrCx A4571gpLRdestcod A1406gpLRtit A1407gpLRser A5dclicod A1408gpLRtipodoc A1409gpLRdtemi A1410gpLRdtven A1411gpLRvrab A1412gpLRvrpg A6347gpLRcc A6348gpLRdepto A6349gpLRrep A6350gpLRrep2 A6351gpLRpercom A6352gpLRpercom2 A6353gpLRpar01 A6354gpLRpar02 A6355gpLRpar03 A6356gpLRpar04 A6357gpLRgcConta
-L(52,kind='insert',table='gpLanR')
+L(52,kind='insert',table='gpLanLR')
 # --- 53 P00CN55 buffers: P00CN55_A1378gpLnrCx P00CN55_A1destcod P00CN55_A1379gpLdata P00CN55_A1377gpLrep P00CN55_A3832gpLrpl P00CN55_A1381gpLfech
 # params: AV9destcod AV91gplnrcx
 #   /// <summary>
