@@ -575,5 +575,192 @@ namespace Tests
 				Assert.Equal(77L, Convert.ToInt64(Screen.Scalar("SELECT lfECFcrz FROM lflan WHERE lfdoc = 505")));
 			}
 		}
+
+		// ---- lfreg: wlfregentsaida's registers (the report printer's text, one report each) and
+		// the NF-e import selection (wlfnfeimportasel).
+		private static readonly DateTime RegI = new DateTime(2024, 3, 1), RegF = new DateTime(2024, 3, 31);
+
+		// The company with its CEP, the natures, one entry and one exit note with their items, an
+		// exit of situation 8 and a received NF-e (book "1").
+		private static void RegRows()
+		{
+			Sql("UPDATE demp SET dempnome = 'POSTO CENTRAL LTDA', dempcgc = 12345678000195, dempinscest = '9012345', dcepcod = 80010000, dempend = 'RUA XV 100', dempbai = 'CENTRO' WHERE dempcod = 1");
+			Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dcepcid, dufcod) VALUES (80010000, 4106902, 'CURITIBA', 'PR')");
+			Sql("INSERT INTO fnat (focod, fonome, foEntrada) VALUES (1102, 'COMPRA P/ COMERCIALIZACAO', 1)");
+			Sql("INSERT INTO fnat (focod, fonome, foEntrada) VALUES (5102, 'VENDA DE MERCADORIA', 0)");
+			RegNote(1, "E", 1001, 1102, new DateTime(2024, 3, 5), 1000m, 0, "DISTRIBUIDORA SUL", "SP");
+			RegNote(1, "S", 2001, 5102, new DateTime(2024, 3, 6), 600m, 0, "CLIENTE UM", "PR");
+			RegNote(1, "S", 2002, 5102, new DateTime(2024, 3, 7), 50m, 8, "CLIENTE DOIS", "PR");
+			Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfnfser, lfpar11, lfdtemi, lfdtcon, lfcgc, lfnomeCF, lfvrcont, lfNFeID) VALUES (1, '1', 3001, '1', 0, '1', 3001, @p0, @p0, '11222333000181', 'FORNECEDOR NORTE', 480.5, '41240311222333000181550010000030011000030010')", new DateTime(2024, 3, 8));
+		}
+
+		// A book entry of the company with one item (GAS01, 18% ICMS).
+		private static void RegNote(short demp, string es, long doc, short nat, DateTime day, decimal total, short sit, string name, string uf)
+		{
+			Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfespecie, lfdtcon, lfdtemi, lfvrcont, focod, lfSit, lfCP, lfGClote, lfValidado, lfnomeCF, lfUF, lfcgc, lfinscEst, lfobs, lfhis, lfbicm, lfvricm, lficm) VALUES (@p9, @p0, @p1, '1', 77, '55', @p2, @p2, @p3, @p4, @p5, 0, 0, 0, @p6, @p7, '12345678000195', 'ISENTO', '', '', @p3, @p8, 18)", es, doc, day, total, nat, sit, name, uf, total * 0.18m, demp);
+			Sql("INSERT INTO lflanPro (dempcod, lfES, lfdoc, lfserie, lfclifor, lfProSeqItem, lfProduto, lfProNome, lfProQtde, lfProPrtot, lfProCt, lfProNat, lfProIcm, lfProBicm, lfproICMvr, mtipcod, lfProSit) VALUES (@p5, @p0, @p1, '1', 77, 1, 'GAS01', 'GASOLINA COMUM', 100, @p2, '000', @p3, 18, @p2, @p4, 'CB', 0)", es, doc, total, nat, total * 0.18m, demp);
+		}
+
+		// The text of the report's pages (the printer stand-in's file).
+		private static string[] Printed(Screen s, string report)
+		{
+			return File.ReadAllLines(Path.Combine(s.Root, "reports", report + ".txt"));
+		}
+
+		private static bool Shows(string[] lines, string text)
+		{
+			return Array.Exists(lines, l => l.StartsWith("text ") && l.EndsWith("] \"" + text + "\""));
+		}
+
+		private static readonly com.genexus.ModelContext RegCtx = new com.genexus.ModelContext(typeof(FenvitorTests));
+
+		// Registro de Entradas (P1): the period's entry notes with their fiscal code, value, base and
+		// ICMS, not the exits; the sheets printed go on from the one given and the next one is kept
+		// on the company (plfgemp).
+		[Fact]
+		public void EntryRegisterPrintsThePeriodsEntriesAndKeepsTheNextSheet()
+		{
+			using (Screen s = Open())
+			{
+				RegRows();
+				short demp = 1, grp = 0, cli = 0, imp = 0, cp = 0, preco = 0, st = 0, focod = 0; int fol = 5; long lote = 0;
+				DateTime i = RegI, f = RegF; string mes = "03", es = "E", tip = "#", esp = "#";
+				new rlfregentradap1(new GxContext(), -1, RegCtx).execute(ref demp, ref grp, ref i, ref f, ref mes, ref es, ref fol, ref cli, ref imp, ref cp, ref lote, ref tip, ref preco, ref esp, ref st, ref focod);
+				string[] lines = Printed(s, "rlfregentradap1");
+				Assert.True(Shows(lines, "R E G I S T R O   DE   E N T R A D A S"));
+				Assert.True(Shows(lines, "1001") && Shows(lines, "1102") && Shows(lines, "1,000.00") && Shows(lines, "180.00"));
+				Assert.False(Shows(lines, "2001"));
+				Assert.Equal(fol, Convert.ToInt32(Screen.Scalar("SELECT dempNrFolhaE FROM demp WHERE dempcod = 1")));
+				Assert.True(fol > 5);
+			}
+		}
+
+		// P1/A with a document model chosen: the 55 entry note is left out.
+		[Fact]
+		public void EntryRegisterP1aLeavesOutTheOtherModels()
+		{
+			using (Screen s = Open())
+			{
+				RegRows();
+				short demp = 1, grp = 0, cli = 0, imp = 0, cp = 0, preco = 0, st = 0, focod = 0; int fol = 1; long lote = 0;
+				DateTime i = RegI, f = RegF; string mes = "03", es = "E", tip = "#", esp = "01";
+				new rlfregentradap1a(new GxContext(), -1, RegCtx).execute(ref demp, ref grp, ref i, ref f, ref mes, ref es, ref fol, ref cli, ref imp, ref cp, ref lote, ref tip, ref preco, ref esp, ref st, ref focod);
+				string[] lines = Printed(s, "rlfregentradap1a");
+				Assert.True(Shows(lines, "MODELO P1/A"));
+				Assert.False(Shows(lines, "1001"));
+			}
+		}
+
+		// Registro de Saídas (P2): the sale note with its value and ICMS, the cancelled one by its
+		// situation only, and the summary by fiscal code with the nature's name.
+		[Fact]
+		public void ExitRegisterShowsTheCancelledNoteByItsSituationAndSumsByFiscalCode()
+		{
+			using (Screen s = Open())
+			{
+				RegRows();
+				short demp = 1, grp = 0, cli = 0, imp = 0, cp = 0, preco = 0, valor = 0, focod = 0; int fol = 1; long lote = 0;
+				DateTime i = RegI, f = RegF; string mes = "03", es = "S", tip = "#", esp = "#", ecf = "#";
+				new rlfregsaidap2(new GxContext(), -1, RegCtx).execute(ref demp, ref grp, ref i, ref f, ref mes, ref es, ref fol, ref cli, ref imp, ref cp, ref lote, ref tip, ref preco, ref esp, ref ecf, ref valor, ref focod);
+				string[] lines = Printed(s, "rlfregsaidap2");
+				Assert.True(Shows(lines, "2001") && Shows(lines, "600.00") && Shows(lines, "108.00"));
+				Assert.True(Shows(lines, "2002") && Shows(lines, "Inutilizada"));
+				Assert.False(Shows(lines, "50.00"));
+				Assert.True(Shows(lines, "VENDA DE MERCADORIA"));
+			}
+		}
+
+		// P2/A for a group: the notes of every company of the group.
+		[Fact]
+		public void ExitRegisterP2aTakesTheCompaniesOfTheGroup()
+		{
+			using (Screen s = Open())
+			{
+				RegRows();
+				Sql("UPDATE demp SET dempGrupo = 1");
+				Sql("INSERT INTO demp (dempcod, dempGrupo, dempnome) VALUES (2, 1, 'POSTO NORTE')");
+				Sql("INSERT INTO demp (dempcod, dempGrupo, dempnome) VALUES (3, 0, 'OUTRA EMPRESA')");
+				RegNote(2, "S", 2101, 5102, new DateTime(2024, 3, 9), 70m, 0, "CLIENTE TRES", "PR");
+				RegNote(3, "S", 2201, 5102, new DateTime(2024, 3, 9), 90m, 0, "CLIENTE QUATRO", "PR");
+				short demp = 1, grp = 1, cli = 0, imp = 0, cp = 0, preco = 0, valor = 0, focod = 0; int fol = 1; long lote = 0;
+				DateTime i = RegI, f = RegF; string mes = "03", es = "S", tip = "#", esp = "#", ecf = "#";
+				new rlfregsaidap2a(new GxContext(), -1, RegCtx).execute(ref demp, ref grp, ref i, ref f, ref mes, ref es, ref fol, ref cli, ref imp, ref cp, ref lote, ref valor, ref tip, ref preco, ref esp, ref ecf, ref focod);
+				string[] lines = Printed(s, "rlfregsaidap2a");
+				Assert.True(Shows(lines, "2001") && Shows(lines, "2101"));
+				Assert.False(Shows(lines, "2201"));
+			}
+		}
+
+		// Registro de Conhecimento de Frete: the transport entries (book "T") only.
+		[Fact]
+		public void FreightRegisterPrintsTheTransportEntries()
+		{
+			using (Screen s = Open())
+			{
+				RegRows();
+				RegNote(1, "T", 4001, 1102, new DateTime(2024, 3, 12), 250m, 0, "TRANSPORTES OESTE", "SC");
+				short demp = 1, grp = 0, cli = 0, imp = 0, cp = 0, preco = 0, focod = 0; int fol = 1; long lote = 0;
+				DateTime i = RegI, f = RegF; string mes = "03", es = "T", tip = "#", esp = "#";
+				new rlfregconhecimentotransp(new GxContext(), -1, RegCtx).execute(ref demp, ref grp, ref i, ref f, ref mes, ref es, ref fol, ref cli, ref imp, ref cp, ref lote, ref tip, ref preco, ref esp, ref focod);
+				string[] lines = Printed(s, "rlfregconhecimentotransp");
+				Assert.True(Shows(lines, "4001") && Shows(lines, "250.00") && Shows(lines, "SC"));
+				Assert.False(Shows(lines, "1001"));
+			}
+		}
+
+		// Registro de Apuração do ICMS: the assessment entries (book "A") of the period.
+		[Fact]
+		public void AssessmentRegisterPrintsThePeriodsAssessment()
+		{
+			using (Screen s = Open())
+			{
+				RegRows();
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtemi, lfdtcon, lfvrcont, lfvrDeb1) VALUES (1, 'A', 1, 'A', 0, @p0, @p1, 108, 72)", RegI, RegF);
+				short demp = 1, grp = 0; int fol = 1; DateTime i = RegI, f = RegF; string es = "A";
+				new rlfregapuracaoicms(new GxContext(), -1, RegCtx).execute(ref demp, ref grp, ref es, ref i, ref f, ref fol);
+				string[] lines = Printed(s, "rlfregapuracaoicms");
+				Assert.True(Shows(lines, "REGISTRO DE APURACAO DO ICMS - SPED"));
+				Assert.True(Shows(lines, "108.00") && Shows(lines, "72.00") && Shows(lines, "31/03/2024"));
+			}
+		}
+
+		// Registro de NF-e destinadas (rlfregnfedestinadas, written from its caller): the NF-e
+		// received in the period, issuer, value and key, then the count and total.
+		[Fact]
+		public void ReceivedNfeRegisterListsTheNotesAndTheirTotal()
+		{
+			using (Screen s = Open())
+			{
+				RegRows();
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfnfser, lfpar11, lfdtemi, lfcgc, lfnomeCF, lfvrcont) VALUES (1, '1', 3002, '1', 0, '1', 3002, @p0, '11', 'DO MES SEGUINTE', 9)", new DateTime(2024, 4, 2));
+				short demp = 1, grp = 0; int fol = 5; DateTime i = RegI, f = RegF; string es = "1";
+				new rlfregnfedestinadas(new GxContext(), -1, RegCtx).execute(ref demp, ref grp, ref es, ref i, ref f, ref fol);
+				string[] lines = Printed(s, "rlfregnfedestinadas");
+				Assert.True(Shows(lines, "3001") && Shows(lines, "FORNECEDOR NORTE") && Shows(lines, "480.50") && Shows(lines, "41240311222333000181550010000030011000030010"));
+				Assert.False(Shows(lines, "DO MES SEGUINTE"));
+				Assert.True(Shows(lines, "Total de NF-e: 1"));
+				Assert.Equal(6, fol);
+			}
+		}
+
+		// Rel. Crítica (rlflanregistros): the book entries of the period (any book) not validated
+		// yet, with their items.
+		[Fact]
+		public void CritiqueListsTheEntriesNotValidated()
+		{
+			using (Screen s = Open())
+			{
+				RegRows();
+				RegNote(1, "E", 1002, 1102, new DateTime(2024, 3, 15), 40m, 0, "DISTRIBUIDORA SUL", "SP");
+				Sql("UPDATE lflan SET lfValidado = 1 WHERE lfdoc <> 1002");
+				Sql("UPDATE lflanPro SET lfProduto = 'DIESEL', lfProNome = 'OLEO DIESEL' WHERE lfdoc = 1002");
+				short demp = 1, grp = 0, cli = 0, imp = 0, cp = 0, preco = 0, valor = 0; int fol = 1; long lote = 0;
+				DateTime i = RegI, f = RegF; string mes = "03", es = "E", tip = "#", esp = "#", ecf = "#";
+				new rlflanregistros(new GxContext(), -1, RegCtx).execute(ref demp, ref grp, ref i, ref f, ref mes, ref es, ref fol, ref cli, ref imp, ref cp, ref lote, ref tip, ref preco, ref esp, ref ecf, ref valor);
+				string[] lines = Printed(s, "rlflanregistros");
+				Assert.True(Shows(lines, "OLEO DIESEL"));
+				Assert.False(Shows(lines, "GASOLINA COMUM"));
+			}
+		}
 }
 }
