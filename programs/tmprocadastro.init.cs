@@ -8,6 +8,7 @@ namespace GeneXus.Programs {
    /// The initialize of tmprocadastro (no piece of the class holds it; tools/gen/geninit.py): the
    /// fields' one-slot buffers and empty strings, and the cursors' provider with each cursor's buffers
    /// in the order of its columns, a null flag where the helper's getResults reads one.
+   /// The product code the caller hands execute is kept (start runs this after execute set it).
    /// </summary>
    public partial class tmprocadastro : com.genexus.ui.GXTransaction
    {
@@ -90,7 +91,6 @@ namespace GeneXus.Programs {
          AV51serieNF = "" ;
          AV21xvar = "" ;
          K474mprocod = "" ;
-         A474mprocod = "" ;
          i1491mtipcod = "" ;
          i1581mprobascal = "" ;
          i1584mproativo = "" ;

@@ -205,7 +205,7 @@ CREATE TABLE IF NOT EXISTS lflanFat (dempcod INTEGER, lfES TEXT, lfdoc INTEGER, 
 -- part 035: NordeNorD
 CREATE TABLE IF NOT EXISTS NordeNorD (mtsDoc INTEGER, mtsDoctipo TEXT, mtsDocVen DATETIME, mtsDocVr NUMERIC, destcod INTEGER, capcod INTEGER, mtsDocpar1 INTEGER, mtsDocHis TEXT, mtsDocpar2 NUMERIC, mtsDocpar3 DATETIME, mtsDocpar4 INTEGER, mtsDocpar5 INTEGER, mtsDocpar6 INTEGER, mtsDocpar7 TEXT, mtsDocNrCH INTEGER, mtsDocCHCPF INTEGER, mtsDocCHBco INTEGER, mtsDocCHag INTEGER, mtsDocSerie TEXT, mtsDocCHaprovado INTEGER, mtsDocpar51 INTEGER, mtsDocpar52 INTEGER, mtsDocpar53 INTEGER, mtsDocpar54 NUMERIC, mtsDocpar55 NUMERIC, mtsDocpar56 DATETIME, mtsDocpar57 TEXT, mtsDocCHc1 INTEGER, mstDocCHc2 INTEGER, mstDocCHc3 INTEGER, mstDocCHcomp INTEGER, PRIMARY KEY (destcod, capcod, mtsDoc));
 -- part 035: auditoria
-CREATE TABLE IF NOT EXISTS auditoria (taDest INTEGER, taTab TEXT, taDataH DATETIME, taSEQ INTEGER, taModo INTEGER, taDoc INTEGER, taRPL TEXT, taObs TEXT, taDocX TEXT, taEstDoc INTEGER, taCliFor INTEGER, taSer TEXT, taVr NUMERIC, taVrOld NUMERIC, tadtemiOld DATETIME, tadtven DATETIME, tadtvenOld DATETIME, tadtemi DATETIME, taUsr INTEGER, taPar2 NUMERIC, taPar3 NUMERIC, taNome TEXT, taContaC TEXT, taContaD TEXT, taContab09 INTEGER, taLFINVdataH DATETIME, taNome2 TEXT, taPar1 INTEGER, taPar4D DATETIME, taPar4Dold INTEGER, taPar60 INTEGER, taPar61 INTEGER, taPar62 NUMERIC, taPar63 NUMERIC, taPar64 INTEGER, taPar65 DATETIME, taPar66 TEXT, taPar67 TEXT, taRPL2 INTEGER, PRIMARY KEY (taDest, taTab, taDataH, taSEQ));
+CREATE TABLE IF NOT EXISTS auditoria (taDest INTEGER, taTab TEXT, taDataH DATETIME, taSEQ INTEGER, taModo INTEGER, taDoc INTEGER, taRPL TEXT, taObs TEXT, taDocX TEXT, taEstDoc INTEGER, taCliFor INTEGER, taSer TEXT, taVr NUMERIC, taVrOld NUMERIC, tadtemiOld DATETIME, tadtven DATETIME, tadtvenOld DATETIME, tadtemi DATETIME, taUsr INTEGER, taPar2 NUMERIC, taPar3 NUMERIC, taNome TEXT, taContaC TEXT, taContaD TEXT, taContab09 INTEGER, taLFINVdataH DATETIME, taNome2 TEXT, taPar1 INTEGER, taPar4D DATETIME, taPar4Dold INTEGER, taPar60 INTEGER, taPar61 INTEGER, taPar62 NUMERIC, taPar63 NUMERIC, taPar64 INTEGER, taPar65 DATETIME, taPar66 TEXT, taPar67 TEXT, taRPL2 INTEGER, taDtVenc DATETIME, taEmi DATETIME, PRIMARY KEY (taDest, taTab, taDataH, taSEQ));
 -- part 035: gpTan
 CREATE TABLE IF NOT EXISTS gpTan (gpTan INTEGER, mprocod TEXT, gpTdestcod INTEGER, gpTpar4 NUMERIC, gpTpar1 INTEGER, gpTQtDis NUMERIC, gpTrpl INTEGER, gpTsituacao TEXT, gpTmedidorAtivo INTEGER, gpTmedidor1 INTEGER, gpTmedidor2 INTEGER, gpTmedidor3 INTEGER, gpTmedidor4 INTEGER, gpTmedidor5 INTEGER, gpTQtmax NUMERIC, gpTqtmin NUMERIC, gpTprven NUMERIC, gpTar2 INTEGER, gpTusr INTEGER, gpTdtAtivacao DATETIME, gpTdtFpro DATETIME, gpTdtIpro DATETIME, gpTdtal DATETIME, gpTpar3 INTEGER, gpTpar50 INTEGER, gpTpar51 INTEGER, gpTpar52 INTEGER, gpTpar53 INTEGER, gpTpar54 NUMERIC, gpTpar55 DATETIME, gpTpar56 TEXT, gpTprpro NUMERIC, PRIMARY KEY (gpTdestcod, gpTan));
 -- part 035: gpLanBL
@@ -566,4 +566,14 @@ CREATE TABLE IF NOT EXISTS CTePerigosos (CTEPseq INTEGER, CTEserie TEXT, CTECod 
 -- part 035: pfabcom
 CREATE TABLE IF NOT EXISTS pfabcom (pfabRef TEXT, mprocod TEXT, pcomQtde NUMERIC, pcomEtapa INTEGER);
 -- part 035: mtabpro
-CREATE TABLE IF NOT EXISTS mtabpro (mprocod TEXT, mtabcod INTEGER, mtabprven NUMERIC);
+CREATE TABLE IF NOT EXISTS mtabpro (mprocod TEXT, mtabcod INTEGER, mtabprven NUMERIC, mtabprMin NUMERIC, mtabPar8 TEXT, mtabPar7 NUMERIC, mtabPar6 INTEGER, mtabDtVal DATETIME, mtabRPL INTEGER, mtabPar5 NUMERIC, mtabPar4 TEXT, mtabPar3 DATETIME, mtabPar2 INTEGER, mtabPar1 NUMERIC);
+-- part 025: RNCPRO
+CREATE TABLE IF NOT EXISTS RNCPRO (rncDest INTEGER, rncNr INTEGER, rncPmpro TEXT, rncPseqItem INTEGER);
+-- part 025: pfab
+CREATE TABLE IF NOT EXISTS pfab (pfabRef TEXT);
+-- part 025: pdvLan
+CREATE TABLE IF NOT EXISTS pdvLan (pdvloja INTEGER, pdvECF INTEGER, pdvCupom INTEGER, pdvItem INTEGER);
+-- part 025: comMesaP
+CREATE TABLE IF NOT EXISTS comMesaP (comMesa INTEGER, mprocod TEXT);
+-- part 025: mgrMatriz
+CREATE TABLE IF NOT EXISTS mgrMatriz (mproCod TEXT);
