@@ -40,10 +40,11 @@ namespace Tests
 			p.DispatchLostFocus(edit);
 		}
 
-		// A product opened by its code shows its name and price; a new name and sale price
-		// confirmed are saved in its row.
+		// The product list (wmprocadastro, "Cadastro de Produtos") shows the active products; its
+		// change button opens the product register (tmprocadastro) on the row, where a new name and
+		// sale price confirmed are saved in the product's row.
 		[Fact]
-		public void ProductOpenedByCodeSavesANewNameAndPrice()
+		public void ProductListOpensAProductThatSavesANewNameAndPrice()
 		{
 			using (Screen s = new Screen())
 			{
@@ -58,9 +59,14 @@ namespace Tests
 				Screen.Sql("INSERT INTO mncm (mproNCM, mproNCMex, mproNCMgenero, mproNCMnome, mproNCMativo) VALUES ('22021000', '', '22', 'AGUAS MINERAIS E REFRIGERANTES', 1)");
 				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mproapli, mtipcod, mgrcod, mfamcod, mctcod, mumcod, mproativo, mproprven, mproprcus, mproprcom, mprobascal, mproGradeP01, mproProdEspecifico, mproNCM) VALUES ('000123', 'REFRIGERANTE LATA', 'LATA 350ML', 'V', 1, 1, '01', 'UN', 'S', 4.5, 2, 2, 'U', 0, 0, '22021000')");
 				Started(context);
-				string mprocod = "000123";
-				short usr = 7;
-				s.Run(() => new tmprocadastro(context, -1, Model()).execute(ref mprocod, ref usr), p =>
+				s.Run(() => new wmprocadastro(context, -1, Model()).execute(), list =>
+				{
+					System.Windows.Forms.DataGridView rows = (System.Windows.Forms.DataGridView)Screen.Get<GXSubfile>(list, "subGrid1").GetControl();
+					Assert.Equal(1, rows.Rows.Count);
+					Assert.Equal("000123", Convert.ToString(rows.Rows[0].Cells[0].Value).Trim());
+					list.DispatchAction(Screen.Get<IGXButton>(list, "bttBtn_altera"));
+					list.DispatchAction(Screen.Get<IGXButton>(list, "bttBtn_cance1"));
+				}, p =>
 				{
 					Assert.Equal("REFRIGERANTE LATA", Screen.Get<GUIObjectString>(p, "edtmpronome").getValue().Trim());
 					Type(p, "edtmpronome", "REFRIGERANTE LATA 350");
