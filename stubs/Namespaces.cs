@@ -395,3 +395,7 @@ namespace GeneXus.Data.NTier.IO { internal class NamespaceMarker { } }
 namespace WebSpecialCharacters { internal class NamespaceMarker { } }
 namespace com.genexus.ui.controls { internal class NamespaceMarker { } }
 namespace java.lang.reflect { internal class NamespaceMarker { } }
+namespace com.genexus.reflection { internal class NamespaceMarker { } }
+namespace com.genexus.flow { internal class NamespaceMarker { } }
+namespace GeneXus.Internet { internal class NamespaceMarker { } }
+namespace com.genexus.flow.web { internal class NamespaceMarker { } }

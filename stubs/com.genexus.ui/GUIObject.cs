@@ -60,6 +60,8 @@ namespace com.genexus.ui
 
 		private readonly ToolTip tip = new ToolTip();
 		public void setTooltip(string text) { tip.SetToolTip(GetControl(), text); }
+		// A check box field (wfatgeranf_edigitagrade's sizes and colours) shows its caption beside the box.
+		public void setCaption(string text) { GetControl().Text = text; }
 
 		// The prompt button beside the field: a click on it goes to the panel as a prompt on the field.
 		public void setPrompt(com.genexus.uifactory.IGXButton button)

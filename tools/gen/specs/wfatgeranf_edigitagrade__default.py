@@ -1,0 +1,17 @@
+W=ROOT+'/025_GeneXusPrograms/src/'
+D=dict(cls='wfatgeranf_edigitagrade__default',out=ROOT+'/programs/wfatgeranf_edigitagrade__default.cs',
+files=[W+f for f in ['wfatgeranf_edigitagrade.10.cs', 'wfatgeranf_edigitagrade.11.cs', 'wfatgeranf_edigitagrade.12.cs', 'wfatgeranf_edigitagrade.2.cs', 'wfatgeranf_edigitagrade.3.cs', 'wfatgeranf_edigitagrade.4.cs', 'wfatgeranf_edigitagrade.5.cs', 'wfatgeranf_edigitagrade.6.cs', 'wfatgeranf_edigitagrade.7.cs', 'wfatgeranf_edigitagrade.9.cs', 'WFatGeraNF_eDigitaGrade.cs', 'wfatgeranf_edigitaGrade.8.cs', 'wfatgeranf_edigitagrade-service.cs']],
+doc='''Cursor definitions of wfatgeranf_edigitagrade (in no file; written from the buffers its initialize binds,
+   /// the parameters each call hands over and the code's comments): the order (caped) with its client's
+   /// name, a bar code (mps) typed in the product field, the product with its family's and group's
+   /// discounts, its tax code and its grade's sizes and colours, and the order's items of a product.''',
+cursors=[])
+C=D['cursors']
+def L(n,**k): k['name']=N[n]; k.setdefault('params','auto'); C.append(k)
+N=['W01AS2', 'W01AS3', 'W01AS4', 'W01AS5', 'W01AS6']
+L(0,kind='select',tail='FROM [caped] WITH (NOLOCK) WHERE [destcod] = @destcod and [capcod] = @capcod ORDER BY [destcod], [capcod] ')
+L(1,kind='select',pre='TM1.',alias={'dclinome': 'T2'},tail='FROM ([caped] TM1 WITH (NOLOCK) INNER JOIN [dcli] T2 WITH (NOLOCK) ON T2.[dclicod] = TM1.[dclicod]) WHERE TM1.[destcod] = @AV9destcod and TM1.[capcod] = @AV58capcod ORDER BY TM1.[destcod], TM1.[capcod] ')
+L(2,kind='select',tail='FROM [mps] WITH (NOLOCK) WHERE [mpsCod] = @AV7mprocod ORDER BY [mpsCod] ')
+L(3,kind='select',pre='TM1.',alias={'mfamd1': 'T2', 'mfamd2': 'T2', 'mfamd3': 'T2', 'mgrd3': 'T3', 'mctpar50': 'T4', 'mctticm': 'T4', 'mctcodNF': 'T4', 'mGtam01': 'T5', 'mGtam01d': 'T5', 'mGtam02': 'T5', 'mGtam02d': 'T5', 'mGtam03': 'T5', 'mGtam03d': 'T5', 'mGtam04': 'T5', 'mGtam04d': 'T5', 'mGtam05': 'T5', 'mGtam05d': 'T5', 'mGtam06': 'T5', 'mGtam06d': 'T5', 'mGtam07': 'T5', 'mGtam07d': 'T5', 'mGtam08': 'T5', 'mGtam08d': 'T5', 'mGtam09': 'T5', 'mGtam09d': 'T5', 'mGtam10': 'T5', 'mGtam10d': 'T5', 'mGtam11': 'T5', 'mGtam11d': 'T5', 'mGtam12': 'T5', 'mGtam12d': 'T5', 'mGtam13': 'T5', 'mGtam13d': 'T5', 'mGtam14': 'T5', 'mGtam14d': 'T5', 'mGtam15': 'T5', 'mGtam15d': 'T5', 'mGtam16': 'T5', 'mGtam16d': 'T5', 'mGtam17': 'T5', 'mGtam17d': 'T5', 'mGtam18': 'T5', 'mGtam18d': 'T5', 'mGtam19': 'T5', 'mGtam19d': 'T5', 'mGtam20': 'T5', 'mGtam20d': 'T5', 'mgtam13d': 'T5', 'mGcor01': 'T5', 'mGcor01d': 'T5', 'mGcor02': 'T5', 'mGcor02d': 'T5', 'mGcor03': 'T5', 'mGcor03d': 'T5', 'mGcor04': 'T5', 'mGcor04d': 'T5', 'mGcor05': 'T5', 'mGcor05d': 'T5', 'mGcor06': 'T5', 'mGcor06d': 'T5', 'mGcor07': 'T5', 'mGcor07d': 'T5', 'mGcor08': 'T5', 'mGcor08d': 'T5', 'mGcor09': 'T5', 'mGcor09d': 'T5', 'mGcor10': 'T5', 'mGcor10d': 'T5'},tail='FROM (((([mpro] TM1 WITH (NOLOCK) INNER JOIN [mfam] T2 WITH (NOLOCK) ON T2.[mfamcod] = TM1.[mfamcod]) INNER JOIN [mgr] T3 WITH (NOLOCK) ON T3.[mgrcod] = TM1.[mgrcod]) INNER JOIN [mct] T4 WITH (NOLOCK) ON T4.[mctcod] = TM1.[mctcod]) LEFT JOIN [mGrade] T5 WITH (NOLOCK) ON T5.[mGrade] = TM1.[mGrade]) WHERE TM1.[mprocod] = @AV7mprocod ORDER BY TM1.[mprocod] ')
+L(4,kind='select',tail='FROM [capedP] WITH (NOLOCK) WHERE [destcod] = @AV9destcod and [capcod] = @AV58capcod and [mprocod] = @AV180mprocodGrade ORDER BY [destcod], [capcod], [capSEQitem] ')
+D['colparams']=True
