@@ -391,3 +391,11 @@ namespace GeneXus.Data.NTiered.Exceptions { internal class NamespaceMarker { } }
 namespace GeneXus.Data.NTiered.Service { internal class NamespaceMarker { } }
 namespace GeneXus.Windows.Themes { internal class NamespaceMarker { } }
 namespace GeneXus.Application.Constants { internal class NamespaceMarker { } }
+namespace GeneXus.HTMLText { internal class NamespaceMarker { } }
+namespace GeneXus.Wrapper { internal class NamespaceMarker { } }
+namespace System.Data.NetProvider { internal class NamespaceMarker { } }
+namespace GeneXus.Winforms.Controls { internal class NamespaceMarker { } }
+namespace GeneXus.SubmitThread { internal class NamespaceMarker { } }
+namespace com.genexus.reflection { internal class NamespaceMarker { } }
+namespace com.genexus.flow.web { internal class NamespaceMarker { } }
+namespace GeneXus.Internet { internal class NamespaceMarker { } }

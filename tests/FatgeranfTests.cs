@@ -32,6 +32,27 @@ namespace Tests
 			p.DispatchLostFocus(edit);
 		}
 
+		// A client with its city, nature, carrier, terms (and 999 "sem valor", the terms the station
+		// screen starts from), document type, salesperson, cost centre,
+		// lot and the order 500 of branch 1 that uses them.
+		private static void Order()
+		{
+			Screen.Sql("INSERT INTO dest (destcod, destnome) VALUES (1, 'LOJA')");
+			Screen.Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (4314902, 'PORTO ALEGRE', 'RS')");
+			Screen.Sql("INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (90000000, 4314902)");
+			Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dcepcod, dclidesctoNF) VALUES (5, 'COMERCIAL SUL', 90000000, 0)");
+			Screen.Sql("INSERT INTO fnat (focod, fonome) VALUES (5102, 'VENDA')");
+			Screen.Sql("INSERT INTO dtra (dtracod, dtranome) VALUES (1, 'PROPRIO')");
+			Screen.Sql("INSERT INTO mcp (mcpcod, mcpnome, mcp1) VALUES (1, 'A VISTA', 0)");
+			Screen.Sql("INSERT INTO mcp (mcpcod, mcpnome, mcp1) VALUES (999, 'SEM VALOR', 0)");
+			Screen.Sql("INSERT INTO rdoc (rdoctipo, rdocdesc) VALUES ('DP', 'DUPLICATA')");
+			Screen.Sql("INSERT INTO drep (drepcod, drepnome, drepAtivo) VALUES (3, 'BALCAO', 0)");
+			Screen.Sql("INSERT INTO dcc (dcccod, dccnome, dccAtivo01) VALUES (1, 'GERAL', 0)");
+			Screen.Sql("INSERT INTO dccd (dcccod, dccdepto, dccdnome) VALUES (1, 1, 'VENDAS')");
+			Screen.Sql("INSERT INTO flote (flcod, fLdtemi) VALUES (1, @p0)", new DateTime(2026, 12, 1));
+			Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod, focod, dtracod, calcp, capdoctipo, capcc, capdepto, fLcod, capdtemi, capemiNF, caplibfin, capusr, caprep, capobs1) VALUES (1, 500, 5, 5102, 1, 1, 'DP', 1, 1, 1, @p0, 'S', 'N', 9001, 3, '')", new DateTime(2026, 12, 1));
+		}
+
 		// An order of branch 1 (caped 500, client 5) is opened in the order transaction tfatgeranf_e
 		// (as wfatgeranf_e opens it, branch and order given): its client, nature and carrier show; the note
 		// typed is saved, and After Trn (pfatgeraproa) hands back the stored order, which the
@@ -45,19 +66,7 @@ namespace Tests
 				short modo = 1, usr = 9001;
 				string modulo = "", maquina = "", p01 = "", p02 = "";
 				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
-				Screen.Sql("INSERT INTO dest (destcod, destnome) VALUES (1, 'LOJA')");
-				Screen.Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (4314902, 'PORTO ALEGRE', 'RS')");
-				Screen.Sql("INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (90000000, 4314902)");
-				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dcepcod, dclidesctoNF) VALUES (5, 'COMERCIAL SUL', 90000000, 0)");
-				Screen.Sql("INSERT INTO fnat (focod, fonome) VALUES (5102, 'VENDA')");
-				Screen.Sql("INSERT INTO dtra (dtracod, dtranome) VALUES (1, 'PROPRIO')");
-				Screen.Sql("INSERT INTO mcp (mcpcod, mcpnome, mcp1) VALUES (1, 'A VISTA', 0)");
-				Screen.Sql("INSERT INTO rdoc (rdoctipo, rdocdesc) VALUES ('DP', 'DUPLICATA')");
-				Screen.Sql("INSERT INTO drep (drepcod, drepnome, drepAtivo) VALUES (3, 'BALCAO', 0)");
-				Screen.Sql("INSERT INTO dcc (dcccod, dccnome, dccAtivo01) VALUES (1, 'GERAL', 0)");
-				Screen.Sql("INSERT INTO dccd (dcccod, dccdepto, dccdnome) VALUES (1, 1, 'VENDAS')");
-				Screen.Sql("INSERT INTO flote (flcod, fLdtemi) VALUES (1, @p0)", new DateTime(2026, 12, 1));
-				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod, focod, dtracod, calcp, capdoctipo, capcc, capdepto, fLcod, capdtemi, capemiNF, caplibfin, capusr, caprep, capobs1) VALUES (1, 500, 5, 5102, 1, 1, 'DP', 1, 1, 1, @p0, 'S', 'N', 9001, 3, '')", new DateTime(2026, 12, 1));
+				Order();
 				short destcod = 1, estoq = 0, modulo01 = 0;
 				int capcod = 500, dclicod = 0;
 				long lote = 1;
@@ -75,6 +84,37 @@ namespace Tests
 					p.cleanup();
 				});
 				Assert.Equal("ENTREGAR DE MANHA", ((string)Screen.Scalar("SELECT capobs1 FROM caped WHERE destcod = 1 AND capcod = 500")).Trim());
+			}
+		}
+
+		// The fuel station's order transaction tfatgeranfgp_e (wfatgeranf_edigita opens it for a
+		// branch that is a station): the stored order loads with its nature; the NF-e note typed is
+		// saved.
+		[Fact]
+		public void StationOrderIsOpenedAndItsNfeNoteSaved()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				short modo = 1, usr = 9001;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				Order();
+				short destcod = 1, estoq = 0, modulo01 = 0;
+				int capcod = 500;
+				long lote = 1;
+				DateTime emi = new DateTime(2026, 12, 1), sai = new DateTime(2026, 12, 1);
+				s.Run(() => new tfatgeranfgp_e(context, -1, new ModelContext(typeof(tfatgeranfgp_e))).execute(ref destcod, ref estoq, ref capcod, ref lote, ref emi, ref sai, ref modulo01), p =>
+				{
+					Type(p, "edtcapcod", 500);
+					Assert.Equal(5, Screen.Get<GUIObjectInt>(p, "edtdclicod").getValue());
+					Assert.Equal("VENDA", Screen.Get<GUIObjectString>(p, "edtfonome").getValue().Trim());
+					Type(p, "edtcapObsNFe", "PLACA ABC1234");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					Assert.Empty(s.Messages);
+					p.cleanup();
+				});
+				Assert.Equal("PLACA ABC1234", ((string)Screen.Scalar("SELECT capObsNFe FROM caped WHERE destcod = 1 AND capcod = 500")).Trim());
 			}
 		}
 	}

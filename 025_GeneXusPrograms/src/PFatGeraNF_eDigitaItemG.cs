@@ -2,6 +2,7 @@ using System;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 namespace GeneXus.Programs {

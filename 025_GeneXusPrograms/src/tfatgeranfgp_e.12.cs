@@ -8,6 +8,7 @@ using GeneXus.Resources;
 using GeneXus.Printer;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using com.genexus.ui;
 namespace GeneXus.Programs {
 	public partial class tfatgeranfgp_e : GXTransaction
 	{

@@ -25,6 +25,8 @@ using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Programs;
 using System.Xml.Serialization;
+using com.genexus.ui;
+using com.genexus;
 
 namespace GeneXus.Programs
 {
@@ -136,7 +138,7 @@ namespace GeneXus.Programs
 			cmbcaplibfin.setValue( A374caplibfin );
 			A375caplibsip = cmbcaplibsip.getValue();
 			cmbcaplibsip.setValue( A375caplibsip );
-			A322calcp = (int)(edtcalcp.getValue());
+			A322calcp = (short)(edtcalcp.getValue());
 			edtcalcp.setValue( (long)(A322calcp) );
 			A2101capFfreteED = cmbcapFfreteED.getValue();
 			cmbcapFfreteED.setValue( A2101capFfreteED );
@@ -160,7 +162,7 @@ namespace GeneXus.Programs
 			edtcapFdtemi.setValue( A2377capFdtemi );
 			A2378capFdtsai = edtcapFdtsai.getValue();
 			edtcapFdtsai.setValue( A2378capFdtsai );
-			A2379capFhsS = (int)(edtcapFhsS.getValue());
+			A2379capFhsS = (short)(edtcapFhsS.getValue());
 			edtcapFhsS.setValue( (long)(A2379capFhsS) );
 			A2380capFmnS = (short)(edtcapFmnS.getValue());
 			edtcapFmnS.setValue( (long)(A2380capFmnS) );
@@ -189,15 +191,15 @@ namespace GeneXus.Programs
 			edtcapcontac.setValue( A409capcontac );
 			A442capdtalt = edtcapdtalt.getValue();
 			edtcapdtalt.setValue( A442capdtalt );
-			A443capusr = (long)(edtcapusr.getValue());
+			A443capusr = (short)(edtcapusr.getValue());
 			edtcapusr.setValue( (long)(A443capusr) );
 			A7939capPar63 = (int)(edtcapPar63.getValue());
 			edtcapPar63.setValue( (long)(A7939capPar63) );
 			n7939capPar63 = false;
 			n7939capPar63 = (bool)((0==A7939capPar63) ? true : false);
-			A401capcc = (int)(edtcapcc.getValue());
+			A401capcc = (short)(edtcapcc.getValue());
 			edtcapcc.setValue( (long)(A401capcc) );
-			A402capdepto = (int)(edtcapdepto.getValue());
+			A402capdepto = (short)(edtcapdepto.getValue());
 			edtcapdepto.setValue( (long)(A402capdepto) );
 			A328dccdnome = edtdccdnome.getValue();
 			edtdccdnome.setValue( A328dccdnome );

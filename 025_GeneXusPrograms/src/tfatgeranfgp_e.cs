@@ -17,7 +17,7 @@ namespace GeneXus.Programs {
 	/// changes can be detected, the i fields the insert defaults applied by StandaloneModalInsert,
 	/// and the n flags mark the matching nullable columns as null.
 	/// </summary>
-	public class tfatgeranfgp_e : com.genexus.ui.GXTransaction
+	public partial class tfatgeranfgp_e : com.genexus.ui.GXTransaction
 	{
 		protected short AV15OK01 ;
 		protected short A443capusr ;
