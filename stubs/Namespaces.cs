@@ -403,3 +403,11 @@ namespace com.genexus.reflection { internal class NamespaceMarker { } }
 namespace com.genexus.flow { internal class NamespaceMarker { } }
 namespace GeneXus.Internet { internal class NamespaceMarker { } }
 namespace com.genexus.flow.web { internal class NamespaceMarker { } }
+namespace GeneXus.HTMLText { internal class NamespaceMarker { } }
+namespace GeneXus.Wrapper { internal class NamespaceMarker { } }
+namespace System.Data.NetProvider { internal class NamespaceMarker { } }
+namespace GeneXus.Winforms.Controls { internal class NamespaceMarker { } }
+namespace GeneXus.SubmitThread { internal class NamespaceMarker { } }
+namespace com.genexus.reflection { internal class NamespaceMarker { } }
+namespace com.genexus.flow.web { internal class NamespaceMarker { } }
+namespace GeneXus.Internet { internal class NamespaceMarker { } }
