@@ -389,3 +389,5 @@ namespace GeneXus.Data.NTiered { internal class NamespaceMarker { } }
 namespace GeneXus.Data.NTiered.Types { internal class NamespaceMarker { } }
 namespace GeneXus.Data.NTiered.Exceptions { internal class NamespaceMarker { } }
 namespace GeneXus.Data.NTiered.Service { internal class NamespaceMarker { } }
+
+namespace GeneXus.Artifacts { internal class NamespaceMarker { } }

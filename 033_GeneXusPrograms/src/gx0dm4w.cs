@@ -211,8 +211,8 @@ namespace GeneXus.Programs {
 				A1destcod,
 				A1203fncod,
 				A1266fnserie,
-				A6557fnCtipo} } ,
-			                     new int[] {7    ,7    ,7    ,7    ,2    ,3    ,7    ,2    ,3    ,2    ,3    ,7    ,2   });
+				A6557fnCtipo} ,
+			                     new int[] {7    ,7    ,7    ,7    ,2    ,3    ,7    ,2    ,3    ,2    ,3    ,7    ,2   } });
 			// The UF filter is right-trimmed and then padded with "%" to its field width of 2, for
 			// a prefix match: "3" becomes "3%", and an empty filter becomes "%%", which matches
 			// every UF.

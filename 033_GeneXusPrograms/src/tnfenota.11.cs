@@ -13,6 +13,7 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using System.Xml.Serialization;
+using com.genexus.ui;
 namespace GeneXus.Programs {
 	public partial class tnfenota : GXTransaction
 	{

@@ -470,7 +470,7 @@ namespace GeneXus.Programs
       {
          subtnfenota68 = ((GeneXus.Programs.subtnfenota68)(object)(((GXSubfileBase)subGrid1).getElementAt((int) (nGXsfl_68_idx)))) ;
          subfileToVariables68( ) ;
-         nGXsfl_68_idx = (int)(nGXsfl_68_idx+1);
+         nGXsfl_68_idx = (short)(nGXsfl_68_idx+1);
       }
 
       /// <summary>

@@ -167,7 +167,7 @@ namespace GeneXus.Programs {
          // the screen shows the value as the variable holds it after conversion. Narrowing casts
          // like this long-to-int one wrap silently in C#'s default unchecked context. For example,
          // 4294967297 becomes 1, and the control is rewritten with 1.
-         A1destcod = (int)(edtdestcod.getValue());
+         A1destcod = (short)(edtdestcod.getValue());
          ((GUIObject) edtdestcod).setValue( (long)(A1destcod) );
          A5dclicod = (int)(edtdclicod.getValue());
          ((GUIObject) edtdclicod).setValue( (long)(A5dclicod) );
@@ -181,11 +181,11 @@ namespace GeneXus.Programs {
          ((GUIObject) edtavUf).setValue( AV20uf );
          A1309fndtalt = edtfndtalt.getValue();
          edtfndtalt.setValue( A1309fndtalt );
-         A1310fnusr = (int)(edtfnusr.getValue());
+         A1310fnusr = (short)(edtfnusr.getValue());
          ((GUIObject) edtfnusr).setValue( (long)(A1310fnusr) );
-         A1223fnHSs = (int)(edtfnHSs.getValue());
+         A1223fnHSs = (short)(edtfnHSs.getValue());
          ((GUIObject) edtfnHSs).setValue( (long)(A1223fnHSs) );
-         A1224fnMNs = (int)(edtfnMNs.getValue());
+         A1224fnMNs = (short)(edtfnMNs.getValue());
          ((GUIObject) edtfnMNs).setValue( (long)(A1224fnMNs) );
          A1022drepcod = (int)(edtdrepcod.getValue());
          ((GUIObject) edtdrepcod).setValue( (long)(A1022drepcod) );
@@ -209,7 +209,7 @@ namespace GeneXus.Programs {
          ((GUIObject) cmbfnNFeFinalidade).setValue( (long)(A6526fnNFeFinalidade) );
          A6527fnNFeConPag = cmbfnNFeConPag.getValue();
          ((GUIObject) cmbfnNFeConPag).setValue( (long)(A6527fnNFeConPag) );
-         A1206fnSit019 = (int)(cmbfnSit019.getValue());
+         A1206fnSit019 = (short)(cmbfnSit019.getValue());
          ((GUIObject) cmbfnSit019).setValue( (long)(A1206fnSit019) );
          A6525fnNFeModoEmissao = cmbfnNFeModoEmissao.getValue();
          ((GUIObject) cmbfnNFeModoEmissao).setValue( (long)(A6525fnNFeModoEmissao) );
@@ -349,7 +349,7 @@ namespace GeneXus.Programs {
          edtfndtdp11.setValue( A1304fndtdp11 );
          A1305fndtdp12 = edtfndtdp12.getValue();
          edtfndtdp12.setValue( A1305fndtdp12 );
-         A326dcccod = (int)(edtdcccod.getValue());
+         A326dcccod = (short)(edtdcccod.getValue());
          ((GUIObject) edtdcccod).setValue( (long)(A326dcccod) );
          A1239fnicms3 = edtfnicms3.getValue();
          edtfnicms3.setValue( A1239fnicms3 );
@@ -432,7 +432,7 @@ namespace GeneXus.Programs {
          ((GUIObject) edtfnNFeNrRecibo).setValue( A6069fnNFeNrRecibo );
          // The status code comes back as a long and is narrowed to int, so out-of-range input
          // wraps like the other int fields.
-         A6086fnNFeCodStatus = (int)(edtfnNFeCodStatus.getValue());
+         A6086fnNFeCodStatus = (short)(edtfnNFeCodStatus.getValue());
          ((GUIObject) edtfnNFeCodStatus).setValue( (long)(A6086fnNFeCodStatus) );
          A6285fnNFeDescStatus = edtfnNFeDescStatus.getValue();
          ((GUIObject) edtfnNFeDescStatus).setValue( A6285fnNFeDescStatus );

@@ -9,21 +9,21 @@ namespace GeneXus.Programs {
 		{
 			// Each prompt writes the chosen value back into its field, moves focus there and
 			// refreshes the caption.
-			new gx01i0w(context,remoteHandle, context).execute( out  A1193focod );
+			new gx01i0w(context,remoteHandle, base.context).execute( out  A1193focod );
 			edtfocod.setValue((long)(A1193focod));
 			setFocus(edtfocod);
 			ResetCaption840();
 		}
 		protected void prompt_1022_395()
 		{
-			new gx07d0w(context,remoteHandle, context).execute( out  A1022drepcod );
+			new gx07d0w(context,remoteHandle, base.context).execute( out  A1022drepcod );
 			edtdrepcod.setValue((long)(A1022drepcod));
 			setFocus(edtdrepcod);
 			ResetCaption840();
 		}
 		protected void prompt_397_395()
 		{
-			new gx0130w(context,remoteHandle, context).execute(  ref A397dtracod );
+			new gx0130w(context,remoteHandle, base.context).execute(  ref A397dtracod );
 			edtdtracod.setValue((long)(A397dtracod));
 			setFocus(edtdtracod);
 			ResetCaption840();
@@ -32,7 +32,7 @@ namespace GeneXus.Programs {
 		{
 			// The cost centre prompt returns both key parts. Focus goes to the department, the
 			// second part.
-			new gx00r0w(context,remoteHandle, context).execute( out  A326dcccod, out  A327dccdepto );
+			new gx00r0w(context,remoteHandle, base.context).execute( out  A326dcccod, out  A327dccdepto );
 			edtdcccod.setValue((long)(A326dcccod));
 			edtdccdepto.setValue((long)(A327dccdepto));
 			setFocus(edtdccdepto);
@@ -40,14 +40,14 @@ namespace GeneXus.Programs {
 		}
 		protected void prompt_5_395()
 		{
-			new gx00x0w(context,remoteHandle, context).execute(  ref A5dclicod );
+			new gx00x0w(context,remoteHandle, base.context).execute(  ref A5dclicod );
 			edtdclicod.setValue((long)(A5dclicod));
 			setFocus(edtdclicod);
 			ResetCaption840();
 		}
 		protected void prompt_474_491()
 		{
-			new gx0250w(context,remoteHandle, context).execute(  ref A474mprocod );
+			new gx0250w(context,remoteHandle, base.context).execute(  ref A474mprocod );
 			// The product picked is written to the current grid row only when the grid is not
 			// loading.
 			if ( ! ( subGrid1.isLoading() ) )
@@ -143,7 +143,7 @@ namespace GeneXus.Programs {
 			GXt_char1 = "";
 			// pveclifor fills the customer/supplier name, UF, fnclifor and destcod by reference.
 			// The fields below show what it returned.
-			new pveclifor(context, remoteHandle, context ).execute( ref  A5dclicod, ref  AV15dfornome, ref  GXt_char1, ref  AV20uf, ref  A1205fnclifor, ref  A1destcod, ref  AV11Ok01) ;
+			new pveclifor(context, remoteHandle, base.context ).execute( ref  A5dclicod, ref  AV15dfornome, ref  GXt_char1, ref  AV20uf, ref  A1205fnclifor, ref  A1destcod, ref  AV11Ok01) ;
 			edtdclicod.setValue((long)(A5dclicod));
 			edtavDfornome.setValue( AV15dfornome);
 			edtavUf.setValue( AV20uf);
@@ -228,7 +228,7 @@ namespace GeneXus.Programs {
 			pr_default.close(4);
 			// pverep is checked after the table lookup. Either one failing flags an error and
 			// sends focus back to the rep code.
-			new pverep(context, remoteHandle, context ).execute( ref  A1022drepcod, ref  AV14drepnome, ref  AV11Ok01) ;
+			new pverep(context, remoteHandle, base.context ).execute( ref  A1022drepcod, ref  AV14drepnome, ref  AV11Ok01) ;
 			edtdrepcod.setValue((long)(A1022drepcod));
 			edtavDrepnome.setValue( AV14drepnome);
 			edtavDrepnome.setValue( AV14drepnome);
@@ -265,7 +265,7 @@ namespace GeneXus.Programs {
 			// raised. The displayed text keeps whatever AV9msg1 last held.
 			if ( A1306fncodmsg1 > 0 )
 			{
-				new pvefmsg(context, remoteHandle, context ).execute( ref  A1destcod, ref  A1306fncodmsg1, ref  AV11Ok01, ref  AV9msg1) ;
+				new pvefmsg(context, remoteHandle, base.context ).execute( ref  A1destcod, ref  A1306fncodmsg1, ref  AV11Ok01, ref  AV9msg1) ;
 				edtdestcod.setValue((long)(A1destcod));
 				edtfncodmsg1.setValue((long)(A1306fncodmsg1));
 				edtavMsg1.setValue( AV9msg1);
@@ -286,7 +286,7 @@ namespace GeneXus.Programs {
 			// Same rule as message 1: code 0 skips the lookup and the error.
 			if ( A1307fncodmsg2 > 0 )
 			{
-				new pvefmsg(context, remoteHandle, context ).execute( ref  A1destcod, ref  A1307fncodmsg2, ref  AV11Ok01, ref  AV10msg2) ;
+				new pvefmsg(context, remoteHandle, base.context ).execute( ref  A1destcod, ref  A1307fncodmsg2, ref  AV11Ok01, ref  AV10msg2) ;
 				edtdestcod.setValue((long)(A1destcod));
 				edtfncodmsg2.setValue((long)(A1307fncodmsg2));
 				edtavMsg2.setValue( AV10msg2);
@@ -705,7 +705,7 @@ namespace GeneXus.Programs {
 			/* Start Routine */
 			eventNoLevelContext();
 			bttBtn_enter.setCaption("&Confirma");
-			new pdtsrv(context, remoteHandle, context ).execute( ref  AV7datasrv) ;
+			new pdtsrv(context, remoteHandle, base.context ).execute( ref  AV7datasrv) ;
 			AV8destcod = A1destcod;
 			// The form closes at once if the invoice code, destcod or user is 0. Access is not
 			// checked, and settings are not loaded.
@@ -721,7 +721,7 @@ namespace GeneXus.Programs {
 			GXt_char1 = "FNOTAE";
 			// psenhan returns the user's access level for the "FNOTAE" function. Level 0 means no
 			// access, and the form closes.
-			new psenhan(context, remoteHandle, context ).execute( ref  GXt_char1, ref  AV12usr, ref  AV13nivel) ;
+			new psenhan(context, remoteHandle, base.context ).execute( ref  GXt_char1, ref  AV12usr, ref  AV13nivel) ;
 			if ( AV13nivel == 0 )
 			{
 				if ( canCleanup() )
@@ -754,7 +754,7 @@ namespace GeneXus.Programs {
 			GXt_int18 = 0;
 			GXt_char19 = "";
 			GXt_char20 = "";
-			new pfatgeranfconfig(context, remoteHandle, context ).execute( ref  A1destcod, ref  GXt_int2, ref  GXt_int3, ref  AV18nfItens, ref  GXt_char1, ref  GXt_dtime4, ref  AV19data, ref  GXt_int5, ref  GXt_char6, ref  GXt_decimal7, ref  GXt_int8, ref  GXt_int9, ref  GXt_char10, ref  GXt_decimal11, ref  GXt_char12, ref  GXt_decimal13, ref  GXt_decimal14, ref  GXt_decimal15, ref  AV22NFe01, ref  GXt_char16, ref  GXt_int17, ref  GXt_int18, ref  GXt_char19, ref  GXt_char20, ref  AV26dempNFeContigenciaDT, ref  AV25dempNFeContigenciaHs, ref  AV24dempNFeContigenciaJustif) ;
+			new pfatgeranfconfig(context, remoteHandle, base.context ).execute( ref  A1destcod, ref  GXt_int2, ref  GXt_int3, ref  AV18nfItens, ref  GXt_char1, ref  GXt_dtime4, ref  AV19data, ref  GXt_int5, ref  GXt_char6, ref  GXt_decimal7, ref  GXt_int8, ref  GXt_int9, ref  GXt_char10, ref  GXt_decimal11, ref  GXt_char12, ref  GXt_decimal13, ref  GXt_decimal14, ref  GXt_decimal15, ref  AV22NFe01, ref  GXt_char16, ref  GXt_int17, ref  GXt_int18, ref  GXt_char19, ref  GXt_char20, ref  AV26dempNFeContigenciaDT, ref  AV25dempNFeContigenciaHs, ref  AV24dempNFeContigenciaJustif) ;
 			// The time part is dropped, so AV19data holds only the date returned by the settings
 			// routine.
 			AV19data = DateTimeUtil.ResetTime( GXt_dtime4 );

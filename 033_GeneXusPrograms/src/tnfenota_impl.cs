@@ -265,7 +265,7 @@ namespace GeneXus.Programs {
             // call leaks in.
             GXt_int21 = 1;
             GXt_int18 = 0;
-            new pserialnf(context, remoteHandle, context).execute( ref  A1destcod, ref  GXt_int21, ref  A1203fncod, ref  A1266fnserie, ref  GXt_int18) ;
+            new pserialnf(context, remoteHandle, base.context).execute( ref  A1destcod, ref  GXt_int21, ref  A1203fncod, ref  A1266fnserie, ref  GXt_int18) ;
          }
          // Inserts are not checked here, so a new invoice can be saved even when NfeLote is
          // already above zero. Only DLT and UPD with a positive NfeLote are blocked. A zero or
@@ -282,7 +282,7 @@ namespace GeneXus.Programs {
          {
             // The change date is stamped only when the batch check passes, so a refused update
             // keeps its old date.
-            new pdtsrvh(context, remoteHandle, context).execute( ref  A1309fndtalt) ;
+            new pdtsrvh(context, remoteHandle, base.context).execute( ref  A1309fndtalt) ;
          }
       }
 

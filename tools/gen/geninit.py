@@ -19,11 +19,18 @@ if not helpers:
   # No helper yet: the cursors are named from the code's "Using cursor" comments (name = prefix +
   # number + index offset), each with the buffers the pieces use, in the order they first appear.
   m=re.search(r'Using cursor (\w+?)(\d+) \*/\s*pr_default\.execute\((\d+)',src)
-  pre,off=m.group(1),int(m.group(2))-int(m.group(3))
   nc=max(int(x) for x in re.findall(r'pr_default\.execute\((\d+)',src))+1
   order=[]
-  for u in re.findall(r'\b(P\w+?_[An]\d+\w+)\b',src):
+  for u in re.findall(r'\b([PT]\w+?_[An]\d+\w+)\b',src):
     if u not in order: order.append(u)
+  # the cursor name's prefix and number: the split (T0087|2, not T|00872) naming most buffers
+  nm=m.group(1)+m.group(2); best=None
+  for k in range(1,len(nm)):
+    if not nm[k:].isdigit(): continue
+    p,o=nm[:k],int(nm[k:])-int(m.group(3))
+    sc=sum(1 for i in range(nc) if any(u.startswith('%s%d_A'%(p,i+o)) for u in order))
+    if best is None or sc>best[0]: best=(sc,p,o)
+  pre,off=best[1],best[2]
   defs=[]
   for i in range(nc):
     nm='%s%d'%(pre,i+off); bl=[u for u in order if u.startswith(nm+'_A')]
@@ -36,7 +43,7 @@ def attrnum(col):
     if allsrc is None: allsrc=''.join(open(f,errors='replace').read() for f in glob.glob(ROOT+'/0[2-4]*/src/*.cs'))
     m=re.search(r'\bA(\d+)('+re.escape(col)+r')\b',allsrc,re.I)
   return m.group(1) if m else None
-used=set(re.findall(r'\b(P\w+?_[An]\d+\w+)\b',src))
+used=set(re.findall(r'\b([PT]\w+?_[An]\d+\w+)\b',src))
 bufs=[];extra=[]
 for name,sql in defs:
   if sql=='scmdbuf':
