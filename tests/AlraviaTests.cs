@@ -541,6 +541,71 @@ namespace Tests
 			}
 		}
 
+		// The "Digitar" entry's transaction (tnfenota, the NF-e typed by hand), opened as wnfenota
+		// opens it for a new note (number 999999) of branch 7, series 1: the customer, nature,
+		// representative, carrier and cost centre typed, one item typed in its grid (product,
+		// quantity, unit price, line total: the note's goods total
+		// follows); Confirm numbers the note from the branch's counter (fmsg, 561)
+		// and saves the note (fnota) with its item (fnotaP) and the item's total.
+		[Fact]
+		public void NoteIsTypedWithAnItemAndSaved()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (7, 'FILIAL SETE LTDA', 'SETE')");
+				Sql("INSERT INTO fmsg (fmDestcod, fmcod, fmdesc, fmvalor, fmNFitens) VALUES (7, 1, 'Nr.Nota Fiscal Atual - SAIDA. =>Serie:1', 561, 0)");
+				Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod, dceppais, dcepddd) VALUES (4314902, 'PORTO ALEGRE', 'RS', 'BRASIL', '51')");
+				Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (90000000, 4314902, 'RS')");
+				Sql("INSERT INTO dcli (dclicod, dclinome, dcepcod, dclicgccpf) VALUES (5610, 'CLIENTE DA NOTA 561', 90000000, '12345678000195')");
+				Sql("INSERT INTO fnat (focod, fonome) VALUES (5102, 'VENDA DE MERCADORIA')");
+				Sql("INSERT INTO drep (drepcod, drepnome) VALUES (1, 'VENDEDOR UM')");
+				Sql("INSERT INTO dtra (dtracod, dtranome) VALUES (1, 'TRANSPORTES UM')");
+				Sql("INSERT INTO dccd (dcccod, dccdepto, dccdnome) VALUES (1, 1, 'GERAL')");
+				Sql("INSERT INTO mpro (mprocod, mpronome, mproprven, mumcod, mcfcod, mctcod) VALUES ('P561', 'PRODUTO DA NOTA', 12.5, 'UN', '', '')");
+				short destcod = 7, usr = 5;
+				int fncod = 999999;
+				string serie = "1";
+				decimal total = 0;
+				s.Run(() => new tnfenota(context, -1, new com.genexus.ModelContext(typeof(tnfenota))).execute(ref destcod, ref fncod, ref serie, ref usr), p =>
+				{
+					NfType(p, "edtdclicod", 5610);
+					NfType(p, "edtfocod", (short)5102);
+					NfType(p, "edtdrepcod", 1);
+					NfType(p, "edtdtracod", 1);
+					NfType(p, "edtdcccod", (short)1);
+					NfType(p, "edtdccdepto", (short)1);
+					com.genexus.ui.GXSubfileTRN grid = Screen.Get<com.genexus.ui.GXSubfileTRN>(p, "subGrid1");
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+					int line = grid.getItemCount() - 1;
+					foreach (object[] cell in new[] { new object[] { 0, "1" }, new object[] { 1, "P561" }, new object[] { 7, "4" }, new object[] { 8, "12.5" }, new object[] { 9, "50" } })
+					{
+						view.CurrentCell = view.Rows[line].Cells[(int)cell[0]];
+						view.BeginEdit(true);
+						view.EditingControl.Text = (string)cell[1];
+						view.EndEdit();
+						p.DispatchLostFocus(grid.getColumn((int)cell[0]));
+					}
+					total = Screen.Get<GeneXus.Windows.GUIObjectDecimal2>(p, "edtfnFttpro").getValue();
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(50m, total);
+				Assert.Equal("5610|5102|1", Row("SELECT dclicod, focod, drepcod FROM fnota WHERE destcod = 7 AND fncod = 561 AND fnserie = '1'"));
+				Assert.Equal("1|P561|4|12.5|50", Row("SELECT fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT FROM fnotaP WHERE destcod = 7 AND fncod = 561 AND fnserie = '1'"));
+				Assert.Equal("562", Row("SELECT fmvalor FROM fmsg WHERE fmDestcod = 7 AND fmcod = 1"));
+			}
+		}
+
+		private static void NfType(com.genexus.ui.GXWorkpanel p, string field, object value)
+		{
+			com.genexus.ui.GUIObject edit = Screen.Get<com.genexus.ui.GUIObject>(p, field);
+			if (value is short) ((com.genexus.ui.GUIObjectShort)edit).setValue((short)value);
+			else ((com.genexus.ui.GUIObjectInt)edit).setValue((int)value);
+			p.DispatchLostFocus(edit);
+		}
+
 		// Runs the launcher with the current folder at s.Root.
 		static void RunPdv(Screen s)
 		{
