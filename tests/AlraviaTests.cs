@@ -598,6 +598,50 @@ namespace Tests
 			}
 		}
 
+		// The "Digitar" entry (wnfenota): branch 7's notes of the company's series are listed; the
+		// chosen one, "Alterar", opens tnfenota on it, showing its customer and its item.
+		[Fact]
+		public void TypingWindowListsTheNotesAndOpensOne()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (7, 'FILIAL SETE LTDA', 'SETE')");
+				Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod, dceppais, dcepddd) VALUES (4314902, 'PORTO ALEGRE', 'RS', 'BRASIL', '51')");
+				Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (90000000, 4314902, 'RS')");
+				Sql("INSERT INTO demp (dempcod, dempnome, dempfan, dcepcod, dempcgc, dempNFserie, dempTipoAmb, dempNFeVersao) VALUES (7, 'FILIAL SETE LTDA', 'SETE', 90000000, 12345678000195, '1', 'H', 310)");
+				Sql("INSERT INTO dcli (dclicod, dclinome, dcepcod) VALUES (5620, 'CLIENTE DA NOTA 562', 90000000)");
+				Sql("INSERT INTO mpro (mprocod, mpronome, mproprven, mumcod, mcfcod, mctcod) VALUES ('P562', 'PRODUTO 562', 3, 'UN', '', '')");
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnclifor, fnTipoES, fnSit019, fnlan05, fnNFeModelo) VALUES (7, 562, '1', 5620, 'C', 'S', 0, 0, '55')");
+				Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT) VALUES (7, 562, '1', 1, 'P562', 2, 3, 6)");
+				short usr = 9999, status = 0, rede = 0;
+				int linhas = 0, nota = 0, cliente = 0, itens = 0;
+				string produto = "";
+				s.Run(() => new wnfenota(context, -1, new com.genexus.ModelContext(typeof(wnfenota))).execute(ref usr, ref status, ref rede), p =>
+				{
+					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGridelement1");
+					linhas = grid.getSize();
+					if (linhas > 0) nota = ((subwnfenota08)grid.elements().nextElement()).getfncod();
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+					view.CurrentCell = view.Rows[0].Cells[0];
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_altera"));
+					p.cleanup();
+				}, p =>
+				{
+					cliente = Screen.Get<com.genexus.ui.GUIObjectInt>(p, "edtdclicod").getValue();
+					com.genexus.ui.GXSubfileTRN items = Screen.Get<com.genexus.ui.GXSubfileTRN>(p, "subGrid1");
+					itens = items.getItemCount();
+					produto = ((subtnfenota68)items.getElementAt(0)).getmprocod().Trim();
+					p.cleanup();
+				});
+				Assert.Equal(1, linhas);
+				Assert.Equal(562, nota);
+				Assert.Equal(5620, cliente);
+				Assert.Equal(2, itens);
+				Assert.Equal("P562", produto);
+			}
+		}
+
 		private static void NfType(com.genexus.ui.GXWorkpanel p, string field, object value)
 		{
 			com.genexus.ui.GUIObject edit = Screen.Get<com.genexus.ui.GUIObject>(p, field);

@@ -106,8 +106,8 @@ for page in fields:
     if n in S.get('disabled',()): en='false'
     x0=10+col*S['colw']; y=10+row*S['rowh']
     lt=S['labels'].get(n) or labelfor(n)
-    if lt is None: missing.append(n); lt=n
-    if labs:
+    if lt is None and n not in S.get('nolabel',()): missing.append(n); lt=n
+    if labs and n not in S.get('nolabel',()):
       l=labs.pop(0)
       o.append('\t\t\t%s = UIFactory.getLabel( %s , "%s" , 0 , int.MaxValue , UIFactory.getColor(8) , %s, false, 0, %d, %d, %d, 13);\n'%(l,pn,lt,LF,x0,y+3,S['labw']-4))
     x=x0+S['labw']; w=max(24,min(S['colw']-S['labw']-34, ln*7+8)) if not n.startswith('cmb') else S['colw']-S['labw']-34
