@@ -642,6 +642,56 @@ namespace Tests
 			}
 		}
 
+		// tnfenota's "Incluir Item" (its items page): the sequence and product typed on the grid's
+		// blank line are detailed in tnfenotaitens (quantity, unit price, total, nature) and saved
+		// as the note's second item.
+		[Fact]
+		public void ItemIsDetailedInItsOwnWindowAndSaved()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (7, 'FILIAL SETE LTDA', 'SETE')");
+				Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod, dceppais, dcepddd) VALUES (4314902, 'PORTO ALEGRE', 'RS', 'BRASIL', '51')");
+				Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (90000000, 4314902, 'RS')");
+				Sql("INSERT INTO dcli (dclicod, dclinome, dcepcod) VALUES (5630, 'CLIENTE DA NOTA 563', 90000000)");
+				Sql("INSERT INTO mgr (mgrcod, mgrnome) VALUES (56, 'GRUPO 56')");
+				Sql("INSERT INTO mpro (mprocod, mpronome, mproprven, mumcod, mcfcod, mctcod, mgrcod) VALUES ('P563A', 'PRODUTO A', 3, 'UN', '', '', 56), ('P563B', 'PRODUTO B', 7, 'UN', '', '', 56)");
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnclifor, fnTipoES, fnSit019, fnlan05, fnNFeModelo) VALUES (7, 563, '1', 5630, 'C', 'S', 0, 0, '55')");
+				Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT) VALUES (7, 563, '1', 1, 'P563A', 2, 3, 6)");
+				short destcod = 7, usr = 5;
+				int fncod = 563;
+				string serie = "1";
+				s.Run(() => new tnfenota(context, -1, new com.genexus.ModelContext(typeof(tnfenota))).execute(ref destcod, ref fncod, ref serie, ref usr), p =>
+				{
+					com.genexus.ui.GXSubfileTRN grid = Screen.Get<com.genexus.ui.GXSubfileTRN>(p, "subGrid1");
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+					int line = grid.getItemCount() - 1;
+					foreach (object[] cell in new[] { new object[] { 0, "2" }, new object[] { 1, "P563B" } })
+					{
+						view.CurrentCell = view.Rows[line].Cells[(int)cell[0]];
+						view.BeginEdit(true);
+						view.EditingControl.Text = (string)cell[1];
+						view.EndEdit();
+					}
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement3"));
+					p.cleanup();
+				}, p =>
+				{
+					foreach (object[] f in new[] { new object[] { "edtfnpqtfat", 3m }, new object[] { "edtfnpprliq", 7m }, new object[] { "edtfnpprToT", 21m } })
+					{
+						Screen.Get<GeneXus.Windows.GUIObjectDecimal2>(p, (string)f[0]).setValue((decimal)f[1]);
+						p.DispatchLostFocus(Screen.Get<com.genexus.ui.GUIObject>(p, (string)f[0]));
+					}
+					Screen.Get<com.genexus.ui.GUIObjectShort>(p, "edtfnPnat").setValue((short)5102);
+					p.DispatchLostFocus(Screen.Get<com.genexus.ui.GUIObject>(p, "edtfnPnat"));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal("P563B|3|7|21|5102", Row("SELECT mprocod, fnpqtfat, fnpprliq, fnpprToT, fnPnat FROM fnotaP WHERE destcod = 7 AND fncod = 563 AND fnserie = '1' AND fnPseqItem = 2"));
+			}
+		}
+
 		private static void NfType(com.genexus.ui.GXWorkpanel p, string field, object value)
 		{
 			com.genexus.ui.GUIObject edit = Screen.Get<com.genexus.ui.GUIObject>(p, field);
