@@ -692,6 +692,40 @@ namespace Tests
 			}
 		}
 
+		// tnfenota's "Pedido" button opens tnfenotac on the note's referenced NF-e (kind 1): a
+		// sequence 0 is refused; sequence 1 with the referenced key is saved in fnotaC.
+		[Fact]
+		public void ReferencedNoteKeyIsSavedWithTheNote()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (7, 'FILIAL SETE LTDA', 'SETE')");
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnclifor, fnTipoES, fnSit019, fnlan05, fnNFeModelo) VALUES (7, 564, '1', 0, 'C', 'S', 0, 0, '55')");
+				short destcod = 7, usr = 5;
+				int fncod = 564;
+				string serie = "1";
+				s.Run(() => new tnfenota(context, -1, new com.genexus.ModelContext(typeof(tnfenota))).execute(ref destcod, ref fncod, ref serie, ref usr), p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement6"));
+					p.cleanup();
+				}, p =>
+				{
+					com.genexus.ui.GUIObjectInt seq = Screen.Get<com.genexus.ui.GUIObjectInt>(p, "edtfnCseq");
+					seq.setValue(0);
+					p.DispatchLostFocus(seq);
+					seq.setValue(1);
+					p.DispatchLostFocus(seq);
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtfnCrefID").setValue(Chave);
+					p.DispatchLostFocus(Screen.Get<com.genexus.ui.GUIObject>(p, "edtfnCrefID"));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Contains(s.Messages, m => m.Contains("Sequência Maior que Zero"));
+				Assert.Equal("1|1|" + Chave, Row("SELECT fnCtipo, fnCseq, fnCrefID FROM fnotaC WHERE destcod = 7 AND fncod = 564 AND fnserie = '1'"));
+			}
+		}
+
 		private static void NfType(com.genexus.ui.GXWorkpanel p, string field, object value)
 		{
 			com.genexus.ui.GUIObject edit = Screen.Get<com.genexus.ui.GUIObject>(p, field);
