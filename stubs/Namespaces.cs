@@ -411,3 +411,5 @@ namespace GeneXus.SubmitThread { internal class NamespaceMarker { } }
 namespace com.genexus.reflection { internal class NamespaceMarker { } }
 namespace com.genexus.flow.web { internal class NamespaceMarker { } }
 namespace GeneXus.Internet { internal class NamespaceMarker { } }
+
+namespace GeneXus.Artifacts { internal class NamespaceMarker { } }
