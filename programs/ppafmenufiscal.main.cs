@@ -103,7 +103,7 @@ namespace GeneXus.Programs
 					{
 						AV77vaux = StringUtil.PadR( StringUtil.Trim( StringUtil.Substring( A3502txref, 1, 24)), 25, "?");
 					}
-					AV88xitem += AV77vaux + StringUtil.PadR( A3609txgr, 1, " ") + S281( A3506txqtde2, 12, 2);
+					AV88xitem += AV77vaux + StringUtil.PadR( StringUtil.Trim( A3609txgr), 1, " ") + S281( A3506txqtde2, 12, 2);
 					AV73ret = context.FileIOInstance.dfwptxt( AV88xitem, 0);
 					AV73ret = context.FileIOInstance.dfwnext( );
 					pr_default.readNext(22);

@@ -23,6 +23,7 @@ namespace Tests
 			Screen.Sql("INSERT INTO demp (dempcod, dempnome, dempcgc, dempinscest, dempinscmun) VALUES (1, 'LOJA UM LTDA', 12345678000199, '123.456.789', '55')");
 			Screen.Sql("INSERT INTO rdoc (rdoctipo, rdocdesc, rdocECF) VALUES ('DN', 'DINHEIRO', 1)");
 			Screen.Sql("INSERT INTO rdoc (rdoctipo, rdocdesc, rdocECF) VALUES ('CH', 'CHEQUE', 4)");
+			Screen.Sql("INSERT INTO gobj (gobjCod, gobjmodo, gobjobs2, gobjHis2, gobjVr1, gobjVr2) VALUES ('P-ECFLOCAL', 1, '', '', 0, 0)");
 			Screen.Sql("INSERT INTO ECF (ECFdestcod, ECFSeq, ECFNrSerie, ECFMarca, ECFModelo, ECFNumero, ECFmfAdicional) VALUES (1, 1, 'EL0001', 'ELGIN', 'FIT', 1, '')");
 			return context;
 		}
@@ -95,20 +96,106 @@ namespace Tests
 				Assert.Contains("2026030220260302", l[0]);
 				// R02: CRZ 12, COO 345, CRO 2, the day, 18:30:00 and the gross sale 80.00.
 				Assert.Equal("R02EL0001               FIT                 01" + "000012000345000002" + "20260302" + "20260302" + "183000" + "00000000008000" + "N", l[1]);
-				// R03: the taxed total T1800 of 30.00 and the substitution F1 of 50.00; the tax rows
-				// carry no MD5 of theirs, so the model is filled with "?".
-				Assert.Equal("R03EL0001               FIT?????????????????01000012T1800  0000000003000", l[2]);
-				Assert.Equal("R03EL0001               FIT?????????????????01000012F1     0000000005000", l[3]);
+				// R03: the taxed total T1800 of 30.00 and the substitution F1 of 50.00.
+				Assert.Equal("R03EL0001               FIT                 01000012T1800  0000000003000", l[2]);
+				Assert.Equal("R03EL0001               FIT                 01000012F1     0000000005000", l[3]);
 				// R04: CCF 100, COO 340, the day, subtotal and net 80.00, not cancelled, the buyer.
 				Assert.Equal("R04EL0001               FIT                 01" + "000100000340" + "20260302" + "00000000008000" + "0000000000000V" + "0000000000000V" + "00000000008000" + "N" + "0000000000000" + "D" + "CONSUMIDOR".PadRight(40) + "00000000000000", l[4]);
 				// R05: item 1 of 7891, 2.000 units of 40.00, 80.00 net, totaliser 01T1800.
-				Assert.StartsWith("R05EL0001               FIT?????????????????01" + "000340000100001" + "7891          " + "FILTRO DE OLEO", l[5]);
+				Assert.StartsWith("R05EL0001               FIT                 01" + "000340000100001" + "7891          " + "FILTRO DE OLEO", l[5]);
 				Assert.EndsWith("0002000UN 00004000" + "00000000" + "00000000" + "00000000008000" + "01T1800" + "N" + "0000000" + "0000000000000" + "0000000000000" + "TT32", l[5]);
 				// R06: the voucher CN with COO 341 and GNF 7, issued at 11:00:00.
 				Assert.Equal("R06EL0001               FIT                 01" + "000341000007000000" + "0000" + "CN" + "20260302" + "110000", l[6]);
 				// R07: the coupon's payments, 50.00 cash and 30.00 by cheque.
-				Assert.Equal("R07EL0001               FIT?????????????????01" + "000340000100000000" + "Dinheiro       " + "0000000005000" + "N0000000000000", l[7]);
-				Assert.Equal("R07EL0001               FIT?????????????????01" + "000340000100000000" + "Cheque         " + "0000000003000" + "N0000000000000", l[8]);
+				Assert.Equal("R07EL0001               FIT                 01" + "000340000100000000" + "Dinheiro       " + "0000000005000" + "N0000000000000", l[7]);
+				Assert.Equal("R07EL0001               FIT                 01" + "000340000100000000" + "Cheque         " + "0000000003000" + "N0000000000000", l[8]);
+			}
+		}
+
+		// MEIOSPAGTO: one A2 record a day, means of payment and kind of document (1 coupon, 2
+		// voucher), with the sum. The first run stamps the unstamped rows with their MD5
+		// (ppafmd5); a payment changed afterwards fails its check and its means is filled with "?".
+		[Fact]
+		public void MeansOfPaymentAddsOneA2RecordADayAndMeans()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Movement();
+				Screen.Sql("INSERT INTO lflanFat (dempcod, lfES, lfdoc, lfserie, lfclifor, lfFatCod, lfFatSer, lfFatVr, lfFatDocTipo) VALUES (1, 'O', 341, 'CN', 1, 1, '', 20, 'DN')");
+				Assert.Equal(1, Run(s, context, "MEIOSPAGTO", "c:\\txt\\a.txt"));
+				Assert.Equal(new[] {
+					"A220260302Cheque                   1000000003000",
+					"A220260302Dinheiro                 1000000005000",
+					"A220260302Dinheiro                 2000000002000" }, Lines(s, "a.txt"));
+				Screen.Sql("UPDATE lflanFat SET lfFatVr = 35 WHERE lfFatDocTipo = 'CH'");
+				Run(s, context, "MEIOSPAGTO", "c:\\txt\\b.txt");
+				Assert.Equal("A220260302Cheque???????????????????1000000003500", Lines(s, "b.txt")[0]);
+			}
+		}
+
+		// IDPAF: the PAF's identification (company 9992 of the MITEMEX module: the report number,
+		// the developer, the program) and the site's printers, printed on the fiscal printer as a
+		// management report.
+		[Fact]
+		public void IdentificationIsPrintedAsAManagementReport()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO demp (dempcod, dempnome, dempcgc, dempGerNome, dempGerCPF, dempNFeSenha, dempANP, dempGerContato) VALUES (9992, 'LANLEDOR SISTEMAS LTDA', 11222333000144, 'PAF-MITEMEX', 'MiteMex.exe', 'LAUDO123', '02.01', 'ANA')");
+				short mode = 1, usr = 5;
+				string module = "MITEMEX", a = "", b = "", c = "";
+				new pglobal(context, -1, new ModelContext(typeof(PafTests))).execute(ref mode, ref usr, ref module, ref a, ref b, ref c);
+				Run(s, context, "IDPAF", "");
+				mode = 9;
+				new pglobal(context, -1, new ModelContext(typeof(PafTests))).execute(ref mode, ref usr, ref module, ref a, ref b, ref c);
+				string log = PrinterLog(s);
+				Assert.Contains("IDENTIFICACAO DO PAF-ECF", log);
+				Assert.Contains("NUMERO DO LAUDO: LAUDO123", log);
+				Assert.Contains("CNPJ: 11222333000144", log);
+				Assert.Contains("NOME COMERCIAL: PAF-MITEMEX", log);
+				Assert.Contains("EXECUTAVEL: MiteMex.exe", log);
+				Assert.Contains("EL0001 ELGIN FIT", log);
+			}
+		}
+
+		// PAFCONFIG: the settings (the site's PAF profile) and the means of payment the document
+		// types give the printer, as a management report.
+		[Fact]
+		public void SettingsArePrintedWithTheMeansOfPayment()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Run(s, context, "PAFCONFIG", "");
+				string log = PrinterLog(s);
+				Assert.Contains("PARAMETROS DE CONFIGURACAO", log);
+				Assert.Contains("PERFIL: ", log);
+				Assert.Contains("CH CHEQUE                    Cheque", log);
+				Assert.Contains("DN DINHEIRO                  Dinheiro", log);
+			}
+		}
+
+		// REGISTROS_PAFECF, TABPROD and ESTOQUE (ppafmenufiscal2): the file starts with U1 (the
+		// user), then P2 (each active product) and E2 (the stock of the last inventory) are added.
+		[Fact]
+		public void RegistersStartWithTheUserThenProductsAndStock()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO mct (mctcod, mctPerICMSecf, mctcodST) VALUES ('T18', 18, '000')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mctcod, mumcod, mproativo, mproprven, mproIAT, mprocompro) VALUES ('7891', 'FILTRO DE OLEO', 'T18', 'UN', 'S', 40, 0, 'T')");
+				Screen.Sql("INSERT INTO lfinvData (dempcod, lfIdata, lfIDecfNrSerie, lfIDecfDataEstoque) VALUES (1, ?, 'EL0001', ?)", Day, Day);
+				Screen.Sql("INSERT INTO lfinv (dempcod, lfIdata, lfImpro, lfInome, mumcod, lfIqtfis) VALUES (1, ?, '7891', 'FILTRO DE OLEO', 'UN', 5)", Day);
+				Assert.Equal(1, Run(s, context, "REGISTROS_PAFECF", "c:\\txt\\registros.txt"));
+				Run(s, context, "TABPROD", "c:\\txt\\registros.txt");
+				Run(s, context, "ESTOQUE", "c:\\txt\\registros.txt");
+				string[] l = Lines(s, "registros.txt");
+				Assert.StartsWith("U112345678000199123456789     55            LOJA UM LTDA", l[0]);
+				Assert.Contains(l, x => x.StartsWith("P212345678000199") && x.Contains("7891") && x.Contains("FILTRO DE OLEO"));
+				Assert.Contains(l, x => x.StartsWith("E212345678000199") && x.Contains("7891") && x.Contains("+"));
 			}
 		}
 	}

@@ -2635,9 +2635,9 @@ namespace GeneXus.Programs {
 					((short[]) buf[2])[0] = rslt.getShort(3) ;
 					((String[]) buf[3])[0] = rslt.getString(4, 32) ;
 					((bool[]) buf[4])[0] = rslt.wasNull();
-					((String[]) buf[5])[0] = rslt.getString(6, 100) ;
-					((decimal[]) buf[6])[0] = rslt.getDecimal(7) ;
-					((String[]) buf[7])[0] = rslt.getString(8, 5) ;
+					((String[]) buf[5])[0] = rslt.getString(5, 100) ;
+					((decimal[]) buf[6])[0] = rslt.getDecimal(6) ;
+					((String[]) buf[7])[0] = rslt.getString(7, 5) ;
 					return;
 				case 20 :
 					((String[]) buf[0])[0] = rslt.getVarchar(1) ;
