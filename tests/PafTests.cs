@@ -50,19 +50,36 @@ namespace Tests
 		{
 			short destcod = 1, ok01 = 0;
 			DateTime ini = Day, fim = Day;
-			string serie = "", p02 = "", cwd = Directory.GetCurrentDirectory();
+			string serie = "", p02 = "";
+			InRoot(s, () => new ppafmenufiscal(context, -1, new ModelContext(typeof(PafTests))).execute(ref destcod, ref opcao, ref ini, ref fim, ref serie, ref p01, ref p02, ref arq, ref ok01));
+			return ok01;
+		}
+
+		private delegate void Call();
+
+		private static void InRoot(Screen s, Call call)
+		{
+			string cwd = Directory.GetCurrentDirectory();
 			Directory.CreateDirectory(Path.Combine(s.Root, "paf"));
 			File.WriteAllText(Path.Combine(s.Root, "paf", "lanledor.paf"), "");
 			Directory.CreateDirectory(Path.Combine(s.Root, "c", "txt"));
 			Directory.SetCurrentDirectory(s.Root);
 			try
 			{
-				new ppafmenufiscal(context, -1, new ModelContext(typeof(PafTests))).execute(ref destcod, ref opcao, ref ini, ref fim, ref serie, ref p01, ref p02, ref arq, ref ok01);
+				call();
 			}
 			finally
 			{
 				Directory.SetCurrentDirectory(cwd);
 			}
+		}
+
+		private static short RunAp(Screen s, IGxContext context, string opcao, string arq)
+		{
+			short destcod = 1, ok01 = 0;
+			DateTime ini = Day, fim = Day;
+			string serie = "", p01 = "", p02 = "";
+			InRoot(s, () => new ppafmenufiscal_ap(context, -1, new ModelContext(typeof(PafTests))).execute(ref destcod, ref opcao, ref ini, ref fim, ref serie, ref p01, ref p02, ref arq, ref ok01));
 			return ok01;
 		}
 
@@ -196,6 +213,58 @@ namespace Tests
 				Assert.StartsWith("U112345678000199123456789     55            LOJA UM LTDA", l[0]);
 				Assert.Contains(l, x => x.StartsWith("P212345678000199") && x.Contains("7891") && x.Contains("FILTRO DE OLEO"));
 				Assert.Contains(l, x => x.StartsWith("E212345678000199") && x.Contains("7891") && x.Contains("+"));
+			}
+		}
+
+		// ppafmenufiscal_ap, the pista's variant. ENCERRANTES: one C2 record a fuelling of the
+		// period (the coupon item of pump 2, nozzle 3, with its meters and litres). Its times come
+		// out as 000000: the code turns each date-time into a date (ResetTime) before it writes
+		// the time.
+		[Fact]
+		public void PistaMetersGiveOneC2RecordAFuelling()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Movement();
+				Screen.Sql("UPDATE lflanPro SET lfProDtpelmefen = ?, lfProCapSeqItem = 77, lfProTanque = 1, lfProBomba = 2, lfProBico = 3, lfProNome = 'GASOLINA COMUM', lfProEncerranteI = 1234.5, lfProEncerranteF = 1240.5, lfProQtde = 6, lfProGPstatus = 0, lfECFnrSeriePAF = 'EL0001', lfECFcupom = 340, lfespecie = '2D', lfSit = 0, lfECFhora = ?, lfECFoffLine = 0", Day.AddHours(8), Day.AddHours(8));
+				Assert.Equal(1, RunAp(s, context, "ENCERRANTES", "c:\\txt\\c2.txt"));
+				string[] l = Lines(s, "c2.txt");
+				Assert.Single(l);
+				Assert.Equal("C212345678000199" + "77".PadRight(15) + "1  2  3  " + "GASOLINA COMUM".PadRight(20) + "20260302000000" + "000000001234500" + "000000001240500" + "EMITIDO CF" + "EL0001".PadRight(20) + "20260302000000" + "000340" + "000000" + "0000006000", l[0]);
+			}
+		}
+
+		// MANUT_BOMBA: one B2 record a pump seal change of the period (pump 2, nozzle 3; its time
+		// is 000000 as in C2).
+		[Fact]
+		public void PumpSealChangesGiveB2Records()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO gpbomba (destcod, gpBLcod, gpBombaCod, gpBBbico, gpBBreducao019, gpBBencerranteAnt, gpBLdtApli, gpBLmotivo, gpBLtecnicoCNPJ, gpBLtecnicoCPF, gpBLlacre, gpBLlacreAtual, gpBBencerranteAtual) VALUES (1, 5, 2, 3, 0, 1000.5, ?, 'TROCA DE LACRE', '99888777000166', '12345678901', 'L100', 'L101', 1000.5)", Day.AddHours(9));
+				Assert.Equal(1, RunAp(s, context, "MANUT_BOMBA", "c:\\txt\\b2.txt"));
+				Assert.Equal(new[] { "B212345678000199" + "2  3  " + "20260302" + "000000" + "TROCA DE LACRE".PadRight(50) + "99888777000166" + "12345678901" + "L100".PadRight(15) + "L101".PadRight(15) + "000000000100050" + "000000000100050" }, Lines(s, "b2.txt"));
+			}
+		}
+
+		// PENDENCIAS_AP: the pending fuellings of the station printed as a management report, one
+		// line a fuelling with its nozzle, meters and litres; MOVECF goes on to ppafmenufiscal.
+		[Fact]
+		public void PendingFuellingsArePrintedAndOtherOptionsGoToTheFiscalMenu()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO gpcomb (gpCOMdestcod, gpCOMped, gpCOMencerranteI, gpCOMencerrante, gpCOMlitros, gpBico) VALUES (1, 0, 1234.5, 1240.5, 6, 3)");
+				RunAp(s, context, "PENDENCIAS_AP", "");
+				string log = PrinterLog(s);
+				Assert.Contains("ABASTECIMENTOS PENDENTES", log);
+				Assert.Contains("#AP:B03 EI0001234,500 EF0001240,500 V6,000", log);
+				Movement();
+				RunAp(s, context, "MOVECF", "c:\\txt\\ap.txt");
+				Assert.Equal(9, Lines(s, "ap.txt").Length);
 			}
 		}
 	}

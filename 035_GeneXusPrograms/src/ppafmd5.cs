@@ -2850,12 +2850,6 @@ namespace GeneXus.Programs {
 				stmt.SetParameter(2, (int)parms[1]);
 				stmt.SetParameter(3, (int)parms[2]);
 				stmt.SetParameter(4, (short)parms[3]);
-				stmt.SetParameter(5, (short)parms[4]);
-				stmt.SetParameter(6, (int)parms[5]);
-				stmt.SetParameter(7, (int)parms[6]);
-				stmt.SetParameter(8, (short)parms[7]);
-				stmt.SetParameter(9, (int)parms[8]);
-				stmt.SetParameter(10, (int)parms[9]);
 				return;
 			case 26 :
 				stmt.SetParameter(1, (String)parms[0]);
