@@ -267,5 +267,30 @@ namespace Tests
 				Assert.Equal(9, Lines(s, "ap.txt").Length);
 			}
 		}
+
+		// The PDV's fiscal menu window (wpafmenufiscal_pdv): "Registros do PAF-ECF" writes the
+		// file c:\txt\REGISTROS_PAFECF_<date><time>.txt through ppafmenufiscal, U1 first and the
+		// products (P2) after it.
+		[Fact]
+		public void TheFiscalMenuWindowWritesThePafRegisters()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mumcod, mproativo, mproprven, mproIAT, mprocompro) VALUES ('7891', 'FILTRO DE OLEO', 'UN', 'S', 40, 0, 'T')");
+				short destcod = 1, impMod = 4;
+				InRoot(s, () => s.Run(() => new wpafmenufiscal_pdv(context, -1, new ModelContext(typeof(PafTests))).execute(ref destcod, ref impMod), p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "lstavXopcao").setValue("REGISTROS_PAFECF");
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				}));
+				string[] files = Directory.GetFiles(Path.Combine(s.Root, "c", "txt"), "registros_pafecf_*");
+				Assert.Single(files);
+				string[] l = File.ReadAllLines(files[0]);
+				Assert.StartsWith("U112345678000199", l[0]);
+				Assert.Contains(l, x => x.StartsWith("P212345678000199") && x.Contains("FILTRO DE OLEO"));
+			}
+		}
 	}
 }

@@ -69,6 +69,16 @@ namespace com.genexus.ui
 			Control.Items.Clear();
 		}
 
+		// The item of this value goes (the fiscal menus drop the options a profile lacks).
+		public void removeItem(object value)
+		{
+			int i = values.FindIndex(v => Same(v, value));
+			if (i < 0)
+				return;
+			values.RemoveAt(i);
+			Control.Items.RemoveAt(i);
+		}
+
 		public int getItemCount() { return values.Count; }
 		public string getDescription()
 		{
