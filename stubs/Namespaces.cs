@@ -389,3 +389,9 @@ namespace GeneXus.Data.NTiered { internal class NamespaceMarker { } }
 namespace GeneXus.Data.NTiered.Types { internal class NamespaceMarker { } }
 namespace GeneXus.Data.NTiered.Exceptions { internal class NamespaceMarker { } }
 namespace GeneXus.Data.NTiered.Service { internal class NamespaceMarker { } }
+namespace GeneXus.Deploy.AzureCloudStorage { internal class NamespaceMarker { } }
+namespace GeneXus.Deploy.AzureCloudStorage.azurecloudstorageservices { internal class NamespaceMarker { } }
+namespace GeneXus.XML.Cursor { internal class NamespaceMarker { } }
+namespace GeneXus.WebRemoting { internal class NamespaceMarker { } }
+namespace GeneXus.Utils.Cryptography { internal class NamespaceMarker { } }
+namespace com.genexus.ui.widget { internal class NamespaceMarker { } }

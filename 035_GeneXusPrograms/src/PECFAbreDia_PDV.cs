@@ -6,6 +6,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Db;
 using GeneXus.Procedure;
 using GeneXus.Windows;
@@ -985,7 +986,7 @@ namespace GeneXus.Programs {
 			cursorDefinitions();
 			// An array position is the index passed to pr_default.execute, so reordering breaks
 			// every call.
-			return new Cursor[] {
+			return new GeneXus.Data.NTier.ADO.Cursor[] {
 			 new ForEachCursor(def[0])
 			,new ForEachCursor(def[1])
 			,new UpdateCursor(def[2])

@@ -8,6 +8,7 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Reorg;
+using com.genexus;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {

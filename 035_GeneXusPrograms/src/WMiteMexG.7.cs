@@ -102,14 +102,14 @@ namespace GeneXus.Programs
 				return;
 			AV6destFan =  edtavDestfan.getValue() ;
 			edtavDestfan.setValue( AV6destFan);
-			AV5destcod =  (int) edtavDestcod.getValue() ;
+			AV5destcod =  (short) edtavDestcod.getValue() ;
 			edtavDestcod.setValue( (long) AV5destcod);
 			AV7usr =  (short) edtavUsr.getValue() ;
 			edtavUsr.setValue( (long) AV7usr);
 			AV8usrnome =  edtavUsrnome.getValue() ;
 			edtavUsrnome.setValue( AV8usrnome);
 			// The decimal total goes back to the control as a long, which drops the fraction part.
-			AV16ttVendasAB =  (decimal) edtavTtvendasab.getValue() ;
+			AV16ttVendasAB =  (int) edtavTtvendasab.getValue() ;
 			edtavTtvendasab.setValue( (long) AV16ttVendasAB);
 			AV45capcodP =  (int) edtavCapcodp.getValue() ;
 			edtavCapcodp.setValue( (long) AV45capcodP);
@@ -275,7 +275,7 @@ namespace GeneXus.Programs
 				AV6destFan =  edtavDestfan.getValue() ;
 			}
 			else if ( edtavDestcod.isEventSource(eventSource) ) {
-				AV5destcod =  (int) edtavDestcod.getValue() ;
+				AV5destcod =  (short) edtavDestcod.getValue() ;
 			}
 			else if ( edtavUsr.isEventSource(eventSource) ) {
 				AV7usr =  (short) edtavUsr.getValue() ;
@@ -284,7 +284,7 @@ namespace GeneXus.Programs
 				AV8usrnome =  edtavUsrnome.getValue() ;
 			}
 			else if ( edtavTtvendasab.isEventSource(eventSource) ) {
-				AV16ttVendasAB =  (decimal) edtavTtvendasab.getValue() ;
+				AV16ttVendasAB =  (int) edtavTtvendasab.getValue() ;
 			}
 			else if ( edtavCapcodp.isEventSource(eventSource) ) {
 				AV45capcodP =  (int) edtavCapcodp.getValue() ;

@@ -5,6 +5,7 @@ using System.Data.SqlClient;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Storage;
 using GeneXus.Mail;
 using GeneXus.Reorg;

@@ -76,7 +76,7 @@ namespace GeneXus.Programs {
 									// that also becomes the new end of the scan. A bare "3*"
 									// leaves an empty code and puts focus back on the code field.
 									AV96tam = (short)(StringUtil.Len( AV13mprocod)-AV186posicao);
-									AV186posicao = (int)(AV186posicao+1);
+									AV186posicao = (short)(AV186posicao+1);
 									if ( AV96tam == 0 )
 									{
 										AV13mprocod = "";
@@ -92,7 +92,7 @@ namespace GeneXus.Programs {
 										setFocus((com.genexus.ui.IFocusableControl)(edtavMprocod));
 									}
 								}
-								AV186posicao = (int)(AV186posicao+1);
+								AV186posicao = (short)(AV186posicao+1);
 							}
 							if ( StringUtil.StrCmp(AV13mprocod, "") != 0 )
 							{
@@ -287,7 +287,7 @@ namespace GeneXus.Programs {
 												// The entry sequence is raised before recording.
 												// Every failure path below lowers it again, so an
 												// error never uses up a number.
-												AV93SeqLancto = (long)(AV93SeqLancto+1);
+												AV93SeqLancto = (int)(AV93SeqLancto+1);
 												AV111Erro01 = 0;
 												if ( AV154flagPAF == 9 )
 												{
@@ -486,12 +486,12 @@ namespace GeneXus.Programs {
 														edtavRep2.setValue( AV235rep2);
 														AV117seqItemC = 0;
 														edtavSeqitemc.setValue( AV117seqItemC);
-														AV93SeqLancto = (long)(AV93SeqLancto-1);
+														AV93SeqLancto = (int)(AV93SeqLancto-1);
 													}
 												}
 												else
 												{
-													AV93SeqLancto = (long)(AV93SeqLancto-1);
+													AV93SeqLancto = (int)(AV93SeqLancto-1);
 												}
 											}
 											// This reset runs after the stock branch whatever the

@@ -49,6 +49,9 @@ namespace com.genexus.ui
 		private int lastForeground = -1, lastBackground = -1;
 		public void setIForeground(int color) { lastForeground = color; if (color >= 0 && color < 0x1000000) GetControl().ForeColor = UIFactory.ToColor(color); }
 		public void setIBackground(int color) { lastBackground = color; if (color >= 0 && color < 0x1000000) GetControl().BackColor = UIFactory.ToColor(color); }
+		// The colours the field shows now, in the runtime's encoding (red in the low byte).
+		public int getIForeground() { System.Drawing.Color c = GetControl().ForeColor; return c.R | c.G << 8 | c.B << 16; }
+		public int getIBackground() { System.Drawing.Color c = GetControl().BackColor; return c.R | c.G << 8 | c.B << 16; }
 		public int getLastForeground() { return lastForeground; }
 		public int getLastBackground() { return lastBackground; }
 		public void setICondForeground(int color) { if (color >= 0 && color < 0x1000000) GetControl().ForeColor = UIFactory.ToColor(color); }

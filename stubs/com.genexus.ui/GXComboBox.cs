@@ -69,6 +69,21 @@ namespace com.genexus.ui
 			Control.Items.Clear();
 		}
 
+		// The item at this position (the ones after it move up one).
+		public void removeItem(int index)
+		{
+			values.RemoveAt(index);
+			Control.Items.RemoveAt(index);
+		}
+
+		// The item of this value, if the list has it.
+		public void removeItem(string value)
+		{
+			int i = values.FindIndex(v => Same(v, value));
+			if (i >= 0)
+				removeItem(i);
+		}
+
 		public int getItemCount() { return values.Count; }
 		public string getDescription()
 		{

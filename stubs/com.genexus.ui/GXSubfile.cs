@@ -95,6 +95,10 @@ namespace com.genexus.ui
 		public override bool isEventSource(object source) { return source == this || (grid != null && source == grid); }
 		public override void setSortOnClick(bool sort) { sortOnClick = sort; }
 		public override bool isLoading() { return loading; }
+		// The same three under the names some panels use (WMiteMexG).
+		public bool IsLoading { get { return isLoading(); } }
+		public GXSubfileElement GetCurrentElement() { return getCurrentElement(); }
+		public GXSubfileElement GetSelectedElement() { return getSelectedElement(); }
 
 		// Reads the rows again through the panel's loader and shows them, the first row current.
 		public override void refresh()

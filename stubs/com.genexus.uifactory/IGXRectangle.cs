@@ -18,5 +18,6 @@ namespace com.genexus.uifactory
 		}
 
 		public void setVisible(bool visible) { Control.Visible = visible; }
+		public void setGXVisible(int visible) { Control.Visible = visible != 0; }
 	}
 }

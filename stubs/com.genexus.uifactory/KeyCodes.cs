@@ -6,6 +6,7 @@ namespace com.genexus.uifactory
 {
 	public class KeyCodes
 	{
+		public int getF1() { return (int)Keys.F1; }
 		public int getF2() { return (int)Keys.F2; }
 		public int getF3() { return (int)Keys.F3; }
 		public int getF4() { return (int)Keys.F4; }
