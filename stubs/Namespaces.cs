@@ -408,8 +408,11 @@ namespace GeneXus.Wrapper { internal class NamespaceMarker { } }
 namespace System.Data.NetProvider { internal class NamespaceMarker { } }
 namespace GeneXus.Winforms.Controls { internal class NamespaceMarker { } }
 namespace GeneXus.SubmitThread { internal class NamespaceMarker { } }
-namespace com.genexus.reflection { internal class NamespaceMarker { } }
-namespace com.genexus.flow.web { internal class NamespaceMarker { } }
-namespace GeneXus.Internet { internal class NamespaceMarker { } }
 
 namespace GeneXus.Artifacts { internal class NamespaceMarker { } }
+namespace GeneXus.Deploy.AzureCloudStorage { internal class NamespaceMarker { } }
+namespace GeneXus.Deploy.AzureCloudStorage.azurecloudstorageservices { internal class NamespaceMarker { } }
+namespace GeneXus.XML.Cursor { internal class NamespaceMarker { } }
+namespace GeneXus.WebRemoting { internal class NamespaceMarker { } }
+namespace GeneXus.Utils.Cryptography { internal class NamespaceMarker { } }
+namespace com.genexus.ui.widget { internal class NamespaceMarker { } }

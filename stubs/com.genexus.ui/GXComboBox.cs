@@ -69,14 +69,19 @@ namespace com.genexus.ui
 			Control.Items.Clear();
 		}
 
-		// The item of this value goes (the fiscal menus drop the options a profile lacks).
-		public void removeItem(object value)
+		// The item at this position (the ones after it move up one).
+		public void removeItem(int index)
+		{
+			values.RemoveAt(index);
+			Control.Items.RemoveAt(index);
+		}
+
+		// The item of this value, if the list has it.
+		public void removeItem(string value)
 		{
 			int i = values.FindIndex(v => Same(v, value));
-			if (i < 0)
-				return;
-			values.RemoveAt(i);
-			Control.Items.RemoveAt(i);
+			if (i >= 0)
+				removeItem(i);
 		}
 
 		public int getItemCount() { return values.Count; }
