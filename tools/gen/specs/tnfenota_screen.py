@@ -1,4 +1,4 @@
-# tnfenota's screen() (no piece holds it): python3 tools/gen/genscreen.py tools/gen/specs/tnfenota_screen.py
+# tnfenota's screen() (no piece holds it): python3 tools/gen/genscreenspec.py tools/gen/specs/tnfenota_screen.py
 # Controls as tnfenota.cs declares them, page after page; lengths, pictures, combo items, grid
 # columns and label texts from the sibling screens of the same note (tfatnotaesp, 025) and of
 # tnfenotac/tnfenotaitens (033). What no sibling shows is written below (combo items of the NF-e
