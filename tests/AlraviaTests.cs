@@ -775,5 +775,91 @@ namespace Tests
 				Assert.Empty(Directory.GetFiles(s.Root, "ran.txt"));
 			}
 		}
+
+		// Company 3 (RS, environment "H") and user 5 working on it (pglobal), for the network
+		// windows, which queue their requests in tabtmp for a relay program.
+		private static GxContext Rede(Screen s)
+		{
+			GxContext context = Open(s);
+			Sql("INSERT INTO dest (destcod, destnome, destfan, destAtivo01) VALUES (3, 'FILIAL REDE LTDA', 'REDE', 0)");
+			Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (90000000, 4314902, 'RS')");
+			Sql("INSERT INTO demp (dempcod, dcepcod, dempcgc, dempNFserie, dempTipoAmb, dempNFeVersao, demppar21, dempNFeSenha, dempNFeImpressaoDigital) VALUES (3, 90000000, 12345678000276, '2', 'H', 310, 0, '', '')");
+			Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrEstB, dusrXestB) VALUES (5, 'ANA', 0, 3)");
+			short modo = 1, usr = 5;
+			string modulo = "", maquina = "", p01 = "", p02 = "";
+			new pglobal(context, -1, new com.genexus.ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+			return context;
+		}
+
+		// The "Cancelamento" entry in network mode (wnfecancelarede): the series' authorised note
+		// 571 is listed (572, still to be authorised, is not); ticked and confirmed with a
+		// justification, its cancel event is kept in MICROdoc and queued for the relay in tabtmp.
+		// Its "Inutilizar" button (wnfeinutilizarede) refuses a range that ends before it starts
+		// and queues the void request of numbers 573 to 575.
+		[Fact]
+		public void NetworkCancelQueuesTheEventAndTheVoidRequest()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Rede(s);
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnNFeID, fnNFeCodStatus, fnNFeNrRecibo, fnclifor, dclicod, fnTipoES, fnSit019, fnlan05, fnGClote, NfeLote, fnPar62) VALUES (3, 571, '2', '43261212345678000276550020000005711000005710', 100, 143260000000571, 'C', 5, 'S', 0, 0, 0, 1, 0)");
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnNFeCodStatus, fnclifor, dclicod, fnTipoES, fnSit019, fnlan05, fnGClote) VALUES (3, 572, '2', 0, 'C', 5, 'S', 0, 0, 0)");
+				Directory.CreateDirectory(s.File("C:\\AlraVia"));
+				short usr = 5;
+				int linhas = 0;
+				s.Run(() => new wnfecancelarede(context, -1, new com.genexus.ModelContext(typeof(wnfecancelarede))).execute(ref usr), p =>
+				{
+					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGridelement1");
+					linhas = grid.getSize();
+					((subwnfecancelarede23)grid.elements().nextElement()).setVsel01(1);
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavJustcancelamento").setValue("Nota emitida em duplicidade");
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement1"));
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement2"));
+					p.cleanup();
+				}, p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectInt>(p, "edtavFncodi").setValue(575);
+					Screen.Get<com.genexus.ui.GUIObjectInt>(p, "edtavFncodf").setValue(573);
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavJust").setValue("Numeracao pulada por falha");
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					Screen.Get<com.genexus.ui.GUIObjectInt>(p, "edtavFncodi").setValue(573);
+					Screen.Get<com.genexus.ui.GUIObjectInt>(p, "edtavFncodf").setValue(575);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+				});
+				Assert.Equal(1, linhas);
+				Assert.Equal("EVENTO-CANCELAMENTO|110111-01", Row("SELECT txpar1, txpar2 FROM tabtmp WHERE txflag = 9999094400 AND txgr = '3' AND txref = '0025' AND txref2 = 571"));
+				Assert.Equal("1", Row("SELECT COUNT(*) FROM MICROdoc WHERE emp_cod = 3 AND docEmodulo = 'NFE-TMP' AND docEcodigo = 571"));
+				Assert.Contains("Favor Informar a Numeração a Inutilizar !!!", s.Messages);
+				Assert.Equal("NFE-INUTILIZACAO|000000573-000000575", Row("SELECT txpar1, txpar2 FROM tabtmp WHERE txflag = 9999094400 AND txgr = '3' AND txref = '0025' AND txref2 = 573"));
+				Assert.Equal("1", Row("SELECT COUNT(*) FROM MICROdoc WHERE emp_cod = 3 AND docEmodulo = 'NFE-TMP' AND docEcodigo = 573"));
+			}
+		}
+
+		// The "Envio" entry in network mode (wnfeenviorede): the series' notes still to be
+		// authorised (576; 577 is authorised) are listed; ticked ("Selecionar Todos") and sent,
+		// each is queued for the relay in tabtmp.
+		[Fact]
+		public void NetworkSendQueuesTheNotesToAuthorise()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Rede(s);
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnNFeCodStatus, fnclifor, dclicod, fnSit019, fnlan05, fnttnf) VALUES (3, 576, '2', 0, 'C', 5, 0, 0, 150.5)");
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnNFeCodStatus, fnclifor, dclicod, fnSit019, fnlan05) VALUES (3, 577, '2', 100, 'C', 5, 0, 0)");
+				short usr = 5, status09 = 0, codStat = 107;
+				string xmotivo = "Serviço em Operação";
+				int linhas = 0;
+				s.Run(() => new wnfeenviorede(context, -1, new com.genexus.ModelContext(typeof(wnfeenviorede))).execute(ref usr, ref status09, ref codStat, ref xmotivo), p =>
+				{
+					linhas = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGridnfe").getSize();
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_sel"));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(1, linhas);
+				Assert.Equal("NFE-ENVIO", Row("SELECT txpar1 FROM tabtmp WHERE txflag = 9999094400 AND txgr = '3' AND txref = '0025' AND txref2 = 576"));
+				Assert.Equal("1", Row("SELECT COUNT(*) FROM tabtmp WHERE txflag = 9999094400"));
+			}
+		}
 	}
 }
