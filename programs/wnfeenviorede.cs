@@ -328,16 +328,21 @@ namespace GeneXus.Programs
 			WNFeEnvioRede_load31 gxLoad = new WNFeEnvioRede_load31(this);
 			WNFeEnvioRede_flow31 gxSubfileFlow = new WNFeEnvioRede_flow31(this);
 			var f = UIFactory.getFont("Arial", 0, 8);
-			GXColumnDefinition[] columns = new GXColumnDefinition[8];
+			// The columns in the order of the grid row subwnfeenviorede31.
+			GXColumnDefinition[] columns = new GXColumnDefinition[12];
 			columns[0] = Column(new GUIObjectShort(new GXEdit(1, "9", f, 10, 10, 25, 17, GXPanel1, false, 0, GXTypeConstants.NUMERIC, false, false), null, 0, 0, 25, 17, UIFactory.getColor(5), UIFactory.getColor(8), f, false, "AVSeleciona01"), "Sel", 25);
 			columns[1] = Column(new GUIObjectInt(new GXEdit(8, "ZZZZZZZ9", f, 10, 10, 60, 17, GXPanel1, false, 0, GXTypeConstants.NUMERIC, false, false), null, 0, 0, 60, 17, UIFactory.getColor(5), UIFactory.getColor(8), f, false, "A1203fncod"), "Nr.Nota", 60);
 			columns[2] = Column(new GUIObjectString(new GXEdit(3, "", f, 10, 10, 35, 17, GXPanel1, false, 0, GXTypeConstants.CHAR, false, false), null, 0, 0, 35, 17, UIFactory.getColor(5), UIFactory.getColor(8), f, false, "A1266fnserie"), "Série", 35);
 			columns[3] = Column(new GUIObjectDatetime(new GXEdit(8, "99/99/9999", f, 10, 10, 70, 17, GXPanel1, false, 0, GXTypeConstants.DATE, false, false), null, 0, 0, 70, 17, UIFactory.getColor(5), UIFactory.getColor(8), f, false, "A1209fndtemi"), "Emissão", 70);
-			columns[4] = Column(new GUIObjectString(new GXEdit(40, "", f, 10, 10, 200, 17, GXPanel1, false, 0, GXTypeConstants.CHAR, false, false), null, 0, 0, 200, 17, UIFactory.getColor(5), UIFactory.getColor(8), f, false, "AVnome"), "Nome do Cliente", 200);
-			columns[5] = Column(new GUIObjectShort(new GXEdit(4, "ZZZ9", f, 10, 10, 40, 17, GXPanel1, false, 0, GXTypeConstants.NUMERIC, false, false), null, 0, 0, 40, 17, UIFactory.getColor(5), UIFactory.getColor(8), f, false, "A6086fnNFeCodStatus"), "Status", 40);
-			columns[6] = Column(new GUIObjectString(new GXEdit(60, "", f, 10, 10, 170, 17, GXPanel1, false, 0, GXTypeConstants.CHAR, false, false), null, 0, 0, 170, 17, UIFactory.getColor(5), UIFactory.getColor(8), f, false, "A6087fnNFeDescStatus"), "Descrição", 170);
-			columns[7] = Column(new GUIObjectDecimal2(new GXEdit(14, "ZZZZZZZZZZ9.99", f, 10, 10, 80, 17, GXPanel1, false, 0, GXTypeConstants.NUMERIC, true, false), null, 0, 0, 80, 17, UIFactory.getColor(5), UIFactory.getColor(8), f, false, "A1258fnttnf"), "Total", 80);
-			this.addSubfile(subGridnfe = new GXSubfile(gxLoad, gxSubfileFlow, false, columns, 8, 18, GXPanel1, 16, 56, 750, 330, 17));
+			columns[4] = Column(new GUIObjectString(new GXEdit(40, "", f, 10, 10, 180, 17, GXPanel1, false, 0, GXTypeConstants.CHAR, false, false), null, 0, 0, 180, 17, UIFactory.getColor(5), UIFactory.getColor(8), f, false, "AVnome"), "Nome do Cliente", 180);
+			columns[5] = Column(new GUIObjectInt(new GXEdit(8, "ZZZZZZZ9", f, 10, 10, 50, 17, GXPanel1, false, 0, GXTypeConstants.NUMERIC, false, false), null, 0, 0, 50, 17, UIFactory.getColor(5), UIFactory.getColor(8), f, false, "A5dclicod"), "Cliente", 50);
+			columns[6] = Column(new GUIObjectString(new GXEdit(60, "", f, 10, 10, 150, 17, GXPanel1, false, 0, GXTypeConstants.CHAR, false, false), null, 0, 0, 150, 17, UIFactory.getColor(5), UIFactory.getColor(8), f, false, "A6087fnNFeDescStatus"), "Descrição", 150);
+			columns[7] = Column(new GUIObjectShort(new GXEdit(4, "ZZZ9", f, 10, 10, 40, 17, GXPanel1, false, 0, GXTypeConstants.NUMERIC, false, false), null, 0, 0, 40, 17, UIFactory.getColor(5), UIFactory.getColor(8), f, false, "A6086fnNFeCodStatus"), "Status", 40);
+			columns[8] = Column(new GUIObjectLong(new GXEdit(12, "ZZZZZZZZZZZ9", f, 10, 10, 60, 17, GXPanel1, false, 0, GXTypeConstants.NUMERIC, false, false), null, 0, 0, 60, 17, UIFactory.getColor(5), UIFactory.getColor(8), f, false, "A6082NfeLote"), "Lote", 60);
+			columns[9] = Column(new GUIObjectString(new GXEdit(44, "", f, 10, 10, 280, 17, GXPanel1, false, 0, GXTypeConstants.CHAR, false, false), null, 0, 0, 280, 17, UIFactory.getColor(5), UIFactory.getColor(8), f, false, "AVNFeID"), "Chave da NF-e", 280);
+			columns[10] = Column(new GUIObjectInt(new GXEdit(8, "ZZZZZZZ9", f, 10, 10, 50, 17, GXPanel1, false, 0, GXTypeConstants.NUMERIC, false, false), null, 0, 0, 50, 17, UIFactory.getColor(5), UIFactory.getColor(8), f, false, "A1208fnped"), "Pedido", 50);
+			columns[11] = Column(new GUIObjectDecimal2(new GXEdit(14, "ZZZZZZZZZZ9.99", f, 10, 10, 80, 17, GXPanel1, false, 0, GXTypeConstants.NUMERIC, true, false), null, 0, 0, 80, 17, UIFactory.getColor(5), UIFactory.getColor(8), f, false, "A1258fnttnf"), "Total", 80);
+			this.addSubfile(subGridnfe = new GXSubfile(gxLoad, gxSubfileFlow, false, columns, 12, 18, GXPanel1, 16, 56, 750, 330, 17));
 			subGridnfe.addActionListener(this);
 			subGridnfe.addFocusListener(this);
 			bttBtn_sel = UIFactory.getGXButton( GXPanel1 , "&Selecionar Todos", 360, 12, 110, 30, UIFactory.getFont("Microsoft Sans Serif", 0, 8));
