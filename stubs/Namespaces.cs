@@ -416,3 +416,5 @@ namespace GeneXus.XML.Cursor { internal class NamespaceMarker { } }
 namespace GeneXus.WebRemoting { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.Cryptography { internal class NamespaceMarker { } }
 namespace com.genexus.ui.widget { internal class NamespaceMarker { } }
+namespace com.genexus.window { internal class NamespaceMarker { } }
+namespace GeneXus.Programs.cgi { internal class NamespaceMarker { } }
