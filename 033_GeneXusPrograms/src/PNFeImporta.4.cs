@@ -193,7 +193,7 @@ namespace GeneXus.Programs
 				GXt_char4 = "DTRA";
 				// A new carrier code comes from the serial-number procedure for table "DTRA",
 				// keyed by the destination code.
-				new pserialtab12n(context ).execute( ref  AV9destcod, ref  GXt_char4, out  AV170cod12) ;
+				new pserialtab12n(context ).execute( ref  AV9destcod, ref  GXt_char4, ref  AV170cod12) ;
 				AV152dtracod = (int)(AV170cod12) ;
 				A397dtracod = AV152dtracod;
 				A1086dtracgccpf = AV112dtracgccpf;
@@ -366,7 +366,7 @@ namespace GeneXus.Programs
 					GXt_char2 = "";
 					// This call may set ok01 to 0 when the state has no IBGE code configured; the
 					// loop then asks for the municipality again.
-					new pnfeve_codibge(context ).execute( ref  GXt_int3, ref  AV175dufcod2, out  AV192dufCodIBGE, out  GXt_int5, out  GXt_char4, out  GXt_int6, out  GXt_int1, out  GXt_char2, out  AV169ok01) ;
+					new pnfeve_codibge(context ).execute( ref  GXt_int3, ref  AV175dufcod2, ref  AV192dufCodIBGE, ref  GXt_int5, ref  GXt_char4, ref  GXt_int6, ref  GXt_int1, ref  GXt_char2, ref  AV169ok01) ;
 					if ( AV169ok01 == 0 )
 					{
 						GXutil.msg( this, "Codigo da UF:"+AV175dufcod2+" no IBGE não Configurado !!");
@@ -400,12 +400,12 @@ namespace GeneXus.Programs
 				AV187msgRed = "";
 				Gx_msg = "Deseja Informar Redespacho para Nota: "+StringUtil.Trim( StringUtil.Str( (decimal)(AV20fncod), 10, 0))+" Série: "+StringUtil.Trim( AV19fnserie)+" ?";
 				GXt_char4 = "N";
-				new wconfirm(context ).execute( ref  Gx_msg, ref  GXt_char4, out  AV169ok01) ;
+				new wconfirm(context ).execute( ref  Gx_msg, ref  GXt_char4, ref  AV169ok01) ;
 				// A redispatch code of 0 or below, other than 999999, reopens the dialog; a
 				// positive code is saved and ends the loop.
 				while ( AV169ok01 == 1 )
 				{
-					new wnferedespachonew(context ).execute( out  AV177fnredcod, out  AV178dtranome2, out  AV179dtraend2, out  AV180dtracep2, out  AV188RedCid, out  AV189RedUF, out  AV182dtracgccpf2, out  AV183dtrainscest2, out  AV184dtraANTT2, out  AV185dtraddd2, out  AV186dtratel2) ;
+					new wnferedespachonew(context ).execute( ref  AV177fnredcod, ref  AV178dtranome2, ref  AV179dtraend2, ref  AV180dtracep2, ref  AV188RedCid, ref  AV189RedUF, ref  AV182dtracgccpf2, ref  AV183dtrainscest2, ref  AV184dtraANTT2, ref  AV185dtraddd2, ref  AV186dtratel2) ;
 					// 999999 from the redispatch dialog means no redispatch for this invoice;
 					// fnredcod keeps that value for S191.
 					if ( AV177fnredcod == 999999 )
