@@ -20,7 +20,7 @@ using GeneXus.Windows;
 namespace GeneXus.Programs
 {
 \t/// <summary>
-\t/// The screen of tnfenota (no piece holds it), written by tools/gen/genscreen.py from the
+\t/// The screen of tnfenota (no piece holds it), written by tools/gen/genscreenspec.py from the
 \t/// controls its pieces declare and read, laid out anew on its nine tab pages.
 \t/// </summary>
 \tpublic partial class tnfenota : GXTransaction
