@@ -350,7 +350,7 @@ namespace GeneXus.Programs {
 			GXt_char1 = "FNOTA";
 			// The user's level for "FNOTA" is looked up. Level 0 means no access and the panel
 			// closes.
-			new GeneXus.Programs.psenhan(context, remoteHandle, base.context ).execute( ref  GXt_char1, ref  AV8usr, out  AV9nivel) ;
+			new GeneXus.Programs.psenhan(context, remoteHandle, base.context ).execute( ref  GXt_char1, ref  AV8usr, ref  AV9nivel) ;
 			if ( AV9nivel == 0 )
 			{
 				if ( canCleanup() )
@@ -463,7 +463,7 @@ namespace GeneXus.Programs {
 				while ( AV76incluir01 == 0 )
 				{
 					GXt_char1 = "";
-					new GeneXus.Programs.wfatgeranf_edigitagrade(context, remoteHandle, base.context ).execute( ref  AV20destcod, ref  A372capcod, ref  AV98capseqItem, ref  GXt_char1, ref  AV8usr, ref  AV99mtabcod, ref  AV100mcpdescto, ref  AV102capseguro, ref  AV103focod, ref  AV90destCEstoq, ref  AV101capemiNF, ref  AV104capMPFplano, out  AV76incluir01, ref  AV94modulo01, ref  AV113caplibsip) ;
+					new GeneXus.Programs.wfatgeranf_edigitagrade(context, remoteHandle, base.context ).execute( ref  AV20destcod, ref  A372capcod, ref  AV98capseqItem, ref  GXt_char1, ref  AV8usr, ref  AV99mtabcod, ref  AV100mcpdescto, ref  AV102capseguro, ref  AV103focod, ref  AV90destCEstoq, ref  AV101capemiNF, ref  AV104capMPFplano, ref  AV76incluir01, ref  AV94modulo01, ref  AV113caplibsip) ;
 					edtcapcod.setValue( (long)(A372capcod) );
 				}
 				this.subGrid_pro.refresh();
@@ -492,7 +492,7 @@ namespace GeneXus.Programs {
 				GXt_int3 = 0;
 				// pfatpedlib reports in OK01 whether this product may still be released. OK01 = 0
 				// means it is already packed or reserved, which blocks the delete.
-				new GeneXus.Programs.pfatpedlib(context, remoteHandle, base.context ).execute( ref  A1destcod, ref  A372capcod, ref  A474mprocod, ref  AV8usr, out  AV7OK01, ref  GXt_int2, ref  GXt_int3) ;
+				new GeneXus.Programs.pfatpedlib(context, remoteHandle, base.context ).execute( ref  A1destcod, ref  A372capcod, ref  A474mprocod, ref  AV8usr, ref  AV7OK01, ref  GXt_int2, ref  GXt_int3) ;
 				edtdestcod.setValue( (long)(A1destcod) );
 				edtcapcod.setValue( (long)(A372capcod) );
 				// The called program may change the key fields passed by ref. These are written
@@ -548,7 +548,7 @@ namespace GeneXus.Programs {
 				GXt_char29 = "";
 				GXt_char30 = "";
 				GXt_int2 = 9;
-				new GeneXus.Programs.pfatgeranf_edigitaitemg(context, remoteHandle, base.context ).execute( ref  A1destcod, ref  A372capcod, ref  A4742capSEQitem, ref  A474mprocod, out  GXt_int3, out  GXt_int4, out  GXt_decimal5, out  GXt_decimal6, out  GXt_int7, out  GXt_decimal8, out  GXt_decimal9, out  GXt_decimal10, out  GXt_decimal11, out  GXt_decimal12, out  GXt_decimal13, out  GXt_decimal14, out  GXt_decimal15, out  GXt_decimal16, out  AV105capdtpro, out  GXt_char1, out  GXt_char17, out  GXt_decimal18, out  GXt_char19, out  GXt_int20, out  GXt_decimal21, out  GXt_decimal22, out  GXt_decimal23, out  GXt_int24, out  GXt_decimal25, out  GXt_decimal26, out  GXt_decimal27, out  GXt_decimal28, out  GXt_char29, out  GXt_char30, ref  GXt_int2) ;
+				new GeneXus.Programs.pfatgeranf_edigitaitemg(context, remoteHandle, base.context ).execute( ref  A1destcod, ref  A372capcod, ref  A4742capSEQitem, ref  A474mprocod, ref  GXt_int3, ref  GXt_int4, ref  GXt_decimal5, ref  GXt_decimal6, ref  GXt_int7, ref  GXt_decimal8, ref  GXt_decimal9, ref  GXt_decimal10, ref  GXt_decimal11, ref  GXt_decimal12, ref  GXt_decimal13, ref  GXt_decimal14, ref  GXt_decimal15, ref  GXt_decimal16, ref  AV105capdtpro, ref  GXt_char1, ref  GXt_char17, ref  GXt_decimal18, ref  GXt_char19, ref  GXt_int20, ref  GXt_decimal21, ref  GXt_decimal22, ref  GXt_decimal23, ref  GXt_int24, ref  GXt_decimal25, ref  GXt_decimal26, ref  GXt_decimal27, ref  GXt_decimal28, ref  GXt_char29, ref  GXt_char30, ref  GXt_int2) ;
 				edtdestcod.setValue( (long)(A1destcod) );
 				edtcapcod.setValue( (long)(A372capcod) );
 				if ( ! this.subGrid_pro.isLoading() )
@@ -592,7 +592,7 @@ namespace GeneXus.Programs {
 			eventLevelContext();
 			if ( AV94modulo01 == 0 )
 			{
-				new GeneXus.Programs.tfatgeranf_e(context, remoteHandle, base.context ).execute( ref  A1destcod, ref  AV90destCEstoq, ref  A372capcod, ref  AV91flcod, ref  AV92pdtEmi, ref  AV93Pdtsai, out  AV95dclicod, ref  AV94modulo01) ;
+				new GeneXus.Programs.tfatgeranf_e(context, remoteHandle, base.context ).execute( ref  A1destcod, ref  AV90destCEstoq, ref  A372capcod, ref  AV91flcod, ref  AV92pdtEmi, ref  AV93Pdtsai, ref  AV95dclicod, ref  AV94modulo01) ;
 				edtdestcod.setValue( (long)(A1destcod) );
 				edtcapcod.setValue( (long)(A372capcod) );
 				edtavDclicod.setValue( (long)(AV95dclicod) );
@@ -606,7 +606,7 @@ namespace GeneXus.Programs {
 			GXt_int20 = 0;
 			// The order is checked again after the header screen. OK01 = 0 closes this panel.
 			// Otherwise the grid reloads and keeps its position.
-			new GeneXus.Programs.pvecaped(context, remoteHandle, base.context ).execute( ref  A1destcod, ref  A372capcod, out  GXt_int20, out  AV7OK01) ;
+			new GeneXus.Programs.pvecaped(context, remoteHandle, base.context ).execute( ref  A1destcod, ref  A372capcod, ref  GXt_int20, ref  AV7OK01) ;
 			edtdestcod.setValue( (long)(A1destcod) );
 			edtcapcod.setValue( (long)(A372capcod) );
 			if ( AV7OK01 == 0 )
@@ -636,7 +636,7 @@ namespace GeneXus.Programs {
 			AV110mprocod2 = "";
 			while ( AV76incluir01 == 0 )
 			{
-				new GeneXus.Programs.wfatgeranf_edigitagrade(context, remoteHandle, base.context ).execute( ref  AV20destcod, ref  A372capcod, ref  AV98capseqItem, ref  AV110mprocod2, ref  AV8usr, ref  AV99mtabcod, ref  AV100mcpdescto, ref  AV102capseguro, ref  AV103focod, ref  AV90destCEstoq, ref  AV101capemiNF, ref  AV104capMPFplano, out  AV76incluir01, ref  AV94modulo01, ref  AV113caplibsip) ;
+				new GeneXus.Programs.wfatgeranf_edigitagrade(context, remoteHandle, base.context ).execute( ref  AV20destcod, ref  A372capcod, ref  AV98capseqItem, ref  AV110mprocod2, ref  AV8usr, ref  AV99mtabcod, ref  AV100mcpdescto, ref  AV102capseguro, ref  AV103focod, ref  AV90destCEstoq, ref  AV101capemiNF, ref  AV104capMPFplano, ref  AV76incluir01, ref  AV94modulo01, ref  AV113caplibsip) ;
 				edtcapcod.setValue( (long)(A372capcod) );
 				this.subGrid_pro.refresh();
 			}
@@ -652,7 +652,7 @@ namespace GeneXus.Programs {
 			/* 'AlterarItem' Routine */
 			eventLevelContext();
 			GXt_int3 = 1;
-			new GeneXus.Programs.wfatgeranf_edigitagrade(context, remoteHandle, base.context ).execute( ref  AV20destcod, ref  A372capcod, ref  A4742capSEQitem, ref  A474mprocod, ref  AV8usr, ref  AV99mtabcod, ref  AV100mcpdescto, ref  AV102capseguro, ref  AV103focod, ref  AV90destCEstoq, ref  AV101capemiNF, ref  AV104capMPFplano, out  GXt_int3, ref  AV94modulo01, ref  AV113caplibsip) ;
+			new GeneXus.Programs.wfatgeranf_edigitagrade(context, remoteHandle, base.context ).execute( ref  AV20destcod, ref  A372capcod, ref  A4742capSEQitem, ref  A474mprocod, ref  AV8usr, ref  AV99mtabcod, ref  AV100mcpdescto, ref  AV102capseguro, ref  AV103focod, ref  AV90destCEstoq, ref  AV101capemiNF, ref  AV104capMPFplano, ref  GXt_int3, ref  AV94modulo01, ref  AV113caplibsip) ;
 			edtcapcod.setValue( (long)(A372capcod) );
 			if ( ! this.subGrid_pro.isLoading() )
 			{
@@ -811,7 +811,7 @@ namespace GeneXus.Programs {
 				// shown on screen.
 				if ( ( StringUtil.StrCmp(A452capemiNF, "E") == 0 ) || ( StringUtil.StrCmp(A452capemiNF, "1") == 0 ) || ( StringUtil.StrCmp(A452capemiNF, "F") == 0 ) )
 				{
-					new GeneXus.Programs.pvefor(context, remoteHandle, base.context ).execute( ref  AV95dclicod, ref  AV96dclinome, out  AV7OK01) ;
+					new GeneXus.Programs.pvefor(context, remoteHandle, base.context ).execute( ref  AV95dclicod, ref  AV96dclinome, ref  AV7OK01) ;
 					edtavDclicod.setValue( (long)(AV95dclicod) );
 					edtavDclinome.setValue( AV96dclinome );
 				}

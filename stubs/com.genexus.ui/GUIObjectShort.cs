@@ -9,5 +9,8 @@ namespace com.genexus.ui
 			: base(control, panel, x, y, width, height, background, foreground, font, enabled, cursor) { }
 
 		public short getValue() { return (short)ToNumber(); }
+
+		// A check box's caption (wfatgeranf_edigitagrade names its size boxes from the product's grid).
+		public void setCaption(string caption) { GetControl().Text = caption; }
 	}
 }
