@@ -117,5 +117,29 @@ namespace Tests
 				Assert.Equal("PLACA ABC1234", ((string)Screen.Scalar("SELECT capObsNFe FROM caped WHERE destcod = 1 AND capcod = 500")).Trim());
 			}
 		}
+
+		// wfatgeranf_e's "Libera" (wfatpedlib → pfatpedlib mode 0, the financial release): an order
+		// not yet released is marked released (caplibfin "S") with "Processamento Concluido"; asked
+		// again, it is refused as released before and stays so.
+		[Fact]
+		public void FinancialReleaseMarksTheOrderOnceAndRefusesItAgain()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Order();
+				short destcod = 1, usr = 9001, ok = 0, tipo = 0, estoq = 0;
+				int capcod = 500;
+				string mprocod = "";
+				new pfatpedlib(context, -1, new ModelContext(typeof(pfatpedlib))).execute(ref destcod, ref capcod, ref mprocod, ref usr, ref ok, ref tipo, ref estoq);
+				Assert.Equal("S", Screen.Scalar("SELECT caplibfin FROM caped WHERE destcod = 1 AND capcod = 500"));
+				Assert.Equal((short)1, ok);
+				Assert.Contains(s.Messages, m => m.StartsWith("Processamento Concluido"));
+				ok = 0;
+				new pfatpedlib(context, -1, new ModelContext(typeof(pfatpedlib))).execute(ref destcod, ref capcod, ref mprocod, ref usr, ref ok, ref tipo, ref estoq);
+				Assert.Equal((short)0, ok);
+				Assert.Equal("Pedido Já Liberado Anteriormente pelo Financeiro !!!", s.Messages[s.Messages.Count - 1]);
+			}
+		}
 	}
 }
