@@ -195,7 +195,8 @@ namespace Tests
 		}
 
 		// REGISTROS_PAFECF, TABPROD and ESTOQUE (ppafmenufiscal2): the file starts with U1 (the
-		// user), then P2 (each active product) and E2 (the stock of the last inventory) are added.
+		// user), then P2 (each active product), E2 (the stock of the last inventory, 5 units) and
+		// E3 (the printer of that inventory) are added.
 		[Fact]
 		public void RegistersStartWithTheUserThenProductsAndStock()
 		{
@@ -212,7 +213,8 @@ namespace Tests
 				string[] l = Lines(s, "registros.txt");
 				Assert.StartsWith("U112345678000199123456789     55            LOJA UM LTDA", l[0]);
 				Assert.Contains(l, x => x.StartsWith("P212345678000199") && x.Contains("7891") && x.Contains("FILTRO DE OLEO"));
-				Assert.Contains(l, x => x.StartsWith("E212345678000199") && x.Contains("7891") && x.Contains("+"));
+				Assert.Contains(l, x => x.StartsWith("E212345678000199") && x.Contains("7891") && x.EndsWith("+000005000"));
+				Assert.StartsWith("E3EL0001", l[l.Length - 1]);
 			}
 		}
 
