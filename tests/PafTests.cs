@@ -294,5 +294,21 @@ namespace Tests
 				Assert.Contains(l, x => x.StartsWith("P212345678000199") && x.Contains("FILTRO DE OLEO"));
 			}
 		}
+
+		// The ECF utilities window (wecfutilitario_pdv, whose Z opens the day's PAF files through
+		// ppafmenufiscal) asks the user's level for "ECF" first: with nobody logged in it refuses
+		// and closes before any printer is asked.
+		[Fact]
+		public void TheEcfUtilitiesRefuseAUserWithoutTheEcfLevel()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				short destcod = 1, flagPAF = 1, impMod = 4, pdv = 9;
+				s.Run(() => new wecfutilitario_pdv(context, -1, new ModelContext(typeof(PafTests))).execute(ref destcod, ref flagPAF, ref impMod, ref pdv));
+				Assert.Contains("Permissão NEGADA (Usr)!!!", s.Messages);
+				Assert.Equal("", PrinterLog(s));
+			}
+		}
 	}
 }
