@@ -577,3 +577,5 @@ CREATE TABLE IF NOT EXISTS pdvLan (pdvloja INTEGER, pdvECF INTEGER, pdvCupom INT
 CREATE TABLE IF NOT EXISTS comMesaP (comMesa INTEGER, mprocod TEXT);
 -- part 025: mgrMatriz
 CREATE TABLE IF NOT EXISTS mgrMatriz (mproCod TEXT);
+-- part 025: capedC (the order header as the copy of pfatgeranf_edigitaitemg generated for another database names it: the orders of caped)
+CREATE VIEW IF NOT EXISTS capedC AS SELECT * FROM caped;

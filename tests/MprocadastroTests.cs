@@ -78,5 +78,36 @@ namespace Tests
 				Assert.Equal(4.99m, Convert.ToDecimal(Screen.Scalar("SELECT mproprven FROM mpro WHERE mprocod = '000123'")));
 			}
 		}
+
+		// The invoice's item grid window (wfatgeranf_edigitagrade, opened from the invoice's items
+		// for an order): a product code typed is looked up and its name, unit and sale price shown.
+		[Fact]
+		public void ItemWindowShowsTheProductTyped()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome) VALUES (1, 'LOJA CENTRAL')");
+				Screen.Sql("INSERT INTO mgr (mgrcod, mgrnome) VALUES (1, 'BEBIDAS')");
+				Screen.Sql("INSERT INTO mfam (mfamcod, mfamnome) VALUES (1, 'REFRIGERANTES')");
+				Screen.Sql("INSERT INTO mct (mctcod, mctnome) VALUES ('01', 'TRIBUTADO')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mproapli, mtipcod, mgrcod, mfamcod, mctcod, mumcod, mproativo, mproprven, mproGradeP01) VALUES ('000123', 'REFRIGERANTE LATA', 'LATA 350ML', 'V', 1, 1, '01', 'UN', 'S', 4.5, 0)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (5, 'MERCADO BOM PRECO')");
+				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod, capTP, capdtemi) VALUES (1, 10, 5, 'N', '2026-12-13 00:00:00')");
+				Started(context);
+				short destcod = 1, usr = 7, mtabcod = 0, focod = 0, destCEstoq = 0, incluir = 0, modulo = 0;
+				int capcod = 10, seq = 0, plano = 0;
+				string mprocodP = "", emiNF = "N", libsip = "";
+				decimal descto = 0, seguro = 0;
+				s.Run(() => new wfatgeranf_edigitagrade(context, -1, Model()).execute(ref destcod, ref capcod, ref seq, ref mprocodP, ref usr, ref mtabcod, ref descto, ref seguro, ref focod, ref destCEstoq, ref emiNF, ref plano, ref incluir, ref modulo, ref libsip), p =>
+				{
+					Type(p, "edtavMprocod", "000123");
+					Assert.Equal("REFRIGERANTE LATA", Screen.Get<GUIObjectString>(p, "edtavMpronome").getValue().Trim());
+					Assert.Equal("UN", Screen.Get<GUIObjectString>(p, "edtavUm").getValue().Trim());
+					Assert.Equal(4.5m, Screen.Get<decimal>(p, "AV48mproprven"));
+					p.cleanup();
+				});
+			}
+		}
 	}
 }

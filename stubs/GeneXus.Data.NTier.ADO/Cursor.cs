@@ -54,6 +54,12 @@ namespace GeneXus.Data.NTier.ADO
 				// Some name theirs as :name (pnfeatualiza2): bound as @name.
 				sql = System.Text.RegularExpressions.Regex.Replace(sql, @"(?<![\w:]):(\w+)(?=(?:[^']*'[^']*')*[^']*$)", "@$1");
 			}
+			// A copy generated for another database (pfatgeranf_edigitaitemg) marks its parameters with
+			// "?" and lists none: they are bound in their order.
+			else if (def.Parameters.Length == 0 && def.Cmd == null && sql.IndexOf('?') >= 0)
+			{
+				sql = System.Text.RegularExpressions.Regex.Replace(sql, @"\?(?=(?:[^']*'[^']*')*[^']*$)", m => { names.Add("@p" + names.Count); return names[names.Count - 1]; });
+			}
 			// A statement set on the definition's command marks its parameters with "?", bound from 0.
 			if (def.Cmd != null)
 			{

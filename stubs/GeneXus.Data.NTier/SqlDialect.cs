@@ -13,7 +13,7 @@ namespace GeneXus.Data.NTier
 		private static readonly Regex Top = new Regex(@"^\s*SELECT\s+TOP\s+(\d+)\s+", RegexOptions.IgnoreCase);
 		private static readonly Regex LockMark = new Regex(@"\s*\{UPDLOCK\}", RegexOptions.IgnoreCase);
 		private static readonly Regex Option = new Regex(@"\s*OPTION\s*\([^)]*\)\s*$", RegexOptions.IgnoreCase);
-		private static readonly Regex ForUpdate = new Regex(@"\s+FOR\s+UPDATE(\s+OF\s+\w+(\s*,\s*\w+)*)?\s*$", RegexOptions.IgnoreCase);
+		private static readonly Regex ForUpdate = new Regex(@"\s+FOR\s+UPDATE(\s+OF\s+\w+(\s*,\s*\w+)*)?(\s+NOWAIT)?\s*$", RegexOptions.IgnoreCase);
 		private static readonly Regex ConvertDate = new Regex(@"convert\s*\(\s*DATETIME\s*,\s*'(\d{4})(\d{2})(\d{2})'\s*,\s*112\s*\)", RegexOptions.IgnoreCase);
 
 		private static readonly Regex ConvertLiteral = new Regex(@"convert\s*\(\s*(int|smallint|bigint|tinyint|bit|decimal|numeric)(\s*\([^)]*\))?\s*,\s*(-?\d+(\.\d+)?)\s*\)", RegexOptions.IgnoreCase);
