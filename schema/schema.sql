@@ -572,7 +572,7 @@ CREATE TABLE IF NOT EXISTS RNCPRO (rncDest INTEGER, rncNr INTEGER, rncPmpro TEXT
 -- part 025: pfab
 CREATE TABLE IF NOT EXISTS pfab (pfabRef TEXT);
 -- part 025: pdvLan
-CREATE TABLE IF NOT EXISTS pdvLan (pdvloja INTEGER, pdvECF INTEGER, pdvCupom INTEGER, pdvItem INTEGER);
+CREATE TABLE IF NOT EXISTS pdvLan (pdvloja INTEGER, pdvECF INTEGER, pdvCupom INTEGER, pdvItem INTEGER, mprocod TEXT);
 -- part 025: comMesaP
 CREATE TABLE IF NOT EXISTS comMesaP (comMesa INTEGER, mprocod TEXT);
 -- part 025: mgrMatriz

@@ -109,5 +109,68 @@ namespace Tests
 				});
 			}
 		}
+
+		// The sales price tables of a product (tmprotabelas, the list's "Tabelas" button) list the
+		// tables with their names and the product's prices; confirming with nothing changed leaves
+		// them as they were.
+		[Fact]
+		public void PriceTablesOfAProductAreListed()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome) VALUES (1, 'LOJA CENTRAL')");
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrMtip, dusrEstB2) VALUES (7, 'GERENTE', '', 0)");
+				Screen.Sql("INSERT INTO mtab (mtabcod, mtabdesc) VALUES (2, 'ATACADO')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mproapli, mtipcod, mproGradeP01) VALUES ('000123', 'REFRIGERANTE LATA', 'LATA 350ML', 'V', 0)");
+				Screen.Sql("INSERT INTO mtabpro (mprocod, mtabcod, mtabprven, mtabprMin) VALUES ('000123', 2, 4.2, 4)");
+				Started(context);
+				string mprocod = "000123";
+				short usr = 7;
+				s.Run(() => new tmprotabelas(context, -1, Model()).execute(ref mprocod, ref usr), p =>
+				{
+					System.Windows.Forms.DataGridView tables = (System.Windows.Forms.DataGridView)Screen.Get<GXSubfile>(p, "subGridelement2").GetControl();
+					Assert.Equal(new[] { "2", "ATACADO", "4.2000", "4.0000" }, System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Linq.Enumerable.Cast<System.Windows.Forms.DataGridViewCell>(tables.Rows[0].Cells), c => Convert.ToString(c.Value).Trim())));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Empty(s.Messages);
+				Assert.Equal(4.2m, Convert.ToDecimal(Screen.Scalar("SELECT mtabprven FROM mtabpro WHERE mprocod = '000123' AND mtabcod = 2")));
+			}
+		}
+
+		// A product the stock card (mkar) names is not deleted: asked to, the register says a table
+		// still holds it and the row stays.
+		[Fact]
+		public void ProductOnTheStockCardIsNotDeleted()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome) VALUES (1, 'LOJA CENTRAL')");
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrMtip, dusrEstB2) VALUES (7, 'GERENTE', '', 0)");
+				Screen.Sql("INSERT INTO mtip (mtipcod, mtipnome, mtipcusto) VALUES ('V', 'VENDA', 0)");
+				Screen.Sql("INSERT INTO mgr (mgrcod, mgrnome, mgrOrigem) VALUES (1, 'BEBIDAS', 0)");
+				Screen.Sql("INSERT INTO mfam (mfamcod, mfamnome) VALUES (1, 'REFRIGERANTES')");
+				Screen.Sql("INSERT INTO mct (mctcod, mctnome, mctTabPIS) VALUES ('01', 'TRIBUTADO', '01')");
+				Screen.Sql("INSERT INTO mum (mumcod, mumnome) VALUES ('UN', 'UNIDADE')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mtipcod, mgrcod, mfamcod, mctcod, mumcod, mproativo, mproprven, mproGradeP01) VALUES ('000123', 'REFRIGERANTE LATA', 'V', 1, 1, '01', 'UN', 'S', 4.5, 0)");
+				Screen.Sql("INSERT INTO mkar (mprocod, mkarest, mkarsis, mkardoc, mkarser, mkarclifor, mkarDep) VALUES ('000123', 1, 'FAT', 1501, '1', 5, 1)");
+				Started(context);
+				string mprocod = "000123";
+				short usr = 7;
+				s.Run(() => new tmprocadastro(context, -1, Model()).execute(ref mprocod, ref usr), p =>
+				{
+					// The first press finds the error the opening left ("Permissão: Consulta", its rules
+					// run before the start event reads the user's level) and does nothing.
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_delete"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_delete"));
+					p.cleanup();
+				});
+				// The runtime's message for the key "GXM_del" (naming "MAT-Kardex") is its key here.
+				Assert.Contains("GXM_del", s.Messages);
+				Assert.Equal(1L, Screen.Scalar("SELECT COUNT(*) FROM mpro WHERE mprocod = '000123'"));
+			}
+		}
 	}
 }
