@@ -2847,7 +2847,7 @@ namespace GeneXus.Programs {
 
     private void cursorDefinitions( )
     {
-       if ( def[0] == null )
+       if ( def == null )
        {
           Object[] prmT001S4;
           prmT001S4 = new Object[] {

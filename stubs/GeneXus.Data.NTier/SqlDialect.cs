@@ -9,7 +9,7 @@ namespace GeneXus.Data.NTier
 {
 	public class SqlDialect
 	{
-		private static readonly Regex Hints = new Regex(@"\s*WITH\s*\(\s*(NOLOCK|UPDLOCK|READPAST|ROWLOCK|HOLDLOCK|PAGLOCK|TABLOCK|TABLOCKX|XLOCK|NOWAIT|READUNCOMMITTED|READCOMMITTED)(\s*,\s*(NOLOCK|UPDLOCK|READPAST|ROWLOCK|HOLDLOCK|PAGLOCK|TABLOCK|TABLOCKX|XLOCK|NOWAIT|READUNCOMMITTED|READCOMMITTED))*\s*\)", RegexOptions.IgnoreCase);
+		private static readonly Regex Hints = new Regex(@"\s*WITH\s*\(\s*(NOLOCK|UPDLOCK|READPAST|ROWLOCK|HOLDLOCK|PAGLOCK|TABLOCK|TABLOCKX|XLOCK|NOWAIT|READUNCOMMITTED|READCOMMITTED|FASTFIRSTROW)(\s*,?\s*(FASTFIRSTROW|NOLOCK|UPDLOCK|READPAST|ROWLOCK|HOLDLOCK|PAGLOCK|TABLOCK|TABLOCKX|XLOCK|NOWAIT|READUNCOMMITTED|READCOMMITTED))*\s*\)", RegexOptions.IgnoreCase);
 		private static readonly Regex Top = new Regex(@"^\s*SELECT\s+TOP\s+(\d+)\s+", RegexOptions.IgnoreCase);
 		private static readonly Regex LockMark = new Regex(@"\s*\{UPDLOCK\}", RegexOptions.IgnoreCase);
 		private static readonly Regex Option = new Regex(@"\s*OPTION\s*\([^)]*\)\s*$", RegexOptions.IgnoreCase);
