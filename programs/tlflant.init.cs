@@ -5,10 +5,11 @@ using GeneXus.Data.NTier;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The initialize of tlflant (no piece holds it; written in the shape of its sibling tlflaniss.16.cs):
-   /// the cursors' provider with each cursor's buffers (those the pieces read, in the order they first
-   /// read them; the key checks and scans with the key; the locked reads with the plain read's columns),
-   /// the item row, and the starting values the sibling gives the entry (lfCP 1, lfCC 1, ECF printer 8).
+   /// The initialize of tlflant (no piece holds it; tools/gen/geninittrn.py, in the shape of its
+   /// sibling tlflaniss.16.cs): the cursors' provider with each cursor's buffers (those the pieces read,
+   /// in the order they first read them; the key checks and scans with the key; the locked reads with
+   /// the plain read's columns), the item row, and the starting values the sibling gives the entry
+   /// (lfCP 1, lfCC 1, ECF printer 8).
    /// </summary>
    public partial class tlflant : com.genexus.ui.GXTransaction
    {
@@ -50,7 +51,7 @@ namespace GeneXus.Programs {
       protected string[] T00964_A4188lfProPar04 = new string[] {""} ;
       protected string[] T00964_A5078lfProPar05 = new string[] {""} ;
       protected decimal[] T00964_A5079lfproSimplesAliq = new decimal[1] ;
-      protected String[] T00964_A5256lfProECFct = new String[1] ;
+      protected string[] T00964_A5256lfProECFct = new string[] {""} ;
       protected short[] T00964_A6176lfProSit = new short[1] ;
       protected string[] T00964_A6905lfProUM = new string[] {""} ;
       protected string[] T00964_A6230lfProNCM = new string[] {""} ;
@@ -115,11 +116,11 @@ namespace GeneXus.Programs {
       protected decimal[] T00964_A7723lfProEncerranteI = new decimal[1] ;
       protected decimal[] T00964_A7724lfProEncerranteF = new decimal[1] ;
       protected short[] T00964_A7725lfProGPstatus = new short[1] ;
-      protected String[] T00964_A7742lfProMD5c2 = new String[1] ;
-      protected String[] T00964_A7743lfProMD5x1 = new String[1] ;
-      protected String[] T00964_A7744lfProMD5x2 = new String[1] ;
-      protected String[] T00964_A7745lfProMD5x3 = new String[1] ;
-      protected String[] T00964_A7746lfProMD5x4 = new String[1] ;
+      protected string[] T00964_A7742lfProMD5c2 = new string[] {""} ;
+      protected string[] T00964_A7743lfProMD5x1 = new string[] {""} ;
+      protected string[] T00964_A7744lfProMD5x2 = new string[] {""} ;
+      protected string[] T00964_A7745lfProMD5x3 = new string[] {""} ;
+      protected string[] T00964_A7746lfProMD5x4 = new string[] {""} ;
       protected decimal[] T00964_A7771lfPropar60 = new decimal[1] ;
       protected string[] T00964_A1491mtipcod = new string[] {""} ;
       protected int[] T00964_A6175lfProSeqItem = new int[1] ;
@@ -169,6 +170,20 @@ namespace GeneXus.Programs {
       {
          PreviousTooltip = "";
          PreviousBitmap = "";
+         A5256lfProECFct = "" ;
+         A7742lfProMD5c2 = "" ;
+         A7743lfProMD5x1 = "" ;
+         A7744lfProMD5x2 = "" ;
+         A7745lfProMD5x3 = "" ;
+         A7746lfProMD5x4 = "" ;
+         GXt_char4 = "" ;
+         GXt_char5 = "" ;
+         Z5256lfProECFct = "" ;
+         Z7742lfProMD5c2 = "" ;
+         Z7743lfProMD5x1 = "" ;
+         Z7744lfProMD5x2 = "" ;
+         Z7745lfProMD5x3 = "" ;
+         Z7746lfProMD5x4 = "" ;
          subtlflant69 = new subtlflant69();
          pr_default = new DataStoreProvider(context, new tlflant__default(),
             new Object[][] {

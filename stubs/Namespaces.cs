@@ -389,3 +389,16 @@ namespace GeneXus.Data.NTiered { internal class NamespaceMarker { } }
 namespace GeneXus.Data.NTiered.Types { internal class NamespaceMarker { } }
 namespace GeneXus.Data.NTiered.Exceptions { internal class NamespaceMarker { } }
 namespace GeneXus.Data.NTiered.Service { internal class NamespaceMarker { } }
+namespace GeneXus.SD.Entities { internal class NamespaceMarker { } }
+namespace GeneXus.Mime.Mail { internal class NamespaceMarker { } }
+namespace GeneXus.Mime.Attachment { internal class NamespaceMarker { } }
+namespace GeneXus.Mime.Utils { internal class NamespaceMarker { } }
+namespace GeneXus.DB { internal class NamespaceMarker { } }
+namespace GeneXus.Store { internal class NamespaceMarker { } }
+namespace GeneXus.THREAD { internal class NamespaceMarker { } }
+namespace com.genexus.db.tables { internal class NamespaceMarker { } }
+namespace GeneXus.XMLSchemaLib { internal class NamespaceMarker { } }
+namespace GeneXus.http.server { internal class NamespaceMarker { } }
+namespace com.genexus.cryptography { internal class NamespaceMarker { } }
+namespace com.genexus.indexing { internal class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.ADO.MsSql { internal class NamespaceMarker { } }

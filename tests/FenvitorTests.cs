@@ -575,5 +575,92 @@ namespace Tests
 				Assert.Equal(77L, Convert.ToInt64(Screen.Scalar("SELECT lfECFcrz FROM lflan WHERE lfdoc = 505")));
 			}
 		}
+		// The rows the book entry windows check on saving: the nature (fnat, and semfonat which
+		// pvalida_cfop2 reads), the state (duf), the company's state (sysdemp, sysdcep), the
+		// supplier and client 77 (dfor, dcli) in that state.
+		private static void EntryRows(short focod)
+		{
+			Sql("UPDATE demp SET dempnome = 'MATRIZ', dempSIC = 'C' WHERE dempcod = 1");
+			Sql("INSERT INTO fnat (focod, fonome, foTipoUsoEMP) VALUES (@p0, 'NATUREZA', 'C')", focod);
+			Sql("INSERT INTO semfonat (focod, fousr, foEntrada) VALUES (@p0, 0, 1)", focod);
+			Sql("INSERT INTO duf (dufcod, dufnome) VALUES ('PR', 'PARANA')");
+			Sql("INSERT INTO sysdcep (dcepcod, dcepIBGE, dufcod) VALUES (80000, 4106902, 'PR')");
+			Sql("INSERT INTO sysdemp (dempcod, dcepcod, dempend) VALUES (1, 80000, 'RUA A')");
+			Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (80000, 4106902, 'PR')");
+			Sql("INSERT INTO dIBGE (dcepIBGE, dufcod) VALUES (4106902, 'PR')");
+			Sql("INSERT INTO dfor (dforcod, dfornome, dforcgccpf, dcepcod) VALUES (77, 'FORNECEDOR LTDA', '12345678000195', 80000)");
+			Sql("INSERT INTO dcli (dclicod, dclinome, dclicgccpf, dcepcod) VALUES (77, 'CLIENTE LTDA', '12345678000195', 80000)");
+		}
+		// "Alterar" of wlflannotas for the entry book (tlflan): the entry given (company, E,
+		// document, series, supplier) is shown with its item in the grid; the accounting value
+		// typed is saved, and the audit row of the change (auditoria, LFLAN) is written.
+		[Fact]
+		public void EntryWindowSavesTheEntryWithItsAudit()
+		{
+			using (Screen s = Open())
+			{
+				EntryRows(1102);
+				Sql("INSERT INTO mtip (mtipcod, mtipEstoque) VALUES ('M', 'S')");
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, focod, lfvrcont, lfUF, lfespecie, lfdtemi, lfdtcon, lfGClote, lfSit) VALUES (1, 'E', 700, '1', 77, 1102, 200, 'PR', '01', @p0, @p0, 0, 0)", new DateTime(2024, 3, 1));
+				Sql("INSERT INTO lflanPro (dempcod, lfES, lfdoc, lfserie, lfclifor, lfProSeqItem, lfProduto, lfProNome, mtipcod, lfProNat, lfProQtde, lfProPrtot, lfProCt, lfProSit, lfProBicm, lfProIcm, lfproICMvr) VALUES (1, 'E', 700, '1', 77, 1, 'P001', 'PRODUTO UM', 'M', 1102, 2, 250, '000', 0, 250, 18, 45)");
+				GxContext context = Login();
+				short demp = 1, focod = 1102, simples = 0; string es = "E", serie = "1", sic = "C", uf = "PR"; long doc = 700; int clifor = 77;
+				GeneXus.Utils.IGxCollection ecfs = new GeneXus.Utils.GxObjectCollection(context, "SDT_ECF.SDT_ECFItem", "", "SdtSDT_ECF_SDT_ECFItem", "GeneXus.Programs");
+				string item = null;
+				s.Run(() => new tlflan(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref demp, ref es, ref doc, ref serie, ref clifor, ref focod, ref simples, ref sic, ref uf, ref ecfs), p =>
+				{
+					item = ((subtlflan77)Screen.Get<com.genexus.ui.GXSubfileTRN>(p, "subGridelement1").getElementAt(0)).getlfProNome().Trim();
+					Screen.Get<com.genexus.ui.GUIObjectDecimal>(p, "edtlfvrcont").setValue(250m);
+					p.DispatchLostFocus(Screen.Get<com.genexus.ui.GUIObject>(p, "edtlfvrcont"));
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal("PRODUTO UM", item);
+				Assert.Equal(250m, Convert.ToDecimal(Screen.Scalar("SELECT lfvrcont FROM lflan WHERE dempcod = 1 AND lfES = 'E' AND lfdoc = 700")));
+				Assert.Equal(1L, Convert.ToInt64(Screen.Scalar("SELECT COUNT(*) FROM auditoria WHERE taTab = 'LFLAN' AND taDoc = 700 AND taModo = 1 AND taVrOld = 200")));
+			}
+		}
+		// "ISS" of wlflannotas (tlflaniss, the service book): the entry given is shown and the ISS
+		// rate typed is saved on it.
+		[Fact]
+		public void IssWindowSavesTheRateTyped()
+		{
+			using (Screen s = Open())
+			{
+				EntryRows(5933);
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, focod, lfvrcont, lfUF, lfespecie, lfISSaliquota, lfdtemi, lfdtcon, lfGClote, lfSit) VALUES (1, 'I', 701, '1', 77, 5933, 100, 'PR', '01', 0, @p0, @p0, 0, 0)", new DateTime(2024, 3, 1));
+				GxContext context = Login();
+				short demp = 1, focod = 5933, simples = 0; string es = "I", serie = "1", sic = "C", uf = "PR"; long doc = 701; int clifor = 77;
+				s.Run(() => new tlflaniss(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref demp, ref es, ref doc, ref serie, ref clifor, ref focod, ref simples, ref sic, ref uf), p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectDecimal>(p, "edtlfISSaliquota").setValue(5m);
+					p.DispatchLostFocus(Screen.Get<com.genexus.ui.GUIObject>(p, "edtlfISSaliquota"));
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(5m, Convert.ToDecimal(Screen.Scalar("SELECT lfISSaliquota FROM lflan WHERE lfdoc = 701")));
+			}
+		}
+		// "Conhec.Transp." of wlflannotas (tlflant, the transport documents): the entry given is
+		// shown and the accounting value typed is saved on it.
+		[Fact]
+		public void TransportWindowSavesTheValueTyped()
+		{
+			using (Screen s = Open())
+			{
+				EntryRows(1352);
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, focod, lfvrcont, lfUF, lfespecie, lfdtemi, lfdtcon, lfGClote, lfSit) VALUES (1, 'T', 702, '1', 77, 1352, 100, 'PR', '08', @p0, @p0, 0, 0)", new DateTime(2024, 3, 1));
+				GxContext context = Login();
+				short demp = 1, focod = 1352, simples = 0; string es = "T", serie = "1", sic = "C", uf = "PR"; long doc = 702; int clifor = 77;
+				s.Run(() => new tlflant(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref demp, ref es, ref doc, ref serie, ref clifor, ref focod, ref simples, ref sic, ref uf), p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectDecimal>(p, "edtlfvrcont").setValue(180m);
+					p.DispatchLostFocus(Screen.Get<com.genexus.ui.GUIObject>(p, "edtlfvrcont"));
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(180m, Convert.ToDecimal(Screen.Scalar("SELECT lfvrcont FROM lflan WHERE lfdoc = 702")));
+			}
+		}
 }
 }

@@ -352,9 +352,9 @@ namespace GeneXus.Programs {
          {
             A4178lfProBicm = A4176lfProPrtot;
          }
-         // The stock type is always taken from A5665mtipEstoque and narrowed to short, replacing
-         // anything loaded into the field.
-         A7471lfProMtipoEstoque = (short)(A5665mtipEstoque);
+         // The stock type is always taken from A5665mtipEstoque, replacing anything loaded into
+         // the field.
+         A7471lfProMtipoEstoque = A5665mtipEstoque;
          // The unit net price is only recomputed when the total or the quantity changed since the
          // old values were captured. Otherwise the stored price stands.
          if ( ( O4176lfProPrtot != A4176lfProPrtot ) || ( O4175lfProQtde != A4175lfProQtde ) )

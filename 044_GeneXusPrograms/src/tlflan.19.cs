@@ -11,7 +11,7 @@ using GeneXus.Web;
 using GeneXus.Web.Security;
 namespace GeneXus.Programs
 {
-	public class tlflan : GXTransaction
+	public partial class tlflan : GXTransaction
 	{
 		/// <summary>
 		/// Validates one product line against its related tables and recomputes the derived values.

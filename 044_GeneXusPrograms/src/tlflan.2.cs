@@ -415,55 +415,5 @@ namespace GeneXus.Programs {
 			}
 		}
 
-		/// <summary>
-		/// These hold the form's transaction mode while a row's mode is in effect during one
-		/// validation. Each value is only meaningful between the save and the restore in its
-		/// branch.
-		/// </summary>
-		protected string sMode519 ;
-		protected string sMode290 ;
-		protected string sMode289 ;
-		/// <summary>
-		/// This holds the clone of the current item row taken at the last focus event. Other
-		/// members read it only after subfileToVariables77 has copied it.
-		/// </summary>
-		protected GeneXus.Programs.subtlflan77 subtlflan77 ;
-		protected GeneXus.Programs.subtlflan118 subtlflan118 ;
-		protected GeneXus.Programs.subtlflan225 subtlflan225 ;
-		protected com.genexus.ui.GUIObjectShort edtdempcod ;
-		protected com.genexus.ui.GUIObjectString cmblfES ;
-		protected com.genexus.ui.GUIObjectLong edtlfdoc ;
-		protected com.genexus.ui.GUIObjectString edtlfserie ;
-		protected com.genexus.ui.GUIObjectInt edtlfclifor ;
-		protected com.genexus.ui.GUIObjectString edtlfUF ;
-		protected com.genexus.ui.GUIObjectString cmblfespecie ;
-		protected com.genexus.ui.GUIObjectString cmblfECFnrSerie ;
-		protected com.genexus.ui.GUIObjectInt edtlfECFcupom ;
-		protected GeneXus.Windows.GUIObjectDatetime edtlfdtcon ;
-		protected GeneXus.Windows.GUIObjectDatetime edtlfdtemi ;
-		protected GeneXus.Windows.GUIObjectDatetime edtlfECFhora ;
-		protected com.genexus.ui.GUIObjectShort edtfocod ;
-		protected com.genexus.ui.GUIObjectShort cmblfSit ;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtlfvrcont ;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtlfVrMerc ;
-		protected com.genexus.ui.GXSubfileTRN subGridelement1 ;
-		protected com.genexus.ui.GXSubfileTRN subGridelement2 ;
-		protected GeneXus.Windows.GUIObjectDatetime edtlfIPIprazo ;
-		protected com.genexus.ui.GUIObjectShort cmblfISStipoTrib ;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtlfISSbase ;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtlfISSaliquota ;
-		protected com.genexus.ui.GUIObjectString cmblfCliforTipo ;
-		protected com.genexus.ui.GUIObjectLong edtlfGClote ;
-		protected com.genexus.ui.GUIObjectShort edtlfCodHis ;
-		protected GeneXus.Windows.GUIObjectDatetime edtlfdtalt ;
-		protected com.genexus.ui.GXSubfileTRN subGridelement3 ;
-		protected GeneXus.Windows.GUIObjectDatetime edtlfSuframaDtval ;
-		protected com.genexus.ui.GUIObjectString edtlfNFeID ;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtlfpar42 ;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtlfvrAcess ;
-		protected com.genexus.ui.GUIObjectShort cmblfpar05 ;
-		protected com.genexus.ui.GUIObjectShort cmblfacumula ;
-		protected com.genexus.ui.GUIObjectShort cmblfNFecodStatus ;
-		protected com.genexus.ui.GUIObjectShort cmblfISSpar01 ;
 	}
 }

@@ -20,7 +20,7 @@ namespace GeneXus.Programs {
    /// A2165lfclifor, A6175lfProSeqItem and A7463lfProduto. Every step is gated on AnyError, so the
    /// first step that sets it stops the rest.
    /// </summary>
-   public class tlflan : com.genexus.ui.GXTransaction
+   public partial class tlflan : com.genexus.ui.GXTransaction
    {
       /// <summary>
       /// Runs validation, then the concurrency check, then the before-insert rules, and writes only

@@ -36,6 +36,12 @@ namespace GeneXus.Utils
 			return d.AddSeconds(seconds);
 		}
 
+		// The empty date, as the code compares a date field with it.
+		public static DateTime NullDate()
+		{
+			return DateTime.MinValue;
+		}
+
 		public static DateTime ResetTime(DateTime d)
 		{
 			return d.Date;

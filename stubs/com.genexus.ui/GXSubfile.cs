@@ -89,9 +89,10 @@ namespace com.genexus.ui
 		public override int getSize() { return rows.Count; }
 		public void setVisible(int visible) { if (grid != null) grid.Visible = visible != 0; }
 		public override void addElement(GXSubfileElement element) { rows.Add(element); }
+		internal int RowOf(GXSubfileElement element) { return rows.IndexOf(element); }
 		public override bool inValidElement() { return current >= 0 && current < rows.Count; }
 		public override GXSubfileElement getCurrentElement() { return inValidElement() ? rows[current] : null; }
-		public override GXSubfileElement getSelectedElement() { return getCurrentElement(); }
+		public override GXSubfileElement getSelectedElement() { GXSubfileElement e = getCurrentElement(); if (e != null) e.Owner = this; return e; }
 		public override bool isEventSource(object source) { return source == this || (grid != null && source == grid); }
 		public override void setSortOnClick(bool sort) { sortOnClick = sort; }
 		public override bool isLoading() { return loading; }
@@ -162,6 +163,11 @@ namespace com.genexus.ui
 
 		// The same as refreshLineValue, as the panels name it after a For Each Line loop.
 		public void refreshLineValueFEL(GXSubfileElement element) { refreshLineValue(element); }
+
+		public void refreshLineValue(int row)
+		{
+			if (row >= 0 && row < rows.Count) refreshLineValue(rows[row]);
+		}
 
 		public void refreshLineValue(GXSubfileElement element)
 		{

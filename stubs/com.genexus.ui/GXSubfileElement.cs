@@ -30,5 +30,9 @@ namespace com.genexus.ui
 		protected bool inserted { get { return Loaded == 0 && Changed != 0; } }
 		public bool insertedNotUserModified() { return Loaded == 0 && Changed == 0; }
 		internal GXSubfileElement Clone() { return (GXSubfileElement)MemberwiseClone(); }
+		// The subfile holding the row; a row read as a number is its place there (-1 when none),
+		// as the code hands the selected row to refreshLineValue.
+		internal GXSubfile Owner;
+		public static explicit operator int(GXSubfileElement element) { return element == null || element.Owner == null ? -1 : element.Owner.RowOf(element); }
 	}
 }

@@ -55,8 +55,7 @@ def fix(l,sname):
   return l
 o=[]
 sname,head=heads[0]
-for l in head:
-  if re.match(r'^(GXPanel1|setI|GXPanel1\.)',l): o.append(fix(l,sname))
+headl=[fix(l,sname) for l in head if re.match(r'^(setI|GXPanel1\.)',l)]
 # attributes of the pieces: field name -> "A<n>name"
 attrs={}
 for m in re.finditer(r'"(A\d+|AV\d+)(\w+)"',psrc): attrs.setdefault(m.group(2).lower(),m.group(1)+m.group(2))
@@ -65,60 +64,82 @@ order=['GXPanel1']+[n for n in ctrls if n.startswith('tctrl')]+sorted([n for n i
 order+=[n for n in ctrls if n not in order and not n.startswith('subGrid')]
 made=[]; missing=[]
 for n in order:
-  if n=='GXPanel1': continue
   if n in groups:
     s,v=groups[n]; o+= [fix(l,s) for l in v]; made.append(n)
+    if n=='GXPanel1': o+=headl
   else: missing.append(n)
 # the grid
 gridsrc=None
 for s,gl in grids:
   if any('addSubfile' in l for l in gl): gridsrc=(s,gl); break
 import os
-rowfile=[f for f in [ROOT+'/044_GeneXusPrograms/src/%s.cs'%rowcls,ROOT+'/programs/%s.cs'%rowcls] if os.path.exists(f)]
-if 'subGridelement1' in decl and gridsrc and rowfile:
+# grids: ROWCLASS is a row class (the grid subGridelement1, FLOWCLASS its flow), or a list
+# GRID=ROW/FLOW/PANEL,... (each grid's columns copied from the first sibling grid's column of the
+# same attribute, else built plainly; PANEL the tab page it stands on)
+grids=[]
+if '=' in rowcls:
+  for g in rowcls.split(','):
+    gn,rest2=g.split('='); r,fc,pn=rest2.split('/'); grids.append((gn,r,fc,pn))
+else: grids.append(('subGridelement1',rowcls,flowcls,None))
+first=True
+for gname,rowcls,flowcls,gpanel in grids:
+  rowfile=[f for f in [ROOT+'/044_GeneXusPrograms/src/%s.cs'%rowcls,ROOT+'/programs/%s.cs'%rowcls] if os.path.exists(f)]
+  if not (gname in decl and gridsrc and rowfile): continue
   rt=open(rowfile[0],encoding='utf-8',errors='replace').read()
   i=rt.index('void setColumn(')
-  seg=rt[i:rt.index('String getColumn(',i) if 'String getColumn(' in rt[i:] else i+20000]
+  k2=rt.find('public override',i+20); seg=rt[i:k2 if k2>0 else i+20000]
   cols=[]
-  for m in re.finditer(r'case\s+(\d+)\s*:.*?\(\(([\w.]+)\)cell\)\.setValue\(\s*(?:[\w.]+\()?\s*get(\w+)\(',seg,re.S):
-    if int(m.group(1))==len(cols): cols.append((m.group(2),m.group(3)))
+  for m in re.finditer(r'case\s+(\d+)\s*:(.*?)(?=case\s+\d+\s*:|$)',seg,re.S):
+    g=re.search(r'\bget(\w+)\(',m.group(2))
+    if g and int(m.group(1))==len(cols): cols.append(('',g.group(1)))
+  rtypes=dict((n,ty) for ty,n in re.findall(r'private (\w+) (\w+) ',rt))
+  cols=[(ty or {'decimal':'GUIObjectDecimal2','string':'GUIObjectString','DateTime':'GUIObjectDatetime','short':'com.genexus.ui.GUIObjectShort','int':'com.genexus.ui.GUIObjectInt','long':'com.genexus.ui.GUIObjectLong'}.get(rtypes.get(n,'string'),'com.genexus.ui.GUIObjectString'),n) for ty,n in cols]
   s,gl=gridsrc
   srccols={}
   for l in gl:
     m=re.match(r'colDef\[(\d+)\]',l)
     if m:
-      a=re.search(r'"(A\d+\w+|AV\d+\w+)"',l); srccols[int(m.group(1))]=(a.group(1) if a else None,l)
+      a2=re.search(r'"(A\d+\w+|AV\d+\w+)"',l); srccols[int(m.group(1))]=(a2.group(1) if a2 else None,l)
   byattr={}
-  for idx,(a,l) in srccols.items():
-    if a: byattr.setdefault(re.sub(r'^AV?\d+','',a).lower(),(idx,l))
+  for idx,(a2,l) in srccols.items():
+    if a2: byattr.setdefault(re.sub(r'^AV?\d+','',a2).lower(),(idx,l))
   panel=None
   for l in gl:
     m=re.search(r'addSubfile\(.*?,\s*colDef,\s*\d+,\s*\d+,\s*([\w.()]+),',l)
     if m: panel=m.group(1)
-  o.append('%s cmpContext = this;'%cls); o.append('%s thisContext = this;'%cls)
-  o.append('%s flowTemp = new %s(this);'%(flowcls,flowcls))
-  o.append('com.genexus.ui.GXColumnDefinition[] colDef;')
+  srcpanel=panel
+  if gpanel: panel=gpanel+'.getGXPanel()'
+  if first:
+    o.append('%s cmpContext = this;'%cls); o.append('%s thisContext = this;'%cls)
+    o.append('com.genexus.ui.GXColumnDefinition[] colDef;')
+  o.append('%s flowTemp%s = new %s(this);'%(flowcls,gname[-1],flowcls))
   o.append('colDef = new com.genexus.ui.GXColumnDefinition[%d];'%len(cols))
   remap={}
   for ni,(typ,name) in enumerate(cols):
-    a=attrs.get(name.lower(),'A0'+name)
+    a2=attrs.get(name.lower(),'A0'+name)
     if name.lower() in byattr:
       si,l=byattr[name.lower()]; remap[si]=ni
-      l=re.sub(r'^colDef\[\d+\]','colDef[%d]'%ni,l); o.append(fix(l,s))
+      l=re.sub(r'^colDef\[\d+\]','colDef[%d]'%ni,l)
+      if gpanel and srcpanel: l=l.replace(srcpanel,panel)
+      o.append(fix(l,s))
     else:
-      p=fix(panel or 'GXPanel1',s)
-      if typ.endswith('Decimal2'): ed='new GeneXus.Windows.GUIObjectDecimal2(new com.genexus.ui.GXEdit(14, "ZZZZZZZZZZ9.99", com.genexus.uifactory.UIFactory.getFont("Arial", 0, 8), 10, 10, 80, 17, %s, false, 0, com.genexus.GXTypeConstants.NUMERIC, false, false)'%p
-      elif typ.endswith('String'): ed='new com.genexus.ui.GUIObjectString(new com.genexus.ui.GXEdit(20, "@!", com.genexus.uifactory.UIFactory.getFont("Arial", 0, 8), 10, 10, 80, 17, %s, false, 0, com.genexus.GXTypeConstants.CHAR, false, false)'%p
-      elif typ.endswith('Datetime'): ed='new GeneXus.Windows.GUIObjectDatetime(new com.genexus.ui.GXEdit(8, "99/99/9999", com.genexus.uifactory.UIFactory.getFont("Arial", 0, 8), 10, 10, 72, 17, %s, false, 0, com.genexus.GXTypeConstants.DATE, false, false)'%p
-      else: ed='new %s(new com.genexus.ui.GXEdit(8, "ZZZZZZZ9", com.genexus.uifactory.UIFactory.getFont("Arial", 0, 8), 10, 10, 60, 17, %s, false, 0, com.genexus.GXTypeConstants.NUMERIC, false, false)'%(typ,p)
-      o.append('colDef[%d] = new com.genexus.ui.GXColumnDefinition(((com.genexus.ui.GUIObject) (%s, null, 0, 0, 80, 16, com.genexus.uifactory.UIFactory.getColor(5), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont("Arial", 0, 8), true, "%s"))), "%s", com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getColor(15), 80, com.genexus.uifactory.UIFactory.getFont("Microsoft Sans Serif", 1, 8), true, true);'%(ed,a,name))
+      p2=fix(panel or 'GXPanel1',s)
+      if typ.endswith('Decimal2'): ed='new GeneXus.Windows.GUIObjectDecimal2(new com.genexus.ui.GXEdit(14, "ZZZZZZZZZZ9.99", com.genexus.uifactory.UIFactory.getFont("Arial", 0, 8), 10, 10, 80, 17, %s, false, 0, com.genexus.GXTypeConstants.NUMERIC, false, false)'%p2
+      elif typ.endswith('String'): ed='new com.genexus.ui.GUIObjectString(new com.genexus.ui.GXEdit(20, "@!", com.genexus.uifactory.UIFactory.getFont("Arial", 0, 8), 10, 10, 80, 17, %s, false, 0, com.genexus.GXTypeConstants.CHAR, false, false)'%p2
+      elif typ.endswith('Datetime'): ed='new GeneXus.Windows.GUIObjectDatetime(new com.genexus.ui.GXEdit(8, "99/99/9999", com.genexus.uifactory.UIFactory.getFont("Arial", 0, 8), 10, 10, 72, 17, %s, false, 0, com.genexus.GXTypeConstants.DATE, false, false)'%p2
+      else: ed='new %s(new com.genexus.ui.GXEdit(8, "ZZZZZZZ9", com.genexus.uifactory.UIFactory.getFont("Arial", 0, 8), 10, 10, 60, 17, %s, false, 0, com.genexus.GXTypeConstants.NUMERIC, false, false)'%(typ,p2)
+      o.append('colDef[%d] = new com.genexus.ui.GXColumnDefinition(((com.genexus.ui.GUIObject) (%s, null, 0, 0, 80, 16, com.genexus.uifactory.UIFactory.getColor(5), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont("Arial", 0, 8), true, "%s"))), "%s", com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getColor(15), 80, com.genexus.uifactory.UIFactory.getFont("Microsoft Sans Serif", 1, 8), true, true);'%(ni,ed,a2,name))
   for l in gl:
-    if 'addSubfile' in l: o.append(fix(l,s)); continue
+    if 'addSubfile' in l:
+      l=l.replace('subGridelement1',gname).replace('flowTemp,','flowTemp%s,'%gname[-1])
+      if gpanel and srcpanel: l=l.replace(srcpanel,panel)
+      o.append(fix(l,s)); continue
     m=re.search(r'subGridelement1\)\.getColumn\((\d+)\)',l)
     if m:
-      if int(m.group(1)) in remap: o.append(fix(l.replace('getColumn(%s)'%m.group(1),'getColumn(%d)'%remap[int(m.group(1))]),s))
+      if int(m.group(1)) in remap: o.append(fix(l.replace('getColumn(%s)'%m.group(1),'getColumn(%d)'%remap[int(m.group(1))]).replace('subGridelement1',gname),s))
       continue
-    if re.match(r'^\(\(com\.genexus\.ui\.GXSubfileBase\)subGridelement1\)\.',l): o.append(fix(l,s))
+    if re.match(r'^\(\(com\.genexus\.ui\.GXSubfileBase\)subGridelement1\)\.',l): o.append(fix(l.replace('subGridelement1',gname),s))
+  first=False
 # controls no sibling has
 y=20; x=20
 page=extrapage if extrapage in decl else 'GXPanel1'
@@ -127,6 +148,9 @@ freelbl=[n for n in missing if n.startswith('lbl')]
 for n in missing:
   t=decl[n].split('.')[-1]
   if n.startswith('lbl') or n.startswith('subGrid'): continue
+  if n.startswith('tpage'):
+    o.insert([k for k,l in enumerate(o) if 'tpageTabpageelement' in l and 'GXTabPage(' in l][-1]+1,'%s = new com.genexus.ui.GXTabPage(tctrlFormlf, "%s", 5, 29, 669, 319, com.genexus.uifactory.UIFactory.getColor(15), com.genexus.uifactory.UIFactory.getColor(0, 0, 0), 0, 0);'%(n,n))
+    continue
   if n.startswith('rct'):
     o.append('%s = com.genexus.uifactory.UIFactory.getGXRectangle(%s, 1, 0, 0, 0, 0, GeneXus.Windows.Integer.MAX_VALUE, com.genexus.uifactory.UIFactory.getColor(8), 1);'%(n,pp)); continue
   if n.startswith('btt'):
@@ -149,13 +173,19 @@ for n in missing:
   if y>280: y=20; x+=225
 for n in freelbl:
   o.append('%s = com.genexus.uifactory.UIFactory.getLabel(%s, "", 0, GeneXus.Windows.Integer.MAX_VALUE, com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont("Microsoft Sans Serif", 1, 8), false, 0, 0, 0, 0, 0);'%(n,pp))
-foc=[n for n in order if re.match(r'^(edt|cmb|chk|rad)',n)]+(['subGridelement1'] if 'subGridelement1' in decl else [])
+# lines naming a control built later (a prompt's button) go after every control is built
+late=[l for l in o if 'setPrompt(' in l]
+o=[l for l in o if 'setPrompt(' not in l]+late
+foc=[n for n in order if re.match(r'^(edt|cmb|chk|rad)',n)]+[g[0] for g in grids if g[0] in decl]
 o.append('focusManager.setControlList(new com.genexus.ui.IFocusableControl[] {%s});'%', '.join(foc))
+for kv in [x for x in os.environ.get('PAGES','').split(',') if x]:
+  k,v=kv.split('=',1)
+  o=[re.sub(r'(tpageTabpageelement%s = new (?:com\.genexus\.ui\.)?GXTabPage\(\w+,\s*)"[^"]*"'%k,r'\1"%s"'%v,l) for l in o]
 usings='using GeneXus.Windows;\nusing System.Windows.Forms;\nusing System;\nusing com.genexus.ui;\nusing com.genexus.uifactory;\nusing com.genexus;\n'
 doc='''   /// <summary>
    /// The window of %s (no piece holds its screen(); tools/gen/genscreen.py): each control its
    /// pieces declare is built as its sibling transactions (%s) build the control of the same
-   /// name; the grid's columns follow %s's order; %d controls no sibling has are built plainly
+   /// name; the grids' columns follow their rows' order (%s); %d controls no sibling has are built plainly
    /// from their declared type, labelled with their attribute's name: %s.
    /// </summary>'''%(cls,', '.join(s for s,_ in heads),rowcls,len([n for n in missing if not n.startswith('lbl')]),', '.join(n for n in missing if not n.startswith('lbl')))
 txt=usings+'namespace GeneXus.Programs {\n'+doc+'\n   public partial class %s : com.genexus.ui.GXTransaction\n   {\n      public override void screen( )\n      {\n'%cls+'\n'.join('         '+l for l in o)+'\n      }\n   }\n}\n'
