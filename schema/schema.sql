@@ -567,3 +567,5 @@ CREATE TABLE IF NOT EXISTS CTePerigosos (CTEPseq INTEGER, CTEserie TEXT, CTECod 
 CREATE TABLE IF NOT EXISTS pfabcom (pfabRef TEXT, mprocod TEXT, pcomQtde NUMERIC, pcomEtapa INTEGER);
 -- part 035: mtabpro
 CREATE TABLE IF NOT EXISTS mtabpro (mprocod TEXT, mtabcod INTEGER, mtabprven NUMERIC);
+-- part 044: dempre (plfnfeimportap reads the company's PIS/COFINS rates and regime from it, as 025 and 033 do: the same rows as demp)
+CREATE VIEW IF NOT EXISTS dempre AS SELECT * FROM demp;

@@ -762,5 +762,58 @@ namespace Tests
 				Assert.False(Shows(lines, "GASOLINA COMUM"));
 			}
 		}
+
+		// An NF-e of a supplier to the company (CNPJ 12.345.678/0001-95): one item of fuel.
+		private const string NfeXml = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><nfeProc xmlns=\"http://www.portalfiscal.inf.br/nfe\" versao=\"4.00\"><NFe><infNFe Id=\"NFe41240311222333000181550010000077011000077012\" versao=\"4.00\">"
+			+ "<ide><cUF>41</cUF><natOp>VENDA</natOp><mod>55</mod><serie>1</serie><nNF>7701</nNF><dhEmi>2024-03-05T10:00:00-03:00</dhEmi><dhSaiEnt>2024-03-06T08:00:00-03:00</dhSaiEnt><tpNF>1</tpNF><finNFe>1</finNFe></ide>"
+			+ "<emit><CNPJ>11222333000181</CNPJ><xNome>DISTRIBUIDORA NORTE LTDA</xNome><enderEmit><xLgr>RUA A</xLgr><nro>10</nro><xBairro>CENTRO</xBairro><cMun>4106902</cMun><xMun>CURITIBA</xMun><UF>PR</UF><CEP>80020000</CEP></enderEmit><IE>1234567890</IE><CRT>3</CRT></emit>"
+			+ "<dest><CNPJ>12345678000195</CNPJ><xNome>POSTO CENTRAL LTDA</xNome><enderDest><xLgr>RUA XV</xLgr><nro>100</nro><xBairro>CENTRO</xBairro><cMun>4106902</cMun><xMun>CURITIBA</xMun><UF>PR</UF><CEP>80010000</CEP></enderDest><IE>9012345</IE></dest>"
+			+ "<det nItem=\"1\"><prod><cProd>D-500</cProd><cEAN>SEM GTIN</cEAN><xProd>OLEO DIESEL S10</xProd><NCM>27101921</NCM><CFOP>5656</CFOP><uCom>L</uCom><qCom>100.0000</qCom><vUnCom>6.0000000000</vUnCom><vProd>600.00</vProd><cEANTrib>SEM GTIN</cEANTrib></prod>"
+			+ "<imposto><ICMS><ICMS00><orig>0</orig><CST>00</CST><vBC>600.00</vBC><pICMS>18.00</pICMS><vICMS>108.00</vICMS></ICMS00></ICMS></imposto></det>"
+			+ "<total><ICMSTot><vBC>600.00</vBC><vICMS>108.00</vICMS><vBCST>0.00</vBCST><vST>0.00</vST><vProd>600.00</vProd><vFrete>0.00</vFrete><vSeg>0.00</vSeg><vDesc>0.00</vDesc><vII>0.00</vII><vIPI>0.00</vIPI><vPIS>0.00</vPIS><vCOFINS>0.00</vCOFINS><vOutro>0.00</vOutro><vNF>600.00</vNF></ICMSTot></total>"
+			+ "</infNFe></NFe></nfeProc>";
+
+		// wlfnfeimportasel: the folder's XML files are listed checked; Importar opens wlfnfeimporta
+		// for the file, which reads the note (company by the recipient's CNPJ, the issuer, the item)
+		// and "Gera Nota" books it as an entry of the company with its item.
+		[Fact]
+		public void ImportSelectionBooksTheNfeOfTheFolder()
+		{
+			using (Screen s = Open())
+			{
+				RegRows();
+				string dir = Path.Combine(s.Root, "importa");
+				Directory.CreateDirectory(dir);
+				File.WriteAllText(Path.Combine(dir, "nota7701.xml"), NfeXml);
+				GxContext context = new GxContext();
+				short usr = 1, modo = 0; int listed = 0, items = 0; short demp = 0; string item = "";
+				s.Run(() => new wlfnfeimportasel(context, -1, RegCtx).execute(ref usr, ref modo), p =>
+				{
+					Screen.Set(p, "AV11Diretorio", dir);
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavDiretorio").setValue(dir);
+					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid");
+					grid.refresh();
+					listed = grid.getSize();
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_importa"));
+					p.cleanup();
+				}, p =>
+				{
+					demp = Screen.Get<short>(p, "AV7dempcod");
+					// The grid loads at start-up (its flow says so); the stand-in leaves that to the step.
+					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid1");
+					grid.refresh();
+					items = grid.getSize();
+					item = ((subwlfnfeimporta28)grid.elements().nextElement()).getVmpronome();
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+				});
+				Assert.Equal(1, listed);
+				Assert.Equal(1, demp);
+				Assert.Equal(1, items);
+				Assert.Equal("OLEO DIESEL S10", item.Trim());
+				Assert.Equal(600m, Convert.ToDecimal(Screen.Scalar("SELECT lfvrcont FROM lflan WHERE lfES = 'E' AND lfdoc = 7701")));
+				Assert.Equal("41240311222333000181550010000077011000077012", Convert.ToString(Screen.Scalar("SELECT lfNFeID FROM lflan WHERE lfdoc = 7701")).Trim());
+				Assert.Equal(1L, Convert.ToInt64(Screen.Scalar("SELECT COUNT(*) FROM lflanPro WHERE lfdoc = 7701")));
+			}
+		}
 }
 }

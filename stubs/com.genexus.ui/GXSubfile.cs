@@ -94,7 +94,10 @@ namespace com.genexus.ui
 		public override GXSubfileElement getSelectedElement() { return getCurrentElement(); }
 		public override bool isEventSource(object source) { return source == this || (grid != null && source == grid); }
 		public override void setSortOnClick(bool sort) { sortOnClick = sort; }
-		public override bool isLoading() { return loading; }
+		// The panels write a grid variable into the current row unless the grid is loading; with
+		// no current row (an empty grid, as in a Start event before the first load) there is no
+		// row to write to, and the grid answers as while loading.
+		public override bool isLoading() { return loading || !inValidElement(); }
 
 		// Reads the rows again through the panel's loader and shows them, the first row current.
 		public override void refresh()
