@@ -541,6 +541,199 @@ namespace Tests
 			}
 		}
 
+		// The "Digitar" entry's transaction (tnfenota, the NF-e typed by hand), opened as wnfenota
+		// opens it for a new note (number 999999) of branch 7, series 1: the customer, nature,
+		// representative, carrier and cost centre typed, one item typed in its grid (product,
+		// quantity, unit price, line total: the note's goods total
+		// follows); Confirm numbers the note from the branch's counter (fmsg, 561)
+		// and saves the note (fnota) with its item (fnotaP) and the item's total.
+		[Fact]
+		public void NoteIsTypedWithAnItemAndSaved()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (7, 'FILIAL SETE LTDA', 'SETE')");
+				Sql("INSERT INTO fmsg (fmDestcod, fmcod, fmdesc, fmvalor, fmNFitens) VALUES (7, 1, 'Nr.Nota Fiscal Atual - SAIDA. =>Serie:1', 561, 0)");
+				Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod, dceppais, dcepddd) VALUES (4314902, 'PORTO ALEGRE', 'RS', 'BRASIL', '51')");
+				Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (90000000, 4314902, 'RS')");
+				Sql("INSERT INTO dcli (dclicod, dclinome, dcepcod, dclicgccpf) VALUES (5610, 'CLIENTE DA NOTA 561', 90000000, '12345678000195')");
+				Sql("INSERT INTO fnat (focod, fonome) VALUES (5102, 'VENDA DE MERCADORIA')");
+				Sql("INSERT INTO drep (drepcod, drepnome) VALUES (1, 'VENDEDOR UM')");
+				Sql("INSERT INTO dtra (dtracod, dtranome) VALUES (1, 'TRANSPORTES UM')");
+				Sql("INSERT INTO dccd (dcccod, dccdepto, dccdnome) VALUES (1, 1, 'GERAL')");
+				Sql("INSERT INTO mpro (mprocod, mpronome, mproprven, mumcod, mcfcod, mctcod) VALUES ('P561', 'PRODUTO DA NOTA', 12.5, 'UN', '', '')");
+				short destcod = 7, usr = 5;
+				int fncod = 999999;
+				string serie = "1";
+				decimal total = 0;
+				s.Run(() => new tnfenota(context, -1, new com.genexus.ModelContext(typeof(tnfenota))).execute(ref destcod, ref fncod, ref serie, ref usr), p =>
+				{
+					NfType(p, "edtdclicod", 5610);
+					NfType(p, "edtfocod", (short)5102);
+					NfType(p, "edtdrepcod", 1);
+					NfType(p, "edtdtracod", 1);
+					NfType(p, "edtdcccod", (short)1);
+					NfType(p, "edtdccdepto", (short)1);
+					com.genexus.ui.GXSubfileTRN grid = Screen.Get<com.genexus.ui.GXSubfileTRN>(p, "subGrid1");
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+					int line = grid.getItemCount() - 1;
+					foreach (object[] cell in new[] { new object[] { 0, "1" }, new object[] { 1, "P561" }, new object[] { 7, "4" }, new object[] { 8, "12.5" }, new object[] { 9, "50" } })
+					{
+						view.CurrentCell = view.Rows[line].Cells[(int)cell[0]];
+						view.BeginEdit(true);
+						view.EditingControl.Text = (string)cell[1];
+						view.EndEdit();
+						p.DispatchLostFocus(grid.getColumn((int)cell[0]));
+					}
+					total = Screen.Get<GeneXus.Windows.GUIObjectDecimal2>(p, "edtfnFttpro").getValue();
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(50m, total);
+				Assert.Equal("5610|5102|1", Row("SELECT dclicod, focod, drepcod FROM fnota WHERE destcod = 7 AND fncod = 561 AND fnserie = '1'"));
+				Assert.Equal("1|P561|4|12.5|50", Row("SELECT fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT FROM fnotaP WHERE destcod = 7 AND fncod = 561 AND fnserie = '1'"));
+				Assert.Equal("562", Row("SELECT fmvalor FROM fmsg WHERE fmDestcod = 7 AND fmcod = 1"));
+			}
+		}
+
+		// The "Digitar" entry (wnfenota): branch 7's notes of the company's series are listed; the
+		// chosen one, "Alterar", opens tnfenota on it, showing its customer and its item.
+		[Fact]
+		public void TypingWindowListsTheNotesAndOpensOne()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (7, 'FILIAL SETE LTDA', 'SETE')");
+				Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod, dceppais, dcepddd) VALUES (4314902, 'PORTO ALEGRE', 'RS', 'BRASIL', '51')");
+				Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (90000000, 4314902, 'RS')");
+				Sql("INSERT INTO demp (dempcod, dempnome, dempfan, dcepcod, dempcgc, dempNFserie, dempTipoAmb, dempNFeVersao) VALUES (7, 'FILIAL SETE LTDA', 'SETE', 90000000, 12345678000195, '1', 'H', 310)");
+				Sql("INSERT INTO dcli (dclicod, dclinome, dcepcod) VALUES (5620, 'CLIENTE DA NOTA 562', 90000000)");
+				Sql("INSERT INTO mpro (mprocod, mpronome, mproprven, mumcod, mcfcod, mctcod) VALUES ('P562', 'PRODUTO 562', 3, 'UN', '', '')");
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnclifor, fnTipoES, fnSit019, fnlan05, fnNFeModelo) VALUES (7, 562, '1', 5620, 'C', 'S', 0, 0, '55')");
+				Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT) VALUES (7, 562, '1', 1, 'P562', 2, 3, 6)");
+				short usr = 9999, status = 0, rede = 0;
+				int linhas = 0, nota = 0, cliente = 0, itens = 0;
+				string produto = "";
+				s.Run(() => new wnfenota(context, -1, new com.genexus.ModelContext(typeof(wnfenota))).execute(ref usr, ref status, ref rede), p =>
+				{
+					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGridelement1");
+					linhas = grid.getSize();
+					if (linhas > 0) nota = ((subwnfenota08)grid.elements().nextElement()).getfncod();
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+					view.CurrentCell = view.Rows[0].Cells[0];
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_altera"));
+					p.cleanup();
+				}, p =>
+				{
+					cliente = Screen.Get<com.genexus.ui.GUIObjectInt>(p, "edtdclicod").getValue();
+					com.genexus.ui.GXSubfileTRN items = Screen.Get<com.genexus.ui.GXSubfileTRN>(p, "subGrid1");
+					itens = items.getItemCount();
+					produto = ((subtnfenota68)items.getElementAt(0)).getmprocod().Trim();
+					p.cleanup();
+				});
+				Assert.Equal(1, linhas);
+				Assert.Equal(562, nota);
+				Assert.Equal(5620, cliente);
+				Assert.Equal(2, itens);
+				Assert.Equal("P562", produto);
+			}
+		}
+
+		// tnfenota's "Incluir Item" (its items page): the sequence and product typed on the grid's
+		// blank line are detailed in tnfenotaitens (quantity, unit price, total, nature) and saved
+		// as the note's second item.
+		[Fact]
+		public void ItemIsDetailedInItsOwnWindowAndSaved()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (7, 'FILIAL SETE LTDA', 'SETE')");
+				Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod, dceppais, dcepddd) VALUES (4314902, 'PORTO ALEGRE', 'RS', 'BRASIL', '51')");
+				Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (90000000, 4314902, 'RS')");
+				Sql("INSERT INTO dcli (dclicod, dclinome, dcepcod) VALUES (5630, 'CLIENTE DA NOTA 563', 90000000)");
+				Sql("INSERT INTO mgr (mgrcod, mgrnome) VALUES (56, 'GRUPO 56')");
+				Sql("INSERT INTO mpro (mprocod, mpronome, mproprven, mumcod, mcfcod, mctcod, mgrcod) VALUES ('P563A', 'PRODUTO A', 3, 'UN', '', '', 56), ('P563B', 'PRODUTO B', 7, 'UN', '', '', 56)");
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnclifor, fnTipoES, fnSit019, fnlan05, fnNFeModelo) VALUES (7, 563, '1', 5630, 'C', 'S', 0, 0, '55')");
+				Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT) VALUES (7, 563, '1', 1, 'P563A', 2, 3, 6)");
+				short destcod = 7, usr = 5;
+				int fncod = 563;
+				string serie = "1";
+				s.Run(() => new tnfenota(context, -1, new com.genexus.ModelContext(typeof(tnfenota))).execute(ref destcod, ref fncod, ref serie, ref usr), p =>
+				{
+					com.genexus.ui.GXSubfileTRN grid = Screen.Get<com.genexus.ui.GXSubfileTRN>(p, "subGrid1");
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+					int line = grid.getItemCount() - 1;
+					foreach (object[] cell in new[] { new object[] { 0, "2" }, new object[] { 1, "P563B" } })
+					{
+						view.CurrentCell = view.Rows[line].Cells[(int)cell[0]];
+						view.BeginEdit(true);
+						view.EditingControl.Text = (string)cell[1];
+						view.EndEdit();
+					}
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement3"));
+					p.cleanup();
+				}, p =>
+				{
+					foreach (object[] f in new[] { new object[] { "edtfnpqtfat", 3m }, new object[] { "edtfnpprliq", 7m }, new object[] { "edtfnpprToT", 21m } })
+					{
+						Screen.Get<GeneXus.Windows.GUIObjectDecimal2>(p, (string)f[0]).setValue((decimal)f[1]);
+						p.DispatchLostFocus(Screen.Get<com.genexus.ui.GUIObject>(p, (string)f[0]));
+					}
+					Screen.Get<com.genexus.ui.GUIObjectShort>(p, "edtfnPnat").setValue((short)5102);
+					p.DispatchLostFocus(Screen.Get<com.genexus.ui.GUIObject>(p, "edtfnPnat"));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal("P563B|3|7|21|5102", Row("SELECT mprocod, fnpqtfat, fnpprliq, fnpprToT, fnPnat FROM fnotaP WHERE destcod = 7 AND fncod = 563 AND fnserie = '1' AND fnPseqItem = 2"));
+			}
+		}
+
+		// tnfenota's "Pedido" button opens tnfenotac on the note's referenced NF-e (kind 1): a
+		// sequence 0 is refused; sequence 1 with the referenced key is saved in fnotaC.
+		[Fact]
+		public void ReferencedNoteKeyIsSavedWithTheNote()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (7, 'FILIAL SETE LTDA', 'SETE')");
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnclifor, fnTipoES, fnSit019, fnlan05, fnNFeModelo) VALUES (7, 564, '1', 0, 'C', 'S', 0, 0, '55')");
+				short destcod = 7, usr = 5;
+				int fncod = 564;
+				string serie = "1";
+				s.Run(() => new tnfenota(context, -1, new com.genexus.ModelContext(typeof(tnfenota))).execute(ref destcod, ref fncod, ref serie, ref usr), p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement6"));
+					p.cleanup();
+				}, p =>
+				{
+					com.genexus.ui.GUIObjectInt seq = Screen.Get<com.genexus.ui.GUIObjectInt>(p, "edtfnCseq");
+					seq.setValue(0);
+					p.DispatchLostFocus(seq);
+					seq.setValue(1);
+					p.DispatchLostFocus(seq);
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtfnCrefID").setValue(Chave);
+					p.DispatchLostFocus(Screen.Get<com.genexus.ui.GUIObject>(p, "edtfnCrefID"));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Contains(s.Messages, m => m.Contains("Sequência Maior que Zero"));
+				Assert.Equal("1|1|" + Chave, Row("SELECT fnCtipo, fnCseq, fnCrefID FROM fnotaC WHERE destcod = 7 AND fncod = 564 AND fnserie = '1'"));
+			}
+		}
+
+		private static void NfType(com.genexus.ui.GXWorkpanel p, string field, object value)
+		{
+			com.genexus.ui.GUIObject edit = Screen.Get<com.genexus.ui.GUIObject>(p, field);
+			if (value is short) ((com.genexus.ui.GUIObjectShort)edit).setValue((short)value);
+			else ((com.genexus.ui.GUIObjectInt)edit).setValue((int)value);
+			p.DispatchLostFocus(edit);
+		}
+
 		// Runs the launcher with the current folder at s.Root.
 		static void RunPdv(Screen s)
 		{

@@ -2635,9 +2635,9 @@ namespace GeneXus.Programs {
 					((short[]) buf[2])[0] = rslt.getShort(3) ;
 					((String[]) buf[3])[0] = rslt.getString(4, 32) ;
 					((bool[]) buf[4])[0] = rslt.wasNull();
-					((String[]) buf[5])[0] = rslt.getString(6, 100) ;
-					((decimal[]) buf[6])[0] = rslt.getDecimal(7) ;
-					((String[]) buf[7])[0] = rslt.getString(8, 5) ;
+					((String[]) buf[5])[0] = rslt.getString(5, 100) ;
+					((decimal[]) buf[6])[0] = rslt.getDecimal(6) ;
+					((String[]) buf[7])[0] = rslt.getString(7, 5) ;
 					return;
 				case 20 :
 					((String[]) buf[0])[0] = rslt.getVarchar(1) ;
@@ -2732,12 +2732,9 @@ namespace GeneXus.Programs {
 			case 0 :
 				return;
 			case 1 :
-				stmt.SetParameter(1, (String)parms[0]);
-				stmt.SetParameter(2, (short)parms[1]);
-				stmt.SetParameter(3, (short)parms[2]);
-				stmt.SetParameter(4, (int)parms[3]);
-				stmt.SetParameter(5, (int)parms[4]);
-				stmt.SetParameter(6, (String)parms[5]);
+				stmt.SetParameter(1, (String)parms[2]);
+				stmt.SetParameter(2, (short)parms[0]);
+				stmt.SetParameter(3, (int)parms[1]);
 				return;
 			case 2 :
 				stmt.SetParameter(1, (String)parms[0]);
@@ -2853,12 +2850,6 @@ namespace GeneXus.Programs {
 				stmt.SetParameter(2, (int)parms[1]);
 				stmt.SetParameter(3, (int)parms[2]);
 				stmt.SetParameter(4, (short)parms[3]);
-				stmt.SetParameter(5, (short)parms[4]);
-				stmt.SetParameter(6, (int)parms[5]);
-				stmt.SetParameter(7, (int)parms[6]);
-				stmt.SetParameter(8, (short)parms[7]);
-				stmt.SetParameter(9, (int)parms[8]);
-				stmt.SetParameter(10, (int)parms[9]);
 				return;
 			case 26 :
 				stmt.SetParameter(1, (String)parms[0]);

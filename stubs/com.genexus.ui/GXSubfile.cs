@@ -98,6 +98,10 @@ namespace com.genexus.ui
 		// no current row (an empty grid, as in a Start event before the first load) there is no
 		// row to write to, and the grid answers as while loading.
 		public override bool isLoading() { return loading || !inValidElement(); }
+		// The same three under the names some panels use (WMiteMexG).
+		public bool IsLoading { get { return isLoading(); } }
+		public GXSubfileElement GetCurrentElement() { return getCurrentElement(); }
+		public GXSubfileElement GetSelectedElement() { return getSelectedElement(); }
 
 		// Reads the rows again through the panel's loader and shows them, the first row current.
 		public override void refresh()
