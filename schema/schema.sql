@@ -564,6 +564,9 @@ CREATE TABLE IF NOT EXISTS CTePerigosos (CTEPseq INTEGER, CTEserie TEXT, CTECod 
 -- part 035: pfabcom
 CREATE TABLE IF NOT EXISTS pfabcom (pfabRef TEXT, mprocod TEXT, pcomQtde NUMERIC, pcomEtapa INTEGER);
 -- part 035: mtabpro
+CREATE TABLE IF NOT EXISTS mtabpro (mprocod TEXT, mtabcod INTEGER, mtabprven NUMERIC);
+-- part 044: dempre (plfnfeimportap reads the company's PIS/COFINS rates and regime from it, as 025 and 033 do: the same rows as demp)
+CREATE VIEW IF NOT EXISTS dempre AS SELECT * FROM demp;
 CREATE TABLE IF NOT EXISTS mtabpro (mprocod TEXT, mtabcod INTEGER, mtabprven NUMERIC, mtabprMin NUMERIC, mtabPar8 TEXT, mtabPar7 NUMERIC, mtabPar6 INTEGER, mtabDtVal DATETIME, mtabRPL INTEGER, mtabPar5 NUMERIC, mtabPar4 TEXT, mtabPar3 DATETIME, mtabPar2 INTEGER, mtabPar1 NUMERIC);
 -- part 044: semfonat
 CREATE TABLE IF NOT EXISTS semfonat (focod INTEGER, fousr INTEGER, foEntrada INTEGER, PRIMARY KEY (focod));
