@@ -567,3 +567,5 @@ CREATE TABLE IF NOT EXISTS CTePerigosos (CTEPseq INTEGER, CTEserie TEXT, CTECod 
 CREATE TABLE IF NOT EXISTS pfabcom (pfabRef TEXT, mprocod TEXT, pcomQtde NUMERIC, pcomEtapa INTEGER);
 -- part 035: mtabpro
 CREATE TABLE IF NOT EXISTS mtabpro (mprocod TEXT, mtabcod INTEGER, mtabprven NUMERIC);
+-- part 035: RdocTIPO (pnordenorg reads the document type's cash and ECF flags from it)
+CREATE TABLE IF NOT EXISTS RdocTIPO (rdoctipo TEXT PRIMARY KEY, rdocdesc TEXT, rdocCaixaVP INTEGER, rdocECF INTEGER);

@@ -221,5 +221,40 @@ namespace Tests
 				Assert.Equal(0L, Screen.Scalar("SELECT COUNT(*) FROM mkar"));
 			}
 		}
+
+		// The payment window wnordenorf (the sales screen opens it to close a sale): the order 123
+		// of one coffee (its family's price factor 1, goods taken at once: capmerEnt "S"), cash
+		// ("DN") as the order says, finished with F9 (FINALIZAR): the payment is recorded
+		// (NordeNorD), the sale settled (pnordenorproc) and the window closes.
+		[Fact]
+		public void SaleIsPaidInCashThroughThePaymentWindow()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				OrderOfOneItem();
+				Screen.Sql("INSERT INTO mfam (mfamcod, mfamnome, mfamfator) VALUES (1, 'BEBIDAS', 1)");
+				Screen.Sql("UPDATE mpro SET mfamcod = 1");
+				Screen.Sql("UPDATE caped SET capmerEnt = 'S'");
+				short destcod = 3, usr = 5, caixa = 1, lan05 = 0, altven = 0, catrans = 101, estNeg = 1, gav = 0, refaz = 0, arred = 0, digCPF = 0, geraEnt = 0, tef = 0, vdExt = 0, comFin = 0, plano = 0, ok01 = 0, continua = 0, cancela = 0, alteraParc = 0, codBarra = 0, alt = 0, vend2 = 0, offLine = 0;
+				int capcod = 123, local = 1, dclicod = 1, caltabRP = 0, repp = 5, pedido = 0, caixaPDV = 0;
+				decimal descto = 0, fatorPro = 0;
+				string senha = "", usrnome = "", calser = "1";
+				bool closed = false;
+				s.Run(() => new wnordenorf(context, -1, Model()).execute(ref destcod, ref capcod, ref usr, ref senha, ref usrnome, ref caixa, ref lan05, ref local, ref descto, ref altven, ref catrans, ref calser, ref dclicod, ref caltabRP, ref estNeg, ref gav, ref refaz, ref arred, ref digCPF, ref geraEnt, ref repp, ref tef, ref vdExt, ref comFin, ref plano, ref ok01, ref continua, ref cancela, ref pedido, ref alteraParc, ref codBarra, ref fatorPro, ref alt, ref vend2, ref caixaPDV, ref offLine), p =>
+				{
+					Assert.Equal("DN", Screen.Get<string>(p, "AV47capdoctipo").Trim());
+					Assert.Equal(10m, Screen.Get<decimal>(p, "AV49capttliq"));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_processar"));
+					closed = Screen.Get<bool>(p, "cleanedUp");
+				});
+				Assert.Empty(s.Messages);
+				Assert.True(closed);
+				Assert.Equal("S", Screen.Scalar("SELECT capTP FROM caped WHERE destcod = 3 AND capcod = 123"));
+				Assert.Equal("DN/10", Screen.Scalar("SELECT mtsDoctipo || '/' || mtsDocVr FROM NordeNorD WHERE destcod = 3 AND capcod = 123"));
+				Assert.Equal(4m, Convert.ToDecimal(Screen.Scalar("SELECT mestqtdis FROM mest WHERE destcod = 3 AND mprocod = 'P1'")));
+				Assert.Equal("101/10/1", Screen.Scalar("SELECT catrans || '/' || calvrlan || '/' || cacaixa FROM calan WHERE destcod = 3 AND caldoc = 123"));
+			}
+		}
 	}
 }

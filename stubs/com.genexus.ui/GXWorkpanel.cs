@@ -179,6 +179,9 @@ namespace com.genexus.ui
 				initialize();
 				// The boxes show the values the caller passed before anything reads them back.
 				VariablesToControls();
+				// The panel's own attributes (those its parameters key) are read before its start
+				// event, which works on them (wnordenorf).
+				standAlone();
 				GXStart();
 				if (cleanedUp)
 					return;
