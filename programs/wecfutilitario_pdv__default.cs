@@ -7,9 +7,8 @@ using GeneXus.Data;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Cursor definitions of wecfutilitario_pdv (in no file; written from the buffers its initialize binds and
-   /// the parameter the call hands over): the printers (ECF) of a serial number, whose last movement
-   /// date the utility compares with the one given.
+   /// Cursor definitions of wecfutilitario_pdv (in no file; written from the buffers it binds and the
+   /// parameter of its call): the fiscal printer (ECF) of a serial with the date of its last movement.
    /// </summary>
    public class wecfutilitario_pdv__default : DataStoreHelperBase, IDataStoreHelper
    {

@@ -7,9 +7,8 @@ using GeneXus.Data;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Cursor definitions of wpafmenufiscal_pdv (in no file; written from the buffers its initialize binds and
-   /// the parameter the call hands over): the store's company (demp) with its city (dcep), for the
-   /// PAF's identification.
+   /// Cursor definitions of wpafmenufiscal_pdv (in no file; written from the buffers it binds and the
+   /// parameter of its call): the company of the site (demp) with its CEP's IBGE code and state (dcep).
    /// </summary>
    public class wpafmenufiscal_pdv__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -31,7 +30,7 @@ namespace GeneXus.Programs {
             new Object[] {"@AV8destcod",SqlDbType.SmallInt,4,0}
             } ;
             def = new CursorDef[] {
-                new CursorDef("W00TY2", "SELECT T2.[dcepIBGE], TM1.[dempcod], TM1.[dempcgc], TM1.[dempinscest], TM1.[dempinscmun], TM1.[dempnome], TM1.[dempGerNome], TM1.[dempend], TM1.[dempEndNR], TM1.[dempbai], TM1.[dcepcod], T2.[dufcod] FROM ([demp] TM1 WITH (NOLOCK) LEFT JOIN [dcep] T2 WITH (NOLOCK) ON T2.[dcepcod] = TM1.[dcepcod]) WHERE TM1.[dempcod] = @AV8destcod ORDER BY TM1.[dempcod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00TY2, 1, 0,true,true )
+                new CursorDef("W00TY2", "SELECT T2.[dcepIBGE], T1.[dempcod], T1.[dempcgc], T1.[dempinscest], T1.[dempinscmun], T1.[dempnome], T1.[dempGerNome], T1.[dempend], T1.[dempEndNR], T1.[dempbai], T1.[dcepcod], T2.[dufcod] FROM ([demp] T1 WITH (NOLOCK) LEFT JOIN [dcep] T2 WITH (NOLOCK) ON T2.[dcepcod] = T1.[dcepcod]) WHERE T1.[dempcod] = @AV8destcod ORDER BY T1.[dempcod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00TY2, 1, 0,true,true )
              };
          }
       }

@@ -389,6 +389,27 @@ namespace GeneXus.Data.NTiered { internal class NamespaceMarker { } }
 namespace GeneXus.Data.NTiered.Types { internal class NamespaceMarker { } }
 namespace GeneXus.Data.NTiered.Exceptions { internal class NamespaceMarker { } }
 namespace GeneXus.Data.NTiered.Service { internal class NamespaceMarker { } }
+namespace GeneXus.XML.AnyObject { internal class NamespaceMarker { } }
+namespace GeneXus.XML.Serialization { internal class NamespaceMarker { } }
+namespace GeneXus.Windows.Themes { internal class NamespaceMarker { } }
+namespace GeneXus.Application.Constants { internal class NamespaceMarker { } }
+namespace GeneXus.Rest { internal class NamespaceMarker { } }
+namespace com.genexus.plugins { internal class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.IO { internal class NamespaceMarker { } }
+namespace WebSpecialCharacters { internal class NamespaceMarker { } }
+namespace com.genexus.ui.controls { internal class NamespaceMarker { } }
+namespace java.lang.reflect { internal class NamespaceMarker { } }
+namespace com.genexus.reflection { internal class NamespaceMarker { } }
+namespace com.genexus.flow { internal class NamespaceMarker { } }
+namespace GeneXus.Internet { internal class NamespaceMarker { } }
+namespace com.genexus.flow.web { internal class NamespaceMarker { } }
+namespace GeneXus.HTMLText { internal class NamespaceMarker { } }
+namespace GeneXus.Wrapper { internal class NamespaceMarker { } }
+namespace System.Data.NetProvider { internal class NamespaceMarker { } }
+namespace GeneXus.Winforms.Controls { internal class NamespaceMarker { } }
+namespace GeneXus.SubmitThread { internal class NamespaceMarker { } }
+
+namespace GeneXus.Artifacts { internal class NamespaceMarker { } }
 namespace GeneXus.Deploy.AzureCloudStorage { internal class NamespaceMarker { } }
 namespace GeneXus.Deploy.AzureCloudStorage.azurecloudstorageservices { internal class NamespaceMarker { } }
 namespace GeneXus.XML.Cursor { internal class NamespaceMarker { } }
