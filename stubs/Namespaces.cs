@@ -429,3 +429,5 @@ namespace GeneXus.http.server { internal class NamespaceMarker { } }
 namespace com.genexus.cryptography { internal class NamespaceMarker { } }
 namespace com.genexus.indexing { internal class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.ADO.MsSql { internal class NamespaceMarker { } }
+namespace com.genexus.window { internal class NamespaceMarker { } }
+namespace GeneXus.Programs.cgi { internal class NamespaceMarker { } }
