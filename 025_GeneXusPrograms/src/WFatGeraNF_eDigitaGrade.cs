@@ -236,7 +236,6 @@ namespace GeneXus.Programs {
 		protected short AV83mproBpdv ;
 		protected short AV79OK01 ;
 		protected short GXt_int5 ;
-		protected bool GXt_boolean11 ;
 		protected short AV77mctpar50 ;
 		protected short AV90focod ;
 		protected short AV97OK201 ;
