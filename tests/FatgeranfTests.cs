@@ -141,5 +141,73 @@ namespace Tests
 				Assert.Equal("Pedido Já Liberado Anteriormente pelo Financeiro !!!", s.Messages[s.Messages.Count - 1]);
 			}
 		}
+		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
+		{
+			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
+			for (java.util.Enumeration e = grid.elements(); e.hasMoreElements(); )
+				rows.Add(e.nextElement());
+			return rows;
+		}
+
+		// "Gera NF-e" wfatgeranf_e (zenranor's and talmelin's menu entry) lists the orders of the
+		// branch to invoice: the test's order 500 of "COMERCIAL SUL" is in its grid.
+		[Fact]
+		public void InvoiceQueueListsTheOrderToInvoice()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Order();
+				short modulo = 0;
+				s.Run(() => new wfatgeranf_e(context, -1, new ModelContext(typeof(wfatgeranf_e))).execute(ref modulo), p =>
+				{
+					subwfatgeranf_e06 row = (subwfatgeranf_e06)Assert.Single(Rows(Screen.Get<GXSubfile>(p, "subGridelement1")));
+					Assert.Equal(500, row.getcapcod());
+					Assert.Equal("COMERCIAL SUL", row.getVnome().Trim());
+					p.cleanup();
+				});
+			}
+		}
+
+		// The order print wfatpedimp (wfatgeranf_e's "ImpPedFAT"), Enter: the graphic print
+		// rfatpedimpgraf of order 500 in lot 9999 ("Critica da Inclusão de Pedidos") shows the
+		// branch, the client, the item with its open quantity (10 ordered, 4 invoiced: 6), unit price,
+		// weight (the column shows the weight with "Peso") and the order's total; "Atualiza Crítica"
+		// Sim marks the order printed (pcaped).
+		[Fact]
+		public void OrderPrintShowsTheOpenItemsAndMarksTheReviewedOrder()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Order();
+				short modo = 1, usr = 9001;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				Screen.Sql("UPDATE dest SET destfan = 'LOJA CENTRO' WHERE destcod = 1");
+				Screen.Sql("UPDATE caped SET capFlote = 9999, capimp = 'N' WHERE destcod = 1 AND capcod = 500");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mumcod, mpropeso, mproapli, mGrade, mproGradeP01, mgrcod, mfamcod) VALUES ('A10', 'PARAFUSO SEXTAVADO', 'UN', 0.5, '', 0, 0, 1, 1)");
+				Screen.Sql("INSERT INTO capedP (destcod, capcod, capSEQitem, capseq, mprocod, capqtped, capqtfat, capxqtDv, capprliq, cappercom, capqtpcn, caphis1, capdtpro) VALUES (1, 500, 1, 1, 'A10', 10, 4, 0, 2.5, 0, 0, '', @p0)", new DateTime(2026, 12, 5));
+				short destcod = 1;
+				int pedido = 500;
+				string nome = "";
+				s.Run(() => new wfatpedimp(context, -1, new ModelContext(typeof(wfatpedimp))).execute(ref destcod, ref pedido, ref nome), p =>
+				{
+					Type(p, "edtavLote", (short)9999);
+					p.GXEnter();
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "rfatpedimpgraf.txt"));
+				Assert.Contains("\"LOJA CENTRO\"", report);
+				Assert.Contains("\"COMERCIAL SUL\"", report);
+				Assert.Contains("\"PARAFUSO SEXTAVADO\"", report);
+				Assert.Contains("\"6.000\"", report);
+				Assert.Contains("\"2.500\"", report);
+				Assert.Contains("\"Peso\"", report);
+				Assert.Contains("\"3.000\"", report);
+				Assert.Contains("\"15.00\"", report);
+				Assert.Equal("S", Screen.Scalar("SELECT capimp FROM caped WHERE destcod = 1 AND capcod = 500"));
+			}
+		}
 	}
 }
