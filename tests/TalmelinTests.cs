@@ -1270,5 +1270,39 @@ namespace Tests
 				Assert.Equal(2L, Screen.Scalar("SELECT COUNT(*) FROM dcliDep WHERE dclicod = 5"));
 			}
 		}
+
+		// The start from the launcher (017_part): utalmelin opens the database (pdbopen, with the
+		// connection profiles c:\siaw\imagens\microdb.xml and MICRODB.XML of the current folder naming
+		// this machine, so pprocpdv starts no update) and runs the version check
+		// pvalida_versao "MFATGP" "160504": MFATGP is not a free module and this database holds
+		// no licence key for it (gobj "MFATGP"), so the check refuses and the start ends there, no
+		// window shown.
+		[Fact]
+		public void StartFromTheLauncherStopsAtTheVersionCheck()
+		{
+			using (Screen s = new Screen())
+			{
+				Environment.SetEnvironmentVariable("GX_DB", System.IO.Path.Combine(s.Root, "gx.db"));
+				GxContext context = new GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				SdtDBconn_DBconnItem profile = new SdtDBconn_DBconnItem(context);
+				profile.gxTpr_Odbcdriver = "127.0.0.1";
+				System.IO.Directory.CreateDirectory(s.File("C:\\siaw\\imagens"));
+				System.IO.File.WriteAllText(System.IO.Path.Combine(s.File("C:\\siaw\\imagens"), "microdb.xml"), profile.ToXml(false, true, "DBconn.DBconnItem", "siawk603_P6X"));
+				System.IO.File.WriteAllText(System.IO.Path.Combine(s.Root, "MICRODB.XML"), profile.ToXml(false, true, "DBconn.DBconnItem", "siawk603_P6X"));
+				string folder = Environment.CurrentDirectory;
+				Environment.CurrentDirectory = s.Root;
+				try
+				{
+					s.Run(() => call_talmelin.Main(new string[0]));
+				}
+				finally
+				{
+					Environment.CurrentDirectory = folder;
+				}
+				Assert.Contains("O Aplicativo Não está Liberado para Uso !!!", s.Messages);
+				Assert.Equal(0, s.Windows);
+			}
+		}
 	}
 }
