@@ -141,6 +141,13 @@ namespace Tests
 				Assert.Equal("Pedido Já Liberado Anteriormente pelo Financeiro !!!", s.Messages[s.Messages.Count - 1]);
 			}
 		}
+		// Order 500's item: 10 of "PARAFUSO SEXTAVADO" (0.5 a unit in weight) at 2.50, 4 invoiced.
+		private static void Item()
+		{
+			Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mumcod, mpropeso, mproapli, mGrade, mproGradeP01, mgrcod, mfamcod) VALUES ('A10', 'PARAFUSO SEXTAVADO', 'UN', 0.5, '', 0, 0, 1, 1)");
+			Screen.Sql("INSERT INTO capedP (destcod, capcod, capSEQitem, capseq, mprocod, capqtped, capqtfat, capxqtDv, capprliq, cappercom, capqtpcn, caphis1, capdtpro) VALUES (1, 500, 1, 1, 'A10', 10, 4, 0, 2.5, 0, 0, '', @p0)", new DateTime(2026, 12, 5));
+		}
+
 		private static System.Collections.Generic.List<object> Rows(GXSubfile grid)
 		{
 			System.Collections.Generic.List<object> rows = new System.Collections.Generic.List<object>();
@@ -186,8 +193,7 @@ namespace Tests
 				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
 				Screen.Sql("UPDATE dest SET destfan = 'LOJA CENTRO' WHERE destcod = 1");
 				Screen.Sql("UPDATE caped SET capFlote = 9999, capimp = 'N' WHERE destcod = 1 AND capcod = 500");
-				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mumcod, mpropeso, mproapli, mGrade, mproGradeP01, mgrcod, mfamcod) VALUES ('A10', 'PARAFUSO SEXTAVADO', 'UN', 0.5, '', 0, 0, 1, 1)");
-				Screen.Sql("INSERT INTO capedP (destcod, capcod, capSEQitem, capseq, mprocod, capqtped, capqtfat, capxqtDv, capprliq, cappercom, capqtpcn, caphis1, capdtpro) VALUES (1, 500, 1, 1, 'A10', 10, 4, 0, 2.5, 0, 0, '', @p0)", new DateTime(2026, 12, 5));
+				Item();
 				short destcod = 1;
 				int pedido = 500;
 				string nome = "";
@@ -207,6 +213,29 @@ namespace Tests
 				Assert.Contains("\"3.000\"", report);
 				Assert.Contains("\"15.00\"", report);
 				Assert.Equal("S", Screen.Scalar("SELECT capimp FROM caped WHERE destcod = 1 AND capcod = 500"));
+			}
+		}
+		// "Gerência de Pedidos" wfatgerente_e (zenranor's menu entry) lists the orders of the branch
+		// of the last 90 days (the start's period) with no other filter, open ones: the test's order 500 of client 5, 6 of its item still
+		// to invoice, is in its grid.
+		[Fact]
+		public void OrderManagementListsTheBranchOrders()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				short modo = 1, usr = 9001;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				Order();
+				Item();
+				s.Run(() => new wfatgerente_e(context, -1, new ModelContext(typeof(wfatgerente_e))).execute(), p =>
+				{
+					subwfatgerente_e07 row = (subwfatgerente_e07)Assert.Single(Rows(Screen.Get<GXSubfile>(p, "subGridelement1")));
+					Assert.Equal(500, row.getcapcod());
+					Assert.Equal(5, row.getdclicod());
+					p.cleanup();
+				});
 			}
 		}
 	}
