@@ -431,3 +431,4 @@ namespace com.genexus.indexing { internal class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.ADO.MsSql { internal class NamespaceMarker { } }
 namespace com.genexus.window { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.cgi { internal class NamespaceMarker { } }
+namespace GeneXus.Caching.SD { internal class NamespaceMarker { } }
