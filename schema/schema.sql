@@ -565,6 +565,10 @@ CREATE TABLE IF NOT EXISTS CTePerigosos (CTEPseq INTEGER, CTEserie TEXT, CTECod 
 CREATE TABLE IF NOT EXISTS pfabcom (pfabRef TEXT, mprocod TEXT, pcomQtde NUMERIC, pcomEtapa INTEGER);
 -- part 035: mtabpro
 CREATE TABLE IF NOT EXISTS mtabpro (mprocod TEXT, mtabcod INTEGER, mtabprven NUMERIC, mtabprMin NUMERIC, mtabPar8 TEXT, mtabPar7 NUMERIC, mtabPar6 INTEGER, mtabDtVal DATETIME, mtabRPL INTEGER, mtabPar5 NUMERIC, mtabPar4 TEXT, mtabPar3 DATETIME, mtabPar2 INTEGER, mtabPar1 NUMERIC);
+-- part 044: dempre (plfnfeimportap reads the company's PIS/COFINS rates and regime from it, as 025 and 033 do: the same rows as demp)
+CREATE VIEW IF NOT EXISTS dempre AS SELECT * FROM demp;
+-- part 035: RdocTIPO (pnordenorg reads the document type's cash and ECF flags from it)
+CREATE TABLE IF NOT EXISTS RdocTIPO (rdoctipo TEXT PRIMARY KEY, rdocdesc TEXT, rdocCaixaVP INTEGER, rdocECF INTEGER);
 -- part 044: semfonat
 CREATE TABLE IF NOT EXISTS semfonat (focod INTEGER, fousr INTEGER, foEntrada INTEGER, PRIMARY KEY (focod));
 -- part 044: sysdcep
@@ -588,7 +592,7 @@ CREATE TABLE IF NOT EXISTS RNCPRO (rncDest INTEGER, rncNr INTEGER, rncPmpro TEXT
 -- part 025: pfab
 CREATE TABLE IF NOT EXISTS pfab (pfabRef TEXT);
 -- part 025: pdvLan
-CREATE TABLE IF NOT EXISTS pdvLan (pdvloja INTEGER, pdvECF INTEGER, pdvCupom INTEGER, pdvItem INTEGER);
+CREATE TABLE IF NOT EXISTS pdvLan (pdvloja INTEGER, pdvECF INTEGER, pdvCupom INTEGER, pdvItem INTEGER, mprocod TEXT);
 -- part 025: comMesaP
 CREATE TABLE IF NOT EXISTS comMesaP (comMesa INTEGER, mprocod TEXT);
 -- part 025: mgrMatriz
@@ -597,3 +601,5 @@ CREATE TABLE IF NOT EXISTS mgrMatriz (mproCod TEXT);
 CREATE TABLE IF NOT EXISTS gpcomb (gpCOMdestcod INTEGER, gpCOMped INTEGER, gpCOMencerranteI NUMERIC, gpCOMencerrante NUMERIC, gpCOMlitros NUMERIC, gpBico INTEGER, gpCOMdtalt DATETIME, gpCOMbico INTEGER, PRIMARY KEY (gpCOMdestcod, gpCOMped));
 -- part 027: gpbomba
 CREATE TABLE IF NOT EXISTS gpbomba (destcod INTEGER, gpBLcod INTEGER, gpBombaCod INTEGER, gpBBbico INTEGER, gpBBreducao019 INTEGER, gpBBencerranteAnt NUMERIC, gpBLdtApli DATETIME, gpBLmotivo TEXT, gpBLtecnicoCNPJ TEXT, gpBLtecnicoCPF TEXT, gpBLlacre TEXT, gpBLlacreAtual TEXT, gpBBencerranteAtual NUMERIC, PRIMARY KEY (destcod, gpBLcod, gpBombaCod, gpBBbico));
+-- part 025: capedC (the order header as the copy of pfatgeranf_edigitaitemg generated for another database names it: the orders of caped)
+CREATE VIEW IF NOT EXISTS capedC AS SELECT * FROM caped;

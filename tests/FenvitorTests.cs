@@ -762,5 +762,145 @@ namespace Tests
 				Assert.False(Shows(lines, "GASOLINA COMUM"));
 			}
 		}
+		// The rows the book entry windows check on saving: the nature (fnat, and semfonat which
+		// pvalida_cfop2 reads), the state (duf), the company's state (sysdemp, sysdcep), the
+		// supplier and client 77 (dfor, dcli) in that state.
+		private static void EntryRows(short focod)
+		{
+			Sql("UPDATE demp SET dempnome = 'MATRIZ', dempSIC = 'C' WHERE dempcod = 1");
+			Sql("INSERT INTO fnat (focod, fonome, foTipoUsoEMP) VALUES (@p0, 'NATUREZA', 'C')", focod);
+			Sql("INSERT INTO semfonat (focod, fousr, foEntrada) VALUES (@p0, 0, 1)", focod);
+			Sql("INSERT INTO duf (dufcod, dufnome) VALUES ('PR', 'PARANA')");
+			Sql("INSERT INTO sysdcep (dcepcod, dcepIBGE, dufcod) VALUES (80000, 4106902, 'PR')");
+			Sql("INSERT INTO sysdemp (dempcod, dcepcod, dempend) VALUES (1, 80000, 'RUA A')");
+			Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (80000, 4106902, 'PR')");
+			Sql("INSERT INTO dIBGE (dcepIBGE, dufcod) VALUES (4106902, 'PR')");
+			Sql("INSERT INTO dfor (dforcod, dfornome, dforcgccpf, dcepcod) VALUES (77, 'FORNECEDOR LTDA', '12345678000195', 80000)");
+			Sql("INSERT INTO dcli (dclicod, dclinome, dclicgccpf, dcepcod) VALUES (77, 'CLIENTE LTDA', '12345678000195', 80000)");
+		}
+		// "Alterar" of wlflannotas for the entry book (tlflan): the entry given (company, E,
+		// document, series, supplier) is shown with its item in the grid; the accounting value
+		// typed is saved, and the audit row of the change (auditoria, LFLAN) is written.
+		[Fact]
+		public void EntryWindowSavesTheEntryWithItsAudit()
+		{
+			using (Screen s = Open())
+			{
+				EntryRows(1102);
+				Sql("INSERT INTO mtip (mtipcod, mtipEstoque) VALUES ('M', 'S')");
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, focod, lfvrcont, lfUF, lfespecie, lfdtemi, lfdtcon, lfGClote, lfSit) VALUES (1, 'E', 700, '1', 77, 1102, 200, 'PR', '01', @p0, @p0, 0, 0)", new DateTime(2024, 3, 1));
+				Sql("INSERT INTO lflanPro (dempcod, lfES, lfdoc, lfserie, lfclifor, lfProSeqItem, lfProduto, lfProNome, mtipcod, lfProNat, lfProQtde, lfProPrtot, lfProCt, lfProSit, lfProBicm, lfProIcm, lfproICMvr) VALUES (1, 'E', 700, '1', 77, 1, 'P001', 'PRODUTO UM', 'M', 1102, 2, 250, '000', 0, 250, 18, 45)");
+				GxContext context = Login();
+				short demp = 1, focod = 1102, simples = 0; string es = "E", serie = "1", sic = "C", uf = "PR"; long doc = 700; int clifor = 77;
+				GeneXus.Utils.IGxCollection ecfs = new GeneXus.Utils.GxObjectCollection(context, "SDT_ECF.SDT_ECFItem", "", "SdtSDT_ECF_SDT_ECFItem", "GeneXus.Programs");
+				string item = null;
+				s.Run(() => new tlflan(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref demp, ref es, ref doc, ref serie, ref clifor, ref focod, ref simples, ref sic, ref uf, ref ecfs), p =>
+				{
+					item = ((subtlflan77)Screen.Get<com.genexus.ui.GXSubfileTRN>(p, "subGridelement1").getElementAt(0)).getlfProNome().Trim();
+					Screen.Get<com.genexus.ui.GUIObjectDecimal>(p, "edtlfvrcont").setValue(250m);
+					p.DispatchLostFocus(Screen.Get<com.genexus.ui.GUIObject>(p, "edtlfvrcont"));
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal("PRODUTO UM", item);
+				Assert.Equal(250m, Convert.ToDecimal(Screen.Scalar("SELECT lfvrcont FROM lflan WHERE dempcod = 1 AND lfES = 'E' AND lfdoc = 700")));
+				Assert.Equal(1L, Convert.ToInt64(Screen.Scalar("SELECT COUNT(*) FROM auditoria WHERE taTab = 'LFLAN' AND taDoc = 700 AND taModo = 1 AND taVrOld = 200")));
+			}
+		}
+		// "ISS" of wlflannotas (tlflaniss, the service book): the entry given is shown and the ISS
+		// rate typed is saved on it.
+		[Fact]
+		public void IssWindowSavesTheRateTyped()
+		{
+			using (Screen s = Open())
+			{
+				EntryRows(5933);
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, focod, lfvrcont, lfUF, lfespecie, lfISSaliquota, lfdtemi, lfdtcon, lfGClote, lfSit) VALUES (1, 'I', 701, '1', 77, 5933, 100, 'PR', '01', 0, @p0, @p0, 0, 0)", new DateTime(2024, 3, 1));
+				GxContext context = Login();
+				short demp = 1, focod = 5933, simples = 0; string es = "I", serie = "1", sic = "C", uf = "PR"; long doc = 701; int clifor = 77;
+				s.Run(() => new tlflaniss(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref demp, ref es, ref doc, ref serie, ref clifor, ref focod, ref simples, ref sic, ref uf), p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectDecimal>(p, "edtlfISSaliquota").setValue(5m);
+					p.DispatchLostFocus(Screen.Get<com.genexus.ui.GUIObject>(p, "edtlfISSaliquota"));
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(5m, Convert.ToDecimal(Screen.Scalar("SELECT lfISSaliquota FROM lflan WHERE lfdoc = 701")));
+			}
+		}
+		// "Conhec.Transp." of wlflannotas (tlflant, the transport documents): the entry given is
+		// shown and the accounting value typed is saved on it.
+		[Fact]
+		public void TransportWindowSavesTheValueTyped()
+		{
+			using (Screen s = Open())
+			{
+				EntryRows(1352);
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, focod, lfvrcont, lfUF, lfespecie, lfdtemi, lfdtcon, lfGClote, lfSit) VALUES (1, 'T', 702, '1', 77, 1352, 100, 'PR', '08', @p0, @p0, 0, 0)", new DateTime(2024, 3, 1));
+				GxContext context = Login();
+				short demp = 1, focod = 1352, simples = 0; string es = "T", serie = "1", sic = "C", uf = "PR"; long doc = 702; int clifor = 77;
+				s.Run(() => new tlflant(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref demp, ref es, ref doc, ref serie, ref clifor, ref focod, ref simples, ref sic, ref uf), p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectDecimal>(p, "edtlfvrcont").setValue(180m);
+					p.DispatchLostFocus(Screen.Get<com.genexus.ui.GUIObject>(p, "edtlfvrcont"));
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(180m, Convert.ToDecimal(Screen.Scalar("SELECT lfvrcont FROM lflan WHERE lfdoc = 702")));
+			}
+		}
+
+		// An NF-e of a supplier to the company (CNPJ 12.345.678/0001-95): one item of fuel.
+		private const string NfeXml = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><nfeProc xmlns=\"http://www.portalfiscal.inf.br/nfe\" versao=\"4.00\"><NFe><infNFe Id=\"NFe41240311222333000181550010000077011000077012\" versao=\"4.00\">"
+			+ "<ide><cUF>41</cUF><natOp>VENDA</natOp><mod>55</mod><serie>1</serie><nNF>7701</nNF><dhEmi>2024-03-05T10:00:00-03:00</dhEmi><dhSaiEnt>2024-03-06T08:00:00-03:00</dhSaiEnt><tpNF>1</tpNF><finNFe>1</finNFe></ide>"
+			+ "<emit><CNPJ>11222333000181</CNPJ><xNome>DISTRIBUIDORA NORTE LTDA</xNome><enderEmit><xLgr>RUA A</xLgr><nro>10</nro><xBairro>CENTRO</xBairro><cMun>4106902</cMun><xMun>CURITIBA</xMun><UF>PR</UF><CEP>80020000</CEP></enderEmit><IE>1234567890</IE><CRT>3</CRT></emit>"
+			+ "<dest><CNPJ>12345678000195</CNPJ><xNome>POSTO CENTRAL LTDA</xNome><enderDest><xLgr>RUA XV</xLgr><nro>100</nro><xBairro>CENTRO</xBairro><cMun>4106902</cMun><xMun>CURITIBA</xMun><UF>PR</UF><CEP>80010000</CEP></enderDest><IE>9012345</IE></dest>"
+			+ "<det nItem=\"1\"><prod><cProd>D-500</cProd><cEAN>SEM GTIN</cEAN><xProd>OLEO DIESEL S10</xProd><NCM>27101921</NCM><CFOP>5656</CFOP><uCom>L</uCom><qCom>100.0000</qCom><vUnCom>6.0000000000</vUnCom><vProd>600.00</vProd><cEANTrib>SEM GTIN</cEANTrib></prod>"
+			+ "<imposto><ICMS><ICMS00><orig>0</orig><CST>00</CST><vBC>600.00</vBC><pICMS>18.00</pICMS><vICMS>108.00</vICMS></ICMS00></ICMS></imposto></det>"
+			+ "<total><ICMSTot><vBC>600.00</vBC><vICMS>108.00</vICMS><vBCST>0.00</vBCST><vST>0.00</vST><vProd>600.00</vProd><vFrete>0.00</vFrete><vSeg>0.00</vSeg><vDesc>0.00</vDesc><vII>0.00</vII><vIPI>0.00</vIPI><vPIS>0.00</vPIS><vCOFINS>0.00</vCOFINS><vOutro>0.00</vOutro><vNF>600.00</vNF></ICMSTot></total>"
+			+ "</infNFe></NFe></nfeProc>";
+
+		// wlfnfeimportasel: the folder's XML files are listed checked; Importar opens wlfnfeimporta
+		// for the file, which reads the note (company by the recipient's CNPJ, the issuer, the item)
+		// and "Gera Nota" books it as an entry of the company with its item.
+		[Fact]
+		public void ImportSelectionBooksTheNfeOfTheFolder()
+		{
+			using (Screen s = Open())
+			{
+				RegRows();
+				string dir = Path.Combine(s.Root, "importa");
+				Directory.CreateDirectory(dir);
+				File.WriteAllText(Path.Combine(dir, "nota7701.xml"), NfeXml);
+				GxContext context = new GxContext();
+				short usr = 1, modo = 0; int listed = 0, items = 0; short demp = 0; string item = "";
+				s.Run(() => new wlfnfeimportasel(context, -1, RegCtx).execute(ref usr, ref modo), p =>
+				{
+					Screen.Set(p, "AV11Diretorio", dir);
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavDiretorio").setValue(dir);
+					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid");
+					grid.refresh();
+					listed = grid.getSize();
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_importa"));
+					p.cleanup();
+				}, p =>
+				{
+					demp = Screen.Get<short>(p, "AV7dempcod");
+					// The grid loads at start-up (its flow says so); the stand-in leaves that to the step.
+					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid1");
+					grid.refresh();
+					items = grid.getSize();
+					item = ((subwlfnfeimporta28)grid.elements().nextElement()).getVmpronome();
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+				});
+				Assert.Equal(1, listed);
+				Assert.Equal(1, demp);
+				Assert.Equal(1, items);
+				Assert.Equal("OLEO DIESEL S10", item.Trim());
+				Assert.Equal(600m, Convert.ToDecimal(Screen.Scalar("SELECT lfvrcont FROM lflan WHERE lfES = 'E' AND lfdoc = 7701")));
+				Assert.Equal("41240311222333000181550010000077011000077012", Convert.ToString(Screen.Scalar("SELECT lfNFeID FROM lflan WHERE lfdoc = 7701")).Trim());
+				Assert.Equal(1L, Convert.ToInt64(Screen.Scalar("SELECT COUNT(*) FROM lflanPro WHERE lfdoc = 7701")));
+			}
+		}
 }
 }
