@@ -31,18 +31,16 @@ namespace Tests
 			new pglobal(context, -1, Model()).execute(ref mode, ref usr, ref module, ref a, ref b, ref c);
 		}
 
-		// umitemex's start runs pvalida_versao "MITEMEX" with the version "160321" (year, month,
-		// day of its release, 21/03/16): MITEMEX is one of the modules whose release date limits
-		// them (a warning from six months after it, a refusal from seven), by the server date, so
-		// the start ends there and no login is asked for.
+		// umitemex's start, from its launcher, runs pvalida_versao "MITEMEX" with the version
+		// "160321" (year, month, day of its release, 21/03/16): MITEMEX is one of the modules whose
+		// release date limits them (a warning from six months after it, a refusal from seven), by
+		// the server date, so the start ends there: no window shows and no login is asked for.
 		[Fact]
-		public void StartStopsAtTheReleaseDateLimitOfTheVersionCheck()
+		public void StartFromTheLauncherStopsAtTheReleaseDateLimitOfTheVersionCheck()
 		{
 			using (Screen s = new Screen())
 			{
 				GxContext context = Open(s);
-				string modulo = "MITEMEX", versao = "160321";
-				short ok01 = 1;
 				// The connection profile of the current folder names this machine as its own server
 				// (pprocpdv, run first, then starts no update).
 				SdtDBconn_DBconnItem profile = new SdtDBconn_DBconnItem(context);
@@ -52,14 +50,14 @@ namespace Tests
 				Environment.CurrentDirectory = s.Root;
 				try
 				{
-					new pvalida_versao(context, -1, Model()).execute(ref modulo, ref versao, ref ok01);
+					s.Run(() => call_mitemex.Main(new string[0]));
 				}
 				finally
 				{
 					Environment.CurrentDirectory = folder;
 				}
-				Assert.Equal(0, ok01);
-				Assert.Equal(new[] { "Este aplicativo só é válido até 21/10/16. Favor atualizá-lo URGENTE!" }, s.Messages);
+				Assert.Equal("Este aplicativo só é válido até 21/10/16. Favor atualizá-lo URGENTE!", s.Messages[s.Messages.Count - 1]);
+				Assert.Equal(0, s.Windows);
 			}
 		}
 
