@@ -78,5 +78,99 @@ namespace Tests
 				Assert.Equal(4.99m, Convert.ToDecimal(Screen.Scalar("SELECT mproprven FROM mpro WHERE mprocod = '000123'")));
 			}
 		}
+
+		// The invoice's item grid window (wfatgeranf_edigitagrade, opened from the invoice's items
+		// for an order): a product code typed is looked up and its name, unit and sale price shown.
+		[Fact]
+		public void ItemWindowShowsTheProductTyped()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome) VALUES (1, 'LOJA CENTRAL')");
+				Screen.Sql("INSERT INTO mgr (mgrcod, mgrnome) VALUES (1, 'BEBIDAS')");
+				Screen.Sql("INSERT INTO mfam (mfamcod, mfamnome) VALUES (1, 'REFRIGERANTES')");
+				Screen.Sql("INSERT INTO mct (mctcod, mctnome) VALUES ('01', 'TRIBUTADO')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mproapli, mtipcod, mgrcod, mfamcod, mctcod, mumcod, mproativo, mproprven, mproGradeP01) VALUES ('000123', 'REFRIGERANTE LATA', 'LATA 350ML', 'V', 1, 1, '01', 'UN', 'S', 4.5, 0)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (5, 'MERCADO BOM PRECO')");
+				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod, capTP, capdtemi) VALUES (1, 10, 5, 'N', '2026-12-13 00:00:00')");
+				Started(context);
+				short destcod = 1, usr = 7, mtabcod = 0, focod = 0, destCEstoq = 0, incluir = 0, modulo = 0;
+				int capcod = 10, seq = 0, plano = 0;
+				string mprocodP = "", emiNF = "N", libsip = "";
+				decimal descto = 0, seguro = 0;
+				s.Run(() => new wfatgeranf_edigitagrade(context, -1, Model()).execute(ref destcod, ref capcod, ref seq, ref mprocodP, ref usr, ref mtabcod, ref descto, ref seguro, ref focod, ref destCEstoq, ref emiNF, ref plano, ref incluir, ref modulo, ref libsip), p =>
+				{
+					Type(p, "edtavMprocod", "000123");
+					Assert.Equal("REFRIGERANTE LATA", Screen.Get<GUIObjectString>(p, "edtavMpronome").getValue().Trim());
+					Assert.Equal("UN", Screen.Get<GUIObjectString>(p, "edtavUm").getValue().Trim());
+					Assert.Equal(4.5m, Screen.Get<decimal>(p, "AV48mproprven"));
+					p.cleanup();
+				});
+			}
+		}
+
+		// The sales price tables of a product (tmprotabelas, the list's "Tabelas" button) list the
+		// tables with their names and the product's prices; confirming with nothing changed leaves
+		// them as they were.
+		[Fact]
+		public void PriceTablesOfAProductAreListed()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome) VALUES (1, 'LOJA CENTRAL')");
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrMtip, dusrEstB2) VALUES (7, 'GERENTE', '', 0)");
+				Screen.Sql("INSERT INTO mtab (mtabcod, mtabdesc) VALUES (2, 'ATACADO')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mproapli, mtipcod, mproGradeP01) VALUES ('000123', 'REFRIGERANTE LATA', 'LATA 350ML', 'V', 0)");
+				Screen.Sql("INSERT INTO mtabpro (mprocod, mtabcod, mtabprven, mtabprMin) VALUES ('000123', 2, 4.2, 4)");
+				Started(context);
+				string mprocod = "000123";
+				short usr = 7;
+				s.Run(() => new tmprotabelas(context, -1, Model()).execute(ref mprocod, ref usr), p =>
+				{
+					System.Windows.Forms.DataGridView tables = (System.Windows.Forms.DataGridView)Screen.Get<GXSubfile>(p, "subGridelement2").GetControl();
+					Assert.Equal(new[] { "2", "ATACADO", "4.2000", "4.0000" }, System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Linq.Enumerable.Cast<System.Windows.Forms.DataGridViewCell>(tables.Rows[0].Cells), c => Convert.ToString(c.Value).Trim())));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Empty(s.Messages);
+				Assert.Equal(4.2m, Convert.ToDecimal(Screen.Scalar("SELECT mtabprven FROM mtabpro WHERE mprocod = '000123' AND mtabcod = 2")));
+			}
+		}
+
+		// A product the stock card (mkar) names is not deleted: asked to, the register says a table
+		// still holds it and the row stays.
+		[Fact]
+		public void ProductOnTheStockCardIsNotDeleted()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome) VALUES (1, 'LOJA CENTRAL')");
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrMtip, dusrEstB2) VALUES (7, 'GERENTE', '', 0)");
+				Screen.Sql("INSERT INTO mtip (mtipcod, mtipnome, mtipcusto) VALUES ('V', 'VENDA', 0)");
+				Screen.Sql("INSERT INTO mgr (mgrcod, mgrnome, mgrOrigem) VALUES (1, 'BEBIDAS', 0)");
+				Screen.Sql("INSERT INTO mfam (mfamcod, mfamnome) VALUES (1, 'REFRIGERANTES')");
+				Screen.Sql("INSERT INTO mct (mctcod, mctnome, mctTabPIS) VALUES ('01', 'TRIBUTADO', '01')");
+				Screen.Sql("INSERT INTO mum (mumcod, mumnome) VALUES ('UN', 'UNIDADE')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mtipcod, mgrcod, mfamcod, mctcod, mumcod, mproativo, mproprven, mproGradeP01) VALUES ('000123', 'REFRIGERANTE LATA', 'V', 1, 1, '01', 'UN', 'S', 4.5, 0)");
+				Screen.Sql("INSERT INTO mkar (mprocod, mkarest, mkarsis, mkardoc, mkarser, mkarclifor, mkarDep) VALUES ('000123', 1, 'FAT', 1501, '1', 5, 1)");
+				Started(context);
+				string mprocod = "000123";
+				short usr = 7;
+				s.Run(() => new tmprocadastro(context, -1, Model()).execute(ref mprocod, ref usr), p =>
+				{
+					// The first press finds the error the opening left ("Permissão: Consulta", its rules
+					// run before the start event reads the user's level) and does nothing.
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_delete"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_delete"));
+					p.cleanup();
+				});
+				// The runtime's message for the key "GXM_del" (naming "MAT-Kardex") is its key here.
+				Assert.Contains("GXM_del", s.Messages);
+				Assert.Equal(1L, Screen.Scalar("SELECT COUNT(*) FROM mpro WHERE mprocod = '000123'"));
+			}
+		}
 	}
 }
