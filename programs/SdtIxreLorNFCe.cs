@@ -43,6 +43,16 @@ namespace GeneXus.Programs
 			return library.BematechSaltarLinha();
 		}
 
+		public int darumaabreporta(ref String Porta)
+		{
+			return library.DarumaAbrePorta(ref Porta);
+		}
+
+		public int darumaenviarbmp(ref String arqBMP)
+		{
+			return library.DarumaEnviarBMP(ref arqBMP);
+		}
+
 		public int darumaimprimirtexto(ref String Texto)
 		{
 			return library.DarumaImprimirTexto(ref Texto);

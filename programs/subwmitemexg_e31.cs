@@ -13,7 +13,7 @@ namespace GeneXus.Programs
 	{
 		private string capimp = "" ;
 		private int dclicod ;
-		private int fLcod ;
+		private long fLcod ;
 		private int capcod ;
 		private DateTime capdtemi ;
 		private string Vdclinome = "" ;
@@ -48,12 +48,12 @@ namespace GeneXus.Programs
 			dclicod = value;
 		}
 
-		public int getfLcod()
+		public long getfLcod()
 		{
 			return fLcod ;
 		}
 
-		public void setfLcod( int value )
+		public void setfLcod( long value )
 		{
 			fLcod = value;
 		}

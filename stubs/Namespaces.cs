@@ -416,3 +416,4 @@ namespace GeneXus.XML.Cursor { internal class NamespaceMarker { } }
 namespace GeneXus.WebRemoting { internal class NamespaceMarker { } }
 namespace GeneXus.Utils.Cryptography { internal class NamespaceMarker { } }
 namespace com.genexus.ui.widget { internal class NamespaceMarker { } }
+namespace GeneXus.Business { internal class NamespaceMarker { } }

@@ -18,6 +18,7 @@ using GeneXus.Http;
 using System.Web.Services.Protocols;
 using System.Runtime.Caching;
 using com.genexus.ui;
+using com.genexus.uifactory;
 namespace GeneXus.Programs {
    public partial class wmitemexg_e : GXWorkpanel
    {

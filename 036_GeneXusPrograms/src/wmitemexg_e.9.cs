@@ -1,17 +1,17 @@
-using System;using System.Drawing;using System.Collections;using GeneXus.Data.NTier;using GeneXus.Data.NTier.ADO;using Microsoft.Win32;using System.Data;using System.Resources;using System.Globalization;using System.Threading;using System.Configuration;using GeneXus.Configuration;using GeneXus.XML;using GeneXus.Procedure;using GeneXus.Http;using GeneXus.Http.Server;using GeneXus.Db;using GeneXus.Application;using GeneXus.Data;using GeneXus.Data.Types;using GeneXus.Utils;using System.Windows.Forms;using com.genexus.reports;using com.genexus;using com.genexus.ui;namespace GeneXus.Programs{public partial class wmitemexg_e : GXWorkpanel{protected void E13V1AD2( ){eventNoLevelContext();new pvefan2(context, remoteHandle, context).execute(ref  AV32destcod, ref  AV34destFan, ref  AV38digCPF, ref  AV77LimVendas) ;
+using System;using System.Drawing;using System.Collections;using GeneXus.Data.NTier;using GeneXus.Data.NTier.ADO;using Microsoft.Win32;using System.Data;using System.Resources;using System.Globalization;using System.Threading;using System.Configuration;using GeneXus.Configuration;using GeneXus.XML;using GeneXus.Procedure;using GeneXus.Http;using GeneXus.Http.Server;using GeneXus.Db;using GeneXus.Application;using GeneXus.Data;using GeneXus.Data.Types;using GeneXus.Utils;using System.Windows.Forms;using com.genexus.reports;using com.genexus;using com.genexus.ui;namespace GeneXus.Programs{public partial class wmitemexg_e : GXWorkpanel{protected void E13V1AD2( ){eventNoLevelContext();new pvefan2(context, remoteHandle, base.context).execute(ref  AV32destcod, ref  AV34destFan, ref  AV38digCPF, ref  AV77LimVendas) ;
 ((GUIObject)(edtavDestcod)).setValue( (Int64)(AV32destcod)) ;
 ((GUIObject)(edtavDestfan)).setValue( AV34destFan) ;
 // Fiscal printer and TEF settings come in here: impMod, Impporta and Tef01 decide the whole
 // printer and card-terminal setup further down.
-new pveconfimp(context, remoteHandle, context).execute(ref  AV32destcod, ref  AV69impMod, ref  AV67impConf, ref  AV71Impporta, ref  AV73Impunica, ref  AV72Imppr01, ref  AV63Gav01, ref  AV70Imppar1, ref  AV125Tef01) ;
+new pveconfimp(context, remoteHandle, base.context).execute(ref  AV32destcod, ref  AV69impMod, ref  AV67impConf, ref  AV71Impporta, ref  AV73Impunica, ref  AV72Imppr01, ref  AV63Gav01, ref  AV70Imppar1, ref  AV125Tef01) ;
 ((GUIObject)(edtavDestcod)).setValue( (Int64)(AV32destcod)) ;
-new pvefan(context, remoteHandle, context).execute(ref  AV32destcod, ref  AV34destFan) ;
+new pvefan(context, remoteHandle, base.context).execute(ref  AV32destcod, ref  AV34destFan) ;
 ((GUIObject)(edtavDestcod)).setValue( (Int64)(AV32destcod)) ;
 ((GUIObject)(edtavDestfan)).setValue( AV34destFan) ;
-new pdtsrv(context, remoteHandle, context).execute(ref  AV47dtsrv) ;
-new pvelocal(context, remoteHandle, context).execute(ref  AV32destcod, ref  AV78Local, ref  AV8Altven01, ref  AV110Precop01, ref  AV64Gera112, ref  AV7Altloc01, ref  AV54EstNeg01, ref  AV41DigQtde01, ref  AV114Refaz01, ref  AV10Arred01) ;
+new pdtsrv(context, remoteHandle, base.context).execute(ref  AV47dtsrv) ;
+new pvelocal(context, remoteHandle, base.context).execute(ref  AV32destcod, ref  AV78Local, ref  AV8Altven01, ref  AV110Precop01, ref  AV64Gera112, ref  AV7Altloc01, ref  AV54EstNeg01, ref  AV41DigQtde01, ref  AV114Refaz01, ref  AV10Arred01) ;
 ((GUIObject)(edtavDestcod)).setValue( (Int64)(AV32destcod)) ;
-new pvecaixapdv(context, remoteHandle, context).execute(ref  AV32destcod, ref  AV127usr, ref  AV12Caixa, ref  AV78Local, ref  AV115repP, ref  AV105Pdescto, ref  AV48dusrTELMEREL, ref  AV154caTipo, ref  AV155pdv, ref  AV153caixaPDV) ;
+new pvecaixapdv(context, remoteHandle, base.context).execute(ref  AV32destcod, ref  AV127usr, ref  AV12Caixa, ref  AV78Local, ref  AV115repP, ref  AV105Pdescto, ref  AV48dusrTELMEREL, ref  AV154caTipo, ref  AV155pdv, ref  AV153caixaPDV) ;
 ((GUIObject)(edtavDestcod)).setValue( (Int64)(AV32destcod)) ;
 ((GUIObject)(edtavUsr)).setValue( (Int64)(AV127usr)) ;
 ((GUIObject)(edtavCaixa)).setValue( (Int64)(AV12Caixa)) ;
@@ -26,26 +26,26 @@ GXt_char1 = "P-MTSTABELA";
 GXt_char2 = "";
 GXt_char3 = "";
 GXt_int4 = 0;
-new pveparam(context, remoteHandle, context).execute(ref  GXt_char1, ref  AV124tabela01, ref  GXt_char2, ref  GXt_char3, ref  GXt_int4) ;
+new pveparam(context, remoteHandle, base.context).execute(ref  GXt_char1, ref  AV124tabela01, ref  GXt_char2, ref  GXt_char3, ref  GXt_int4) ;
 GXt_char5 = "P-MTS01";
 GXt_char6 = "";
 GXt_char7 = "";
 GXt_int8 = 0;
-new pveparam(context, remoteHandle, context).execute(ref  GXt_char5, ref  AV39digitaDep01, ref  GXt_char6, ref  GXt_char7, ref  GXt_int8) ;
+new pveparam(context, remoteHandle, base.context).execute(ref  GXt_char5, ref  AV39digitaDep01, ref  GXt_char6, ref  GXt_char7, ref  GXt_int8) ;
 GXt_char9 = "P-MTS02";
 GXt_char10 = "";
 GXt_char11 = "";
 GXt_int12 = 0;
-new pveparam(context, remoteHandle, context).execute(ref  GXt_char9, ref  AV40DigPreco01, ref  GXt_char10, ref  GXt_char11, ref  GXt_int12) ;
+new pveparam(context, remoteHandle, base.context).execute(ref  GXt_char9, ref  AV40DigPreco01, ref  GXt_char10, ref  GXt_char11, ref  GXt_int12) ;
 GXt_char13 = "P-MTS03";
 GXt_char14 = "";
 GXt_char15 = "";
 GXt_int16 = 0;
-new pveparam(context, remoteHandle, context).execute(ref  GXt_char13, ref  AV42Digvend2, ref  GXt_char14, ref  GXt_char15, ref  GXt_int16) ;
+new pveparam(context, remoteHandle, base.context).execute(ref  GXt_char13, ref  AV42Digvend2, ref  GXt_char14, ref  GXt_char15, ref  GXt_int16) ;
 GXt_char17 = "P-MTS04";
 GXt_char18 = "";
 GXt_char19 = "";
-new pveparam(context, remoteHandle, context).execute(ref  GXt_char17, ref  AV65GeraEntrega01, ref  GXt_char18, ref  GXt_char19, ref  AV94param8) ;
+new pveparam(context, remoteHandle, base.context).execute(ref  GXt_char17, ref  AV65GeraEntrega01, ref  GXt_char18, ref  GXt_char19, ref  AV94param8) ;
 // P-MTS04 only takes its numeric value when the flag is 1 and that value is 8 or more; for example
 // flag 1 with value 9 gives 9, while flag 1 with value 5 stays 1.
 if ( ( AV65GeraEntrega01 == 1 ) && ( AV94param8 >= 8 ) )
@@ -61,55 +61,55 @@ GXt_char19 = "P-GCSTART";
 GXt_char18 = "";
 GXt_char17 = "";
 GXt_int16 = 0;
-new pveparam(context, remoteHandle, context).execute(ref  GXt_char19, ref  AV100parmGCStart, ref  GXt_char18, ref  GXt_char17, ref  GXt_int16) ;
+new pveparam(context, remoteHandle, base.context).execute(ref  GXt_char19, ref  AV100parmGCStart, ref  GXt_char18, ref  GXt_char17, ref  GXt_int16) ;
 AV97parmDevManual = 0;
 GXt_char19 = "P-MTS08COMFIN";
 GXt_char18 = "";
 GXt_char17 = "";
 GXt_int16 = 0;
-new pveparam(context, remoteHandle, context).execute(ref  GXt_char19, ref  AV96parmComFin, ref  GXt_char18, ref  GXt_char17, ref  GXt_int16) ;
+new pveparam(context, remoteHandle, base.context).execute(ref  GXt_char19, ref  AV96parmComFin, ref  GXt_char18, ref  GXt_char17, ref  GXt_int16) ;
 GXt_char15 = "P-PDAIMPLOCAL";
 GXt_char14 = "";
 GXt_char13 = "";
 GXt_int12 = 0;
-new pveparam(context, remoteHandle, context).execute(ref  GXt_char15, ref  AV66imp09, ref  GXt_char14, ref  GXt_char13, ref  GXt_int12) ;
+new pveparam(context, remoteHandle, base.context).execute(ref  GXt_char15, ref  AV66imp09, ref  GXt_char14, ref  GXt_char13, ref  GXt_int12) ;
 GXt_char11 = "NORDENOR-FIM";
-new psenhan(context, remoteHandle, context).execute(ref  GXt_char11, ref  AV127usr, ref  AV76Lib01) ;
+new psenhan(context, remoteHandle, base.context).execute(ref  GXt_char11, ref  AV127usr, ref  AV76Lib01) ;
 ((GUIObject)(edtavUsr)).setValue( (Int64)(AV127usr)) ;
 GXt_char10 = "P-NORDENOR-PRE";
 GXt_char9 = "";
 GXt_char7 = "";
 GXt_int8 = 0;
-new pveparam(context, remoteHandle, context).execute(ref  GXt_char10, ref  AV112preVenda01, ref  GXt_char9, ref  GXt_char7, ref  GXt_int8) ;
+new pveparam(context, remoteHandle, base.context).execute(ref  GXt_char10, ref  AV112preVenda01, ref  GXt_char9, ref  GXt_char7, ref  GXt_int8) ;
 GXt_char6 = "P-NORDENOR-ALT";
 GXt_char5 = "";
 GXt_char3 = "";
 GXt_int4 = 0;
-new pveparam(context, remoteHandle, context).execute(ref  GXt_char6, ref  AV108pNordenorAlt, ref  GXt_char5, ref  GXt_char3, ref  GXt_int4) ;
+new pveparam(context, remoteHandle, base.context).execute(ref  GXt_char6, ref  AV108pNordenorAlt, ref  GXt_char5, ref  GXt_char3, ref  GXt_int4) ;
 GXt_char2 = "P-NORDENOR-USR";
 GXt_char1 = "";
 GXt_char20 = "";
 GXt_int21 = 0;
-new pveparam(context, remoteHandle, context).execute(ref  GXt_char2, ref  AV135VendaExclusivaUsr01, ref  GXt_char1, ref  GXt_char20, ref  GXt_int21) ;
+new pveparam(context, remoteHandle, base.context).execute(ref  GXt_char2, ref  AV135VendaExclusivaUsr01, ref  GXt_char1, ref  GXt_char20, ref  GXt_int21) ;
 GXt_char22 = "P-NORDENOR-LIB";
 GXt_char23 = "";
 GXt_char24 = "";
 GXt_int25 = 0;
-new pveparam(context, remoteHandle, context).execute(ref  GXt_char22, ref  AV111PreLib01, ref  GXt_char23, ref  GXt_char24, ref  GXt_int25) ;
+new pveparam(context, remoteHandle, base.context).execute(ref  GXt_char22, ref  AV111PreLib01, ref  GXt_char23, ref  GXt_char24, ref  GXt_int25) ;
 GXt_char26 = "P-MTS10PLANO";
 GXt_char27 = "";
 GXt_char28 = "";
 GXt_int29 = 0;
-new pveparam(context, remoteHandle, context).execute(ref  GXt_char26, ref  AV103parmPlano, ref  GXt_char27, ref  GXt_char28, ref  GXt_int29) ;
+new pveparam(context, remoteHandle, base.context).execute(ref  GXt_char26, ref  AV103parmPlano, ref  GXt_char27, ref  GXt_char28, ref  GXt_int29) ;
 GXt_char30 = "P-MTS11PDA";
 GXt_char31 = "";
 GXt_char32 = "";
 GXt_int33 = 0;
-new pveparam(context, remoteHandle, context).execute(ref  GXt_char30, ref  AV104pda01, ref  GXt_char31, ref  GXt_char32, ref  GXt_int33) ;
+new pveparam(context, remoteHandle, base.context).execute(ref  GXt_char30, ref  AV104pda01, ref  GXt_char31, ref  GXt_char32, ref  GXt_int33) ;
 GXt_char34 = "P-MTS13DIASCAD";
 GXt_char35 = "";
 GXt_char36 = "";
-new pveparam(context, remoteHandle, context).execute(ref  GXt_char34, ref  AV93param01, ref  GXt_char35, ref  GXt_char36, ref  AV37DiasCad) ;
+new pveparam(context, remoteHandle, base.context).execute(ref  GXt_char34, ref  AV93param01, ref  GXt_char35, ref  GXt_char36, ref  AV37DiasCad) ;
 // When P-MTS13DIASCAD is off, the registration-review window falls back to 120 days, whatever
 // value the call returned in DiasCad.
 if ( AV93param01 == 0 )
@@ -117,11 +117,11 @@ if ( AV93param01 == 0 )
    AV37DiasCad = 120;
 }
 GXt_char36 = "NORDENORDTPARC";
-new psenhan(context, remoteHandle, context).execute(ref  GXt_char36, ref  AV127usr, ref  AV6alteraParc) ;
+new psenhan(context, remoteHandle, base.context).execute(ref  GXt_char36, ref  AV127usr, ref  AV6alteraParc) ;
 ((GUIObject)(edtavUsr)).setValue( (Int64)(AV127usr)) ;
 GXt_char35 = "P-BALANCALOCAL";
 GXt_char34 = "";
-new pveparam(context, remoteHandle, context).execute(ref  GXt_char35, ref  AV11atvBalanca01, ref  AV21cfgBalanca, ref  GXt_char34, ref  AV136vr8) ;
+new pveparam(context, remoteHandle, base.context).execute(ref  GXt_char35, ref  AV11atvBalanca01, ref  AV21cfgBalanca, ref  GXt_char34, ref  AV136vr8) ;
 if ( AV11atvBalanca01 > 0 )
 {
    AV85modBalanca = (short)(AV136vr8);
@@ -136,7 +136,7 @@ GXt_char36 = "P-MTS14ESTOQUE";
 GXt_char35 = "";
 GXt_char34 = "";
 GXt_int33 = 0;
-new pveparam(context, remoteHandle, context).execute(ref  GXt_char36, ref  AV102parmMTS14estoque, ref  GXt_char35, ref  GXt_char34, ref  GXt_int33) ;
+new pveparam(context, remoteHandle, base.context).execute(ref  GXt_char36, ref  AV102parmMTS14estoque, ref  GXt_char35, ref  GXt_char34, ref  GXt_int33) ;
 AV99parmEcfModo = 1;
 bttBtn_enviapda.setGXVisible(0);
 // The send button shows when PDA mode is on, or when the user has NORDENOR-FIM permission and
@@ -145,7 +145,7 @@ if ( ( AV104pda01 == 1 ) || ( ( AV76Lib01 > 0 ) && ( AV112preVenda01 > 0 ) ) )
 {
    bttBtn_enviapda.setGXVisible(1);
 }
-new pveestb(context, remoteHandle, context).execute(ref  AV33destcodB) ;
+new pveestb(context, remoteHandle, base.context).execute(ref  AV33destcodB) ;
 // These subroutines run before the cursor and the PAF check, so their results are ready when those
 // use them; each one can end the event through returnInSub.
 S112 ();
@@ -175,7 +175,7 @@ while ( (pr_default.getStatus(1) != 101) )
    break;
 }
 pr_default.close(1);
-new pveconfpaf(context, remoteHandle, context).execute(ref  AV32destcod, ref  AV58flagPAF, ref  AV143perfilPAF) ;
+new pveconfpaf(context, remoteHandle, base.context).execute(ref  AV32destcod, ref  AV58flagPAF, ref  AV143perfilPAF) ;
 ((GUIObject)(edtavDestcod)).setValue( (Int64)(AV32destcod)) ;
 ((GUIObject)(edtavFlagpaf)).setValue( (Int64)(AV58flagPAF)) ;
 ((GUIObject)(edtavFlagpaf)).setVisible(0);
@@ -186,10 +186,10 @@ if ( AV58flagPAF == 9 )
    AV99parmEcfModo = 0;
 }
 GXt_char36 = "NORDENOR";
-new psenha5(context, remoteHandle, context).execute(ref  GXt_char36, ref  AV127usr, ref  AV86nivel) ;
+new psenha5(context, remoteHandle, base.context).execute(ref  GXt_char36, ref  AV127usr, ref  AV86nivel) ;
 ((GUIObject)(edtavUsr)).setValue( (Int64)(AV127usr)) ;
 bttBtn_caixa.setCaption("CAIXA");
-new pserialpdv(context, remoteHandle, context).execute(ref  AV32destcod, ref  AV159SerialPDV) ;
+new pserialpdv(context, remoteHandle, base.context).execute(ref  AV32destcod, ref  AV159SerialPDV) ;
 ((GUIObject)(edtavDestcod)).setValue( (Int64)(AV32destcod)) ;
 // The document parameter names carry the PDV serial. For example, serial 42 gives PDVDOC42 and
 // PDVDOCU42.
@@ -223,7 +223,7 @@ if ( AV69impMod > 0 )
          GXt_char24 = "";
          GXt_int42 = 0;
          GXt_decimal43 = 0;
-         new wsitefintegracao_e(context, remoteHandle, context).execute(ref  AV32destcod, ref  AV69impMod, ref  AV71Impporta, ref  GXt_int37, ref  GXt_int33, ref  GXt_int38, ref  GXt_decimal39, ref  GXt_char36, ref  GXt_char35, ref  GXt_int40, ref  GXt_char34, ref  GXt_char32, ref  GXt_char31, ref  GXt_dtime41, ref  GXt_char30, ref  GXt_char28, ref  AV53erroTEF09, ref  GXt_char27, ref  GXt_char26, ref  GXt_char24, ref  GXt_int42, ref  GXt_decimal43) ;
+         new wsitefintegracao_e(context, remoteHandle, base.context).execute(ref  AV32destcod, ref  AV69impMod, ref  AV71Impporta, ref  GXt_int37, ref  GXt_int33, ref  GXt_int38, ref  GXt_decimal39, ref  GXt_char36, ref  GXt_char35, ref  GXt_int40, ref  GXt_char34, ref  GXt_char32, ref  GXt_char31, ref  GXt_dtime41, ref  GXt_char30, ref  GXt_char28, ref  AV53erroTEF09, ref  GXt_char27, ref  GXt_char26, ref  GXt_char24, ref  GXt_int42, ref  GXt_decimal43) ;
          // The integration can hand back a new date, and it is kept without its time part.
          Gx_date = DateTimeUtil.ResetTime(GXt_dtime41);
          ((GUIObject)(edtavDestcod)).setValue( (Int64)(AV32destcod)) ;
@@ -277,7 +277,7 @@ protected void E14V1AD2( )
    eventLevelContext();
    if ( AV127usr > 0 )
    {
-      new wdclipdv(context, remoteHandle, context).execute();
+      new wdclipdv(context, remoteHandle, base.context).execute();
    }
 }
 protected void E15V1AD2( )
@@ -330,7 +330,7 @@ private void E11V1AD2( )
    {
       AV17capcodP = A372capcod;
       GXt_int42 = 0;
-      new pimppedidos(context, remoteHandle, context).execute(ref  AV32destcod, ref  AV17capcodP, ref  AV66imp09, ref  GXt_int42, ref  AV127usr) ;
+      new pimppedidos(context, remoteHandle, base.context).execute(ref  AV32destcod, ref  AV17capcodP, ref  AV66imp09, ref  GXt_int42, ref  AV127usr) ;
    }
    AV19Carrega01 = 0;
    // Carrega01 = 1 hides the row. Each rule can set it, and the later ones win: for capTPdv "0" or
@@ -406,7 +406,7 @@ protected void E17V1AD2( )
       if ( ! ( ( DateTimeUtil.DAdd( AV28dclidtcad, AV37DiasCad) <= AV47dtsrv ) && ( A5dclicod > 3 ) && ( AV26Credito09 == 0 ) || ( AV26Credito09 == 9 ) && ( A5dclicod > 3 ) ) )
       {
          GXt_int42 = 9;
-         new pdclirevcad(context, remoteHandle, context).execute(ref  AV32destcod, ref  AV17capcodP, ref  AV27dclicod, ref  AV127usr, ref  GXt_int42) ;
+         new pdclirevcad(context, remoteHandle, base.context).execute(ref  AV32destcod, ref  AV17capcodP, ref  AV27dclicod, ref  AV127usr, ref  GXt_int42) ;
          ((GUIObject)(edtavDestcod)).setValue( (Int64)(AV32destcod)) ;
          ((GUIObject)(edtavCapcodp)).setValue( (Int64)(AV17capcodP)) ;
          ((GUIObject)(edtavUsr)).setValue( (Int64)(AV127usr)) ;
@@ -414,7 +414,7 @@ protected void E17V1AD2( )
    }
    if ( AV92Ok01 == 1 )
    {
-      new pvecaped(context, remoteHandle, context).execute(ref  AV32destcod, ref  AV17capcodP, ref  AV107pedOrigem, ref  AV92Ok01) ;
+      new pvecaped(context, remoteHandle, base.context).execute(ref  AV32destcod, ref  AV17capcodP, ref  AV107pedOrigem, ref  AV92Ok01) ;
       ((GUIObject)(edtavDestcod)).setValue( (Int64)(AV32destcod)) ;
       ((GUIObject)(edtavCapcodp)).setValue( (Int64)(AV17capcodP)) ;
       if ( AV92Ok01 == 0 )
@@ -450,7 +450,7 @@ protected void E17V1AD2( )
          if (returnInSub) { if (canCleanup()) { returnInSub = true; cleanup(); } return; }
          GXt_int42 = 0;
          GXt_int40 = 0;
-         new wnordenorvcb_e(context, remoteHandle, context).execute( ref  AV12Caixa, ref  AV127usr, ref  AV129usrnome, ref  AV92Ok01, ref  AV32destcod, ref  AV77LimVendas, ref  AV126ttVendasAB, ref  AV17capcodP, ref  AV115repP, ref  GXt_int42, ref  AV105Pdescto, ref  AV8Altven01, ref  AV20catrans, ref  AV13calser, ref  AV27dclicod, ref  AV14caltabRP, ref  AV54EstNeg01, ref  AV63Gav01, ref  AV114Refaz01, ref  AV10Arred01, ref  AV38digCPF, ref  AV65GeraEntrega01, ref  AV97parmDevManual, ref  AV16cancela09, ref  AV25continua01, ref  AV134vdExt, ref  AV40DigPreco01, ref  AV103parmPlano, ref  AV58flagPAF, ref  AV88NomeMaquina, ref  AV76Lib01, ref  AV85modBalanca, ref  AV109portaBalanca, ref  AV102parmMTS14estoque, ref  AV133VdCodBarra, ref  AV55fatorPro, ref  AV42Digvend2, ref  AV153caixaPDV, ref  AV156capECFoffLine, ref  AV96parmComFin, ref  AV6alteraParc, ref  AV108pNordenorAlt, ref  GXt_int40) ;
+         new wnordenorvcb_e(context, remoteHandle, base.context).execute( ref  AV12Caixa, ref  AV127usr, ref  AV129usrnome, ref  AV92Ok01, ref  AV32destcod, ref  AV77LimVendas, ref  AV126ttVendasAB, ref  AV17capcodP, ref  AV115repP, ref  GXt_int42, ref  AV105Pdescto, ref  AV8Altven01, ref  AV20catrans, ref  AV13calser, ref  AV27dclicod, ref  AV14caltabRP, ref  AV54EstNeg01, ref  AV63Gav01, ref  AV114Refaz01, ref  AV10Arred01, ref  AV38digCPF, ref  AV65GeraEntrega01, ref  AV97parmDevManual, ref  AV16cancela09, ref  AV25continua01, ref  AV134vdExt, ref  AV40DigPreco01, ref  AV103parmPlano, ref  AV58flagPAF, ref  AV88NomeMaquina, ref  AV76Lib01, ref  AV85modBalanca, ref  AV109portaBalanca, ref  AV102parmMTS14estoque, ref  AV133VdCodBarra, ref  AV55fatorPro, ref  AV42Digvend2, ref  AV153caixaPDV, ref  AV156capECFoffLine, ref  AV96parmComFin, ref  AV6alteraParc, ref  AV108pNordenorAlt, ref  GXt_int40) ;
          ((GUIObject)(edtavCaixa)).setValue( (Int64)(AV12Caixa)) ;
          ((GUIObject)(edtavUsr)).setValue( (Int64)(AV127usr)) ;
          ((GUIObject)(edtavUsrnome)).setValue( AV129usrnome) ;
@@ -460,7 +460,7 @@ protected void E17V1AD2( )
          ((GUIObject)(edtavFlagpaf)).setValue( (Int64)(AV58flagPAF)) ;
          if ( ( AV17capcodP < 99999999 ) && ( AV16cancela09 == 0 ) )
          {
-            new wnordenorf_e(context, remoteHandle, context).execute( ref  AV32destcod, ref  AV17capcodP, ref  AV127usr, ref  AV147senhaP, ref  AV129usrnome, ref  AV12Caixa, ref  AV75lan05, ref  AV78Local, ref  AV105Pdescto, ref  AV8Altven01, ref  AV20catrans, ref  AV13calser, ref  AV27dclicod, ref  AV14caltabRP, ref  AV54EstNeg01, ref  AV63Gav01, ref  AV114Refaz01, ref  AV10Arred01, ref  AV38digCPF, ref  AV65GeraEntrega01, ref  AV115repP, ref  AV125Tef01, ref  AV134vdExt, ref  AV96parmComFin, ref  AV103parmPlano, ref  AV92Ok01, ref  AV25continua01, ref  AV16cancela09, ref  AV17capcodP, ref  AV6alteraParc, ref  AV133VdCodBarra, ref  AV55fatorPro, ref  AV108pNordenorAlt, ref  AV42Digvend2, ref  AV153caixaPDV, ref  AV156capECFoffLine, ref  AV113processa09, ref  AV58flagPAF) ;
+            new wnordenorf_e(context, remoteHandle, base.context).execute( ref  AV32destcod, ref  AV17capcodP, ref  AV127usr, ref  AV147senhaP, ref  AV129usrnome, ref  AV12Caixa, ref  AV75lan05, ref  AV78Local, ref  AV105Pdescto, ref  AV8Altven01, ref  AV20catrans, ref  AV13calser, ref  AV27dclicod, ref  AV14caltabRP, ref  AV54EstNeg01, ref  AV63Gav01, ref  AV114Refaz01, ref  AV10Arred01, ref  AV38digCPF, ref  AV65GeraEntrega01, ref  AV115repP, ref  AV125Tef01, ref  AV134vdExt, ref  AV96parmComFin, ref  AV103parmPlano, ref  AV92Ok01, ref  AV25continua01, ref  AV16cancela09, ref  AV17capcodP, ref  AV6alteraParc, ref  AV133VdCodBarra, ref  AV55fatorPro, ref  AV108pNordenorAlt, ref  AV42Digvend2, ref  AV153caixaPDV, ref  AV156capECFoffLine, ref  AV113processa09, ref  AV58flagPAF) ;
             ((GUIObject)(edtavDestcod)).setValue( (Int64)(AV32destcod)) ;
             ((GUIObject)(edtavCapcodp)).setValue( (Int64)(AV17capcodP)) ;
             ((GUIObject)(edtavUsr)).setValue( (Int64)(AV127usr)) ;

@@ -13,7 +13,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// Sale screen start-up and the cancel actions for a single item and for the whole receipt.
    /// </summary>
-   public class wnordenorvcb_e : com.genexus.ui.GXWorkpanel
+   public partial class wnordenorvcb_e : com.genexus.ui.GXWorkpanel
    {
       /// <summary>
       /// Start routine. It checks the pending-sales limit, then loads parameters, user rights,

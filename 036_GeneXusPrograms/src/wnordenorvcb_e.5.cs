@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using IComponent = com.genexus.uifactory.IComponent;
 using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.DataAccess;

@@ -4,6 +4,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;

@@ -11,6 +11,12 @@ namespace GeneXus.Utils
 			return (decimal)value;
 		}
 
+		// A decimal written as text with a point (wmitemexg_e).
+		public static decimal stringToDec(string value)
+		{
+			return decimal.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
+		}
+
 		// The same under the name newer code calls it by.
 		public static decimal DoubleToDec(double value)
 		{

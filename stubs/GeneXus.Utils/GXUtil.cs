@@ -9,6 +9,12 @@ namespace GeneXus.Utils
 			com.genexus.GXutil.msg(panel, text);
 		}
 
+		// The same under the name wmitemexg_e calls it by.
+		public static void msg(object panel, string text)
+		{
+			com.genexus.GXutil.msg(panel, text);
+		}
+
 		public static void SaveToEventLog(string source, System.Exception e)
 		{
 			System.Console.Error.WriteLine(source + ": " + e);

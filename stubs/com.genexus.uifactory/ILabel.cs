@@ -4,7 +4,7 @@ using com.genexus.ui;
 
 namespace com.genexus.uifactory
 {
-	public class ILabel : IComponent
+	public class ILabel : IComponent, IGxControl
 	{
 		public readonly Label Control = new Label();
 
@@ -21,6 +21,10 @@ namespace com.genexus.uifactory
 		}
 
 		public void setCaption(string text) { Control.Text = text; }
+		public string Caption { get { return Control.Text; } set { Control.Text = value; } }
+		public int Visible { get { return Control.Visible ? 1 : 0; } set { Control.Visible = value != 0; } }
+		public void setForeground(int color) { setIForeground(color); }
+		public void setBackground(int color) { setIBackground(color); }
 		public string getCaption() { return Control.Text; }
 		public void setVisible(bool visible) { Control.Visible = visible; }
 		public void setGXVisible(int visible) { Control.Visible = visible != 0; }
