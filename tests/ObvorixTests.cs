@@ -238,5 +238,100 @@ namespace Tests
 				Assert.Equal(2L, Sql("SELECT COUNT(*) FROM tabtmp WHERE txflag = 9999990001"));
 			}
 		}
+
+		// The start from the launcher (call_obvorix, as obvorix.exe runs): the running-copy check,
+		// pdbopen, pprocpdv with a profile naming this machine, then pvalida_versao "OBVORIX"
+		// "160815", which refuses from 15/03/17 on: the start ends there before any window shows.
+		[Fact]
+		public void LauncherStopsAtTheVersionDateLimit()
+		{
+			using (Screen s = new Screen())
+			{
+				Environment.SetEnvironmentVariable("GX_DB", Path.Combine(s.Root, "gx.db"));
+				SdtDBconn_DBconnItem profile = new SdtDBconn_DBconnItem(Context);
+				profile.gxTpr_Odbcdriver = "127.0.0.1";
+				File.WriteAllText(Path.Combine(s.Root, "MICRODB.XML"), profile.ToXml(false, true, "DBconn.DBconnItem", "siawk603_P6X"));
+				string folder = Environment.CurrentDirectory;
+				Environment.CurrentDirectory = s.Root;
+				try
+				{
+					s.Run(() => call_obvorix.Main(new string[0]));
+				}
+				finally
+				{
+					Environment.CurrentDirectory = folder;
+				}
+				Assert.Contains("Este aplicativo só é válido até 15/03/17. Favor atualizá-lo URGENTE!", s.Messages);
+				Assert.Equal(0, s.Windows);
+			}
+		}
+
+		// The sales screen wmitemexg_e (what uobvorix opens after the login): an order of one
+		// coffee (P1, 5 in stock) at 10.00 paid in cash, pending at store 3; the user's level on
+		// "NORDENOR-FIM" (psenhan: 9 where no object row limits it) lets the FIN button (F9) settle it: no card payment (ptef_processa
+		// "PROCESSA" passes), pnordenorproc settles it, and with no PAF flag nor card no NFC-e is
+		// sent.
+		private static void OrderOfOneItem(bool restricted)
+		{
+			Sql("INSERT INTO demp (dempcod, dempnome, dcepcod) VALUES (3, 'PRAIA', 1000000)");
+			Sql("INSERT INTO dest (destcod, destfan) VALUES (3, 'PRAIA')");
+			Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (1, 'CONSUMIDOR')");
+			Sql("INSERT INTO dusr (dusrcod, dusrnome) VALUES (5, 'CAIXA')");
+			Sql("INSERT INTO fnat (focod, fonome, foTipoUsoEMP, foEntrada) VALUES (5102, 'VENDA', 'C', 0)");
+			Sql("INSERT INTO mct (mctcod, mctPerICMS) VALUES ('T18', 18)");
+			Sql("INSERT INTO mpro (mprocod, mpronome, mumcod, mproprven, mctcod) VALUES ('P1', 'CAFE', 'UN', 10, 'T18')");
+			Sql("INSERT INTO mest (destcod, mdepcod, mprocod, mestqtdis) VALUES (3, 1, 'P1', 5)");
+			Sql("INSERT INTO rdoc (rdoctipo, rdocdesc, rdocPadrao, rdocCaixaVP, rdocIncluiPDV, rdocEstB) VALUES ('DN', 'DINHEIRO', 'DN', 1, 0, 0)");
+			Sql("INSERT INTO drep (drepcod, drepnome, drepAtivo, drepest) VALUES (5, 'JOAO', 0, 3)");
+			Sql("INSERT INTO caped (destcod, capcod, dclicod, capTP, capTPdv, capttliq, capdoctipo, caprep, capdtemi) VALUES (3, 123, 1, 'N', '0', 10, 'DN', 5, @p0)", DateTime.Today);
+			Sql("INSERT INTO NordeNor (destcod, capcod, mpsseq, mprocod, mpsCod, capXqtped, capXprliq, capXprtab, capXlocal) VALUES (3, 123, 1, 'P1', 'P1', 1, 10, 10, 1)");
+			if (restricted)
+				Sql("INSERT INTO BABGOBJ (gobjCod, gobjmodo) VALUES ('NORDENOR-FIM', 5)");
+		}
+
+		private static void Finalize(Screen s, Action<GXWorkpanel> check)
+		{
+			short destcod = 3, usr = 5;
+			string senha = "", nome = "CAIXA", maquina = System.Net.Dns.GetHostName();
+			s.Run(() => new wmitemexg_e(Context, -1, new com.genexus.ModelContext(typeof(wmitemexg_e))).execute(ref destcod, ref usr, ref senha, ref nome, ref maquina), p =>
+			{
+				System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)Screen.Get<GXSubfile>(p, "subSubfile").GetControl();
+				Assert.Equal(1, view.Rows.Count);
+				Assert.Contains(System.Linq.Enumerable.Cast<System.Windows.Forms.DataGridViewCell>(view.Rows[0].Cells), c => c.Visible && c.Value != null && c.Value.ToString().Trim() == "123");
+				p.DispatchAction(Screen.Get<object>(p, "bttBtn_finaliza"));
+				check(p);
+				p.cleanup();
+			});
+		}
+
+		[Fact]
+		public void SalesScreenSettlesTheOrderOfOneItem()
+		{
+			using (Screen s = new Screen())
+			{
+				Environment.SetEnvironmentVariable("GX_DB", Path.Combine(s.Root, "gx.db"));
+				OrderOfOneItem(false);
+				Finalize(s, p => Assert.Equal(123L, Convert.ToInt64(Screen.Get<GUIObject>(p, "edtavCapcodp").getValueObject())));
+				Assert.Equal("S", Sql("SELECT capTP FROM caped WHERE destcod = 3 AND capcod = 123"));
+				Assert.Equal(4m, Convert.ToDecimal(Sql("SELECT mestqtdis FROM mest WHERE destcod = 3 AND mprocod = 'P1'")));
+				Assert.Equal("P1/1/10", Sql("SELECT mprocod || '/' || capqtped || '/' || capprTot FROM capedP WHERE destcod = 3 AND capcod = 123"));
+				Assert.Equal("101/10", Sql("SELECT catrans || '/' || calvrlan FROM calan WHERE destcod = 3 AND caldoc = 123"));
+			}
+		}
+
+		// With "NORDENOR-FIM" limited (object mode 5) and no level for the user (psenhan gives 0),
+		// the FIN button settles nothing.
+		[Fact]
+		public void SalesScreenWithoutTheFinishingLevelLeavesTheOrderPending()
+		{
+			using (Screen s = new Screen())
+			{
+				Environment.SetEnvironmentVariable("GX_DB", Path.Combine(s.Root, "gx.db"));
+				OrderOfOneItem(true);
+				Finalize(s, p => { });
+				Assert.Equal("N", Sql("SELECT capTP FROM caped WHERE destcod = 3 AND capcod = 123"));
+				Assert.Equal(0L, Sql("SELECT COUNT(*) FROM calan"));
+			}
+		}
 	}
 }
