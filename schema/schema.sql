@@ -588,7 +588,7 @@ CREATE TABLE IF NOT EXISTS RNCPRO (rncDest INTEGER, rncNr INTEGER, rncPmpro TEXT
 -- part 025: pfab
 CREATE TABLE IF NOT EXISTS pfab (pfabRef TEXT);
 -- part 025: pdvLan
-CREATE TABLE IF NOT EXISTS pdvLan (pdvloja INTEGER, pdvECF INTEGER, pdvCupom INTEGER, pdvItem INTEGER);
+CREATE TABLE IF NOT EXISTS pdvLan (pdvloja INTEGER, pdvECF INTEGER, pdvCupom INTEGER, pdvItem INTEGER, mprocod TEXT);
 -- part 025: comMesaP
 CREATE TABLE IF NOT EXISTS comMesaP (comMesa INTEGER, mprocod TEXT);
 -- part 025: mgrMatriz
@@ -597,3 +597,5 @@ CREATE TABLE IF NOT EXISTS mgrMatriz (mproCod TEXT);
 CREATE TABLE IF NOT EXISTS gpcomb (gpCOMdestcod INTEGER, gpCOMped INTEGER, gpCOMencerranteI NUMERIC, gpCOMencerrante NUMERIC, gpCOMlitros NUMERIC, gpBico INTEGER, gpCOMdtalt DATETIME, gpCOMbico INTEGER, PRIMARY KEY (gpCOMdestcod, gpCOMped));
 -- part 027: gpbomba
 CREATE TABLE IF NOT EXISTS gpbomba (destcod INTEGER, gpBLcod INTEGER, gpBombaCod INTEGER, gpBBbico INTEGER, gpBBreducao019 INTEGER, gpBBencerranteAnt NUMERIC, gpBLdtApli DATETIME, gpBLmotivo TEXT, gpBLtecnicoCNPJ TEXT, gpBLtecnicoCPF TEXT, gpBLlacre TEXT, gpBLlacreAtual TEXT, gpBBencerranteAtual NUMERIC, PRIMARY KEY (destcod, gpBLcod, gpBombaCod, gpBBbico));
+-- part 025: capedC (the order header as the copy of pfatgeranf_edigitaitemg generated for another database names it: the orders of caped)
+CREATE VIEW IF NOT EXISTS capedC AS SELECT * FROM caped;
