@@ -291,8 +291,10 @@ namespace Tests
 
 		private static void Finalize(Screen s, Action<GXWorkpanel> check)
 		{
-			short destcod = 3, usr = 5;
-			string senha = "", nome = "CAIXA", maquina = System.Net.Dns.GetHostName();
+			short destcod = 3, usr = 5, modo = 1;
+			string senha = "", nome = "CAIXA", maquina = System.Net.Dns.GetHostName(), modulo = "OBVORIX", p1 = "NOMEMAQUINA", p2 = "", p3 = "";
+			// The user and module uobvorix's login records (pglobal) before it opens the screen.
+			new pglobal(Context, -1, new com.genexus.ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref p1, ref p2, ref p3);
 			s.Run(() => new wmitemexg_e(Context, -1, new com.genexus.ModelContext(typeof(wmitemexg_e))).execute(ref destcod, ref usr, ref senha, ref nome, ref maquina), p =>
 			{
 				System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)Screen.Get<GXSubfile>(p, "subSubfile").GetControl();
