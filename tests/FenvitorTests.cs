@@ -132,6 +132,37 @@ namespace Tests
 		// The corrections window (F12, "Sped PIS/Cofins" corrections) is refused past its fixed
 		// cut-off date (10/04/2015, against the server date): it says so and closes before its
 		// period is filled in.
+		// The start from the launcher (call_fenvitor, umsped) with the connection profile naming
+		// this machine: the version check (pvalida_versao) finds FENVITOR no free module and no key
+		// for it, and the program stops there without its window.
+		[Fact]
+		public void StartFromTheLauncherStopsAtTheVersionCheck()
+		{
+			using (Screen s = new Screen())
+			{
+				Environment.SetEnvironmentVariable("GX_DB", Path.Combine(s.Root, "gx.db"));
+				GxContext context = new GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				SdtDBconn_DBconnItem profile = new SdtDBconn_DBconnItem(context);
+				profile.gxTpr_Odbcdriver = "127.0.0.1";
+				Directory.CreateDirectory(s.File("C:\\siaw\\imagens"));
+				File.WriteAllText(Path.Combine(s.File("C:\\siaw\\imagens"), "microdb.xml"), profile.ToXml(false, true, "DBconn.DBconnItem", "siawk603_P6X"));
+				File.WriteAllText(Path.Combine(s.Root, "MICRODB.XML"), profile.ToXml(false, true, "DBconn.DBconnItem", "siawk603_P6X"));
+				string folder = Environment.CurrentDirectory;
+				Environment.CurrentDirectory = s.Root;
+				try
+				{
+					s.Run(() => call_fenvitor.Main(new string[0]));
+				}
+				finally
+				{
+					Environment.CurrentDirectory = folder;
+				}
+				Assert.Contains("O Aplicativo Não está Liberado para Uso !!!", s.Messages);
+				Assert.Equal(0, s.Windows);
+			}
+		}
+
 		[Fact]
 		public void CorrectionsWindowStopsAtItsCutOffDate()
 		{
@@ -806,6 +837,57 @@ namespace Tests
 				Assert.Equal(250m, Convert.ToDecimal(Screen.Scalar("SELECT lfvrcont FROM lflan WHERE dempcod = 1 AND lfES = 'E' AND lfdoc = 700")));
 				Assert.Equal(1L, Convert.ToInt64(Screen.Scalar("SELECT COUNT(*) FROM auditoria WHERE taTab = 'LFLAN' AND taDoc = 700 AND taModo = 1 AND taVrOld = 200")));
 			}
+		}
+		// "Digitar" (F2) of the main window: wlflan, for company 1 (looked up as typed), book "E"
+		// and March 2024, opens wlflannotas with the book's entry of the period (not the one of
+		// February); its "Lanctos" opens that entry in tlflan, its item in the grid.
+		[Fact]
+		public void DigitarListsThePeriodsEntriesAndOpensTheEntry()
+		{
+			using (Screen s = Open())
+			{
+				EntryRows(1102);
+				Sql("UPDATE demp SET dcepcod = 80000 WHERE dempcod = 1");
+				Sql("INSERT INTO mtip (mtipcod, mtipEstoque) VALUES ('M', 'S')");
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, focod, lfvrcont, lfUF, lfespecie, lfdtemi, lfdtcon, lfGClote, lfSit) VALUES (1, 'E', 700, '1', 77, 1102, 200, 'PR', '01', @p0, @p0, 0, 0)", new DateTime(2024, 3, 5));
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, focod, lfvrcont, lfUF, lfespecie, lfdtemi, lfdtcon, lfGClote, lfSit) VALUES (1, 'E', 699, '1', 77, 1102, 90, 'PR', '01', @p0, @p0, 0, 0)", new DateTime(2024, 2, 5));
+				Sql("INSERT INTO lflanPro (dempcod, lfES, lfdoc, lfserie, lfclifor, lfProSeqItem, lfProduto, lfProNome, mtipcod, lfProNat, lfProQtde, lfProPrtot, lfProCt, lfProSit, lfProBicm, lfProIcm, lfproICMvr) VALUES (1, 'E', 700, '1', 77, 1, 'P001', 'PRODUTO UM', 'M', 1102, 2, 250, '000', 0, 250, 18, 45)");
+				GxContext context = Login();
+				string name = null, item = null; int listed = 0; long doc = 0;
+				s.Run(() => new wlflan(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(), p =>
+				{
+					Key(p, "edtavDempcod", (short)1);
+					name = (string)Screen.Get<com.genexus.ui.GUIObject>(p, "edtavDempnome").Value;
+					Key(p, "lstavEs", "E");
+					Key(p, "edtavDti", new DateTime(2024, 3, 1));
+					Key(p, "edtavDtf", new DateTime(2024, 3, 31));
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				}, p =>
+				{
+					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGridelement1");
+					grid.refresh();
+					listed = grid.getSize();
+					doc = ((subwlflannotas12)grid.elements().nextElement()).getlfdoc();
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				}, p =>
+				{
+					item = ((subtlflan77)Screen.Get<com.genexus.ui.GXSubfileTRN>(p, "subGridelement1").getElementAt(0)).getlfProNome().Trim();
+					p.cleanup();
+				});
+				Assert.Equal("MATRIZ", name.Trim());
+				Assert.Equal(1, listed);
+				Assert.Equal(700L, doc);
+				Assert.Equal("PRODUTO UM", item);
+			}
+		}
+
+		private static void Key(com.genexus.ui.GXWorkpanel p, string control, object value)
+		{
+			com.genexus.ui.GUIObject field = Screen.Get<com.genexus.ui.GUIObject>(p, control);
+			field.Value = value;
+			p.DispatchLostFocus(field);
 		}
 		// "ISS" of wlflannotas (tlflaniss, the service book): the entry given is shown and the ISS
 		// rate typed is saved on it.
