@@ -433,3 +433,10 @@ namespace com.genexus.window { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.cgi { internal class NamespaceMarker { } }
 namespace GeneXus.Caching.SD { internal class NamespaceMarker { } }
 namespace GeneXus.Business { internal class NamespaceMarker { } }
+namespace com.genexus.ei { internal class NamespaceMarker { } }
+namespace com.genexus.help.application { internal class NamespaceMarker { } }
+namespace com.genexus.server.sl { internal class NamespaceMarker { } }
+namespace com.genexus.http.server { internal class NamespaceMarker { } }
+namespace GeneXus.HttpHandler { internal class NamespaceMarker { } }
+namespace GeneXus.Http.Security { internal class NamespaceMarker { } }
+namespace GeneXus.Data.Smart { internal class NamespaceMarker { } }

@@ -12,7 +12,7 @@ namespace GeneXus.Programs {
    public class pmnfe_comunica_wrapper : GXJWin
    {
       public pmnfe_comunica_wrapper( int hnd ,
-                                     GeneXus.Properties.ModelContext jContext )
+                                     com.genexus.ModelContext jContext )
                                    :base( hnd, jContext )
       {
       }
