@@ -440,3 +440,5 @@ namespace com.genexus.http.server { internal class NamespaceMarker { } }
 namespace GeneXus.HttpHandler { internal class NamespaceMarker { } }
 namespace GeneXus.Http.Security { internal class NamespaceMarker { } }
 namespace GeneXus.Data.Smart { internal class NamespaceMarker { } }
+namespace GeneXus.Graph { internal class NamespaceMarker { } }
+namespace GeneXus.Html { internal class NamespaceMarker { } }
