@@ -432,3 +432,4 @@ namespace GeneXus.Data.NTier.ADO.MsSql { internal class NamespaceMarker { } }
 namespace com.genexus.window { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.cgi { internal class NamespaceMarker { } }
 namespace GeneXus.Caching.SD { internal class NamespaceMarker { } }
+namespace GeneXus.Html { internal class NamespaceMarker { } }

@@ -586,7 +586,7 @@ namespace GeneXus.Programs {
 		public ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			return new Cursor[] {
+			return new GeneXus.Data.NTier.ADO.Cursor[] {
 				 new ForEachCursor(def[0])
 				,new ForEachCursor(def[1])
 				,new UpdateCursor(def[2])
