@@ -800,5 +800,35 @@ namespace Tests
 				Assert.Equal(4.0, Convert.ToDouble(Screen.Scalar("SELECT capxqtDv FROM capedP WHERE capcod = 900")));
 			}
 		}
+	
+
+		// Clientes (wdclif_e): in the "Palavra" mode the text typed in the name box, on leaving
+		// it, becomes a contains-search ("%%BOM"); Atualizar then lists only the clients whose
+		// name holds it (clients with their postal code's city, as the grid's join asks).
+		[Fact]
+		public void ClientSearchListsTheClientsWhoseNameHoldsTheWord()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (4314902, 'PORTO ALEGRE', 'RS')");
+				Screen.Sql("INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (90000000, 4314902)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclifan, dcepcod) VALUES (11, 'MERCADO BOM PRECO', 'BOM', 90000000)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclifan, dcepcod) VALUES (12, 'PADARIA SOL', 'SOL', 90000000)");
+				s.Run(() => new wdclif_e(context, -1, new ModelContext(typeof(wdclif_e))).execute(), p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGridelement1");
+					Screen.Get<GUIObjectShort>(p, "cmbavNome01").setValue((short)0);
+					GUIObjectString nome = Screen.Get<GUIObjectString>(p, "edtavNome");
+					nome.setValue("BOM");
+					p.focusEventDispatch(nome);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_atuali"));
+					subwdclif_e08 row = (subwdclif_e08)Assert.Single(Rows(grid));
+					Assert.Equal(11, row.getdclicod());
+					Assert.Equal("MERCADO BOM PRECO", row.getdclinome().Trim());
+					p.cleanup();
+				});
+			}
+		}
 	}
 }
