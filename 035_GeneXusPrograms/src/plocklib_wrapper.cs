@@ -5,6 +5,7 @@ namespace GeneXus.Programs {
 	using GeneXus.Mail;
 	using GeneXus.MapCtrlProviders;
 	using GeneXus.Utils;
+	using GeneXus.Application;
 	using GeneXus.Web;
 	using GeneXus.Reports;
 	using GeneXus.Windows;
