@@ -448,3 +448,7 @@ namespace GeneXus.Programs.lancamento { internal class NamespaceMarker { } }
 namespace com.artech.webpanels { internal class NamespaceMarker { } }
 namespace com.genexus.configloader { internal class NamespaceMarker { } }
 namespace GeneXus.Widgets.HTML { internal class NamespaceMarker { } }
+namespace com.genexus.sd { internal class NamespaceMarker { } }
+namespace GeneXus.Artech.SD.Metadata { internal class NamespaceMarker { } }
+namespace com.microsoft.win32 { internal class NamespaceMarker { } }
+namespace com.genexus.diagnostics.core { internal class NamespaceMarker { } }
