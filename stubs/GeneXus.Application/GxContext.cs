@@ -12,6 +12,7 @@ namespace GeneXus.Application
 
 		public GeneXus.Utils.GxFileIO FileIOInstance { get { return fileIO; } }
 		public GeneXus.Utils.LocalUtil localUtil { get; } = new GeneXus.Utils.LocalUtil();
+		public GeneXus.Utils.GxFtp FtpInstance { get; } = new GeneXus.Utils.GxFtp();
 
 		public void SetDefaultTheme(string theme) { this.theme = theme; }
 		public void SetSubmitInitialConfig(IGxContext context) { theme = context.GetTheme(); }

@@ -7,6 +7,7 @@ namespace GeneXus.Application
 		string Gx_emsg { get; set; }
 		GeneXus.Utils.GxFileIO FileIOInstance { get; }
 		GeneXus.Utils.LocalUtil localUtil { get; }
+		GeneXus.Utils.GxFtp FtpInstance { get; }
 		void SetDefaultTheme(string theme);
 		void SetSubmitInitialConfig(IGxContext context);
 		string GetTheme();

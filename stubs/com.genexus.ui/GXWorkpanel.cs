@@ -24,6 +24,8 @@ namespace com.genexus.ui
 		protected bool cleanedUp;
 		protected FocusManager focusManager = new FocusManager();
 		private string gxCursor = "";
+		// Set to 0 by screen() of panels that declare no field of that name (the edits are unchanged).
+		protected short IsModified;
 
 		protected GXWorkpanel(int remoteHandle, ModelContext context)
 		{

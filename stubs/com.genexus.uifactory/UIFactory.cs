@@ -84,6 +84,13 @@ namespace com.genexus.uifactory
 			return b;
 		}
 
+		public static IGXButton getGXButton(GXPanel panel, string image, int x, int y, int width, int height, IFont font, string caption, string tooltip, bool disabled)
+		{
+			IGXButton b = new IGXButton(panel, x, y, width, height, caption);
+			b.setTooltip(tooltip);
+			return b;
+		}
+
 		public static IGXButton getGXButton(GXPanel panel, string caption, int x, int y, int width, int height, IFont font)
 		{
 			IGXButton b = new IGXButton(panel, x, y, width, height, caption);
