@@ -254,5 +254,45 @@ namespace Tests
 				Assert.Equal("101/10/1", Screen.Scalar("SELECT catrans || '/' || calvrlan || '/' || cacaixa FROM calan WHERE destcod = 3 AND caldoc = 123"));
 			}
 		}
+
+		// The sales screen wmitemexg (what umitemex opens after the login), with the user and
+		// module the login records (pglobal): the store's pending order 123 of one coffee is its
+		// grid's row; F8 ("FINALIZA V.", whose button the PAF flag 9 of a MITEMEX store hides)
+		// opens the payment window wnordenorf on it, whose F9 (FINALIZAR) pays it in cash and
+		// settles it, booked in the store's register 31 (the user has none of his own:
+		// pvecaixapdv gives store 3 its default 31).
+		[Fact]
+		public void SalesScreenSettlesTheOrderOfOneItem()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				OrderOfOneItem();
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome) VALUES (5, 'CAIXA')");
+				Screen.Sql("INSERT INTO mfam (mfamcod, mfamnome, mfamfator) VALUES (1, 'BEBIDAS', 1)");
+				Screen.Sql("UPDATE mpro SET mfamcod = 1");
+				Screen.Sql("UPDATE caped SET capdtemi = @p0, capmerEnt = 'S'", DateTime.Today);
+				Global(context, 1, 5);
+				short destcod = 3, usr = 5;
+				string senha = "", nome = "CAIXA", maquina = System.Net.Dns.GetHostName();
+				s.Run(() => new wmitemexg(context, -1, Model()).execute(ref destcod, ref usr, ref senha, ref nome, ref maquina), p =>
+				{
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)Screen.Get<GXSubfile>(p, "subSubfile").GetControl();
+					Assert.Equal(1, view.Rows.Count);
+					Assert.Contains(System.Linq.Enumerable.Cast<System.Windows.Forms.DataGridViewCell>(view.Rows[0].Cells), c => c.Visible && c.Value != null && c.Value.ToString().Trim() == "123");
+					Assert.Equal(9, Screen.Get<short>(p, "AV92flagPAF"));
+					p.keyEventDispatch(null, com.genexus.uifactory.UIFactory.getKeyCodes().getF8());
+					p.cleanup();
+				}, p =>
+				{
+					Assert.Equal(10m, Screen.Get<decimal>(p, "AV49capttliq"));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_processar"));
+				});
+				Assert.Empty(s.Messages);
+				Assert.Equal("S", Screen.Scalar("SELECT capTP FROM caped WHERE destcod = 3 AND capcod = 123"));
+				Assert.Equal(4m, Convert.ToDecimal(Screen.Scalar("SELECT mestqtdis FROM mest WHERE destcod = 3 AND mprocod = 'P1'")));
+				Assert.Equal("101/10/31", Screen.Scalar("SELECT catrans || '/' || calvrlan || '/' || cacaixa FROM calan WHERE destcod = 3 AND caldoc = 123"));
+			}
+		}
 	}
 }
