@@ -26,6 +26,12 @@ namespace GeneXus.Data.NTier.ADO
 		{
 		}
 
+		// The same with block size, cache frequency, hold and unique-row flags after the parameters.
+		public CursorDef(string name, string sql, int errorMask, object[] parameters, int blockSize, int cacheFrequency, bool hold, bool uniqueRow)
+			: this(name, sql, errorMask, parameters)
+		{
+		}
+
 		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, object[] parameters, int blockSize, int cacheFrequency, bool hold, bool uniqueRow)
 			: this(name, sql, errorMask, parameters)
 		{
