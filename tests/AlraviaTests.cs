@@ -861,5 +861,50 @@ namespace Tests
 				Assert.Equal("1", Row("SELECT COUNT(*) FROM tabtmp WHERE txflag = 9999094400"));
 			}
 		}
+
+		// The "Importar" entry (wnfeimporta): company 58 (NF-e version 110, so pnfeimporta reads
+		// the files) lists the text-layout NF-e files of c:\txt; Importar reads note 581 with its
+		// known customer and one item into fnota/fnotaP and moves the file to NFe-TXT.
+		[Fact]
+		public void ImportReadsTheNoteFileIntoTheNoteAndItsItem()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dest (destcod, destnome, destfan, destAtivo01) VALUES (58, 'FILIAL 58 LTDA', 'FILIAL', 0)");
+				Sql("INSERT INTO demp (dempcod, empcod, dempNFeVersao) VALUES (58, 58, 110)");
+				Sql("INSERT INTO dcli (dclicod, dclinome, dclicgccpf, dcliinscest, destcod, dcepcod) VALUES (5801, 'SILVA E FILHOS LTDA', '12345678000195', '123456789', 58, 1001000)");
+				Directory.CreateDirectory(s.File("c:\\txt"));
+				Directory.CreateDirectory(s.File("C:\\AlraVia\\NFe-TXT"));
+				File.WriteAllText(s.File("c:\\txt\\nota581.txt"), string.Join("\r\n", new[] {
+					"NOTA FISCAL|1|",
+					"A|1.10|NFe35261212345678000195550010000005811000005817|",
+					"B|35|00000581|VENDA|0|55|1|581|2026-12-10|2026-12-11|1|3550308|1|1|7|2|1|0|TXT|",
+					"C|EMITENTE LTDA|EMITENTE|",
+					"E|SILVA E FILHOS LTDA|123456789||",
+					"E02|12.345.678/0001-95|",
+					"E05|RUA A|100||CENTRO|3550308|SAO PAULO|SP|01001000|1058|BRASIL|1133334444|",
+					"H|1||",
+					"I|PAR1||PARAFUSO|73181500|||5102|UN|10.0000|2.5000|25.00||UN|10.0000|2.5000||||",
+					"N|", "N02|0|00|3|25.00|18.00|4.50|",
+					"W|", "W02|25.00|4.50|0.00|0.00|25.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|0.00|25.00|",
+					"" }));
+				short usr = 5, destcod = 58;
+				s.Run(() => new wnfeimporta(context, -1, new com.genexus.ModelContext(typeof(wnfeimporta))).execute(ref usr, ref destcod), p =>
+				{
+					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid");
+					java.util.Enumeration rows = grid.elements();
+					subwnfeimporta16 row = (subwnfeimporta16)rows.nextElement();
+					Assert.Equal("nota581.txt", row.getVarq().Trim());
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement1"));
+					Assert.Equal(2, row.getVsucesso01());
+					p.cleanup();
+				});
+				Assert.Equal(new[] { "Importação Concluída Com Sucesso !!!" }, s.Messages);
+				Assert.Equal("581|1|5801|25|25", Row("SELECT fncod, fnserie, dclicod, fnttpro, fnttnf FROM fnota WHERE destcod = 58"));
+				Assert.Equal("1|PAR1|10|2.5", Row("SELECT fnPseqItem, mprocod, fnpqtfat, fnpprliq FROM fnotaP WHERE destcod = 58 AND fncod = 581"));
+				Assert.True(File.Exists(s.File("C:\\AlraVia\\NFe-TXT\\nota581.txt")));
+			}
+		}
 	}
 }
