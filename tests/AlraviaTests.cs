@@ -906,5 +906,27 @@ namespace Tests
 				Assert.True(File.Exists(s.File("C:\\AlraVia\\NFe-TXT\\nota581.txt")));
 			}
 		}
+
+		// A company at any NF-e version but 110 imports through pnfeimporta_200, which takes only
+		// files of layout 2.00: a 1.10 file is refused (the record is then reported as not found)
+		// and no note is stored.
+		[Fact]
+		public void ImportOfTheOtherVersionRefusesAFileOfAnotherLayout()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO demp (dempcod, empcod, dempNFeVersao) VALUES (58, 58, 200)");
+				string arq = s.File("c:\\txt\\nota583.txt"), serie = "";
+				Directory.CreateDirectory(Path.GetDirectoryName(arq));
+				File.WriteAllText(arq, "NOTA FISCAL|1|\r\nA|1.10|NFe35261212345678000195550010000005831000005830|\r\nB|35|00000583|VENDA|0|55|1|583|2026-12-10|2026-12-11|1|\r\n");
+				short destcod = 58, sucesso = 0, pesquisaIE = 1, redespacho = 1;
+				DateTime saida = DateTime.MinValue;
+				new pnfeimporta_200(context, -1, new com.genexus.ModelContext(typeof(pnfeimporta_200))).execute(ref arq, ref destcod, ref saida, ref sucesso, ref serie, ref pesquisaIE, ref redespacho);
+				Assert.Equal(1, sucesso);
+				Assert.Equal(new[] { "Arquivo Gerado com Versão Diferente da Configurada no Sistema !!! Erro!", "Registro Não Encontrado: 1.10" }, s.Messages);
+				Assert.Equal("0", Row("SELECT COUNT(*) FROM fnota WHERE destcod = 58"));
+			}
+		}
 	}
 }
