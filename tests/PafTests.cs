@@ -305,7 +305,8 @@ namespace Tests
 			{
 				IGxContext context = Database(s);
 				short destcod = 1, flagPAF = 1, impMod = 4, pdv = 9, modo = 1, usr = 5;
-				string modulo = "MITEMEX", maquina = "", p01 = "", p02 = "";
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				Screen.Sql("INSERT INTO BABGOBJ (gobjCod, gobjmodo) VALUES ('ECF', 5)");
 				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
 				s.Run(() => new wecfutilitario_pdv(context, -1, new ModelContext(typeof(PafTests))).execute(ref destcod, ref flagPAF, ref impMod, ref pdv));
 				Assert.Contains("Permissão NEGADA (Usr)!!!", s.Messages);
