@@ -461,3 +461,4 @@ namespace com.genexus.sd { internal class NamespaceMarker { } }
 namespace GeneXus.Artech.SD.Metadata { internal class NamespaceMarker { } }
 namespace com.microsoft.win32 { internal class NamespaceMarker { } }
 namespace com.genexus.diagnostics.core { internal class NamespaceMarker { } }
+namespace GeneXus.Routine { internal class NamespaceMarker { } }

@@ -50,5 +50,11 @@ namespace GeneXus.Utils
 		{
 			return Math.Round(value, decimals, MidpointRounding.AwayFromZero);
 		}
+		static readonly System.Random random = new System.Random();
+		// A random fraction in [0, 1), as the runtime's Random().
+		public static double Random()
+		{
+			lock (random) return random.NextDouble();
+		}
 	}
 }
