@@ -830,5 +830,38 @@ namespace Tests
 				});
 			}
 		}
+			// Manifesto (wfatmanifesto, "MANIFESTO"): Enter prints rfatmanifesto, the branch's open
+		// invoices (fnManifestoUsr 0) of the period with their client; an invoice already written
+		// off (fnManifestoUsr set) is left out.
+		[Fact]
+		public void ManifestReportListsTheOpenInvoicesOfThePeriod()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				DateTime day = new DateTime(2026, 11, 10);
+				Screen.Sql("INSERT INTO demp (dempcod, dempnome, dcepcod) VALUES (1, 'DISTRIBUIDORA NORTE LTDA', 90000000)");
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan, dempcod) VALUES (1, 'DISTRIBUIDORA', 'DISTRIBUIDORA NORTE', 1)");
+				Screen.Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (4314902, 'PORTO ALEGRE', 'RS')");
+				Screen.Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (90000000, 4314902, 'RS')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclifan, dcepcod) VALUES (7, 'MERCADO BOM', 'BOM', 90000000)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclifan, dcepcod) VALUES (8, 'PADARIA SOL', 'SOL', 90000000)");
+				string cols = "destcod, fncod, fnserie, dclicod, dtracod, drepcod, dcccod, dccdepto, fndtemi, fnConPag, fnSit019, fnclifor, fnTipoES, fnqtvol, fnttnf, fnManifestoUsr";
+				Screen.Sql("INSERT INTO fnota (" + cols + ") VALUES (1, 20, '1', 7, 3, 0, 0, 0, @p0, 1, 0, 'C', 'S', 2, 150, 0)", day);
+				Screen.Sql("INSERT INTO fnota (" + cols + ") VALUES (1, 21, '1', 8, 3, 0, 0, 0, @p0, 1, 0, 'C', 'S', 1, 80, 5)", day);
+				User(context);
+				s.Run(() => new wfatmanifesto(context, -1, new ModelContext(typeof(wfatmanifesto))).execute(), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemii").setValue(day);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemif").setValue(day);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "rfatmanifesto.txt"));
+				Assert.Contains("MERCADO BOM", report);
+				Assert.DoesNotContain("PADARIA SOL", report);
+			}
+		}
 	}
 }
+
