@@ -862,6 +862,38 @@ namespace Tests
 				Assert.DoesNotContain("PADARIA SOL", report);
 			}
 		}
+			// With "Gera Nota no MDF-e" ticked the same run opens a manifest (pmdfe) for the invoice,
+		// puts it among the manifest's documents (pmdfedocfiscais) and marks the invoice with the
+		// manifest's code (pmdfefatnota).
+		[Fact]
+		public void ManifestRunWithTheBoxTickedLinksTheInvoiceToANewManifest()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				DateTime day = new DateTime(2026, 11, 10);
+				Screen.Sql("INSERT INTO demp (dempcod, dempnome, dcepcod, dempMDFeSerie) VALUES (1, 'DISTRIBUIDORA NORTE LTDA', 90000000, '1')");
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan, dempcod) VALUES (1, 'DISTRIBUIDORA', 'DISTRIBUIDORA NORTE', 1)");
+				Screen.Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (4314902, 'PORTO ALEGRE', 'RS')");
+				Screen.Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (90000000, 4314902, 'RS')");
+				Screen.Sql("INSERT INTO duf (dufcod, dufnome, dufCodIBGE) VALUES ('RS', 'RIO GRANDE DO SUL', '43')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclifan, dcepcod) VALUES (7, 'MERCADO BOM', 'BOM', 90000000)");
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, dtracod, drepcod, dcccod, dccdepto, fndtemi, fnConPag, fnSit019, fnclifor, fnTipoES, fnqtvol, fnttnf, fnManifestoUsr, fnNFeID) VALUES (1, 20, '1', 7, 3, 0, 0, 0, @p0, 1, 0, 'C', 'S', 2, 150, 0, '43261112345678000190550010000000201000000201')", day);
+				User(context);
+				s.Run(() => new wfatmanifesto(context, -1, new ModelContext(typeof(wfatmanifesto))).execute(), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemii").setValue(day);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemif").setValue(day);
+					Screen.Get<GUIObjectShort>(p, "chkavIncmdfe01").setValue((short)1);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					p.cleanup();
+				});
+				object code = Screen.Scalar("SELECT fnMDFeCod FROM fnota WHERE fncod = 20");
+				Assert.True(Convert.ToInt64(code) > 0);
+				Assert.Equal(1L, Convert.ToInt64(Screen.Scalar("SELECT COUNT(*) FROM MDFe WHERE MDFcod = @p0", code)));
+				Assert.Equal(1L, Convert.ToInt64(Screen.Scalar("SELECT COUNT(*) FROM MDFeIDF WHERE MDFcod = @p0", code)));
+			}
+		}
 	}
 }
 
