@@ -1,0 +1,24 @@
+W=ROOT+'/025_GeneXusPrograms/src/'
+d2=dict(args=[('int','AV91capcod',0),('short','AV14ccI',1),('short','AV15deptoI',2),('short','AV40cxI',3),('int','AV89dclicodI',4),('int','AV104LoteI',5),('int','AV108LoteM',6),('int','AV109mfamcodI',7),('int','AV105mgrcodI',8),('string','AV124mprocodP',9),('int','AV123dforcod',10),('string','AV110mprocompro',11),('short','AV95capFlote',12),('short','AV103TipoPed012',13),('DateTime','AV112dtProgI',14),('DateTime','AV113dtProgF',15),('string','AV125mtipcod',16),('short','AV127semvalor01',17),('DateTime','AV16dtemiI',19),('DateTime','AV17dtemiF',20)],
+ select='SELECT T1.[destcod], T1.[calcp], T3.[mtipcod], T2.[capPar1], T2.[capdtpro], T1.[caplan05], T1.[capFlote], T3.[mprocompro], T3.[dforcod], T2.[mprocod], T3.[mgrcod], T3.[mfamcod], T1.[capLoteM], T1.[capMPFplano], T1.[capcod], T1.[dclicod], T1.[capcx], T1.[caprep], T1.[capdepto], T1.[capcc], T1.[capdtemi], T3.[mproapli], T3.[mpropeso], T2.[capxqtDv], T2.[capqtfat], T2.[capqtped], T2.[capprliq], T3.[mpronome], T4.[mgrnome], T2.[capSEQitem] FROM ((([caped] T1 WITH (NOLOCK) INNER JOIN [capedP] T2 WITH (NOLOCK) ON T2.[destcod] = T1.[destcod] AND T2.[capcod] = T1.[capcod]) INNER JOIN [mpro] T3 WITH (NOLOCK) ON T3.[mprocod] = T2.[mprocod]) LEFT JOIN [mgr] T4 WITH (NOLOCK) ON T4.[mgrcod] = T3.[mgrcod])',
+ where=['T1.[caprep] >= @AV39repI and T1.[caprep] <= @AV42repf','T1.[caplan05] <> 9','T2.[capPar1] = 0','T1.[destcod] = @AV9destcod'],
+ opt=[('!(DateTime.MinValue == AV16dtemiI)','T1.[capdtemi] >= @AV16dtemiI',[3]),('!(DateTime.MinValue == AV17dtemiF)','T1.[capdtemi] <= @AV17dtemiF',[4]),('AV14ccI > 0','T1.[capcc] = @AV14ccI',[5]),('AV15deptoI > 0','T1.[capdepto] = @AV15deptoI',[6]),('AV40cxI > 0','T1.[capcx] = @AV40cxI',[7]),('AV89dclicodI > 0','T1.[dclicod] = @AV89dclicodI',[8]),('AV91capcod > 0','T1.[capcod] = @AV91capcod',[9]),('AV104LoteI > 0','T1.[capMPFplano] = @AV104LoteI',[10]),('AV108LoteM > 0','T1.[capLoteM] = @AV108LoteM',[11]),('AV109mfamcodI > 0','T3.[mfamcod] = @AV109mfamcodI',[12]),('AV105mgrcodI > 0','T3.[mgrcod] = @AV105mgrcodI',[13]),('StringUtil.StrCmp(AV124mprocodP, "") != 0','T2.[mprocod] = @AV124mprocodP',[14]),('AV123dforcod > 0','T3.[dforcod] = @AV123dforcod',[15]),('StringUtil.StrCmp(AV110mprocompro, "") != 0','T3.[mprocompro] = @AV110mprocompro',[16]),('AV95capFlote > 0','T1.[capFlote] = @AV95capFlote',[17]),('AV103TipoPed012 == 1','T1.[capMPFplano] = 0',[]),('AV103TipoPed012 == 2','T1.[capMPFplano] > 0',[]),('!(DateTime.MinValue == AV112dtProgI)','T2.[capdtpro] >= @AV112dtProgI',[18]),('!(DateTime.MinValue == AV113dtProgF)','T2.[capdtpro] <= @AV113dtProgF',[19]),('StringUtil.StrCmp(AV125mtipcod, "") != 0','T3.[mtipcod] = @AV125mtipcod',[20]),('AV127semvalor01 == 1','T1.[calcp] < 999',[])],
+ order='ORDER BY T3.[mfamcod], T3.[mgrcod], T2.[mprocod], T1.[destcod], T1.[capcod], T2.[capSEQitem]',
+ doc='The open items (capedP) of the branch\'s orders (caped) of the salesperson range, with product (mpro) and group, by family, group and product as the breaks need; period, cost centre, department, cashier, client, order, lot, family, group, product, supplier, origin, load, order type, delivery dates and type when given; 21 mask slots in the order of the call. Readings: caplan05 <> 9 (not cancelled), capPar1 = 0 (item open), order type 1 "MPF - Liberar" = no plan (capMPFplano = 0), 2 "MPF - Liberados" = with a plan.')
+D=dict(cls='rfatcarp__default',out=ROOT+'/programs/rfatcarp__default.cs',
+files=[W+'rfatcarp.cs'],
+doc='''Cursor definitions of rfatcarp (in no file; written from the buffers rfatcarp.cs binds, the
+   /// parameters of each call and the values it hands dynParam, after its sibling rfatcara): the
+   /// branch (dest); the product type (mtip); the open order items of the filters; the lots (mlote)
+   /// of an order reserved (type 6) or packed (type 7).''',
+cursors=[
+ dict(name='P010N2',kind='select',top='TOP 1 ',tail='FROM [dest] WITH (NOLOCK) WHERE [destcod] = @AV9destcod ORDER BY [destcod] ',params='auto'),
+ dict(name='P010N3',kind='select',top='TOP 1 ',tail='FROM [mtip] WITH (NOLOCK) WHERE [mtipcod] = @AV125mtipcod ORDER BY [mtipcod] ',params='auto'),
+ dict(name='P010N4',kind='select',block=100,sql='scmdbuf',params='auto',dyn=d2),
+ dict(name='P010N5',kind='select',block=100,sql='scmdbuf',params='auto',dyn=dict(args=[('int','AV91capcod',0),('int','AV108LoteM',1),('int','AV104LoteI',2)],
+  select='SELECT [mloteI], [mloteM], [mloteTipoOP], [mloteOP], [mloteQtde], [mprocod], [mloteRef] FROM [mlote] WITH (NOLOCK)',
+  where=['[mloteTipoOP] >= 6 and [mloteTipoOP] <= 7'],
+  opt=[('AV91capcod > 0','[mloteOP] = @AV91capcod',[0]),('AV108LoteM > 0','[mloteM] = @AV108LoteM',[1]),('AV104LoteI > 0','[mloteI] = @AV104LoteI',[2])],
+  order='ORDER BY [mloteOP], [mloteM], [mloteI]',
+  doc='The reserved (6) and packed (7) lots of the order and lot given (reading: the constant term on mloteTipoOP takes the two types the report sums).')),
+])
