@@ -830,5 +830,34 @@ namespace Tests
 				});
 			}
 		}
+
+		// Carteira de Pedidos (wfatcar): "Aberta" prints rfatcara for the day's orders of the branch:
+		// the item of order 500 (10 ordered, 4 invoiced) counts 6 open at 2.50, 15.00, under its
+		// family and group, in the summary by product ("Sintético-Prod", the default).
+		[Fact]
+		public void OpenPortfolioPrintsTheOpenQuantityOfTheDaysOrder()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'LOJA', 'LOJA CENTRO')");
+				Screen.Sql("INSERT INTO mfam (mfamcod, mfamnome) VALUES (1, 'FERRAGENS')");
+				Screen.Sql("INSERT INTO mgr (mgrcod, mgrnome) VALUES (1, 'FIXACAO')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mumcod, mpropeso, mproapli, mgrcod, mfamcod, mtipcod) VALUES ('A10', 'PARAFUSO SEXTAVADO', 'UN', 0.5, '', 1, 1, 'V')");
+				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod, capdtemi, capcc, capdepto, caprep, capcx, caplan05, calcp, capFlote, capMPFplano, capLoteM, focod, fLcod) VALUES (1, 500, 5, @p0, 0, 0, 3, 0, 0, 1, 0, 0, 0, 0, 0)", DateTime.Today);
+				Screen.Sql("INSERT INTO capedP (destcod, capcod, capSEQitem, mprocod, capqtped, capqtfat, capprliq, capqtpcn, capPar1) VALUES (1, 500, 1, 'A10', 10, 4, 2.5, 0, 0)");
+				User(context);
+				s.Run(() => new wfatcar(context, -1, new ModelContext(typeof(wfatcar))).execute(), p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter2"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "rfatcara.txt"));
+				Assert.Contains("\"PARAFUSO SEXTAVADO\"", report);
+				Assert.Contains("\"FIXACAO\"", report);
+				Assert.Contains("\"6.000\"", report);
+				Assert.Contains("\"15.00\"", report);
+			}
+		}
 	}
 }
