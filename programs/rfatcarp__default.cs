@@ -15,7 +15,7 @@ namespace GeneXus.Programs {
    public class rfatcarp__default : DataStoreHelperBase, IDataStoreHelper
    {
       /// <summary>
-      /// The open items (capedP) of the branch's orders (caped) of the salesperson range, with product (mpro) and group, by family, group and product as the breaks need; period, cost centre, department, cashier, client, order, lot, family, group, product, supplier, origin, load, order type, delivery dates and type when given; 21 mask slots in the order of the call. Readings: caplan05 <> 9 (not cancelled), capPar1 = 0 (item open), order type 1 "MPF - Liberar" = no plan (capMPFplano = 0), 2 "MPF - Liberados" = with a plan.
+      /// The open items (capedP) of the branch's orders (caped) of the salesperson range, with product (mpro) and group, by family, group and product as the breaks need; period, cost centre, department, cashier, client, order, lot, family, group, product, supplier, origin (unless "#", every origin), load, order type, delivery dates and type when given; 21 mask slots in the order of the call. Readings: caplan05 <> 9 (not cancelled), capPar1 = 0 (item open), order type 1 "MPF - Liberar" = no plan (capMPFplano = 0), 2 "MPF - Liberados" = with a plan.
       /// </summary>
       protected Object[] conditional_P010N4( IGxContext context ,
                                              int AV91capcod,
@@ -154,7 +154,7 @@ namespace GeneXus.Programs {
          {
             GXv_int1[15] = 1;
          }
-         if ( StringUtil.StrCmp(AV110mprocompro, "") != 0 )
+         if ( StringUtil.StrCmp(AV110mprocompro, "#") != 0 )
          {
             sWhereString = sWhereString + " and (T3.[mprocompro] = @AV110mprocompro)";
          }
