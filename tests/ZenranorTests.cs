@@ -36,34 +36,34 @@ namespace Tests
 			return rows;
 		}
 
-		// The start's version check (umfat_e runs pvalida_versao "QUARIZO" "160829"): QUARIZO is
+		// The start from the launcher (umfat_e runs pvalida_versao "QUARIZO" "160829"): QUARIZO is
 		// not a free module and this database holds no licence key for it (gobj "QUARIZO"), so
-		// the check refuses and the start ends there.
+		// the check refuses and the start ends there, no window shown.
 		[Fact]
-		public void VersionCheckRefusesQuarizoWithoutItsModuleKey()
+		public void StartFromTheLauncherStopsAtTheVersionCheck()
 		{
 			using (Screen s = new Screen())
 			{
 				IGxContext context = Database(s);
-				string modulo = "QUARIZO", versao = "160829";
-				short ok01 = 1;
-				// The connection profile of the current folder names this machine as its own server
-				// (pprocpdv, run first, then starts no update).
+				// Both connection profiles name this machine as the server (pdbopen, and pprocpdv,
+				// which then starts no update).
 				SdtDBconn_DBconnItem profile = new SdtDBconn_DBconnItem(context);
 				profile.gxTpr_Odbcdriver = "127.0.0.1";
+				Directory.CreateDirectory(s.File("C:\\siaw\\imagens"));
+				File.WriteAllText(Path.Combine(s.File("C:\\siaw\\imagens"), "microdb.xml"), profile.ToXml(false, true, "DBconn.DBconnItem", "siawk603_P6X"));
 				File.WriteAllText(Path.Combine(s.Root, "MICRODB.XML"), profile.ToXml(false, true, "DBconn.DBconnItem", "siawk603_P6X"));
 				string folder = Environment.CurrentDirectory;
 				Environment.CurrentDirectory = s.Root;
 				try
 				{
-					new pvalida_versao(context, -1, new ModelContext(typeof(ZenranorTests))).execute(ref modulo, ref versao, ref ok01);
+					s.Run(() => call_zenranor.Main(new string[0]));
 				}
 				finally
 				{
 					Environment.CurrentDirectory = folder;
 				}
-				Assert.Equal(0, ok01);
 				Assert.Contains("O Aplicativo Não está Liberado para Uso !!!", s.Messages);
+				Assert.Equal(0, s.Windows);
 			}
 		}
 
