@@ -185,7 +185,12 @@ namespace Tests
 			using (Screen s = new Screen())
 			{
 				IGxContext context = Database(s);
+				short mode = 1, usr = 5;
+				string module = "MITEMEX", a = "", b = "", c = "";
+				new pglobal(context, -1, new ModelContext(typeof(PafTests))).execute(ref mode, ref usr, ref module, ref a, ref b, ref c);
 				Run(s, context, "PAFCONFIG", "");
+				mode = 9;
+				new pglobal(context, -1, new ModelContext(typeof(PafTests))).execute(ref mode, ref usr, ref module, ref a, ref b, ref c);
 				string log = PrinterLog(s);
 				Assert.Contains("PARAMETROS DE CONFIGURACAO", log);
 				Assert.Contains("PERFIL: ", log);
