@@ -2,6 +2,7 @@ using System;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using GeneXus.XML;
 using com.genexus.ui;
@@ -1823,10 +1824,10 @@ namespace GeneXus.Programs
          // W00QF4 matches fndtemi by equality, so only that single day counts. W00QF5 takes the
          // top row in descending date and number order, which gives the last invoice in the range.
          def= new CursorDef[] {
-             new CursorDef("W00QF2", "SELECT [dcepcod], [dcepIBGE], [dempcod], [dempNFserie], [dempcgc], [dempTipoAmb], [dufcod], [dempNFeVersao], [demppar21], [dempNFeSenha], [dempNFeImpressaoDigital] FROM [DESTINOEMPRESA] WHERE [destcod] = @AV23destcod ORDER BY [destcod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, true, this.UpdateBufferingAllowedForSelectFirstAndLocalOperations(false), true,false )
-            ,new CursorDef("W00QF3", "SELECT [fncod], [fnserie], [destcod], [fndtemi], [fnNFeCodStatus], [fnSit019] FROM [FATURANOTAFISCAL] WHERE ([destcod] = @AV23destcod) AND ([fncod] = @AV60fncodAux) AND ([fnserie] = @AV25serieNF) ORDER BY [fnNFe019Opcao] DESC ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this.UpdateBufferingAllowedForSelectFirstAndLocalOperations(false), true,false )
-            ,new CursorDef("W00QF4", "SELECT [destcod], [fnserie], [fndtemi], [fncod] FROM [FATURANOTAFISCAL] WHERE ([fndtemi] = @AV32fndtemiI) AND ([destcod] = @AV23destcod) AND ([fnserie] = @AV25serieNF) ORDER BY [fndtemi], [fncod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this.UpdateBufferingAllowedForSelectFirstAndLocalOperations(false), true,false )
-            ,new CursorDef("W00QF5", "SELECT TOP 1 [destcod], [fnserie], [fndtemi], [fncod] FROM [FATURANOTAFISCAL] WHERE ([fndtemi] >= @AV32fndtemiI and [fndtemi] <= @AV58fndtemiF) AND ([destcod] = @AV23destcod) AND ([fnserie] = @AV25serieNF) ORDER BY [fndtemi] DESC, [fncod] DESC ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this.UpdateBufferingAllowedForSelectFirstAndLocalOperations(false), true,false )
+             new CursorDef("W00QF2", "SELECT T1.[dcepcod], T2.[dcepIBGE], T1.[dempcod], T1.[dempNFserie], T1.[dempcgc], T1.[dempTipoAmb], T2.[dufcod], T1.[dempNFeVersao], T1.[demppar21], T1.[dempNFeSenha], T1.[dempNFeImpressaoDigital] FROM ([demp] T1 WITH (NOLOCK) INNER JOIN [dcep] T2 WITH (NOLOCK) ON T2.[dcepcod] = T1.[dcepcod]) WHERE T1.[dempcod] = @AV23destcod ORDER BY T1.[dempcod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00QF2, 1, 0,true,false )
+            ,new CursorDef("W00QF3", "SELECT [fncod], [fnserie], [destcod], [fndtemi], [fnNFeCodStatus], [fnSit019] FROM [fnota] WITH (NOLOCK) WHERE ([destcod] = @AV23destcod) AND ([fncod] = @AV60fncodAux) AND ([fnserie] = @AV25serieNF) ORDER BY [destcod], [fncod], [fnserie] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00QF3, 1, 0,true,true )
+            ,new CursorDef("W00QF4", "SELECT [destcod], [fnserie], [fndtemi], [fncod] FROM [fnota] WITH (NOLOCK) WHERE ([fndtemi] = @AV32fndtemiI) AND ([destcod] = @AV23destcod) AND ([fnserie] = @AV25serieNF) ORDER BY [fndtemi], [fncod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00QF4, 1, 0,true,true )
+            ,new CursorDef("W00QF5", "SELECT TOP 1 [destcod], [fnserie], [fndtemi], [fncod] FROM [fnota] WITH (NOLOCK) WHERE ([fndtemi] >= @AV32fndtemiI and [fndtemi] <= @AV58fndtemiF) AND ([destcod] = @AV23destcod) AND ([fnserie] = @AV25serieNF) ORDER BY [fndtemi] DESC, [fncod] DESC ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00QF5, 1, 0,true,true )
          };
       }
    }
