@@ -126,37 +126,17 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected short AV8dempcod ;
 		protected short AV116usr ;
-		protected short AV123MDFcodStatus ;
 		protected short A823dempcod ;
-		protected short A8594MDFMRVPseq ;
-		protected short AV104MDFtpEmit ;
-		protected short AV22MDFmodal ;
-		protected short AV103MDFtpEmis ;
-		protected short AV99MDFqCTe ;
-		protected short AV98MDFqCT ;
-		protected short AV101MDFqNFe ;
-		protected short AV100MDFqNF ;
 		/// <summary>
 		/// The main vehicle's volume capacity is a short, so it can hold at most 32767.
 		/// </summary>
 		protected short AV25MDFMRcapM3 ;
-		protected short AV90MDFMRtipoProp ;
-		protected short AV53MDFMRPtpProp ;
 		/// <summary>
 		/// The trailer fields come in two fixed sets, suffix 1 and suffix 2, so the form handles at
 		/// most two trailers; each set repeats the plate, capacities, tare, body type, state and
 		/// owner data of the main vehicle.
 		/// </summary>
 		protected short AV61MDFMRRinc011 ;
-		protected short AV57MDFMRRcapM31 ;
-		protected short AV82MDFMRRtipoProp1 ;
-		protected short AV76MDFMRRPtpProp1 ;
-		protected short AV62MDFMRRinc012 ;
-		protected short AV58MDFMRRcapM32 ;
-		protected short AV83MDFMRRtipoProp2 ;
-		protected short AV77MDFMRRPtpProp2 ;
-		protected short AV127MDFsit019 ;
-		protected short AV110sel101 ;
 		protected short AV109ok01 ;
 		/// <summary>
 		/// GXt_ fields are scratch slots for passing values to and from procedure calls; they hold
@@ -164,35 +144,15 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected short GXt_int5 ;
 		protected short GXt_int1 ;
-		protected short AV111Sel201 ;
-		protected short AV112Sel301 ;
-		protected short AV113Sel401 ;
-		protected short AV114sel501 ;
-		protected short AV115sel601 ;
 		protected short AV5MDFMRVPseq ;
 		protected short GXt_int7 ;
-		protected int AV16MDFcod ;
 		protected int A8427MDFcod ;
-		protected int A8556MDFLCcMunCarrega ;
-		protected int A8552MDFLDcMunDescarga ;
 		/// <summary>
 		/// The cV fields keep an earlier copy of the matching AV fields (MDFcod and MDFserie); they
 		/// are used for comparison, never as form input.
 		/// </summary>
 		protected int cV16MDFcod ;
-		protected int AV63MDFMRrntrc ;
-		protected int AV24MDFMRcapKG ;
-		protected int AV88MDFMRtara ;
-		protected int AV52MDFMRPRNTRC ;
-		protected int AV55MDFMRRcapKG1 ;
-		protected int AV80MDFMRRtara1 ;
-		protected int AV72MDFMRRPRNTRC1 ;
-		protected int AV56MDFMRRcapKG2 ;
-		protected int AV81MDFMRRtara2 ;
-		protected int AV73MDFMRRPRNTRC2 ;
-		protected int AV7dcepibge ;
 		protected int A3232dcepIBGE ;
-		protected int AV20MDFLDcMunDescarga ;
 		protected int GXt_int4 ;
 		protected int GXt_int2 ;
 		protected int gxdynajaxindex ;
@@ -202,120 +162,38 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected long GRID2_nFirstRecordOnPage ;
 		protected long GRID2_nCurrentRecord ;
-		/// <summary>
-		/// The CIOT value is kept as a long because it may not fit in an int.
-		/// </summary>
-		protected long AV37MDFMRCIOT ;
-		protected long AV118MDFLote ;
-		protected long AV120MDFnrRecibo ;
 		protected long GXt_int11 ;
 		/// <summary>
 		/// Cargo value and cargo quantity are decimal, so money and measured amounts carry no
 		/// floating-point rounding.
 		/// </summary>
 		protected decimal AV107MDFvCarga ;
-		protected decimal AV97MDFqCarga ;
-		protected String AV102MDFserie ;
 		protected String AV10dempUF ;
 		protected String scmdbuf ;
 		protected String A8497MDFserie ;
-		protected String A8506MDFUFPercurso ;
-		protected String A8436MDFLCufCarrega ;
-		protected String A8557MDFLCxMunCarrega ;
-		protected String A8558MDFLDxMunDescarga ;
-		protected String A8437MDFLDufDescarga ;
-		protected String A8491MDFMRVPnCompra ;
-		protected String A8576MDFMRVPCNPJPg ;
-		protected String A8575MDFMRVPCNPJForn ;
-		protected String A8438MDFLnLacre ;
-		protected String A8553MDFADCNPJCPF ;
-		protected String A8426MDFADTipoFJ ;
 		protected String cV102MDFserie ;
 		protected String A6513dufCodIBGE ;
 		protected String A29dufcod ;
-		protected String AV11dufcod ;
-		protected String AV12dufcodPerc ;
-		protected String AV105MDFufFim ;
-		protected String AV93MDFMRuf ;
-		protected String AV86MDFMRRUF1 ;
-		protected String AV87MDFMRRUF2 ;
-		protected String AV54MDFMRPuf ;
-		protected String AV78MDFMRRPUF1 ;
-		protected String AV79MDFMRRPUF2 ;
-		protected String AV17MDFcUF ;
-		protected String AV18MDFcUnid ;
-		protected String AV36MDFMRcInt ;
-		protected String AV91MDFMRtpCar ;
-		protected String AV50MDFMRplaca ;
-		protected String AV92MDFMRtpRod ;
-		protected String AV89MDFMRtipoFJ ;
-		protected String AV48MDFMRPcnpjcpf ;
-		protected String AV51MDFMRPnome ;
-		protected String AV49MDFMRPIE ;
-		protected String AV59MDFMRRcInt1 ;
-		protected String AV68MDFMRRplaca1 ;
-		protected String AV84MDFMRRtpCar1 ;
-		protected String AV74MDFMRRPtipoFJ1 ;
-		protected String AV64MDFMRRPcnpjcpf1 ;
-		protected String AV70MDFMRRPNome1 ;
-		protected String AV66MDFMRRPIE1 ;
-		protected String AV60MDFMRRcInt2 ;
-		protected String AV69MDFMRRplaca2 ;
-		protected String AV85MDFMRRtpCar2 ;
-		protected String AV75MDFMRRPtipoFJ2 ;
-		protected String AV65MDFMRRPcnpjcpf2 ;
-		protected String AV71MDFMRRPNome2 ;
-		protected String AV67MDFMRRPIE2 ;
 		/// <summary>
 		/// Driver slots are fixed at ten pairs of CPF and name, numbered 1 to 10; a further driver
 		/// has no field to go in.
 		/// </summary>
 		protected String AV26MDFMRCcpf1 ;
-		protected String AV38MDFMRCnome1 ;
-		protected String AV28MDFMRCcpf2 ;
-		protected String AV40MDFMRCnome2 ;
-		protected String AV29MDFMRCcpf3 ;
-		protected String AV41MDFMRCnome3 ;
-		protected String AV30MDFMRCcpf4 ;
-		protected String AV42MDFMRCnome4 ;
-		protected String AV31MDFMRCcpf5 ;
-		protected String AV43MDFMRCnome5 ;
-		protected String AV32MDFMRCcpf6 ;
-		protected String AV44MDFMRCnome6 ;
-		protected String AV33MDFMRCcpf7 ;
-		protected String AV45MDFMRCnome7 ;
-		protected String AV34MDFMRCcpf8 ;
-		protected String AV46MDFMRCnome8 ;
-		protected String AV35MDFMRCcpf9 ;
-		protected String AV47MDFMRCnome9 ;
-		protected String AV27MDFMRCcpf10 ;
-		protected String AV39MDFMRCnome10 ;
 		/// <summary>
 		/// Transmission results from the authority (batch, ID, receipt number, receipt time, digest
 		/// value, status code and description) are stored here and shown in the status controls
 		/// below.
 		/// </summary>
 		protected String AV119MDFID ;
-		protected String AV121MDFdigestValue ;
-		protected String AV106MDFufFim2 ;
 		protected String AV117xmun ;
 		protected String AV13Flag ;
 		protected String A36dcepcid ;
-		protected String AV21MDFLnLacre ;
-		protected String AV15MDFADtipoFJ ;
-		protected String AV14MDFADcnpjcpf ;
 		protected String GXt_char6 ;
 		protected String GXt_char3 ;
-		protected String AV94MDFMRVPCNPJForn ;
-		protected String AV95MDFMRVPCNPJpg ;
-		protected String AV96MDFMRVPnCompra ;
 		protected String GXt_char10 ;
 		protected String GXt_char9 ;
 		protected String GXt_char8 ;
-		protected String AV23MDFmodelo ;
 		protected DateTime AV6datahs ;
-		protected DateTime AV19MDFdhEmi ;
-		protected DateTime AV122MDFdatahRec ;
 		protected
 		 bool gxIsRefreshing ;
 		/// <summary>
@@ -323,9 +201,6 @@ namespace GeneXus.Programs
 		/// subroutine would only leave the subroutine.
 		/// </summary>
 		protected bool returnInSub ;
-		protected String AV124MDFdescStatus ;
-		protected String AV125MDFinfAdFisco ;
-		protected String AV126MDFinfcpl ;
 		protected GxStringCollection gxdynajaxctrlcodr ;
 		protected GxStringCollection gxdynajaxctrldescr ;
 		protected GeneXus.Data.IGxDataStore dsDefault ;
@@ -363,113 +238,6 @@ namespace GeneXus.Programs
 		protected GXSubfile subGrid4 ;
 		protected GXSubfile subGrid5 ;
 		protected GXSubfile subGrid6 ;
-		protected GUIObjectInt edtavMdfcod ;
-		protected GUIObjectString edtavMdfserie ;
-		protected GUIObjectString edtavMdfmodelo ;
-		protected GUIObjectDatetime edtavMdfdhemi ;
-		protected GUIObjectString dynavMdfcuf ;
-		protected GUIObjectShort cmbavMdftpemit ;
-		protected GUIObjectShort cmbavMdfmodal ;
-		protected GUIObjectShort cmbavMdftpemis ;
-		protected GUIObjectString cmbavMdfuffim ;
-		protected GUIObjectString dynavMdfuffim2 ;
-		protected GUIObjectShort cmbavMdfsit019 ;
-		protected GUIObjectInt cmbavMdfldcmundescarga ;
-		protected GUIObjectString cmbavDufcod ;
-		protected GUIObjectInt cmbavDcepibge ;
-		protected GUIObjectString cmbavDufcodperc ;
-		protected GUIObjectString edtavMdfmrplaca ;
-		protected GUIObjectInt edtavMdfmrrntrc ;
-		protected GUIObjectString cmbavMdfmrtpcar ;
-		protected GUIObjectLong edtavMdfmrciot ;
-		protected GUIObjectString cmbavMdfmruf ;
-		protected GUIObjectString edtavMdfmrcint ;
-		protected GUIObjectString cmbavMdfmrtprod ;
-		protected GUIObjectInt edtavMdfmrtara ;
-		protected GUIObjectInt edtavMdfmrcapkg ;
-		protected GUIObjectShort edtavMdfmrcapm3 ;
-		protected GUIObjectShort chkavMdfmrtipoprop ;
-		protected GUIObjectInt edtavMdfmrprntrc ;
-		protected GUIObjectString cmbavMdfmrpuf ;
-		protected GUIObjectShort cmbavMdfmrptpprop ;
-		protected GUIObjectString cmbavMdfmrtipofj ;
-		protected GUIObjectString edtavMdfmrpcnpjcpf ;
-		protected GUIObjectString edtavMdfmrpnome ;
-		protected GUIObjectString edtavMdfmrpie ;
-		protected GUIObjectString edtavMdfmrcnome1 ;
-		protected GUIObjectString edtavMdfmrccpf1 ;
-		protected GUIObjectString edtavMdfmrcnome2 ;
-		protected GUIObjectString edtavMdfmrccpf2 ;
-		protected GUIObjectString edtavMdfmrcnome3 ;
-		protected GUIObjectString edtavMdfmrccpf3 ;
-		protected GUIObjectString edtavMdfmrcnome4 ;
-		protected GUIObjectString edtavMdfmrccpf4 ;
-		protected GUIObjectString edtavMdfmrcnome5 ;
-		protected GUIObjectString edtavMdfmrccpf5 ;
-		protected GUIObjectString edtavMdfmrcnome6 ;
-		protected GUIObjectString edtavMdfmrccpf6 ;
-		protected GUIObjectString edtavMdfmrcnome7 ;
-		protected GUIObjectString edtavMdfmrccpf7 ;
-		protected GUIObjectString edtavMdfmrcnome8 ;
-		protected GUIObjectString edtavMdfmrccpf8 ;
-		protected GUIObjectString edtavMdfmrcnome9 ;
-		protected GUIObjectString edtavMdfmrccpf9 ;
-		protected GUIObjectString edtavMdfmrcnome10 ;
-		protected GUIObjectString edtavMdfmrccpf10 ;
-		protected GUIObjectShort chkavMdfmrrinc011 ;
-		protected GUIObjectString edtavMdfmrrplaca1 ;
-		protected GUIObjectInt edtavMdfmrrcapkg1 ;
-		protected GUIObjectShort edtavMdfmrrcapm31 ;
-		protected GUIObjectString edtavMdfmrrcint1 ;
-		protected GUIObjectString cmbavMdfmrruf1 ;
-		protected GUIObjectInt edtavMdfmrrtara1 ;
-		protected GUIObjectString cmbavMdfmrrtpcar1 ;
-		protected GUIObjectShort chkavMdfmrrtipoprop1 ;
-		protected GUIObjectInt edtavMdfmrrprntrc1 ;
-		protected GUIObjectString cmbavMdfmrrpuf1 ;
-		protected GUIObjectShort cmbavMdfmrrptpprop1 ;
-		protected GUIObjectString cmbavMdfmrrptipofj1 ;
-		protected GUIObjectString edtavMdfmrrpcnpjcpf1 ;
-		protected GUIObjectString edtavMdfmrrpnome1 ;
-		protected GUIObjectString edtavMdfmrrpie1 ;
-		protected GUIObjectShort chkavMdfmrrinc012 ;
-		protected GUIObjectString edtavMdfmrrplaca2 ;
-		protected GUIObjectInt edtavMdfmrrcapkg2 ;
-		protected GUIObjectShort edtavMdfmrrcapm32 ;
-		protected GUIObjectString edtavMdfmrrcint2 ;
-		protected GUIObjectString cmbavMdfmrruf2 ;
-		protected GUIObjectInt edtavMdfmrrtara2 ;
-		protected GUIObjectString cmbavMdfmrrtpcar2 ;
-		protected GUIObjectShort chkavMdfmrrtipoprop2 ;
-		protected GUIObjectInt edtavMdfmrrprntrc2 ;
-		protected GUIObjectString cmbavMdfmrrpuf2 ;
-		protected GUIObjectShort cmbavMdfmrrptpprop2 ;
-		protected GUIObjectString cmbavMdfmrrptipofj2 ;
-		protected GUIObjectString edtavMdfmrrpcnpjcpf2 ;
-		protected GUIObjectString edtavMdfmrrpnome2 ;
-		protected GUIObjectString edtavMdfmrrpie2 ;
-		protected GUIObjectString edtavMdfmrvpcnpjforn ;
-		protected GUIObjectString edtavMdfmrvpncompra ;
-		protected GUIObjectString edtavMdfmrvpcnpjpg ;
-		protected GUIObjectShort edtavMdfqcte ;
-		protected GUIObjectShort edtavMdfqct ;
-		protected GUIObjectShort edtavMdfqnfe ;
-		protected GUIObjectShort edtavMdfqnf ;
-		protected GUIObjectDecimal2 edtavMdfvcarga ;
-		protected GUIObjectString cmbavMdfcunid ;
-		protected GUIObjectDecimal2 edtavMdfqcarga ;
-		protected GUIObjectString edtavMdflnlacre ;
-		protected GUIObjectString cmbavMdfadtipofj ;
-		protected GUIObjectString edtavMdfadcnpjcpf ;
-		protected GUIObjectString edtavMdfinfadfisco ;
-		protected GUIObjectString edtavMdfinfcpl ;
-		protected GUIObjectLong edtavMdflote ;
-		protected GUIObjectString edtavMdfid ;
-		protected GUIObjectLong edtavMdfnrrecibo ;
-		protected GUIObjectDatetime edtavMdfdatahrec ;
-		protected GUIObjectString edtavMdfdigestvalue ;
-		protected GUIObjectShort edtavMdfcodstatus ;
-		protected GUIObjectString edtavMdfdescstatus ;
 		protected IGXButton bttBtn_gravar_lc ;
 		protected IGXButton bttBtn_gravar_ufp ;
 		protected IGXButton bttBtn_excluir_lc ;
@@ -622,15 +390,6 @@ namespace GeneXus.Programs
 		protected IGXRectangle rctLinecontrol5 ;
 		protected IGXRectangle rctLinecontrol1 ;
 		protected IGXRectangle rctRectcontrol2 ;
-		/// <summary>
-		/// Each subwmdfe object keeps the state and logic of one of the six grids.
-		/// </summary>
-		protected subwmdfe40 subwmdfe40 ;
-		protected subwmdfe49 subwmdfe49 ;
-		protected subwmdfe219 subwmdfe219 ;
-		protected subwmdfe226 subwmdfe226 ;
-		protected subwmdfe260 subwmdfe260 ;
-		protected subwmdfe269 subwmdfe269 ;
 		/// <summary>
 		/// The W0168n arrays are output buffers for cursor n: each fetch fills index 0 with one
 		/// column of the current row, which is then copied into the matching A field. An array's

@@ -10,7 +10,7 @@ namespace GeneXus.Programs
 	/// looks up the vehicle, validates tax numbers and drives the unloading-town and toll-voucher
 	/// grids.
 	/// </summary>
-	public class wmdfe : com.genexus.ui.GXWorkpanel
+	public partial class wmdfe : com.genexus.ui.GXWorkpanel
 	{
 		protected void E32V1682( )
 		{

@@ -35,10 +35,8 @@ namespace GeneXus.Programs
       protected short AV98MDFqCT ;
       protected short AV101MDFqNFe ;
       protected short AV100MDFqNF ;
-      protected short AV25MDFMRcapM3 ;
       protected short AV90MDFMRtipoProp ;
       protected short AV53MDFMRPtpProp ;
-      protected short AV61MDFMRRinc011 ;
       protected short AV57MDFMRRcapM31 ;
       protected short AV82MDFMRRtipoProp1 ;
       protected short AV76MDFMRRPtpProp1 ;
@@ -74,7 +72,6 @@ namespace GeneXus.Programs
       protected long AV37MDFMRCIOT ;
       protected long AV118MDFLote ;
       protected long AV120MDFnrRecibo ;
-      protected decimal AV107MDFvCarga ;
       protected decimal AV97MDFqCarga ;
       protected string AV102MDFserie ;
       protected string A8506MDFUFPercurso ;
@@ -121,7 +118,6 @@ namespace GeneXus.Programs
       protected string AV65MDFMRRPcnpjcpf2 ;
       protected string AV71MDFMRRPNome2 ;
       protected string AV67MDFMRRPIE2 ;
-      protected string AV26MDFMRCcpf1 ;
       protected string AV38MDFMRCnome1 ;
       protected string AV28MDFMRCcpf2 ;
       protected string AV40MDFMRCnome2 ;
@@ -141,7 +137,6 @@ namespace GeneXus.Programs
       protected string AV47MDFMRCnome9 ;
       protected string AV27MDFMRCcpf10 ;
       protected string AV39MDFMRCnome10 ;
-      protected string AV119MDFID ;
       protected string AV121MDFdigestValue ;
       protected string AV106MDFufFim2 ;
       protected string AV21MDFLnLacre ;
@@ -177,7 +172,6 @@ namespace GeneXus.Programs
       protected com.genexus.ui.GUIObjectInt edtavMdfcod ;
       protected com.genexus.ui.GUIObjectString edtavMdfserie ;
       protected com.genexus.ui.GUIObjectString edtavMdfmodelo ;
-      protected GUIObjectDatetime edtavMdfdhemi ;
       protected com.genexus.ui.GUIObjectString dynavMdfcuf ;
       protected com.genexus.ui.GUIObjectShort cmbavMdftpemit ;
       protected com.genexus.ui.GUIObjectShort cmbavMdfmodal ;
@@ -266,9 +260,7 @@ namespace GeneXus.Programs
       protected com.genexus.ui.GUIObjectShort edtavMdfqct ;
       protected com.genexus.ui.GUIObjectShort edtavMdfqnfe ;
       protected com.genexus.ui.GUIObjectShort edtavMdfqnf ;
-      protected GUIObjectDecimal2 edtavMdfvcarga ;
       protected com.genexus.ui.GUIObjectString cmbavMdfcunid ;
-      protected GUIObjectDecimal2 edtavMdfqcarga ;
       protected com.genexus.ui.GUIObjectString edtavMdflnlacre ;
       protected com.genexus.ui.GUIObjectString cmbavMdfadtipofj ;
       protected com.genexus.ui.GUIObjectString edtavMdfadcnpjcpf ;
