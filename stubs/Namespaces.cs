@@ -461,3 +461,11 @@ namespace com.genexus.sd { internal class NamespaceMarker { } }
 namespace GeneXus.Artech.SD.Metadata { internal class NamespaceMarker { } }
 namespace com.microsoft.win32 { internal class NamespaceMarker { } }
 namespace com.genexus.diagnostics.core { internal class NamespaceMarker { } }
+namespace GeneXus.Searchable { internal class NamespaceMarker { } }
+namespace GeneXus.Programs.taldavik.fiscal { internal class NamespaceMarker { } }
+namespace GeneXus.Webhook { internal class NamespaceMarker { } }
+namespace com.genexus.uidraw { internal class NamespaceMarker { } }
+namespace GxClassR { internal class NamespaceMarker { } }
+namespace GeneXus.Artech.Window { internal class NamespaceMarker { } }
+namespace GeneXus.Windows.WorkWith { internal class NamespaceMarker { } }
+namespace GeneXus.Reporting { internal class NamespaceMarker { } }

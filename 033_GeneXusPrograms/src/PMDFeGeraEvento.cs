@@ -4,6 +4,7 @@ using GeneXus.XML;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Utils;

@@ -5,6 +5,7 @@ using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

@@ -1,7 +1,7 @@
 using System;
 using GeneXus.Mask;
 using GeneXus.Data;
-using GeneXus.Data.GXType;
+using static GeneXus.Data.GXType;
 using GeneXus.Data.NTier;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier.ADO;

@@ -7,6 +7,7 @@ using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Windows;
+using com.genexus.ui;
 namespace GeneXus.Programs {
    public partial class wmdfe : GXWorkpanel
    {

@@ -19,7 +19,8 @@ for a in re.finditer(r'addSubfile\((.*?)\}\s*\)',src,re.S):
 v2n={v:n for n,v in m.items()}
 names=[]
 for c in cols:
-    if c in v2n: names.append(v2n[c])
+    if c in v2n:
+        if v2n[c] not in names: names.append(v2n[c])
     else: print('column without setter',c,file=sys.stderr)
 for n in order:
     if n not in names: names.append(n)
