@@ -213,13 +213,13 @@ namespace GeneXus.Programs
             edtavMdfmrvpcnpjpg.setValue( AV95MDFMRVPCNPJpg );
             AV96MDFMRVPnCompra = edtavMdfmrvpncompra.getValue();
             edtavMdfmrvpncompra.setValue( AV96MDFMRVPnCompra );
-            AV99MDFqCTe = (int)(edtavMdfqcte.getValue());
+            AV99MDFqCTe = (short)(edtavMdfqcte.getValue());
             edtavMdfqcte.setValue( (long)(AV99MDFqCTe) );
-            AV98MDFqCT = (int)(edtavMdfqct.getValue());
+            AV98MDFqCT = (short)(edtavMdfqct.getValue());
             edtavMdfqct.setValue( (long)(AV98MDFqCT) );
-            AV101MDFqNFe = (int)(edtavMdfqnfe.getValue());
+            AV101MDFqNFe = (short)(edtavMdfqnfe.getValue());
             edtavMdfqnfe.setValue( (long)(AV101MDFqNFe) );
-            AV100MDFqNF = (int)(edtavMdfqnf.getValue());
+            AV100MDFqNF = (short)(edtavMdfqnf.getValue());
             edtavMdfqnf.setValue( (long)(AV100MDFqNF) );
             AV107MDFvCarga = edtavMdfvcarga.getValue();
             edtavMdfvcarga.setValue( AV107MDFvCarga );
@@ -245,7 +245,7 @@ namespace GeneXus.Programs
             edtavMdfdigestvalue.setValue( AV121MDFdigestValue );
             AV122MDFdatahRec = edtavMdfdatahrec.getValue();
             edtavMdfdatahrec.setValue( AV122MDFdatahRec );
-            AV123MDFcodStatus = (int)(edtavMdfcodstatus.getValue());
+            AV123MDFcodStatus = (short)(edtavMdfcodstatus.getValue());
             edtavMdfcodstatus.setValue( (long)(AV123MDFcodStatus) );
             AV124MDFdescStatus = edtavMdfdescstatus.getValue();
             edtavMdfdescstatus.setValue( AV124MDFdescStatus );

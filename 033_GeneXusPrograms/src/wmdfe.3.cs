@@ -8,6 +8,7 @@ using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using com.genexus.ui;
+using com.genexus;
 namespace GeneXus.Programs {
    public partial class wmdfe : GXWorkpanel
    {

@@ -62,7 +62,7 @@ namespace GeneXus.Programs
 			((GUIObject)(edtavMdfserie)).setValue( AV102MDFserie);
 			((GUIObject)(cmbavDcepibge)).setValue( AV7dcepibge);
 			((GUIObject)(cmbavDufcod)).setValue( AV11dufcod);
-			((GUIObject)(subGrid1)).refresh();
+			subGrid1.refresh();
 			eventLevelResetContext();
 		}
 
@@ -95,7 +95,7 @@ namespace GeneXus.Programs
 				((GXSubfileBase)(subGrid1)).refreshLineValueFEL((GXSubfileElement)(this.subwmdfe49));
 			}
 			eventLevelContext();
-			((GUIObject)(subGrid1)).refresh();
+			subGrid1.refresh();
 			eventLevelResetContext();
 		}
 

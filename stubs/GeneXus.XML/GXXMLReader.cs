@@ -79,6 +79,32 @@ namespace GeneXus.XML
 
 		public GXXMLReader(string baseDirectory) { }
 
+		// Schema validation: the schemas added, the text opened last and the first error met.
+		private readonly System.Xml.Schema.XmlSchemaSet schemas = new System.Xml.Schema.XmlSchemaSet();
+		private string source;
+		private bool sourceIsText;
+		public string ErrDescription = "";
+
+		public void AddSchema(string path, string ns)
+		{
+			schemas.Add(ns, GeneXus.Utils.FileUtil.MapPath(path));
+		}
+
+		// 3 (schema) reopens what was opened with validation against the schemas added; a
+		// validation error sets ErrCode and ErrDescription at the Read that meets it.
+		public int ValidationType
+		{
+			set
+			{
+				if (value != 3 || source == null) return;
+				var settings = new XmlReaderSettings { IgnoreWhitespace = true, DtdProcessing = DtdProcessing.Ignore, ValidationType = System.Xml.ValidationType.Schema, Schemas = schemas };
+				settings.ValidationEventHandler += (o, e) => { if (ErrCode == 0) { ErrCode = 1; ErrDescription = e.Message; } };
+				if (reader != null) reader.Dispose();
+				open.Clear();
+				reader = sourceIsText ? XmlReader.Create(new System.IO.StringReader(source), settings) : XmlReader.Create(source, settings);
+			}
+		}
+
 		public short Open(string path)
 		{
 			Close();
@@ -86,6 +112,7 @@ namespace GeneXus.XML
 			open.Clear();
 			string local = GeneXus.Utils.FileUtil.MapPath(path);
 			if (!System.IO.File.Exists(local)) return ErrCode = 1;
+			source = local; sourceIsText = false;
 			reader = XmlReader.Create(local, new XmlReaderSettings { IgnoreWhitespace = true, DtdProcessing = DtdProcessing.Ignore });
 			return ErrCode = 0;
 		}
@@ -95,6 +122,7 @@ namespace GeneXus.XML
 			Close();
 			eof = false;
 			open.Clear();
+			source = xml ?? ""; sourceIsText = true;
 			reader = XmlReader.Create(new System.IO.StringReader(xml ?? ""), new XmlReaderSettings { IgnoreWhitespace = true, DtdProcessing = DtdProcessing.Ignore });
 			return ErrCode = 0;
 		}
@@ -133,15 +161,23 @@ namespace GeneXus.XML
 		public short Read()
 		{
 			if (reader == null) { eof = true; return 0; }
-			while (Next())
+			try
 			{
-				int t = Take();
-				if (t == 1 || t == 2)
+				while (Next())
 				{
-					name = reader.Name;
-					value = t == 1 ? null : "";
-					return 1;
+					int t = Take();
+					if (t == 1 || t == 2)
+					{
+						name = reader.Name;
+						value = t == 1 ? null : "";
+						return 1;
+					}
 				}
+			}
+			catch (XmlException e)
+			{
+				ErrCode = 1;
+				ErrDescription = e.Message;
 			}
 			eof = true;
 			name = "";

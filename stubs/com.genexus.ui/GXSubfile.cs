@@ -169,7 +169,7 @@ namespace com.genexus.ui
 		}
 
 		// The same as refreshLineValue, as the panels name it after a For Each Line loop.
-		public void refreshLineValueFEL(GXSubfileElement element) { refreshLineValue(element); }
+		public override void refreshLineValueFEL(GXSubfileElement element) { refreshLineValue(element); }
 
 		public void refreshLineValue(int row)
 		{

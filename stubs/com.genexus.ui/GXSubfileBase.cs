@@ -23,6 +23,8 @@ namespace com.genexus.ui
 		public virtual void setEnabled(int enabled) { GetControl().Enabled = enabled != 0; }
 		// As refresh, keeping the current row where it was (a grid that keeps no current row reloads).
 		public virtual void refreshKeep() { refresh(); }
+		// Shows again the row's values after a For Each Line loop changed them.
+		public abstract void refreshLineValueFEL(GXSubfileElement element);
 
 		// The editable grid's load cycle and rows (GXSubfileTRN), reached by code that keeps its
 		// grid as a plain grid base; a read-only grid loads through its load producer instead.

@@ -19,5 +19,6 @@ namespace com.genexus.uifactory
 
 		public void setVisible(bool visible) { Control.Visible = visible; }
 		public void setGXVisible(int visible) { Control.Visible = visible != 0; }
+		public bool isEventSource(object source) { return source == this || source == Control; }
 	}
 }
