@@ -469,3 +469,4 @@ namespace GxClassR { internal class NamespaceMarker { } }
 namespace GeneXus.Artech.Window { internal class NamespaceMarker { } }
 namespace GeneXus.Windows.WorkWith { internal class NamespaceMarker { } }
 namespace GeneXus.Reporting { internal class NamespaceMarker { } }
+namespace GeneXus.Routine { internal class NamespaceMarker { } }

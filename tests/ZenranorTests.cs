@@ -830,5 +830,98 @@ namespace Tests
 				});
 			}
 		}
+			// Manifesto (wfatmanifesto, "MANIFESTO"): Enter prints rfatmanifesto, the branch's open
+		// invoices (fnManifestoUsr 0) of the period with their client; an invoice already written
+		// off (fnManifestoUsr set) is left out.
+		[Fact]
+		public void ManifestReportListsTheOpenInvoicesOfThePeriod()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				DateTime day = new DateTime(2026, 11, 10);
+				Screen.Sql("INSERT INTO demp (dempcod, dempnome, dcepcod) VALUES (1, 'DISTRIBUIDORA NORTE LTDA', 90000000)");
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan, dempcod) VALUES (1, 'DISTRIBUIDORA', 'DISTRIBUIDORA NORTE', 1)");
+				Screen.Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (4314902, 'PORTO ALEGRE', 'RS')");
+				Screen.Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (90000000, 4314902, 'RS')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclifan, dcepcod) VALUES (7, 'MERCADO BOM', 'BOM', 90000000)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclifan, dcepcod) VALUES (8, 'PADARIA SOL', 'SOL', 90000000)");
+				string cols = "destcod, fncod, fnserie, dclicod, dtracod, drepcod, dcccod, dccdepto, fndtemi, fnConPag, fnSit019, fnclifor, fnTipoES, fnqtvol, fnttnf, fnManifestoUsr";
+				Screen.Sql("INSERT INTO fnota (" + cols + ") VALUES (1, 20, '1', 7, 3, 0, 0, 0, @p0, 1, 0, 'C', 'S', 2, 150, 0)", day);
+				Screen.Sql("INSERT INTO fnota (" + cols + ") VALUES (1, 21, '1', 8, 3, 0, 0, 0, @p0, 1, 0, 'C', 'S', 1, 80, 5)", day);
+				User(context);
+				s.Run(() => new wfatmanifesto(context, -1, new ModelContext(typeof(wfatmanifesto))).execute(), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemii").setValue(day);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemif").setValue(day);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "rfatmanifesto.txt"));
+				Assert.Contains("MERCADO BOM", report);
+				Assert.DoesNotContain("PADARIA SOL", report);
+			}
+		}
+			// With "Gera Nota no MDF-e" ticked the same run opens a manifest (pmdfe) for the invoice,
+		// puts it among the manifest's documents (pmdfedocfiscais) and marks the invoice with the
+		// manifest's code (pmdfefatnota).
+		[Fact]
+		public void ManifestRunWithTheBoxTickedLinksTheInvoiceToANewManifest()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				DateTime day = new DateTime(2026, 11, 10);
+				Screen.Sql("INSERT INTO demp (dempcod, dempnome, dcepcod, dempMDFeSerie) VALUES (1, 'DISTRIBUIDORA NORTE LTDA', 90000000, '1')");
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan, dempcod) VALUES (1, 'DISTRIBUIDORA', 'DISTRIBUIDORA NORTE', 1)");
+				Screen.Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (4314902, 'PORTO ALEGRE', 'RS')");
+				Screen.Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (90000000, 4314902, 'RS')");
+				Screen.Sql("INSERT INTO duf (dufcod, dufnome, dufCodIBGE) VALUES ('RS', 'RIO GRANDE DO SUL', '43')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclifan, dcepcod) VALUES (7, 'MERCADO BOM', 'BOM', 90000000)");
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, dtracod, drepcod, dcccod, dccdepto, fndtemi, fnConPag, fnSit019, fnclifor, fnTipoES, fnqtvol, fnttnf, fnManifestoUsr, fnNFeID) VALUES (1, 20, '1', 7, 3, 0, 0, 0, @p0, 1, 0, 'C', 'S', 2, 150, 0, '43261112345678000190550010000000201000000201')", day);
+				User(context);
+				s.Run(() => new wfatmanifesto(context, -1, new ModelContext(typeof(wfatmanifesto))).execute(), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemii").setValue(day);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemif").setValue(day);
+					Screen.Get<GUIObjectShort>(p, "chkavIncmdfe01").setValue((short)1);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					p.cleanup();
+				});
+				object code = Screen.Scalar("SELECT fnMDFeCod FROM fnota WHERE fncod = 20");
+				Assert.True(Convert.ToInt64(code) > 0);
+				Assert.Equal(1L, Convert.ToInt64(Screen.Scalar("SELECT COUNT(*) FROM MDFe WHERE MDFcod = @p0", code)));
+				Assert.Equal(1L, Convert.ToInt64(Screen.Scalar("SELECT COUNT(*) FROM MDFeIDF WHERE MDFcod = @p0", code)));
+			}
+		}
+
+		// Carteira de Pedidos (wfatcar): "Aberta" prints rfatcara for the day's orders of the branch:
+		// the item of order 500 (10 ordered, 4 invoiced) counts 6 open at 2.50, 15.00, under its
+		// family and group, in the summary by product ("Sintético-Prod", the default).
+		[Fact]
+		public void OpenPortfolioPrintsTheOpenQuantityOfTheDaysOrder()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'LOJA', 'LOJA CENTRO')");
+				Screen.Sql("INSERT INTO mfam (mfamcod, mfamnome) VALUES (1, 'FERRAGENS')");
+				Screen.Sql("INSERT INTO mgr (mgrcod, mgrnome) VALUES (1, 'FIXACAO')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mumcod, mpropeso, mproapli, mgrcod, mfamcod, mtipcod) VALUES ('A10', 'PARAFUSO SEXTAVADO', 'UN', 0.5, '', 1, 1, 'V')");
+				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod, capdtemi, capcc, capdepto, caprep, capcx, caplan05, calcp, capFlote, capMPFplano, capLoteM, focod, fLcod) VALUES (1, 500, 5, @p0, 0, 0, 3, 0, 0, 1, 0, 0, 0, 0, 0)", DateTime.Today);
+				Screen.Sql("INSERT INTO capedP (destcod, capcod, capSEQitem, mprocod, capqtped, capqtfat, capprliq, capqtpcn, capPar1) VALUES (1, 500, 1, 'A10', 10, 4, 2.5, 0, 0)");
+				User(context);
+				s.Run(() => new wfatcar(context, -1, new ModelContext(typeof(wfatcar))).execute(), p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter2"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "rfatcara.txt"));
+				Assert.Contains("\"PARAFUSO SEXTAVADO\"", report);
+				Assert.Contains("\"FIXACAO\"", report);
+				Assert.Contains("\"6.000\"", report);
+				Assert.Contains("\"15.00\"", report);
+			}
+		}
 	}
 }
