@@ -928,5 +928,32 @@ namespace Tests
 				Assert.Equal("0", Row("SELECT COUNT(*) FROM fnota WHERE destcod = 58"));
 			}
 		}
+
+		// The "MDF-e" entry (wmdfenota): the manifests of the company's MDF-e series (demp's
+		// dempMDFeSerie) are listed; one of another series is not.
+		[Fact]
+		public void ManifestWindowListsTheSeriesManifests()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'LOJA LTDA', 'LOJA')");
+				Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dcepuf, dufcod) VALUES (90000000, 4314902, 'RS', 'RS')");
+				Sql("INSERT INTO demp (dempcod, dcepcod, dempnome, dempcgc, dempMDFeSerie, dempMDFeTipoAmb, dempMDFeVersao, demppar21, dempNFeSenha) VALUES (1, 90000000, 'LOJA LTDA', 12345678000195, '1', 'H', 100, 0, '')");
+				Sql("INSERT INTO MDFe (dempcod, MDFcod, MDFserie, MDFID, MDFcodStatus, MDFnrRecibo, MDFdhEmi) VALUES (1, 591, '1', 'MDFe43261212345678000195580010000005911000005910', 100, 431000000000591, @p0)", new DateTime(2026, 12, 10, 9, 30, 0));
+				Sql("INSERT INTO MDFe (dempcod, MDFcod, MDFserie, MDFID, MDFcodStatus, MDFnrRecibo, MDFdhEmi) VALUES (1, 592, '2', '', 0, 0, @p0)", new DateTime(2026, 12, 11));
+				short usr = 7;
+				int linhas = 0, mdf = 0;
+				s.Run(() => new wmdfenota(context, -1, new com.genexus.ModelContext(typeof(wmdfenota))).execute(ref usr), p =>
+				{
+					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid1");
+					linhas = grid.getSize();
+					if (linhas > 0) mdf = ((subwmdfenota08)grid.elements().nextElement()).getMDFcod();
+					p.cleanup();
+				});
+				Assert.Equal(1, linhas);
+				Assert.Equal(591, mdf);
+			}
+		}
 	}
 }
