@@ -7,6 +7,8 @@ using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Windows;
+using com.genexus.ui;
+using com.genexus;
 namespace GeneXus.Programs {
    public partial class wmdfe : GXWorkpanel
    {
