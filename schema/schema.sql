@@ -566,7 +566,7 @@ CREATE TABLE IF NOT EXISTS pfabcom (pfabRef TEXT, mprocod TEXT, pcomQtde NUMERIC
 -- part 035: mtabpro
 CREATE TABLE IF NOT EXISTS mtabpro (mprocod TEXT, mtabcod INTEGER, mtabprven NUMERIC, mtabprMin NUMERIC, mtabPar8 TEXT, mtabPar7 NUMERIC, mtabPar6 INTEGER, mtabDtVal DATETIME, mtabRPL INTEGER, mtabPar5 NUMERIC, mtabPar4 TEXT, mtabPar3 DATETIME, mtabPar2 INTEGER, mtabPar1 NUMERIC);
 -- part 044: dempre (plfnfeimportap reads the company's PIS/COFINS rates and regime from it, as 025 and 033 do: the same rows as demp)
-CREATE VIEW IF NOT EXISTS dempre AS SELECT * FROM demp;
+CREATE VIEW IF NOT EXISTS dempre AS SELECT *, demppar21 AS par21 FROM demp;
 -- part 035: RdocTIPO (pnordenorg reads the document type's cash and ECF flags from it)
 CREATE TABLE IF NOT EXISTS RdocTIPO (rdoctipo TEXT PRIMARY KEY, rdocdesc TEXT, rdocCaixaVP INTEGER, rdocECF INTEGER);
 -- part 044: semfonat
@@ -603,3 +603,6 @@ CREATE TABLE IF NOT EXISTS gpcomb (gpCOMdestcod INTEGER, gpCOMped INTEGER, gpCOM
 CREATE TABLE IF NOT EXISTS gpbomba (destcod INTEGER, gpBLcod INTEGER, gpBombaCod INTEGER, gpBBbico INTEGER, gpBBreducao019 INTEGER, gpBBencerranteAnt NUMERIC, gpBLdtApli DATETIME, gpBLmotivo TEXT, gpBLtecnicoCNPJ TEXT, gpBLtecnicoCPF TEXT, gpBLlacre TEXT, gpBLlacreAtual TEXT, gpBBencerranteAtual NUMERIC, PRIMARY KEY (destcod, gpBLcod, gpBombaCod, gpBBbico));
 -- part 025: capedC (the order header as the copy of pfatgeranf_edigitaitemg generated for another database names it: the orders of caped)
 CREATE VIEW IF NOT EXISTS capedC AS SELECT * FROM caped;
+-- part 033: MDF (wmdfenota's list reads the manifests under this name, and their company's
+-- parameter 21 as par21 of dempre): the rows of MDFe
+CREATE VIEW IF NOT EXISTS MDF AS SELECT * FROM MDFe;

@@ -1570,8 +1570,8 @@ namespace GeneXus.Programs {
        // Both queries read with NOLOCK, so they can see rows that other sessions have not
        // committed. W016F3 returns at most one company row because of TOP 1.
        def = new CursorDef[] {
-          new CursorDef("W016F2", "SELECT T1.[MDFID], T1.[MDFnrRecibo], T1.[MDFcodStatus], T1.[MDFdhEmi], T1.[MDFserie], T1.[MDFcod], T1.[dempcod] FROM [MDFe] T1 WITH (NOLOCK) WHERE T1.[MDFserie] = @AV29MDFserie ORDER BY T1.[dempcod], T1.[MDFcod], T1.[MDFserie] DESC ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW016F2,10, GxCacheFrequency.OFF ,true,false )
-         ,new CursorDef("W016F3", "SELECT TOP 1 T1.[dcepcod], T2.[dcepIBGE], T1.[dempcod], T1.[dempMDFeSerie], T1.[dempMDFeTipoAmb], T2.[dufcod], T1.[dempMDFeVersao], T1.[demppar21], T1.[dempNFeSenha], T1.[dempNFeImpressaoDigital], T1.[dempcgc] FROM ([demp] T1 WITH (NOLOCK) INNER JOIN [dcep] T2 WITH (NOLOCK) ON T2.[dcepcod] = T1.[dcepcod]) WHERE T1.[dempcod] = @AV53dempcod ORDER BY T1.[dempcod], T2.[dcepIBGE] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW016F3,1, GxCacheFrequency.OFF ,true,false )
+          new CursorDef("W016F2", "SELECT T1.[MDFID], T1.[MDFnrRecibo], T1.[MDFcodStatus], T1.[MDFdhEmi], T1.[MDFserie], T1.[MDFcod], T1.[dempcod] FROM [MDF] T1 WITH (NOLOCK) WHERE T1.[MDFserie] = @AV29MDFserie ORDER BY T1.[dempcod], T1.[MDFcod], T1.[MDFserie] DESC ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW016F2,10, GxCacheFrequency.OFF ,true,false )
+         ,new CursorDef("W016F3", "SELECT TOP 1 T1.[dcepcod], T2.[dcepIBGE], T1.[dempcod], T1.[dempMDFeSerie], T1.[dempMDFeTipoAmb], T2.[dufcod], T1.[dempMDFeVersao], T1.[par21], T1.[dempNFeSenha], T1.[dempNFeImpressaoDigital], T1.[dempcgc] FROM ([dempre] T1 WITH (NOLOCK) INNER JOIN [dcep] T2 WITH (NOLOCK) ON T2.[dcepcod] = T1.[dcepcod]) WHERE T1.[dempcod] = @AV53dempcod ORDER BY T1.[dempcod], T2.[dcepIBGE] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW016F3,1, GxCacheFrequency.OFF ,true,false )
        };
     }
 

@@ -25,6 +25,13 @@ namespace GeneXus.Data.NTier
 			return rows;
 		}
 
+		// The helper itself, for definitions that name it through this call (wnfeinutiliza's):
+		// buffering a select-first or local statement is no choice here.
+		protected IDataStoreHelper UpdateBufferingAllowedForSelectFirstAndLocalOperations(bool allowed)
+		{
+			return (IDataStoreHelper)this;
+		}
+
 		public virtual bool getPrepareOnce(int cursor)
 		{
 			return true;
