@@ -399,3 +399,5 @@ namespace GeneXus.Data.NTier.IO { internal class NamespaceMarker { } }
 namespace WebSpecialCharacters { internal class NamespaceMarker { } }
 namespace com.genexus.ui.controls { internal class NamespaceMarker { } }
 namespace java.lang.reflect { internal class NamespaceMarker { } }
+namespace GeneXus.Caching { internal class NamespaceMarker { } }
+namespace GeneXus.Programs.CommonAPIs { internal class NamespaceMarker { } }

@@ -1292,5 +1292,33 @@ namespace Tests
 				Assert.Equal((short)1, ok01);
 			}
 		}
+
+		// The pump readings of a register (pgpcomenc_ap, resumoz): register 0 takes the station's
+		// open register of the PDV and hands back its number and attendant; with Grava01 1 each
+		// nozzle line gets the automation's last reading of its nozzle when it moved at least dif
+		// (nozzle 2 moved 0.05, under 0.1, and stays), and the last line's reading comes back.
+		[Fact]
+		public void TheReadingsOfTheOpenRegisterAreTakenFromTheNozzles()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLpdv, gpLdrep, gpLfech) VALUES (1, 50, 1, 4, 'S'), (1, 51, 1, 7, 'N')");
+				Sql(context, "INSERT INTO gpBico (destcod, gpBico, gpBencONlt) VALUES (1, 1, 1250.5), (1, 2, 800.05)");
+				Sql(context, "INSERT INTO gpLanLB (destcod, gpLnrCx, gpBico, gpLBencLtant, gpLBencLT, gpLBafe, gpLBmprocod) VALUES (1, 51, 1, 1000, 1000, 0, 'GC'), (1, 51, 2, 800, 800, 20, 'DS')");
+				short destcod = 1, usr = 5, grava = 1, bico = 0, sim = 0, flag = 0, pend = 0, pdv = 1;
+				int caixa = 0, rep = 0;
+				decimal dif = 0.1m, encF = 0, afer = 0;
+				string mprocod = "";
+				new pgpcomenc_ap(context, -1, new ModelContext(typeof(pgpcomenc_ap))).execute(ref destcod, ref caixa, ref rep, ref usr, ref grava, ref dif, ref bico, ref mprocod, ref sim, ref flag, ref encF, ref afer, ref pend, ref pdv);
+				Assert.Equal(51, caixa);
+				Assert.Equal(7, rep);
+				Assert.Equal(1250.5m, Number(context, "SELECT gpLBencLT FROM gpLanLB WHERE gpLnrCx = 51 AND gpBico = 1"));
+				Assert.Equal(800m, Number(context, "SELECT gpLBencLT FROM gpLanLB WHERE gpLnrCx = 51 AND gpBico = 2"));
+				Assert.Equal(800.05m, encF);
+				Assert.Equal(20m, afer);
+				Assert.Equal("DS", mprocod.Trim());
+			}
+		}
 	}
 }
