@@ -470,3 +470,5 @@ namespace GeneXus.Artech.Window { internal class NamespaceMarker { } }
 namespace GeneXus.Windows.WorkWith { internal class NamespaceMarker { } }
 namespace GeneXus.Reporting { internal class NamespaceMarker { } }
 namespace GeneXus.Routine { internal class NamespaceMarker { } }
+namespace GeneXus.Caching { internal class NamespaceMarker { } }
+namespace GeneXus.Programs.CommonAPIs { internal class NamespaceMarker { } }
