@@ -24,5 +24,8 @@ namespace GeneXus.Programs
 		public short gxTpr_Codtmp { get; set; }
 		public string gxTpr_Status { get; set; } = "";
 		public short gxTpr_Trocacpu09 { get; set; }
+		public string gxTpr_Gpbdesc { get; set; } = "";
+		public DateTime gxTpr_Gpbdtipro { get; set; }
+		public short gxTpr_Ativo01 { get; set; }
 	}
 }

@@ -8,6 +8,7 @@ using System.Xml.Serialization;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
+using com.genexus.ui;
 namespace GeneXus.Programs
 {
 	public partial class wpelmefengb_e : GXWorkpanel

@@ -5,13 +5,8 @@ namespace GeneXus.Programs{
 		/// Grid callbacks for flow05; each member forwards to the owning panel's matching flow05
 		/// method, so grid behaviour changes belong there.
 		/// </summary>
-		public class WPelmeFenGB_e_flow05 : com.genexus.ui.GXSubfileFlow
+		public partial class WPelmeFenGB_e_flow05 : com.genexus.ui.GXSubfileFlow
 		{
-			/// <summary>
-			/// Never assigned in the shown code, so every callback depends on it being set before
-			/// the grid calls in.
-			/// </summary>
-			private wpelmefengb_e _sf ;
 			public void resetSearchConditions(bool defaults)
 			{
 				this._sf.resetSearchConditions_flow05( defaults);

@@ -369,7 +369,7 @@ namespace GeneXus.Programs
                cV103qtdeItens = W01AL22_AV103qtdeItens[0];
                c486capprTot = W01AL22_A486capprTot[0];
                pr_default.close(20);
-               AV103qtdeItens = (int)(AV103qtdeItens+cV103qtdeItens);
+               AV103qtdeItens = (short)(AV103qtdeItens+cV103qtdeItens);
                edtavQtdeitens.setValue( AV103qtdeItens);
                AV121totalVenda = (decimal)(AV121totalVenda+c486capprTot);
                edtavTotalvenda.setValue( AV121totalVenda);

@@ -26,6 +26,7 @@ namespace com.genexus.uifactory
 		public void setEnabled(bool enabled) { Control.Enabled = enabled; }
 		public void setGXEnabled(int enabled) { Control.Enabled = enabled != 0; }
 		public void setGXVisible(int visible) { Control.Visible = visible != 0; }
+		public int getGXEnabled() { return Control.Enabled ? 1 : 0; }
 		public string getTooltip() { return tip.GetToolTip(Control); }
 
 		// The picture the button shows (a Windows path, mapped); a file that is not there shows none.

@@ -29,6 +29,7 @@ namespace com.genexus.uifactory
 		public string getBitmap() { return bitmap; }
 		public string Bitmap { get { return bitmap; } set { setBitmap(value); } }
 		public void setGXVisible(int visible) { Control.Visible = visible != 0; }
+		public int Visible { get { return Control.Visible ? 1 : 0; } set { Control.Visible = value != 0; } }
 		public void setIForeground(int color) { Control.ForeColor = UIFactory.ToColor(color); }
 		public void setIBackground(int color) { Control.BackColor = UIFactory.ToColor(color); }
 

@@ -30,6 +30,7 @@ namespace com.genexus.uifactory
 		public void setGXVisible(int visible) { Control.Visible = visible != 0; }
 		public void setIForeground(int color) { Control.ForeColor = UIFactory.ToColor(color); }
 		public void setIBackground(int color) { Control.BackColor = UIFactory.ToColor(color); }
+		public void repaint() { Control.Refresh(); }
 		public bool isEventSource(object source) { return source == this || source == Control; }
 	}
 }
