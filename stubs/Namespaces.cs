@@ -472,3 +472,7 @@ namespace GeneXus.Reporting { internal class NamespaceMarker { } }
 namespace GeneXus.Routine { internal class NamespaceMarker { } }
 namespace GeneXus.Caching { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.CommonAPIs { internal class NamespaceMarker { } }
+namespace GeneXus.Application.Messaging { internal class NamespaceMarker { } }
+namespace com.genexus.peripherals { internal class NamespaceMarker { } }
+namespace GeneXus.Data.WinSpecificProcedures { internal class NamespaceMarker { } }
+namespace GeneXus.Data.WinSpecificProcedures.ADO { internal class NamespaceMarker { } }

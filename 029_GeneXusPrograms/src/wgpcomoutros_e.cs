@@ -3,6 +3,7 @@ namespace GeneXus.Programs {
    using GeneXus.Application;
    using GeneXus.Data;
    using GeneXus.Data.NTier;
+   using GeneXus.Data.NTier.ADO;
    using GeneXus.Storage;
    using GeneXus.Utils;
    using GeneXus.Procedure;
@@ -283,14 +284,14 @@ namespace GeneXus.Programs {
          eventNoLevelContext();
          // When a screen width is returned, the form is aligned to the right edge. For example, a
          // width of 1024 and a form width of 829 give a left of 195.
-         new pposicionaform(context, remoteHandle, base.context ).execute( out  AV65TelaWidth, out  AV66TelaHeight, out  AV67FormTop) ;
+         new pposicionaform(context, remoteHandle, base.context ).execute( ref  AV65TelaWidth, ref  AV66TelaHeight, ref  AV67FormTop) ;
          if ( AV65TelaWidth > 0 )
          {
             setLeft( AV65TelaWidth-getWidth());
             setTop( AV67FormTop);
          }
          // The server date is kept in AV10dtlan and later passed to the tank screen.
-         new pdtsrv(context, remoteHandle, base.context ).execute( out  AV10dtlan) ;
+         new pdtsrv(context, remoteHandle, base.context ).execute( ref  AV10dtlan) ;
          bttBtn_enter1.setCaption( "&Tanques");
          // A till number of 0 means there is no current till, so the screen closes without
          // querying.
@@ -335,7 +336,7 @@ namespace GeneXus.Programs {
          GXt_int7 = 0 ;
          // Only the printer model (by ref) is used from this call. The other outputs go into
          // scratch variables that are thrown away.
-         new pveconfimp(context, remoteHandle, base.context ).execute( ref  AV12destcod, ref  AV28impMod, out  GXt_char1, out  GXt_char2, out  GXt_int3, out  GXt_int4, out  GXt_int5, out  GXt_int6, out  GXt_int7) ;
+         new pveconfimp(context, remoteHandle, base.context ).execute( ref  AV12destcod, ref  AV28impMod, ref  GXt_char1, ref  GXt_char2, ref  GXt_int3, ref  GXt_int4, ref  GXt_int5, ref  GXt_int6, ref  GXt_int7) ;
          // AV43impLib01 is 1 unless there is no printer model (0). It is passed on to the
          // financial entries screen.
          AV43impLib01 = 1;
@@ -356,7 +357,7 @@ namespace GeneXus.Programs {
          GXt_char8 = "" ;
          GXt_int9 = 0 ;
          // Reads parameter P-APSANGRIA. Only its first numeric output is kept.
-         new pveparam(context, remoteHandle, base.context ).execute( ref  GXt_char2, out  AV54pApSangria, out  GXt_char1, out  GXt_char8, out  GXt_int9) ;
+         new pveparam(context, remoteHandle, base.context ).execute( ref  GXt_char2, ref  AV54pApSangria, ref  GXt_char1, ref  GXt_char8, ref  GXt_int9) ;
          // When either P-APSANGRIA or the caller's AV44pPelmefenCxDiv is positive, the type list is
          // emptied. No withdrawal or deposit type can then be picked, so the Imprimir button only
          // clears the fields.
@@ -446,14 +447,14 @@ namespace GeneXus.Programs {
             GXt_int3 = 0 ;
             // The printer settings are read again here, so AV29impPorta is always taken from the
             // configuration rather than from the caller.
-            new pveconfimp(context, remoteHandle, base.context ).execute( ref  AV12destcod, ref  AV28impMod, out  GXt_char8, out  AV29impPorta, out  GXt_int7, out  GXt_int6, out  GXt_int5, out  GXt_int4, out  GXt_int3) ;
-            new pdtsrvh(context, remoteHandle, base.context ).execute( out  AV69dataHs) ;
+            new pveconfimp(context, remoteHandle, base.context ).execute( ref  AV12destcod, ref  AV28impMod, ref  GXt_char8, ref  AV29impPorta, ref  GXt_int7, ref  GXt_int6, ref  GXt_int5, ref  GXt_int4, ref  GXt_int3) ;
+            new pdtsrvh(context, remoteHandle, base.context ).execute( ref  AV69dataHs) ;
             AV68dempcod = AV12destcod;
             // Model 0 skips printing, but the entry is still recorded below.
             if ( AV28impMod > 0 )
             {
                GXt_char8 = "CAB" ;
-               new pnfcecabecalhorodape(context, remoteHandle, base.context ).execute( ref  GXt_char8, ref  AV28impMod, ref  AV29impPorta, ref  AV68dempcod, out  AV72cabecalho) ;
+               new pnfcecabecalhorodape(context, remoteHandle, base.context ).execute( ref  GXt_char8, ref  AV28impMod, ref  AV29impPorta, ref  AV68dempcod, ref  AV72cabecalho) ;
                // Model 1 builds a single marked-up text (<ce> centre, <b> bold, <l> line break,
                // <n>, <tc>) and sends it in one call only after the footer has been appended.
                if ( AV28impMod == 1 )
@@ -634,7 +635,7 @@ namespace GeneXus.Programs {
                // The footer is fetched for any model above 0, but only model 1 appends and prints
                // it. Model 2 does not print a footer in this code.
                GXt_char2 = "RODAPE" ;
-               new pnfcecabecalhorodape(context, remoteHandle, base.context ).execute( ref  GXt_char2, ref  AV28impMod, ref  AV29impPorta, ref  AV68dempcod, out  AV76rodape) ;
+               new pnfcecabecalhorodape(context, remoteHandle, base.context ).execute( ref  GXt_char2, ref  AV28impMod, ref  AV29impPorta, ref  AV68dempcod, ref  AV76rodape) ;
                if ( AV28impMod == 1 )
                {
                   AV71txtImp = AV71txtImp + AV76rodape;
@@ -669,7 +670,7 @@ namespace GeneXus.Programs {
             GXt_int7 = 8;
             // The value is passed by ref, so the screen field is refreshed from AV26valor after
             // this call.
-            new pgptroco(context, remoteHandle, base.context ).execute( ref  AV12destcod, ref  AV17nrcaixa, ref  AV33doc, ref  AV26valor, ref  AV34xHis, out  GXt_char8, out  GXt_int9, out  GXt_int10, out  GXt_int11, out  GXt_int12, ref  GXt_int7) ;
+            new pgptroco(context, remoteHandle, base.context ).execute( ref  AV12destcod, ref  AV17nrcaixa, ref  AV33doc, ref  AV26valor, ref  AV34xHis, ref  GXt_char8, ref  GXt_int9, ref  GXt_int10, ref  GXt_int11, ref  GXt_int12, ref  GXt_int7) ;
             edtavNrcaixa.setValue( AV17nrcaixa );
             edtavValor.setValue( AV26valor );
             // ppelmefenfechasangria receives a copy of the value in AV60gpLAvrSangria, together
@@ -682,7 +683,7 @@ namespace GeneXus.Programs {
             GXt_int11 = 0 ;
             GXt_int10 = 0 ;
             GXt_decimal13 = 0;
-            new ppelmefenfechasangria(context, remoteHandle, base.context ).execute( out  GXt_int7, ref  AV12destcod, ref  AV17nrcaixa, ref  GXt_int12, ref  GXt_char8, ref  AV60gpLAvrSangria, ref  AV59operacao, ref  GXt_int6, ref  GXt_int11, ref  GXt_int10, out  GXt_decimal13, ref  AV27his, ref  AV15usr, out  AV14Ok01) ;
+            new ppelmefenfechasangria(context, remoteHandle, base.context ).execute( ref  GXt_int7, ref  AV12destcod, ref  AV17nrcaixa, ref  GXt_int12, ref  GXt_char8, ref  AV60gpLAvrSangria, ref  AV59operacao, ref  GXt_int6, ref  GXt_int11, ref  GXt_int10, ref  GXt_decimal13, ref  AV27his, ref  AV15usr, ref  AV14Ok01) ;
             edtavNrcaixa.setValue( AV17nrcaixa );
             edtavHis.setValue( AV27his );
          }
@@ -704,7 +705,7 @@ namespace GeneXus.Programs {
       {
          eventLevelContext();
          GXt_int7 = 0;
-         new wpelmefenfechasangria_e(context, remoteHandle, base.context ).execute( ref  AV12destcod, ref  AV17nrcaixa, ref  AV28impMod, ref  AV31flagPAF, ref  AV44pPelmefenCxDiv, ref  AV15usr, out  GXt_int7) ;
+         new wpelmefenfechasangria_e(context, remoteHandle, base.context ).execute( ref  AV12destcod, ref  AV17nrcaixa, ref  AV28impMod, ref  AV31flagPAF, ref  AV44pPelmefenCxDiv, ref  AV15usr, ref  GXt_int7) ;
          edtavNrcaixa.setValue( AV17nrcaixa );
          eventLevelResetContext();
       }
@@ -716,10 +717,10 @@ namespace GeneXus.Programs {
       protected void E18V1A92( )
       {
          eventLevelContext();
-         new wsenhaa(context, remoteHandle, base.context ).execute( ref  AV16usr2, out  AV56senha) ;
+         new wsenhaa(context, remoteHandle, base.context ).execute( ref  AV16usr2, ref  AV56senha) ;
          new psenhac(context, remoteHandle, base.context ).execute( ref  AV56senha) ;
          GXt_char8 = "" ;
-         new psenhat(context, remoteHandle, base.context ).execute( ref  AV16usr2, ref  AV56senha, out  GXt_char8, out  AV14Ok01) ;
+         new psenhat(context, remoteHandle, base.context ).execute( ref  AV16usr2, ref  AV56senha, ref  GXt_char8, ref  AV14Ok01) ;
          if ( AV14Ok01 == 1 )
          {
             AV61gerador = "CS";
