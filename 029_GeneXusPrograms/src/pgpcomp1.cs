@@ -8,6 +8,7 @@ namespace GeneXus.Programs
 	using GeneXus.Utils;
 	using GeneXus.Windows;
 	using GeneXus.Data.NTier;
+	using GeneXus.Data.NTier.ADO;
 	/// <summary>
 	/// A GeneXus procedure that runs in one of two modes. It either writes a fiscal receipt number
 	/// and date onto one register's unstamped sale lines and their orders, or rebuilds that store's

@@ -47,6 +47,9 @@ namespace GeneXus.Data.NTier
 		// The newest helpers (rfatcomcp) build their definitions in an override of this, into def.
 		protected GeneXus.Data.NTier.ADO.CursorDef[] def;
 
+		// Helpers that build their definitions again only when asked (pgpcomp1's).
+		protected bool DefinitionsDirty = true;
+
 		protected virtual void cursorDefinitions()
 		{
 		}

@@ -25,7 +25,7 @@ namespace GeneXus.Data.NTier
 		}
 
 		// Parameters numbered from 0 (the helpers that set their statements on CursorDef.Cmd).
-		private readonly bool zeroBased;
+		private bool zeroBased;
 
 		public FieldSetter(SqliteCommand command, List<string> names, bool namesFromSql, bool zeroBased)
 			: this(command, names, namesFromSql)
@@ -38,6 +38,9 @@ namespace GeneXus.Data.NTier
 
 		private void Bind(int i, object value)
 		{
+			// A helper that numbers from 0 (pgpcomp1's) says so with its first parameter.
+			if (i == 0)
+				zeroBased = true;
 			if (zeroBased)
 				i++;
 			if (namesFromSql && i > names.Count)
@@ -75,6 +78,7 @@ namespace GeneXus.Data.NTier
 		public void SetParameterDatetime(int i, DateTime value, bool hasMilliseconds) { Bind(i, DateText(value)); }
 		public void SetParameterLongVarchar(int i, string value) { Bind(i, value ?? ""); }
 		public void setNull(int i, SqlDbType type) { Bind(i, null); }
+		public void setNull(int i) { Bind(i, null); }
 		// Parameter i is null when the flag says so; else its value comes with its own SetParameter.
 		public void SetParameterNull(int i, bool isNull) { if (isNull) Bind(i, null); }
 	}
