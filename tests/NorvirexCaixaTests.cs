@@ -1,0 +1,160 @@
+// norvirex (part 029): the pump window's register screens (wpelmefencaixa_e's slice): the
+// register's entries (wgpcomlan, pgpcomlan), its pump readings (wgpcomenc, wgpcomencm), the
+// fiscal receipt stamped on its lines (pgpcomp1) and its summary on the receipt printer
+// (pgplancecf_e).
+using System;
+using com.genexus;
+using com.genexus.ui;
+using GeneXus.Application;
+using GeneXus.Programs;
+using Xunit;
+
+namespace Tests
+{
+	[Collection("screen")]
+	public class NorvirexCaixaTests
+	{
+		private static IGxContext Database(Screen s)
+		{
+			Environment.SetEnvironmentVariable("GX_DB", System.IO.Path.Combine(s.Root, "gx.db"));
+			return new GxContext();
+		}
+
+		private static decimal Number(string sql, params object[] values)
+		{
+			return Convert.ToDecimal(Screen.Scalar(sql, values));
+		}
+
+		// The user the programs read through pglobal, with level 3 on the objects named.
+		private static void User(IGxContext context, short usr, string modulo, params string[] objects)
+		{
+			short modo = 1;
+			string maquina = "", p01 = "", p02 = "";
+			new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+			foreach (string o in objects)
+			{
+				Screen.Sql("INSERT INTO BABGOBJ (gobjCod, gobjmodo) VALUES (@p0, 0)", o);
+				Screen.Sql("INSERT INTO BABUOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (@p0, @p1, 3)", usr, o);
+			}
+		}
+
+		// An expense typed in the register's entries window (wgpcomlan, Confirma) is posted by
+		// pgpcomlan: the expense line (gpLanD) with its transaction, the cash (DN) of the register
+		// and the attendants' cash totals (DN and 01) less its amount; the grid lists it.
+		[Fact]
+		public void AnExpenseTypedInTheEntriesIsPostedAgainstTheRegistersCash()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				User(context, 5, "", "GPLANP");
+				Screen.Sql("INSERT INTO catrans (catrans, catnome) VALUES (300, 'LANCHES')");
+				Screen.Sql("INSERT INTO gpLan (destcod, gpLnrCx, gpLpdv, gpLdrep, gpLfech, gpLobs, gpLRecOres, gpLPagOres, gpLRecOhis, gpLPagOhis) VALUES (1, 41, 1, 4, 'N', '', 0, 0, '', '')");
+				short destcod = 1, usr2 = 5, pdv = 1, div = 0;
+				int rep = 4, caixa = 41;
+				int rows = -1;
+				s.Run(() => new wgpcomlan(context, -1, new ModelContext(typeof(wgpcomlan))).execute(ref destcod, ref rep, ref caixa, ref usr2, ref pdv, ref div), p =>
+				{
+					Screen.Get<GUIObject>(p, "edtavCatrans").setValue((short)300);
+					Screen.Get<GUIObject>(p, "edtavOutrasd").setValue(25.5m);
+					Screen.Get<GUIObject>(p, "edtavObs").setValue("LANCHE FRENTISTAS");
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGridelement1");
+					rows = grid.getSize();
+					p.cleanup();
+				});
+				Assert.Contains("Operação executada!!!", s.Messages);
+				Assert.Equal("300|25.5|LANCHE FRENTISTAS|4", Convert.ToString(Screen.Scalar("SELECT catrans || '|' || gpLDvalor || '|' || gpLDhis || '|' || gpLDclifor FROM gpLanD WHERE destcod = 1 AND gpLnrCx = 41 AND gpLDseq = 1")));
+				Assert.Equal(-25.5m, Number("SELECT gpLCVr FROM gpLanLC WHERE gpLnrCx = 41 AND gpLCdoctipo = 'DN'"));
+				Assert.Equal(-25.5m, Number("SELECT gpLAvrON FROM gpLanLA WHERE gpLnrCx = 41 AND gpLAdoc = 'DN' AND gpLAfrentista = 0"));
+				Assert.Equal(-25.5m, Number("SELECT gpLAvrON FROM gpLanLA WHERE gpLnrCx = 41 AND gpLAdoc = '01' AND gpLAfrentista = 0"));
+				Assert.Equal(1, rows);
+			}
+		}
+
+		// The readings window (wgpcomenc, Confirma with "Grava" Sim) writes the automation's last
+		// reading of each nozzle into the register's nozzle lines; its "Encerr.Manual" window
+		// (wgpcomencm) lists those lines with the nozzle's product and the reading the register
+		// opened with.
+		[Fact]
+		public void ReadingsAreTakenFromTheAutomationAndListedForTheManualOnes()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				User(context, 5, "", "GPENCERR");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('GC', 'GASOLINA COMUM', 'CB')");
+				Screen.Sql("INSERT INTO gpLan (destcod, gpLnrCx, gpLpdv, gpLdrep, gpLfech) VALUES (1, 51, 1, 7, 'P')");
+				Screen.Sql("INSERT INTO gpBico (destcod, gpBico, gpBativo, mprocod, gpBencLt, gpBencONlt, gpBgnv01) VALUES (1, 1, 1, 'GC', 990, 1250.5, 0)");
+				Screen.Sql("INSERT INTO gpLanLB (destcod, gpLnrCx, gpBico, gpLBencLtant, gpLBencLT, gpLBafe, gpLBmprocod) VALUES (1, 51, 1, 1000, 1000, 0, 'GC')");
+				short destcod = 1, usr = 5, pdv = 1;
+				int rep = 7, caixa = 51;
+				string nome = null;
+				decimal inicial = -1;
+				s.Run(() => new wgpcomenc(context, -1, new ModelContext(typeof(wgpcomenc))).execute(ref destcod, ref caixa, ref rep, ref usr, ref pdv), p =>
+				{
+					Screen.Get<GUIObject>(p, "cmbavGrava01").setValue((short)1);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_encerrantem"));
+				}, m =>
+				{
+					subwgpcomencm13 row = (subwgpcomencm13)Screen.Get<GXSubfile>(m, "subGridelement1").elements().nextElement();
+					nome = row.getmpronome().Trim();
+					inicial = row.getVgpBencLtI();
+					m.cleanup();
+				});
+				Assert.Equal(1250.5m, Number("SELECT gpLBencLT FROM gpLanLB WHERE gpLnrCx = 51 AND gpBico = 1"));
+				Assert.Equal("GASOLINA COMUM", nome);
+				Assert.Equal(1000m, inicial);
+			}
+		}
+
+		// Once the fiscal receipt of a register's goods is issued, pgpcomp1 (funcao 1) stamps its
+		// number and date on the register's goods lines that have none and on their orders.
+		[Fact]
+		public void TheFiscalReceiptIsStampedOnTheRegistersUnstampedLines()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMpro, gpLMecfNr, gpLMecfQT) VALUES (1, 60, 700, 'OL', 0, 2), (1, 60, 701, 'OL', 55, 1)");
+				Screen.Sql("INSERT INTO caped (destcod, capcod, capnrped, capnrNF, capttliq) VALUES (1, 9000, 700, 0, 50)");
+				short destcod = 1, usr = 5, lib09 = 0, funcao = 1;
+				int caixa = 60, fiscal = 1234;
+				DateTime dia = new DateTime(2026, 12, 10);
+				new pgpcomp1(context, -1, new ModelContext(typeof(pgpcomp1))).execute(ref destcod, ref caixa, ref usr, ref lib09, ref funcao, ref fiscal, ref dia);
+				Assert.Equal(1234L, Screen.Scalar("SELECT gpLMecfNr FROM gpLanLM WHERE gpLMnrlan = 700"));
+				Assert.Equal(55L, Screen.Scalar("SELECT gpLMecfNr FROM gpLanLM WHERE gpLMnrlan = 701"));
+				Assert.Equal("1234|2026-12-10", Convert.ToString(Screen.Scalar("SELECT capnrNF || '|' || substr(capdtemi, 1, 10) FROM caped WHERE capcod = 9000")));
+			}
+		}
+
+		// The register's summary (pgplancecf_e) on the pump program's receipt printer (NORVIREX
+		// takes the NFC-e printer: model 1, Daruma, which logs the text): the register's header and
+		// its fuel sold by the nozzle's product.
+		[Fact]
+		public void TheRegistersSummaryGoesToTheReceiptPrinterWithTheFuelByProduct()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				User(context, 5, "NORVIREX", "GP-CAIXA", "GPRESUMO");
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan, destMedidorTipo, destPar27) VALUES (1, 'POSTO', 'POSTO RIO', 1, '')");
+				Screen.Sql("INSERT INTO gobj (gobjCod, gobjmodo, gobjobs2, gobjHis2, gobjVr1, gobjVr2) VALUES ('P-IMPNFCELOCAL', 1, '', '', 0, 0)");
+				Screen.Sql("INSERT INTO drep (drepcod, drepnome) VALUES (4, 'JOAO')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mumcod, mproprven) VALUES ('GC', 'GASOLINA COMUM', 'CB', 5.99)");
+				Screen.Sql("INSERT INTO gpBico (destcod, gpBico, gpTan, mprocod, gpBprven, gpBencLt) VALUES (1, 3, 2, 'GC', 5.99, 1100)");
+				Screen.Sql("INSERT INTO gpLan (destcod, gpLnrCx, gpLpdv, gpLdrep, gpLdata, gpLfech, gpLdtAbre) VALUES (1, 41, 1, 4, @p0, 'P', @p0)", DateTime.Today);
+				Screen.Sql("INSERT INTO gpLanLB (destcod, gpLnrCx, gpBico, gpLBencLtant, gpLBencLT, gpLBafe, gpLBprtab, gpLBmprocod) VALUES (1, 41, 3, 1000, 1100, 0, 5.99, '')");
+				short destcod = 1, usr = 5, contabil = 0, resumo = 0, produtos = 0;
+				int caixa = 41;
+				DateTime dia = DateTime.Today;
+				string turno = "";
+				new pgplancecf_e(context, -1, new ModelContext(typeof(pgplancecf_e))).execute(ref destcod, ref caixa, ref usr, ref contabil, ref dia, ref turno, ref resumo, ref produtos);
+				string log = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "devices", "DarumaFrameWork.log"));
+				Assert.Contains("INFORMACOES DO CAIXA", log);
+				Assert.Contains("GASOLINA COMUM", log);
+			}
+		}
+	}
+}
