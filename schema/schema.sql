@@ -606,3 +606,13 @@ CREATE VIEW IF NOT EXISTS capedC AS SELECT * FROM caped;
 -- part 033: MDF (wmdfenota's list reads the manifests under this name, and their company's
 -- parameter 21 as par21 of dempre): the rows of MDFe
 CREATE VIEW IF NOT EXISTS MDF AS SELECT * FROM MDFe;
+-- part 029: medKdmC (wgpcomoutros_e's helper reads the till under this name): the rows of gpLan
+CREATE VIEW IF NOT EXISTS medKdmC AS SELECT * FROM gpLan;
+-- part 035: the MITEMEX database's tables as pvecredito names them (mitemex.tit, tpdoc, cliente,
+-- capa, mtsDoc; the schema name goes in SqlDialect): the receivables with their type's ECF class,
+-- the document types, the clients, the orders and their payments
+CREATE VIEW IF NOT EXISTS tit AS SELECT T.*, D.rdocECF FROM rtit T LEFT JOIN rdoc D ON D.rdoctipo = T.rdoctipo;
+CREATE VIEW IF NOT EXISTS tpdoc AS SELECT * FROM rdoc;
+CREATE VIEW IF NOT EXISTS cliente AS SELECT * FROM dcli;
+CREATE VIEW IF NOT EXISTS capa AS SELECT * FROM caped;
+CREATE VIEW IF NOT EXISTS mtsDoc AS SELECT * FROM NordeNorD;

@@ -1,6 +1,5 @@
 // norvirex (part 029), the register's "outros" slice: the withdrawal/closing window
-// (wpelmefenfechasangria_e), the gift exchange (wgpbrinde), the payment receipt (wecfcomprovantes_e),
-// the register's entries (wgpcomfin_e, pgpcomfin) and the "outros" window (wgpcomoutros_e).
+// (wpelmefenfechasangria_e), the gift exchange (wgpbrinde) and the payment receipt (wecfcomprovantes_e).
 using System;
 using System.IO;
 using GeneXus.Application;

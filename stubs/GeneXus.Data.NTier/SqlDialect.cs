@@ -37,9 +37,9 @@ namespace GeneXus.Data.NTier
 		private static readonly Regex DateLiteral = new Regex(@"(\b\w*dt\w*\s*(<=|>=|<>|=|<|>)\s*)'(\d{4})(0[1-9]|1[0-2])(0[1-9]|[12]\d|3[01])'", RegexOptions.IgnoreCase);
 
 		// SQL Server's DAY(date) / MONTH(date): SQLite has strftime.
-		// The database's schema before a table name (pauditoriampro: "FROM Lanledor.mpro"); SQLite
-		// has one schema, so the name goes without it.
-		private static readonly Regex Schema = new Regex(@"\b(FROM|INTO|UPDATE|JOIN)\s+\[?Lanledor\]?\.", RegexOptions.IgnoreCase);
+		// The database's schema before a table name (pauditoriampro: "FROM Lanledor.mpro", pvecredito:
+		// "FROM mitemex.tpdoc T3, mitemex.tit T2"); SQLite has one schema, so the name goes without it.
+		private static readonly Regex Schema = new Regex(@"(\b(?:FROM|INTO|UPDATE|JOIN)\s+|,\s*)\[?(?:Lanledor|mitemex)\]?\.", RegexOptions.IgnoreCase);
 		private static readonly Regex DayMonth = new Regex(@"\b(DAY|MONTH)\s*\(([^()]*)\)", RegexOptions.IgnoreCase);
 
 		public static string ToSqlite(string sql)
@@ -66,7 +66,7 @@ namespace GeneXus.Data.NTier
 			s = ForUpdate.Replace(s, "");
 			s = ConvertDate.Replace(s, "'$1-$2-$3 00:00:00'");
 			s = ConvertLiteral.Replace(s, "$3");
-			s = Schema.Replace(s, "$1 ");
+			s = Schema.Replace(s, "$1");
 			s = DayMonth.Replace(s, m => "CAST(strftime('" + (m.Groups[1].Value.ToUpper() == "DAY" ? "%d" : "%m") + "', " + m.Groups[2].Value + ") AS INTEGER)");
 			Match top = Top.Match(s);
 			if (top.Success)
