@@ -166,5 +166,57 @@ namespace Tests
 				Assert.Contains("150.50", log);
 			}
 		}
+
+		// "Fechar" (F10) of wpelmefenfechasangria_e: after the confirmation the attendant's rows of
+		// the till are closed (gpLAfecha 1) and the window says so.
+		[Fact]
+		public void ClosingMarksTheAttendantsRowsClosed()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				User();
+				Sql("INSERT INTO gobj (gobjCod, gobjmodo) VALUES ('P-APSANGRIA', 1)");
+				Sql("INSERT INTO gpLan (destcod, gpLnrCx, gpLdrep, gpLdata, gpLfech) VALUES (1, 701, 0, @p0, 'N')", new DateTime(2026, 12, 1));
+				Sql("INSERT INTO gpLanLA (destcod, gpLnrCx, gpLAfrentista, gpLAdoc, gpLAvrON, gpLAvr, gpLAvrSangria, gpLAfecha) VALUES (1, 701, 0, 'DN', 0, 0, 80, 0)");
+				short destcod = 1, impMod = 0, flagPAF = 0, cxDiv = 0, usrP = 9001, retaguarda = 0;
+				int nrcx = 701;
+				s.Run(() => new wpelmefenfechasangria_e(context, -1, Context<wpelmefenfechasangria_e>()).execute(ref destcod, ref nrcx, ref impMod, ref flagPAF, ref cxDiv, ref usrP, ref retaguarda), Login, p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement2"));
+					p.cleanup();
+				});
+				Assert.Equal(new[] { "Confirma o fechamento para este frentista?  Não serão permitidas alterações posteriores!", "Lançamentos fechados com sucesso !!!" }, s.Messages);
+				Assert.Equal("1|80", Row("SELECT gpLAfecha, gpLAvrSangria FROM gpLanLA WHERE destcod = 1 AND gpLnrCx = 701 AND gpLAdoc = 'DN'"));
+			}
+		}
+
+		// wgpbrinde refuses a gift that costs more points than the client has (100 for 120): no
+		// exchange, the balance stays.
+		[Fact]
+		public void GiftDearerThanTheBalanceIsRefused()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO mpro (mprocod, mpronome, mprovrcom, mumcod, mtipcod) VALUES ('CANECA', 'CANECA DO POSTO', 120, 'SE', 'B')");
+				Sql("INSERT INTO dcli (dclicod, dclinome, dclibonus) VALUES (10, 'JOAO', 100)");
+				int nrcx = 700, rep = 0;
+				short pdv = 1, usr = 9001, destcod = 1;
+				s.Run(() => new wgpbrinde(context, -1, Context<wgpbrinde>()).execute(ref nrcx, ref rep, ref pdv, ref usr, ref destcod), p =>
+				{
+					object cli = Screen.Get<object>(p, "edtavDclicod");
+					((GUIObjectInt)cli).setValue(10);
+					p.DispatchLostFocus(cli);
+					object pro = Screen.Get<object>(p, "edtavMprocod");
+					((GUIObjectString)pro).setValue("CANECA");
+					p.DispatchLostFocus(pro);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(new[] { "Cliente com Saldo de Bônus menor que o necessário!!!" }, s.Messages);
+				Assert.Equal("100", Row("SELECT dclibonus FROM dcli WHERE dclicod = 10"));
+			}
+		}
 	}
 }
