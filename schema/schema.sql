@@ -606,3 +606,6 @@ CREATE VIEW IF NOT EXISTS capedC AS SELECT * FROM caped;
 -- part 033: MDF (wmdfenota's list reads the manifests under this name, and their company's
 -- parameter 21 as par21 of dempre): the rows of MDFe
 CREATE VIEW IF NOT EXISTS MDF AS SELECT * FROM MDFe;
+-- part 029: gpBombasLacre, gpBombasBico (keys of ppelmefentrocacpu's inserts)
+CREATE UNIQUE INDEX IF NOT EXISTS gpBombasLacre_key ON gpBombasLacre (destcod, gpBombaCod, gpBLcod);
+CREATE UNIQUE INDEX IF NOT EXISTS gpBombasBico_key ON gpBombasBico (destcod, gpBombaCod, gpBLcod, gpBBbico);

@@ -1,0 +1,150 @@
+// norvirex (part 029), the pump window's F8 slice: the CPU swap (wpelmefentrocacpu with its
+// selection wpelmefentrocacpusel and its save ppelmefentrocacpu), the open coupon's cancel
+// (pecfcancela_ap).
+using System;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Programs;
+using Xunit;
+
+namespace Tests
+{
+	[Collection("screen")]
+	public class NorvirexF8Tests : IDisposable
+	{
+		public void Dispose()
+		{
+			new GxDataStore().Close();
+		}
+
+		private static GxContext Open(Screen s)
+		{
+			Environment.SetEnvironmentVariable("GX_DB", System.IO.Path.Combine(s.Root, "gx.db"));
+			GxContext context = new GxContext();
+			DataStoreUtil.LoadDataStores(context);
+			return context;
+		}
+
+		private static void Sql(string text, params object[] values)
+		{
+			Screen.Sql(text, values);
+			new GxDataStore().Commit();
+		}
+
+		private static string Rows(string text, params object[] values)
+		{
+			GxDataStore store = new GxDataStore();
+			string all = "";
+			using (Mono.Data.Sqlite.SqliteCommand cmd = new Mono.Data.Sqlite.SqliteCommand(text, store.Connection, store.Transaction))
+			{
+				for (int i = 0; i < values.Length; i++)
+					cmd.Parameters.AddWithValue("@p" + i, values[i]);
+				using (Mono.Data.Sqlite.SqliteDataReader r = cmd.ExecuteReader())
+					while (r.Read())
+					{
+						string[] cols = new string[r.FieldCount];
+						for (int i = 0; i < r.FieldCount; i++) cols[i] = Convert.ToString(r.GetValue(i)).Trim();
+						all += string.Join("|", cols) + ";";
+					}
+			}
+			return all;
+		}
+
+		// Saves one nozzle of an intervention through ppelmefentrocacpu; gives back the seq.
+		private static int Save(GxContext context, short destcod, int bomba, short bico, int seq, string lacreAtual, decimal encAnt, decimal encAtual, int pedido)
+		{
+			DateTime apli = new DateTime(2026, 12, 14, 10, 30, 0);
+			string lacre = "L-100", cnpj = "11222333000181", cpf = "12345678909", nome = "TECNICO JOSE", motivo = "TROCA DE CPU", just = "PLACA QUEIMADA", sol = "CPU NOVA";
+			short usr = 7;
+			new ppelmefentrocacpu(context, -1, null).execute(ref destcod, ref bomba, ref bico, ref seq, ref apli, ref lacre, ref lacreAtual, ref cnpj, ref cpf, ref nome, ref motivo, ref just, ref sol, ref encAnt, ref encAtual, ref pedido, ref usr);
+			return seq;
+		}
+
+		// An intervention typed with its number keeps its seal once and each nozzle once, every
+		// nozzle marked for the reduction; a nozzle given twice is refused with its message.
+		[Fact]
+		public void InterventionKeepsItsSealOnceAndEachNozzle()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Assert.Equal(55, Save(context, 1, 2, 3, 55, "L-200", 1000.5m, 1010.25m, 801));
+				Assert.Equal(55, Save(context, 1, 2, 4, 55, "L-200", 2000m, 2000m, 801));
+				Save(context, 1, 2, 4, 55, "L-200", 2000m, 2000m, 801);
+				Assert.Contains("Bico já informado anteriormente !!!", s.Messages);
+				Assert.Equal("L-100|L-200|12345678909|TROCA DE CPU|PLACA QUEIMADAÐCPU NOVAÐ|7;",
+					Rows("SELECT gpBLlacre, gpBLlacreAtual, gpBLtecnicoCPF, gpBLmotivo, gpBLpar16, gpBLusr FROM gpBombasLacre WHERE destcod = 1 AND gpBombaCod = 2 AND gpBLcod = 55"));
+				Assert.Equal("3|1000.5|1010.25|1|801;4|2000|2000|1|801;",
+					Rows("SELECT gpBBbico, gpBBencerranteAnt, gpBBencerranteAtual, gpBBreducao019, gpBBpedido FROM gpBombasBico WHERE destcod = 1 AND gpBombaCod = 2 AND gpBLcod = 55 ORDER BY gpBBbico"));
+			}
+		}
+
+		// Without a number (seq 0) the intervention takes the station's next TROCACPU serial, and
+		// what was saved before for the station's pending test readings (nozzle 96) is removed.
+		[Fact]
+		public void InterventionWithoutNumberTakesTheNextSerialAndReplacesTheEarlierOne()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO gpBico (destcod, gpBico, gpBombaCod) VALUES (1, 3, 2)");
+				Sql("INSERT INTO PelmeFen (gpCOMdestcod, gpCOMped, gpBico, gpCOMbico, gpCOMlitros, gpCOMpagar) VALUES (1, 801, 3, 96, 9.75, 0)");
+				Assert.Equal(55, Save(context, 1, 2, 3, 55, "L-200", 1000.5m, 1010.25m, 801));
+				int seq = Save(context, 1, 2, 3, 0, "", 1000.5m, 1010.25m, 801);
+				Assert.True(seq > 0 && seq != 55, "seq " + seq);
+				Assert.Equal("", Rows("SELECT gpBLcod FROM gpBombasLacre WHERE gpBLcod = 55") + Rows("SELECT gpBLcod FROM gpBombasBico WHERE gpBLcod = 55"));
+				Assert.Equal("3|801;", Rows("SELECT gpBBbico, gpBBpedido FROM gpBombasBico WHERE destcod = 1 AND gpBombaCod = 2 AND gpBLcod = @p0", seq));
+			}
+		}
+
+		// F2 of the CPU swap (wpelmefentrocacpusel): the pump's test readings (nozzle 96) with their
+		// nozzle and readings; the chosen row's order, nozzle and readings are handed back.
+		[Fact]
+		public void SelectionListsThePumpsTestReadingsAndHandsBackTheChosenOne()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO gpBico (destcod, gpBico, gpBombaCod) VALUES (1, 3, 2)");
+				Sql("INSERT INTO gpBico (destcod, gpBico, gpBombaCod) VALUES (1, 4, 2)");
+				Sql("INSERT INTO gpBico (destcod, gpBico, gpBombaCod) VALUES (1, 5, 9)");
+				Sql("INSERT INTO PelmeFen (gpCOMdestcod, gpCOMped, gpBico, gpCOMbico, gpCOMbicoD, gpCOMencerranteI, gpCOMencerrante) VALUES (1, 801, 3, 96, 'GASOLINA', 1000.5, 1010.25)");
+				Sql("INSERT INTO PelmeFen (gpCOMdestcod, gpCOMped, gpBico, gpCOMbico, gpCOMbicoD, gpCOMencerranteI, gpCOMencerrante) VALUES (1, 802, 4, 96, 'DIESEL', 2000, 2003)");
+				Sql("INSERT INTO PelmeFen (gpCOMdestcod, gpCOMped, gpBico, gpCOMbico, gpCOMbicoD, gpCOMencerranteI, gpCOMencerrante) VALUES (1, 803, 4, 4, 'DIESEL', 2003, 2010)");
+				Sql("INSERT INTO PelmeFen (gpCOMdestcod, gpCOMped, gpBico, gpCOMbico, gpCOMbicoD, gpCOMencerranteI, gpCOMencerrante) VALUES (1, 804, 5, 96, 'ETANOL', 10, 11)");
+				short destcod = 1, bico = 0;
+				int bomba = 2, pedido = 0;
+				decimal encAnt = 0, encAtual = 0;
+				string rows = "";
+				s.Run(() => new wpelmefentrocacpusel(context, -1, new com.genexus.ModelContext(typeof(NorvirexF8Tests))).execute(ref destcod, ref bomba, ref pedido, ref bico, ref encAnt, ref encAtual), p =>
+				{
+					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGridelement1");
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+					foreach (System.Windows.Forms.DataGridViewRow r in view.Rows) rows += Convert.ToString(r.Cells[4].Value).Trim() + " ";
+					view.CurrentCell = view.Rows[1].Cells[0];
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+				});
+				Assert.Equal("801 802 ", rows);
+				Assert.Equal("802|4|2000|2003", pedido + "|" + bico + "|" + encAnt + "|" + encAtual);
+			}
+		}
+
+		// The coupon left open on the station's fiscal printer is cancelled (pecfcancela_ap, run by
+		// the Z summary and the off-line sale when the printer reports an open coupon): model 4, the
+		// Elgin stand-in, logs the cancel.
+		[Fact]
+		public void TheOpenCouponIsCancelledOnTheStationsPrinter()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dest (destcod, destnome, destfan, destImpFis) VALUES (1, 'POSTO', 'POSTO RIO', 4)");
+				Sql("INSERT INTO gobj (gobjCod, gobjmodo, gobjobs2, gobjHis2, gobjVr1, gobjVr2) VALUES ('P-ECFLOCAL', 1, '', '', 0, 0)");
+				short destcod = 1, usr = 5;
+				new pecfcancela_ap(context, -1, null).execute(ref destcod, ref usr);
+				string log = System.IO.File.ReadAllText(System.IO.Path.Combine(Environment.GetEnvironmentVariable("GX_DEVICE_LOG") ?? System.IO.Path.Combine(s.Root, "devices"), "Elgin.log"));
+				Assert.Contains("Elgin_CancelaCupom()", log);
+			}
+		}
+	}
+}
