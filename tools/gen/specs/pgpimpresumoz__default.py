@@ -541,7 +541,7 @@ R(1,kind='update',sql='UPDATE [gpBico] SET [gpBsta09]=0  WHERE [destcod] = @AV9d
 R(2,kind='update',sql='UPDATE [lflanPro] SET [lfPropar52]=1  WHERE [dempcod] = @AV9destcod and [lfPropar52] = 0')
 R(3,kind='update',sql='UPDATE [capedP] SET [capseq]=9  WHERE [destcod] = @AV9destcod and [capseq] = 1')
 R(5,kind='update',sql='UPDATE [PelmeFen] SET [gpCOMflag]=9  WHERE [gpCOMdestcod] = @AV9destcod and [gpCOMflag] = 0')
-R(7,kind='update',sql='UPDATE [tabtmp] SET [txVr12]=[txVr12] + @AV67qtVenda  WHERE [txflag] = @AV94txflag and [txref] = @AV83xBico')
+R(7,kind='update',sql='UPDATE [tabtmp] SET [txVr10]=[txVr10] + @AV67qtVenda  WHERE [txflag] = @AV94txflag and [txref] = @AV83xBico')
 R(9,kind='update',sql='UPDATE [tabtmp] SET [txVr13]=[txVr13] + @AV67qtVenda  WHERE [txflag] = @AV94txflag and [txref] = @AV83xBico')
 R(12,kind='select',tail='FROM [lflan] WITH (NOLOCK) WHERE [dempcod] = @AV9destcod and [lfdoc] = @AV70lfDoc and [lfECFnrSerie] = @AV98EcfNrSerie ORDER BY [dempcod], [lfdoc] ')
 C[13]['tail']=C[13]['tail'].replace('TM1.[dempcod]','TM1.[dempcod]')
