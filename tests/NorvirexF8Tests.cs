@@ -146,5 +146,54 @@ namespace Tests
 				Assert.Contains("Elgin_CancelaCupom()", log);
 			}
 		}
+
+		private static string Resumo(GxContext context, Screen s, short flag019)
+		{
+			Sql("INSERT INTO dest (destcod, destnome, destfan, destImpFis) VALUES (1, 'POSTO', 'POSTO RIO', 4)");
+			Sql("INSERT INTO gobj (gobjCod, gobjmodo, gobjobs2, gobjHis2, gobjVr1, gobjVr2) VALUES ('P-ECFLOCAL', 1, '', '', 0, 0)");
+			Sql("INSERT INTO gpBico (destcod, gpBico, gpBativo, gpBpdv, gpBencONlt, gpBvraux, gpBsta09) VALUES (1, 3, 1, 1, 1010.25, 1000.5, 0)");
+			short destcod = 1, ilha = 0, contab = 0, paramGC = 0, flagPAF = 9, usr = 5, ok = 0;
+			DateTime dia = DateTime.Today;
+			new pgpimpresumoz(context, -1, new com.genexus.ModelContext(typeof(pgpimpresumoz))).execute(ref destcod, ref dia, ref ilha, ref contab, ref paramGC, ref flag019, ref flagPAF, ref usr, ref ok);
+			string log = System.IO.Path.Combine(Environment.GetEnvironmentVariable("GX_DEVICE_LOG") ?? System.IO.Path.Combine(s.Root, "devices"), "Elgin.log");
+			return System.IO.File.Exists(log) ? System.IO.File.ReadAllText(log) : "";
+		}
+
+		// The Z reduction's day summary (pgpimpresumoz, mode 1) on the fiscal printer (model 4, the
+		// Elgin stand-in): the printer's serial and number are asked, then each active nozzle must
+		// be authorised (pecfvalida, mode 5) against the encrypted file .\PAF\imp_conf.PAF, which no
+		// one can make here (writing it would be making a key): every nozzle is refused, no control
+		// row is written and no "CONTROLE DE ENCERRANTES" report is printed.
+		[Fact]
+		public void TheDaySummaryStopsAtTheNozzlesAuthorisation()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				string log = Resumo(context, s, 1);
+				Assert.Contains("Elgin_NumeroSerie()", log);
+				Assert.Contains("Elgin_NumeroCaixa()", log);
+				Assert.DoesNotContain("Elgin_AbreRelatorioGerencial", log);
+				Assert.Equal("", Rows("SELECT txref FROM tabtmp WHERE txflag = 9999992000"));
+			}
+		}
+
+		// A Z reduction running at another PDV (its control row stamped less than 20 minutes ago by
+		// another printer) stops this one (mode 0): the X reading is printed instead and the other
+		// PDV's control row is kept.
+		[Fact]
+		public void AReductionRunningAtAnotherPdvStopsThisOne()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				DateTime agora = DateTime.MinValue;
+				new pdtsrvh(context, -1, null).execute(ref agora);
+				Sql("INSERT INTO tabtmp (txflag, txgr, txref, txref2, txpar1, txpar2, txpar5) VALUES (9999992000, '', '3', 0, @p0, 'OUTRAECF000000000002', 'X')", context.localUtil.TToC(agora, 10, 8, 0, 3, "/", ":", " "));
+				string log = Resumo(context, s, 0);
+				Assert.Contains("Elgin_LeituraX()", log);
+				Assert.Equal("3|OUTRAECF000000000002;", Rows("SELECT txref, txpar2 FROM tabtmp WHERE txflag = 9999992000"));
+			}
+		}
 	}
 }

@@ -49,7 +49,7 @@ L(4,kind='select',tail='FROM [tabtmp] WITH (NOLOCK) WHERE [txflag] = @AV94txflag
 L(5,kind='update',sql='?? PelmeFen')
 # --- 6 P00KA8 buffers: P00KA8_A2163lfdoc P00KA8_A2164lfserie P00KA8_A2165lfclifor P00KA8_A4171lfProNat P00KA8_A4185lfProBico P00KA8_A7302lfPropar52 P00KA8_A6176lfProSit P00KA8_A2184lfSit P00KA8_A2162lfES P00KA8_A823dempcod P00KA8_A6175lfProSeqItem P00KA8_A4175lfProQtde P00KA8_A7463lfProduto
 # params: AV9destcod
-L(6,kind='select',pre='TM1.',alias={'lfSit': 'T2'},tail='FROM ([lflanPro] TM1 WITH (NOLOCK) INNER JOIN [lflan] T2 WITH (NOLOCK) ON T2.[dempcod] = TM1.[dempcod] AND T2.[lfES] = TM1.[lfES] AND T2.[lfdoc] = TM1.[lfdoc] AND T2.[lfserie] = TM1.[lfserie] AND T2.[lfclifor] = TM1.[lfclifor]) WHERE TM1.[dempcod] = @AV9destcod ')
+L(6,kind='select',pre='TM1.',alias={'lfSit': 'T2'},tail="FROM ([lflanPro] TM1 WITH (NOLOCK) INNER JOIN [lflan] T2 WITH (NOLOCK) ON T2.[dempcod] = TM1.[dempcod] AND T2.[lfES] = TM1.[lfES] AND T2.[lfdoc] = TM1.[lfdoc] AND T2.[lfserie] = TM1.[lfserie] AND T2.[lfclifor] = TM1.[lfclifor]) WHERE TM1.[dempcod] = @AV9destcod and TM1.[lfES] = 'S' and T2.[lfSit] = 0 and TM1.[lfProSit] = 0 and TM1.[lfPropar52] = 0 and T2.[lfECFoffLine] = 0 ORDER BY TM1.[dempcod], TM1.[lfES], TM1.[lfdoc], TM1.[lfserie], TM1.[lfclifor], TM1.[lfProSeqItem] ")
 # --- 7 P00KA9 buffers: 
 # params: AV67qtVenda AV94txflag AV83xBico
 #   // A negative quantity is counted as zero so that it cannot lower a
@@ -60,7 +60,7 @@ L(7,kind='update',sql='?? tabtmp')
 # --- 8 P00KA10 buffers: P00KA10_A2163lfdoc P00KA10_A2164lfserie P00KA10_A2165lfclifor P00KA10_A4171lfProNat P00KA10_A6707lfECFoffLine P00KA10_A4185lfProBico P00KA10_A7302lfPropar52 P00KA10_A2184lfSit P00KA10_A2162lfES P00KA10_A823dempcod P00KA10_A6175lfProSeqItem P00KA10_A4175lfProQtde P00KA10_A7463lfProduto
 # params: AV9destcod
 #   // because that is the form the temporary-table key takes.
-L(8,kind='select',pre='TM1.',alias={'lfECFoffLine': 'T2', 'lfSit': 'T2'},tail='FROM ([lflanPro] TM1 WITH (NOLOCK) INNER JOIN [lflan] T2 WITH (NOLOCK) ON T2.[dempcod] = TM1.[dempcod] AND T2.[lfES] = TM1.[lfES] AND T2.[lfdoc] = TM1.[lfdoc] AND T2.[lfserie] = TM1.[lfserie] AND T2.[lfclifor] = TM1.[lfclifor]) WHERE TM1.[dempcod] = @AV9destcod ')
+L(8,kind='select',pre='TM1.',alias={'lfECFoffLine': 'T2', 'lfSit': 'T2'},tail="FROM ([lflanPro] TM1 WITH (NOLOCK) INNER JOIN [lflan] T2 WITH (NOLOCK) ON T2.[dempcod] = TM1.[dempcod] AND T2.[lfES] = TM1.[lfES] AND T2.[lfdoc] = TM1.[lfdoc] AND T2.[lfserie] = TM1.[lfserie] AND T2.[lfclifor] = TM1.[lfclifor]) WHERE TM1.[dempcod] = @AV9destcod and TM1.[lfES] = 'S' and T2.[lfSit] = 0 and TM1.[lfPropar52] = 0 and T2.[lfECFoffLine] = 1 ORDER BY TM1.[dempcod], TM1.[lfES], TM1.[lfdoc], TM1.[lfserie], TM1.[lfclifor], TM1.[lfProSeqItem] ")
 # --- 9 P00KA11 buffers: 
 # params: AV67qtVenda AV94txflag AV83xBico
 L(9,kind='update',sql='?? tabtmp')
