@@ -616,3 +616,6 @@ CREATE VIEW IF NOT EXISTS tpdoc AS SELECT * FROM rdoc;
 CREATE VIEW IF NOT EXISTS cliente AS SELECT * FROM dcli;
 CREATE VIEW IF NOT EXISTS capa AS SELECT * FROM caped;
 CREATE VIEW IF NOT EXISTS mtsDoc AS SELECT * FROM NordeNorD;
+-- part 029: gpBombasLacre, gpBombasBico (keys of ppelmefentrocacpu's inserts)
+CREATE UNIQUE INDEX IF NOT EXISTS gpBombasLacre_key ON gpBombasLacre (destcod, gpBombaCod, gpBLcod);
+CREATE UNIQUE INDEX IF NOT EXISTS gpBombasBico_key ON gpBombasBico (destcod, gpBombaCod, gpBLcod, gpBBbico);
