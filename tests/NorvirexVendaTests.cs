@@ -99,5 +99,35 @@ namespace Tests
 				Assert.Equal("N", Row("SELECT capTP FROM caped WHERE destcod = 7 AND capcod = 7002"));
 			}
 		}
+			// Troco em Cheque: the register's change cheques not set apart are listed, those of the order ticked; ticking
+		// another adds it to the total, and Enter links the ticked ones to the order and hands the total back.
+		[Fact]
+		public void ChangeChequesAreTickedAndLinkedToTheOrder()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO gpLanLT (destcod, gpLnrCx, gpLTseq, gpLTcd, gpLTvr, gpLThis, gpLTpar1, gpLTpar2) VALUES (7, 33, 1, 'C', 30, 'CH 101', 0, 7010)");
+				Sql("INSERT INTO gpLanLT (destcod, gpLnrCx, gpLTseq, gpLTcd, gpLTvr, gpLThis, gpLTpar1, gpLTpar2) VALUES (7, 33, 2, 'C', 20, 'CH 102', 0, 0)");
+				Sql("INSERT INTO gpLanLT (destcod, gpLnrCx, gpLTseq, gpLTcd, gpLTvr, gpLThis, gpLTpar1, gpLTpar2) VALUES (7, 33, 3, 'D', 99, 'DINHEIRO', 0, 0)");
+				Sql("INSERT INTO gpLanLT (destcod, gpLnrCx, gpLTseq, gpLTcd, gpLTvr, gpLThis, gpLTpar1, gpLTpar2) VALUES (7, 33, 4, 'C', 15, 'CH 104', 1, 0)");
+				short destcod = 7;
+				int pedido = 7010, caixa = 33;
+				decimal troco = 50, trocoCH = 0;
+				s.Run(() => new wpelmefentroco(context, -1, new com.genexus.ModelContext(typeof(wpelmefentroco))).execute(ref destcod, ref pedido, ref caixa, ref troco, ref trocoCH), p =>
+				{
+					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid");
+					Assert.Equal(2, grid.getSize());
+					Assert.Equal(30m, Screen.Get<GeneXus.Windows.GUIObjectDecimal2>(p, "edtavTttrococh").getValue());
+					Screen.Set(grid, "current", 1);
+					((subwpelmefentroco06)grid.getCurrentElement()).setVsel01(1);
+					p.itemEventDispatch(grid.getColumn(0));
+					Assert.Equal(50m, Screen.Get<GeneXus.Windows.GUIObjectDecimal2>(p, "edtavTttrococh").getValue());
+					p.actionEventDispatch(Screen.Get<object>(p, "bttBtn_enter"));
+				});
+				Assert.Equal(50m, trocoCH);
+				Assert.Equal("7010|7010|0|0", Row("SELECT a.gpLTpar2 || '|' || b.gpLTpar2 || '|' || c.gpLTpar2 || '|' || d.gpLTpar2 FROM gpLanLT a, gpLanLT b, gpLanLT c, gpLanLT d WHERE a.gpLTseq = 1 AND b.gpLTseq = 2 AND c.gpLTseq = 3 AND d.gpLTseq = 4"));
+			}
+		}
 	}
 }

@@ -190,6 +190,8 @@ namespace com.genexus.ui
 				GXRefresh();
 				if (cleanedUp)
 					return;
+				// What the grids' Load events set (totals of the rows loaded) shows with the window.
+				VariablesToControls();
 				setFocusFirst();
 				if (isModal() || Application.realMainProgram == this)
 					frame.ShowDialog();
