@@ -472,3 +472,6 @@ namespace GeneXus.Reporting { internal class NamespaceMarker { } }
 namespace GeneXus.Routine { internal class NamespaceMarker { } }
 namespace GeneXus.Caching { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.CommonAPIs { internal class NamespaceMarker { } }
+namespace IxreLorLimpaXMLObj { internal class NamespaceMarker { } }
+namespace IxreLorMercadoriasPerigosasObj { internal class NamespaceMarker { } }
+namespace IxreLorXmlExportObj { internal class NamespaceMarker { } }

@@ -1,3 +1,4 @@
+using GeneXus.Data.NTier.ADO;
 using GeneXus;
 using System;
 using GeneXus.Data;

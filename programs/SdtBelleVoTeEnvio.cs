@@ -1,0 +1,21 @@
+// Wrapper through which the generated code reaches IxreLor.CTeEnvio (library 042_IxreLor): each
+// call is handed on to the library class, written from its callers.
+namespace GeneXus.Programs
+{
+	using System;
+	using GeneXus.Application;
+
+	public class SdtBelleVoTeEnvio
+	{
+		public SdtBelleVoTeEnvio( IGxContext context )
+		{
+		}
+
+		private IxreLor.CTeEnvio library = new IxreLor.CTeEnvio();
+
+		public Boolean envio(ref String UF, ref String xcodUF, ref String tipoAmb, ref String xtipoCert, ref String CertficadoApelido, ref String CertificadoPath, ref String CertificadoSenha, ref String xmlIN, ref String resposta)
+		{
+			return library.Envio(ref UF, ref xcodUF, ref tipoAmb, ref xtipoCert, ref CertficadoApelido, ref CertificadoPath, ref CertificadoSenha, ref xmlIN, ref resposta);
+		}
+	}
+}
