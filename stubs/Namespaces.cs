@@ -476,3 +476,6 @@ namespace GeneXus.Application.Messaging { internal class NamespaceMarker { } }
 namespace com.genexus.peripherals { internal class NamespaceMarker { } }
 namespace GeneXus.Data.WinSpecificProcedures { internal class NamespaceMarker { } }
 namespace GeneXus.Data.WinSpecificProcedures.ADO { internal class NamespaceMarker { } }
+namespace IxreLorLimpaXMLObj { internal class NamespaceMarker { } }
+namespace IxreLorMercadoriasPerigosasObj { internal class NamespaceMarker { } }
+namespace IxreLorXmlExportObj { internal class NamespaceMarker { } }
