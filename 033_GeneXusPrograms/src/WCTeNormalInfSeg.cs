@@ -289,12 +289,12 @@ namespace GeneXus.Programs
 			GXPanel1.setPixelsPerInch(96, 96);
 			GXPanel1.refreshFrame();
 			cmbavCtesegrespseg = new GUIObjectShort((GXComponent) (new GXComboBox(GXPanel1)), GXPanel1, 211, 102, 133, 19, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 0, 8), true, "AV8CTESegRespSeg");
-			((GXComboBox) cmbavCtesegrespseg.getGXComponent()).addItem(((java.lang.Object) (new java.lang.Short( (short) (0) ))) , ((java.lang.Object) ("0-Remetente")));
-			((GXComboBox) cmbavCtesegrespseg.getGXComponent()).addItem(((java.lang.Object) (new java.lang.Short( (short) (1) ))) , ((java.lang.Object) ("1-Expedidor")));
-			((GXComboBox) cmbavCtesegrespseg.getGXComponent()).addItem(((java.lang.Object) (new java.lang.Short( (short) (2) ))) , ((java.lang.Object) ("2-Recebedor")));
-			((GXComboBox) cmbavCtesegrespseg.getGXComponent()).addItem(((java.lang.Object) (new java.lang.Short( (short) (3) ))) , ((java.lang.Object) ("3-Destinatário")));
-			((GXComboBox) cmbavCtesegrespseg.getGXComponent()).addItem(((java.lang.Object) (new java.lang.Short( (short) (4) ))) , ((java.lang.Object) ("4-Emitente do CT-e")));
-			((GXComboBox) cmbavCtesegrespseg.getGXComponent()).addItem(((java.lang.Object) (new java.lang.Short( (short) (5) ))) , ((java.lang.Object) ("5-Tomador de Serviço")));
+			((GXComboBox) cmbavCtesegrespseg.getGXComponent()).addItem(((object) (new java.lang.Short( (short) (0) ))) , ((object) ("0-Remetente")));
+			((GXComboBox) cmbavCtesegrespseg.getGXComponent()).addItem(((object) (new java.lang.Short( (short) (1) ))) , ((object) ("1-Expedidor")));
+			((GXComboBox) cmbavCtesegrespseg.getGXComponent()).addItem(((object) (new java.lang.Short( (short) (2) ))) , ((object) ("2-Recebedor")));
+			((GXComboBox) cmbavCtesegrespseg.getGXComponent()).addItem(((object) (new java.lang.Short( (short) (3) ))) , ((object) ("3-Destinatário")));
+			((GXComboBox) cmbavCtesegrespseg.getGXComponent()).addItem(((object) (new java.lang.Short( (short) (4) ))) , ((object) ("4-Emitente do CT-e")));
+			((GXComboBox) cmbavCtesegrespseg.getGXComponent()).addItem(((object) (new java.lang.Short( (short) (5) ))) , ((object) ("5-Tomador de Serviço")));
 			cmbavCtesegrespseg.addFocusListener(this);
 			cmbavCtesegrespseg.addItemListener(this);
 			cmbavCtesegrespseg.getGXComponent().setHelpId("HLP_WCTeNormalInfSeg.htm");

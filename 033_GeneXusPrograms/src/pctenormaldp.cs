@@ -1,6 +1,7 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
 	public class pctenormaldp : GeneXus.Windows.GXWinProcedure {
 		public pctenormaldp( int hnd ,  com.genexus.ModelContext jContext ) : base(hnd, jContext)

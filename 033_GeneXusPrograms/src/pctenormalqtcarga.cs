@@ -350,7 +350,7 @@ namespace GeneXus.Programs {
 		public ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			return new Cursor[] {
+			return new GeneXus.Data.NTier.ADO.Cursor[] {
 			 new ForEachCursor(def[0])
 			,new UpdateCursor(def[1])
 			,new UpdateCursor(def[2])

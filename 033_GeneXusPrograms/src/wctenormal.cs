@@ -1,6 +1,6 @@
 using System;
 using GeneXus.Data;
-using GeneXus.Data.GXType;
+using static GeneXus.Data.GXType;
 using GeneXus.Windows;
 using GeneXus.Data.NTier;
 using com.genexus;

@@ -60,6 +60,11 @@ namespace GeneXus.Data.NTier.ADO
 			{
 				sql = System.Text.RegularExpressions.Regex.Replace(sql, @"\?(?=(?:[^']*'[^']*')*[^']*$)", m => { names.Add("@p" + names.Count); return names[names.Count - 1]; });
 			}
+			// One that lists none and names them :name (pctenormalqtcarga): bound as @name, in their order.
+			else if (def.Parameters.Length == 0 && def.Cmd == null && def.NamesFromSql)
+			{
+				sql = System.Text.RegularExpressions.Regex.Replace(sql, @"(?<![\w:]):(\w+)(?=(?:[^']*'[^']*')*[^']*$)", m => { if (!names.Contains("@" + m.Groups[1].Value)) names.Add("@" + m.Groups[1].Value); return "@" + m.Groups[1].Value; });
+			}
 			// A statement set on the definition's command marks its parameters with "?", bound from 0.
 			if (def.Cmd != null)
 			{

@@ -266,6 +266,36 @@ namespace GeneXus.Data.NTier.ADO
 			return defs;
 		}
 
+		// A select marking its parameters with "?" followed by two int arrays (pctenormaldp): bound in
+		// their order.
+		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, int[] lengths, int[] kinds)
+			: this(name, sql, errorMask, NamesIn(sql))
+		{
+			Helper = helper;
+			NamesFromSql = true;
+		}
+
+		// An update, insert or delete with its error mask and a flag (pctenormaldp).
+		public CursorDef(string name, string sql, int errorMask, bool flag)
+			: this(name, sql, errorMask, NamesIn(sql))
+		{
+			NamesFromSql = true;
+		}
+
+		// Name, SQL and a prefetch flag only (pctenormalinfdocnf): it binds the @names its SQL holds.
+		public CursorDef(string name, string sql, GeneXus.Data.NTier.IDataStoreHelper helper = null, bool prefetch = false)
+			: this(name, sql, GxErrorMask.GX_NOMASK, NamesIn(sql))
+		{
+			NamesFromSql = true;
+		}
+
+		// The definition's own slot (still empty) where others name the helper, then the parameters
+		// and the cache and hold flags (pctenormalinfdocnfe).
+		public CursorDef(string name, string sql, CursorDef own, object[] parameters, bool generated, int cacheFrequency, bool hold, bool uniqueRow)
+			: this(name, sql, GxErrorMask.GX_NOMASK, parameters)
+		{
+		}
+
 		public bool IsValid { get; set; }
 		public GeneXus.Data.ADO.GxCommand Cmd { get; private set; }
 
