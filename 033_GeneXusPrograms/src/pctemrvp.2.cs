@@ -3,6 +3,8 @@ using System.Data;
 using System.Windows.Forms;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using Cursor = GeneXus.Data.NTier.ADO.Cursor;
 #pragma warning disable CA1031 
 #pragma warning disable CA1305 
 #pragma warning disable CA1307 

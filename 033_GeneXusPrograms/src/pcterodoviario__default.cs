@@ -15,7 +15,7 @@ namespace GeneXus.Programs
 	/// number and series. Callers reach them only by cursor index, so the positions used here are a
 	/// contract with the calling procedure.
 	/// </summary>
-	public class pcterodoviario__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+	public partial class pcterodoviario__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
 
 		/// <summary>

@@ -13,7 +13,7 @@ namespace GeneXus.Programs {
    /// value field is bound to an edit, combo or check control whose wrapper type matches the
    /// field's C# type, so a field type can only change together with its control.
    /// </summary>
-   public class wcte : com.genexus.ui.GXWorkpanel
+   public partial class wcte : com.genexus.ui.GXWorkpanel
    {
       /// <summary>
       /// These are shorts, limited to -32768 through 32767. Any code or status above 32767 cannot

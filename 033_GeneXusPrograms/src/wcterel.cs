@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Mail;
-using GeneXus.File;
 using GeneXus.Procedure;
 using GeneXus.Security;
 using GeneXus.Encryption;
