@@ -175,7 +175,7 @@ namespace GeneXus.Programs {
       protected string AV184TipoAmbNFe = "" ;
       protected string AV185TipoAmbNFCe = "" ;
       protected short AV186continua01 ;
-      protected short AV187drepcodP ;
+      protected int AV187drepcodP ;
       protected short AV188continua09 ;
       protected int AV189capcodKeep ;
       protected short AV190unificacao09 ;
