@@ -27,9 +27,10 @@ namespace GeneXus.Programs {
          {
             Object[] prmP01EB2;
             prmP01EB2 = new Object[] {
-            new Object[] {"@destcod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@NfeLote",SqlDbType.Decimal,18,0} ,
-            new Object[] {"@NfeLtipo",SqlDbType.Int,8,0}
+            new Object[] {"@AV12nfeLote",SqlDbType.Decimal,18,0} ,
+            new Object[] {"@AV10dempcod",SqlDbType.SmallInt,4,0} ,
+            new Object[] {"@AV8CTEcod",SqlDbType.Int,8,0} ,
+            new Object[] {"@AV9CTEserie",SqlDbType.Char,20,0}
             } ;
             def = new CursorDef[] {
                 new CursorDef("P01EB2", "UPDATE [CTe] SET [CTeLote]=@AV12nfeLote  WHERE [dempcod] = @AV10dempcod and [CTECod] = @AV8CTEcod and [CTEserie] = @AV9CTEserie", GxErrorMask.GX_NOMASK,prmP01EB2)
@@ -53,9 +54,10 @@ namespace GeneXus.Programs {
          switch ( cursor )
          {
                case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (long)parms[1]);
+                  stmt.SetParameter(1, (long)parms[0]);
+                  stmt.SetParameter(2, (short)parms[1]);
                   stmt.SetParameter(3, (int)parms[2]);
+                  stmt.SetParameter(4, (string)parms[3]);
                   return;
          }
       }

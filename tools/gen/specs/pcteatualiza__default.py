@@ -9,5 +9,5 @@ def L(n,**k): k['name']=N[n]; k.setdefault('params','auto'); C.append(k)
 N=['P01EB2']
 # --- 0 P01EB2 buffers: 
 # params: AV12nfeLote AV10dempcod AV8CTEcod AV9CTEserie
-L(0,kind='update',sql='UPDATE [CTe] SET [CTeLote]=@AV12nfeLote  WHERE [dempcod] = @AV10dempcod and [CTECod] = @AV8CTEcod and [CTEserie] = @AV9CTEserie')
+L(0,kind='update',params=['AV12nfeLote','AV10dempcod','AV8CTEcod','AV9CTEserie'],sql='UPDATE [CTe] SET [CTeLote]=@AV12nfeLote  WHERE [dempcod] = @AV10dempcod and [CTECod] = @AV8CTEcod and [CTEserie] = @AV9CTEserie')
 D['colparams']=True

@@ -1,0 +1,104 @@
+// alravia's CT-e sending (part 033): wcteenvio generates (pctegera), signs and sends a CT-e to the
+// tax authority's stand-in; wctecancelamento and wctecartacorrecao register its events.
+using System;
+using System.IO;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Programs;
+using Mono.Data.Sqlite;
+using Xunit;
+
+namespace Tests
+{
+	[Collection("screen")]
+	public class AlraviaCteEnvioTests
+	{
+		private static GxContext Open(Screen s)
+		{
+			Environment.SetEnvironmentVariable("GX_DB", Path.Combine(s.Root, "gx.db"));
+			GxContext context = new GxContext();
+			DataStoreUtil.LoadDataStores(context);
+			return context;
+		}
+
+		private static void Sql(string text, params object[] values)
+		{
+			Screen.Sql(text, values);
+			new GxDataStore().Commit();
+		}
+
+		private static string Row(string text)
+		{
+			GxDataStore store = new GxDataStore();
+			using (SqliteCommand cmd = new SqliteCommand(text, store.Connection, store.Transaction))
+			using (SqliteDataReader r = cmd.ExecuteReader())
+			{
+				if (!r.Read()) return null;
+				string[] cols = new string[r.FieldCount];
+				for (int i = 0; i < r.FieldCount; i++)
+					cols[i] = Convert.ToString(r.GetValue(i)).Trim();
+				return string.Join("|", cols);
+			}
+		}
+
+		// Company 61 (RS, homologation, CT-e series 1, certificate of type 0) and its CT-e cte, still
+		// to be sent: from the sender (customer 6101, paying, form 1) to the recipient, 100.00.
+		private static void Cte(Screen s, int cte)
+		{
+			ServersTests.MakeCertificate(s.File("C:\\AlraVia\\Certificados\\CERTIFICADO61.pfx"), "123456");
+			foreach (string dir in new[] { "C:\\AlraVia\\CTe-AUT", "C:\\AlraVia\\CTe-ZIP" })
+				Directory.CreateDirectory(s.File(dir));
+			string xsd = s.File("C:\\AlraVia\\Schemas\\PL_CTe_200");
+			Directory.CreateDirectory(xsd);
+			File.WriteAllText(Path.Combine(xsd, "cte_v2.00.xsd"), "<xs:schema xmlns:xs=\"http://www.w3.org/2001/XMLSchema\" targetNamespace=\"http://www.portalfiscal.inf.br/cte\" elementFormDefault=\"qualified\"><xs:element name=\"CTe\"><xs:complexType><xs:sequence><xs:any processContents=\"skip\" maxOccurs=\"unbounded\"/></xs:sequence></xs:complexType></xs:element></xs:schema>");
+			Sql("INSERT INTO dest (destcod, destnome, destTxVA) VALUES (61, 'TRANSPORTES 61', 0)");
+			Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod, dceppais) VALUES (4314902, 'PORTO ALEGRE', 'RS', 'BRASIL')");
+			Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dcepuf, dufcod, dcepcid) VALUES (90000000, 4314902, 'RS', 'RS', 'PORTO ALEGRE')");
+			Sql("INSERT INTO sysdcep (dcepcod, dcepIBGE, dufcod) VALUES (90000000, 4314902, 'RS')");
+			Sql("INSERT INTO duf (dufcod, dufCodIBGE) VALUES ('RS', 43)");
+			Sql("INSERT INTO demp (dempcod, dcepcod, dempnome, dempfan, dempcgc, dempend, dempEndNR, dempbai, dempinscest, dempNFserie, dempCTeSerie, dempCTeTipoAmb, dempCTeVersao, dempTipoAmb, demppar21, dempNFeSenha, demptel, dempddd) VALUES (61, 90000000, 'TRANSPORTES LTDA', 'TRANSP', 12345678000195, 'RUA A', '10', 'CENTRO', '0960000012', '1', '1', 'H', 200, 'H', 0, '', 32221111, '51')");
+			Sql("INSERT INTO dcli (dclicod, dclinome, dclicgccpf, dclitipofjc) VALUES (6101, 'REMETENTE SA', '98765432000198', 'J')");
+			Sql("INSERT INTO fnat (focod, fonome) VALUES (5353, 'PRESTACAO DE SERVICO DE TRANSPORTE')");
+			Sql("INSERT INTO CTe (dempcod, CTECod, CTEserie, focod, CTesit019, CTeCodStatus, CTeLote, CTEdhEmi, CTEtpCTe, CTEforPag, CTEmodal, CTEtpServ, CTEtpImp, CTEtpEmis, CTEcMunEnv, CTExMunEnv, CTEUFEnv, CTEcMunIni, CTExMunIni, CTEUFIni, CTEcMunFim, CTExMunFim, CTEUFFim, CTEretira, CTEtomador, CTEtomadorCNPJCPF, CTErem01, CTEremTipoFJ, CTEremCNPJCPF, CTEremIE, CTEremxNome, CTEremxLgr, CTEremnro, CTEremxBairro, CTEremCEP, CTEdest01, CTEdestTipoFJ, CTEdestCNPJCPF, CTEdestIE, CTEdestxNome, CTEdestxLgr, CTEdestNro, CTEdestxBairro, CTEdestCEP, CTEvPrestVTPrest, CTEvPrestVRec, CTEicmsCST, CTEvCarga, CTEproPred, CTERRNTRC, CTERlota, CTERdPrev) VALUES (61, @p0, '1', 5353, 0, 0, 0, @p1, 0, 1, '01', 0, 1, 1, 4314902, 'PORTO ALEGRE', 'RS', 4314902, 'PORTO ALEGRE', 'RS', 4314902, 'PORTO ALEGRE', 'RS', 1, 0, '98765432000198', 1, 'J', '98765432000198', '0960000099', 'REMETENTE SA', 'RUA B', '20', 'BAIRRO', 90000000, 1, 'J', '11222333000181', 'ISENTO', 'DESTINATARIO SA', 'RUA C', '30', 'BAIRRO', 90000000, 100, 100, '00', 1000, 'CARGA GERAL', '12345678', 0, @p1)", cte, DateTime.Now);
+		}
+
+		// The "Envio" of the CT-e menu (wcteenvio) run on company 61: the rows listed, all ticked and sent.
+		private static int Enviar(Screen s, GxContext context, out short codStat)
+		{
+			short usr = 7, status09 = 9, cod = 0;
+			string xmotivo = "";
+			int linhas = 0;
+			s.Run(() => new wcteenvio(context, -1, new com.genexus.ModelContext(typeof(wcteenvio))).execute(ref usr, ref status09, ref cod, ref xmotivo), p =>
+			{
+				linhas = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGridcte").getSize();
+				p.DispatchAction(Screen.Get<object>(p, "bttBtn_sel"));
+				p.DispatchAction(Screen.Get<object>(p, "bttButtoncontrol2"));
+				p.cleanup();
+			});
+			codStat = cod;
+			return linhas;
+		}
+
+		// The "Envio" of the CT-e menu (wcteenvio): the stand-in answers 107 at its start; CT-e 6101
+		// (status 0, no batch) is listed; ticked and sent, it gets its batch (pctemontanrlote), is
+		// generated and signed (pctegera) and sent (pcteconectacs "ENV-CTE", receipt 103, kept on the
+		// batch by pctelote); the receipt is asked for (CONS-PROC-CTE) and the CT-e is authorised
+		// (100), its processed XML kept in MICROdoc and a title made for the paying sender (6101).
+		[Fact]
+		public void CteIsGeneratedSentAndAuthorised()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Cte(s, 6101);
+				short codStat;
+				Assert.Equal(1, Enviar(s, context, out codStat));
+				Assert.Equal(new string[0], s.Messages);
+				Assert.Equal(107, codStat);
+				Assert.Equal("100|Autorizado o uso da NF-e", Row("SELECT CTeCodStatus, CTeDescStatus FROM CTe WHERE dempcod = 61 AND CTECod = 6101"));
+				Assert.Equal("CONHECIMENTO DE TRANSPORTE ELETRONICO", Row("SELECT docEnome FROM MICROdoc WHERE dempcod = 61 AND docEmodulo = 'CTE' AND docEcodigo = 6101"));
+				Assert.Equal("6101|100|10", Row("SELECT dclicod, rtitvrab, rtitsit FROM rtit WHERE destcod = 61 AND rtitcod = 6101 AND rtitser = '1'"));
+			}
+		}
+	}
+}
