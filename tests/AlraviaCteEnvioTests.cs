@@ -100,5 +100,108 @@ namespace Tests
 				Assert.Equal("6101|100|10", Row("SELECT dclicod, rtitvrab, rtitsit FROM rtit WHERE destcod = 61 AND rtitcod = 6101 AND rtitser = '1'"));
 			}
 		}
+		// The schema of the CT-e events, as the code names it (any content).
+		private static void EventoSchema(Screen s)
+		{
+			File.WriteAllText(s.File("C:\\AlraVia\\Schemas\\PL_CTe_200\\eventoCTe_v2.00.xsd"), "<xs:schema xmlns:xs=\"http://www.w3.org/2001/XMLSchema\" targetNamespace=\"http://www.portalfiscal.inf.br/cte\" elementFormDefault=\"qualified\"><xs:element name=\"eventoCTe\"><xs:complexType><xs:sequence><xs:any processContents=\"skip\" maxOccurs=\"unbounded\"/></xs:sequence><xs:anyAttribute processContents=\"skip\"/></xs:complexType></xs:element></xs:schema>");
+		}
+
+		// wctecancelamento for company 61's CT-e cte, as the CT-e list opens it (company, state, key,
+		// environment, tax number, certificate, protocol); the justification typed and confirmed.
+		private static void Cancelar(Screen s, GxContext context, int cte, params string[] justificativas)
+		{
+			short destcod = 61, dempcod = 61, tipo = 0;
+			string uf = "RS", serie = "1", id = Row("SELECT CTEid FROM CTe WHERE dempcod = 61 AND CTECod = " + cte) ?? "", tipoAmb = "H", tpAmb = "2", cgc = "12345678000195", path = "C:\\AlraVia\\Certificados\\CERTIFICADO61.pfx", senha = "123456", apelido = "";
+			long prot;
+			long.TryParse(Row("SELECT CTeNrRecibo FROM CTe WHERE dempcod = 61 AND CTECod = " + cte), out prot);
+			s.Run(() => new wctecancelamento(context, -1, new com.genexus.ModelContext(typeof(wctecancelamento))).execute(ref destcod, ref dempcod, ref uf, ref cte, ref serie, ref id, ref tipoAmb, ref tpAmb, ref cgc, ref path, ref senha, ref tipo, ref apelido, ref prot), justificativas.Length == 0 ? new Action<com.genexus.ui.GXWorkpanel>[0] : new Action<com.genexus.ui.GXWorkpanel>[] { p =>
+			{
+				foreach (string j in justificativas)
+				{
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavCteevxjust").setValue(j);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+				}
+				p.cleanup();
+			} });
+		}
+
+		// wctecancelamento on the authorised CT-e 6102: a short justification is refused; the cancel
+		// event (110111, with the CT-e's protocol) is signed, sent and registered by the stand-in
+		// (135); the event is kept (pctegeraevento: CTeEvento, its XML in MICROdoc) and the CT-e's
+		// title is removed.
+		[Fact]
+		public void CteIsCancelledAtTheTaxAuthority()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Cte(s, 6102);
+				EventoSchema(s);
+				short codStat;
+				Enviar(s, context, out codStat);
+				Assert.Equal("100", Row("SELECT CTeCodStatus FROM CTe WHERE dempcod = 61 AND CTECod = 6102"));
+				Cancelar(s, context, 6102, "Erro", "CT-e emitido em duplicidade");
+				Assert.Equal("Favor Informar Justificativa do(s) Cancelamento(s) Com Mais de 15 Caracteres !!!", s.Messages[0]);
+				Assert.StartsWith("Evento registrado e vinculado a NF-e", s.Messages[1]);
+				Assert.Equal("110111|CT-e emitido em duplicidade", Row("SELECT CTEEVtpEvento, CTEEVxJust FROM CTeEvento WHERE dempcod = 61 AND CTECod = 6102 AND CTEEVprot > 0"));
+				Assert.Equal("CANCELAMENTO DO CTE", Row("SELECT docEnome FROM MICROdoc WHERE dempcod = 61 AND docEmodulo = 'CTE' AND docEcodigo = 6102 AND docEseq = 2"));
+				Assert.Null(Row("SELECT rtitcod FROM rtit WHERE destcod = 61 AND rtitcod = 6102"));
+			}
+		}
+
+		// A CT-e whose title was partly received (open value below its value) may not be
+		// cancelled: pctevertit answers 3 and the window closes at its start.
+		[Fact]
+		public void CteWithAPaidTitleIsNotCancelled()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Cte(s, 6104);
+				Sql("INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rtitvrtit, rtitvrab, rtitsit) VALUES (61, 6104, '1', 6101, 100, 40, '10')");
+				Cancelar(s, context, 6104);
+				Assert.Equal(new[] { "Cancelamento Não Permitido !!! Titulo do CTe Está Pago !!!" }, s.Messages);
+			}
+		}
+		// wctecartacorrecao on the authorised CT-e 6103: "Incluir" opens wctecartacorrecaoinf, where
+		// the changed field (group, field, value, item) is typed and saved (pctecartacorrecaoinf:
+		// the event 110110 and its line); "Confirma" signs and sends the correction letter with that
+		// line; the stand-in registers it (135) and its protocol is kept on the event
+		// (pctecartacorrecao), its XML in MICROdoc (pctecartacorrecaoxml).
+		[Fact]
+		public void CorrectionLetterIsSentAndRegistered()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Cte(s, 6103);
+				EventoSchema(s);
+				short codStat;
+				Enviar(s, context, out codStat);
+				short dempcod = 61, versao = 200, tipo = 0;
+				int cte = 6103;
+				string serie = "1", id = Row("SELECT CTEid FROM CTe WHERE dempcod = 61 AND CTECod = 6103"), tipoAmb = "H", tpAmb = "2", cgc = "12345678000195", fj = "J", uf = "RS", apelido = "", senha = "123456";
+				string[] lista = null;
+				s.Run(() => new wctecartacorrecao(context, -1, new com.genexus.ModelContext(typeof(wctecartacorrecao))).execute(ref dempcod, ref cte, ref serie, ref id, ref tipoAmb, ref tpAmb, ref cgc, ref fj, ref uf, ref versao, ref tipo, ref apelido, ref senha), p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttButtoncontrol1"));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_confirma"));
+					System.Windows.Forms.ComboBox box = ((com.genexus.ui.GXComboBox)Screen.Get<com.genexus.ui.GUIObject>(p, "lstavLista").getGXComponent()).Control;
+					lista = new string[box.Items.Count];
+					for (int n = 0; n < lista.Length; n++) lista[n] = box.Items[n].ToString();
+					p.cleanup();
+				}, p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavCteevinfgrupoalterado").setValue("ide");
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavCteevinfcampoalterado").setValue("xMunFim");
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavCteevinfvaloralterado").setValue("CANOAS");
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+				});
+				Assert.Equal(new string[0], s.Messages);
+				Assert.Equal(new[] { "Retorno", "Carta de Correção Enviada com Sucesso !!!" }, lista);
+				Assert.Equal("ide|xMunFim|CANOAS", Row("SELECT CTEEVInfgrupoAlterado, CTEEVInfcampoAlterado, CTEEVinfvalorAlterado FROM CTeEventoInf WHERE dempcod = 61 AND CTECod = 6103 AND CTEEVtpEvento = '110110'"));
+				Assert.Equal("CARTA DE CORREÇÃO", Row("SELECT CTEEVdesc FROM CTeEvento WHERE dempcod = 61 AND CTECod = 6103 AND CTEEVtpEvento = '110110' AND CTEEVprot > 0"));
+			}
+		}
 	}
 }

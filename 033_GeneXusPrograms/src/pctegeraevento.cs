@@ -189,10 +189,10 @@ namespace GeneXus.Programs {
 		private void executePrivate( )
 		{
 			AV22xmlReader.OpenFromString(AV23xmlretorno);
-			// The fields are read only when a retEvento element is present. Otherwise tpEvento,
+			// The fields are read only when a retEventoCTe element is present. Otherwise tpEvento,
 			// seq, protocol, time and description keep their initialized values: empty strings and
 			// zero.
-			AV24Achou01 = (short)(AV22xmlReader.ReadType(1, "retEvento"));
+			AV24Achou01 = (short)(AV22xmlReader.ReadType(1, "retEventoCTe"));
 			if ( AV24Achou01 == 1 )
 			{
 				AV22xmlReader.Read();
