@@ -203,5 +203,28 @@ namespace Tests
 				Assert.Equal("CARTA DE CORREÇÃO", Row("SELECT CTEEVdesc FROM CTeEvento WHERE dempcod = 61 AND CTECod = 6103 AND CTEEVtpEvento = '110110' AND CTEEVprot > 0"));
 			}
 		}
+
+		// wcteenvio's "Excluir Lote": a CT-e the tax authority refused (204, batch 55) is listed;
+		// ticked, its batch is cleared (pcteatualiza) and its reply fields wiped (pcteatualiza2), so
+		// it can be sent again.
+		[Fact]
+		public void RefusedCteIsTakenOutOfItsBatch()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Cte(s, 6105);
+				Sql("UPDATE CTe SET CTeLote = 55, CTeCodStatus = 204, CTeDescStatus = 'Rejeição: Duplicidade', CTEid = '43261212345678000195570010000061051000000000' WHERE dempcod = 61 AND CTECod = 6105");
+				short usr = 7, status09 = 9, cod = 0;
+				string xmotivo = "";
+				s.Run(() => new wcteenvio(context, -1, new com.genexus.ModelContext(typeof(wcteenvio))).execute(ref usr, ref status09, ref cod, ref xmotivo), p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_sel"));
+					p.DispatchAction(Screen.Get<object>(p, "bttButtoncontrol4"));
+					p.cleanup();
+				});
+				Assert.Equal("0|0|", Row("SELECT CTeLote, CTeCodStatus, CTeDescStatus FROM CTe WHERE dempcod = 61 AND CTECod = 6105"));
+			}
+		}
 	}
 }
