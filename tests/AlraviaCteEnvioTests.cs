@@ -65,6 +65,14 @@ namespace Tests
 		// The "Envio" of the CT-e menu (wcteenvio) run on company 61: the rows listed, all ticked and sent.
 		private static int Enviar(Screen s, GxContext context, out short codStat)
 		{
+			string ultima;
+			return Enviar(s, context, out codStat, out ultima);
+		}
+
+		// The same, giving back the last line of the window's list of authorised CT-e.
+		private static int Enviar(Screen s, GxContext context, out short codStat, out string ultima)
+		{
+			string last = null;
 			short usr = 7, status09 = 9, cod = 0;
 			string xmotivo = "";
 			int linhas = 0;
@@ -73,9 +81,12 @@ namespace Tests
 				linhas = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGridcte").getSize();
 				p.DispatchAction(Screen.Get<object>(p, "bttBtn_sel"));
 				p.DispatchAction(Screen.Get<object>(p, "bttButtoncontrol2"));
+				System.Windows.Forms.ComboBox box = ((com.genexus.ui.GXComboBox)Screen.Get<com.genexus.ui.GUIObject>(p, "lstavLista").getGXComponent()).Control;
+				last = box.Items[box.Items.Count - 1].ToString();
 				p.cleanup();
 			});
 			codStat = cod;
+			ultima = last;
 			return linhas;
 		}
 
@@ -92,9 +103,11 @@ namespace Tests
 				GxContext context = Open(s);
 				Cte(s, 6101);
 				short codStat;
-				Assert.Equal(1, Enviar(s, context, out codStat));
+				string ultima;
+				Assert.Equal(1, Enviar(s, context, out codStat, out ultima));
 				Assert.Equal(new string[0], s.Messages);
 				Assert.Equal(107, codStat);
+				Assert.Equal("6101   1      " + Row("SELECT CTEid FROM CTe WHERE dempcod = 61 AND CTECod = 6101"), ultima.Trim());
 				Assert.Equal("100|Autorizado o uso da NF-e", Row("SELECT CTeCodStatus, CTeDescStatus FROM CTe WHERE dempcod = 61 AND CTECod = 6101"));
 				Assert.Equal("CONHECIMENTO DE TRANSPORTE ELETRONICO", Row("SELECT docEnome FROM MICROdoc WHERE dempcod = 61 AND docEmodulo = 'CTE' AND docEcodigo = 6101"));
 				Assert.Equal("6101|100|10", Row("SELECT dclicod, rtitvrab, rtitsit FROM rtit WHERE destcod = 61 AND rtitcod = 6101 AND rtitser = '1'"));
