@@ -109,6 +109,7 @@ namespace Tests
 				Assert.Equal(107, codStat);
 				Assert.Equal("6101   1      " + Row("SELECT CTEid FROM CTe WHERE dempcod = 61 AND CTECod = 6101"), ultima.Trim());
 				Assert.Equal("100|Autorizado o uso da NF-e", Row("SELECT CTeCodStatus, CTeDescStatus FROM CTe WHERE dempcod = 61 AND CTECod = 6101"));
+				Assert.Contains("<ICMS00><CST>00</CST>", File.ReadAllText(s.File("C:\\AlraVia\\CTe_Assinado.xml")));
 				Assert.Equal("CONHECIMENTO DE TRANSPORTE ELETRONICO", Row("SELECT docEnome FROM MICROdoc WHERE dempcod = 61 AND docEmodulo = 'CTE' AND docEcodigo = 6101"));
 				Assert.Equal("6101|100|10", Row("SELECT dclicod, rtitvrab, rtitsit FROM rtit WHERE destcod = 61 AND rtitcod = 6101 AND rtitser = '1'"));
 			}

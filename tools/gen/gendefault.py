@@ -20,7 +20,7 @@ def col(v):
   m=re.match(r'^(?:\w+?_)?[AnZ](\d+)(\w+)$',v); return m.group(2) if m else v
 import json
 lens2=json.load(open(ROOT+'/tools/gen/lens.json'))
-def slen(c): return lens2.get(c.lower(),lens.get(c.lower(),D.get('deflen',20)))
+def slen(c): return D.get('lens',{}).get(c.lower()) or lens2.get(c.lower(),lens.get(c.lower(),D.get('deflen',20)))
 def bt(v):
   t=types.get(v)
   if t is None: raise SystemExit('no type for '+v)

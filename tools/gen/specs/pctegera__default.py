@@ -112,3 +112,13 @@ L(26,kind='select',tail='FROM [dcli] WITH (NOLOCK) WHERE [dclicgccpf] = @AV115CT
 # params: A1destcod A1712rtitcod A1713rtitser n1723rtitbco A1723rtitbco A241rdoctipo A1790rtitrep A5dclicod A1717rtitdtemi A1718rtitdtven A367rtitvrtit A1721rtitvrab A1722rtitsit A1791rtitvrfat A1720rtitlan05 A1802rtitlote A1803rtitaviso A1810rtitpermora A371rtitpercom A1811rtitperlucro A1812rtithis A1813rtitbor A1817rtitcc A1818rtitdepto A1819rtitCCcon A1820rtitdtalt A1821rtitusr A2690rtitGCcon A3035rtitrep2 A3393rtitpercom2 A4042rtitCHbco A4043rtitCHag A4044rtitCHnr n7784rtitRevisaoUsr A7784rtitRevisaoUsr
 L(27,kind='insert',table='rtit')
 D['colparams']=True
+# Lengths of the CT-e's text columns no helper gives, from the CT-e windows' edits of the same names
+# (GXEdit(N, ... "AV…name")): a column read longer than it is comes back padded (e.g. the CST).
+import glob as _g
+D['lens']={}
+for _f in _g.glob(W+'wcte*.cs'):
+  for _m in re.finditer(r'new (?:com\.genexus\.ui\.)?GXEdit\((\d+), "[^"]*"[^;]*?"AV\d+(CTE\w+)"',open(_f,encoding='utf-8',errors='replace').read()):
+    D['lens'].setdefault(_m.group(2).lower(),int(_m.group(1)))
+# Written into the XML untrimmed: the ICMS CST and the earlier document's type, two digits each in the
+# CT-e layout (a reading: no code gives their columns' lengths).
+D['lens'].update({'cteicmscst': 2, 'ctedaptpdoc': 2})
