@@ -34,7 +34,8 @@ namespace GeneXus.Programs {
             Object[] prmP01ET4;
             prmP01ET2 = new Object[] {
             new Object[] {"@AV9destcod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@AV11nfeLote",SqlDbType.Decimal,12,0}
+            new Object[] {"@AV11nfeLote",SqlDbType.Decimal,12,0} ,
+            new Object[] {"@NfeLtipo",SqlDbType.Int,8,0}
             } ;
             prmP01ET3 = new Object[] {
             new Object[] {"@destcod",SqlDbType.SmallInt,4,0} ,
@@ -50,7 +51,8 @@ namespace GeneXus.Programs {
             new Object[] {"@NfeLRetornoData",SqlDbType.DateTime,8,0} ,
             new Object[] {"@NfeLusr",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@NfeLusrEnvio",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@nfeLversao",SqlDbType.Char,20,0}
+            new Object[] {"@nfeLversao",SqlDbType.Char,20,0} ,
+            new Object[] {"@NfeLtipo",SqlDbType.Int,8,0}
             } ;
             prmP01ET4 = new Object[] {
             new Object[] {"@NfeLnrRecibo",SqlDbType.Decimal,12,0} ,
@@ -69,8 +71,8 @@ namespace GeneXus.Programs {
             new Object[] {"@NfeLote",SqlDbType.Decimal,12,0}
             } ;
             def = new CursorDef[] {
-                new CursorDef("P01ET2", "SELECT TOP 1 [NfeLnrRecibo], [NfeLReciboData], [NfeLStatus01], [NfeLEnvioStatus], [NfeLEnvioDesc], [NfeLEnvioData], [NfeLRetornoStatus], [NfeLRetornoDesc], [NfeLRetornoData], [NfeLusr], [NfeLusrEnvio], [nfeLversao] FROM [NfeLote] WITH (NOLOCK) WHERE [destcod] = @AV9destcod and [NfeLote] = @AV11nfeLote and [NfeLtipo] = 2 ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01ET2, 1, 0,false,true )
-               ,                new CursorDef("P01ET3", "INSERT INTO [NfeLote]([destcod], [NfeLote], [NfeLnrRecibo], [NfeLReciboData], [NfeLStatus01], [NfeLEnvioStatus], [NfeLEnvioDesc], [NfeLEnvioData], [NfeLRetornoStatus], [NfeLRetornoDesc], [NfeLRetornoData], [NfeLusr], [NfeLusrEnvio], [nfeLversao], [NfeLtipo], [nfeRPL]) VALUES(@destcod, @NfeLote, @NfeLnrRecibo, @NfeLReciboData, @NfeLStatus01, @NfeLEnvioStatus, @NfeLEnvioDesc, @NfeLEnvioData, @NfeLRetornoStatus, @NfeLRetornoDesc, @NfeLRetornoData, @NfeLusr, @NfeLusrEnvio, @nfeLversao, 2, 0)", GxErrorMask.GX_NOMASK,prmP01ET3)
+                new CursorDef("P01ET2", "SELECT TOP 1 [NfeLnrRecibo], [NfeLReciboData], [NfeLStatus01], [NfeLEnvioStatus], [NfeLEnvioDesc], [NfeLEnvioData], [NfeLRetornoStatus], [NfeLRetornoDesc], [NfeLRetornoData], [NfeLusr], [NfeLusrEnvio], [nfeLversao] FROM [NfeLote] WITH (NOLOCK) WHERE [destcod] = @AV9destcod and [NfeLote] = @AV11nfeLote and [NfeLtipo] = @NfeLtipo ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01ET2, 1, 0,false,true )
+               ,                new CursorDef("P01ET3", "INSERT INTO [NfeLote]([destcod], [NfeLote], [NfeLnrRecibo], [NfeLReciboData], [NfeLStatus01], [NfeLEnvioStatus], [NfeLEnvioDesc], [NfeLEnvioData], [NfeLRetornoStatus], [NfeLRetornoDesc], [NfeLRetornoData], [NfeLusr], [NfeLusrEnvio], [nfeLversao], [NfeLtipo], [nfeRPL]) VALUES(@destcod, @NfeLote, @NfeLnrRecibo, @NfeLReciboData, @NfeLStatus01, @NfeLEnvioStatus, @NfeLEnvioDesc, @NfeLEnvioData, @NfeLRetornoStatus, @NfeLRetornoDesc, @NfeLRetornoData, @NfeLusr, @NfeLusrEnvio, @nfeLversao, @NfeLtipo, 0)", GxErrorMask.GX_NOMASK,prmP01ET3)
                ,                new CursorDef("P01ET4", "UPDATE [NfeLote] SET [NfeLnrRecibo]=@NfeLnrRecibo, [NfeLReciboData]=@NfeLReciboData, [NfeLStatus01]=@NfeLStatus01, [NfeLEnvioStatus]=@NfeLEnvioStatus, [NfeLEnvioDesc]=@NfeLEnvioDesc, [NfeLEnvioData]=@NfeLEnvioData, [NfeLRetornoStatus]=@NfeLRetornoStatus, [NfeLRetornoDesc]=@NfeLRetornoDesc, [NfeLRetornoData]=@NfeLRetornoData, [NfeLusr]=@NfeLusr, [NfeLusrEnvio]=@NfeLusrEnvio, [nfeLversao]=@nfeLversao  WHERE [destcod] = @destcod AND [NfeLote] = @NfeLote", GxErrorMask.GX_NOMASK,prmP01ET4)
              };
          }
@@ -108,6 +110,7 @@ namespace GeneXus.Programs {
                case 0 :
                   stmt.SetParameter(1, (short)parms[0]);
                   stmt.SetParameter(2, (long)parms[1]);
+                  stmt.SetParameter(3, (int)parms[2]);
                   return;
                case 1 :
                   stmt.SetParameter(1, (short)parms[0]);
@@ -124,6 +127,7 @@ namespace GeneXus.Programs {
                   stmt.SetParameter(12, (short)parms[11]);
                   stmt.SetParameter(13, (short)parms[12]);
                   stmt.SetParameter(14, (string)parms[13]);
+                  stmt.SetParameter(15, (int)parms[14]);
                   return;
                case 2 :
                   stmt.SetParameter(1, (long)parms[0]);
@@ -198,6 +202,7 @@ namespace GeneXus.Programs {
       private short[] P01ET2_NfeLusr ;
       private short[] P01ET2_NfeLusrEnvio ;
       private string[] P01ET2_nfeLversao ;
+      protected int AV28tipo = 2 ;
 
       public pctelote( IGxContext context ,
                       int remoteHandle ,
@@ -270,7 +275,7 @@ namespace GeneXus.Programs {
             AV11nfeLote = AV23serial12;
          }
          /* Using cursor P01ET2 */
-         pr_default.execute(0, new Object[] {AV9destcod, AV11nfeLote});
+         pr_default.execute(0, new Object[] {AV9destcod, AV11nfeLote, AV28tipo});
          AV27achou01 = (short)((pr_default.getStatus(0) != 101) ? 1 : 0);
          if ( AV27achou01 == 1 )
          {
@@ -316,7 +321,7 @@ namespace GeneXus.Programs {
             AV17NfeLRetornoData = DateTime.MinValue;
             AV22NfeLusrEnvio = 0;
             /* Using cursor P01ET3 */
-            pr_default.execute(1, new Object[] {AV9destcod, AV11nfeLote, AV15NfeLnrRecibo, AV16NfeLReciboData, AV20NfeLStatus01, AV14NfeLEnvioStatus, AV13NfeLEnvioDesc, AV12NfeLEnvioData, AV19NfeLRetornoStatus, AV18NfeLRetornoDesc, AV17NfeLRetornoData, AV21NfeLusr, AV22NfeLusrEnvio, ""});
+            pr_default.execute(1, new Object[] {AV9destcod, AV11nfeLote, AV15NfeLnrRecibo, AV16NfeLReciboData, AV20NfeLStatus01, AV14NfeLEnvioStatus, AV13NfeLEnvioDesc, AV12NfeLEnvioData, AV19NfeLRetornoStatus, AV18NfeLRetornoDesc, AV17NfeLRetornoData, AV21NfeLusr, AV22NfeLusrEnvio, "", AV28tipo});
             pr_default.close(1);
          }
          if ( ( AV10grava01 == 3 ) && ( AV27achou01 == 1 ) )
