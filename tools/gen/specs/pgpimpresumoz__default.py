@@ -288,7 +288,7 @@ L(67,kind='update',table='capedP',keys=3)
 # --- 68 P00KA70 buffers: P00KA70_A7856gpBBreducao019 P00KA70_A1destcod P00KA70_A7866gpBBbico P00KA70_A7852gpBBencerranteAnt P00KA70_A7853gpBBencerranteAtual P00KA70_A7161gpBombaCod P00KA70_A7179gpBLcod
 # params: AV9destcod
 #   /// </summary>
-L(68,kind='select',tail='FROM [gpBombasBico] WITH (NOLOCK) WHERE [destcod] = @AV9destcod ')
+L(68,kind='select',tail='FROM [gpBombasBico] WITH (NOLOCK) WHERE [destcod] = @AV9destcod and [gpBBreducao019] = 1 ORDER BY [destcod], [gpBombaCod], [gpBLcod], [gpBBbico] ')
 # --- 69 P00KA71 buffers: P00KA71_A3502txref P00KA71_A3501txflag P00KA71_A3507txVr1 P00KA71_A4237txpar1 P00KA71_A4231txVr5 P00KA71_A4233txVr7 P00KA71_A3609txgr P00KA71_A5985txref2
 # params: AV94txflag AV83xBico
 #   // 1000.250 and then 1012.750 give 12.500. It can be negative.
