@@ -195,5 +195,35 @@ namespace Tests
 				Assert.Equal("3|OUTRAECF000000000002;", Rows("SELECT txref, txpar2 FROM tabtmp WHERE txflag = 9999992000"));
 			}
 		}
+
+		// The CPU swap's summary (pgpimpresumoz mode 5, run by F8): after the operator confirms, the
+		// station's free fuellings are held (par13 9) and each pending order goes to its island's open
+		// register (S1718, the island's serial GPNRCX-ILHA1 gives register 41) and is stamped with it
+		// (S261); its coupon then waits for the nozzle's authorisation, refused here (no .\PAF\
+		// imp_conf.PAF can be made), so the order is logged IGNORADO and every held fuelling is
+		// released at the end; the test reading F8 locked (par13 1) is left alone.
+		[Fact]
+		public void TheSwapSummaryStampsPendingOrdersWithTheIslandsRegister()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dest (destcod, destnome, destfan, destImpFis) VALUES (1, 'POSTO', 'POSTO RIO', 4)");
+				Sql("INSERT INTO gobj (gobjCod, gobjmodo, gobjobs2, gobjHis2, gobjVr1, gobjVr2) VALUES ('P-ECFLOCAL', 1, '', '', 0, 0)");
+				Sql("INSERT INTO gpBico (destcod, gpBico, gpBativo, gpBpdv, gpBencONlt, gpBvraux, gpBsta09) VALUES (1, 3, 1, 1, 1010.25, 1000.5, 0)");
+				Sql("INSERT INTO dser (dserEst, dserpar, dserserial) VALUES (1, 'GPNRCX-ILHA1', 41)");
+				Sql("INSERT INTO drep (drepcod, drepnome, drepest, drepAtivo) VALUES (4, 'JOAO', 1, 1)");
+				Sql("INSERT INTO gpLan (destcod, gpLnrCx, gpLpdv, gpLdrep, gpLdata, gpLfech) VALUES (1, 41, 1, 4, @p0, 'P')", DateTime.Today);
+				Sql("INSERT INTO PelmeFen (gpCOMdestcod, gpCOMped, gpBico, gpCOMbico, gpCOMlitros, gpCOMpagar, gpCOMpar13, gpCOMflag) VALUES (1, 801, 3, 3, 8.35, 50, 0, 0), (1, 802, 3, 96, 2, 0, 1, 0)");
+				Sql("INSERT INTO caped (destcod, capcod, capttliq, dclicod, capNrCx) VALUES (1, 801, 50, 1, 0)");
+				Sql("INSERT INTO capedP (destcod, capcod, capSEQitem, mprocod, capqtped, capprTot, capBico) VALUES (1, 801, 0, 'GC', 8.35, 50, 3)");
+				short destcod = 1, ilha = 0, contab = 0, paramGC = 0, flag019 = 5, flagPAF = 9, usr = 5, ok = 0;
+				DateTime dia = DateTime.Today;
+				s.Run(() => new pgpimpresumoz(context, -1, new com.genexus.ModelContext(typeof(pgpimpresumoz))).execute(ref destcod, ref dia, ref ilha, ref contab, ref paramGC, ref flag019, ref flagPAF, ref usr, ref ok));
+				Assert.Equal("41;", Rows("SELECT capNrCx FROM caped WHERE capcod = 801"));
+				Assert.Equal("801|0;802|1;", Rows("SELECT gpCOMped, gpCOMpar13 FROM PelmeFen ORDER BY gpCOMped"));
+				Assert.Equal("", Rows("SELECT txref FROM tabtmp WHERE txflag = 9999992000"));
+			}
+		}
 	}
 }

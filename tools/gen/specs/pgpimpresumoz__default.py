@@ -164,7 +164,7 @@ L(32,kind='select',tail='FROM [tabtmp] WITH (NOLOCK) WHERE [txflag] = @AV94txfla
 #   // Outer loop takes one pending order per turn, from a fresh query each time;
 #   // it ends when the query finds none. Each order must leave the pending state
 #   // (par13 set to 5 or 9 below) or the same order would be picked again.
-L(33,kind='select',pre='TM1.',alias={'destcod': 'T3', 'gpBpdv': 'T3'},tail='FROM ([PelmeFen] TM1 WITH (NOLOCK) INNER JOIN [gpBico] T3 WITH (NOLOCK) ON T3.[destcod] = TM1.[gpCOMdestcod] AND T3.[gpBico] = TM1.[gpBico]) WHERE TM1.[gpCOMdestcod] = @AV9destcod ')
+L(33,kind='select',pre='TM1.',alias={'destcod': 'T3', 'gpBpdv': 'T3'},tail='FROM ([PelmeFen] TM1 WITH (NOLOCK) INNER JOIN [gpBico] T3 WITH (NOLOCK) ON T3.[destcod] = TM1.[gpCOMdestcod] AND T3.[gpBico] = TM1.[gpBico]) WHERE TM1.[gpCOMdestcod] = @AV9destcod and TM1.[gpCOMpar13] = 9 ORDER BY T3.[gpBpdv], TM1.[gpCOMped] ')
 # --- 34 P00KA36 buffers: P00KA36_A2292gpBico P00KA36_n2292gpBico P00KA36_A4585gpCOMdestcod P00KA36_A2238gpCOMped P00KA36_A2239gpCOMbico P00KA36_A6935gpCOMpar13
 # params: AV9destcod AV49pedido
 L(34,kind='select',tail='FROM [PelmeFen] WITH (NOLOCK) WHERE [?destcod] = @AV9destcod and [?pedido] = @AV49pedido ')
@@ -318,7 +318,7 @@ L(73,kind='update',table='tabtmp',keys=4)
 #   // Each pass reopens the cursor and takes only its first row. The loop ends only when a
 #   // pass finds no row, so every handled order has to drop out of the cursor's result:
 #   // printed orders through the register booking, ignored ones through par13 = 5.
-L(74,kind='select',pre='TM1.',alias={'destcod': 'T3', 'gpBpdv': 'T3'},tail='FROM ([PelmeFen] TM1 WITH (NOLOCK) INNER JOIN [gpBico] T3 WITH (NOLOCK) ON T3.[destcod] = TM1.[gpCOMdestcod] AND T3.[gpBico] = TM1.[gpBico]) WHERE TM1.[gpCOMdestcod] = @AV9destcod ')
+L(74,kind='select',pre='TM1.',alias={'destcod': 'T3', 'gpBpdv': 'T3'},tail='FROM ([PelmeFen] TM1 WITH (NOLOCK) INNER JOIN [gpBico] T3 WITH (NOLOCK) ON T3.[destcod] = TM1.[gpCOMdestcod] AND T3.[gpBico] = TM1.[gpBico]) WHERE TM1.[gpCOMdestcod] = @AV9destcod and TM1.[gpCOMpar13] = 9 ORDER BY T3.[gpBpdv], TM1.[gpCOMped] ')
 # --- 75 P00KA77 buffers: P00KA77_A2292gpBico P00KA77_n2292gpBico P00KA77_A4585gpCOMdestcod P00KA77_A2238gpCOMped P00KA77_A6935gpCOMpar13
 # params: AV9destcod AV49pedido
 #   // AV60impECF is reset to 0 for each pass. When it is still 0 after S261, the order is
@@ -548,11 +548,13 @@ C[13]['tail']=C[13]['tail'].replace('TM1.[dempcod]','TM1.[dempcod]')
 R(15,kind='select',tail='FROM [demp] WITH (NOLOCK) WHERE [dempcod] = @AV9destcod ORDER BY [dempcod] ')
 R(18,kind='update',sql='UPDATE [ECF] SET [ECFultimoMovData]=@AV15dtMovim  WHERE [ECFNrSerie] = @AV98EcfNrSerie')
 R(19,kind='update',sql='UPDATE [lflanPro] SET [lfPropar52]=1  WHERE [lfdoc] = @AV70lfDoc and [lfserie] = @AV98EcfNrSerie and [dempcod] = @AV9destcod and [lfProPar04] = @AV49pedido and [lfclifor] = @AV75lfclifor')
-R(22,kind='delete',sql='DELETE FROM [tabtmp]  WHERE [txflag] = @AV94txflag and [txgr] = @AV96txgr')
+R(22,kind='delete',sql='DELETE FROM [tabtmp]  WHERE [txflag] = @AV94txflag and [txgr] = @AV96txgr and [txref2] <> 9999')
 R(24,kind='delete',sql='DELETE FROM [tabtmp]  WHERE [txflag] = @AV94txflag')
 R(25,kind='select',block=100,tail="FROM [tabtmp] WITH (NOLOCK) WHERE [txflag] = 9999991000 and [txgr] = 'MEDIDOR' ORDER BY [txflag], [txgr], [txref], [txref2] ")
 R(26,kind='select',block=100,tail="FROM [tabtmp] WITH (UPDLOCK) WHERE [txflag] = 9999991000 and [txgr] = 'MEDIDOR' ORDER BY [txflag], [txgr], [txref], [txref2] ")
 for n in (30,113): R(n,kind='select',block=100,tail='FROM [PelmeFen] WITH (UPDLOCK) WHERE [gpCOMdestcod] = @AV9destcod ORDER BY [gpCOMdestcod], [gpCOMped] ')
+R(30,kind='select',block=100,tail='FROM [PelmeFen] WITH (UPDLOCK) WHERE [gpCOMdestcod] = @AV9destcod and [gpCOMpar13] = 0 ORDER BY [gpCOMdestcod], [gpCOMped] ')
+R(113,kind='select',block=100,tail='FROM [PelmeFen] WITH (UPDLOCK) WHERE [gpCOMdestcod] = @AV9destcod and [gpCOMpar13] >= 5 ORDER BY [gpCOMdestcod], [gpCOMped] ')
 for n in (31,36,77,114): R(n,kind='update',table='PelmeFen',keys=2)
 for n in (34,75): R(n,kind='select',tail='FROM [PelmeFen] WITH (UPDLOCK) WHERE [gpCOMdestcod] = @AV9destcod and [gpCOMped] = @AV49pedido ORDER BY [gpCOMdestcod], [gpCOMped] ')
 for n in (35,76): R(n,kind='select',tail='FROM [gpBico] WITH (NOLOCK) WHERE [destcod] = @gpCOMdestcod and [gpBico] = @gpBico ')
