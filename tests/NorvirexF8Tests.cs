@@ -225,5 +225,36 @@ namespace Tests
 				Assert.Equal("", Rows("SELECT txref FROM tabtmp WHERE txflag = 9999992000"));
 			}
 		}
+
+		// The CPU swap window (wpelmefentrocacpu, opened by F8 with the test reading's order): it
+		// shows the order's nozzle and readings; with no seal change or technician ("Não" to the
+		// question) "Gravar Bico" saves the nozzle under the station's next TROCACPU number (signed
+		// and committed by ppafmd5, so closing without Confirma leaves it).
+		[Fact]
+		public void TheSwapWindowSavesTheOrdersNozzleUnderTheNextNumber()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO', 'POSTO RIO')");
+				Sql("INSERT INTO gpBico (destcod, gpBico, gpBativo, gpBpdv, gpBombaCod) VALUES (1, 3, 1, 1, 2)");
+				Sql("INSERT INTO PelmeFen (gpCOMdestcod, gpCOMped, gpBico, gpCOMbico, gpCOMlitros, gpCOMpagar, gpCOMencerranteI, gpCOMencerrante, gpCOMpar13) VALUES (1, 801, 3, 96, 9.75, 0, 1000.5, 1010.25, 1)");
+				short destcod = 1, usr = 5;
+				int pedido = 801;
+				string shown = "", saved = "";
+				s.ConfirmAnswer = false;
+				s.Run(() => new wpelmefentrocacpu(context, -1, new com.genexus.ModelContext(typeof(wpelmefentrocacpu))).execute(ref destcod, ref pedido, ref usr), p =>
+				{
+					shown = Screen.Get<object>(p, "AV12gpBBbico") + "|" + Screen.Get<object>(p, "AV13gpBBencerranteAnt") + "|" + Screen.Get<object>(p, "AV14gpBBencerranteAtual");
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement1"));
+					saved = Rows("SELECT gpBBbico, gpBBencerranteAnt, gpBBencerranteAtual, gpBBpedido FROM gpBombasBico WHERE destcod = 1 AND gpBombaCod = 2 AND gpBLcod = @p0", Screen.Get<int>(p, "AV22seq"));
+					p.cleanup();
+				});
+				Assert.Equal("3|1000.500|1010.250", shown);
+				Assert.Contains("Foi necessária a SUBSTITUIÇÃO DE LACRE ou INTERVENÇÃO DO TÉCNICO na bomba?", s.Messages);
+				Assert.Equal("3|1000.5|1010.25|801;", saved);
+				Assert.Equal("3|801;", Rows("SELECT gpBBbico, gpBBpedido FROM gpBombasBico"));
+			}
+		}
 	}
 }
