@@ -389,7 +389,7 @@ CREATE TABLE IF NOT EXISTS dcliAE (dclicod INTEGER, eDoccod TEXT, eLDdtent DATET
 -- part 026: dcliDep
 CREATE TABLE IF NOT EXISTS dcliDep (dclicod INTEGER, dcliDcod INTEGER, dcliDnome TEXT, dcliDdtnas DATETIME, dcliDgrau TEXT);
 -- part 035: PelmeFen
-CREATE TABLE IF NOT EXISTS PelmeFen (gpCOMdestcod INTEGER, gpCOMped INTEGER, gpBico INTEGER, gpCOMprL NUMERIC, gpCOMpar13 INTEGER, gpCOMbico INTEGER, gpCOMpar12 INTEGER, gpCOMpagar NUMERIC, gpCOMlitros NUMERIC, gpCOMencerrante NUMERIC, gpCOMencerranteI NUMERIC, gpCOMflag INTEGER, gpCOMdia INTEGER, gpCOMdtalt DATETIME, gpCOMhora INTEGER, gpCOMusr INTEGER, gpCOMmin INTEGER, gpCOMpar1 INTEGER, gpCOMtempo INTEGER, gpCOMpar2 INTEGER, gpCOMfrentista INTEGER, gpCOMpar5 TEXT, gpCOMpar44 TEXT, gpCOMbicoD TEXT, PRIMARY KEY (gpCOMdestcod, gpCOMped, gpBico));
+CREATE TABLE IF NOT EXISTS PelmeFen (gpCOMdestcod INTEGER, gpCOMped INTEGER, gpBico INTEGER, gpCOMprL NUMERIC, gpCOMpar13 INTEGER, gpCOMbico INTEGER, gpCOMpar12 INTEGER, gpCOMpagar NUMERIC, gpCOMlitros NUMERIC, gpCOMencerrante NUMERIC, gpCOMencerranteI NUMERIC, gpCOMflag INTEGER, gpCOMdia INTEGER, gpCOMdtalt DATETIME, gpCOMhora INTEGER, gpCOMusr INTEGER, gpCOMmin INTEGER, gpCOMpar1 INTEGER, gpCOMtempo INTEGER, gpCOMpar2 INTEGER, gpCOMfrentista INTEGER, gpCOMpar5 TEXT, gpCOMpar44 TEXT, gpCOMbicoD TEXT, gpCOMpar15 INTEGER, PRIMARY KEY (gpCOMdestcod, gpCOMped, gpBico));
 -- part 025: mproFor
 CREATE TABLE IF NOT EXISTS mproFor (mForcod INTEGER, mprocod TEXT, mForPro TEXT, mForFrete NUMERIC, mForIPI NUMERIC, mForQtdeCom NUMERIC, mForPrcom NUMERIC, mForDtCom DATETIME, mForICMS NUMERIC, mForPar1 NUMERIC, mForPar2 NUMERIC, mForPar3 NUMERIC, mForPar4 DATETIME, mForDtAlt DATETIME, mForUsr INTEGER, mForObs TEXT);
 -- part 030: gobjU

@@ -129,5 +129,45 @@ namespace Tests
 				Assert.Equal("7010|7010|0|0", Row("SELECT a.gpLTpar2 || '|' || b.gpLTpar2 || '|' || c.gpLTpar2 || '|' || d.gpLTpar2 FROM gpLanLT a, gpLanLT b, gpLanLT c, gpLanLT d WHERE a.gpLTseq = 1 AND b.gpLTseq = 2 AND c.gpLTseq = 3 AND d.gpLTseq = 4"));
 			}
 		}
+			// A fuelling of the pump at the island's PDV, as an order (caped, capedP) with its PelmeFen row.
+		private static void Pumped(short destcod, int pedido, decimal litros, decimal valor)
+		{
+			Sql("INSERT INTO caped (destcod, capcod, dclicod, capdoctipo, capVrPago, capTP, capttliq, capNrCx, capVendAP, capemail) VALUES (@p0, @p1, 1, 'DN', @p2, 'N', @p2, 0, 0, '')", destcod, pedido, valor);
+			Sql("INSERT INTO capedP (destcod, capcod, capSEQitem, mprocod, capqtped, capprtab, capprliq, capprTot, capBico, capqtfat, capEncerrante, capDtpelmefen) VALUES (@p0, @p1, 0, 'GC', @p2, 5, 5, @p3, 3, 0, 1000, @p4)", destcod, pedido, litros, valor, new DateTime(2026, 12, 14, 8, 0, 0));
+			Sql("INSERT INTO PelmeFen (gpCOMdestcod, gpCOMped, gpBico, gpCOMpar1, gpCOMpagar, gpCOMlitros, gpCOMprL, gpCOMfrentista, gpCOMbico, gpCOMpar13) VALUES (@p0, @p1, 3, 1, @p2, @p3, 5, 12, 0, 0)", destcod, pedido, valor, litros);
+		}
+
+		// Seleção de Abastecimentos: the island's other fuellings are listed; Enter on one merges it into the sale's order
+		// (ppelmefenunifica): its item joins the order, whose total grows, and the fuelling's own order is removed.
+		[Fact]
+		public void SelectedFuellingIsMergedIntoTheSalesOrder()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (1, 'CONSUMIDOR')");
+				Sql("INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('GC', 'GASOLINA COMUM', 'CB')");
+				Sql("INSERT INTO gpBico (destcod, gpBico, mprocod, gpBdesc) VALUES (7, 3, 'GC', 'BICO 3')");
+				Pumped(7, 7021, 20, 100);
+				Pumped(7, 7022, 10, 50);
+				short destcod = 7, bico = 0, pdv = 1, usr = 5, ident = 0, cxDiv = 0, contab = 0, gc = 0, impECF = 0, continua = 0, funcao = 0;
+				int caixa = 34, origem = 7021, rep = 0, repB = 0, drepP = 0, keep = 0;
+				DateTime dtcaixa = new DateTime(2026, 12, 14);
+				string doc = "", docU = "";
+				decimal fator = 0;
+				s.Run(() => new wpelmefenseleciona(context, -1, new com.genexus.ModelContext(typeof(wpelmefenseleciona))).execute(ref destcod, ref caixa, ref dtcaixa, ref bico, ref pdv, ref origem, ref usr, ref ident, ref rep, ref repB, ref cxDiv, ref doc, ref docU, ref drepP, ref keep, ref contab, ref gc, ref impECF, ref fator, ref continua, ref funcao), p =>
+				{
+					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid");
+					Assert.Equal(1, grid.getSize());
+					Assert.Equal(7022, ((subwpelmefenseleciona04)grid.getCurrentElement()).getgpCOMped());
+					p.actionEventDispatch(grid);
+				});
+				Assert.Equal("2", Row("SELECT COUNT(*) FROM capedP WHERE destcod = 7 AND capcod = 7021"));
+				Assert.Equal("10|50", Row("SELECT capqtped, capprTot FROM capedP WHERE destcod = 7 AND capcod = 7021 AND capSEQitem = 7022"));
+				Assert.Equal("150", Row("SELECT capttliq FROM caped WHERE destcod = 7 AND capcod = 7021"));
+				Assert.Null(Row("SELECT capcod FROM caped WHERE destcod = 7 AND capcod = 7022"));
+				Assert.Null(Row("SELECT gpCOMped FROM PelmeFen WHERE gpCOMdestcod = 7 AND gpCOMped = 7022"));
+			}
+		}
 	}
 }
