@@ -169,5 +169,25 @@ namespace Tests
 				Assert.Null(Row("SELECT gpCOMped FROM PelmeFen WHERE gpCOMdestcod = 7 AND gpCOMped = 7022"));
 			}
 		}
+			// The sale window's save (ppelmefenvendagrava mode 9): the order's header takes the sale's client (none: the
+		// counter client 1), document, paid value, total, attendant, plate and km.
+		[Fact]
+		public void SaleHeaderIsSavedOnTheOrder()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO caped (destcod, capcod, dclicod, capdoctipo, capVrPago, capTP, capttliq, capVendAP) VALUES (7, 7030, 0, '', 0, 'N', 0, 0)");
+				short destcod = 7, modo = 9, frota = 0, fcobbco = 0, transcx = 0, nrEcf = 0, prop = 0, off = 0, tmp = 0, ok = 0;
+				int pedido = 7030, dclicod = 0, rep = 12, vendAP = 0, km = 45000, kmA = 0, doccx = 0, qtVol = 0, cFiscal = 0, seqECF = 0, seqItem = 0, nrcx = 0, ccf = 0, req = 0, nfnr = 0, nota = 0;
+				DateTime dtemi = new DateTime(2026, 12, 14), dt1 = new DateTime(2026, 12, 14), ecfData = DateTime.MinValue, nfdt = DateTime.MinValue;
+				string doctipo = "DN", placa = "ABC1234", contato = "", obs4 = "", obsC = "", mprocod = "", serie = "", modelo = "", cupom = "", sub = "", email = "", aliq = "", mct = "";
+				decimal vrpg = 120, ttliq = 100, perICMS = 0;
+				long cpf = 0;
+				new ppelmefenvendagrava(context, -1, null).execute(ref destcod, ref pedido, ref modo, ref dclicod, ref dtemi, ref doctipo, ref vrpg, ref ttliq, ref rep, ref ttliq, ref dt1, ref vendAP, ref cpf, ref placa, ref km, ref kmA, ref contato, ref frota, ref obs4, ref fcobbco, ref transcx, ref doccx, ref qtVol, ref obsC, ref cFiscal, ref nrEcf, ref seqECF, ref seqItem, ref mprocod, ref nrcx, ref serie, ref modelo, ref prop, ref ccf, ref ecfData, ref cupom, ref sub, ref off, ref email, ref aliq, ref req, ref nfdt, ref nfnr, ref tmp, ref nota, ref mct, ref perICMS, ref ok);
+				Assert.Equal(1, dclicod);
+				Assert.Equal("1|DN|120|100|12|ABC1234|45000", Row("SELECT dclicod, capdoctipo, capVrPago, capttliq, caprep, capplaca, capkm FROM caped WHERE destcod = 7 AND capcod = 7030"));
+			}
+		}
 	}
 }
