@@ -499,3 +499,5 @@ namespace Genexus.Application { internal class NamespaceMarker { } }
 namespace GeneXus.Message.Platform { internal class NamespaceMarker { } }
 namespace GeneXus.Artech.Architecture.Common { internal class NamespaceMarker { } }
 namespace GeneXus.Artech.Architecture.Common.Objects { internal class NamespaceMarker { } }
+namespace com.genexus.db.rfc { internal class NamespaceMarker { } }
+namespace GeneXus.SD.Security { internal class NamespaceMarker { } }

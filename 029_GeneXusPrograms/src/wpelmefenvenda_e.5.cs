@@ -2,6 +2,8 @@ using System;
 using System.Windows.Forms;
 using GeneXus.Windows;
 using com.genexus.ui;
+using GeneXus.Utils;
+using com.genexus;
 using GeneXus.Applications;
 namespace GeneXus.Programs {
 	public partial class wpelmefenvenda_e : GXWorkpanel {

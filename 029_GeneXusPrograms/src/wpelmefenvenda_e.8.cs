@@ -15,196 +15,21 @@ namespace GeneXus.Programs {
    /// sale, the customer, products, receivables, tax coupons and card payments, and the buffers its
    /// data-store cursors fill.
    /// </summary>
-   public class wpelmefenvenda_e : GXWorkpanel
+   public partial class wpelmefenvenda_e : GXWorkpanel
    {
       #region Class Declarations
-      protected string AV23capdoctipo;
-      protected string AV38capplaca;
-      protected string AV17capcontato;
-      protected string AV136NrSerie;
-      protected string AV83EcfModelo;
-      protected string AV19capCupomSerie;
-      protected string AV20capCupomSubSerie;
-      protected string AV113indiceAliquota;
-      protected string AV239mctcodDest;
-      protected string scmdbuf;
-      protected string A829dempend;
-      protected string A29dufcod;
-      protected string AV209UFdemp;
-      protected string AV188xttliq;
-      protected string AV187xtroco;
-      protected string AV226xPesquisa;
-      protected string AV77drepnome;
-      protected string AV154rdocdesc;
-      protected string AV51ContaContabil;
-      protected string AV246RFIDplaca;
-      protected string AV241ufEMP;
-      protected string AV194parPDVdoc;
-      protected string AV222parPDVdocU;
-      protected string AV223parPDVPEDIDO;
-      protected string AV252Pgmname;
-      protected string AV24capdoctipoAnt;
-      protected string AV128nome50;
-      protected string AV59dcliCrede;
-      protected string AV39capplaca2;
-      protected string AV129nome502;
-      protected string AV183xmsg;
-      protected string AV227xPesquisa2;
-      protected string AV232caracter;
-      protected string A34dcliend;
-      protected string A7068dcliAEgrade;
-      protected string A6dclinome;
-      protected string A132dcliCrede;
-      protected string A44dclicgccpf;
-      protected string A33dclifan;
-      protected string A145dcliTcob;
-      protected string AV208UFdcli;
-      protected string AV55dclicgccpf;
-      protected string AV225dclifan;
-      protected string AV242ufCLI;
-      protected string AV243ModeloNFcli;
-      protected string A474mprocod;
-      protected string A1311mumcod;
-      protected string A462capplaca;
-      protected string AV119mprocodC;
-      protected string AV54dadosCliente;
-      protected string A241rdoctipo;
-      protected string AV211docTipoTEF;
-      protected string AV212docTipoTEFdesc;
-      protected string AV213SiTefNSU;
-      protected string AV214SiTefAutorizacao;
-      protected string AV163retTEF30;
-      protected string AV218xRep;
-      protected string AV195SerieNFCe;
-      protected string GXt_char29;
-      protected string GXt_char28;
-      protected string GXt_char27;
-      protected string GXt_char26;
-      protected string GXt_char25;
-      protected string GXt_char17;
-      protected string GXt_char16;
-      protected string GXt_char15;
-      protected string GXt_char13;
-      protected string GXt_char12;
-      protected string GXt_char3;
-      protected string GXt_char2;
-      protected string GXt_char1;
-      protected string AV182xLista;
-      protected string A475mpronome;
-      protected string AV189xVr;
-      protected string A6035docEtipo;
-      protected string A6033docEmodulo;
-      protected string GXt_char32;
-      protected string GXt_char31;
-      protected string GXt_char30;
-      protected string AV14capblfipi;
-      protected DateTime AV27capECFdataH;
-      protected DateTime AV215dthECF;
-      protected DateTime GXt_dtime33;
-      protected DateTime AV26capdtemi;
-      protected DateTime AV25capdt1;
-      protected DateTime AV124NFdtEmi;
-      protected DateTime AV81EcfData;
-      protected DateTime AV79dtECF;
-      protected DateTime A1717rtitdtemi;
-      protected string AV36capobs4;
-      protected string AV37capobsC;
-      protected string AV29capemail;
-      protected string AV123msgLog;
-      protected string AV65dcliref3;
-      protected string A103dcliref3;
-      protected string A6344dcliNFeEmail;
-      protected string AV216SiTefVia1;
-      protected string AV217SiTefVia2;
-      protected string AV219msgTEF;
-      protected IGxContext context ;
-      protected IDataStoreProvider pr_default ;
       /// <summary>
       /// Each W019Wn group is a set of one-element buffers for one cursor of the data store. Index
       /// 0 holds the current row's column after a fetch, so only one row is visible at a time.
       /// </summary>
-      protected int[] W019W2_A30dcepcod ;
-      protected int[] W019W2_A3232dcepIBGE ;
-      protected short[] W019W2_A823dempcod ;
-      protected string[] W019W2_A829dempend ;
-      protected string[] W019W2_A29dufcod ;
       /// <summary>
       /// Same column layout as the W019W2 group. The two groups are separate buffers bound to two
       /// different cursors, so filling one never overwrites the other.
       /// </summary>
-      protected int[] W019W3_A30dcepcod ;
-      protected int[] W019W3_A3232dcepIBGE ;
-      protected short[] W019W3_A823dempcod ;
-      protected string[] W019W3_A829dempend ;
-      protected string[] W019W3_A29dufcod ;
-      protected int[] W019W4_A30dcepcod ;
-      protected int[] W019W4_A3232dcepIBGE ;
-      protected int[] W019W4_A5dclicod ;
-      protected string[] W019W4_A34dcliend ;
-      protected string[] W019W4_A7068dcliAEgrade ;
-      protected string[] W019W4_A103dcliref3 ;
-      protected string[] W019W4_A6dclinome ;
-      protected short[] W019W4_A508dclidiasfat ;
-      protected int[] W019W4_A31dclimd ;
-      protected string[] W019W4_A132dcliCrede ;
-      protected short[] W019W4_A6493dclipar40 ;
-      protected string[] W019W4_A29dufcod ;
-      protected string[] W019W4_A6344dcliNFeEmail ;
-      protected string[] W019W4_A44dclicgccpf ;
-      protected string[] W019W4_A33dclifan ;
-      protected string[] W019W4_A145dcliTcob ;
-      protected short[] W019W5_A1destcod ;
-      protected int[] W019W5_A935desthora ;
-      protected int[] W019W6_A4742capSEQitem ;
-      protected string[] W019W6_A474mprocod ;
-      protected int[] W019W6_A372capcod ;
-      protected short[] W019W6_A1destcod ;
-      protected decimal[] W019W6_A486capprTot ;
-      protected string[] W019W6_A1311mumcod ;
-      protected string[] W019W6_A462capplaca ;
-      protected string[] W019W7_A1713rtitser ;
-      protected int[] W019W7_A1712rtitcod ;
-      protected short[] W019W7_A1destcod ;
-      protected DateTime[] W019W7_A1717rtitdtemi ;
-      protected string[] W019W7_A241rdoctipo ;
-      protected decimal[] W019W7_A1721rtitvrab ;
-      protected int[] W019W8_A4742capSEQitem ;
-      protected int[] W019W8_A6009capSeqECF ;
-      protected int[] W019W8_A372capcod ;
-      protected short[] W019W8_A1destcod ;
-      protected string[] W019W8_A474mprocod ;
-      protected string[] W019W8_A475mpronome ;
-      protected short[] W019W8_A488capBico ;
-      protected decimal[] W019W8_A485capprliq ;
-      protected decimal[] W019W8_A477capqtped ;
-      protected decimal[] W019W8_A486capprTot ;
-      protected int[] W019W9_A6036docEseq ;
-      protected long[] W019W9_A6034docEcodigo ;
-      protected string[] W019W9_A6035docEtipo ;
-      protected string[] W019W9_A6033docEmodulo ;
-      protected short[] W019W9_A823dempcod ;
-      protected short[] W019W9_A6046docEusr ;
-      protected string[] W019W10_A44dclicgccpf ;
-      protected int[] W019W10_A5dclicod ;
       /// <summary>
       /// None of the edit controls is created in this class body. They must already be assigned
       /// when initialize runs, or the setEnabled calls at the end throw a NullReferenceException.
       /// </summary>
-      protected GUIObjectInt edtavCapcod ;
-      protected GUIObjectInt edtavDclicod ;
-      protected GUIObjectString edtavDclinome ;
-      protected GUIObjectString edtavDclifan ;
-      protected GUIObjectInt edtavCapnrcx ;
-      protected GUIObjectString edtavDrepnome ;
-      protected GUIObjectString edtavRdocdesc ;
-      protected GUIObjectShort edtavCapfrota ;
-      protected GUIObjectString edtavCapcontato ;
-      protected GUIObjectString edtavNome50 ;
-      protected GUIObjectDecimal2 edtavNotacreditovr ;
-      protected GUIObjectInt edtavDclimd ;
-      protected GUIObjectShort edtavDclidiasfat ;
-      protected GUIObjectString edtavXttliq ;
-      protected GUIObjectString edtavXtroco ;
       #endregion
       /// <summary>
       /// Puts every working value back to an empty state and builds the data store, so nothing from
