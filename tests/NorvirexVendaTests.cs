@@ -189,5 +189,35 @@ namespace Tests
 				Assert.Equal("1|DN|120|100|12|ABC1234|45000", Row("SELECT dclicod, capdoctipo, capVrPago, capttliq, caprep, capplaca, capkm FROM caped WHERE destcod = 7 AND capcod = 7030"));
 			}
 		}
+			// Venda (wpelmefenvenda_e): Processar of a fuelling paid in cash, with no fiscal receipt step (flagPAF 0, no card
+		// document), saves the sale on its order (ppelmefenvendagrava: no value paid is paid with the total) and posts
+		// nothing to the register.
+		[Fact]
+		public void FuellingIsSoldThroughTheSaleWindow()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (1, 'CONSUMIDOR')");
+				Sql("INSERT INTO rdoc (rdoctipo, rdocdesc, rdocECF, rdocTEF) VALUES ('DN', 'DINHEIRO', 0, 0)");
+				Sql("INSERT INTO drep (drepcod, drepnome, drepAtivo, drepest, dreplimdes) VALUES (12, 'JOAO', 0, 7, 0)");
+				Fuelling(7, 7040, 35);
+				Sql("UPDATE caped SET capFfreteED = '9', capVendAP = 12, capVrPago = 0, capttliq = 0 WHERE destcod = 7 AND capcod = 7040");
+				int capcod = 7040, rep = 12, caixa = 35, dclicod = 1, cfiscal = 0;
+				short destcod = 7, usr = 5, bico = 3, modo = 0, gravou = 0, digCPF = 0, digDTv = 0, msg = 0, digFrent = 0, contab = 0, bonus01 = 0, impECF = 0, continua = 0, flagPAF = 0, tef = 0, impMod = 0, pdv = 1, gc = 0, cancela = 0, off = 0, cxDiv = 0, impPr = 0, req26 = 0, ident = 0, processado = 0;
+				DateTime dtcaixa = new DateTime(2026, 12, 14);
+				string nome = "CONSUMIDOR", doctipo = "DN", porta = "", maquina = "PISTA1", perfil = "";
+				decimal ttliq = 100, vrpago = 120, fator = 0, bonus = 0;
+				long iat = 0;
+				s.Run(() => new wpelmefenvenda_e(context, -1, new com.genexus.ModelContext(typeof(wpelmefenvenda_e))).execute(ref capcod, ref destcod, ref rep, ref caixa, ref dtcaixa, ref usr, ref bico, ref dclicod, ref nome, ref ttliq, ref vrpago, ref doctipo, ref modo, ref gravou, ref digCPF, ref digDTv, ref msg, ref fator, ref iat, ref digFrent, ref contab, ref bonus, ref bonus01, ref impECF, ref continua, ref cfiscal, ref flagPAF, ref tef, ref impMod, ref porta, ref pdv, ref gc, ref cancela, ref off, ref cxDiv, ref maquina, ref impPr, ref req26, ref ident, ref perfil, ref processado), p =>
+				{
+					p.actionEventDispatch(Screen.Get<object>(p, "bttBtn_processar"));
+					p.cleanup();
+				});
+				Assert.Equal("", string.Join(" / ", s.Messages));
+				Assert.Equal("N|100|100|12|DN", Row("SELECT capTP, capVrPago, capttliq, capVendAP, capdoctipo FROM caped WHERE destcod = 7 AND capcod = 7040"));
+				Assert.Null(Row("SELECT gpLMnrlan FROM gpLanLM WHERE destcod = 7 AND gpLnrCx = 35"));
+			}
+		}
 	}
 }
