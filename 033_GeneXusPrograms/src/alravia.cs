@@ -572,6 +572,7 @@ namespace GeneXus.Programs {
 				new Object[] {"A8920CTEinfDocNFechave",SqlDbType.Char,44,0}
 				} ;
 				// The SELECTs use UPDLOCK and FAST 1 because only the first row is ever fetched.
+				def = new CursorDef[11];
 				def= new CursorDef[] {
 				new CursorDef("P01EU2", "SELECT [CTEinfDocSeq], [CTEserie], [CTECod], [dempcod], [CTEinfDocSerie], [CTEinfDocNFechave], [CTEinfDocdPrev], [CTEinfDocPIN] FROM [CTEinfDoc] WITH (UPDLOCK) WHERE [dempcod] = @AV19dempcod and [CTECod] = @AV16CTEcod and [CTEserie] = @AV18CTEserie and [CTEinfDocSeq] = @AV17CTEinfDocSeq ORDER BY [dempcod], [CTECod], [CTEserie], [CTEinfDocSeq]  OPTION (FAST 1)" , def[0], prmP01EU2, true, GxCacheFrequency.OFF ,true,false )
 				,new CursorDef("P01EU3", "SELECT [CTEinfDocSeq], [CTEserie], [CTECod], [dempcod], [CTEinfDocSerie] FROM [CTEinfDoc] WITH (UPDLOCK) WHERE [dempcod] = @AV19dempcod and [CTECod] = @AV16CTEcod and [CTEserie] = @AV18CTEserie and [CTEinfDocSeq] = @AV30seq ORDER BY [dempcod], [CTECod], [CTEserie], [CTEinfDocSeq]  OPTION (FAST 1)" , def[1], prmP01EU3, true, GxCacheFrequency.OFF ,true,false )

@@ -60,6 +60,16 @@ namespace GeneXus.Data.NTier.ADO
 			{
 				sql = System.Text.RegularExpressions.Regex.Replace(sql, @"\?(?=(?:[^']*'[^']*')*[^']*$)", m => { names.Add("@p" + names.Count); return names[names.Count - 1]; });
 			}
+			// One whose list names other than its SQL does (pctenormalinfdocnfe's insert lists "A823dempcod" for
+			// @dempcod): bound by the SQL's @names, in their order.
+			else if (names.Count > 0 && def.Cmd == null && skip == null)
+			{
+				List<string> inSql = new List<string>();
+				foreach (object[] n in CursorDef.NamesIn(sql))
+					inSql.Add((string)n[0]);
+				if (inSql.Count == names.Count && names.Exists(n => !inSql.Contains(n.StartsWith("@") ? n : "@" + n)))
+					names = inSql;
+			}
 			// One that lists none and names them :name (pctenormalqtcarga): bound as @name, in their order.
 			else if (def.Parameters.Length == 0 && def.Cmd == null && def.NamesFromSql)
 			{
