@@ -11,7 +11,7 @@ decl=open(S['decl'],encoding='utf-8',errors='replace').read()
 pieces=''.join(open(f,encoding='utf-8',errors='replace').read() for f in S['pieces'])
 sib=''.join(open(f,encoding='utf-8',errors='replace').read() for f in S['siblings'])
 allf=S.get('more',[])
-i0=decl.index('protected GXPanel GXPanel1'); i1=decl.index(S['stop'],i0)
+i0=re.search(r'protected (?:com\.genexus\.ui\.)?GXPanel GXPanel1',decl).start(); i1=decl.index(S['stop'],i0)
 ctl=re.findall(r'protected ([\w.]+) (\w+) ;',decl[i0:i1])
 attr={}
 for m in re.finditer(r'\(*(?:\(\s*GUIObject\s*\)\s*)?(\w+)\s*\)?\.setValue\(\s*(?:\(\w+\))?\(?\s*([AZ]V?\d+\w+)',pieces):

@@ -1,0 +1,138 @@
+// alravia's CT-e screens and procedures (part 033) that build without the CT-e sending and
+// normal-CT-e chains: the CT-e's annulment, observations, deletion and starting values.
+using System;
+using System.IO;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Programs;
+using Mono.Data.Sqlite;
+using Xunit;
+
+namespace Tests
+{
+	[Collection("screen")]
+	public class AlraviaCteTests
+	{
+		private static GxContext Open(Screen s)
+		{
+			Environment.SetEnvironmentVariable("GX_DB", Path.Combine(s.Root, "gx.db"));
+			GxContext context = new GxContext();
+			DataStoreUtil.LoadDataStores(context);
+			return context;
+		}
+
+		private static void Sql(string text, params object[] values)
+		{
+			Screen.Sql(text, values);
+			new GxDataStore().Commit();
+		}
+
+		private static string Row(string text)
+		{
+			GxDataStore store = new GxDataStore();
+			using (SqliteCommand cmd = new SqliteCommand(text, store.Connection, store.Transaction))
+			using (SqliteDataReader r = cmd.ExecuteReader())
+			{
+				if (!r.Read()) return null;
+				string[] cols = new string[r.FieldCount];
+				for (int i = 0; i < r.FieldCount; i++)
+					cols[i] = r.GetValue(i) is DateTime ? ((DateTime)r.GetValue(i)).ToString("dd/MM/yyyy") : Convert.ToString(r.GetValue(i)).Trim();
+				return string.Join("|", cols);
+			}
+		}
+
+		// wctenota's "Excluir" (pcteexcluir) on CT-e 6101 of company 61: the CT-e, its seal and
+		// its toll voucher go; CT-e 6102 of the same series stays.
+		[Fact]
+		public void DeletingACteRemovesItAndItsParts()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO CTe (dempcod, CTECod, CTEserie, CTeLote, CTeCodStatus) VALUES (61, 6101, '1', 0, 0)");
+				Sql("INSERT INTO CTe (dempcod, CTECod, CTEserie, CTeLote, CTeCodStatus) VALUES (61, 6102, '1', 0, 0)");
+				Sql("INSERT INTO CTELacres (dempcod, CTECod, CTEserie, CTELnLacre) VALUES (61, 6101, '1', 'L-1')");
+				Sql("INSERT INTO CTeVP (dempcod, CTECod, CTEserie, CTEMRvpSeq, CTEMRVPvValePed) VALUES (61, 6101, '1', 1, 12.5)");
+				short emp = 61;
+				int cte = 6101;
+				string serie = "1";
+				new pcteexcluir(context, -1, new com.genexus.ModelContext(typeof(pcteexcluir))).execute(ref emp, ref cte, ref serie);
+				Assert.Equal("6102", Row("SELECT group_concat(CTECod) FROM CTe WHERE dempcod = 61"));
+				Assert.Equal("0|0", Row("SELECT (SELECT COUNT(*) FROM CTELacres WHERE dempcod = 61), (SELECT COUNT(*) FROM CTeVP WHERE dempcod = 61)"));
+			}
+		}
+
+		// wcte's "Anulação" window (wcteanulacao through pcteanulacao): it shows the key stored on
+		// the CT-e; the key typed is kept with its date on Confirm.
+		[Fact]
+		public void AnnulmentWindowShowsAndKeepsTheAnnulledKey()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO CTe (dempcod, CTECod, CTEserie, CTeCodStatus, CTEinfCteAnu) VALUES (62, 6201, '1', 0, '43120312345678000195570010000000011000000019')");
+				short emp = 62, status = 0;
+				int cte = 6201;
+				string serie = "1", lido = null;
+				s.Run(() => new wcteanulacao(context, -1, new com.genexus.ModelContext(typeof(wcteanulacao))).execute(ref emp, ref cte, ref serie, ref status), p =>
+				{
+					lido = Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavCteinfcteanu").getValue().Trim();
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavCteinfcteanu").setValue("43120312345678000195570010000000021000000027");
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavCteinfcteanudtemi").setValue(new DateTime(2026, 12, 1));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+				});
+				Assert.Equal("43120312345678000195570010000000011000000019", lido);
+				Assert.Equal("43120312345678000195570010000000021000000027|01/12/2026", Row("SELECT CTEinfCteAnu, CTEinfCteAnuDtEmi FROM CTe WHERE dempcod = 62 AND CTECod = 6201"));
+			}
+		}
+
+		// wcte's "Obs" window (wcteobs through pcteobs): the observation and a taxpayer field typed
+		// are kept on Confirm and shown again when the window opens anew.
+		[Fact]
+		public void ObservationsAreKeptAndShownAgain()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO CTe (dempcod, CTECod, CTEserie, CTeCodStatus) VALUES (63, 6301, '1', 0)");
+				short emp = 63, status = 0;
+				int cte = 6301;
+				string serie = "1", lido = null;
+				s.Run(() => new wcteobs(context, -1, new com.genexus.ModelContext(typeof(wcteobs))).execute(ref emp, ref cte, ref serie, ref status), p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavCtexobs").setValue("ENTREGAR NA PORTARIA");
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavCteobscontxcampo01").setValue("PEDIDO");
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal("ENTREGAR NA PORTARIA|PEDIDO", Row("SELECT CTExObs, CTEObsContxCampo01 FROM CTe WHERE dempcod = 63 AND CTECod = 6301"));
+				s.Run(() => new wcteobs(context, -1, new com.genexus.ModelContext(typeof(wcteobs))).execute(ref emp, ref cte, ref serie, ref status), p =>
+				{
+					lido = Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavCtexobs").getValue().Trim();
+					p.cleanup();
+				});
+				Assert.Equal("ENTREGAR NA PORTARIA", lido);
+			}
+		}
+
+		// A new CT-e's starting values (pcteu): the company's CT-e series and the fiscal operation
+		// of its last CT-e of that series.
+		[Fact]
+		public void NewCteStartsFromTheCompanySeriesAndItsLastOperation()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO demp (dempcod, dempCTeSerie) VALUES (64, '3')");
+				Sql("INSERT INTO CTe (dempcod, CTECod, CTEserie, focod) VALUES (64, 6401, '3', 5353)");
+				Sql("INSERT INTO CTe (dempcod, CTECod, CTEserie, focod) VALUES (64, 6402, '3', 6353)");
+				Sql("INSERT INTO CTe (dempcod, CTECod, CTEserie, focod) VALUES (64, 6403, '1', 7353)");
+				short emp = 64, focod = 0;
+				string serie = "";
+				new pcteu(context, -1, new com.genexus.ModelContext(typeof(pcteu))).execute(ref emp, ref serie, ref focod);
+				Assert.Equal("3", serie.Trim());
+				Assert.Equal(6353, focod);
+			}
+		}
+	}
+}
