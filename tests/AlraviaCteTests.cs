@@ -134,5 +134,35 @@ namespace Tests
 				Assert.Equal(6353, focod);
 			}
 		}
+
+		// wcte's "Rodoviário" window (wcterodoviario through pcterodoviario and pcterodoviariolacres):
+		// the stored RNTRC shows; a seal typed and "Incluir Lacre" is kept and listed; a new RNTRC
+		// is kept on Confirm.
+		[Fact]
+		public void RoadWindowKeepsSealsAndTheRoadData()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO CTe (dempcod, CTECod, CTEserie, CTeCodStatus, CTERRNTRC) VALUES (65, 6501, '1', 0, '11111111')");
+				short emp = 65, status = 0;
+				int cte = 6501, linhas = 0;
+				string serie = "1", lido = null;
+				s.Run(() => new wcterodoviario(context, -1, new com.genexus.ModelContext(typeof(wcterodoviario))).execute(ref emp, ref cte, ref serie, ref status), p =>
+				{
+					lido = Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavCterrntrc").getValue().Trim();
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavCtelnlacre").setValue("LACRE-9");
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_incluir_lacre"));
+					linhas = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid1").getSize();
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavCterrntrc").setValue("22222222");
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal("11111111", lido);
+				Assert.Equal(1, linhas);
+				Assert.Equal("LACRE-9", Row("SELECT CTELnLacre FROM CTELacres WHERE dempcod = 65 AND CTECod = 6501"));
+				Assert.Equal("22222222", Row("SELECT CTERRNTRC FROM CTe WHERE dempcod = 65 AND CTECod = 6501"));
+			}
+		}
 	}
 }

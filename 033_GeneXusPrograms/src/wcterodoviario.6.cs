@@ -44,7 +44,7 @@ namespace GeneXus.Programs {
          ((GUIObject)edtavCteroccserie01).setValue( AV14CTEROCCserie01 );
          // Same pattern with 8 places and a long target: "1234.56" rounds to 1234.56, and the cast
          // truncates it to 1234.
-         AV15CTEROCCnOcc01 = (long)(Math.Round(NumberUtil.Val( edtavCteroccnocc01.getValue( ), "."), 8, MidpointRounding.ToEven));
+         AV15CTEROCCnOcc01 = (int)(Math.Round(NumberUtil.Val( edtavCteroccnocc01.getValue( ), "."), 8, MidpointRounding.ToEven));
          ((GUIObject)edtavCteroccnocc01).setValue( (long)(AV15CTEROCCnOcc01) );
          AV16CTEROCCdtEmi01 = edtavCteroccdtemi01.getValue( ) ;
          edtavCteroccdtemi01.setValue( AV16CTEROCCdtEmi01 );
@@ -68,7 +68,7 @@ namespace GeneXus.Programs {
          edtavCteroccdtemi02.setValue( AV32CTEROCCdtEmi02 );
          AV38CTEROCCIE02 = edtavCteroccie02.getValue( ) ;
          ((GUIObject)edtavCteroccie02).setValue( AV38CTEROCCIE02 );
-         AV41CTEROCCnOcc02 = (long)(Math.Round(NumberUtil.Val( edtavCteroccnocc02.getValue( ), "."), 8, MidpointRounding.ToEven));
+         AV41CTEROCCnOcc02 = (int)(Math.Round(NumberUtil.Val( edtavCteroccnocc02.getValue( ), "."), 8, MidpointRounding.ToEven));
          ((GUIObject)edtavCteroccnocc02).setValue( (long)(AV41CTEROCCnOcc02) );
          AV44CTEROCCserie02 = edtavCteroccserie02.getValue( ) ;
          ((GUIObject)edtavCteroccserie02).setValue( AV44CTEROCCserie02 );
@@ -94,9 +94,9 @@ namespace GeneXus.Programs {
          ((GUIObject)edtavCteroccddd03).setValue( AV30CTEROCCddd03 );
          AV36CTEROCCfone03 = edtavCteroccfone03.getValue( ) ;
          ((GUIObject)edtavCteroccfone03).setValue( AV36CTEROCCfone03 );
-         AV42CTEROCCnOcc03 = (long)(Math.Round(NumberUtil.Val( edtavCteroccnocc03.getValue( ), "."), 8, MidpointRounding.ToEven));
+         AV42CTEROCCnOcc03 = (int)(Math.Round(NumberUtil.Val( edtavCteroccnocc03.getValue( ), "."), 8, MidpointRounding.ToEven));
          ((GUIObject)edtavCteroccnocc03).setValue( (long)(AV42CTEROCCnOcc03) );
-         AV25CTEROCCcInt04 = (long)(Math.Round(NumberUtil.Val( edtavCterocccint04.getValue( ), "."), 8, MidpointRounding.ToEven));
+         AV25CTEROCCcInt04 = (short)(Math.Round(NumberUtil.Val( edtavCterocccint04.getValue( ), "."), 8, MidpointRounding.ToEven));
          ((GUIObject)edtavCterocccint04).setValue( (long)(AV25CTEROCCcInt04) );
          AV49CTEROCCUF04 = edtavCteroccuf04.getValue( ) ;
          ((GUIObject)edtavCteroccuf04).setValue( AV49CTEROCCUF04 );
@@ -112,7 +112,7 @@ namespace GeneXus.Programs {
          ((GUIObject)edtavCteroccddd04).setValue( AV31CTEROCCddd04 );
          AV37CTEROCCfone04 = edtavCteroccfone04.getValue( ) ;
          ((GUIObject)edtavCteroccfone04).setValue( AV37CTEROCCfone04 );
-         AV43CTEROCCnOcc04 = (long)(Math.Round(NumberUtil.Val( edtavCteroccnocc04.getValue( ), "."), 8, MidpointRounding.ToEven));
+         AV43CTEROCCnOcc04 = (int)(Math.Round(NumberUtil.Val( edtavCteroccnocc04.getValue( ), "."), 8, MidpointRounding.ToEven));
          ((GUIObject)edtavCteroccnocc04).setValue( (long)(AV43CTEROCCnOcc04) );
          // A single seal-number entry field. The add and remove seal buttons in
          // actionEventDispatch have separate handlers.
@@ -126,11 +126,11 @@ namespace GeneXus.Programs {
          ((GUIObject)edtavCtemrcint1).setValue( AV52CTEMRcInt1 );
          // Tare, kg capacity and m3 capacity are rounded to 6 places and then truncated to a whole
          // long, so "1500.9" is stored and shown as 1500.
-         AV53CTEMRtara1 = (long)(Math.Round(NumberUtil.Val( edtavCtemrtara1.getValue( ), "."), 6, MidpointRounding.ToEven));
+         AV53CTEMRtara1 = (int)(Math.Round(NumberUtil.Val( edtavCtemrtara1.getValue( ), "."), 6, MidpointRounding.ToEven));
          ((GUIObject)edtavCtemrtara1).setValue( (long)(AV53CTEMRtara1) );
-         AV54CTEMRcapKG1 = (long)(Math.Round(NumberUtil.Val( edtavCtemrcapkg1.getValue( ), "."), 6, MidpointRounding.ToEven));
+         AV54CTEMRcapKG1 = (int)(Math.Round(NumberUtil.Val( edtavCtemrcapkg1.getValue( ), "."), 6, MidpointRounding.ToEven));
          ((GUIObject)edtavCtemrcapkg1).setValue( (long)(AV54CTEMRcapKG1) );
-         AV55CTEMRcapM31 = (long)(Math.Round(NumberUtil.Val( edtavCtemrcapm31.getValue( ), "."), 6, MidpointRounding.ToEven));
+         AV55CTEMRcapM31 = (short)(Math.Round(NumberUtil.Val( edtavCtemrcapm31.getValue( ), "."), 6, MidpointRounding.ToEven));
          ((GUIObject)edtavCtemrcapm31).setValue( (long)(AV55CTEMRcapM31) );
          AV56CTEMRtpRod1 = cmbavCtemrtprod1.getValue( ) ;
          ((GUIObject)cmbavCtemrtprod1).setValue( AV56CTEMRtpRod1 );
@@ -163,11 +163,11 @@ namespace GeneXus.Programs {
          ((GUIObject)edtavCtemrplaca2).setValue( AV69CTEMRplaca2 );
          AV75CTEMRcInt2 = edtavCtemrcint2.getValue( ) ;
          ((GUIObject)edtavCtemrcint2).setValue( AV75CTEMRcInt2 );
-         AV78CTEMRtara2 = (long)(Math.Round(NumberUtil.Val( edtavCtemrtara2.getValue( ), "."), 6, MidpointRounding.ToEven));
+         AV78CTEMRtara2 = (int)(Math.Round(NumberUtil.Val( edtavCtemrtara2.getValue( ), "."), 6, MidpointRounding.ToEven));
          ((GUIObject)edtavCtemrtara2).setValue( (long)(AV78CTEMRtara2) );
-         AV81CTEMRcapKG2 = (long)(Math.Round(NumberUtil.Val( edtavCtemrcapkg2.getValue( ), "."), 6, MidpointRounding.ToEven));
+         AV81CTEMRcapKG2 = (int)(Math.Round(NumberUtil.Val( edtavCtemrcapkg2.getValue( ), "."), 6, MidpointRounding.ToEven));
          ((GUIObject)edtavCtemrcapkg2).setValue( (long)(AV81CTEMRcapKG2) );
-         AV84CTEMRcapM32 = (long)(Math.Round(NumberUtil.Val( edtavCtemrcapm32.getValue( ), "."), 6, MidpointRounding.ToEven));
+         AV84CTEMRcapM32 = (short)(Math.Round(NumberUtil.Val( edtavCtemrcapm32.getValue( ), "."), 6, MidpointRounding.ToEven));
          ((GUIObject)edtavCtemrcapm32).setValue( (long)(AV84CTEMRcapM32) );
          AV87CTEMRtpRod2 = cmbavCtemrtprod2.getValue( ) ;
          ((GUIObject)cmbavCtemrtprod2).setValue( AV87CTEMRtpRod2 );
@@ -203,11 +203,11 @@ namespace GeneXus.Programs {
          ((GUIObject)edtavCtemrrenavam3).setValue( AV73CTEMRRENAVAM3 );
          AV76CTEMRcInt3 = edtavCtemrcint3.getValue( ) ;
          ((GUIObject)edtavCtemrcint3).setValue( AV76CTEMRcInt3 );
-         AV79CTEMRtara3 = (long)(Math.Round(NumberUtil.Val( edtavCtemrtara3.getValue( ), "."), 6, MidpointRounding.ToEven));
+         AV79CTEMRtara3 = (int)(Math.Round(NumberUtil.Val( edtavCtemrtara3.getValue( ), "."), 6, MidpointRounding.ToEven));
          ((GUIObject)edtavCtemrtara3).setValue( (long)(AV79CTEMRtara3) );
-         AV82CTEMRcapKG3 = (long)(Math.Round(NumberUtil.Val( edtavCtemrcapkg3.getValue( ), "."), 6, MidpointRounding.ToEven));
+         AV82CTEMRcapKG3 = (int)(Math.Round(NumberUtil.Val( edtavCtemrcapkg3.getValue( ), "."), 6, MidpointRounding.ToEven));
          ((GUIObject)edtavCtemrcapkg3).setValue( (long)(AV82CTEMRcapKG3) );
-         AV85CTEMRcapM33 = (long)(Math.Round(NumberUtil.Val( edtavCtemrcapm33.getValue( ), "."), 6, MidpointRounding.ToEven));
+         AV85CTEMRcapM33 = (short)(Math.Round(NumberUtil.Val( edtavCtemrcapm33.getValue( ), "."), 6, MidpointRounding.ToEven));
          ((GUIObject)edtavCtemrcapm33).setValue( (long)(AV85CTEMRcapM33) );
          AV88CTEMRtpRod3 = cmbavCtemrtprod3.getValue( ) ;
          ((GUIObject)cmbavCtemrtprod3).setValue( AV88CTEMRtpRod3 );
@@ -239,11 +239,11 @@ namespace GeneXus.Programs {
          ((GUIObject)edtavCtemrplaca4).setValue( AV71CTEMRplaca4 );
          AV77CTEMRcInt4 = edtavCtemrcint4.getValue( ) ;
          ((GUIObject)edtavCtemrcint4).setValue( AV77CTEMRcInt4 );
-         AV80CTEMRtara4 = (long)(Math.Round(NumberUtil.Val( edtavCtemrtara4.getValue( ), "."), 6, MidpointRounding.ToEven));
+         AV80CTEMRtara4 = (int)(Math.Round(NumberUtil.Val( edtavCtemrtara4.getValue( ), "."), 6, MidpointRounding.ToEven));
          ((GUIObject)edtavCtemrtara4).setValue( (long)(AV80CTEMRtara4) );
-         AV83CTEMRcapKG4 = (long)(Math.Round(NumberUtil.Val( edtavCtemrcapkg4.getValue( ), "."), 6, MidpointRounding.ToEven));
+         AV83CTEMRcapKG4 = (int)(Math.Round(NumberUtil.Val( edtavCtemrcapkg4.getValue( ), "."), 6, MidpointRounding.ToEven));
          ((GUIObject)edtavCtemrcapkg4).setValue( (long)(AV83CTEMRcapKG4) );
-         AV86CTEMRcapM34 = (long)(Math.Round(NumberUtil.Val( edtavCtemrcapm34.getValue( ), "."), 6, MidpointRounding.ToEven));
+         AV86CTEMRcapM34 = (short)(Math.Round(NumberUtil.Val( edtavCtemrcapm34.getValue( ), "."), 6, MidpointRounding.ToEven));
          ((GUIObject)edtavCtemrcapm34).setValue( (long)(AV86CTEMRcapM34) );
          AV89CTEMRtpRod4 = cmbavCtemrtprod4.getValue( ) ;
          ((GUIObject)cmbavCtemrtprod4).setValue( AV89CTEMRtpRod4 );

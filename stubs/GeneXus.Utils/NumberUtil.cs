@@ -29,6 +29,12 @@ namespace GeneXus.Utils
 			return Val(s, ".");
 		}
 
+		// A numeric control's value handed as it is (wcterodoviario reads its numeric edits so).
+		public static decimal Val(decimal value, string decimalPoint)
+		{
+			return value;
+		}
+
 		public static decimal Trunc(decimal value, int decimals)
 		{
 			decimal f = (decimal)Math.Pow(10, decimals);
