@@ -472,6 +472,13 @@ namespace GeneXus.Reporting { internal class NamespaceMarker { } }
 namespace GeneXus.Routine { internal class NamespaceMarker { } }
 namespace GeneXus.Caching { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.CommonAPIs { internal class NamespaceMarker { } }
+namespace GeneXus.Application.Messaging { internal class NamespaceMarker { } }
+namespace com.genexus.peripherals { internal class NamespaceMarker { } }
+namespace GeneXus.Data.WinSpecificProcedures { internal class NamespaceMarker { } }
+namespace GeneXus.Data.WinSpecificProcedures.ADO { internal class NamespaceMarker { } }
+namespace IxreLorLimpaXMLObj { internal class NamespaceMarker { } }
+namespace IxreLorMercadoriasPerigosasObj { internal class NamespaceMarker { } }
+namespace IxreLorXmlExportObj { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.dados { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.configuracao { internal class NamespaceMarker { } }
 namespace GeneXus.Programs.empresa { internal class NamespaceMarker { } }
