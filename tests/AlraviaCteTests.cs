@@ -164,5 +164,38 @@ namespace Tests
 				Assert.Equal("22222222", Row("SELECT CTERRNTRC FROM CTe WHERE dempcod = 65 AND CTECod = 6501"));
 			}
 		}
+
+		// wctenota's "Relatório" (wcterel, report rcterel): "Canceladas" of the series and period
+		// lists the CT-e cancelled (CTesit019 9) of that series only.
+		[Fact]
+		public void ReportListsTheCancelledCteOfTheSeriesAndPeriod()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				DateTime dia = new DateTime(2026, 3, 10, 12, 0, 0);
+				Sql("INSERT INTO dest (destcod, destnome, destfan, destAtivo01) VALUES (1, 'MATRIZ LTDA', 'MATRIZ NORTE', 0)");
+				Sql("INSERT INTO demp (dempcod, dempCTeSerie) VALUES (1, '2')");
+				Sql("INSERT INTO CTe (dempcod, CTECod, CTEserie, CTesit019, CTeCodStatus, CTEdhEmi, CTEvPrestVTPrest) VALUES (1, 911, '2', 9, 101, @p0, 150.25)", dia);
+				Sql("INSERT INTO CTe (dempcod, CTECod, CTEserie, CTesit019, CTeCodStatus, CTEdhEmi, CTEvPrestVTPrest) VALUES (1, 912, '2', 0, 100, @p0, 80)", dia);
+				Sql("INSERT INTO CTe (dempcod, CTECod, CTEserie, CTesit019, CTeCodStatus, CTEdhEmi, CTEvPrestVTPrest) VALUES (1, 913, '1', 9, 101, @p0, 80)", dia);
+				short emp = 1, usr = 5;
+				string serie = "";
+				s.Run(() => new wcterel(context, -1, new com.genexus.ModelContext(typeof(wcterel))).execute(ref emp, ref serie, ref usr), p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavCteserie").setValue("2");
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemii").setValue(dia.Date.AddDays(-1));
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemif").setValue(dia.Date.AddDays(1));
+					Screen.Get<com.genexus.ui.GUIObjectShort>(p, "lstavTiporel").setValue((short)9);
+					p.DispatchAction(Screen.Get<object>(p, "bttImprimir"));
+					p.cleanup();
+				});
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "rcterel.txt"));
+				Assert.Contains("\"CANCELADOS\"", report);
+				Assert.Contains("\"911\"", report);
+				Assert.DoesNotContain("\"912\"", report);
+				Assert.DoesNotContain("\"913\"", report);
+			}
+		}
 	}
 }

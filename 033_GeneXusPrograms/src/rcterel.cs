@@ -209,7 +209,7 @@ namespace GeneXus.Programs {
             getPrinter().setM_top(M_top);
             getPrinter().setM_bot(M_bot);
             // Assigns AV14datasrv; it is not read again in this procedure.
-            new pdtsrv(context, remoteHandle, jContext ).execute( out  AV14datasrv) ;
+            new pdtsrv(context, remoteHandle, jContext ).execute( ref  AV14datasrv) ;
             /* Using cursor P01I72 */
             pr_default.execute(0, new Object[] {AV18destcod});
             // Status 101 ends the cursor. Only the first row is used, because the loop breaks
@@ -224,7 +224,7 @@ namespace GeneXus.Programs {
                if (true) break;
             }
             pr_default.close(0);
-            new pve_logo(context, remoteHandle, jContext ).execute( ref  AV18destcod, out  AV36pathLogo) ;
+            new pve_logo(context, remoteHandle, jContext ).execute( ref  AV18destcod, ref  AV36pathLogo) ;
             AV33Logo = AV36pathLogo;
             AV67Logo_GXI = GXDbFile.PathToUrl( AV36pathLogo);
             // The company code also serves as the branch code for the document query and for the
@@ -234,7 +234,7 @@ namespace GeneXus.Programs {
             GXt_int2 = 0;
             GXt_int3 = 0;
             GXt_int4 = 0;
-            new pve_filial_mgc(context, remoteHandle, jContext ).execute( ref  AV15dempcod, out  AV16dempcodGC, out  GXt_int1, out  GXt_int2, out  GXt_int3, out  GXt_int4) ;
+            new pve_filial_mgc(context, remoteHandle, jContext ).execute( ref  AV15dempcod, ref  AV16dempcodGC, ref  GXt_int1, ref  GXt_int2, ref  GXt_int3, ref  GXt_int4) ;
             // The value of tipoRel picks the title printed under the header: 0, 7, 8 or 9. Any
             // other value leaves AV17desc empty, and the row branches below print nothing.
             if ( ( AV39tipoRel == 0 ) )
@@ -585,7 +585,7 @@ namespace GeneXus.Programs {
                GXt_int4 = 1;
                GXt_char5 = "";
                GXt_int3 = 0;
-               new pctegera(context, remoteHandle, jContext ).execute( ref  AV18destcod, ref  AV27CTEcod, ref  AV57CTEserie, ref  GXt_int4, ref  AV52usr, out  GXt_char5, out  GXt_int3) ;
+               new pctegera(context, remoteHandle, jContext ).execute( ref  AV18destcod, ref  AV27CTEcod, ref  AV57CTEserie, ref  GXt_int4, ref  AV52usr, ref  GXt_char5, ref  GXt_int3) ;
                /* Execute user subroutine: 'GERA.ARQ' */
                S131 ();
                if ( returnInSub )
@@ -619,7 +619,7 @@ namespace GeneXus.Programs {
             GXt_int4 = 1;
             GXt_char5 = "";
             GXt_int3 = 0;
-            new pctegera(context, remoteHandle, jContext ).execute( ref  AV18destcod, ref  AV27CTEcod, ref  AV57CTEserie, ref  GXt_int4, ref  AV52usr, out  GXt_char5, out  GXt_int3) ;
+            new pctegera(context, remoteHandle, jContext ).execute( ref  AV18destcod, ref  AV27CTEcod, ref  AV57CTEserie, ref  GXt_int4, ref  AV52usr, ref  GXt_char5, ref  GXt_int3) ;
             /* Execute user subroutine: 'VER.SE.EXISTE' */
             S111 ();
             if ( returnInSub )
@@ -699,7 +699,7 @@ namespace GeneXus.Programs {
                GXt_int4 = 1;
                GXt_char5 = "";
                GXt_int3 = 0;
-               new pctegera(context, remoteHandle, jContext ).execute( ref  AV18destcod, ref  AV27CTEcod, ref  AV57CTEserie, ref  GXt_int4, ref  AV52usr, out  GXt_char5, out  GXt_int3) ;
+               new pctegera(context, remoteHandle, jContext ).execute( ref  AV18destcod, ref  AV27CTEcod, ref  AV57CTEserie, ref  GXt_int4, ref  AV52usr, ref  GXt_char5, ref  GXt_int3) ;
             }
          }
          // Runs on both branches and removes the moved zip after extraction. When arqO was empty,

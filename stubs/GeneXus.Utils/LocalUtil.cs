@@ -133,9 +133,12 @@ namespace GeneXus.Utils
 		{
 			string[] orders = { "yyyy/MM/dd", "MM/dd/yyyy", "dd/MM/yyyy" };
 			string order = dateFormat >= 0 && dateFormat < orders.Length ? orders[dateFormat] : orders[2];
-			string[] formats = { order, order + " HH:mm", order + " HH:mm:ss", order.Replace("yyyy", "yy"), order.Replace("yyyy", "yy") + " HH:mm", order.Replace("yyyy", "yy") + " HH:mm:ss", "HH:mm", "HH:mm:ss" };
+			string loose = order.Replace("dd", "d").Replace("MM", "M");
+			string[] formats = { order, order + " HH:mm", order + " HH:mm:ss", order.Replace("yyyy", "yy"), order.Replace("yyyy", "yy") + " HH:mm", order.Replace("yyyy", "yy") + " HH:mm:ss", "HH:mm", "HH:mm:ss", loose, loose + " HH:mm", loose + " HH:mm:ss" };
 			DateTime d;
-			if (DateTime.TryParseExact((text ?? "").Trim().Replace('-', '/'), formats, CultureInfo.InvariantCulture, DateTimeStyles.None, out d))
+			// Day and month may come unpadded or in blank-padded fields ("  10/   3/2026", rcterel).
+			text = System.Text.RegularExpressions.Regex.Replace((text ?? "").Trim(), @"\s*([/:-])\s*", "$1");
+			if (DateTime.TryParseExact(text.Replace('-', '/'), formats, CultureInfo.InvariantCulture, DateTimeStyles.None, out d))
 				return d;
 			return DateTime.MinValue;
 		}
