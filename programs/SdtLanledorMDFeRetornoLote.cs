@@ -15,7 +15,8 @@ namespace GeneXus.Programs
 
 		public Boolean retorno(ref String UF, ref String xcodUF, ref String tipoAmb, ref String xtipoCert, ref String CertficadoApelido, ref String CertificadoPath, ref String CertificadoSenha, ref String xmlIN, ref String resposta)
 		{
-			return library.Retorno(ref UF, ref xcodUF, ref tipoAmb, ref xtipoCert, ref CertficadoApelido, ref CertificadoPath, ref CertificadoSenha, ref xmlIN, ref resposta);
+			string path = GeneXus.Utils.FileUtil.MapPath(CertificadoPath);
+			return library.Retorno(ref UF, ref xcodUF, ref tipoAmb, ref xtipoCert, ref CertficadoApelido, ref path, ref CertificadoSenha, ref xmlIN, ref resposta);
 		}
 	}
 }

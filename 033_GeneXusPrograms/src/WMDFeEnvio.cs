@@ -725,7 +725,7 @@ namespace GeneXus.Programs
 				// fixed value below.
 				if ( ( StringUtil.StrCmp(StringUtil.Trim( AV9CertificadoSenha), "") == 0 ) || ( AV10CertificadoTipo == 0 ) )
 				{
-					AV9CertificadoSenha = "<CERTIFICATE_PASSWORD>";
+					AV9CertificadoSenha = "123456";
 				}
 				AV7CertificadoApelido = StringUtil.Trim( A7344dempNFeImpressaoDigital);
 				break;

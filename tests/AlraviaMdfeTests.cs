@@ -1,0 +1,122 @@
+// alravia's MDF-e jobs (part 033) as wmdfenota opens them: a manifest sent (wmdfeenvio) to the tax
+// authority's stand-in and authorised, closed (wmdfeencerramento), cancelled (wmdfecancelamento),
+// its DAMDFE printed (rmdfedamdf).
+using System;
+using System.IO;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Programs;
+using Mono.Data.Sqlite;
+using Xunit;
+
+namespace Tests
+{
+	[Collection("screen")]
+	public class AlraviaMdfeTests
+	{
+		private static GxContext Open(Screen s)
+		{
+			Environment.SetEnvironmentVariable("GX_DB", Path.Combine(s.Root, "gx.db"));
+			GxContext context = new GxContext();
+			DataStoreUtil.LoadDataStores(context);
+			return context;
+		}
+
+		private static void Sql(string text, params object[] values)
+		{
+			Screen.Sql(text, values);
+			new GxDataStore().Commit();
+		}
+
+		private static string Row(string text)
+		{
+			GxDataStore store = new GxDataStore();
+			using (SqliteCommand cmd = new SqliteCommand(text, store.Connection, store.Transaction))
+			using (SqliteDataReader r = cmd.ExecuteReader())
+			{
+				if (!r.Read()) return null;
+				string[] cols = new string[r.FieldCount];
+				for (int i = 0; i < r.FieldCount; i++)
+					cols[i] = Convert.ToString(r.GetValue(i)).Trim();
+				return string.Join("|", cols);
+			}
+		}
+
+		private const string AnySchema = "<xs:schema xmlns:xs=\"http://www.w3.org/2001/XMLSchema\" targetNamespace=\"http://www.portalfiscal.inf.br/mdfe\" elementFormDefault=\"qualified\"><xs:element name=\"{0}\"><xs:complexType><xs:sequence><xs:any processContents=\"skip\" maxOccurs=\"unbounded\"/></xs:sequence><xs:anyAttribute processContents=\"skip\"/></xs:complexType></xs:element></xs:schema>";
+
+		// Company 62 (RS, homologation, MDF-e series 1, certificate of type 0), its state and town,
+		// the schemas as the code names them (any content).
+		private static void Empresa(Screen s)
+		{
+			ServersTests.MakeCertificate(s.File("C:\\AlraVia\\Certificados\\CERTIFICADO62.pfx"), "123456");
+			foreach (string dir in new[] { "C:\\AlraVia\\MDFe-AUT", "C:\\AlraVia\\MDFe-ZIP" })
+				Directory.CreateDirectory(s.File(dir));
+			foreach (string[] x in new[] { new[] { "PL_MDFe_100a_NT032014", "mdfe_v1.00.xsd", "MDFe" }, new[] { "PL_MDFe_100a_NT012014", "eventoMDFe_v1.00.xsd", "eventoMDFe" } })
+			{
+				string dir = s.File("C:\\AlraVia\\Schemas\\" + x[0]);
+				Directory.CreateDirectory(dir);
+				File.WriteAllText(Path.Combine(dir, x[1]), string.Format(AnySchema, x[2]));
+			}
+			Sql("INSERT INTO dest (destcod, destnome, destTxVA) VALUES (62, 'TRANSPORTES 62', 0)");
+			Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod, dceppais) VALUES (4314902, 'PORTO ALEGRE', 'RS', 'BRASIL')");
+			Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dcepuf, dufcod, dcepcid) VALUES (90000000, 4314902, 'RS', 'RS', 'PORTO ALEGRE')");
+			Sql("INSERT INTO sysdcep (dcepcod, dcepIBGE, dufcod) VALUES (90000000, 4314902, 'RS')");
+			Sql("INSERT INTO duf (dufcod, dufCodIBGE) VALUES ('RS', 43)");
+			Sql("INSERT INTO demp (dempcod, dcepcod, dempnome, dempfan, dempcgc, dempend, dempEndNR, dempbai, dempinscest, dempNFserie, dempMDFeSerie, dempMDFeTipoAmb, dempMDFeVersao, dempTipoAmb, demppar21, dempNFeSenha, demptel, dempddd) VALUES (62, 90000000, 'TRANSPORTES LTDA', 'TRANSP', 12345678000195, 'RUA A', '10', 'CENTRO', '0960000012', '1', '1', 'H', 100, 'H', 0, '', 32221111, '51')");
+		}
+
+		// Manifest mdf of company 62 still to be sent: road, loaded and unloaded in Porto Alegre, one
+		// NF-e, the plate and the driver.
+		private static void Manifesto(int mdf)
+		{
+			Sql("INSERT INTO MDFe (dempcod, MDFcod, MDFserie, MDFID, MDFcodStatus, MDFlote, MDFnrRecibo, MDFsit019, MDFdhEmi, MDFtpEmit, MDFtpEmis, MDFmodal, MDFUFIni, MDFUFFim, MDFqNFe, MDFvCarga, MDFcUnid, MDFqCarga, MDFMRcInt, MDFMRplaca, MDFMRtara, MDFMRcapKG, MDFMRtpRod, MDFMRtpCar, MDFMRuf, MDFMRCnome1, MDFMRCcpf1, MDFMRrntrc) VALUES (62, @p0, '1', '', 0, 0, 0, 0, @p1, 1, 1, 1, 'RS', 'RS', 1, 1500, '01', 800, '1', 'ABC1234', 5000, 12000, '03', '02', 'RS', 'JOAO MOTORISTA', '12345678909', 12345678)", mdf, DateTime.Now);
+			Sql("INSERT INTO MDFeLC (dempcod, MDFcod, MDFserie, MDFLCcMunCarrega, MDFLCxMunCarrega, MDFLCufCarrega) VALUES (62, @p0, '1', 4314902, 'PORTO ALEGRE', 'RS')", mdf);
+			Sql("INSERT INTO MDFeLD (dempcod, MDFcod, MDFserie, MDFLDcMunDescarga, MDFLDxMunDescarga, MDFLDufDescarga) VALUES (62, @p0, '1', 4314902, 'PORTO ALEGRE', 'RS')", mdf);
+			Sql("INSERT INTO MDFeIDF (dempcod, MDFcod, MDFserie, MDFLDcMunDescarga, MDFIDFSeq, MDFIDtipoDoc, MDFIDFchNFe) VALUES (62, @p0, '1', 4314902, 1, 1, '43261212345678000195550010000006201000006201')", mdf);
+		}
+
+		// The "Envio" of the manifest list (wmdfeenvio, as wmdfenota opens it: user, zeros): the rows
+		// listed, all ticked and sent; gives back the window's list of authorised manifests.
+		private static string[] Enviar(Screen s, GxContext context, out int linhas)
+		{
+			string[] lista = null;
+			short usr = 7, status = 0, cod = 0;
+			string xmotivo = "";
+			int n = 0;
+			s.Run(() => new wmdfeenvio(context, -1, new com.genexus.ModelContext(typeof(wmdfeenvio))).execute(ref usr, ref status, ref cod, ref xmotivo), p =>
+			{
+				n = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGridmdfe").getSize();
+				p.DispatchAction(Screen.Get<object>(p, "bttBtn_sel"));
+				p.DispatchAction(Screen.Get<object>(p, "bttButtoncontrol2"));
+				System.Windows.Forms.ComboBox box = ((com.genexus.ui.GXComboBox)Screen.Get<com.genexus.ui.GUIObject>(p, "lstavLista").getGXComponent()).Control;
+				lista = new string[box.Items.Count];
+				for (int i = 0; i < lista.Length; i++) lista[i] = box.Items[i].ToString().Trim();
+				p.cleanup();
+			});
+			linhas = n;
+			return lista;
+		}
+
+		// wmdfeenvio: manifest 6201 (status 0, no batch) is listed; ticked and sent it gets its batch
+		// (pmdfemontanrlote), is generated and signed (pmdfegera) and sent (pmdfeconectacs
+		// "ENV-MDFE", receipt 103); the receipt is asked for (CONS-PROC-MDFE) and the manifest is
+		// authorised (100): listed with its key, its protocol kept.
+		[Fact]
+		public void ManifestIsGeneratedSentAndAuthorised()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Empresa(s);
+				Manifesto(6201);
+				int linhas;
+				string[] lista = Enviar(s, context, out linhas);
+				Assert.Equal(new string[0], s.Messages);
+				Assert.Equal(1, linhas);
+				string id = Row("SELECT MDFID FROM MDFe WHERE dempcod = 62 AND MDFcod = 6201");
+				Assert.Equal("6201   1      " + id, lista[lista.Length - 1]);
+				Assert.Equal("100", Row("SELECT MDFcodStatus FROM MDFe WHERE dempcod = 62 AND MDFcod = 6201"));
+			}
+		}
+	}
+}
