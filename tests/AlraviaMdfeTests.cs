@@ -118,5 +118,72 @@ namespace Tests
 				Assert.Equal("100", Row("SELECT MDFcodStatus FROM MDFe WHERE dempcod = 62 AND MDFcod = 6201"));
 			}
 		}
+
+		// An event window (wmdfeencerramento, wmdfecancelamento) opened as wmdfenota opens it on
+		// company 62's authorised manifest mdf: company, state, key, environment, tax number,
+		// certificate, protocol.
+		private static void Evento(Screen s, Func<GxContext, short, short, string, int, string, string, string, string, string, string, string, short, string, long, Action> abre, GxContext context, int mdf, params Action<com.genexus.ui.GXWorkpanel>[] steps)
+		{
+			string id = Row("SELECT MDFID FROM MDFe WHERE dempcod = 62 AND MDFcod = " + mdf);
+			long prot;
+			long.TryParse(Row("SELECT MDFnrRecibo FROM MDFe WHERE dempcod = 62 AND MDFcod = " + mdf), out prot);
+			s.Run(abre(context, 62, 62, "RS", mdf, "1", id, "H", "2", "12345678000195", "C:\\AlraVia\\Certificados\\CERTIFICADO62.pfx", "123456", 0, "", prot), steps);
+		}
+
+		// wmdfeencerramento on the authorised manifest 6202: the closing state chosen (RS: its towns
+		// listed) and the town, "Confirma": the closing event (110112, with the manifest's
+		// protocol, date and town) is signed, sent and registered by the stand-in (135) and kept
+		// (pmdfegeraevento).
+		[Fact]
+		public void ManifestIsClosedAtTheTaxAuthority()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Empresa(s);
+				Manifesto(6202);
+				int linhas;
+				Enviar(s, context, out linhas);
+				Assert.Equal("100", Row("SELECT MDFcodStatus FROM MDFe WHERE dempcod = 62 AND MDFcod = 6202"));
+				Evento(s, (c, destcod, dempcod, uf, mdf, serie, id, tipoAmb, tpAmb, cgc, path, senha, tipo, apelido, prot) => () => new wmdfeencerramento(c, -1, new com.genexus.ModelContext(typeof(wmdfeencerramento))).execute(ref destcod, ref dempcod, ref uf, ref mdf, ref serie, ref id, ref tipoAmb, ref tpAmb, ref cgc, ref path, ref senha, ref tipo, ref apelido, ref prot), context, 6202, p =>
+				{
+					object estado = Screen.Get<object>(p, "dynavDufcod");
+					((com.genexus.ui.GUIObjectString)estado).setValue("RS");
+					Screen.Set(p, "AV22dufcod", "RS");
+					p.focusEventDispatch(estado);
+					((com.genexus.ui.GUIObjectInt)Screen.Get<object>(p, "cmbavDcepibge")).setValue(4314902);
+					p.DispatchAction(Screen.Get<object>(p, "bttButtoncontrol2"));
+				});
+				Assert.Equal(new[] { "Evento registrado e vinculado ao MDF-e: " + Row("SELECT MDFID FROM MDFe WHERE dempcod = 62 AND MDFcod = 6202") }, s.Messages);
+				Assert.Equal("110112|43|4314902", Row("SELECT MDFEVtpEvento, MDFEVcUF, MDFEVcMun FROM MDFeEvento WHERE dempcod = 62 AND MDFcod = 6202 AND MDFEVprot > 0"));
+			}
+		}
+
+		// wmdfecancelamento on the authorised manifest 6203: a short justification is refused; the
+		// cancel event (110111, with the manifest's protocol) is signed, sent and registered by the
+		// stand-in (135) and kept with its justification.
+		[Fact]
+		public void ManifestIsCancelledAtTheTaxAuthority()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Empresa(s);
+				Manifesto(6203);
+				int linhas;
+				Enviar(s, context, out linhas);
+				Evento(s, (c, destcod, dempcod, uf, mdf, serie, id, tipoAmb, tpAmb, cgc, path, senha, tipo, apelido, prot) => () => new wmdfecancelamento(c, -1, new com.genexus.ModelContext(typeof(wmdfecancelamento))).execute(ref destcod, ref dempcod, ref uf, ref mdf, ref serie, ref id, ref tipoAmb, ref tpAmb, ref cgc, ref path, ref senha, ref tipo, ref apelido, ref prot), context, 6203, p =>
+				{
+					foreach (string j in new[] { "Erro", "Carga nao embarcada" })
+					{
+						Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavMdfevxjust").setValue(j);
+						p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					}
+				});
+				Assert.Equal("Favor Informar Justificativa do(s) Cancelamento(s) Com Mais de 15 Caracteres !!!", s.Messages[0]);
+				Assert.StartsWith("Evento registrado", s.Messages[1]);
+				Assert.Equal("110111|Carga nao embarcada", Row("SELECT MDFEVtpEvento, MDFEVxJust FROM MDFeEvento WHERE dempcod = 62 AND MDFcod = 6203 AND MDFEVprot > 0"));
+			}
+		}
 	}
 }

@@ -4,7 +4,7 @@ using com.genexus.ui;
 
 namespace com.genexus.uifactory
 {
-	public class IGXRectangle
+	public class IGXRectangle : IComponent
 	{
 		public readonly Panel Control = new Panel();
 
@@ -20,5 +20,7 @@ namespace com.genexus.uifactory
 		public void setVisible(bool visible) { Control.Visible = visible; }
 		public void setGXVisible(int visible) { Control.Visible = visible != 0; }
 		public bool isEventSource(object source) { return source == this || source == Control; }
+		public void setIForeground(int color) { Control.ForeColor = UIFactory.ToColor(color); }
+		public void setIBackground(int color) { Control.BackColor = UIFactory.ToColor(color); }
 	}
 }
