@@ -129,5 +129,95 @@ namespace Tests
 				Assert.Equal("7010|7010|0|0", Row("SELECT a.gpLTpar2 || '|' || b.gpLTpar2 || '|' || c.gpLTpar2 || '|' || d.gpLTpar2 FROM gpLanLT a, gpLanLT b, gpLanLT c, gpLanLT d WHERE a.gpLTseq = 1 AND b.gpLTseq = 2 AND c.gpLTseq = 3 AND d.gpLTseq = 4"));
 			}
 		}
+			// A fuelling of the pump at the island's PDV, as an order (caped, capedP) with its PelmeFen row.
+		private static void Pumped(short destcod, int pedido, decimal litros, decimal valor)
+		{
+			Sql("INSERT INTO caped (destcod, capcod, dclicod, capdoctipo, capVrPago, capTP, capttliq, capNrCx, capVendAP, capemail) VALUES (@p0, @p1, 1, 'DN', @p2, 'N', @p2, 0, 0, '')", destcod, pedido, valor);
+			Sql("INSERT INTO capedP (destcod, capcod, capSEQitem, mprocod, capqtped, capprtab, capprliq, capprTot, capBico, capqtfat, capEncerrante, capDtpelmefen) VALUES (@p0, @p1, 0, 'GC', @p2, 5, 5, @p3, 3, 0, 1000, @p4)", destcod, pedido, litros, valor, new DateTime(2026, 12, 14, 8, 0, 0));
+			Sql("INSERT INTO PelmeFen (gpCOMdestcod, gpCOMped, gpBico, gpCOMpar1, gpCOMpagar, gpCOMlitros, gpCOMprL, gpCOMfrentista, gpCOMbico, gpCOMpar13) VALUES (@p0, @p1, 3, 1, @p2, @p3, 5, 12, 0, 0)", destcod, pedido, valor, litros);
+		}
+
+		// Seleção de Abastecimentos: the island's other fuellings are listed; Enter on one merges it into the sale's order
+		// (ppelmefenunifica): its item joins the order, whose total grows, and the fuelling's own order is removed.
+		[Fact]
+		public void SelectedFuellingIsMergedIntoTheSalesOrder()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (1, 'CONSUMIDOR')");
+				Sql("INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('GC', 'GASOLINA COMUM', 'CB')");
+				Sql("INSERT INTO gpBico (destcod, gpBico, mprocod, gpBdesc) VALUES (7, 3, 'GC', 'BICO 3')");
+				Pumped(7, 7021, 20, 100);
+				Pumped(7, 7022, 10, 50);
+				short destcod = 7, bico = 0, pdv = 1, usr = 5, ident = 0, cxDiv = 0, contab = 0, gc = 0, impECF = 0, continua = 0, funcao = 0;
+				int caixa = 34, origem = 7021, rep = 0, repB = 0, drepP = 0, keep = 0;
+				DateTime dtcaixa = new DateTime(2026, 12, 14);
+				string doc = "", docU = "";
+				decimal fator = 0;
+				s.Run(() => new wpelmefenseleciona(context, -1, new com.genexus.ModelContext(typeof(wpelmefenseleciona))).execute(ref destcod, ref caixa, ref dtcaixa, ref bico, ref pdv, ref origem, ref usr, ref ident, ref rep, ref repB, ref cxDiv, ref doc, ref docU, ref drepP, ref keep, ref contab, ref gc, ref impECF, ref fator, ref continua, ref funcao), p =>
+				{
+					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid");
+					Assert.Equal(1, grid.getSize());
+					Assert.Equal(7022, ((subwpelmefenseleciona04)grid.getCurrentElement()).getgpCOMped());
+					p.actionEventDispatch(grid);
+				});
+				Assert.Equal("2", Row("SELECT COUNT(*) FROM capedP WHERE destcod = 7 AND capcod = 7021"));
+				Assert.Equal("10|50", Row("SELECT capqtped, capprTot FROM capedP WHERE destcod = 7 AND capcod = 7021 AND capSEQitem = 7022"));
+				Assert.Equal("150", Row("SELECT capttliq FROM caped WHERE destcod = 7 AND capcod = 7021"));
+				Assert.Null(Row("SELECT capcod FROM caped WHERE destcod = 7 AND capcod = 7022"));
+				Assert.Null(Row("SELECT gpCOMped FROM PelmeFen WHERE gpCOMdestcod = 7 AND gpCOMped = 7022"));
+			}
+		}
+			// The sale window's save (ppelmefenvendagrava mode 9): the order's header takes the sale's client (none: the
+		// counter client 1), document, paid value, total, attendant, plate and km.
+		[Fact]
+		public void SaleHeaderIsSavedOnTheOrder()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO caped (destcod, capcod, dclicod, capdoctipo, capVrPago, capTP, capttliq, capVendAP) VALUES (7, 7030, 0, '', 0, 'N', 0, 0)");
+				short destcod = 7, modo = 9, frota = 0, fcobbco = 0, transcx = 0, nrEcf = 0, prop = 0, off = 0, tmp = 0, ok = 0;
+				int pedido = 7030, dclicod = 0, rep = 12, vendAP = 0, km = 45000, kmA = 0, doccx = 0, qtVol = 0, cFiscal = 0, seqECF = 0, seqItem = 0, nrcx = 0, ccf = 0, req = 0, nfnr = 0, nota = 0;
+				DateTime dtemi = new DateTime(2026, 12, 14), dt1 = new DateTime(2026, 12, 14), ecfData = DateTime.MinValue, nfdt = DateTime.MinValue;
+				string doctipo = "DN", placa = "ABC1234", contato = "", obs4 = "", obsC = "", mprocod = "", serie = "", modelo = "", cupom = "", sub = "", email = "", aliq = "", mct = "";
+				decimal vrpg = 120, ttliq = 100, perICMS = 0;
+				long cpf = 0;
+				new ppelmefenvendagrava(context, -1, null).execute(ref destcod, ref pedido, ref modo, ref dclicod, ref dtemi, ref doctipo, ref vrpg, ref ttliq, ref rep, ref ttliq, ref dt1, ref vendAP, ref cpf, ref placa, ref km, ref kmA, ref contato, ref frota, ref obs4, ref fcobbco, ref transcx, ref doccx, ref qtVol, ref obsC, ref cFiscal, ref nrEcf, ref seqECF, ref seqItem, ref mprocod, ref nrcx, ref serie, ref modelo, ref prop, ref ccf, ref ecfData, ref cupom, ref sub, ref off, ref email, ref aliq, ref req, ref nfdt, ref nfnr, ref tmp, ref nota, ref mct, ref perICMS, ref ok);
+				Assert.Equal(1, dclicod);
+				Assert.Equal("1|DN|120|100|12|ABC1234|45000", Row("SELECT dclicod, capdoctipo, capVrPago, capttliq, caprep, capplaca, capkm FROM caped WHERE destcod = 7 AND capcod = 7030"));
+			}
+		}
+			// Venda (wpelmefenvenda_e): Processar of a fuelling paid in cash, with no fiscal receipt step (flagPAF 0, no card
+		// document), saves the sale on its order (ppelmefenvendagrava: no value paid is paid with the total) and posts
+		// nothing to the register.
+		[Fact]
+		public void FuellingIsSoldThroughTheSaleWindow()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (1, 'CONSUMIDOR')");
+				Sql("INSERT INTO rdoc (rdoctipo, rdocdesc, rdocECF, rdocTEF) VALUES ('DN', 'DINHEIRO', 0, 0)");
+				Sql("INSERT INTO drep (drepcod, drepnome, drepAtivo, drepest, dreplimdes) VALUES (12, 'JOAO', 0, 7, 0)");
+				Fuelling(7, 7040, 35);
+				Sql("UPDATE caped SET capFfreteED = '9', capVendAP = 12, capVrPago = 0, capttliq = 0 WHERE destcod = 7 AND capcod = 7040");
+				int capcod = 7040, rep = 12, caixa = 35, dclicod = 1, cfiscal = 0;
+				short destcod = 7, usr = 5, bico = 3, modo = 0, gravou = 0, digCPF = 0, digDTv = 0, msg = 0, digFrent = 0, contab = 0, bonus01 = 0, impECF = 0, continua = 0, flagPAF = 0, tef = 0, impMod = 0, pdv = 1, gc = 0, cancela = 0, off = 0, cxDiv = 0, impPr = 0, req26 = 0, ident = 0, processado = 0;
+				DateTime dtcaixa = new DateTime(2026, 12, 14);
+				string nome = "CONSUMIDOR", doctipo = "DN", porta = "", maquina = "PISTA1", perfil = "";
+				decimal ttliq = 100, vrpago = 120, fator = 0, bonus = 0;
+				long iat = 0;
+				s.Run(() => new wpelmefenvenda_e(context, -1, new com.genexus.ModelContext(typeof(wpelmefenvenda_e))).execute(ref capcod, ref destcod, ref rep, ref caixa, ref dtcaixa, ref usr, ref bico, ref dclicod, ref nome, ref ttliq, ref vrpago, ref doctipo, ref modo, ref gravou, ref digCPF, ref digDTv, ref msg, ref fator, ref iat, ref digFrent, ref contab, ref bonus, ref bonus01, ref impECF, ref continua, ref cfiscal, ref flagPAF, ref tef, ref impMod, ref porta, ref pdv, ref gc, ref cancela, ref off, ref cxDiv, ref maquina, ref impPr, ref req26, ref ident, ref perfil, ref processado), p =>
+				{
+					p.actionEventDispatch(Screen.Get<object>(p, "bttBtn_processar"));
+					p.cleanup();
+				});
+				Assert.Equal("", string.Join(" / ", s.Messages));
+				Assert.Equal("N|100|100|12|DN", Row("SELECT capTP, capVrPago, capttliq, capVendAP, capdoctipo FROM caped WHERE destcod = 7 AND capcod = 7040"));
+				Assert.Null(Row("SELECT gpLMnrlan FROM gpLanLM WHERE destcod = 7 AND gpLnrCx = 35"));
+			}
+		}
 	}
 }
