@@ -168,7 +168,7 @@ namespace GeneXus.Programs {
             getPrinter().setM_bot(M_bot);
             // Returns the server date and time. Only the time is printed, in the header after
             // "Hs:".
-            new pdtsrv2(context, remoteHandle, jContext ).execute( out  AV11datasrv, out  AV12horasrv) ;
+            new pdtsrv2(context, remoteHandle, jContext ).execute( ref  AV11datasrv, ref  AV12horasrv) ;
             /* Using cursor P00BO2 */
             pr_default.execute(0, new Object[] {AV9destcod});
             // Each cursor loop runs until the status is 101, which ends the read. The break below
