@@ -219,5 +219,29 @@ namespace Tests
 				Assert.Null(Row("SELECT gpLMnrlan FROM gpLanLM WHERE destcod = 7 AND gpLnrCx = 35"));
 			}
 		}
+			// ECF - Comprovantes (wecfcomprovantes): the client typed is looked up when its field is left: an unknown code
+		// is refused and cleared, a registered one shows its name.
+		[Fact]
+		public void ReceiptClientIsCheckedWhenItsFieldIsLeft()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dcli (dclicod, dclinome, dclicgccpf) VALUES (40, 'TRANSPORTES SUL', '12345678000195')");
+				short destcod = 7, impMod = 1, flagPAF = 0;
+				s.Run(() => new wecfcomprovantes(context, -1, new com.genexus.ModelContext(typeof(wecfcomprovantes))).execute(ref destcod, ref impMod, ref flagPAF), p =>
+				{
+					com.genexus.ui.GUIObjectInt cliente = Screen.Get<com.genexus.ui.GUIObjectInt>(p, "edtavDclicod");
+					cliente.setValue(41);
+					p.DispatchLostFocus(cliente);
+					Assert.Equal(new[] { "Cliente não existe !!!" }, s.Messages);
+					Assert.Equal(0L, cliente.getValue());
+					cliente.setValue(40);
+					p.DispatchLostFocus(cliente);
+					Assert.Equal("TRANSPORTES SUL", Screen.Get<string>(p, "AV12dclinome").Trim());
+					p.cleanup();
+				});
+			}
+		}
 	}
 }
