@@ -6,6 +6,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Windows;

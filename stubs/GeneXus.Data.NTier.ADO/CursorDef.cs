@@ -58,6 +58,13 @@ namespace GeneXus.Data.NTier.ADO
 			Helper = helper;
 		}
 
+		// A select with its helper and an update cursor over it, no parameters (Pgpp0014).
+		public CursorDef(string name, string sql, bool generated, int errorMask, GeneXus.Data.NTier.IDataStoreHelper helper, UpdateCursor nested)
+			: this(name, sql, errorMask, new object[0])
+		{
+			Helper = helper;
+		}
+
 		// The same with only the error mask, the helper and the parameters.
 		public CursorDef(string name, string sql, int errorMask, GeneXus.Data.NTier.IDataStoreHelper helper, object[] parameters)
 			: this(name, sql, errorMask, parameters)
