@@ -243,5 +243,33 @@ namespace Tests
 				});
 			}
 		}
+			// VENDAS - Finalização (wpelmefenvendaf_e): the sale's document may be changed only to one paid at the till
+		// (rdocECF 0, 1, 3, 4, 6, 7); a term note (rdocECF 2) is refused and the document handed in comes back.
+		[Fact]
+		public void FinishRefusesADocumentNotPaidAtTheTill()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO rdoc (rdoctipo, rdocdesc, rdocECF, rdocTEF) VALUES ('DN', 'DINHEIRO', 0, 0)");
+				Sql("INSERT INTO rdoc (rdoctipo, rdocdesc, rdocECF, rdocTEF) VALUES ('NP', 'NOTA A PRAZO', 2, 0)");
+				Fuelling(7, 7050, 36);
+				int capcod = 7050, rep = 12, caixa = 36, dclicod = 1;
+				short destcod = 7, usr = 5, bico = 3, modo = 0, impECF = 0, contab = 0, bonus01 = 0, flagPAF = 0, gc = 0, cxDiv = 0, off = 0, digCPF = 0, processado = 0;
+				DateTime dtcaixa = new DateTime(2026, 12, 14);
+				string nome = "CONSUMIDOR", doctipo = "DN";
+				decimal vrpago = 100, bonus = 0, fator = 0;
+				long iat = 0;
+				s.Run(() => new wpelmefenvendaf_e(context, -1, new com.genexus.ModelContext(typeof(wpelmefenvendaf_e))).execute(ref capcod, ref destcod, ref rep, ref caixa, ref dtcaixa, ref usr, ref bico, ref dclicod, ref nome, ref vrpago, ref doctipo, ref modo, ref impECF, ref contab, ref bonus, ref bonus01, ref flagPAF, ref gc, ref cxDiv, ref fator, ref off, ref digCPF, ref iat, ref processado), p =>
+				{
+					com.genexus.ui.GUIObjectString doc = Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavDoctipo");
+					doc.setValue("NP");
+					p.DispatchLostFocus(doc);
+					Assert.Equal("Documentos aceito: DN / Cartões / Cheque a vista / Ticket !!!", s.Messages[s.Messages.Count - 1]);
+					Assert.Equal("DN", doc.getValue().Trim());
+					p.cleanup();
+				});
+			}
+		}
 	}
 }
