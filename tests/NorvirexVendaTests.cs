@@ -271,5 +271,37 @@ namespace Tests
 				});
 			}
 		}
+			// Inclui Vendas - OFF-Line (wpelmefenvendaoff): a nozzle typed as "B" and its number must be one of the island's
+		// (PDV); one of another island is refused, the island's gives its product, name and price.
+		[Fact]
+		public void HandTypedSaleTakesOnlyANozzleOfTheIsland()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO mpro (mprocod, mpronome, mumcod, mctcod) VALUES ('GC', 'GASOLINA COMUM', 'CB', '')");
+				Sql("INSERT INTO gpBico (destcod, gpBico, mprocod, gpBpdv, gpBativo, gpBgnv01, gpBprven, gpTan, gpBvTot) VALUES (7, 3, 'GC', 1, 1, 0, 5.899, 1, 0)");
+				Sql("INSERT INTO gpBico (destcod, gpBico, mprocod, gpBpdv, gpBativo, gpBgnv01, gpBprven, gpTan, gpBvTot) VALUES (7, 4, 'GC', 2, 1, 0, 5.899, 1, 0)");
+				short destcod = 7, usr = 5, pdv = 1, impMod = 1, showErro = 0, tef = 0, flagPAF = 0, gc = 0, off = 0, impPr = 0, digCPF = 0, erro = 0, req26 = 0, ident = 0;
+				int capcod = 0, dclicod = 1, rep = 12, cFiscal = 0, seq = 0;
+				decimal fator = 0, ttliq = 0, vrpg = 0;
+				long iat = 0;
+				string porta = "", maquina = "PISTA1";
+				s.Run(() => new wpelmefenvendaoff(context, -1, new com.genexus.ModelContext(typeof(wpelmefenvendaoff))).execute(ref destcod, ref capcod, ref dclicod, ref usr, ref rep, ref pdv, ref fator, ref iat, ref impMod, ref porta, ref cFiscal, ref showErro, ref tef, ref seq, ref flagPAF, ref ttliq, ref vrpg, ref maquina, ref gc, ref off, ref impPr, ref digCPF, ref erro, ref req26, ref ident), p =>
+				{
+					com.genexus.ui.GUIObjectString produto = Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavMprocod");
+					produto.setValue("B04");
+					p.DispatchLostFocus(produto);
+					Assert.Contains("Bico Não Cadastrado OU não pertence a esta ilha !!!", s.Messages);
+					s.Messages.Clear();
+					produto.setValue("B03");
+					p.DispatchLostFocus(produto);
+					Assert.Equal("GASOLINA COMUM", Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavMpronome").getValue().Trim());
+					Assert.Equal(5.899m, Screen.Get<decimal>(p, "AV17prven"));
+					Assert.DoesNotContain("Bico Não Cadastrado OU não pertence a esta ilha !!!", s.Messages);
+					p.cleanup();
+				});
+			}
+		}
 	}
 }
