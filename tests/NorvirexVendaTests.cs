@@ -219,5 +219,89 @@ namespace Tests
 				Assert.Null(Row("SELECT gpLMnrlan FROM gpLanLM WHERE destcod = 7 AND gpLnrCx = 35"));
 			}
 		}
+			// ECF - Comprovantes (wecfcomprovantes): the client typed is looked up when its field is left: an unknown code
+		// is refused and cleared, a registered one shows its name.
+		[Fact]
+		public void ReceiptClientIsCheckedWhenItsFieldIsLeft()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dcli (dclicod, dclinome, dclicgccpf) VALUES (40, 'TRANSPORTES SUL', '12345678000195')");
+				short destcod = 7, impMod = 1, flagPAF = 0;
+				s.Run(() => new wecfcomprovantes(context, -1, new com.genexus.ModelContext(typeof(wecfcomprovantes))).execute(ref destcod, ref impMod, ref flagPAF), p =>
+				{
+					com.genexus.ui.GUIObjectInt cliente = Screen.Get<com.genexus.ui.GUIObjectInt>(p, "edtavDclicod");
+					cliente.setValue(41);
+					p.DispatchLostFocus(cliente);
+					Assert.Equal(new[] { "Cliente não existe !!!" }, s.Messages);
+					Assert.Equal(0L, cliente.getValue());
+					cliente.setValue(40);
+					p.DispatchLostFocus(cliente);
+					Assert.Equal("TRANSPORTES SUL", Screen.Get<string>(p, "AV12dclinome").Trim());
+					p.cleanup();
+				});
+			}
+		}
+			// VENDAS - Finalização (wpelmefenvendaf_e): the sale's document may be changed only to one paid at the till
+		// (rdocECF 0, 1, 3, 4, 6, 7); a term note (rdocECF 2) is refused and the document handed in comes back.
+		[Fact]
+		public void FinishRefusesADocumentNotPaidAtTheTill()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO rdoc (rdoctipo, rdocdesc, rdocECF, rdocTEF) VALUES ('DN', 'DINHEIRO', 0, 0)");
+				Sql("INSERT INTO rdoc (rdoctipo, rdocdesc, rdocECF, rdocTEF) VALUES ('NP', 'NOTA A PRAZO', 2, 0)");
+				Fuelling(7, 7050, 36);
+				int capcod = 7050, rep = 12, caixa = 36, dclicod = 1;
+				short destcod = 7, usr = 5, bico = 3, modo = 0, impECF = 0, contab = 0, bonus01 = 0, flagPAF = 0, gc = 0, cxDiv = 0, off = 0, digCPF = 0, processado = 0;
+				DateTime dtcaixa = new DateTime(2026, 12, 14);
+				string nome = "CONSUMIDOR", doctipo = "DN";
+				decimal vrpago = 100, bonus = 0, fator = 0;
+				long iat = 0;
+				s.Run(() => new wpelmefenvendaf_e(context, -1, new com.genexus.ModelContext(typeof(wpelmefenvendaf_e))).execute(ref capcod, ref destcod, ref rep, ref caixa, ref dtcaixa, ref usr, ref bico, ref dclicod, ref nome, ref vrpago, ref doctipo, ref modo, ref impECF, ref contab, ref bonus, ref bonus01, ref flagPAF, ref gc, ref cxDiv, ref fator, ref off, ref digCPF, ref iat, ref processado), p =>
+				{
+					com.genexus.ui.GUIObjectString doc = Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavDoctipo");
+					doc.setValue("NP");
+					p.DispatchLostFocus(doc);
+					Assert.Equal("Documentos aceito: DN / Cartões / Cheque a vista / Ticket !!!", s.Messages[s.Messages.Count - 1]);
+					Assert.Equal("DN", doc.getValue().Trim());
+					p.cleanup();
+				});
+			}
+		}
+			// Inclui Vendas - OFF-Line (wpelmefenvendaoff): a nozzle typed as "B" and its number must be one of the island's
+		// (PDV); one of another island is refused, the island's gives its product, name and price.
+		[Fact]
+		public void HandTypedSaleTakesOnlyANozzleOfTheIsland()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO mpro (mprocod, mpronome, mumcod, mctcod) VALUES ('GC', 'GASOLINA COMUM', 'CB', '')");
+				Sql("INSERT INTO gpBico (destcod, gpBico, mprocod, gpBpdv, gpBativo, gpBgnv01, gpBprven, gpTan, gpBvTot) VALUES (7, 3, 'GC', 1, 1, 0, 5.899, 1, 0)");
+				Sql("INSERT INTO gpBico (destcod, gpBico, mprocod, gpBpdv, gpBativo, gpBgnv01, gpBprven, gpTan, gpBvTot) VALUES (7, 4, 'GC', 2, 1, 0, 5.899, 1, 0)");
+				short destcod = 7, usr = 5, pdv = 1, impMod = 1, showErro = 0, tef = 0, flagPAF = 0, gc = 0, off = 0, impPr = 0, digCPF = 0, erro = 0, req26 = 0, ident = 0;
+				int capcod = 0, dclicod = 1, rep = 12, cFiscal = 0, seq = 0;
+				decimal fator = 0, ttliq = 0, vrpg = 0;
+				long iat = 0;
+				string porta = "", maquina = "PISTA1";
+				s.Run(() => new wpelmefenvendaoff(context, -1, new com.genexus.ModelContext(typeof(wpelmefenvendaoff))).execute(ref destcod, ref capcod, ref dclicod, ref usr, ref rep, ref pdv, ref fator, ref iat, ref impMod, ref porta, ref cFiscal, ref showErro, ref tef, ref seq, ref flagPAF, ref ttliq, ref vrpg, ref maquina, ref gc, ref off, ref impPr, ref digCPF, ref erro, ref req26, ref ident), p =>
+				{
+					com.genexus.ui.GUIObjectString produto = Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavMprocod");
+					produto.setValue("B04");
+					p.DispatchLostFocus(produto);
+					Assert.Contains("Bico Não Cadastrado OU não pertence a esta ilha !!!", s.Messages);
+					s.Messages.Clear();
+					produto.setValue("B03");
+					p.DispatchLostFocus(produto);
+					Assert.Equal("GASOLINA COMUM", Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavMpronome").getValue().Trim());
+					Assert.Equal(5.899m, Screen.Get<decimal>(p, "AV17prven"));
+					Assert.DoesNotContain("Bico Não Cadastrado OU não pertence a esta ilha !!!", s.Messages);
+					p.cleanup();
+				});
+			}
+		}
 	}
 }
