@@ -67,7 +67,7 @@ namespace GeneXus.Data.NTier.ADO
 				List<string> inSql = new List<string>();
 				foreach (object[] n in CursorDef.NamesIn(sql))
 					inSql.Add((string)n[0]);
-				if (inSql.Count == names.Count && names.Exists(n => !inSql.Contains(n.StartsWith("@") ? n : "@" + n)))
+				if (inSql.Count == names.Count && names.Exists(n => !inSql.Exists(q => string.Equals(q, n.StartsWith("@") ? n : "@" + n, StringComparison.OrdinalIgnoreCase))))
 					names = inSql;
 			}
 			// One that lists none and names them :name (pctenormalqtcarga): bound as @name, in their order.
