@@ -49,7 +49,7 @@ L(4,kind='select',tail='FROM [tabtmp] WITH (NOLOCK) WHERE [txflag] = @AV94txflag
 L(5,kind='update',sql='?? PelmeFen')
 # --- 6 P00KA8 buffers: P00KA8_A2163lfdoc P00KA8_A2164lfserie P00KA8_A2165lfclifor P00KA8_A4171lfProNat P00KA8_A4185lfProBico P00KA8_A7302lfPropar52 P00KA8_A6176lfProSit P00KA8_A2184lfSit P00KA8_A2162lfES P00KA8_A823dempcod P00KA8_A6175lfProSeqItem P00KA8_A4175lfProQtde P00KA8_A7463lfProduto
 # params: AV9destcod
-L(6,kind='select',pre='TM1.',alias={'lfSit': 'T2'},tail='FROM ([lflanPro] TM1 WITH (NOLOCK) INNER JOIN [lflan] T2 WITH (NOLOCK) ON T2.[dempcod] = TM1.[dempcod] AND T2.[lfES] = TM1.[lfES] AND T2.[lfdoc] = TM1.[lfdoc] AND T2.[lfserie] = TM1.[lfserie] AND T2.[lfclifor] = TM1.[lfclifor]) WHERE TM1.[dempcod] = @AV9destcod ')
+L(6,kind='select',pre='TM1.',alias={'lfSit': 'T2'},tail="FROM ([lflanPro] TM1 WITH (NOLOCK) INNER JOIN [lflan] T2 WITH (NOLOCK) ON T2.[dempcod] = TM1.[dempcod] AND T2.[lfES] = TM1.[lfES] AND T2.[lfdoc] = TM1.[lfdoc] AND T2.[lfserie] = TM1.[lfserie] AND T2.[lfclifor] = TM1.[lfclifor]) WHERE TM1.[dempcod] = @AV9destcod and TM1.[lfES] = 'S' and T2.[lfSit] = 0 and TM1.[lfProSit] = 0 and TM1.[lfPropar52] = 0 and T2.[lfECFoffLine] = 0 ORDER BY TM1.[dempcod], TM1.[lfES], TM1.[lfdoc], TM1.[lfserie], TM1.[lfclifor], TM1.[lfProSeqItem] ")
 # --- 7 P00KA9 buffers: 
 # params: AV67qtVenda AV94txflag AV83xBico
 #   // A negative quantity is counted as zero so that it cannot lower a
@@ -60,7 +60,7 @@ L(7,kind='update',sql='?? tabtmp')
 # --- 8 P00KA10 buffers: P00KA10_A2163lfdoc P00KA10_A2164lfserie P00KA10_A2165lfclifor P00KA10_A4171lfProNat P00KA10_A6707lfECFoffLine P00KA10_A4185lfProBico P00KA10_A7302lfPropar52 P00KA10_A2184lfSit P00KA10_A2162lfES P00KA10_A823dempcod P00KA10_A6175lfProSeqItem P00KA10_A4175lfProQtde P00KA10_A7463lfProduto
 # params: AV9destcod
 #   // because that is the form the temporary-table key takes.
-L(8,kind='select',pre='TM1.',alias={'lfECFoffLine': 'T2', 'lfSit': 'T2'},tail='FROM ([lflanPro] TM1 WITH (NOLOCK) INNER JOIN [lflan] T2 WITH (NOLOCK) ON T2.[dempcod] = TM1.[dempcod] AND T2.[lfES] = TM1.[lfES] AND T2.[lfdoc] = TM1.[lfdoc] AND T2.[lfserie] = TM1.[lfserie] AND T2.[lfclifor] = TM1.[lfclifor]) WHERE TM1.[dempcod] = @AV9destcod ')
+L(8,kind='select',pre='TM1.',alias={'lfECFoffLine': 'T2', 'lfSit': 'T2'},tail="FROM ([lflanPro] TM1 WITH (NOLOCK) INNER JOIN [lflan] T2 WITH (NOLOCK) ON T2.[dempcod] = TM1.[dempcod] AND T2.[lfES] = TM1.[lfES] AND T2.[lfdoc] = TM1.[lfdoc] AND T2.[lfserie] = TM1.[lfserie] AND T2.[lfclifor] = TM1.[lfclifor]) WHERE TM1.[dempcod] = @AV9destcod and TM1.[lfES] = 'S' and T2.[lfSit] = 0 and TM1.[lfPropar52] = 0 and T2.[lfECFoffLine] = 1 ORDER BY TM1.[dempcod], TM1.[lfES], TM1.[lfdoc], TM1.[lfserie], TM1.[lfclifor], TM1.[lfProSeqItem] ")
 # --- 9 P00KA11 buffers: 
 # params: AV67qtVenda AV94txflag AV83xBico
 L(9,kind='update',sql='?? tabtmp')
@@ -164,7 +164,7 @@ L(32,kind='select',tail='FROM [tabtmp] WITH (NOLOCK) WHERE [txflag] = @AV94txfla
 #   // Outer loop takes one pending order per turn, from a fresh query each time;
 #   // it ends when the query finds none. Each order must leave the pending state
 #   // (par13 set to 5 or 9 below) or the same order would be picked again.
-L(33,kind='select',pre='TM1.',alias={'destcod': 'T3', 'gpBpdv': 'T3'},tail='FROM ([PelmeFen] TM1 WITH (NOLOCK) INNER JOIN [gpBico] T3 WITH (NOLOCK) ON T3.[destcod] = TM1.[gpCOMdestcod] AND T3.[gpBico] = TM1.[gpBico]) WHERE TM1.[gpCOMdestcod] = @AV9destcod ')
+L(33,kind='select',pre='TM1.',alias={'destcod': 'T3', 'gpBpdv': 'T3'},tail='FROM ([PelmeFen] TM1 WITH (NOLOCK) INNER JOIN [gpBico] T3 WITH (NOLOCK) ON T3.[destcod] = TM1.[gpCOMdestcod] AND T3.[gpBico] = TM1.[gpBico]) WHERE TM1.[gpCOMdestcod] = @AV9destcod and TM1.[gpCOMpar13] = 9 ORDER BY T3.[gpBpdv], TM1.[gpCOMped] ')
 # --- 34 P00KA36 buffers: P00KA36_A2292gpBico P00KA36_n2292gpBico P00KA36_A4585gpCOMdestcod P00KA36_A2238gpCOMped P00KA36_A2239gpCOMbico P00KA36_A6935gpCOMpar13
 # params: AV9destcod AV49pedido
 L(34,kind='select',tail='FROM [PelmeFen] WITH (NOLOCK) WHERE [?destcod] = @AV9destcod and [?pedido] = @AV49pedido ')
@@ -288,7 +288,7 @@ L(67,kind='update',table='capedP',keys=3)
 # --- 68 P00KA70 buffers: P00KA70_A7856gpBBreducao019 P00KA70_A1destcod P00KA70_A7866gpBBbico P00KA70_A7852gpBBencerranteAnt P00KA70_A7853gpBBencerranteAtual P00KA70_A7161gpBombaCod P00KA70_A7179gpBLcod
 # params: AV9destcod
 #   /// </summary>
-L(68,kind='select',tail='FROM [gpBombasBico] WITH (NOLOCK) WHERE [destcod] = @AV9destcod ')
+L(68,kind='select',tail='FROM [gpBombasBico] WITH (NOLOCK) WHERE [destcod] = @AV9destcod and [gpBBreducao019] = 1 ORDER BY [destcod], [gpBombaCod], [gpBLcod], [gpBBbico] ')
 # --- 69 P00KA71 buffers: P00KA71_A3502txref P00KA71_A3501txflag P00KA71_A3507txVr1 P00KA71_A4237txpar1 P00KA71_A4231txVr5 P00KA71_A4233txVr7 P00KA71_A3609txgr P00KA71_A5985txref2
 # params: AV94txflag AV83xBico
 #   // 1000.250 and then 1012.750 give 12.500. It can be negative.
@@ -318,7 +318,7 @@ L(73,kind='update',table='tabtmp',keys=4)
 #   // Each pass reopens the cursor and takes only its first row. The loop ends only when a
 #   // pass finds no row, so every handled order has to drop out of the cursor's result:
 #   // printed orders through the register booking, ignored ones through par13 = 5.
-L(74,kind='select',pre='TM1.',alias={'destcod': 'T3', 'gpBpdv': 'T3'},tail='FROM ([PelmeFen] TM1 WITH (NOLOCK) INNER JOIN [gpBico] T3 WITH (NOLOCK) ON T3.[destcod] = TM1.[gpCOMdestcod] AND T3.[gpBico] = TM1.[gpBico]) WHERE TM1.[gpCOMdestcod] = @AV9destcod ')
+L(74,kind='select',pre='TM1.',alias={'destcod': 'T3', 'gpBpdv': 'T3'},tail='FROM ([PelmeFen] TM1 WITH (NOLOCK) INNER JOIN [gpBico] T3 WITH (NOLOCK) ON T3.[destcod] = TM1.[gpCOMdestcod] AND T3.[gpBico] = TM1.[gpBico]) WHERE TM1.[gpCOMdestcod] = @AV9destcod and TM1.[gpCOMpar13] = 9 ORDER BY T3.[gpBpdv], TM1.[gpCOMped] ')
 # --- 75 P00KA77 buffers: P00KA77_A2292gpBico P00KA77_n2292gpBico P00KA77_A4585gpCOMdestcod P00KA77_A2238gpCOMped P00KA77_A6935gpCOMpar13
 # params: AV9destcod AV49pedido
 #   // AV60impECF is reset to 0 for each pass. When it is still 0 after S261, the order is
@@ -541,18 +541,20 @@ R(1,kind='update',sql='UPDATE [gpBico] SET [gpBsta09]=0  WHERE [destcod] = @AV9d
 R(2,kind='update',sql='UPDATE [lflanPro] SET [lfPropar52]=1  WHERE [dempcod] = @AV9destcod and [lfPropar52] = 0')
 R(3,kind='update',sql='UPDATE [capedP] SET [capseq]=9  WHERE [destcod] = @AV9destcod and [capseq] = 1')
 R(5,kind='update',sql='UPDATE [PelmeFen] SET [gpCOMflag]=9  WHERE [gpCOMdestcod] = @AV9destcod and [gpCOMflag] = 0')
-R(7,kind='update',sql='UPDATE [tabtmp] SET [txVr12]=[txVr12] + @AV67qtVenda  WHERE [txflag] = @AV94txflag and [txref] = @AV83xBico')
+R(7,kind='update',sql='UPDATE [tabtmp] SET [txVr10]=[txVr10] + @AV67qtVenda  WHERE [txflag] = @AV94txflag and [txref] = @AV83xBico')
 R(9,kind='update',sql='UPDATE [tabtmp] SET [txVr13]=[txVr13] + @AV67qtVenda  WHERE [txflag] = @AV94txflag and [txref] = @AV83xBico')
 R(12,kind='select',tail='FROM [lflan] WITH (NOLOCK) WHERE [dempcod] = @AV9destcod and [lfdoc] = @AV70lfDoc and [lfECFnrSerie] = @AV98EcfNrSerie ORDER BY [dempcod], [lfdoc] ')
 C[13]['tail']=C[13]['tail'].replace('TM1.[dempcod]','TM1.[dempcod]')
 R(15,kind='select',tail='FROM [demp] WITH (NOLOCK) WHERE [dempcod] = @AV9destcod ORDER BY [dempcod] ')
 R(18,kind='update',sql='UPDATE [ECF] SET [ECFultimoMovData]=@AV15dtMovim  WHERE [ECFNrSerie] = @AV98EcfNrSerie')
 R(19,kind='update',sql='UPDATE [lflanPro] SET [lfPropar52]=1  WHERE [lfdoc] = @AV70lfDoc and [lfserie] = @AV98EcfNrSerie and [dempcod] = @AV9destcod and [lfProPar04] = @AV49pedido and [lfclifor] = @AV75lfclifor')
-R(22,kind='delete',sql='DELETE FROM [tabtmp]  WHERE [txflag] = @AV94txflag and [txgr] = @AV96txgr')
+R(22,kind='delete',sql='DELETE FROM [tabtmp]  WHERE [txflag] = @AV94txflag and [txgr] = @AV96txgr and [txref2] <> 9999')
 R(24,kind='delete',sql='DELETE FROM [tabtmp]  WHERE [txflag] = @AV94txflag')
 R(25,kind='select',block=100,tail="FROM [tabtmp] WITH (NOLOCK) WHERE [txflag] = 9999991000 and [txgr] = 'MEDIDOR' ORDER BY [txflag], [txgr], [txref], [txref2] ")
 R(26,kind='select',block=100,tail="FROM [tabtmp] WITH (UPDLOCK) WHERE [txflag] = 9999991000 and [txgr] = 'MEDIDOR' ORDER BY [txflag], [txgr], [txref], [txref2] ")
 for n in (30,113): R(n,kind='select',block=100,tail='FROM [PelmeFen] WITH (UPDLOCK) WHERE [gpCOMdestcod] = @AV9destcod ORDER BY [gpCOMdestcod], [gpCOMped] ')
+R(30,kind='select',block=100,tail='FROM [PelmeFen] WITH (UPDLOCK) WHERE [gpCOMdestcod] = @AV9destcod and [gpCOMpar13] = 0 ORDER BY [gpCOMdestcod], [gpCOMped] ')
+R(113,kind='select',block=100,tail='FROM [PelmeFen] WITH (UPDLOCK) WHERE [gpCOMdestcod] = @AV9destcod and [gpCOMpar13] >= 5 ORDER BY [gpCOMdestcod], [gpCOMped] ')
 for n in (31,36,77,114): R(n,kind='update',table='PelmeFen',keys=2)
 for n in (34,75): R(n,kind='select',tail='FROM [PelmeFen] WITH (UPDLOCK) WHERE [gpCOMdestcod] = @AV9destcod and [gpCOMped] = @AV49pedido ORDER BY [gpCOMdestcod], [gpCOMped] ')
 for n in (35,76): R(n,kind='select',tail='FROM [gpBico] WITH (NOLOCK) WHERE [destcod] = @gpCOMdestcod and [gpBico] = @gpBico ')
