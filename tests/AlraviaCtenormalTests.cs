@@ -231,5 +231,54 @@ namespace Tests
 				Assert.Equal("3100|MILHO", One("SELECT CTEvCarga || '|' || CTEproPred FROM CTe WHERE dempcod = 61 AND CTECod = 616"));
 			}
 		}
+		// The insurance, new vehicle and other document tabs: each "Incluir" opens its window
+		// (WCTeNormalInfSeg, wctenormalvn, wctenormalinfdocoutros); what is typed there is kept by its procedure
+		// (pctenormalinfseg at sequence 1, pctenormalvn by chassis, pctenormalinfdocoutros as a type-3 document)
+		// and listed in wctenormal's grid.
+		[Fact]
+		public void InsuranceVehicleAndOtherDocumentAreSavedAndListed()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Cte(617);
+				short emp = 61, status = 0;
+				int cte = 617, seg = 0, vn = 0, od = 0;
+				string serie = "1";
+				s.Run(() => new wctenormal(context, -1, new com.genexus.ModelContext(typeof(wctenormal))).execute(ref emp, ref cte, ref serie, ref status), p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_incluir_seg"));
+					seg = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid6").getSize();
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_incluir_vn"));
+					vn = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid8").getSize();
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_incluir_od"));
+					od = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid4").getSize();
+					p.cleanup();
+				}, w =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectShort>(w, "cmbavCtesegrespseg").setValue((short)4);
+					Screen.Get<com.genexus.ui.GUIObjectString>(w, "edtavCtesegxseg").setValue("SEGURADORA SUL");
+					Screen.Get<com.genexus.ui.GUIObjectString>(w, "edtavCtesegnapol").setValue("AP-617");
+					Screen.Get<GeneXus.Windows.GUIObjectDecimal2>(w, "edtavCtesegvcarga").setValue(2500m);
+					w.DispatchAction(Screen.Get<object>(w, "bttBtn_enter"));
+				}, w =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectString>(w, "edtavCtevnchassi").setValue("9BWZZZ377VT004251");
+					Screen.Get<com.genexus.ui.GUIObjectString>(w, "edtavCtevnxcor").setValue("PRATA");
+					Screen.Get<GeneXus.Windows.GUIObjectDecimal2>(w, "edtavCtevnvunit").setValue(80000m);
+					w.DispatchAction(Screen.Get<object>(w, "bttBtn_enter"));
+				}, w =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectString>(w, "edtavCteinfdocndoc").setValue("D-617");
+					Screen.Get<com.genexus.ui.GUIObjectString>(w, "edtavCteinfdocodesc").setValue("DECLARACAO");
+					Screen.Get<GeneXus.Windows.GUIObjectDecimal2>(w, "edtavCteinfdocvnf").setValue(150m);
+					w.DispatchAction(Screen.Get<object>(w, "bttBtn_enter"));
+				});
+				Assert.Equal(new[] { 1, 1, 1 }, new[] { seg, vn, od });
+				Assert.Equal("1|4|SEGURADORA SUL|AP-617|2500", One("SELECT CTEsegSeq || '|' || CTESegRespSeg || '|' || CTESegxSeg || '|' || CTESegnApol || '|' || CTESegvCarga FROM CTEseg WHERE dempcod = 61 AND CTECod = 617"));
+				Assert.Equal("PRATA|80000", One("SELECT CTEVNxCor || '|' || CTEVNvUnit FROM CTeVN WHERE dempcod = 61 AND CTECod = 617 AND CTEVNchassi = '9BWZZZ377VT004251'"));
+				Assert.Equal("3|D-617|DECLARACAO|150", One("SELECT CTEinfDocTipo || '|' || CTEinfDocnDoc || '|' || CTEinfDocOdesc || '|' || CTEinfDocOvDocFisc FROM CTEinfDoc WHERE dempcod = 61 AND CTECod = 617"));
+			}
+		}
 	}
 }
