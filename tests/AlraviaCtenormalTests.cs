@@ -280,5 +280,90 @@ namespace Tests
 				Assert.Equal("3|D-617|DECLARACAO|150", One("SELECT CTEinfDocTipo || '|' || CTEinfDocnDoc || '|' || CTEinfDocOdesc || '|' || CTEinfDocOvDocFisc FROM CTEinfDoc WHERE dempcod = 61 AND CTECod = 617"));
 			}
 		}
+		// An instalment typed in wctenormaldp (pctenormaldp, whose helper marks its parameters with "?") and the
+		// issuer of a previous document typed in wctenormalinfdocdta (pctenormalinfdocdta) are kept at sequence 1
+		// and listed; the issuer opened again (as "Alterar" opens it, by its sequence) gets an electronic
+		// document's key through "Incluir" (wctenormalinfdocdtae, pctenormalinfdocdtae), listed in its grid.
+		[Fact]
+		public void InstalmentAndPreviousDocumentAreSavedAndListed()
+		{
+			const string chave = "43261212345678000195570010000006181000006180";
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Cte(618);
+				short emp = 61, status = 0, da = 1;
+				int cte = 618, dp = 0, dta = 0, dae = 0;
+				string serie = "1";
+				s.Run(() => new wctenormal(context, -1, new com.genexus.ModelContext(typeof(wctenormal))).execute(ref emp, ref cte, ref serie, ref status), p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_incluir_dp"));
+					dp = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid9").getSize();
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_incluir_dta"));
+					dta = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid5").getSize();
+					p.cleanup();
+				}, w =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectString>(w, "edtavCtedpndup").setValue("618/1");
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(w, "edtavCtedpdvenc").setValue(new DateTime(2027, 1, 15));
+					Screen.Get<GeneXus.Windows.GUIObjectDecimal2>(w, "edtavCtedpvdup").setValue(700m);
+					w.DispatchAction(Screen.Get<object>(w, "bttBtn_enter"));
+				}, w =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectString>(w, "edtavCtedacnpjcpf").setValue("12345678000195");
+					Screen.Get<com.genexus.ui.GUIObjectString>(w, "edtavCtedaxnome").setValue("TRANSPORTES ANTERIOR");
+					Screen.Get<com.genexus.ui.GUIObjectString>(w, "edtavCtedauf").setValue("RS");
+					w.DispatchAction(Screen.Get<object>(w, "bttBtn_enter"));
+					w.cleanup();
+				});
+				s.Run(() => new wctenormalinfdocdta(context, -1, new com.genexus.ModelContext(typeof(wctenormalinfdocdta))).execute(ref emp, ref cte, ref serie, ref da), p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_incluir_dae"));
+					dae = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid2").getSize();
+					p.cleanup();
+				}, w =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectString>(w, "edtavCtedaechave").setValue(chave);
+					w.DispatchAction(Screen.Get<object>(w, "bttBtn_enter"));
+				});
+				Assert.Equal(new[] { 1, 1, 1 }, new[] { dp, dta, dae });
+				Assert.Equal("1|618/1|700", One("SELECT CTEDPseq || '|' || CTEDPnDup || '|' || CTEDPvDup FROM CTeDP WHERE dempcod = 61 AND CTECod = 618"));
+				Assert.Equal("1|TRANSPORTES ANTERIOR|RS", One("SELECT CTEDASeq || '|' || CTEDAxNome || '|' || CTEDAUF FROM CTeDocAnt WHERE dempcod = 61 AND CTECod = 618"));
+				Assert.Equal(chave, One("SELECT CTEDAEchave FROM CTeDAE WHERE dempcod = 61 AND CTECod = 618 AND CTEDASeq = 1"));
+			}
+		}
+		// "Incluir" of the notes tab opens wctenormalinfdocnf: the paper note typed is kept by pctenormalinfdocnf
+		// as a document of type 1 and listed in the notes' grid.
+		[Fact]
+		public void PaperNoteTypedIsSavedAsANoteDocument()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Cte(619);
+				short emp = 61, status = 0;
+				int cte = 619, nf = 0;
+				string serie = "1", numero = "";
+				s.Run(() => new wctenormal(context, -1, new com.genexus.ModelContext(typeof(wctenormal))).execute(ref emp, ref cte, ref serie, ref status), p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_incluir_nf"));
+					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid2");
+					nf = grid.getSize();
+					if (nf > 0) numero = ((subwctenormal33)grid.elements().nextElement()).getCTEinfDocnDoc().Trim();
+					p.cleanup();
+				}, w =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectString>(w, "edtavCteinfdocserie").setValue("1");
+					Screen.Get<com.genexus.ui.GUIObjectString>(w, "edtavCteinfdocndoc").setValue("6190");
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(w, "edtavCteinfdocdemi").setValue(new DateTime(2026, 12, 10));
+					Screen.Get<com.genexus.ui.GUIObjectShort>(w, "edtavCteinfdocncfop").setValue((short)5102);
+					Screen.Get<GeneXus.Windows.GUIObjectDecimal2>(w, "edtavCteinfdocvnf").setValue(1000m);
+					w.DispatchAction(Screen.Get<object>(w, "bttBtn_enter"));
+				});
+				Assert.Equal(1, nf);
+				Assert.Equal("6190", numero);
+				Assert.Equal("1|6190|5102|1000", One("SELECT CTEinfDocTipo || '|' || CTEinfDocnDoc || '|' || CTEinfDocnCFOP || '|' || CTEinfDocvNF FROM CTEinfDoc WHERE dempcod = 61 AND CTECod = 619"));
+			}
+		}
 	}
 }
