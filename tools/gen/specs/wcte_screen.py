@@ -16,7 +16,7 @@ FJ=[('F','F - Física'),('J','J - Jurídica')]
 SN=[('0','0 - Não'),('1','1 - Sim')]
 S=dict(decl=W+'wcte.cs',stop='protected GeneXus.Data.IGxDataStore dsDefault',
   pieces=_p, siblings=[W+'wcteobs.cs'],
-  out=ROOT+'/programs/wcte.screen.cs',panel='GXPanel1',w=900,h=520,help='HLP_WCTe.htm',
+  out=ROOT+'/programs/wcte.screen.cs',panel='GXPanel1',w=829,h=549,help='HLP_WCTe.htm',
   head='''using System;
 using com.genexus;
 using com.genexus.ui;
@@ -33,19 +33,19 @@ namespace GeneXus.Programs
 \tpublic partial class wcte : com.genexus.ui.GXWorkpanel
 \t{
 ''',
-  buttons={'bttBtn_enter':(790,30,88,49,'1258c24c-9dd1-32c7-1b51-1629cfebe9be','Confirmar',True),
-           'bttBtn_ctenormal':(790,90,88,29,None,'Normal',True),
-           'bttBtn_ctecomplemento':(790,125,88,29,None,'Complemento',True),
-           'bttBtn_cteanulacao':(790,160,88,29,None,'Anulação',True),
-           'bttBtn_rodoviario':(790,195,88,29,None,'Rodoviário',True),
-           'bttBtn_obs':(790,230,88,29,None,'Obs',True),
-           'bttBtn_help1':(790,380,88,49,'1eae455e-41fc-8d6e-9188-5b6070038d56','Help',False),
-           'bttBtn_cance1':(790,440,88,49,'dbedfae4-c908-2dc7-7329-d2a7973c0156','Fechar',True)},
-  tabctrl=('tctrlTabelement1',8,8,770,500),
+  buttons={'bttBtn_enter':(722,30,88,49,'1258c24c-9dd1-32c7-1b51-1629cfebe9be','Confirmar',True),
+           'bttBtn_ctenormal':(722,90,88,29,None,'Normal',True),
+           'bttBtn_ctecomplemento':(722,125,88,29,None,'Complemento',True),
+           'bttBtn_cteanulacao':(722,160,88,29,None,'Anulação',True),
+           'bttBtn_rodoviario':(722,195,88,29,None,'Rodoviário',True),
+           'bttBtn_obs':(722,230,88,29,None,'Obs',True),
+           'bttBtn_help1':(722,420,88,49,'1eae455e-41fc-8d6e-9188-5b6070038d56','Help',False),
+           'bttBtn_cance1':(722,475,88,49,'dbedfae4-c908-2dc7-7329-d2a7973c0156','Fechar',True)},
+  tabctrl=('tctrlTabelement1',8,8,700,530),
   pages={'tpageTabpageelement1':'CT-e','tpageTabpageelement2':'Características','tpageTabpageelement3':'Tomador',
          'tpageTabpageelement4':'Remetente','tpageTabpageelement5':'Expedidor','tpageTabpageelement6':'Recebedor',
          'tpageTabpageelement7':'Destinatário','tpageTabpageelement8':'Valores/ICMS'},
-  colw=375,labw=135,rowh=23,rows=15,prompt={},captions={},
+  colw=345,labw=120,rowh=23,rows=15,prompt={},captions={},
   items={'cmbavCtetpcte':[('0','0 - Normal'),('1','1 - Complemento'),('2','2 - Anulação'),('3','3 - Substituto')],
          'cmbavCtemodal':[('01','01 - Rodoviário'),('02','02 - Aéreo'),('03','03 - Aquaviário'),('04','04 - Ferroviário'),('05','05 - Dutoviário'),('06','06 - Multimodal')],
          'cmbavCtetpserv':[('0','0 - Normal'),('1','1 - Subcontratação'),('2','2 - Redespacho'),('3','3 - Redespacho Intermediário'),('4','4 - Vinculado a Multimodal')],

@@ -53,7 +53,7 @@ namespace GeneXus.Programs
 \t\tprotected GXTabControl tctrlTabelement1 ;
 \t\tpublic override void screen( )
 \t\t{
-\t\t\tGXPanel1 = new GXPanel(this, 3, 0, 900, 560);
+\t\t\tGXPanel1 = new GXPanel(this, 3, 0, 829, 543);
 \t\t\tsetIBackground(UIFactory.getColor(15));
 \t\t\tsetIForeground(UIFactory.getColor(8));
 \t\t\tGXPanel1.setPixelsPerInch( 96, 96);
@@ -63,20 +63,20 @@ def btn(n,panel,cap,x,y,w,h,img=None,fires=True):
   s='\t\t\t%s = UIFactory.getGXButton( %s , %s , %d , %d , %d , %d%s );\n\t\t\t%s.setTooltip("%s");\n\t\t\t%s.addActionListener(this);\n'%(n,panel,('context.GetImagePath( "%s", "", context.GetTheme( ) )'%img) if img else '"%s"'%cap,x,y,w,h,'' if img else ' , '+LF,n,cap,n)
   if not fires: s+='\t\t\t%s.setFiresEvents(false);\n'%n
   return s
-o.append(btn('bttBtn_enter','GXPanel1','Confirmar',790,30,88,49,'1258c24c-9dd1-32c7-1b51-1629cfebe9be'))
-o.append(btn('bttBtn_help1','GXPanel1','Help',790,420,88,49,'1eae455e-41fc-8d6e-9188-5b6070038d56',False))
-o.append(btn('bttBtn_cance1','GXPanel1','Fechar',790,480,88,49,'dbedfae4-c908-2dc7-7329-d2a7973c0156'))
-o.append('\t\t\ttctrlTabelement1 = new GXTabControl(this, GXPanel1, 8, 8, 770, 540, UIFactory.getColor(255, 255, 255), UIFactory.getColor(0, 0, 0), 0, 0, 0, true);\n')
+o.append(btn('bttBtn_enter','GXPanel1','Confirmar',722,30,88,49,'1258c24c-9dd1-32c7-1b51-1629cfebe9be'))
+o.append(btn('bttBtn_help1','GXPanel1','Help',722,420,88,49,'1eae455e-41fc-8d6e-9188-5b6070038d56',False))
+o.append(btn('bttBtn_cance1','GXPanel1','Fechar',722,475,88,49,'dbedfae4-c908-2dc7-7329-d2a7973c0156'))
+o.append('\t\t\ttctrlTabelement1 = new GXTabControl(this, GXPanel1, 8, 8, 700, 525, UIFactory.getColor(255, 255, 255), UIFactory.getColor(0, 0, 0), 0, 0, 0, true);\n')
 focus=[]
 for pi,(title,g) in enumerate(pages):
   pg='tpage%d'%(pi+1); pn='%s.getGXPanel()'%pg
-  o.append('\t\t\tGXTabPage %s = new GXTabPage(tctrlTabelement1, "%s", 5, 29, 765, 511, UIFactory.getColor(15), UIFactory.getColor(0, 0, 0), 0, 0);\n'%(pg,title))
+  o.append('\t\t\tGXTabPage %s = new GXTabPage(tctrlTabelement1, "%s", 5, 29, 695, 496, UIFactory.getColor(15), UIFactory.getColor(0, 0, 0), 0, 0);\n'%(pg,title))
   row=col=0
   for n in [c for c in ctl if grp(c)==g]:
     t=typ[n].split('.')[-1]; a=attr[n]; ln,pic,ty=DEF[t]
     if t=='GUIObjectString': ln=60 if re.search(r'nome',n) else 20
-    x0=10+col*375; y=10+row*23; x=x0+135; w=min(200,ln*7+8) if not n.startswith('cmb') else 200
-    o.append('\t\t\tUIFactory.getLabel( %s , "%s" , 0 , int.MaxValue , UIFactory.getColor(8) , %s, false, 0, %d, %d, 131, 13);\n'%(pn,label(a),LF,x0,y+3))
+    x0=10+col*345; y=10+row*23; x=x0+120; w=min(200,ln*7+8) if not n.startswith('cmb') else 200
+    o.append('\t\t\tUIFactory.getLabel( %s , "%s" , 0 , int.MaxValue , UIFactory.getColor(8) , %s, false, 0, %d, %d, 116, 13);\n'%(pn,label(a),LF,x0,y+3))
     if n.startswith('cmb'):
       o.append('\t\t\t%s = new %s((GXComponent) new GXComboBox(%s), %s, %d, %d, %d, 20, UIFactory.getColor(5), UIFactory.getColor(8), %s, true, "%s");\n'%(n,typ[n],pn,pn,x,y,w,F,a))
       for v,txt in itemsfor(n):

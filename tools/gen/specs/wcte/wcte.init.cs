@@ -1,5 +1,6 @@
-// wcte's initialize() (no piece holds it): the texts and dates it declares start empty, and the
-// two cursors of its helper wcte__default get their one-row buffers.
+// wcte's initialize() (no piece holds it): the texts and dates it declares start empty, but for its
+// parameters (the series and state execute hands in); its helper's two cursors get their buffers.
+// And its start (GXStart, in no piece either): the start event E12V17A2, as its siblings start.
 using System;
 using GeneXus.Data.NTier;
 
@@ -7,10 +8,22 @@ namespace GeneXus.Programs
 {
    public partial class wcte : com.genexus.ui.GXWorkpanel
    {
+      public override void GXStart( )
+      {
+         E12V17A2 ();
+         if ( returnInSub )
+         {
+            if ( canCleanup( ) )
+            {
+               returnInSub = true;
+               cleanup();
+            }
+            return;
+         }
+      }
+
       public override void initialize( )
       {
-         AV12CTEserie = "";
-         AV175dempUF = "";
          scmdbuf = "";
          A6513dufCodIBGE = "";
          A29dufcod = "";
