@@ -197,5 +197,40 @@ namespace Tests
 				Assert.DoesNotContain("\"913\"", report);
 			}
 		}
+
+		// wctenota's "Alterar" opens wcte on a CT-e: it is read through pcte (series, operation, the
+		// sending state and town from the states' and towns' lists); its "Rodoviário" button opens
+		// wcterodoviario on the same CT-e.
+		[Fact]
+		public void CteWindowShowsTheCteAndOpensItsRoadData()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO duf (dufcod, dufCodIBGE) VALUES ('RS', '43')");
+				Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (4314902, 'PORTO ALEGRE', 'RS')");
+				Sql("INSERT INTO CTe (dempcod, CTECod, CTEserie, focod, CTeCodStatus, CTEUFEnv, CTEcMunEnv, CTERRNTRC) VALUES (66, 6601, '1', 5353, 0, 'RS', 4314902, '33333333')");
+				short emp = 66, usr = 5;
+				int cte = 6601;
+				string serie = "1", uf = "RS", lidoUf = null, rntrc = null;
+				long focod = 0, mun = 0;
+				s.Run(() => new wcte(context, -1, new com.genexus.ModelContext(typeof(wcte))).execute(ref emp, ref cte, ref serie, ref usr, ref uf), p =>
+				{
+					focod = Screen.Get<com.genexus.ui.GUIObjectShort>(p, "edtavFocod").getValue();
+					lidoUf = Screen.Get<com.genexus.ui.GUIObjectString>(p, "cmbavCteufenv").getValue().Trim();
+					mun = Screen.Get<com.genexus.ui.GUIObjectInt>(p, "cmbavCtecmunenv").getValue();
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_rodoviario"));
+					p.cleanup();
+				}, p =>
+				{
+					rntrc = Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavCterrntrc").getValue().Trim();
+					p.cleanup();
+				});
+				Assert.Equal(5353, focod);
+				Assert.Equal("RS", lidoUf);
+				Assert.Equal(4314902, mun);
+				Assert.Equal("33333333", rntrc);
+			}
+		}
 	}
 }
