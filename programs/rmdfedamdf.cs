@@ -36,7 +36,7 @@ namespace GeneXus.Programs {
          Object[] b1 = new Object[] {new string[] {""}, new long[1]};
          IDataStoreProvider pr_default = new DataStoreProvider(context, new rmdfedamdf__default(), new Object[][] {b0, b1});
          getPrinter().GxClearAttris() ;
-         getPrinter().GxSetDocName("DANFE") ;
+         getPrinter().GxSetDocName("DANFE.PDF") ;
          getPrinter().GxSetDocFormat("PDF") ;
          try
          {

@@ -185,5 +185,32 @@ namespace Tests
 				Assert.Equal("110111|Carga nao embarcada", Row("SELECT MDFEVtpEvento, MDFEVxJust FROM MDFeEvento WHERE dempcod = 62 AND MDFcod = 6203 AND MDFEVprot > 0"));
 			}
 		}
+
+		// wmdfenota's "Imprimir" on the authorised manifest 6204 (the one row of series 1): the
+		// DAMDFE (rmdfedamdf) is written to DANFE.PDF with the issuer, key, number, plate and driver.
+		[Fact]
+		public void DamdfeIsPrintedFromTheManifestList()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Empresa(s);
+				Manifesto(6204);
+				int linhas;
+				Enviar(s, context, out linhas);
+				short usr = 7;
+				s.Run(() => new wmdfenota(context, -1, new com.genexus.ModelContext(typeof(wmdfenota))).execute(ref usr), p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_impdup"));
+					p.cleanup();
+				});
+				Assert.Equal(new string[0], s.Messages);
+				string danfe = File.ReadAllText(s.File("DANFE.PDF"));
+				File.Delete(s.File("DANFE.PDF"));
+				Assert.Contains("TRANSPORTES LTDA  CNPJ 12345678000195", danfe);
+				Assert.Contains("Chave de acesso: " + Row("SELECT MDFID FROM MDFe WHERE dempcod = 62 AND MDFcod = 6204"), danfe);
+				Assert.Contains("Placa: ABC1234   Condutor: JOAO MOTORISTA CPF 12345678909", danfe);
+			}
+		}
 	}
 }
