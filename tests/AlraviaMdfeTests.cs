@@ -212,5 +212,39 @@ namespace Tests
 				Assert.Contains("Placa: ABC1234   Condutor: JOAO MOTORISTA CPF 12345678909", danfe);
 			}
 		}
+
+		// wmdfenota's "Incluir" opens wmdfe for a new manifest (999999999): the traction unit
+		// (plate, tare, capacity) and the driver typed, "Gravar" takes the next number of the
+		// company's MDFE serial (pmdfe) and keeps the manifest, its vehicle (pmdfemodalrod) and
+		// driver (pmdfecondutores).
+		[Fact]
+		public void ManifestIsTypedAndSaved()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Empresa(s);
+				short usr = 7;
+				int mdf = 0;
+				s.Run(() => new wmdfenota(context, -1, new com.genexus.ModelContext(typeof(wmdfenota))).execute(ref usr), p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_dcliin"));
+					p.cleanup();
+				}, p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavMdfmrplaca").setValue("XYZ9876");
+					Screen.Get<com.genexus.ui.GUIObjectInt>(p, "edtavMdfmrtara").setValue(5000);
+					Screen.Get<com.genexus.ui.GUIObjectInt>(p, "edtavMdfmrcapkg").setValue(12000);
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavMdfmrcnome1").setValue("MARIA MOTORISTA");
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavMdfmrccpf1").setValue("12345678909");
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_gravar"));
+					mdf = Screen.Get<int>(p, "AV16MDFcod");
+					p.cleanup();
+				});
+				Assert.Equal(new string[0], s.Messages);
+				Assert.NotEqual(0, mdf);
+				Assert.Equal("1|XYZ9876|5000|12000|MARIA MOTORISTA|12345678909|0", Row("SELECT MDFserie, MDFMRplaca, MDFMRtara, MDFMRcapKG, MDFMRCnome1, MDFMRCcpf1, MDFcodStatus FROM MDFe WHERE dempcod = 62 AND MDFcod = " + mdf));
+			}
+		}
 	}
 }
