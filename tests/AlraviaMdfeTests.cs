@@ -246,5 +246,33 @@ namespace Tests
 				Assert.Equal("1|XYZ9876|5000|12000|MARIA MOTORISTA|12345678909|0", Row("SELECT MDFserie, MDFMRplaca, MDFMRtara, MDFMRcapKG, MDFMRCnome1, MDFMRCcpf1, MDFcodStatus FROM MDFe WHERE dempcod = 62 AND MDFcod = " + mdf));
 			}
 		}
+
+		// wmdfecondutor on the authorised manifest 6205: a driver with a wrong tax number is refused;
+		// with a valid one the inclusion event (110114) is signed, sent and registered by the
+		// stand-in (135) and kept with the driver's name and number.
+		[Fact]
+		public void DriverIsAddedToTheManifest()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Empresa(s);
+				Manifesto(6205);
+				int linhas;
+				Enviar(s, context, out linhas);
+				Evento(s, (c, destcod, dempcod, uf, mdf, serie, id, tipoAmb, tpAmb, cgc, path, senha, tipo, apelido, prot) => () => new wmdfecondutor(c, -1, new com.genexus.ModelContext(typeof(wmdfecondutor))).execute(ref destcod, ref dempcod, ref uf, ref mdf, ref serie, ref id, ref tipoAmb, ref tpAmb, ref cgc, ref path, ref senha, ref tipo, ref apelido, ref prot), context, 6205, p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavMdfevxnome").setValue("PEDRO SEGUNDO");
+					foreach (string cpf in new[] { "12345678900", "98765432100" })
+					{
+						Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavMdfevcpf").setValue(cpf);
+						p.DispatchAction(Screen.Get<object>(p, "bttButtoncontrol2"));
+					}
+				});
+				Assert.Equal("Favor Informar Nome do Condutor e CPF Válido !!!", s.Messages[0]);
+				Assert.StartsWith("Evento registrado e vinculado ao MDF-e: ", s.Messages[1]);
+				Assert.Equal("110114|PEDRO SEGUNDO|98765432100", Row("SELECT MDFEVtpEvento, MDFEVxNome, MDFEVcpf FROM MDFeEvento WHERE dempcod = 62 AND MDFcod = 6205 AND MDFEVprot > 0"));
+			}
+		}
 	}
 }
