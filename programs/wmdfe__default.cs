@@ -81,6 +81,7 @@ namespace GeneXus.Programs {
             prmW01688 = new Object[] {
             } ;
             prmC7 = new Object[] {
+            new Object[] {"@AV11dufcod",SqlDbType.Char,20,0}
             } ;
             prmW016810 = new Object[] {
             new Object[] {"@AV106MDFufFim2",SqlDbType.Char,20,0}
@@ -222,6 +223,9 @@ namespace GeneXus.Programs {
                   stmt.SetParameter(1, (short)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
                   stmt.SetParameter(3, (string)parms[2]);
+                  return;
+               case 7 :
+                  stmt.SetParameter(1, (string)parms[0]);
                   return;
                case 8 :
                   stmt.SetParameter(1, (string)parms[0]);

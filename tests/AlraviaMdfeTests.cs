@@ -274,5 +274,36 @@ namespace Tests
 				Assert.Equal("110114|PEDRO SEGUNDO|98765432100", Row("SELECT MDFEVtpEvento, MDFEVxNome, MDFEVcpf FROM MDFeEvento WHERE dempcod = 62 AND MDFcod = 6205 AND MDFEVprot > 0"));
 			}
 		}
+
+		// wmdfe on the manifest 6206 still to be sent (as wmdfenota's "Alterar" opens it): its
+		// unloading town ticked, "Documentos" opens wmdfedocfiscais for that town, where a CT-e key
+		// of 44 characters typed and confirmed is kept as the town's document (pmdfedocfiscais).
+		[Fact]
+		public void DocumentIsAddedToAnUnloadingTown()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Empresa(s);
+				Manifesto(6206);
+				short dempcod = 62, usr = 7;
+				int mdf = 6206;
+				string serie = "1", uf = "RS", chave = "43261212345678000195570010000062061000006206";
+				s.Run(() => new wmdfe(context, -1, new com.genexus.ModelContext(typeof(wmdfe))).execute(ref dempcod, ref mdf, ref serie, ref usr, ref uf), p =>
+				{
+					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid5");
+					((subwmdfe219)grid.elements().nextElement()).setVsel501(1);
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement11"));
+					p.cleanup();
+				}, p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavMdfidfchcte").setValue(chave);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(new string[0], s.Messages);
+				Assert.Equal("4314902|" + chave, Row("SELECT MDFLDcMunDescarga, MDFIDFchCTe FROM MDFeIDF WHERE dempcod = 62 AND MDFcod = 6206 AND MDFIDFchCTe <> ''"));
+			}
+		}
 	}
 }

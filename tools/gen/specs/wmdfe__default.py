@@ -59,7 +59,7 @@ L(5,kind='select',tail='FROM [MDFeAD] WITH (NOLOCK) WHERE [dempcod] = @AV8dempco
 L(6,kind='select',tail='FROM [duf] WITH (NOLOCK) ')
 # --- 7 ? buffers: W01689_A3232dcepIBGE W01689_A29dufcod W01689_A36dcepcid
 # params: 
-L(7,kind='select',tail='FROM [dIBGE] WITH (NOLOCK) WHERE [dufcod] = @AV11dufcod ORDER BY [dcepcid] ')
+L(7,kind='select',tail='FROM [dIBGE] WITH (NOLOCK) WHERE [dufcod] = @AV11dufcod ORDER BY [dcepcid] ',params=['AV11dufcod'])
 # --- 8 W016810 buffers: W016810_A3232dcepIBGE W016810_A29dufcod W016810_A36dcepcid
 # params: AV106MDFufFim2
 #   /// <summary>
