@@ -305,5 +305,45 @@ namespace Tests
 				Assert.Equal("4314902|" + chave, Row("SELECT MDFLDcMunDescarga, MDFIDFchCTe FROM MDFeIDF WHERE dempcod = 62 AND MDFcod = 6206 AND MDFIDFchCTe <> ''"));
 			}
 		}
+
+		// wmdfedocfiscais (as wmdfe opens it for the unloading town of manifest 6207) with a CT-e
+		// document: the row ticked, "Unid.Transp" opens wmdfeut, where a unit without its
+		// identification is refused and a truck ABC1234 with its share 1.00 is kept (pmdfeut).
+		[Fact]
+		public void TransportUnitIsAddedToADocument()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Empresa(s);
+				Manifesto(6207);
+				Sql("INSERT INTO MDFeIDF (dempcod, MDFcod, MDFserie, MDFLDcMunDescarga, MDFIDFSeq, MDFIDtipoDoc, MDFIDFchCTe) VALUES (62, 6207, '1', 4314902, 2, 1, '43261212345678000195570010000062071000006207')");
+				short dempcod = 62, status = 0;
+				int mdf = 6207, town = 4314902;
+				string serie = "1", uf = "RS", nome = "PORTO ALEGRE";
+				s.Run(() => new wmdfedocfiscais(context, -1, new com.genexus.ModelContext(typeof(wmdfedocfiscais))).execute(ref dempcod, ref mdf, ref serie, ref town, ref uf, ref nome, ref status), p =>
+				{
+					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid1");
+					java.util.Enumeration rows = grid.elements();
+					while (rows.hasMoreElements())
+					{
+						subwmdfedocfiscais09 row = (subwmdfedocfiscais09)rows.nextElement();
+						if (row.getMDFIDFchCTe().Trim() != "") row.setVsel101(1);
+					}
+					p.DispatchAction(Screen.Get<object>(p, "bttButtoncontrol1"));
+					p.cleanup();
+				}, p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObject>(p, "cmbavMdfuttpunidtransp").setValue((short)1);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavMdfutidunidtransp").setValue("ABC1234");
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavMdfutqtdrat").setValue(1m);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(new[] { "Favor Informar Identificação do Tipo de Transporte !!!" }, s.Messages);
+				Assert.Equal("2|1|ABC1234|1", Row("SELECT MDFIDFSeq, MDFUTtpUnidTransp, MDFUTidUnidTransp, MDFUTqtdRat FROM MDFeUT WHERE dempcod = 62 AND MDFcod = 6207"));
+			}
+		}
 	}
 }
