@@ -185,5 +185,165 @@ namespace Tests
 				Assert.Equal("110111|Carga nao embarcada", Row("SELECT MDFEVtpEvento, MDFEVxJust FROM MDFeEvento WHERE dempcod = 62 AND MDFcod = 6203 AND MDFEVprot > 0"));
 			}
 		}
+
+		// wmdfenota's "Imprimir" on the authorised manifest 6204 (the one row of series 1): the
+		// DAMDFE (rmdfedamdf) is written to DANFE.PDF with the issuer, key, number, plate and driver.
+		[Fact]
+		public void DamdfeIsPrintedFromTheManifestList()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Empresa(s);
+				Manifesto(6204);
+				int linhas;
+				Enviar(s, context, out linhas);
+				short usr = 7;
+				s.Run(() => new wmdfenota(context, -1, new com.genexus.ModelContext(typeof(wmdfenota))).execute(ref usr), p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_impdup"));
+					p.cleanup();
+				});
+				Assert.Equal(new string[0], s.Messages);
+				string danfe = File.ReadAllText(s.File("DANFE.PDF"));
+				File.Delete(s.File("DANFE.PDF"));
+				Assert.Contains("TRANSPORTES LTDA  CNPJ 12345678000195", danfe);
+				Assert.Contains("Chave de acesso: " + Row("SELECT MDFID FROM MDFe WHERE dempcod = 62 AND MDFcod = 6204"), danfe);
+				Assert.Contains("Placa: ABC1234   Condutor: JOAO MOTORISTA CPF 12345678909", danfe);
+			}
+		}
+
+		// wmdfenota's "Incluir" opens wmdfe for a new manifest (999999999): the traction unit
+		// (plate, tare, capacity) and the driver typed, "Gravar" takes the next number of the
+		// company's MDFE serial (pmdfe) and keeps the manifest, its vehicle (pmdfemodalrod) and
+		// driver (pmdfecondutores).
+		[Fact]
+		public void ManifestIsTypedAndSaved()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Empresa(s);
+				short usr = 7;
+				int mdf = 0;
+				s.Run(() => new wmdfenota(context, -1, new com.genexus.ModelContext(typeof(wmdfenota))).execute(ref usr), p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_dcliin"));
+					p.cleanup();
+				}, p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavMdfmrplaca").setValue("XYZ9876");
+					Screen.Get<com.genexus.ui.GUIObjectInt>(p, "edtavMdfmrtara").setValue(5000);
+					Screen.Get<com.genexus.ui.GUIObjectInt>(p, "edtavMdfmrcapkg").setValue(12000);
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavMdfmrcnome1").setValue("MARIA MOTORISTA");
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavMdfmrccpf1").setValue("12345678909");
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_gravar"));
+					mdf = Screen.Get<int>(p, "AV16MDFcod");
+					p.cleanup();
+				});
+				Assert.Equal(new string[0], s.Messages);
+				Assert.NotEqual(0, mdf);
+				Assert.Equal("1|XYZ9876|5000|12000|MARIA MOTORISTA|12345678909|0", Row("SELECT MDFserie, MDFMRplaca, MDFMRtara, MDFMRcapKG, MDFMRCnome1, MDFMRCcpf1, MDFcodStatus FROM MDFe WHERE dempcod = 62 AND MDFcod = " + mdf));
+			}
+		}
+
+		// wmdfecondutor on the authorised manifest 6205: a driver with a wrong tax number is refused;
+		// with a valid one the inclusion event (110114) is signed, sent and registered by the
+		// stand-in (135) and kept with the driver's name and number.
+		[Fact]
+		public void DriverIsAddedToTheManifest()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Empresa(s);
+				Manifesto(6205);
+				int linhas;
+				Enviar(s, context, out linhas);
+				Evento(s, (c, destcod, dempcod, uf, mdf, serie, id, tipoAmb, tpAmb, cgc, path, senha, tipo, apelido, prot) => () => new wmdfecondutor(c, -1, new com.genexus.ModelContext(typeof(wmdfecondutor))).execute(ref destcod, ref dempcod, ref uf, ref mdf, ref serie, ref id, ref tipoAmb, ref tpAmb, ref cgc, ref path, ref senha, ref tipo, ref apelido, ref prot), context, 6205, p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavMdfevxnome").setValue("PEDRO SEGUNDO");
+					foreach (string cpf in new[] { "12345678900", "98765432100" })
+					{
+						Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavMdfevcpf").setValue(cpf);
+						p.DispatchAction(Screen.Get<object>(p, "bttButtoncontrol2"));
+					}
+				});
+				Assert.Equal("Favor Informar Nome do Condutor e CPF Válido !!!", s.Messages[0]);
+				Assert.StartsWith("Evento registrado e vinculado ao MDF-e: ", s.Messages[1]);
+				Assert.Equal("110114|PEDRO SEGUNDO|98765432100", Row("SELECT MDFEVtpEvento, MDFEVxNome, MDFEVcpf FROM MDFeEvento WHERE dempcod = 62 AND MDFcod = 6205 AND MDFEVprot > 0"));
+			}
+		}
+
+		// wmdfe on the manifest 6206 still to be sent (as wmdfenota's "Alterar" opens it): its
+		// unloading town ticked, "Documentos" opens wmdfedocfiscais for that town, where a CT-e key
+		// of 44 characters typed and confirmed is kept as the town's document (pmdfedocfiscais).
+		[Fact]
+		public void DocumentIsAddedToAnUnloadingTown()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Empresa(s);
+				Manifesto(6206);
+				short dempcod = 62, usr = 7;
+				int mdf = 6206;
+				string serie = "1", uf = "RS", chave = "43261212345678000195570010000062061000006206";
+				s.Run(() => new wmdfe(context, -1, new com.genexus.ModelContext(typeof(wmdfe))).execute(ref dempcod, ref mdf, ref serie, ref usr, ref uf), p =>
+				{
+					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid5");
+					((subwmdfe219)grid.elements().nextElement()).setVsel501(1);
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement11"));
+					p.cleanup();
+				}, p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavMdfidfchcte").setValue(chave);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(new string[0], s.Messages);
+				Assert.Equal("4314902|" + chave, Row("SELECT MDFLDcMunDescarga, MDFIDFchCTe FROM MDFeIDF WHERE dempcod = 62 AND MDFcod = 6206 AND MDFIDFchCTe <> ''"));
+			}
+		}
+
+		// wmdfedocfiscais (as wmdfe opens it for the unloading town of manifest 6207) with a CT-e
+		// document: the row ticked, "Unid.Transp" opens wmdfeut, where a unit without its
+		// identification is refused and a truck ABC1234 with its share 1.00 is kept (pmdfeut).
+		[Fact]
+		public void TransportUnitIsAddedToADocument()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Empresa(s);
+				Manifesto(6207);
+				Sql("INSERT INTO MDFeIDF (dempcod, MDFcod, MDFserie, MDFLDcMunDescarga, MDFIDFSeq, MDFIDtipoDoc, MDFIDFchCTe) VALUES (62, 6207, '1', 4314902, 2, 1, '43261212345678000195570010000062071000006207')");
+				short dempcod = 62, status = 0;
+				int mdf = 6207, town = 4314902;
+				string serie = "1", uf = "RS", nome = "PORTO ALEGRE";
+				s.Run(() => new wmdfedocfiscais(context, -1, new com.genexus.ModelContext(typeof(wmdfedocfiscais))).execute(ref dempcod, ref mdf, ref serie, ref town, ref uf, ref nome, ref status), p =>
+				{
+					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid1");
+					java.util.Enumeration rows = grid.elements();
+					while (rows.hasMoreElements())
+					{
+						subwmdfedocfiscais09 row = (subwmdfedocfiscais09)rows.nextElement();
+						if (row.getMDFIDFchCTe().Trim() != "") row.setVsel101(1);
+					}
+					p.DispatchAction(Screen.Get<object>(p, "bttButtoncontrol1"));
+					p.cleanup();
+				}, p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObject>(p, "cmbavMdfuttpunidtransp").setValue((short)1);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavMdfutidunidtransp").setValue("ABC1234");
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavMdfutqtdrat").setValue(1m);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(new[] { "Favor Informar Identificação do Tipo de Transporte !!!" }, s.Messages);
+				Assert.Equal("2|1|ABC1234|1", Row("SELECT MDFIDFSeq, MDFUTtpUnidTransp, MDFUTidUnidTransp, MDFUTqtdRat FROM MDFeUT WHERE dempcod = 62 AND MDFcod = 6207"));
+			}
+		}
 	}
 }
