@@ -256,5 +256,91 @@ namespace Tests
 				Assert.Equal("3|801;", Rows("SELECT gpBBbico, gpBBpedido FROM gpBombasBico"));
 			}
 		}
+
+		// F8 of the pump window (ppelmefenf8_e) for one order; gives Erro01.
+		private static short F8(GxContext context, int pedido, DateTime dtcaixa, short flagPAF)
+		{
+			short destcod = 1, usr = 5, bico = 0, modo = 0, impECF = 0, contab = 0, digCPF = 0, digDTv = 0, tef = 0, funcao = 8, bonus01 = 0, msg = 0, estoque = 0, digFrent = 0, impMod = 0, pdv = 1, paramGC = 0, offline = 0, cxDiv = 0, impPr = 0, abriu = 0, req26 = 0, fid = 0, proc = 0, zero = 0, erro = 0;
+			int rep = 4, nrcaixa = 41, dclicod = 0, cFiscal = 0;
+			long iat = 0;
+			decimal ttliq = 0, vrpago = 0, fator = 0;
+			string nome = "", doc = "", porta = "", maquina = "", perfil = "";
+			new ppelmefenf8_e(context, -1, new com.genexus.ModelContext(typeof(ppelmefenf8_e))).execute(ref pedido, ref destcod, ref rep, ref nrcaixa, ref usr, ref bico, ref dclicod, ref nome, ref ttliq, ref vrpago, ref doc, ref modo, ref dtcaixa, ref impECF, ref contab, ref digCPF, ref digDTv, ref tef, ref funcao, ref bonus01, ref msg, ref estoque, ref fator, ref iat, ref digFrent, ref cFiscal, ref flagPAF, ref impMod, ref porta, ref pdv, ref paramGC, ref offline, ref cxDiv, ref maquina, ref impPr, ref abriu, ref req26, ref fid, ref perfil, ref proc, ref zero, ref erro);
+			return erro;
+		}
+
+		// F8 refuses a register opened on a day before the server's date: "Favor abrir um novo caixa."
+		[Fact]
+		public void F8RefusesARegisterOfAnEarlierDay()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Assert.Equal(1, F8(context, 801, DateTime.Today.AddDays(-1), 9));
+				Assert.Contains(s.Messages, m => m.StartsWith("Data do Caixa: ") && m.EndsWith("!!! Favor abrir um novo caixa."));
+			}
+		}
+
+		// F8 on a test reading (nozzle 96) answered as a normal sale: the fuelling becomes nozzle 95
+		// and its litres leave the nozzle's tank; the order is not sold in this pass (Erro01 1).
+		[Fact]
+		public void F8TurnsATestReadingIntoASaleWhenTheOperatorSaysSo()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO gpBico (destcod, gpBico, gpTan) VALUES (1, 3, 2)");
+				Sql("INSERT INTO gpTan (gpTdestcod, gpTan, mprocod, gpTpar4) VALUES (1, 2, 'GC', 5000)");
+				Sql("INSERT INTO PelmeFen (gpCOMdestcod, gpCOMped, gpBico, gpCOMbico, gpCOMlitros, gpCOMpagar, gpCOMpar13) VALUES (1, 801, 3, 96, 9.75, 58.40, 0)");
+				Assert.Equal(1, F8(context, 801, DateTime.Today, 9));
+				Assert.Contains(s.Messages, m => m.Contains("VENDA NORMAL ou TROCA DE CPU") && m.Contains("Nr. Pedido: 801") && m.Contains("Litros: 9.750"));
+				Assert.Equal("95;", Rows("SELECT gpCOMbico FROM PelmeFen WHERE gpCOMped = 801"));
+				Assert.Equal("4990.25;", Rows("SELECT gpTpar4 FROM gpTan WHERE gpTan = 2"));
+			}
+		}
+
+		// F8 on a fuelling another PDV is printing (gpCOMpar13 above 0) gives up with Erro01 1 and
+		// changes nothing.
+		[Fact]
+		public void F8LeavesAnOrderAnotherPdvIsPrinting()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO PelmeFen (gpCOMdestcod, gpCOMped, gpBico, gpCOMbico, gpCOMlitros, gpCOMpagar, gpCOMpar13) VALUES (1, 801, 3, 96, 9.75, 58.40, 9)");
+				Assert.Equal(1, F8(context, 801, DateTime.Today, 9));
+				Assert.Equal("96|9;", Rows("SELECT gpCOMbico, gpCOMpar13 FROM PelmeFen WHERE gpCOMped = 801"));
+			}
+		}
+
+		// F8 on a test reading (nozzle 96) answered as no sale (a CPU swap, pump maintenance …): the
+		// station's test readings are locked (gpCOMpar13 1) while the CPU swap's summary runs
+		// (pgpimpresumoz, mode 5, after its own confirmation), then the swap window opens with the
+		// order's nozzle; afterwards the readings are unlocked and the order is not sold (Erro01 1).
+		[Fact]
+		public void F8OnATestReadingThatIsNoSaleRunsTheSwapSummaryAndWindow()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dest (destcod, destnome, destfan, destImpFis) VALUES (1, 'POSTO', 'POSTO RIO', 4)");
+				Sql("INSERT INTO gobj (gobjCod, gobjmodo, gobjobs2, gobjHis2, gobjVr1, gobjVr2) VALUES ('P-ECFLOCAL', 1, '', '', 0, 0)");
+				Sql("INSERT INTO gpBico (destcod, gpBico, gpBativo, gpBpdv, gpBombaCod, gpTan) VALUES (1, 3, 1, 1, 2, 2)");
+				Sql("INSERT INTO PelmeFen (gpCOMdestcod, gpCOMped, gpBico, gpCOMbico, gpCOMlitros, gpCOMpagar, gpCOMencerranteI, gpCOMencerrante, gpCOMpar13) VALUES (1, 801, 3, 96, 9.75, 0, 1000.5, 1010.25, 0)");
+				com.genexus.GXutil.Answer = (text, asks) => { s.Messages.Add(text); return !text.Contains("VENDA NORMAL"); };
+				string locked = "", bico = "";
+				short erro = 0;
+				s.Run(() => erro = F8(context, 801, DateTime.Today, 9), p =>
+				{
+					locked = Rows("SELECT gpCOMpar13 FROM PelmeFen WHERE gpCOMped = 801");
+					bico = Convert.ToString(Screen.Get<object>(p, "AV12gpBBbico"));
+					p.cleanup();
+				});
+				Assert.Equal(1, erro);
+				Assert.Contains(s.Messages, m => m.StartsWith("Os abastecimentos pendentes DE TODAS AS ILHAS"));
+				Assert.Equal("1;|3", locked + "|" + bico);
+				Assert.Equal("96|0;", Rows("SELECT gpCOMbico, gpCOMpar13 FROM PelmeFen WHERE gpCOMped = 801"));
+			}
+		}
 	}
 }
