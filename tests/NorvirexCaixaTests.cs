@@ -156,5 +156,72 @@ namespace Tests
 				Assert.Contains("GASOLINA COMUM", log);
 			}
 		}
+
+		// The register window as the pump window opens it (wpelmefencaixa_e with the station, its
+		// island and the flags): the island's open register (serial GPNRCX-ILHA1) and its attendant,
+		// the station's active attendants in the grid.
+		private static void Caixa(Screen s, IGxContext context, params Action<GXWorkpanel>[] steps)
+		{
+			Screen.Sql("INSERT INTO dser (dserEst, dserpar, dserserial) VALUES (1, 'GPNRCX-ILHA1', 41)");
+			Screen.Sql("INSERT INTO gpLan (destcod, gpLnrCx, gpLpdv, gpLdrep, gpLdata, gpLfech, gpLTurno, gpLobs, gpLRecOres, gpLPagOres, gpLRecOhis, gpLPagOhis) VALUES (1, 41, 1, 4, @p0, 'N', 'M', '', 0, 0, '', '')", DateTime.Today);
+			Screen.Sql("INSERT INTO drep (drepcod, drepnome, drepest, drepAtivo, drepNrCx) VALUES (4, 'JOAO', 1, 1, 41), (5, 'PEDRO', 1, 0, 0), (6, 'ANA', 2, 1, 0)");
+			short destcod = 1, usr2 = 5, ident = 0, pdv = 1, ecf = 0, paf = 0, contab = 0, zero = 0, modo = 0, div = 0;
+			int rep = 0, caixa = 0, pedido = 0;
+			DateTime dia = DateTime.Today;
+			s.Run(() => new wpelmefencaixa_e(context, -1, new ModelContext(typeof(wpelmefencaixa_e))).execute(ref destcod, ref rep, ref caixa, ref dia, ref usr2, ref ident, ref pdv, ref ecf, ref paf, ref contab, ref zero, ref modo, ref div, ref pedido), steps);
+		}
+
+		// Opening a register ("Abrir Caixa") with the shift of the island's previous register (M,
+		// pveturnogp) is refused before the password is asked.
+		[Fact]
+		public void TheRegisterWindowShowsTheOpenRegisterAndRefusesItsShiftAgain()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				User(context, 5, "NORVIREX");
+				int caixa = 0, rep = 0, rows = 0;
+				Caixa(s, context, p =>
+				{
+					caixa = Screen.Get<int>(p, "AV17nrcaixa");
+					rep = Screen.Get<int>(p, "AV5Rep");
+					rows = Screen.Get<GXSubfile>(p, "subGrid").getSize();
+					Screen.Get<GUIObject>(p, "radavTurno").setValue("M");
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_abre"));
+					p.cleanup();
+				});
+				Assert.Equal("41|4|1", caixa + "|" + rep + "|" + rows);
+				Assert.Contains("O TURNO informado é igual ao Turno do caixa anterior!!! Erro ...", s.Messages);
+				Assert.Equal(1, s.Windows);
+				Assert.Equal(1L, Screen.Scalar("SELECT COUNT(*) FROM gpLan"));
+			}
+		}
+
+		// "Lançamentos" opens the register's entries (wgpcomlan) on the open register; "Encerrantes"
+		// its readings (wgpcomenc), after which the register window closes.
+		[Fact]
+		public void TheRegisterWindowOpensTheEntriesAndTheReadingsOfItsRegister()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				User(context, 5, "NORVIREX", "GPLANP", "GPENCERR");
+				int lan = 0, enc = 0;
+				Caixa(s, context, p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_lanccx"));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_encerrante"));
+				}, l =>
+				{
+					lan = Screen.Get<int>(l, "AV17nrcaixa");
+					l.cleanup();
+				}, e =>
+				{
+					enc = Screen.Get<int>(e, "AV13nrcaixa");
+					e.cleanup();
+				});
+				Assert.Equal("41|41|3", lan + "|" + enc + "|" + s.Windows);
+			}
+		}
 	}
 }
