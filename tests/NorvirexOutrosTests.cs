@@ -24,6 +24,10 @@ namespace Tests
 			Environment.SetEnvironmentVariable("GX_DB", Path.Combine(s.Root, "gx.db"));
 			GxContext context = new GxContext();
 			DataStoreUtil.LoadDataStores(context);
+			// No module recorded (another class's may be left in the settings): the printer is the
+			// station's fiscal printer (destImpFis), as pveconfimp reads it then.
+			string chave = "MODULO", modulo = "";
+			new SdtLanledorVarput(context).execute(ref chave, ref modulo);
 			return context;
 		}
 
