@@ -8,7 +8,8 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// Cursor definitions of pcteimportanfe (in no file; written from the buffers its initialize binds and
-   /// the parameters its call hands over): the company's postal code with its state, IBGE code and town.
+   /// the parameters each call hands over): the company (demp) with its postal code's town and state
+   /// (dcep, dIBGE).
    /// </summary>
    public class pcteimportanfe__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -30,7 +31,7 @@ namespace GeneXus.Programs {
             new Object[] {"@AV39dempcod",SqlDbType.SmallInt,4,0}
             } ;
             def = new CursorDef[] {
-                new CursorDef("P01FE2", "SELECT TOP 1 T1.[dcepcod], T1.[dempcod], T2.[dufcod], T2.[dcepIBGE], T2.[dcepcid] FROM ([demp] T1 WITH (NOLOCK) INNER JOIN [dcep] T2 WITH (NOLOCK) ON T2.[dcepcod] = T1.[dcepcod]) WHERE T1.[dempcod] = @AV39dempcod ORDER BY T1.[dempcod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01FE2, 1, 0,true,true )
+                new CursorDef("P01FE2", "SELECT TOP 1 T1.[dcepcod], T1.[dempcod], T3.[dufcod], T2.[dcepIBGE], T3.[dcepcid] FROM (([demp] T1 WITH (NOLOCK) LEFT JOIN [dcep] T2 WITH (NOLOCK) ON T2.[dcepcod] = T1.[dcepcod]) LEFT JOIN [dIBGE] T3 WITH (NOLOCK) ON T3.[dcepIBGE] = T2.[dcepIBGE]) WHERE T1.[dempcod] = @AV39dempcod ORDER BY T1.[dempcod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01FE2, 1, 0,true,true )
              };
          }
       }
