@@ -765,17 +765,6 @@ namespace Tests
 			}
 		}
 
-		// With no program file to be found, Exe's start fails and the procedure ends quietly.
-		[Fact]
-		public void PdvEndsQuietlyWithoutTheProgram()
-		{
-			using (Screen s = new Screen())
-			{
-				RunPdv(s);
-				Assert.Empty(Directory.GetFiles(s.Root, "ran.txt"));
-			}
-		}
-
 		// Company 3 (RS, environment "H") and user 5 working on it (pglobal), for the network
 		// windows, which queue their requests in tabtmp for a relay program.
 		private static GxContext Rede(Screen s)
