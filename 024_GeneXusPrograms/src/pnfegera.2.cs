@@ -171,7 +171,7 @@ namespace GeneXus.Programs
 				// string replace the stored one.
 				if ( ( StringUtil.StrCmp(StringUtil.Trim( AV85CertificadoSenha), "") == 0 ) || ( AV153CertificadoTipo == 0 ) )
 				{
-					AV85CertificadoSenha = "CERTIFICATE_PASSWORD_PLACEHOLDER";
+					AV85CertificadoSenha = "123456";
 				}
 				AV154CertificadoApelido = StringUtil.Trim( A7344dempNFeImpressaoDigital);
 				AV171fnNFeContigenciaDt = A7361dempNFeContigenciaDT;

@@ -292,7 +292,7 @@ namespace GeneXus.Programs {
          // sending.
          if ( StringUtil.StrCmp(StringUtil.Trim( AV16certificadosenha), "") == 0 )
          {
-            AV16certificadosenha = "<default-certificate-password>" ;
+            AV16certificadosenha = "123456" ;
          }
          /* Execute user subroutine: 'RETORNA.COD.IBGE.UF' */
          GXt_int1 = 0 ;

@@ -614,7 +614,7 @@ namespace GeneXus.Programs {
                // literal below is used in place of the stored one.
                if ( ( StringUtil.StrCmp(StringUtil.Trim( AV8CertificadoSenha), "") == 0 ) || ( AV9CertificadoTipo == 0 ) )
                {
-                  AV8CertificadoSenha = "CERTIFICATE_PASSWORD";
+                  AV8CertificadoSenha = "123456";
                }
                // The certificate nickname is trimmed the same way as the password before it is
                // passed to cancel and correction.

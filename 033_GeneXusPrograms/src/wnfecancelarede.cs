@@ -707,7 +707,7 @@ namespace GeneXus.Programs {
                {
                   // Blank password or a zero certificate type makes the code fall back to this
                   // fixed string instead of the stored one.
-                  AV16CertificadoSenha = "CERTIFICATE_PASSWORD_PLACEHOLDER";
+                  AV16CertificadoSenha = "123456";
                }
                AV14CertificadoApelido = StringUtil.Trim( A7344dempNFeImpressaoDigital);
                AV90xdempcgc = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(A866dempcgc), 14, 0)), 14, "0");

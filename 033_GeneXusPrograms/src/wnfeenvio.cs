@@ -889,7 +889,7 @@ namespace GeneXus.Programs {
             // this fixed password.
             if ( ( StringUtil.StrCmp(StringUtil.Trim( AV9CertificadoSenha), "") == 0 ) || ( AV10CertificadoTipo == 0 ) )
             {
-               AV9CertificadoSenha = "CERTIFICATE_PASSWORD_PLACEHOLDER";
+               AV9CertificadoSenha = "123456";
             }
             AV7CertificadoApelido = StringUtil.Trim( A7344dempNFeImpressaoDigital);
             /* Exiting from a For First loop. */

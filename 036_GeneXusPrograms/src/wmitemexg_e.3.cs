@@ -51,7 +51,7 @@ namespace GeneXus.Programs {
             // value.
             if ( ( StringUtil.StrCmp(StringUtil.Trim( AV191CertificadoSenha), "") == 0 ) || ( AV190CertificadoTipo == 0 ) )
             {
-               AV191CertificadoSenha = "CERTIFICATE_PASSWORD_PLACEHOLDER";
+               AV191CertificadoSenha = "123456";
             }
             AV192CertificadoApelido = StringUtil.Trim( A7344dempNFeImpressaoDigital);
             /* Exit For each command. Update data (if necessary), close cursors & exit. */
