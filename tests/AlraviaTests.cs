@@ -369,7 +369,7 @@ namespace Tests
 		// with one item; the schema and the folders the sending needs.
 		private static void Nota(Screen s, short destcod, long cgc, int fncod, long cnpj)
 		{
-			ServersTests.MakeCertificate(s.File("C:\\AlraVia\\Certificados\\CERTIFICADO0" + destcod + ".pfx"), "CERTIFICATE_PASSWORD_PLACEHOLDER");
+			ServersTests.MakeCertificate(s.File("C:\\AlraVia\\Certificados\\CERTIFICADO0" + destcod + ".pfx"), "123456");
 			Directory.CreateDirectory(s.File("C:\\AlraVia\\NFe-ZIP"));
 			string xsd = s.File("C:\\AlraVia\\Schemas\\PL_008h2");
 			Directory.CreateDirectory(xsd);
@@ -378,37 +378,38 @@ namespace Tests
 			Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod, dceppais) VALUES (4314902, 'PORTO ALEGRE', 'RS', 'BRASIL')");
 			Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dcepuf, dufcod) VALUES (90000000, 4314902, 'RS', 'RS')");
 			Sql("INSERT INTO duf (dufcod, dufCodIBGE) VALUES ('RS', 43)");
-			Sql("INSERT INTO demp (dempcod, dcepcod, dempnome, dempfan, dempcgc, dempend, dempEndNR, dempbai, dempinscest, dempNFserie, dempTipoAmb, dempNFeVersao, demppar21, dempNFeSenha) VALUES (@p0, 90000000, 'LOJA LTDA', 'LOJA', @p1, 'RUA A', '10', 'CENTRO', '0960000012', '1', 'H', 310, 0, 'CERTIFICATE_PASSWORD_PLACEHOLDER')", destcod, cgc);
+			Sql("INSERT INTO demp (dempcod, dcepcod, dempnome, dempfan, dempcgc, dempend, dempEndNR, dempbai, dempinscest, dempNFserie, dempTipoAmb, dempNFeVersao, demppar21, dempNFeSenha) VALUES (@p0, 90000000, 'LOJA LTDA', 'LOJA', @p1, 'RUA A', '10', 'CENTRO', '0960000012', '1', 'H', 310, 0, '123456')", destcod, cgc);
 			Sql("INSERT INTO dcli (dclicod, dclinome, dclicgccpf, dclitipofjc, dcliend, dcliendNR, dclibai, dcepcod) VALUES (5, 'CLIENTE SA', @p0, 'J', 'RUA B', '20', 'BAIRRO', 90000000)", cnpj);
 			Sql("INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('P1', 'PRODUTO UM', 'UN')");
 			Sql("INSERT INTO fnota (destcod, fncod, fnserie, fndtemi, fndtsai, fnclifor, dclicod, fnNatNome, fnTipoES, fnNFeCodStatus, fnttnf, fnttpro, fnNFeFinalidade, fnNFeModelo, fnSit019, fnlan05) VALUES (@p2, @p1, '1', @p0, @p0, 'C', 5, 'VENDA', 'S', 0, 10, 10, 1, '55', 0, 0)", DateTime.Today, fncod, destcod);
 			Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT, fnpCT, fnPnat) VALUES (@p1, @p0, '1', 1, 'P1', 2, 5, 10, '000', 5102)", fncod, destcod);
 		}
 
-		// The "Envio" entry (wnfeenvio), asked for the service status at its start (Status09 9):
-		// the tax authority's stand-in answers 107; of the series' notes only the one still to be
-		// authorised (531; 532 is authorised already) is listed; ticked ("Selecionar Todos") and
-		// sent ("Enviar"), it is generated, signed and sent (pnfegeraenvio) and authorised (100).
+		// The "Envio" entry (wnfeenvio) as the menu opens it (e21vpc2: no status query of its own,
+		// Status09 0, the 107 the menu got at its start): of the series' notes the two still to be
+		// authorised (531, 533; 532 is authorised already) are listed; ticked ("Selecionar Todos")
+		// and sent ("Enviar"), each is generated, signed with the type-0 certificate and its
+		// default password, sent (pnfegeraenvio) and authorised (100).
 		[Fact]
-		public void SendListsTheNotesToAuthoriseAndSendsOne()
+		public void SendListsTheNotesToAuthoriseAndSendsThem()
 		{
 			using (Screen s = new Screen())
 			{
 				GxContext context = Open(s);
 				Nota(s, 1, 12345678000195, 531, 98765432000198);
 				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnclifor, dclicod, fnNFeCodStatus, fnSit019, fnlan05) VALUES (1, 532, '1', 'C', 5, 100, 0, 0)");
-				short usr = 7, status09 = 9, codStat = 0;
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fndtemi, fndtsai, fnclifor, dclicod, fnNatNome, fnTipoES, fnNFeCodStatus, fnttnf, fnttpro, fnNFeFinalidade, fnNFeModelo, fnSit019, fnlan05) VALUES (1, 533, '1', @p0, @p0, 'C', 5, 'VENDA', 'S', 0, 10, 10, 1, '55', 0, 0)", DateTime.Today);
+				Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT, fnpCT, fnPnat) VALUES (1, 533, '1', 1, 'P1', 2, 5, 10, '000', 5102)");
+				short usr = 7, status09 = 0, codStat = 107;
 				string xmotivo = "";
-				int linhas = 0, nota = 0;
+				int linhas = 0;
 				string cwd = Directory.GetCurrentDirectory();
 				Directory.SetCurrentDirectory(s.Root);
 				try
 				{
 					s.Run(() => new wnfeenvio(context, -1, new com.genexus.ModelContext(typeof(wnfeenvio))).execute(ref usr, ref status09, ref codStat, ref xmotivo), p =>
 					{
-						com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGridnfe");
-						linhas = grid.getSize();
-						if (linhas > 0) nota = ((subwnfeenvio31)grid.elements().nextElement()).getfncod();
+						linhas = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGridnfe").getSize();
 						p.DispatchAction(Screen.Get<object>(p, "bttBtn_sel"));
 						p.DispatchAction(Screen.Get<object>(p, "bttButtoncontrol2"));
 						p.cleanup();
@@ -418,10 +419,55 @@ namespace Tests
 				{
 					Directory.SetCurrentDirectory(cwd);
 				}
-				Assert.Equal(107, codStat);
-				Assert.Equal(1, linhas);
-				Assert.Equal(531, nota);
+				Assert.Equal(2, linhas);
 				Assert.Equal("100", Row("SELECT fnNFeCodStatus FROM fnota WHERE destcod = 1 AND fncod = 531"));
+				Assert.Equal("100", Row("SELECT fnNFeCodStatus FROM fnota WHERE destcod = 1 AND fncod = 533"));
+			}
+		}
+
+		// The "Digitar" entry (wnfenota, opened as the menu opens it, with the 107 of its start) on
+		// note 591, authorised by the tax authority's stand-in: "Carta Correção" (wnfecartacorrecao)
+		// builds the event 110110 of the text typed, signs it, checks it against the CC-e schema
+		// the user placed under GX_ROOT and sends it; the stand-in registers it (135): the window
+		// lists it as sent and the signed event is kept with the note (MICROdoc sequence 9001).
+		[Fact]
+		public void CorrectionLetterIsRegisteredAtTheTaxAuthority()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Nota(s, 1, 12345678000195, 591, 98765432000198);
+				MnfeEnviarTests.Schema(s, "C:\\AlraVia\\Schemas\\Evento_CCe_PL_v1.01\\envCCe_v1.00.xsd", "envEvento");
+				short destcod = 1, modo = 0, usr = 9999, modulo = 0, offline = 0, status, erro, codStat = 107, rede = 0;
+				int capcod = 0, fncod = 591, notaF = 591;
+				string serie = "1", retorno = "", xmsg, lista = "";
+				string cwd = Directory.GetCurrentDirectory();
+				Directory.SetCurrentDirectory(s.Root);
+				try
+				{
+					new pnfegeraenvio(context, -1, new com.genexus.ModelContext(typeof(pnfegeraenvio))).execute(ref destcod, ref capcod, ref fncod, ref notaF, ref serie, ref modo, ref usr, ref modulo, ref offline, ref retorno, out status, out erro, out xmsg);
+					s.Run(() => new wnfenota(context, -1, new com.genexus.ModelContext(typeof(wnfenota))).execute(ref usr, ref codStat, ref rede), p =>
+					{
+						System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)Screen.Get<com.genexus.ui.GXSubfile>(p, "subGridelement1").GetControl();
+						view.CurrentCell = view.Rows[0].Cells[0];
+						p.DispatchAction(Screen.Get<object>(p, "bttButtonelement3"));
+						p.cleanup();
+					}, p =>
+					{
+						Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavFnedesc").setValue("Transportador correto: TRANSPORTES SUL LTDA");
+						p.DispatchAction(Screen.Get<object>(p, "bttBtn_confirma"));
+						System.Windows.Forms.ComboBox box = ((com.genexus.ui.GXComboBox)Screen.Get<com.genexus.ui.GUIObject>(p, "lstavLista").getGXComponent()).Control;
+						lista = box.Items.Count > 0 ? box.Items[box.Items.Count - 1].ToString() : "";
+						p.cleanup();
+					});
+				}
+				finally
+				{
+					Directory.SetCurrentDirectory(cwd);
+				}
+				Assert.Equal(100, status);
+				Assert.Equal("Carta de Correção Enviada com Sucesso !!!", lista);
+				Assert.Equal("1", Row("SELECT COUNT(*) FROM MICROdoc WHERE dempcod = 1 AND docEcodigo = 591 AND docEseq = 9001"));
 			}
 		}
 

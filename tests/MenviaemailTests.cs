@@ -56,7 +56,7 @@ namespace Tests
 			using (Screen s = new Screen())
 			{
 				GxContext context = Open(s);
-				ServersTests.MakeCertificate(Path.Combine(s.Root, "c", "AlraVia", "Certificados", "CERTIFICADO01.pfx"), "CERTIFICATE_PASSWORD_PLACEHOLDER");
+				ServersTests.MakeCertificate(Path.Combine(s.Root, "c", "AlraVia", "Certificados", "CERTIFICADO01.pfx"), "123456");
 				// The tax authority's schema can't be had here: one that takes any NFe stands in.
 				// The folder the zipped XML goes to is there on an installed machine.
 				Directory.CreateDirectory(Path.Combine(s.Root, "c", "AlraVia", "NFe-ZIP"));

@@ -84,7 +84,7 @@ namespace Tests
 				long recibo = 0;
 				new pnfeconectacs(context, -1, new ModelContext(typeof(pnfeconectacs))).execute(ref destcod, ref xml, ref funcao, ref recibo, ref lote, ref arq, ref amb, ref uf, ref versao, ref tipo, ref apelido, ref senha, ref tag, ref modelo, out retorno, out conectou);
 				Assert.Equal("", retorno);
-				Assert.Equal("<default-certificate-password>", senha);
+				Assert.Equal("123456", senha);
 				Assert.Equal("", tag);
 			}
 		}
@@ -120,24 +120,26 @@ namespace Tests
 		// pmnfe_enviar hands the note to pnfegeraenvio, which signs and sends it to the tax
 		// authority's stand-in; the note is authorised (status 100) and the result row
 		// (9999995000, branch, order) gets the error flag 0 and the note number (pgravatabtmp3).
+		// The company keeps no password and its certificate is of type 0: one certificate file,
+		// made with the code's default password, serves the signing, the sending, CONSULTAR_NFE
+		// (result row by note: 0, status 100) and CANCELAR (the justification asked in
+		// wnfecancelajust; the event checked against the cancel schema the user placed under
+		// GX_ROOT; 135: the note cancelled, status 101).
 		[Fact]
-		public void LauncherSendsTheNoteAndRecordsTheResult()
+		public void LauncherSendsConsultsAndCancelsTheNoteWithOneCertificate()
 		{
 			using (Screen s = new Screen())
 			{
 				Open(s);
-				// Certificate type 0: the signing takes the code's default password, the sending the
-				// stored one (the same here).
-				ServersTests.MakeCertificate(Path.Combine(s.Root, "c", "AlraVia", "Certificados", "CERTIFICADO01.pfx"), "CERTIFICATE_PASSWORD_PLACEHOLDER");
+				ServersTests.MakeCertificate(Path.Combine(s.Root, "c", "AlraVia", "Certificados", "CERTIFICADO01.pfx"), "123456");
 				Directory.CreateDirectory(Path.Combine(s.Root, "c", "AlraVia", "NFe-ZIP"));
-				string xsd = Path.Combine(s.Root, "c", "AlraVia", "Schemas", "PL_008h2");
-				Directory.CreateDirectory(xsd);
-				File.WriteAllText(Path.Combine(xsd, "nfe_v3.10.xsd"), "<xs:schema xmlns:xs=\"http://www.w3.org/2001/XMLSchema\" targetNamespace=\"http://www.portalfiscal.inf.br/nfe\" elementFormDefault=\"qualified\"><xs:element name=\"NFe\"><xs:complexType><xs:sequence><xs:any processContents=\"skip\" maxOccurs=\"unbounded\"/></xs:sequence></xs:complexType></xs:element></xs:schema>");
+				Schema(s, "C:\\AlraVia\\Schemas\\PL_008h2\\nfe_v3.10.xsd", "NFe");
+				Schema(s, "C:\\AlraVia\\Schemas\\Evento_Canc_PL_v1.01\\envEventoCancNFe_v1.00.xsd", "envEvento");
 				Sql("INSERT INTO dest (destcod, destnome, destTxVA) VALUES (1, 'LOJA 1', 0)");
 				Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod, dceppais) VALUES (4314902, 'PORTO ALEGRE', 'RS', 'BRASIL')");
 				Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dcepuf, dufcod) VALUES (90000000, 4314902, 'RS', 'RS')");
 				Sql("INSERT INTO duf (dufcod, dufCodIBGE) VALUES ('RS', 43)");
-				Sql("INSERT INTO demp (dempcod, dcepcod, dempnome, dempfan, dempcgc, dempend, dempEndNR, dempbai, dempinscest, dempTipoAmb, dempNFeVersao, demppar21, dempNFeSenha) VALUES (1, 90000000, 'LOJA LTDA', 'LOJA', 12345678000195, 'RUA A', '10', 'CENTRO', '0960000012', '2', 310, 0, 'CERTIFICATE_PASSWORD_PLACEHOLDER')");
+				Sql("INSERT INTO demp (dempcod, dcepcod, dempnome, dempfan, dempcgc, dempend, dempEndNR, dempbai, dempinscest, dempTipoAmb, dempNFeVersao, demppar21, dempNFeSenha) VALUES (1, 90000000, 'LOJA LTDA', 'LOJA', 12345678000195, 'RUA A', '10', 'CENTRO', '0960000012', '2', 310, 0, '')");
 				Sql("INSERT INTO dcli (dclicod, dclinome, dclicgccpf, dclitipofjc, dcliend, dcliendNR, dclibai, dcepcod) VALUES (5, 'CLIENTE SA', 98765432000198, 'J', 'RUA B', '20', 'BAIRRO', 90000000)");
 				Sql("INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('P1', 'PRODUTO UM', 'UN')");
 				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fndtemi, fndtsai, fnclifor, dclicod, fnNatNome, fnTipoES, fnNFeCodStatus, fnttnf, fnttpro, fnNFeFinalidade, fnNFeModelo) VALUES (1, 741, '1', @p0, @p0, 'C', 5, 'VENDA', 'S', 0, 10, 10, 1, '55')", DateTime.Today);
@@ -147,14 +149,79 @@ namespace Tests
 				try
 				{
 					call_mnfe_enviar.Main(new[] { "1", "0", "741", "1", "ENVIAR" });
+					Assert.Equal(100L, Convert.ToInt64(Screen.Scalar("SELECT fnNFeCodStatus FROM fnota WHERE destcod = 1 AND fncod = 741")));
+					Assert.Equal(44, ((string)Screen.Scalar("SELECT fnNFeID FROM fnota WHERE destcod = 1 AND fncod = 741")).Trim().Length);
+					Assert.Equal("0/741", Screen.Scalar("SELECT CAST(txqtde1 AS INTEGER) || '/' || CAST(txVr1 AS INTEGER) FROM tabtmp WHERE txflag = 9999995000 AND txgr = '1' AND txref2 = 0"));
+					call_mnfe_enviar.Main(new[] { "1", "0", "741", "1", "CONSULTAR_NFE" });
+					Assert.Equal("0/741", Screen.Scalar("SELECT CAST(txqtde1 AS INTEGER) || '/' || CAST(txVr1 AS INTEGER) FROM tabtmp WHERE txflag = 9999995000 AND txgr = '1' AND txref2 = 741"));
+					s.Run(() => call_mnfe_enviar.Main(new[] { "1", "0", "741", "1", "CANCELAR" }), p =>
+					{
+						Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavJustcancelamento").setValue("emitida em duplicidade");
+						p.DispatchAction(Screen.Get<object>(p, "bttButtoncontrol2"));
+					});
 				}
 				finally
 				{
 					Directory.SetCurrentDirectory(cwd);
 				}
-				Assert.Equal(100L, Convert.ToInt64(Screen.Scalar("SELECT fnNFeCodStatus FROM fnota WHERE destcod = 1 AND fncod = 741")));
-				Assert.Equal(44, ((string)Screen.Scalar("SELECT fnNFeID FROM fnota WHERE destcod = 1 AND fncod = 741")).Trim().Length);
-				Assert.Equal("0/741", Screen.Scalar("SELECT CAST(txqtde1 AS INTEGER) || '/' || CAST(txVr1 AS INTEGER) FROM tabtmp WHERE txflag = 9999995000 AND txgr = '1' AND txref2 = 0"));
+				Assert.StartsWith("0/741/Evento registrado e vinculado a NF-e:", (string)Screen.Scalar("SELECT CAST(txqtde1 AS INTEGER) || '/' || CAST(txVr1 AS INTEGER) || '/' || RTRIM(txnome) FROM tabtmp WHERE txflag = 9999995000 AND txgr = '1' AND txref2 = 0"));
+				Assert.Equal(101L, Convert.ToInt64(Screen.Scalar("SELECT fnNFeCodStatus FROM fnota WHERE destcod = 1 AND fncod = 741")));
+			}
+		}
+
+		// A schema file the user places under GX_ROOT where the code names it: its root element
+		// in the NF-e namespace, any content.
+		internal static void Schema(Screen s, string path, string element)
+		{
+			Directory.CreateDirectory(Path.GetDirectoryName(s.File(path)));
+			File.WriteAllText(s.File(path), "<xs:schema xmlns:xs=\"http://www.w3.org/2001/XMLSchema\" targetNamespace=\"http://www.portalfiscal.inf.br/nfe\" elementFormDefault=\"qualified\"><xs:element name=\"" + element + "\"><xs:complexType><xs:sequence><xs:any processContents=\"skip\" maxOccurs=\"unbounded\"/></xs:sequence><xs:anyAttribute processContents=\"skip\"/></xs:complexType></xs:element></xs:schema>");
+		}
+
+		// An order of two items (order 6 of branch 1, nature 5102, tax situation 00; company in
+		// production, as a note sent in homologation is kept as a test note, fnbLFicms "2", which
+		// the books leave out): PROCESSAR (pfatgeranf) makes note 1 of it; ENVIAR of that note has
+		// it authorised and booked by plfgeraregsai (the exit entry in lflan, its two items in
+		// lflanPro), which then shows no message (the exe would wait for its answer); both result
+		// rows get error 0 and note 1.
+		[Fact]
+		public void ProcessedOrderIsSentAndBooked()
+		{
+			using (Screen s = new Screen())
+			{
+				Open(s);
+				ServersTests.MakeCertificate(Path.Combine(s.Root, "c", "AlraVia", "Certificados", "CERTIFICADO01.pfx"), "123456");
+				Directory.CreateDirectory(Path.Combine(s.Root, "c", "AlraVia", "NFe-ZIP"));
+				Schema(s, "C:\\AlraVia\\Schemas\\PL_008h2\\nfe_v3.10.xsd", "NFe");
+				Sql("INSERT INTO dest (destcod, destnome, destTxVA) VALUES (1, 'LOJA 1', 0)");
+				Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod, dceppais) VALUES (4314902, 'PORTO ALEGRE', 'RS', 'BRASIL')");
+				Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dcepuf, dufcod) VALUES (90000000, 4314902, 'RS', 'RS')");
+				Sql("INSERT INTO duf (dufcod, dufCodIBGE) VALUES ('RS', 43)");
+				Sql("INSERT INTO demp (dempcod, dcepcod, dempnome, dempfan, dempcgc, dempend, dempEndNR, dempbai, dempinscest, dempNFserie, dempTipoAmb, dempNFeVersao, demppar21, dempNFeSenha) VALUES (1, 90000000, 'LOJA LTDA', 'LOJA', 12345678000195, 'RUA A', '10', 'CENTRO', '0960000012', '1', 'P', 310, 0, '')");
+				Sql("INSERT INTO dcli (dclicod, dclinome, dclicgccpf, dclitipofjc, dcliend, dcliendNR, dclibai, dcepcod, dclidesctoNF) VALUES (5, 'CLIENTE SA', 98765432000198, 'J', 'RUA B', '20', 'BAIRRO', 90000000, 0)");
+				Sql("INSERT INTO fnat (focod, fonome) VALUES (5102, 'VENDA')");
+				Sql("INSERT INTO mcp (mcpcod, mcpnome, mcp1) VALUES (1, 'A VISTA', 0)");
+				Sql("INSERT INTO rdoc (rdoctipo, rdocdesc) VALUES ('DP', 'DUPLICATA')");
+				Sql("INSERT INTO mncm (mproNCM, mproNCMpar4, mproNCMpar5, mproNCMpar6) VALUES ('84713012', 10, 5, 0)");
+				Sql("INSERT INTO mct (mctcod, mctticm) VALUES ('00', '00')");
+				Sql("INSERT INTO mpro (mprocod, mpronome, mumcod, mproNCM, mctcod) VALUES ('P1', 'PRODUTO UM', 'UN', '84713012', '00'), ('P2', 'PRODUTO DOIS', 'UN', '84713012', '00')");
+				Sql("INSERT INTO caped (destcod, capcod, dclicod, focod, calcp, capdoctipo, fLcod, capdtemi, capemiNF, caplibfin, capusr) VALUES (1, 6, 5, 5102, 1, 'DP', 1, @p0, 'S', 'S', 7)", DateTime.Today);
+				Sql("INSERT INTO capedP (destcod, capcod, capSEQitem, capseq, mprocod, capqtped, capqtfat, capprliq, capprTot, capNat, capxqtDv) VALUES (1, 6, 1, 1, 'P1', 2, 0, 5, 10, 5102, 2), (1, 6, 2, 2, 'P2', 1, 0, 7, 7, 5102, 1)");
+				string cwd = Directory.GetCurrentDirectory();
+				Directory.SetCurrentDirectory(s.Root);
+				try
+				{
+					call_mnfe_enviar.Main(new[] { "1", "6", "0", "1", "PROCESSAR" });
+					call_mnfe_enviar.Main(new[] { "1", "0", "1", "1", "ENVIAR" });
+				}
+				finally
+				{
+					Directory.SetCurrentDirectory(cwd);
+				}
+				Assert.Equal("0/1|0/1", Screen.Scalar("SELECT group_concat(CAST(txqtde1 AS INTEGER) || '/' || CAST(txVr1 AS INTEGER), '|') FROM (SELECT * FROM tabtmp WHERE txflag = 9999995000 AND txgr = '1' ORDER BY txref2 DESC)"));
+				Assert.Equal(100L, Convert.ToInt64(Screen.Scalar("SELECT fnNFeCodStatus FROM fnota WHERE destcod = 1 AND fncod = 1")));
+				Assert.Equal("S/5/17", Screen.Scalar("SELECT lfES || '/' || lfclifor || '/' || CAST(lfvrcont AS INTEGER) FROM lflan WHERE dempcod = 1 AND lfdoc = 1 AND lfserie = '1'"));
+				Assert.Equal("P1:2|P2:1", Screen.Scalar("SELECT group_concat(lfProduto || ':' || CAST(lfProQtde AS INTEGER), '|') FROM (SELECT * FROM lflanPro WHERE dempcod = 1 AND lfdoc = 1 ORDER BY lfProSeqItem)"));
+				Assert.Empty(s.Messages);
 			}
 		}
 
