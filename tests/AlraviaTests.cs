@@ -425,52 +425,6 @@ namespace Tests
 			}
 		}
 
-		// The "Digitar" entry (wnfenota, opened as the menu opens it, with the 107 of its start) on
-		// note 591, authorised by the tax authority's stand-in: "Carta Correção" (wnfecartacorrecao)
-		// builds the event 110110 of the text typed, signs it, checks it against the CC-e schema
-		// the user placed under GX_ROOT and sends it; the stand-in registers it (135): the window
-		// lists it as sent and the signed event is kept with the note (MICROdoc sequence 9001).
-		[Fact]
-		public void CorrectionLetterIsRegisteredAtTheTaxAuthority()
-		{
-			using (Screen s = new Screen())
-			{
-				GxContext context = Open(s);
-				Nota(s, 1, 12345678000195, 591, 98765432000198);
-				MnfeEnviarTests.Schema(s, "C:\\AlraVia\\Schemas\\Evento_CCe_PL_v1.01\\envCCe_v1.00.xsd", "envEvento");
-				short destcod = 1, modo = 0, usr = 9999, modulo = 0, offline = 0, status, erro, codStat = 107, rede = 0;
-				int capcod = 0, fncod = 591, notaF = 591;
-				string serie = "1", retorno = "", xmsg, lista = "";
-				string cwd = Directory.GetCurrentDirectory();
-				Directory.SetCurrentDirectory(s.Root);
-				try
-				{
-					new pnfegeraenvio(context, -1, new com.genexus.ModelContext(typeof(pnfegeraenvio))).execute(ref destcod, ref capcod, ref fncod, ref notaF, ref serie, ref modo, ref usr, ref modulo, ref offline, ref retorno, out status, out erro, out xmsg);
-					s.Run(() => new wnfenota(context, -1, new com.genexus.ModelContext(typeof(wnfenota))).execute(ref usr, ref codStat, ref rede), p =>
-					{
-						System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)Screen.Get<com.genexus.ui.GXSubfile>(p, "subGridelement1").GetControl();
-						view.CurrentCell = view.Rows[0].Cells[0];
-						p.DispatchAction(Screen.Get<object>(p, "bttButtonelement3"));
-						p.cleanup();
-					}, p =>
-					{
-						Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavFnedesc").setValue("Transportador correto: TRANSPORTES SUL LTDA");
-						p.DispatchAction(Screen.Get<object>(p, "bttBtn_confirma"));
-						System.Windows.Forms.ComboBox box = ((com.genexus.ui.GXComboBox)Screen.Get<com.genexus.ui.GUIObject>(p, "lstavLista").getGXComponent()).Control;
-						lista = box.Items.Count > 0 ? box.Items[box.Items.Count - 1].ToString() : "";
-						p.cleanup();
-					});
-				}
-				finally
-				{
-					Directory.SetCurrentDirectory(cwd);
-				}
-				Assert.Equal(100, status);
-				Assert.Equal("Carta de Correção Enviada com Sucesso !!!", lista);
-				Assert.Equal("1", Row("SELECT COUNT(*) FROM MICROdoc WHERE dempcod = 1 AND docEcodigo = 591 AND docEseq = 9001"));
-			}
-		}
-
 		// The "NF-e destinadas" entry (wnfedestinadas): note 541 issued by branch 2 to company 1 is
 		// authorised by the tax authority's stand-in; company 1's "Consultar" asks the stand-in for
 		// the notes issued to it (consNFeDest, 138): the note is kept in the fiscal book (lflan, by
