@@ -136,22 +136,6 @@ namespace Tests
 		}
 
 		[Fact]
-		public void ClosingAShiftPostsEachWithdrawalToTheCashBookAndMarksItClosed()
-		{
-			using (Screen s = new Screen())
-			{
-				IGxContext db = Database(s);
-				int caixaPDV = 0;
-				Open(db, 3, 7, 2, ref caixaPDV, day);
-				Sql(db, "INSERT INTO gpLanLA (destcod, gpLnrCx, gpLAfrentista, gpLAdoc, gpLAvr, gpLAvrON, gpLAfecha) VALUES (83, @p0, 11, 'DN', 250.5, 250.5, 1)", caixaPDV);
-				Close(db, 3, 7, caixaPDV, day);
-				Assert.Equal(new[] { "Fechamento de Caixa realizado!!!" }, s.Messages);
-				Assert.Equal("S", Scalar(db, "SELECT gpLfech FROM gpLan WHERE destcod = 83 AND gpLnrCx = @p0", caixaPDV));
-				Assert.Equal(250.5m, Number(db, "SELECT calvrlan FROM calan WHERE destcod = 3 AND catrans = 216 AND caldoctipo = 'DN'"));
-			}
-		}
-
-		[Fact]
 		public void AnUnfinishedWithdrawalStopsTheClosing()
 		{
 			using (Screen s = new Screen())
@@ -725,6 +709,48 @@ namespace Tests
 				});
 				Assert.Contains("Não Poderá ser Fechado o Último Caixa !!!", s.Messages);
 				Assert.Equal("N", Scalar(db, "SELECT gpLfech FROM gpLan WHERE destcod = 81 AND gpLnrCx = @p0", caixaPDV));
+			}
+		}
+
+		// Fechar Caixa on the main window closes an earlier shift of the PDV: 81/1's withdrawals
+		// (DN 100, CH 40) typed and finished (F10, "P"), 81/2 opened; the supervisor's password
+		// posts each withdrawal to the cash book (pnordenorcx, transaction 216; nothing was counted,
+		// so the 140.00 is confirmed as a surplus) and marks 81/1 closed.
+		[Fact]
+		public void MainWindowClosesAnEarlierShiftAndPostsItsWithdrawals()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Registers();
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrsenha, dusrstabl, dusrConect01, dusrPDV) VALUES (7, 'ANA', @p0, 'A', 0, 2)", Scrambled(db, "ABC123"));
+				Screen.Sql("INSERT INTO BABUOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'TELROLOR', 3)");
+				Screen.Sql("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('TELROLOR', 0)");
+				Screen.Sql("INSERT INTO RGOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'TELROLOR', 3)");
+				int first = 0, second = 0;
+				Open(db, 1, 7, 2, ref first, DateTime.Today);
+				Digita(db, 81, first, 11, "DN", 100m, 0, 0);
+				Digita(db, 81, first, 11, "CH", 40m, 0, 0);
+				Digita(db, 81, first, 0, "", 0m, 0, 9);
+				Open(db, 1, 7, 2, ref second, DateTime.Today);
+				Launch(s, new[] { "0", "7", Scrambled(db, "ABC123") }, lockstart => lockstart.cleanup(), p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGrid");
+					Assert.Equal(2, grid.getSize());
+					p.DispatchItem(grid);
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_gpfecha"));
+					p.cleanup();
+				}, supervisor =>
+				{
+					Screen.Get<GUIObjectShort>(supervisor, "edtavUsr").setValue((short)7);
+					Screen.Get<GUIObjectString>(supervisor, "edtavSenha").setValue("ABC123");
+					supervisor.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(supervisor, "bttBtn_enter"));
+				});
+				Assert.Contains("Fechamento de Caixa realizado!!!", s.Messages);
+				Assert.Equal("S", Scalar(db, "SELECT gpLfech FROM gpLan WHERE destcod = 81 AND gpLnrCx = @p0", first));
+				Assert.Equal("N", Scalar(db, "SELECT gpLfech FROM gpLan WHERE destcod = 81 AND gpLnrCx = @p0", second));
+				Assert.Equal(100m, Number(db, "SELECT calvrlan FROM calan WHERE catrans = 216 AND caldoctipo = 'DN'"));
+				Assert.Equal(40m, Number(db, "SELECT calvrlan FROM calan WHERE catrans = 216 AND caldoctipo = 'CH'"));
 			}
 		}
 
