@@ -243,6 +243,60 @@ namespace Tests
 			}
 		}
 
+		// "Veículos" (wdveiculo) opens the vehicle screen (tdveiculo, its cursors in
+		// tdveiculo__default.cs) for a plate: Incluir adds ABC1234 and DEF5678, Alterar/Consultar
+		// changes the first one's name, Excluir opens the second, whose Delete removes it; a plate
+		// of other than seven characters is refused.
+		[Fact]
+		public void VehiclesAreAddedChangedAndDeleted()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Login(context);
+				s.Run(() => new wdveiculo(context, -1, new ModelContext(typeof(TelmerelTests))).execute(), p =>
+				{
+					foreach (string placa in new[] { "AB1", "ABC1234", "DEF5678" })
+					{
+						Type(p, "edtavDvnome", placa);
+						p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_incluir"));
+					}
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_atuali"));
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGridelement1");
+					Assert.Equal(2, grid.getSize());
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_altera"));
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+					view.CurrentCell = view.Rows[1].Cells[0];
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_excluir"));
+					p.cleanup();
+				}, v =>
+				{
+					Type(v, "edtdVnome", "CAMINHAO BAU");
+					v.DispatchAction(Screen.Get<IGXButton>(v, "bttBtn_enter"));
+					v.cleanup();
+				}, v =>
+				{
+					Type(v, "edtdVnome", "CARRETA");
+					v.DispatchAction(Screen.Get<IGXButton>(v, "bttBtn_enter"));
+					v.cleanup();
+				}, v =>
+				{
+					Assert.Equal("CAMINHAO BAU", Screen.Get<GUIObjectString>(v, "edtdVnome").getValue().Trim());
+					Type(v, "edtdVnome", "CAMINHAO TRUCK");
+					v.DispatchAction(Screen.Get<IGXButton>(v, "bttBtn_enter"));
+					v.cleanup();
+				}, v =>
+				{
+					Assert.Equal("DEF5678", Screen.Get<GUIObjectString>(v, "edtdVplaca").getValue());
+					v.DispatchAction(Screen.Get<IGXButton>(v, "bttBtn_delete"));
+					v.cleanup();
+				});
+				Assert.Equal(new[] { "Favor Informar a Placa Corretamente para Cadastro", "Código do Veículo:ABC1234", "Código do Veículo:DEF5678" }, s.Messages.Take(3));
+				Assert.Equal("CAMINHAO TRUCK", Scalar(context, "SELECT dVnome FROM dVeiculo WHERE dVplaca = 'ABC1234'").ToString().Trim());
+				Assert.Equal(1L, Scalar(context, "SELECT count(*) FROM dVeiculo"));
+			}
+		}
+
 		// The cost centres screen (tdcc) saves a centre with the department typed on its grid's
 		// blank line; typed again, the centre shows its department and a new blank line.
 		[Fact]

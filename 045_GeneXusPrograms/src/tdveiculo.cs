@@ -3514,6 +3514,7 @@ namespace GeneXus.Programs {
       private short geteqAfterKey = 1 ;
    }
 
+#if NODOTNET
    /// <summary>
    /// SQL for the dVeiculo transaction. Cursor indexes 0-9 match the pr_default.execute numbers
    /// above: 0 is the locking read, 1-2 are lock-free reads, 3 is the existence check, 4-5 are next
@@ -3797,5 +3798,6 @@ namespace GeneXus.Programs {
     }
 
  }
+#endif
 
 }
