@@ -58,7 +58,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The products sold in the report's cash boxes (gpLanM), one line each under the
+      /// The products sold in the report's cash boxes (gpLanLM), one line each under the
       /// "PRODUTOS" heading the caller printed; their values add up into the products' sales.
       /// </summary>
       protected void S251( )
@@ -138,7 +138,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The products sold with a price variation (gpLanM.gpLMvarPRO), one line each with its
+      /// The products sold with a price variation (gpLanLM.gpLMvarPRO), one line each with its
       /// customer and value, under a "VARIAÇÃO PRODUTOS" heading.
       /// </summary>
       protected void S321( )

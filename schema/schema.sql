@@ -344,10 +344,6 @@ CREATE TABLE IF NOT EXISTS gpLanT (destcod INTEGER, gpLnrCx INTEGER, gpLTseq INT
 CREATE TABLE IF NOT EXISTS gpLanD (destcod INTEGER, gpLnrCx INTEGER, gpLDseq INTEGER, gpLDvalor NUMERIC, gpLDhis TEXT, catrans INTEGER, gpLDcatrans INTEGER, gpLDcc INTEGER, gpLDdepto INTEGER, gpLDdoc INTEGER, gpLDser TEXT, gpLDclifor INTEGER, gpLDusr INTEGER, gpLDdtalt DATETIME, gpLDpar01 INTEGER, gpLDpar02 NUMERIC, gpLDpar03 NUMERIC, gpLpar04 DATETIME, PRIMARY KEY (destcod, gpLnrCx, gpLDseq));
 -- part 027: gpLanR
 CREATE TABLE IF NOT EXISTS gpLanR (destcod INTEGER, gpLnrCx INTEGER, gpLRtit INTEGER, dclicod INTEGER, gpLRrep2 INTEGER, gpLRdestcod INTEGER, gpLRdtven DATETIME, gpLRdtemi DATETIME, gpLRvrpg NUMERIC, gpLRvrab NUMERIC, gpLRtipodoc TEXT, gpLRser TEXT);
--- part 027: gpLanC
-CREATE TABLE IF NOT EXISTS gpLanC (destcod INTEGER, gpLnrCx INTEGER, gpLCseq INTEGER, gpLCvarPRO NUMERIC, gpLCvarCB NUMERIC, gpLCVr NUMERIC, gpLCnr TEXT, gpLChis TEXT, gpLCdt DATETIME, gpLCcpfcgc TEXT, gpLCnrlan INTEGER, gpLCag TEXT, gpLCbco INTEGER, gpLCdcli INTEGER, gpLCdoctipo TEXT, PRIMARY KEY (destcod, gpLnrCx, gpLCseq));
--- part 027: gpLanA
-CREATE TABLE IF NOT EXISTS gpLanA (destcod INTEGER, gpLnrCx INTEGER, gpLAdoc TEXT, gpLAvrON NUMERIC, gpLAvrSangria NUMERIC, gpLAvr NUMERIC, gpLAvrGNV NUMERIC, gpLAfrentista INTEGER, gpLApar1 NUMERIC, gpLApar5 INTEGER, PRIMARY KEY (destcod, gpLnrCx, gpLAdoc));
 -- part 027: paramgc
 CREATE TABLE IF NOT EXISTS paramgc (paramCod TEXT PRIMARY KEY, paramDeb TEXT, paramCre TEXT, paramPlano INTEGER, paramRPL INTEGER, paramHis TEXT, paramCodHis INTEGER, paramPar1 NUMERIC, paramPar2 INTEGER, paramPar3 TEXT, paramDtalt DATETIME, paramUsr INTEGER, paramCatrans INTEGER, paramDforcod INTEGER, paramProtServ INTEGER, paramDiaVencto INTEGER, paramPar4 INTEGER, paramPar5 INTEGER, paramPar6 DATETIME, paramPar7 NUMERIC, paramPar8 NUMERIC, paramCC INTEGER, paramDepto INTEGER, paramRep INTEGER);
 -- part 027: gpLanMes

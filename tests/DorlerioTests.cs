@@ -413,32 +413,51 @@ namespace Tests
 			}
 		}
 
-		// The cash box report of the pump settlement ("Relatório" of wgpacerto, 027's pgplanc): for
-		// the box typed it prints the box, its pumps and, under PRODUTOS, the products sold
-		// (written to $GX_ROOT/reports/pgplanc.txt).
+		// The cash box report of the pump settlement ("Relatório" of wgpacerto, 027's pgplanc)
+		// prints what the jobs wrote for box 20: opened by pgpcxabre (nozzle 3 from its reading
+		// 1000), its closing reading 1100 (pgpcomenc_ap), a lubricant sold (ppelmefenvendaproc,
+		// order 900) and a change of 25.00 (pgptroco); written to $GX_ROOT/reports/pgplanc.txt.
 		[Fact]
-		public void SettlementReportPrintsTheBoxsProductsSold()
+		public void SettlementReportPrintsTheBoxsPumpsChangeAndProductsSold()
 		{
 			using (Screen s = Open())
 			{
 				Sql("INSERT INTO dest (destcod, destnome, destFAn) VALUES (1, 'POSTO', 'POSTO RIO')");
-				Sql("INSERT INTO gpLan (destcod, gpLnrCx, gpLdata, gpLfech, gpLTurno) VALUES (1, 10, @p0, 'S', '1')", Day);
-				Sql("INSERT INTO gpLanM (destcod, gpLnrCx, mprocod, gpLMpro, gpLMnome, gpLMnrlan, gpLMqtven, gpLMprtab, gpLMprliq, gpLMttven) VALUES (1, 10, 'OL', 'OL', 'OLEO 20W50', 1, 2, 25, 25, 50)");
-				short station = 1, modo = 1, usr = 9001;
-				string modulo = "", maquina = "", p01 = "", p02 = "";
+				Sql("INSERT INTO dser (dserEst, dserpar, dserserial) VALUES (1, 'GPNRCX', 19)");
+				Sql("INSERT INTO drep (drepcod, drepnome) VALUES (4, 'JOAO')");
+				Sql("INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('GC', 'GASOLINA COMUM', 'CB'), ('OL', 'OLEO 20W50', 'UN')");
+				Sql("INSERT INTO gpBico (destcod, gpBico, gpBpdv, gpBativo, gpTan, mprocod, gpBprven, gpBencLt, gpBencVr) VALUES (1, 3, 1, 1, 2, 'GC', 6, 1000, 6000)");
+				Sql("INSERT INTO caped (destcod, capcod, dclicod, capdoctipo, capVrPago, capTP, capTPecf, capttliq) VALUES (1, 900, 1, 'DN', 50, 'N', 'N', 50)");
+				Sql("INSERT INTO capedP (destcod, capcod, capSEQitem, mprocod, capqtped, capprtab, capprliq, capprTot, capBico, capqtfat) VALUES (1, 900, 1, 'OL', 2, 25, 25, 50, 0, 0)");
+				short station = 1, modo = 1, usr = 9001, pdv = 1, zero = 0, one = 1, bico = 3, ok01 = 0, ok = 0;
+				string modulo = "", maquina = "", p01 = "", p02 = "", turno = "M", his = "", mprocod = "", tef = "", chdn = "+";
+				int rep = 4, box = 20, pedido = 900, none = 0;
+				long bonusB = 0;
+				decimal valor = 0, dif = 0.1m, closing = 1100m, afer = 0, fator = 0, troco = 25m;
+				DateTime day = Day, dtECF = DateTime.MinValue;
 				IGxContext db = new GxContext();
 				new pglobal(db, -1, new com.genexus.ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				// Box 20 is the next number of the station's GPNRCX serial.
+				new pgpcxabre(db, -1, new com.genexus.ModelContext(typeof(pgpcxabre))).execute(ref station, ref rep, ref day, ref valor, ref his, ref turno, ref pdv, ref zero, ref usr, ref zero, ref ok01);
+				new pgpcomenc_ap(db, -1, new com.genexus.ModelContext(typeof(pgpcomenc_ap))).execute(ref station, ref box, ref rep, ref usr, ref one, ref dif, ref bico, ref mprocod, ref zero, ref one, ref closing, ref afer, ref zero, ref pdv);
+				new ppelmefenvendaproc(db, -1, null).execute(ref station, ref pedido, ref rep, ref box, ref day, ref usr, ref zero, ref zero, ref bonusB, ref zero, ref ok, ref zero, ref none, ref none, ref dtECF, ref tef, ref zero, ref zero, ref fator, ref zero, ref zero, ref zero);
+				his = "TROCO";
+				new pgptroco(db, -1, new com.genexus.ModelContext(typeof(pgptroco))).execute(ref station, ref box, ref chdn, ref troco, ref his, ref mprocod, ref none, ref none, ref none, ref none, ref zero);
+				Assert.Equal(new short[] { 1, 1 }, new[] { ok01, ok });
 				s.Run(() => new wgpacerto(db, -1, new com.genexus.ModelContext(typeof(wgpacerto))).execute(), p =>
 				{
-					Screen.Get<GUIObject>(p, "edtavNrcaixai").setValue(10);
+					Screen.Get<GUIObject>(p, "edtavNrcaixai").setValue(20);
 					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavNrcaixai"));
 					p.DispatchAction(Screen.Get<object>(p, "bttBtn_gprel"));
 					p.cleanup();
 				});
 				string text = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "pgplanc.txt"));
-				Assert.Contains("\"PRODUTOS \"", text);
+				Assert.Contains("\"1000.000\"", text);
+				Assert.Contains("\"1100.000\"", text);
 				Assert.Contains("\"OLEO 20W50\"", text);
 				Assert.Contains("\"50.00\"", text);
+				Assert.Contains("[Arial 8] \"TROCO\"", text);
+				Assert.Contains("\"25.00\"", text);
 			}
 		}
 
