@@ -46,7 +46,7 @@ namespace GeneXus.Programs {
             new Object[] {"@AV15usr",SqlDbType.SmallInt,4,0}
             } ;
             def = new CursorDef[] {
-                new CursorDef("W01A12", "SELECT [drepest], [drepAtivo], [drepdtcx], [drepNrCx], [drepnome], [drepcod] FROM [drep] WITH (NOLOCK) WHERE [drepest] = @AV12destcod and [drepAtivo] = 1 ORDER BY [drepcod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW01A12, 1, 0,true,true )
+                new CursorDef("W01A12", "SELECT [drepest], [drepAtivo], [drepdtcx], [drepNrCx], [drepnome], [drepcod] FROM [drep] WITH (NOLOCK) WHERE [drepest] = @AV12destcod and [drepAtivo] = 0 ORDER BY [drepcod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW01A12, 1, 0,true,true )
                ,                new CursorDef("W01A13", "SELECT [dusrcod], [dusrRepB] FROM [dusr] WITH (NOLOCK) WHERE [dusrcod] = @AV16usr2 ORDER BY [dusrcod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW01A13, 1, 0,true,true )
                ,                new CursorDef("W01A14", "SELECT T1.[destcod], T1.[gpBico], T2.[gpBpdv], T1.[gpCOMdestcod], T1.[gpCOMped] FROM ([gpCOM] T1 WITH (NOLOCK) INNER JOIN [gpBico] T2 WITH (NOLOCK) ON T2.[destcod] = T1.[destcod] AND T2.[gpBico] = T1.[gpBico]) WHERE T1.[gpCOMdestcod] = @AV12destcod and T2.[gpBpdv] = @AV26pdv ORDER BY T1.[gpCOMdestcod], T1.[gpCOMped] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW01A14, 1, 0,true,true )
                ,                new CursorDef("W01A15", "SELECT [dusrcod], [dusrSACGer] FROM [dusr] WITH (NOLOCK) WHERE [dusrcod] = @AV15usr ORDER BY [dusrcod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW01A15, 1, 0,true,true )

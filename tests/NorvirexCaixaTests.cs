@@ -159,12 +159,13 @@ namespace Tests
 
 		// The register window as the pump window opens it (wpelmefencaixa_e with the station, its
 		// island and the flags): the island's open register (serial GPNRCX-ILHA1) and its attendant,
-		// the station's active attendants in the grid.
+		// the station's active attendants (drepAtivo 0: JOAO; PEDRO is inactive, ANA of another
+		// station) in the grid.
 		private static void Caixa(Screen s, IGxContext context, params Action<GXWorkpanel>[] steps)
 		{
 			Screen.Sql("INSERT INTO dser (dserEst, dserpar, dserserial) VALUES (1, 'GPNRCX-ILHA1', 41)");
 			Screen.Sql("INSERT INTO gpLan (destcod, gpLnrCx, gpLpdv, gpLdrep, gpLdata, gpLfech, gpLTurno, gpLobs, gpLRecOres, gpLPagOres, gpLRecOhis, gpLPagOhis) VALUES (1, 41, 1, 4, @p0, 'N', 'M', '', 0, 0, '', '')", DateTime.Today);
-			Screen.Sql("INSERT INTO drep (drepcod, drepnome, drepest, drepAtivo, drepNrCx) VALUES (4, 'JOAO', 1, 1, 41), (5, 'PEDRO', 1, 0, 0), (6, 'ANA', 2, 1, 0)");
+			Screen.Sql("INSERT INTO drep (drepcod, drepnome, drepest, drepAtivo, drepNrCx) VALUES (4, 'JOAO', 1, 0, 41), (5, 'PEDRO', 1, 1, 0), (6, 'ANA', 2, 0, 0)");
 			short destcod = 1, usr2 = 5, ident = 0, pdv = 1, ecf = 0, paf = 0, contab = 0, zero = 0, modo = 0, div = 0;
 			int rep = 0, caixa = 0, pedido = 0;
 			DateTime dia = DateTime.Today;
@@ -181,16 +182,18 @@ namespace Tests
 				IGxContext context = Database(s);
 				User(context, 5, "NORVIREX");
 				int caixa = 0, rep = 0, rows = 0;
+				string nome = "";
 				Caixa(s, context, p =>
 				{
 					caixa = Screen.Get<int>(p, "AV17nrcaixa");
 					rep = Screen.Get<int>(p, "AV5Rep");
 					rows = Screen.Get<GXSubfile>(p, "subGrid").getSize();
+					nome = ((subwpelmefencaixa_e17)Screen.Get<GXSubfile>(p, "subGrid").elements().nextElement()).getdrepnome().Trim();
 					Screen.Get<GUIObject>(p, "radavTurno").setValue("M");
 					p.DispatchAction(Screen.Get<object>(p, "bttBtn_abre"));
 					p.cleanup();
 				});
-				Assert.Equal("41|4|1", caixa + "|" + rep + "|" + rows);
+				Assert.Equal("41|4|1|JOAO", caixa + "|" + rep + "|" + rows + "|" + nome);
 				Assert.Contains("O TURNO informado é igual ao Turno do caixa anterior!!! Erro ...", s.Messages);
 				Assert.Equal(1, s.Windows);
 				Assert.Equal(1L, Screen.Scalar("SELECT COUNT(*) FROM gpLan"));
