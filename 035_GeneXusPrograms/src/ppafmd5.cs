@@ -2406,7 +2406,7 @@ namespace GeneXus.Programs {
 					,new CursorDef("P00RV21", "SELECT [lfImpro], [lfIdata], [dempcod], [lfImd5], [lfInome], [lfIqtfis], [mumcod] FROM [lfinv] WITH (UPDLOCK) WHERE [dempcod] = @AV26dempcod and [lfIdata] = @AV59lfIdata and [lfImpro] = @AV31mprocod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,1,true )
 					,new CursorDef("P00RV22", "SELECT orcsvchar6000.orcsvchar6000 AS Txtmd5_svchar6000_0, T1.[AV19md5] FROM ((SELECT CONVERT(VARCHAR(4000), @AV25txtMD5) AS orcsvchar6000) orcsvchar6000,  (SELECT SUBSTRING( " +
 "CAST(  master.dbo.fn_md5(SUBSTRING(orcsvchar6000.orcsvchar6000,  1,  897)) AS CHAR(32)) +   CAST(  master.dbo.fn_md5(SUBSTRING(orcsvchar6000.orcsvchar6000,  897,  1024)) AS CHAR(32)),   1,  32) AS AV19md5 ) T1) ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,1,true )
-					,new CursorDef("P00RV23", "SELECT [mprocod], [capSEQitem], [capcod], [destcod], [capPmd5], [capDtpelmefen], [capTanque], [capBomba], [capBico], [capEncerranteI], [capEncerrante], [capGPstatus], [capECFNrSerie], [capnrNF], [capqtped] FROM [capedP] WITH (UPDLOCK) WHERE ([destcod] = @AV9destcod or @AV9destcod = 0) and ([capcod] = @AV61capcod or @AV61capcod = 0) and ([capSEQitem] = @AV63capSEQitem or @AV63capSEQitem = 0) and ([mprocod] = @AV31mprocod or @AV31mprocod = '') ORDER BY [destcod], [capcod], [capSEQitem], [mprocod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,1,true )
+					,new CursorDef("P00RV23", "SELECT T1.[mprocod], T1.[capSEQitem], T1.[capcod], T1.[destcod], T1.[capPmd5], T1.[capDtpelmefen], T1.[capTanque], T1.[capBomba], T1.[capBico], T1.[capEncerranteI], T1.[capEncerrante], T2.[capGPstatus], T2.[capECFNrSerie], T2.[capnrNF], T1.[capqtped] FROM ([capedP] T1 WITH (UPDLOCK) INNER JOIN [caped] T2 WITH (NOLOCK) ON T2.[destcod] = T1.[destcod] AND T2.[capcod] = T1.[capcod]) WHERE (T1.[destcod] = @AV9destcod or @AV9destcod = 0) and (T1.[capcod] = @AV61capcod or @AV61capcod = 0) and (T1.[capSEQitem] = @AV63capSEQitem or @AV63capSEQitem = 0) and (T1.[mprocod] = @AV31mprocod or @AV31mprocod = '') ORDER BY T1.[destcod], T1.[capcod], T1.[capSEQitem], T1.[mprocod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,1,true )
 					,new CursorDef("P00RV24", "SELECT orcsvchar6000.orcsvchar6000 AS Txtmd5_svchar6000_0, T1.[AV19md5] FROM ((SELECT CONVERT(VARCHAR(4000), @AV25txtMD5) AS orcsvchar6000) orcsvchar6000,  (SELECT SUBSTRING( " +
 "CAST(  master.dbo.fn_md5(SUBSTRING(orcsvchar6000.orcsvchar6000,  1,  897)) AS CHAR(32)) +   CAST(  master.dbo.fn_md5(SUBSTRING(orcsvchar6000.orcsvchar6000,  897,  1024)) AS CHAR(32)),   1,  32) AS AV19md5 ) T1) ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,1,true )
 					,new CursorDef("P00RV25", "SELECT [gpBLcod], [gpBombaCod], [destcod], [gpBLpar15], [gpBLdtApli], [gpBLmotivo], [gpBLtecnicoCNPJ], [gpBLtecnicoCPF], [gpBLlacre], [gpBLlacreAtual] FROM [gpBombasLacre] WITH (UPDLOCK) WHERE [destcod] = @AV9destcod and [gpBombaCod] = @AV69gpBombaCod and [gpBLcod] = @AV70gpBLcod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,1,true )
@@ -2650,21 +2650,21 @@ namespace GeneXus.Programs {
 					((short[]) buf[3])[0] = rslt.getShort(4) ;
 					((String[]) buf[4])[0] = rslt.getString(5, 32) ;
 					((bool[]) buf[5])[0] = rslt.wasNull();
-					((DateTime[]) buf[6])[0] = rslt.getGXDateTime(7) ;
+					((DateTime[]) buf[6])[0] = rslt.getGXDateTime(6) ;
 					((bool[]) buf[7])[0] = rslt.wasNull();
-					((short[]) buf[8])[0] = rslt.getShort(9) ;
+					((short[]) buf[8])[0] = rslt.getShort(7) ;
 					((bool[]) buf[9])[0] = rslt.wasNull();
-					((short[]) buf[10])[0] = rslt.getShort(11) ;
+					((short[]) buf[10])[0] = rslt.getShort(8) ;
 					((bool[]) buf[11])[0] = rslt.wasNull();
-					((short[]) buf[12])[0] = rslt.getShort(13) ;
-					((decimal[]) buf[13])[0] = rslt.getDecimal(14) ;
+					((short[]) buf[12])[0] = rslt.getShort(9) ;
+					((decimal[]) buf[13])[0] = rslt.getDecimal(10) ;
 					((bool[]) buf[14])[0] = rslt.wasNull();
-					((decimal[]) buf[15])[0] = rslt.getDecimal(16) ;
-					((short[]) buf[16])[0] = rslt.getShort(17) ;
+					((decimal[]) buf[15])[0] = rslt.getDecimal(11) ;
+					((short[]) buf[16])[0] = rslt.getShort(12) ;
 					((bool[]) buf[17])[0] = rslt.wasNull();
-					((String[]) buf[18])[0] = rslt.getVarchar(19) ;
-					((int[]) buf[19])[0] = rslt.getInt(20) ;
-					((decimal[]) buf[20])[0] = rslt.getDecimal(21) ;
+					((String[]) buf[18])[0] = rslt.getVarchar(13) ;
+					((int[]) buf[19])[0] = rslt.getInt(14) ;
+					((decimal[]) buf[20])[0] = rslt.getDecimal(15) ;
 					return;
 				case 22 :
 					((String[]) buf[0])[0] = rslt.getVarchar(1) ;
@@ -2827,9 +2827,9 @@ namespace GeneXus.Programs {
 				stmt.SetParameter(2, (String)parms[1]);
 				return;
 			case 21 :
-				stmt.SetParameter(1, (int)parms[0]);
+				stmt.SetParameter(1, (short)parms[0]);
 				stmt.SetParameter(2, (int)parms[1]);
-				stmt.SetParameter(3, (String)parms[2]);
+				stmt.SetParameter(3, (int)parms[2]);
 				stmt.SetParameter(4, (String)parms[3]);
 				return;
 			case 22 :
