@@ -16,7 +16,7 @@ namespace GeneXus.Programs {
    /// billed (capqtfat), the register's fuel ("CB") and product totals, the money line of its document (gpLanLC numbered by the
    /// order, the paid value; the items' total for NP/NC) and the change out of the cash line ("DN", number 1) unless a credit note
    /// takes it (GeraNotaCredito 1), the attendant's line of each document (gpLanLA value and count); the order is stamped posted
-   /// with register, date, attendant, fiscal number and total; ok01 1 once committed.
+   /// with register, date, attendant, fiscal number and total, and its fuelling (PelmeFen) is no longer pending; ok01 1 once committed.
    /// </summary>
    public class ppelmefenvendaproc : GXWinProcedure
    {
@@ -250,6 +250,9 @@ namespace GeneXus.Programs {
          /* Using cursor P00VP14 */
          pr_default.execute(12, new Object[] {AV11nrcaixa, "S", (AV21cFiscal > 0 ? "S" : "N"), AV21cFiscal, AV12dtcaixa, AV10rep, AV33ttliq, (short)0, AV8destcod, AV9pedido});
          pr_default.close(12);
+         /* Using cursor P00VP15 */
+         pr_default.execute(13, new Object[] {AV8destcod, AV9pedido});
+         pr_default.close(13);
          context.CommitDataStores("PPelmeFenVendaProc");
          AV18ok01 = 1;
          new pgeralog(context, remoteHandle, jContext ).execute( "", AV38Pgmname, "Pedido "+StringUtil.Trim( StringUtil.Str( (decimal)(AV9pedido), 10, 0))+" processado no caixa "+StringUtil.Trim( StringUtil.Str( (decimal)(AV11nrcaixa), 10, 0))) ;
@@ -369,6 +372,8 @@ namespace GeneXus.Programs {
                }
                ,                new Object[] {
                P00VP11_A1destcod, P00VP11_A1378gpLnrCx, P00VP11_A7160gpLAfrentista, P00VP11_A3100gpLAdoc, P00VP11_A3509gpLAvrON, P00VP11_A7159gpLApar5
+               }
+               ,                new Object[] {
                }
                ,                new Object[] {
                }

@@ -8,7 +8,8 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// Cursor definitions of ppelmefenvendaproc: the order (caped) and its items (capedP with the product's unit, mpro), the
-   /// register (gpLan) and its sale (gpLanLM), money (gpLanLC) and attendant (gpLanLA) lines, as ppelmefenvendac reads them back.
+   /// register (gpLan) and its sale (gpLanLM: the order's line, gpLMrtit, with the order's total, gpLMttvenda), money (gpLanLC) and
+   /// attendant (gpLanLA) lines, and the order's fuelling (PelmeFen) removed, as ppelmefenvendac reads them back.
    /// </summary>
    public class ppelmefenvendaproc__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -29,6 +30,7 @@ namespace GeneXus.Programs {
          ,new UpdateCursor(def[10])
          ,new UpdateCursor(def[11])
          ,new UpdateCursor(def[12])
+         ,new UpdateCursor(def[13])
          };
       }
 
@@ -50,6 +52,7 @@ namespace GeneXus.Programs {
             Object[] prmP00VP12;
             Object[] prmP00VP13;
             Object[] prmP00VP14;
+            Object[] prmP00VP15;
             prmP00VP2 = new Object[] {
             new Object[] {"@AV8destcod",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@AV9pedido",SqlDbType.Int,8,0}
@@ -153,11 +156,15 @@ namespace GeneXus.Programs {
             new Object[] {"@destcod",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@capcod",SqlDbType.Int,8,0}
             } ;
+            prmP00VP15 = new Object[] {
+            new Object[] {"@AV8destcod",SqlDbType.SmallInt,4,0} ,
+            new Object[] {"@AV9pedido",SqlDbType.Int,8,0}
+            } ;
             def = new CursorDef[] {
                 new CursorDef("P00VP2", "SELECT [destcod], [capcod], [dclicod], [capdoctipo], [capVrPago], [capTP], [capplaca] FROM [caped] WITH (UPDLOCK) WHERE [destcod] = @AV8destcod and [capcod] = @AV9pedido ORDER BY [destcod], [capcod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00VP2, 1, 0,false,true )
                ,                new CursorDef("P00VP3", "SELECT [destcod], [gpLnrCx], [gpLfech], [gpLttGpro], [gpLttGcb] FROM [gpLan] WITH (UPDLOCK) WHERE [destcod] = @AV8destcod and [gpLnrCx] = @AV11nrcaixa ORDER BY [destcod], [gpLnrCx] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00VP3, 1, 0,false,true )
                ,                new CursorDef("P00VP4", "SELECT T1.[capSEQitem], T1.[mprocod], T1.[capqtped], T1.[capprtab], T1.[capprliq], T1.[capprTot], T1.[capBico], T2.[mumcod] FROM ([capedP] T1 WITH (UPDLOCK) LEFT JOIN [mpro] T2 WITH (NOLOCK) ON T2.[mprocod] = T1.[mprocod]) WHERE T1.[destcod] = @AV8destcod and T1.[capcod] = @AV9pedido ORDER BY T1.[destcod], T1.[capcod], T1.[capSEQitem] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00VP4, 100, 0,false,false )
-               ,                new CursorDef("P00VP5", "INSERT INTO [gpLanLM]([destcod], [gpLnrCx], [gpLMnrlan], [gpLMpro], [gpLMpedido], [gpLMecfNr], [gpLMdcli], [gpLMrep], [gpLMdtemi], [gpLMqtven], [gpLMprliq], [gpLMprtab], [gpLMttven], [gpLMdocTipo], [gpLMplaca], [gpLMbico], [gpLMusr]) VALUES(@destcod, @gpLnrCx, @gpLMnrlan, @gpLMpro, @gpLMpedido, @gpLMecfNr, @gpLMdcli, @gpLMrep, @gpLMdtemi, @gpLMqtven, @gpLMprliq, @gpLMprtab, @gpLMttven, @gpLMdocTipo, @gpLMplaca, @gpLMbico, @gpLMusr)", GxErrorMask.GX_NOMASK,prmP00VP5)
+               ,                new CursorDef("P00VP5", "INSERT INTO [gpLanLM]([destcod], [gpLnrCx], [gpLMnrlan], [gpLMpro], [gpLMpedido], [gpLMecfNr], [gpLMdcli], [gpLMrep], [gpLMdtemi], [gpLMqtven], [gpLMprliq], [gpLMprtab], [gpLMttven], [gpLMdocTipo], [gpLMplaca], [gpLMbico], [gpLMusr], [gpLMrtit], [gpLMttvenda]) VALUES(@destcod, @gpLnrCx, @gpLMnrlan, @gpLMpro, @gpLMpedido, @gpLMecfNr, @gpLMdcli, @gpLMrep, @gpLMdtemi, @gpLMqtven, @gpLMprliq, @gpLMprtab, @gpLMttven, @gpLMdocTipo, @gpLMplaca, @gpLMbico, @gpLMusr, @gpLMpedido, (SELECT SUM([capprTot]) FROM [capedP] WHERE [destcod] = @destcod AND [capcod] = @gpLMpedido))", GxErrorMask.GX_NOMASK,prmP00VP5)
                ,                new CursorDef("P00VP6", "UPDATE [capedP] SET [capqtfat]=@capqtfat, [capxqtDv]=0  WHERE [destcod] = @destcod AND [capcod] = @capcod AND [capSEQitem] = @capSEQitem", GxErrorMask.GX_NOMASK,prmP00VP6)
                ,                new CursorDef("P00VP7", "UPDATE [gpLan] SET [gpLttGpro]=@gpLttGpro, [gpLttGcb]=@gpLttGcb  WHERE [destcod] = @destcod AND [gpLnrCx] = @gpLnrCx", GxErrorMask.GX_NOMASK,prmP00VP7)
                ,                new CursorDef("P00VP8", "SELECT TOP 1 [destcod], [gpLnrCx], [gpLCnrlan], [gpLCdoctipo], [gpLCseq], [gpLCVr], [gpLCVrON] FROM [gpLanLC] WITH (UPDLOCK) WHERE [destcod] = @AV8destcod and [gpLnrCx] = @AV11nrcaixa and [gpLCnrlan] = @AV25nrlan and [gpLCdoctipo] = @AV26doctipo ORDER BY [destcod], [gpLnrCx], [gpLCnrlan], [gpLCdoctipo], [gpLCseq] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00VP8, 1, 0,false,true )
@@ -167,6 +174,7 @@ namespace GeneXus.Programs {
                ,                new CursorDef("P00VP12", "INSERT INTO [gpLanLA]([destcod], [gpLnrCx], [gpLAfrentista], [gpLAdoc], [gpLAvrON], [gpLApar5]) VALUES(@destcod, @gpLnrCx, @gpLAfrentista, @gpLAdoc, @gpLAvrON, @gpLApar5)", GxErrorMask.GX_NOMASK,prmP00VP12)
                ,                new CursorDef("P00VP13", "UPDATE [gpLanLA] SET [gpLAvrON]=@gpLAvrON, [gpLApar5]=@gpLApar5  WHERE [destcod] = @destcod AND [gpLnrCx] = @gpLnrCx AND [gpLAfrentista] = @gpLAfrentista AND [gpLAdoc] = @gpLAdoc", GxErrorMask.GX_NOMASK,prmP00VP13)
                ,                new CursorDef("P00VP14", "UPDATE [caped] SET [capNrCx]=@capNrCx, [capTP]=@capTP, [capTPecf]=@capTPecf, [capnrNF]=@capnrNF, [capdt1]=@capdt1, [caprep]=@caprep, [capttliq]=@capttliq, [capGPstatus]=@capGPstatus  WHERE [destcod] = @destcod AND [capcod] = @capcod", GxErrorMask.GX_NOMASK,prmP00VP14)
+               ,                new CursorDef("P00VP15", "DELETE FROM [PelmeFen]  WHERE [gpCOMdestcod] = @AV8destcod and [gpCOMped] = @AV9pedido", GxErrorMask.GX_NOMASK,prmP00VP15)
              };
          }
       }
@@ -231,6 +239,7 @@ namespace GeneXus.Programs {
          {
                case 0 :
                case 2 :
+               case 13 :
                   stmt.SetParameter(1, (short)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
                   return;

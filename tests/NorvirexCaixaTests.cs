@@ -200,6 +200,51 @@ namespace Tests
 			}
 		}
 
+		// A fuelling sold on register 41 (ppelmefenvendaproc) is listed by Canc.Venda F8
+		// (wpelmefenvendac_e) with its total; ticked and cancelled (ppelmefenvendac), the order is
+		// no longer posted, its sale line is gone and its fuelling is pending again.
+		[Fact]
+		public void APostedSaleIsListedAndCancelledFromTheRegisterWindow()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				User(context, 5, "NORVIREX", "GPCANCELA");
+				Screen.Sql("INSERT INTO dest (destcod, destnome) VALUES (1, 'POSTO')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('GC', 'GASOLINA COMUM', 'CB')");
+				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod, capdoctipo, capVrPago, capTP, capTPecf, capttliq, capemail) VALUES (1, 101, 1, 'DN', 115.98, 'N', 'N', 115.98, '')");
+				Screen.Sql("INSERT INTO capedP (destcod, capcod, capSEQitem, mprocod, capqtped, capprtab, capprliq, capprTot, capBico, capPar02) VALUES (1, 101, 0, 'GC', 20, 5.799, 5.799, 115.98, 1, 1)");
+				Screen.Sql("INSERT INTO PelmeFen (gpCOMdestcod, gpCOMped, gpBico, gpCOMpar1, gpCOMpagar, gpCOMlitros) VALUES (1, 101, 1, 1, 115.98, 20)");
+				int listed = 0;
+				decimal total = 0;
+				Caixa(s, context, p =>
+				{
+					short destcod = 1, usr = 5, zero = 0, ok = 0, paf = 0;
+					int pedido = 101, rep = 4, caixa = 41, cFiscal = 0, cli = 0;
+					long bonus = 0;
+					DateTime dia = DateTime.Today, nula = DateTime.MinValue;
+					string tef = "";
+					decimal fator = 0;
+					new ppelmefenvendaproc(context, -1, null).execute(ref destcod, ref pedido, ref rep, ref caixa, ref dia, ref usr, ref zero, ref zero, ref bonus, ref zero, ref ok, ref zero, ref cli, ref cFiscal, ref nula, ref tef, ref zero, ref zero, ref fator, ref zero, ref zero, ref paf);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_cancel"));
+				}, v =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(v, "subGrid");
+					listed = grid.getSize();
+					if (listed == 0) { v.cleanup(); return; }
+					subwpelmefenvendac_e07 row = (subwpelmefenvendac_e07)grid.elements().nextElement();
+					total = row.getgpLMttvenda();
+					row.setVSel01(1);
+					v.DispatchAction(Screen.Get<object>(v, "bttBtn_enter1"));
+				});
+				Assert.Equal("1|115.98", listed + "|" + total);
+				Assert.Contains("Venda Cancelada !!!", s.Messages);
+				Assert.Equal("N", Screen.Scalar("SELECT capTP FROM caped WHERE capcod = 101"));
+				Assert.Equal(0L, Screen.Scalar("SELECT COUNT(*) FROM gpLanLM WHERE gpLnrCx = 41"));
+				Assert.Equal(20m, Number("SELECT gpCOMlitros FROM PelmeFen WHERE gpCOMped = 101"));
+			}
+		}
+
 		// "Lançamentos" opens the register's entries (wgpcomlan) on the open register; "Encerrantes"
 		// its readings (wgpcomenc), after which the register window closes.
 		[Fact]

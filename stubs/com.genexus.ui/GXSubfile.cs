@@ -116,8 +116,11 @@ namespace com.genexus.ui
 			Reload(current);
 		}
 
+		// The panel's Refresh event (its flow's refresh) runs before each load, as it resets what the
+		// Load event adds up (wpelmefenvendac_e's totals and last sale loaded).
 		private void Reload(int keep)
 		{
+			Flow("refresh");
 			rows.Clear();
 			current = -1;
 			loading = true;
