@@ -150,7 +150,7 @@ namespace GeneXus.Programs {
                ,                new CursorDef("P007T12", "SELECT [gpCOMped], [gpCOMdestcod], [gpCOMbico] FROM [PelmeFen] WITH (NOLOCK) WHERE [gpCOMdestcod] = @AV29destcod and [gpCOMped] = @AV28pedido ORDER BY [gpCOMdestcod], [gpCOMped] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP007T12, 1, 0,true,true )
                ,                new CursorDef("P007T13", "SELECT [capcod], [destcod], [capdtemi], [capttliq], [capVrPago] FROM [caped] WITH (UPDLOCK) WHERE [destcod] = @AV29destcod and [capcod] = @AV34pedidoOrig ORDER BY [destcod], [capcod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP007T13, 1, 0,true,true )
                ,                new CursorDef("P007T14", "UPDATE [caped] SET [capttliq]=@capttliq, [capVrPago]=@capVrPago  WHERE [destcod] = @destcod AND [capcod] = @capcod", GxErrorMask.GX_NOMASK,prmP007T14)
-               ,                new CursorDef("P007T15", "UPDATE [PelmeFen] SET [gpCOMlitros]=@AV51capqtped, [gpCOMpagar]=@AV42ttLiq, [gpCOMpar12]=@AV60qtItens  WHERE [gpCOMdestcod] = @AV29destcod and [gpCOMped] = @AV34pedidoOrig", GxErrorMask.GX_NOMASK,prmP007T15)
+               ,                new CursorDef("P007T15", "UPDATE [PelmeFen] SET [gpCOMlitros]=[gpCOMlitros] + @AV51capqtped, [gpCOMpagar]=[gpCOMpagar] + @AV42ttLiq, [gpCOMpar12]=[gpCOMpar12] + @AV60qtItens  WHERE [gpCOMdestcod] = @AV29destcod and [gpCOMped] = @AV34pedidoOrig", GxErrorMask.GX_NOMASK,prmP007T15)
              };
          }
       }

@@ -133,8 +133,19 @@ namespace Tests
 		private static void Pumped(short destcod, int pedido, decimal litros, decimal valor)
 		{
 			Sql("INSERT INTO caped (destcod, capcod, dclicod, capdoctipo, capVrPago, capTP, capttliq, capNrCx, capVendAP, capemail) VALUES (@p0, @p1, 1, 'DN', @p2, 'N', @p2, 0, 0, '')", destcod, pedido, valor);
-			Sql("INSERT INTO capedP (destcod, capcod, capSEQitem, mprocod, capqtped, capprtab, capprliq, capprTot, capBico, capqtfat, capEncerrante, capDtpelmefen) VALUES (@p0, @p1, 0, 'GC', @p2, 5, 5, @p3, 3, 0, 1000, @p4)", destcod, pedido, litros, valor, new DateTime(2026, 12, 14, 8, 0, 0));
+			Sql("INSERT INTO capedP (destcod, capcod, capSEQitem, mprocod, capqtped, capprtab, capprliq, capprTot, capBico, capqtfat, capEncerrante, capDtpelmefen, capPar02, capQtdeInt) VALUES (@p0, @p1, 0, 'GC', @p2, 5, 5, @p3, 3, 0, 1000, @p4, 1, 12)", destcod, pedido, litros, valor, new DateTime(2026, 12, 14, 8, 0, 0));
 			Sql("INSERT INTO PelmeFen (gpCOMdestcod, gpCOMped, gpBico, gpCOMpar1, gpCOMpagar, gpCOMlitros, gpCOMprL, gpCOMfrentista, gpCOMbico, gpCOMpar13) VALUES (@p0, @p1, 3, 1, @p2, @p3, 5, 12, 0, 0)", destcod, pedido, valor, litros);
+		}
+
+		// Seleção de Abastecimentos (wpelmefenseleciona) of island 1 at station 7, opened from the sale of order origem.
+		private static void Selection(Screen s, GxContext context, int origem, Action<com.genexus.ui.GXWorkpanel> step)
+		{
+			short destcod = 7, bico = 0, pdv = 1, usr = 5, ident = 0, cxDiv = 0, contab = 0, gc = 0, impECF = 0, continua = 0, funcao = 0;
+			int caixa = 34, rep = 0, repB = 0, drepP = 0, keep = 0;
+			DateTime dtcaixa = new DateTime(2026, 12, 14);
+			string doc = "", docU = "";
+			decimal fator = 0;
+			s.Run(() => new wpelmefenseleciona(context, -1, new com.genexus.ModelContext(typeof(wpelmefenseleciona))).execute(ref destcod, ref caixa, ref dtcaixa, ref bico, ref pdv, ref origem, ref usr, ref ident, ref rep, ref repB, ref cxDiv, ref doc, ref docU, ref drepP, ref keep, ref contab, ref gc, ref impECF, ref fator, ref continua, ref funcao), step);
 		}
 
 		// Seleção de Abastecimentos: the island's other fuellings are listed; Enter on one merges it into the sale's order
@@ -150,12 +161,7 @@ namespace Tests
 				Sql("INSERT INTO gpBico (destcod, gpBico, mprocod, gpBdesc) VALUES (7, 3, 'GC', 'BICO 3')");
 				Pumped(7, 7021, 20, 100);
 				Pumped(7, 7022, 10, 50);
-				short destcod = 7, bico = 0, pdv = 1, usr = 5, ident = 0, cxDiv = 0, contab = 0, gc = 0, impECF = 0, continua = 0, funcao = 0;
-				int caixa = 34, origem = 7021, rep = 0, repB = 0, drepP = 0, keep = 0;
-				DateTime dtcaixa = new DateTime(2026, 12, 14);
-				string doc = "", docU = "";
-				decimal fator = 0;
-				s.Run(() => new wpelmefenseleciona(context, -1, new com.genexus.ModelContext(typeof(wpelmefenseleciona))).execute(ref destcod, ref caixa, ref dtcaixa, ref bico, ref pdv, ref origem, ref usr, ref ident, ref rep, ref repB, ref cxDiv, ref doc, ref docU, ref drepP, ref keep, ref contab, ref gc, ref impECF, ref fator, ref continua, ref funcao), p =>
+				Selection(s, context, 7021, p =>
 				{
 					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid");
 					Assert.Equal(1, grid.getSize());
@@ -167,6 +173,57 @@ namespace Tests
 				Assert.Equal("150", Row("SELECT capttliq FROM caped WHERE destcod = 7 AND capcod = 7021"));
 				Assert.Null(Row("SELECT capcod FROM caped WHERE destcod = 7 AND capcod = 7022"));
 				Assert.Null(Row("SELECT gpCOMped FROM PelmeFen WHERE gpCOMdestcod = 7 AND gpCOMped = 7022"));
+			}
+		}
+		// A fuelling sold (ppelmefenvendaproc) is no longer pending at its island: the selection lists none.
+		[Fact]
+		public void SoldFuellingIsNoLongerPending()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO gpLan (destcod, gpLnrCx, gpLfech, gpLttGpro, gpLttGcb) VALUES (7, 37, 'N', 0, 0)");
+				Sql("INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('GC', 'GASOLINA COMUM', 'CB')");
+				Pumped(7, 7061, 20, 100);
+				Assert.Equal(1, Post(context, 7, 7061, 37, 0));
+				int pending = -1;
+				Selection(s, context, 0, p => { pending = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid").getSize(); p.cleanup(); });
+				Assert.Equal(0, pending);
+			}
+		}
+
+		// Abandoning a sale into which a fuelling was merged (wpelmefengb_e's S282: ppelmefenunificac for each merged
+		// item, then for the order) gives the fuelling back to its own order: both are pending again, each with its own
+		// litres and total.
+		[Fact]
+		public void AbandonedSaleGivesTheMergedFuellingBackToItsOrder()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (1, 'CONSUMIDOR')");
+				Sql("INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('GC', 'GASOLINA COMUM', 'CB')");
+				Pumped(7, 7071, 20, 100);
+				Pumped(7, 7072, 10, 50);
+				short destcod = 7, usr = 5, cxDiv = 0, nrECF = 0, zero = 0, nove = 9;
+				int origem = 7071, pedido = 7072, nrNF = 0, seq = 0;
+				DateTime dtsrv = new DateTime(2026, 12, 14, 9, 0, 0);
+				string gc = "GC", tpEcf = "N", nada = "";
+				new ppelmefenunifica(context, -1, null).execute(ref destcod, ref origem, ref pedido, ref usr, ref dtsrv, ref cxDiv);
+				new ppelmefenunificac(context, -1, null).execute(ref destcod, ref origem, ref pedido, ref gc, ref tpEcf, ref nrECF, ref nrNF, ref usr, ref zero, ref nove);
+				new ppelmefenunificac(context, -1, null).execute(ref destcod, ref origem, ref seq, ref nada, ref tpEcf, ref nrECF, ref nrNF, ref usr, ref nove, ref zero);
+				string listed = "";
+				Selection(s, context, 0, p =>
+				{
+					for (java.util.Enumeration e = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid").elements(); e.hasMoreElements(); )
+					{
+						subwpelmefenseleciona04 row = (subwpelmefenseleciona04)e.nextElement();
+						listed += row.getgpCOMped() + ":" + row.getgpCOMlitros() + "/" + row.getgpCOMpagar() + " ";
+					}
+					p.cleanup();
+				});
+				Assert.Equal("7071:20/100 7072:10/50 ", listed);
+				Assert.Equal("100|50", Row("SELECT a.capttliq || '|' || b.capttliq FROM caped a, caped b WHERE a.capcod = 7071 AND b.capcod = 7072"));
 			}
 		}
 			// The sale window's save (ppelmefenvendagrava mode 9): the order's header takes the sale's client (none: the

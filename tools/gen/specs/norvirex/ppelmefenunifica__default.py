@@ -77,5 +77,5 @@ L(11,kind='select',tail='FROM [caped] WITH (UPDLOCK) WHERE [destcod] = @AV29dest
 L(12,kind='update',table='caped',keys=2)
 # --- 13 P007T15 buffers: 
 # params: AV51capqtped AV42ttLiq AV60qtItens AV29destcod AV34pedidoOrig
-L(13,kind='update',sql='UPDATE [PelmeFen] SET [gpCOMlitros]=@AV51capqtped, [gpCOMpagar]=@AV42ttLiq, [gpCOMpar12]=@AV60qtItens  WHERE [gpCOMdestcod] = @AV29destcod and [gpCOMped] = @AV34pedidoOrig')
+L(13,kind='update',sql='UPDATE [PelmeFen] SET [gpCOMlitros]=[gpCOMlitros] + @AV51capqtped, [gpCOMpagar]=[gpCOMpagar] + @AV42ttLiq, [gpCOMpar12]=[gpCOMpar12] + @AV60qtItens  WHERE [gpCOMdestcod] = @AV29destcod and [gpCOMped] = @AV34pedidoOrig')
 D['colparams']=True
