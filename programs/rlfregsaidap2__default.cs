@@ -8,7 +8,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// Cursor definitions of rlfregsaidap2 (in no file; written from the buffers its initialize binds, the
-   /// parameters of each call and the values it hands dynParam; see tools/gen/specs/rlfreg_common.py).
+   /// parameters of each call and the values it hands dynParam).
    /// </summary>
    public class rlfregsaidap2__default : DataStoreHelperBase, IDataStoreHelper
    {

@@ -7,7 +7,7 @@ using GeneXus.Windows;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// Grid row of mdcliview (the clients found by the search), written from the window by tools/gen/gensubfrom.py.
+	/// Grid row of mdcliview (the clients found by the search), written from the window.
 	/// </summary>
 	public class submdcliview09: GXSubfileElement
 	{

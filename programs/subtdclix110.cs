@@ -7,7 +7,7 @@ using GeneXus.Windows;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// One row of the dependants grid (dcliDep) of tdclix (in no file; written by tools/gen/gensub.py from the grid's columns, in their order: code, name, birth date, degree, then the loaded values, Z, the transaction compares).
+	/// One row of the dependants grid (dcliDep) of tdclix (in no file; written from the grid's columns, in their order: code, name, birth date, degree, then the loaded values, Z, the transaction compares).
 	/// </summary>
 	public class subtdclix110: GXSubfileElement
 	{

@@ -7,7 +7,7 @@ using GeneXus.Windows;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// Grid row of wcapedgp (a client's orders), written from the window by tools/gen/gensubfrom.py.
+	/// Grid row of wcapedgp (a client's orders), written from the window.
 	/// </summary>
 	public class subwcapedgp08: GXSubfileElement
 	{

@@ -7,7 +7,7 @@ using GeneXus.Windows;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// Grid row of wcapeds1 (an order's items), written by tools/gen/gensub.py from the window's columns.
+	/// Grid row of wcapeds1 (an order's items), written from the window's columns.
 	/// </summary>
 	public class subwcapeds167: GXSubfileElement
 	{

@@ -7,7 +7,7 @@ using GeneXus.Windows;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// Grid row of wnfecancelarede (in no file; written with tools/gen/gensubfrom.py): the branch's notes to cancel or void.
+	/// Grid row of wnfecancelarede (in no file): the branch's notes to cancel or void.
 	/// </summary>
 	public class subwnfecancelarede23: GXSubfileElement
 	{

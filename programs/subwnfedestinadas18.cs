@@ -7,7 +7,7 @@ using GeneXus.Windows;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// Grid row of wnfedestinadas (in no file; written with tools/gen/gensubfrom.py): the NF-e issued to the company that the tax authority lists.
+	/// Grid row of wnfedestinadas (in no file): the NF-e issued to the company that the tax authority lists.
 	/// </summary>
 	public class subwnfedestinadas18: GXSubfileElement
 	{

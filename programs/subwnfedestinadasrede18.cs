@@ -7,7 +7,7 @@ using GeneXus.Windows;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// Grid row of wnfedestinadasrede (in no file; written with tools/gen/gensubfrom.py): the NF-e issued to the company, in network mode.
+	/// Grid row of wnfedestinadasrede (in no file): the NF-e issued to the company, in network mode.
 	/// </summary>
 	public class subwnfedestinadasrede18: GXSubfileElement
 	{

@@ -7,7 +7,7 @@ using GeneXus.Windows;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// In no file; the grid row of wnfeimporta (033), made with tools/gen/gensubfrom.py.
+	/// In no file; the grid row of wnfeimporta (033).
 	/// </summary>
 	public class subwnfeimporta16: GXSubfileElement
 	{

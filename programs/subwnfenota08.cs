@@ -7,7 +7,7 @@ using GeneXus.Windows;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// Grid row of wnfenota (in no file; written with tools/gen/gensubfrom.py): the branch's notes.
+	/// Grid row of wnfenota (in no file): the branch's notes.
 	/// </summary>
 	public class subwnfenota08: GXSubfileElement
 	{

@@ -5,7 +5,7 @@ namespace GeneXus.Programs {
    {
       /// <summary>
       /// The data store's buffers for each cursor of tfatnotaesp__default, in its order (in no piece;
-      /// generated with it by tools/gen/specs/tfatnotaesp.py). Empty groups belong to statements that
+      /// generated with it). Empty groups belong to statements that
       /// return no rows or whose rows the pieces only count.
       /// </summary>
       public override void initialize( )

@@ -10,7 +10,7 @@ using com.genexus;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The members of tlflan that no piece holds (tools/gen/gentlflan.py): its constructors, form
+   /// The members of tlflan that no piece holds: its constructors, form
    /// settings, execute (the entry's key, nature, company data and the ECF serial numbers
    /// wlflannotas hands on), initial values, buttons and grid callbacks, taken from its siblings
    /// with the same levels: tlflaniss for the entry and its items (grid 77), tlflanecf for the ICMS

@@ -3,7 +3,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// The transfers of tlflan between its fields and the rows of its three grids (items 77, ICMS
    /// rates 118, invoices 225): every value a row keeps goes to and comes back from the field of
-   /// the same attribute (tools/gen/gentlflan.py).
+   /// the same attribute.
    /// </summary>
    public partial class tlflan : com.genexus.ui.GXTransaction
    {

@@ -6,7 +6,7 @@ using com.genexus.uifactory;
 using com.genexus;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The window of tlflan (no piece holds its screen(); tools/gen/genscreen.py): each control its
+   /// The window of tlflan (no piece holds its screen()): each control its
    /// pieces declare is built as its sibling transactions (tlflant, tlflanapuracao, tlflanapuracaost, tlflannfedestinadas, tlflanapuracaoc) build the control of the same
    /// name; the grids' columns follow their rows' order (subtlflan225); 36 controls no sibling has are built plainly
    /// from their declared type, labelled with their attribute's name: tpageTabpageelement8, tpageTabpageelement9, rctRectelement14, cmblfECFnrSerie, edtlfECFcupom, edtlfpar11, edtlfCupomSerie, edtlfCupomSubSerie, edtlfECFhora, cmblfcodAntecip, edtlfIPIprazo, edtlfVrfrete, edtlfVrSeguro, edtlfPIS, edtlfCOFINS, edtlfPisST, edtlfCOFINSST, edtlfISSpar02, edtlfpar02, edtlfISSaliquota, cmblfGClote15, edtlfcontaD1, edtlfcontaC, edtlfCodHis, edtlfobs, rctRectelement11, rctLineelement6, rctLineelement5, rctRectelement12, edtlfpar42, edtlfpar43, cmblfpar05, cmblfNFecodStatus, cmblfISSpar01, rctLineelement7, rctRectelement13.

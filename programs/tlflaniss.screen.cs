@@ -6,7 +6,7 @@ using com.genexus.uifactory;
 using com.genexus;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The window of tlflaniss (no piece holds its screen(); tools/gen/genscreen.py): each control its
+   /// The window of tlflaniss (no piece holds its screen()): each control its
    /// pieces declare is built as its sibling transactions (tlflant, tlflanecf, tlflanapuracao, tlflanapuracaost, tlflannfedestinadas, tlflanapuracaoc) build the control of the same
    /// name; the grids' columns follow their rows' order (subtlflaniss99); 17 controls no sibling has are built plainly
    /// from their declared type, labelled with their attribute's name: rctRectelement12, edtlfISSaliquota, edtlfpar03, chklfTRcont09, edtlfVrfrete, edtlfVrSeguro, edtlfPIS, edtlfCOFINS, edtlfPisST, edtlfCOFINSST, edtlfISSpar02, edtlfpar02, edtlfISSRetIR, edtlfISSRetCSLL, edtlfISSRetPIS, edtlfISSRetCOFINS, rctRectelement11.

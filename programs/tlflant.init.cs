@@ -5,7 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The initialize of tlflant (no piece holds it; tools/gen/geninittrn.py, in the shape of its
+   /// The initialize of tlflant (no piece holds it, in the shape of its
    /// sibling tlflaniss.16.cs): the cursors' provider with each cursor's buffers (those the pieces read,
    /// in the order they first read them; the key checks and scans with the key; the locked reads with
    /// the plain read's columns), the item row, and the starting values the sibling gives the entry

@@ -5,7 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The initialize of tmprocadastro (no piece of the class holds it; tools/gen/geninit.py): the
+   /// The initialize of tmprocadastro (no piece of the class holds it): the
    /// fields' one-slot buffers and empty strings, and the cursors' provider with each cursor's buffers
    /// in the order of its columns, a null flag where the helper's getResults reads one.
    /// The product code the caller hands execute is kept (start runs this after execute set it).

@@ -8,7 +8,7 @@ using GeneXus.Windows;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// The screen of tnfenota (no piece holds it), written by tools/gen/genscreenspec.py from the
+	/// The screen of tnfenota (no piece holds it), written from the
 	/// controls its pieces declare and read, laid out anew on its nine tab pages.
 	/// </summary>
 	public partial class tnfenota : GXTransaction

@@ -8,7 +8,7 @@ using GeneXus.Windows;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// The screen of wcte (no piece holds it), written by tools/gen/genscreenspec.py from the
+	/// The screen of wcte (no piece holds it), written from the
 	/// controls its pieces declare and set, laid out anew on its eight tab pages.
 	/// </summary>
 	public partial class wcte : com.genexus.ui.GXWorkpanel

@@ -8,7 +8,7 @@ using GeneXus.Windows;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// The screen of wcterodoviario (no piece holds it), written by tools/gen/specs/wcterodoviario_screen.py
+	/// The screen of wcterodoviario (no piece holds it), written
 	/// from the controls its pieces declare and set, laid out anew on six tab pages.
 	/// </summary>
 	public partial class wcterodoviario : com.genexus.ui.GXWorkpanel

@@ -8,7 +8,7 @@ using GeneXus.Windows;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// The screen of wctes (no piece holds it), written by tools/gen/specs/wctes_screen.py
+	/// The screen of wctes (no piece holds it), written
 	/// from the controls its pieces declare and set, laid out anew on seven tab pages.
 	/// </summary>
 	public partial class wctes : com.genexus.ui.GXWorkpanel
