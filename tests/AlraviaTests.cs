@@ -272,6 +272,57 @@ namespace Tests
 			}
 		}
 
+		// "Digitar" (wnfenota) → "Carta Correção" (wnfecartacorrecao) on note 778, authorised by the
+		// tax authority's stand-in: a correction of 15 characters or more goes through
+		// pnfecartacorrecao (its reads of fnotaE end in a bare UPDLOCK), is signed, validated
+		// against the CC-e schema and sent as event 110110; the stand-in answers 135 and the
+		// letter's XML is kept in MICROdoc.
+		[Fact]
+		public void CorrectionLetterIsSentToTheTaxAuthority()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				string chave = "43261212345678000195550010000007781123456784";
+				Sql("INSERT INTO dest (destcod, destnome, destfan, destAtivo01) VALUES (1, 'MATRIZ LTDA', 'MATRIZ', 0)");
+				Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod, dceppais, dcepddd) VALUES (4314902, 'PORTO ALEGRE', 'RS', 'BRASIL', '51')");
+				Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (90000000, 4314902, 'RS')");
+				Sql("INSERT INTO demp (dempcod, dempnome, dempfan, dcepcod, dempcgc, dempNFserie, dempTipoAmb, dempNFeVersao, demppar21, dempNFeSenha, dempNFeImpressaoDigital) VALUES (1, 'MATRIZ LTDA', 'MATRIZ', 90000000, 12345678000195, '1', 'H', 310, 0, '', '')");
+				Sql("INSERT INTO dcli (dclicod, dclinome, dcepcod) VALUES (5, 'CLIENTE', 90000000)");
+				string pfx = s.File("C:\\AlraVia\\Certificados\\CERTIFICADO01.pfx");
+				ServersTests.MakeCertificate(pfx, "123456");
+				string xsd = s.File("C:\\AlraVia\\Schemas\\Evento_CCe_PL_v1.01");
+				Directory.CreateDirectory(xsd);
+				File.WriteAllText(Path.Combine(xsd, "envCCe_v1.00.xsd"), "<xs:schema xmlns:xs=\"http://www.w3.org/2001/XMLSchema\" targetNamespace=\"http://www.portalfiscal.inf.br/nfe\" elementFormDefault=\"qualified\"><xs:element name=\"envEvento\"><xs:complexType><xs:sequence><xs:any processContents=\"skip\" maxOccurs=\"unbounded\"/></xs:sequence><xs:anyAttribute processContents=\"skip\"/></xs:complexType></xs:element></xs:schema>");
+				string nfe = "<NFe xmlns=\"http://www.portalfiscal.inf.br/nfe\"><infNFe Id=\"NFe" + chave + "\" versao=\"3.10\"><ide><cUF>43</cUF><cNF>12345678</cNF><mod>55</mod><serie>1</serie><nNF>778</nNF><tpAmb>2</tpAmb></ide><emit><CNPJ>12345678000195</CNPJ></emit></infNFe></NFe>";
+				string assinado, retorno, funcao = "ENV-NFE", lote = "1", arq = "", amb = "H", uf = "RS", apelido = "", senha = "123456", tag = "", modelo = "55";
+				short erro, conectou, destcod = 1, versao = 310, tipo = 0;
+				long recibo = 0;
+				new pnfeassinaxmlcs(context, -1, null).execute(nfe, pfx, senha, "NFE", 0, "", out assinado, out erro);
+				new pnfeconectacs(context, -1, new com.genexus.ModelContext(typeof(pnfeconectacs))).execute(ref destcod, ref assinado, ref funcao, ref recibo, ref lote, ref arq, ref amb, ref uf, ref versao, ref tipo, ref apelido, ref senha, ref tag, ref modelo, out retorno, out conectou);
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnNFeID, fnNFeCodStatus, fnclifor, dclicod, fnTipoES, fnSit019, fnlan05, fnNFeModelo) VALUES (1, 778, '1', @p0, 100, 'C', 5, 'S', 0, 0, '55')", chave);
+				short usr = 5, status = 107, rede = 0;
+				System.Collections.Generic.List<string> lista = new System.Collections.Generic.List<string>();
+				s.Run(() => new wnfenota(context, -1, new com.genexus.ModelContext(typeof(wnfenota))).execute(ref usr, ref status, ref rede), p =>
+				{
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)Screen.Get<com.genexus.ui.GXSubfile>(p, "subGridelement1").GetControl();
+					view.CurrentCell = view.Rows[0].Cells[0];
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement3"));
+					p.cleanup();
+				}, p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavFnedesc").setValue("Endereco do destinatario corrigido");
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_confirma"));
+					foreach (object linha in ((com.genexus.ui.GXListBox)Screen.Get<com.genexus.ui.GUIObjectInt>(p, "lstavLista").getGXComponent()).Control.Items)
+						lista.Add(linha.ToString());
+					p.cleanup();
+				});
+				Assert.Empty(s.Messages);
+				Assert.Contains("Carta de Correção Enviada com Sucesso !!!", lista);
+				Assert.Equal("1", Row("SELECT COUNT(*) FROM MICROdoc WHERE dempcod = 1 AND docEcodigo = 778"));
+			}
+		}
+
 		// The "DANFE" entry (wnfedanfe): the branch's default series comes from its company; the
 		// grid lists the series' authorised notes not yet printed (fnSit019 0, fnlan05 below 5).
 		[Fact]

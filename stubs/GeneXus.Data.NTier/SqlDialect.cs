@@ -1,5 +1,5 @@
 // Stand-in for SQL Server's dialect on SQLite: changes only what SQLite lacks in the code's SQL
-// (table hints, the row-lock mark {UPDLOCK}, TOP n, OPTION (...), convert( DATETIME, 'yyyymmdd', 112 ), convert(int, 0) on a literal,
+// (table hints, the row-lock mark {UPDLOCK} or a bare UPDLOCK closing a SELECT (pnfecartacorrecao), TOP n, OPTION (...), convert( DATETIME, 'yyyymmdd', 112 ), convert(int, 0) on a literal,
 // the MD5 of a text that ppafmd5 asks of master.dbo.fn_md5 through two derived tables,
 // the join delete "DELETE T FROM T a, U b WHERE ...", a date column compared with a 'yyyymmdd' literal,
 // the row lock "FOR UPDATE [OF T]" at the end of a SELECT).
@@ -11,7 +11,7 @@ namespace GeneXus.Data.NTier
 	{
 		private static readonly Regex Hints = new Regex(@"\s*WITH\s*\(\s*(NOLOCK|UPDLOCK|READPAST|ROWLOCK|HOLDLOCK|PAGLOCK|TABLOCK|TABLOCKX|XLOCK|NOWAIT|READUNCOMMITTED|READCOMMITTED|FASTFIRSTROW)(\s*,?\s*(FASTFIRSTROW|NOLOCK|UPDLOCK|READPAST|ROWLOCK|HOLDLOCK|PAGLOCK|TABLOCK|TABLOCKX|XLOCK|NOWAIT|READUNCOMMITTED|READCOMMITTED))*\s*\)", RegexOptions.IgnoreCase);
 		private static readonly Regex Top = new Regex(@"^\s*SELECT\s+TOP\s+(\d+)\s+", RegexOptions.IgnoreCase);
-		private static readonly Regex LockMark = new Regex(@"\s*\{UPDLOCK\}", RegexOptions.IgnoreCase);
+		private static readonly Regex LockMark = new Regex(@"\s*\{UPDLOCK\}|\s+UPDLOCK\s*$", RegexOptions.IgnoreCase);
 		private static readonly Regex Option = new Regex(@"\s*OPTION\s*\([^)]*\)\s*$", RegexOptions.IgnoreCase);
 		private static readonly Regex ForUpdate = new Regex(@"\s+FOR\s+UPDATE(\s+OF\s+\w+(\s*,\s*\w+)*)?(\s+NOWAIT)?\s*$", RegexOptions.IgnoreCase);
 		private static readonly Regex ConvertDate = new Regex(@"convert\s*\(\s*DATETIME\s*,\s*'(\d{4})(\d{2})(\d{2})'\s*,\s*112\s*\)", RegexOptions.IgnoreCase);
