@@ -474,7 +474,9 @@ CREATE TABLE IF NOT EXISTS mater (mprocod TEXT PRIMARY KEY, mpronome TEXT);
 -- part 025: dufs (rfatcomcp)
 CREATE TABLE IF NOT EXISTS dufs (dufcod TEXT PRIMARY KEY, dcepIBGE INTEGER);
 -- part 043: EMPRESA (pnfcecabecalhorodape)
-CREATE TABLE IF NOT EXISTS EMPRESA (dempcod INTEGER PRIMARY KEY, dempnome TEXT, demptel INTEGER, dempddd TEXT, dcepcod INTEGER, dufcod TEXT, dcepcid TEXT, dempbai TEXT, dempEndComp TEXT, dempEndNR TEXT, dempend TEXT, dempcgc INTEGER, dempinscest TEXT, dempinscmun TEXT);
+CREATE TABLE IF NOT EXISTS EMPRESA (dempcod INTEGER PRIMARY KEY, dempnome TEXT, demptel INTEGER, dempddd TEXT, dcepcod INTEGER, dufcod TEXT, dcepcid TEXT, dempbai TEXT, dempEndComp TEXT, dempEndNR TEXT, dempend TEXT, dempcgc INTEGER, dempinscest TEXT, dempinscmun TEXT, dempLogoB BLOB);
+-- part 026: TEMPRESAD (utalmelin's logo: the company's row)
+CREATE VIEW IF NOT EXISTS TEMPRESAD AS SELECT dempLogoBext, dempcod, dempLogoB FROM demp;
 -- part 043: CEP (pnfcecabecalhorodape)
 CREATE TABLE IF NOT EXISTS CEP (dcepcod INTEGER PRIMARY KEY, dcepIBGE INTEGER);
 -- part 043: PAISINFORMACAO (pnfcecabecalhorodape)

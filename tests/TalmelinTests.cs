@@ -1304,5 +1304,46 @@ namespace Tests
 				Assert.Equal(0, s.Windows);
 			}
 		}
+	
+
+		// The main window utalmelin as a licensed user sees it: its start stops at the MFATGP module
+		// check by design (no key is made), so this window runs, of its start, only the company
+		// logo routine S112 for the branch pveest gives (1): cursor W019G2 (an update cursor with
+		// no update items, its @name bound) reads the logo of the company's row in TEMPRESAD.
+		private class MainWindow : utalmelin
+		{
+			public MainWindow(IGxContext context) : base(context, -1, new ModelContext(typeof(utalmelin))) { }
+
+			public override void GXStart()
+			{
+				AV5destcod = 1;
+				S112();
+			}
+		}
+
+		[Fact]
+		public void MainWindowShowsTheCompanysLogo()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				using (System.Drawing.Bitmap logo = new System.Drawing.Bitmap(4, 4))
+				using (System.IO.MemoryStream jpg = new System.IO.MemoryStream())
+				{
+					logo.Save(jpg, System.Drawing.Imaging.ImageFormat.Jpeg);
+					Screen.Sql("INSERT INTO demp (dempcod, dempnome, dempLogoBext, dempLogoB) VALUES (1, 'LOJA', 'jpg', @p0)", jpg.ToArray());
+				}
+				short usr = 7;
+				string senha = "";
+				s.Run(() => new MainWindow(context).execute(ref usr, ref senha), p =>
+				{
+					IGXImage logo = Screen.Get<IGXImage>(p, "imgavLogo");
+					Assert.NotEqual(@"C:\siaw\imagens\logomenu.jpg", logo.getBitmap());
+					Assert.NotNull(logo.Control.Image);
+					p.cleanup();
+				});
+				Assert.Empty(s.Messages);
+			}
+		}
 	}
 }

@@ -923,5 +923,46 @@ namespace Tests
 				Assert.Contains("\"15.00\"", report);
 			}
 		}
+	
+
+		// The main window umfat_e as a licensed user sees it: its start stops at the QUARIZO module
+		// check by design (no key is made), so this window runs, of its start, only the company
+		// logo routine S112 for the branch pveest gives (1): cursor W01AB2 reads EMPRESA's logo
+		// with the database's dbo.FileGetExtension, and a stored image is shown.
+		private class MainWindow : umfat_e
+		{
+			public MainWindow(IGxContext context) : base(context, -1, new ModelContext(typeof(umfat_e))) { }
+
+			public override void GXStart()
+			{
+				Screen.Set(this, "AV5destcod", (short)1);
+				S112();
+			}
+		}
+
+		[Fact]
+		public void MainWindowShowsTheCompanysLogo()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				using (System.Drawing.Bitmap logo = new System.Drawing.Bitmap(4, 4))
+				using (MemoryStream jpg = new MemoryStream())
+				{
+					logo.Save(jpg, System.Drawing.Imaging.ImageFormat.Jpeg);
+					Screen.Sql("INSERT INTO EMPRESA (dempcod, dempnome, dempLogoB) VALUES (1, 'LOJA', @p0)", jpg.ToArray());
+				}
+				short usr = 9001;
+				string senha = "";
+				s.Run(() => new MainWindow(context).execute(ref usr, ref senha), p =>
+				{
+					com.genexus.uifactory.IGXImage logo = Screen.Get<com.genexus.uifactory.IGXImage>(p, "imgavLogo");
+					Assert.NotEqual(@"C:\siaw\imagens\logomenu.jpg", logo.getBitmap());
+					Assert.NotNull(logo.Control.Image);
+					p.cleanup();
+				});
+				Assert.Empty(s.Messages);
+			}
+		}
 	}
 }

@@ -194,12 +194,13 @@ namespace GeneXus.Data.NTier.ADO
 			Helper = helper;
 		}
 
-		// A definition whose parameters come from its helper's getParameters, with the columns it
-		// updates in place.
+		// A definition with the columns it updates in place (utalmelin: none) where others list their
+		// parameters: it binds the @names its SQL holds, as one that lists none.
 		public CursorDef(string name, string sql, bool generated, int errorMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper helper, UpdateItem[] updates, bool hold)
-			: this(name, sql, errorMask, null)
+			: this(name, sql, errorMask, NamesIn(sql))
 		{
 			Helper = helper;
+			NamesFromSql = true;
 		}
 
 		// An update cursor's definition: no block size nor cache.

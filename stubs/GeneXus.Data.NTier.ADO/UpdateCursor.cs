@@ -1,5 +1,6 @@
 // Stand-in for the runtime's changing cursor (INSERT, UPDATE, DELETE), run in the data store's
-// transaction: a duplicate key gives status 1, an UPDATE or DELETE that finds no row 101.
+// transaction: a duplicate key gives status 1, an UPDATE or DELETE that finds no row 101; a SELECT
+// reads its first row (status 0, or 101 for none).
 using Mono.Data.Sqlite;
 
 namespace GeneXus.Data.NTier.ADO
@@ -16,6 +17,18 @@ namespace GeneXus.Data.NTier.ADO
 		{
 			using (SqliteCommand cmd = Prepare(provider, index, parms))
 			{
+				// A SELECT made an update cursor (utalmelin's logo) reads its first row, as a reading
+				// cursor does.
+				if (cmd.CommandText.TrimStart().StartsWith("SELECT", System.StringComparison.OrdinalIgnoreCase))
+				{
+					using (SqliteDataReader reader = cmd.ExecuteReader())
+					{
+						status = reader.Read() ? 0 : EOF;
+						if (status == 0)
+							provider.Helper.getResults(index, new GeneXus.Data.NTier.FieldGetter(reader), provider.Buffers(index));
+					}
+					return;
+				}
 				try
 				{
 					int rows = cmd.ExecuteNonQuery();

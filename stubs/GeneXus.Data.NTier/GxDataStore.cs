@@ -37,6 +37,7 @@ namespace GeneXus.Data.NTier
 		static GxDataStore()
 		{
 			SqliteFunction.RegisterFunction(typeof(SqlMd5));
+			SqliteFunction.RegisterFunction(typeof(SqlFileGetExtension));
 		}
 
 		private SqliteConnection OpenConnection()

@@ -40,6 +40,8 @@ namespace GeneXus.Data.NTier
 		// The database's schema before a table name (pauditoriampro: "FROM Lanledor.mpro", pvecredito:
 		// "FROM mitemex.tpdoc T3, mitemex.tit T2"); SQLite has one schema, so the name goes without it.
 		private static readonly Regex Schema = new Regex(@"(\b(?:FROM|INTO|UPDATE|JOIN)\s+|,\s*)\[?(?:Lanledor|mitemex)\]?\.", RegexOptions.IgnoreCase);
+		// A function of the database's owner (umfat_e: "dbo.FileGetExtension(...)"): SQLite knows it by its name.
+		private static readonly Regex OwnerFunction = new Regex(@"\bdbo\.(?=\w+\s*\()", RegexOptions.IgnoreCase);
 		private static readonly Regex DayMonth = new Regex(@"\b(DAY|MONTH)\s*\(([^()]*)\)", RegexOptions.IgnoreCase);
 
 		public static string ToSqlite(string sql)
@@ -67,6 +69,7 @@ namespace GeneXus.Data.NTier
 			s = ConvertDate.Replace(s, "'$1-$2-$3 00:00:00'");
 			s = ConvertLiteral.Replace(s, "$3");
 			s = Schema.Replace(s, "$1");
+			s = OwnerFunction.Replace(s, "");
 			s = DayMonth.Replace(s, m => "CAST(strftime('" + (m.Groups[1].Value.ToUpper() == "DAY" ? "%d" : "%m") + "', " + m.Groups[2].Value + ") AS INTEGER)");
 			Match top = Top.Match(s);
 			if (top.Success)
