@@ -238,5 +238,62 @@ namespace Tests
 				});
 			}
 		}
+	
+
+		// "Gera NF-e" (wfatgeranf_e) on order 500, released by the financial release (pfatpedlib):
+		// F4 opens the order (wfatgeranf_edigita), whose F4 opens the item window
+		// wfatgeranf_edigitagrade: P1 × 10 at 2.50 and P2 × 20 at 0.80 confirmed one by one
+		// (pfatgeranf_edigitaitemg's insert P01G07) are the order's two capedP rows; back in the
+		// queue PROCESSAR (F9, pfatgeranf) makes note 1 of series 1 from them, 41.00.
+		[Fact]
+		public void ItemsTypedInTheItemWindowAreInvoicedByProcessar()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Order();
+				Screen.Sql("UPDATE dcli SET dclicgccpf = '12345678000195', dcliend = 'RUA A', dcliendNR = '10', dclibai = 'CENTRO'");
+				Screen.Sql("INSERT INTO mgr (mgrcod, mgrnome) VALUES (1, 'GERAL')");
+				Screen.Sql("INSERT INTO mfam (mfamcod, mfamnome, mfamfator) VALUES (1, 'GERAL', 1)");
+				Screen.Sql("INSERT INTO mct (mctcod, mctnome) VALUES ('01', 'TRIBUTADO')");
+				Screen.Sql("INSERT INTO mncm (mproNCM, mproNCMpar4, mproNCMpar5, mproNCMpar6) VALUES ('73181500', 10, 5, 2)");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mproapli, mtipcod, mgrcod, mfamcod, mctcod, mumcod, mproativo, mproprven, mproGradeP01, mproNCM) VALUES ('P1', 'PARAFUSO', '', 'V', 1, 1, '01', 'UN', 'S', 2.5, 0, '73181500'), ('P2', 'PORCA', '', 'V', 1, 1, '01', 'UN', 'S', 0.8, 0, '73181500')");
+				short modo = 1, usr = 9001, ok = 0, tipo = 0, estoq = 0, modulo = 0;
+				string nome = "MFAT", maquina = "", p01 = "", p02 = "", mprocod = "";
+				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref nome, ref maquina, ref p01, ref p02);
+				short destcod = 1;
+				int capcod = 500;
+				new pfatpedlib(context, -1, new ModelContext(typeof(pfatpedlib))).execute(ref destcod, ref capcod, ref mprocod, ref usr, ref ok, ref tipo, ref estoq);
+				KeyCodes keys = UIFactory.getKeyCodes();
+				s.Run(() => new wfatgeranf_e(context, -1, new ModelContext(typeof(wfatgeranf_e))).execute(ref modulo), p =>
+				{
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)Screen.Get<GXSubfile>(p, "subGridelement1").GetControl();
+					view.CurrentCell = view.Rows[0].Cells[0];
+					p.keyEventDispatch(null, keys.getF4());
+					view.CurrentCell = view.Rows[0].Cells[0];
+					p.keyEventDispatch(null, keys.getF9());
+					p.cleanup();
+				}, p =>
+				{
+					p.keyEventDispatch(null, keys.getF4());
+					p.cleanup();
+				}, p =>
+				{
+					foreach (object[] item in new[] { new object[] { "P1", 10m }, new object[] { "P2", 20m } })
+					{
+						Type(p, "edtavMprocod", item[0]);
+						Type(p, "edtavCapqtped", item[1]);
+						Type(p, "edtavCapxqtdv", item[1]);
+						Type(p, "edtavCapnat", (short)5102);
+						Type(p, "edtavCapprliq", Screen.Get<decimal>(p, "AV23capprtab"));
+						p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					}
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cance1"));
+				});
+				Assert.Equal("P1/10/2.5,P2/20/0.8", Screen.Scalar("SELECT group_concat(mprocod || '/' || capqtped || '/' || capprliq) FROM (SELECT * FROM capedP WHERE capcod = 500 ORDER BY mprocod)"));
+				Assert.Equal("1/1/41", Screen.Scalar("SELECT fncod || '/' || fnserie || '/' || fnttnf FROM fnota WHERE destcod = 1"));
+				Assert.Equal("P1/10/2.5,P2/20/0.8", Screen.Scalar("SELECT group_concat(mprocod || '/' || fnpqtfat || '/' || fnpprliq) FROM (SELECT * FROM fnotaP WHERE fncod = 1 ORDER BY mprocod)"));
+			}
+		}
 	}
 }
