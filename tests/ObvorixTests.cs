@@ -273,6 +273,16 @@ namespace Tests
 		// sent.
 		private static void OrderOfOneItem(bool restricted)
 		{
+			Shop();
+			Sql("INSERT INTO caped (destcod, capcod, dclicod, capTP, capTPdv, capttliq, capdoctipo, caprep, capdtemi) VALUES (3, 123, 1, 'N', '0', 10, 'DN', 5, @p0)", DateTime.Today);
+			Sql("INSERT INTO NordeNor (destcod, capcod, mpsseq, mprocod, mpsCod, capXqtped, capXprliq, capXprtab, capXlocal) VALUES (3, 123, 1, 'P1', 'P1', 1, 10, 10, 1)");
+			if (restricted)
+				Sql("INSERT INTO BABGOBJ (gobjCod, gobjmodo) VALUES ('NORDENOR-FIM', 5)");
+		}
+
+		// Store 3, its cashier 5, salesman 5, the customer, cash and the coffee P1 with its stock.
+		private static void Shop()
+		{
 			Sql("INSERT INTO demp (dempcod, dempnome, dcepcod) VALUES (3, 'PRAIA', 1000000)");
 			Sql("INSERT INTO dest (destcod, destfan) VALUES (3, 'PRAIA')");
 			Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (1, 'CONSUMIDOR')");
@@ -283,10 +293,6 @@ namespace Tests
 			Sql("INSERT INTO mest (destcod, mdepcod, mprocod, mestqtdis) VALUES (3, 1, 'P1', 5)");
 			Sql("INSERT INTO rdoc (rdoctipo, rdocdesc, rdocPadrao, rdocCaixaVP, rdocIncluiPDV, rdocEstB) VALUES ('DN', 'DINHEIRO', 'DN', 1, 0, 0)");
 			Sql("INSERT INTO drep (drepcod, drepnome, drepAtivo, drepest) VALUES (5, 'JOAO', 0, 3)");
-			Sql("INSERT INTO caped (destcod, capcod, dclicod, capTP, capTPdv, capttliq, capdoctipo, caprep, capdtemi) VALUES (3, 123, 1, 'N', '0', 10, 'DN', 5, @p0)", DateTime.Today);
-			Sql("INSERT INTO NordeNor (destcod, capcod, mpsseq, mprocod, mpsCod, capXqtped, capXprliq, capXprtab, capXlocal) VALUES (3, 123, 1, 'P1', 'P1', 1, 10, 10, 1)");
-			if (restricted)
-				Sql("INSERT INTO BABGOBJ (gobjCod, gobjmodo) VALUES ('NORDENOR-FIM', 5)");
 		}
 
 		private static void Finalize(Screen s, Action<GXWorkpanel> check)
@@ -333,6 +339,54 @@ namespace Tests
 				Finalize(s, p => { });
 				Assert.Equal("N", Sql("SELECT capTP FROM caped WHERE destcod = 3 AND capcod = 123"));
 				Assert.Equal(0L, Sql("SELECT COUNT(*) FROM calan"));
+			}
+		}
+
+		// Incluir (F2) of the sales screen opens the item window wnordenorvcb_e: P1 and 3*P2 typed one
+		// by one (each code a sale code of mps; pcritesps checks its stock through mpss) become the
+		// order's items; F8 closes it and the payment window wnordenorf_e opens, whose FINALIZAR (F9)
+		// settles the sale: the order "S" with its two capedP rows.
+		[Fact]
+		public void ItemsTypedOneByOneAreSettledByFinalizar()
+		{
+			using (Screen s = new Screen())
+			{
+				Environment.SetEnvironmentVariable("GX_DB", Path.Combine(s.Root, "gx.db"));
+				Shop();
+				Sql("UPDATE dusr SET dusrRepB = 5");
+				Sql("INSERT INTO mtip (mtipcod, mtipnome) VALUES ('V', 'VENDA')");
+				Sql("INSERT INTO mgr (mgrcod, mgrnome) VALUES (1, 'GERAL')");
+				Sql("INSERT INTO mfam (mfamcod, mfamnome, mfamfator) VALUES (1, 'GERAL', 1)");
+				Sql("INSERT INTO mpro (mprocod, mpronome, mumcod, mproprven, mctcod) VALUES ('P2', 'PAO', 'UN', 2.5, 'T18')");
+				Sql("UPDATE mpro SET mtipcod = 'V', mgrcod = 1, mfamcod = 1");
+				Sql("INSERT INTO mps (mpsCod, mprocod) VALUES ('P1', 'P1'), ('P2', 'P2')");
+				Sql("INSERT INTO mest (destcod, mdepcod, mprocod, mestqtdis) VALUES (3, 1, 'P2', 10)");
+				Sql("INSERT INTO dtra (dtracod, dtranome) VALUES (1, 'PROPRIO')");
+				short destcod = 3, usr = 5, modo = 1;
+				string senha = "", nome = "CAIXA", maquina = System.Net.Dns.GetHostName(), modulo = "OBVORIX", p1 = "NOMEMAQUINA", p2 = "", p3 = "";
+				new pglobal(Context, -1, new com.genexus.ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref p1, ref p2, ref p3);
+				s.Run(() => new wmitemexg_e(Context, -1, new com.genexus.ModelContext(typeof(wmitemexg_e))).execute(ref destcod, ref usr, ref senha, ref nome, ref maquina), p =>
+				{
+					p.keyEventDispatch(null, com.genexus.uifactory.UIFactory.getKeyCodes().getF2());
+					p.cleanup();
+				}, p =>
+				{
+					GUIObjectString codigo = Screen.Get<GUIObjectString>(p, "edtavMprocod");
+					foreach (string item in new[] { "P1", "3*P2" })
+					{
+						codigo.setValue(item);
+						p.DispatchLostFocus(codigo);
+					}
+					p.keyEventDispatch(null, com.genexus.uifactory.UIFactory.getKeyCodes().getF8());
+					p.cleanup();
+				}, p =>
+				{
+					Assert.Equal(17.5m, Screen.Get<decimal>(p, "AV42capttliq"));
+					p.keyEventDispatch(null, com.genexus.uifactory.UIFactory.getKeyCodes().getF9());
+					p.cleanup();
+				});
+				Assert.Equal("S", Sql("SELECT capTP FROM caped WHERE destcod = 3"));
+				Assert.Equal("P1/1/10,P2/3/7.5", Sql("SELECT group_concat(mprocod || '/' || capqtped || '/' || capprTot) FROM (SELECT * FROM capedP WHERE destcod = 3 ORDER BY mprocod)"));
 			}
 		}
 	}
