@@ -406,7 +406,9 @@ namespace Tests
 		}
 
 		// "Sped Fiscal" (wmspedfiscal): Gerar for company 1 and March 2024 writes its file in C:\Txt
-		// through pmspedfiscal01 and its block procedures.
+		// through pmspedfiscal01 and its block procedures; each document goes once, under its
+		// model's register: the two model 55 notes in C100, the water bill (model 29) in C500, the
+		// reduction Z (book Z) in C400/C405, none in C350 (model 02).
 		[Fact]
 		public void SpedFiscalWindowWritesTheBookOfTheMonth()
 		{
@@ -416,7 +418,9 @@ namespace Tests
 				Sql("INSERT INTO dest (destcod, destnome, destSIC) VALUES (1, 'MATRIZ', 'S')");
 				Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (1, 3550308, 'SP')");
 				Sql("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('MSPEDFISCAL', 1)");
-				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtcon, lfvricm) VALUES (1, 'S', 10, '1', 5, @p0, 18)", new DateTime(2024, 3, 5));
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtcon, lfvricm, lfespecie, lfSit) VALUES (1, 'S', 10, '1', 5, @p0, 18, '55', 0), (1, 'S', 11, '1', 5, @p0, 0, '55', 0)", new DateTime(2024, 3, 5));
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtcon, lfdtemi, lfespecie, lfSit, lfvrcont, lfpar05, lfpar42) VALUES (1, 'E', 12, '1', 6, @p0, @p0, '29', 0, 80, 1, 80)", new DateTime(2024, 3, 6));
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtcon, lfespecie, lfECFnrSerie, lfECFmodelo, lfECFnr, lfECFcro, lfECFcrz, lfECFgt, lfvrcont, lfpar80) VALUES (1, 'Z', 20240307, 'ECF', 1, @p0, '2D', 'BE0001', 'MP-4000', 1, 1, 7, 1000, 300, 0)", new DateTime(2024, 3, 7));
 				GxContext context = new GxContext();
 				short mode = 1, usr = 9001; string module = "FENVITOR", a = "", b = "", c = "";
 				new pglobal(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref mode, ref usr, ref module, ref a, ref b, ref c);
@@ -432,6 +436,10 @@ namespace Tests
 				string[] lines = File.ReadAllLines(Directory.GetFiles(s.File("C:\\Txt"), "*.txt")[0], System.Text.Encoding.GetEncoding(1252));
 				Assert.Equal("0CDEGH19", Blocks(lines));
 				Assert.Contains("|E110|18,00|0|0|0|0,00|0|0|0|0|18,00|0|18,00|0,00|0|", lines);
+				Assert.Equal(new[] { "|C100|1|0||55", "|C100|1|0||55", "|C400|2D|MP-4000|BE0001|1", "|C405|07032024|1|7|0", "|C500|0|1||29" },
+					Array.ConvertAll(Array.FindAll(lines, l => "|C100|C350|C400|C405|C500|".Contains(l.Substring(0, 6))), l => string.Join("|", l.Split('|'), 0, 6)));
+				Assert.Contains("|9900|C100|2|", lines);
+				Assert.Contains("|9900|C500|1|", lines);
 			}
 		}
 
@@ -445,7 +453,8 @@ namespace Tests
 		}
 
 		// "Sped PIS/Cofins" (wmspedfiscalpis): Gerar for company 1 (its CNPJ root) and March 2024,
-		// non-cumulative, writes its file in C:\Txt through pmspedfiscalpis01 and its block procedures.
+		// non-cumulative, writes its file in C:\Txt through pmspedfiscalpis01 and its block procedures;
+		// the sale of no model 02 is in no C380/C395, the reduction Z (book Z) alone in C400/C405.
 		[Fact]
 		public void SpedPisWindowWritesTheBookOfTheMonth()
 		{
@@ -455,8 +464,9 @@ namespace Tests
 				Sql("INSERT INTO dest (destcod, destnome, destSIC) VALUES (1, 'MATRIZ', 'S')");
 				Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (1, 3550308, 'SP')");
 				Sql("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('MSPEDFISCALPIS', 1)");
-				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtcon) VALUES (1, 'S', 10, '1', 5, @p0)", new DateTime(2024, 3, 5));
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtcon, lfespecie) VALUES (1, 'S', 10, '1', 5, @p0, '')", new DateTime(2024, 3, 5));
 				Sql("INSERT INTO lflanPro (dempcod, lfES, lfdoc, lfserie, lfclifor, lfProSeqItem, lfProduto, lfProPISvr, lfProCOFINSvr) VALUES (1, 'S', 10, '1', 5, 1, 'GAS01', 1.65, 7.60)");
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtcon, lfespecie, lfECFnrSerie, lfECFmodelo, lfECFnr, lfECFcro, lfECFcrz, lfvrcont) VALUES (1, 'Z', 20240307, 'ECF', 1, @p0, '2D', 'BE0001', 'MP-4000', 1, 1, 7, 300)", new DateTime(2024, 3, 7));
 				GxContext context = Login();
 				short paf = 0;
 				s.Run(() => new wmspedfiscalpis(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref paf), p =>
@@ -473,6 +483,7 @@ namespace Tests
 				string[] lines = File.ReadAllLines(Directory.GetFiles(s.File("C:\\Txt"), "*.txt")[0], System.Text.Encoding.GetEncoding(1252));
 				Assert.Equal("0ACDFMP19", Blocks(lines));
 				Assert.Contains("|M200|1,65|0|0|1,65|0|0|1,65|0|0|0|0|1,65|", lines);
+				Assert.Equal(new[] { "|C400|2D|MP-4000|BE0001|1|", "|C405|07032024|1|7|0|0,00|300,00|" }, Array.FindAll(lines, l => l.StartsWith("|C3") || l.StartsWith("|C4")));
 			}
 		}
 			// "Apuração" of wlflannotas (tlflanapuracao, the entry's tax figures): the book entry given

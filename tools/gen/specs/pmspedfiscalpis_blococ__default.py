@@ -6,7 +6,8 @@ doc='''Cursor definitions of pmspedfiscalpis_blococ (in no file; written from th
    /// companies of the CNPJ range (demp), the period's book entries of a CNPJ (lflan with demp;
    /// energy, gas and water notes: models 06, 28, 29), their items (lflanPro, PIS/COFINS written back)
    /// and ICMS rows (lflanICM), the product's revenue nature (mpro) and the temporary rows of the
-   /// totals (tabtmp).''',
+   /// totals (tabtmp). C380 takes the sales of model 02, C395 the entries of models 02/2D, C400 the
+   /// reduction entries (book Z).''',
 cursors=[])
 C=D['cursors']
 def L(n,**k): k['name']=N[n]; k.setdefault('params','auto'); C.append(k)
@@ -39,20 +40,20 @@ L(2,kind='select',block=100,tail='FROM [lflanPro] WITH (NOLOCK) WHERE [dempcod] 
 L(3,kind='select',block=100,tail='FROM [lflanPro] WITH (NOLOCK) WHERE [dempcod] = @dempcod and [lfES] = @lfES and [lfdoc] = @lfdoc and [lfserie] = @lfserie and [lfclifor] = @lfclifor ')
 # --- 4 P00SC6 buffers: P00SC6_A2171lfespecie P00SC6_A2162lfES P00SC6_A2172lfdtcon P00SC6_A5875dempAtiva01 P00SC6_A866dempcgc P00SC6_A5251lfECFcupom P00SC6_A2184lfSit P00SC6_A2174lfvrcont P00SC6_A2163lfdoc P00SC6_A2164lfserie P00SC6_A2165lfclifor P00SC6_A823dempcod
 # params: AV12dataInicial AV13dataFinal AV96dempCGC3
-L(4,kind='select',block=100,pre='T1.',alias={'dempGeraCredIPI': 'T2', 'dempAtiva01': 'T2', 'dempcgc': 'T2'},tail='FROM ([lflan] T1 WITH (NOLOCK) INNER JOIN [demp] T2 WITH (NOLOCK) ON T2.[dempcod] = T1.[dempcod]) WHERE T1.[lfdtcon] >= @AV12dataInicial and T1.[lfdtcon] <= @AV13dataFinal and T2.[dempcgc] = @AV96dempCGC3 ORDER BY T1.[dempcod], T1.[lfES], T1.[lfdoc], T1.[lfserie], T1.[lfclifor] ')
+L(4,kind='select',block=100,pre='T1.',alias={'dempGeraCredIPI': 'T2', 'dempAtiva01': 'T2', 'dempcgc': 'T2'},tail="FROM ([lflan] T1 WITH (NOLOCK) INNER JOIN [demp] T2 WITH (NOLOCK) ON T2.[dempcod] = T1.[dempcod]) WHERE T1.[lfdtcon] >= @AV12dataInicial and T1.[lfdtcon] <= @AV13dataFinal and T2.[dempcgc] = @AV96dempCGC3 and T1.[lfespecie] = '02' and T1.[lfES] = 'S' ORDER BY T1.[dempcod], T1.[lfES], T1.[lfdoc], T1.[lfserie], T1.[lfclifor] ")
 # --- 5 P00SC7 buffers: P00SC7_A3501txflag P00SC7_A3507txVr1 P00SC7_A3508txVr2 P00SC7_A4230txVr4 P00SC7_A4229txVr3 P00SC7_A4238txpar2 P00SC7_A4237txpar1 P00SC7_A3609txgr P00SC7_A3502txref P00SC7_A5985txref2
 # params: AV36txFlag
 L(5,kind='select',block=100,tail='FROM [tabtmp] WITH (NOLOCK) WHERE [txflag] = @AV36txFlag ')
 # --- 6 P00SC8 buffers: P00SC8_A2165lfclifor P00SC8_A2164lfserie P00SC8_A2163lfdoc P00SC8_A2162lfES P00SC8_A823dempcod P00SC8_A5142dempGeraCredIPI P00SC8_A2171lfespecie P00SC8_A2172lfdtcon P00SC8_A5875dempAtiva01 P00SC8_A866dempcgc P00SC8_A2167lfcgc P00SC8_A4404lfpar04 P00SC8_A2174lfvrcont
 # params: AV12dataInicial AV13dataFinal AV96dempCGC3
-L(6,kind='select',block=100,pre='T1.',alias={'dempGeraCredIPI': 'T2', 'dempAtiva01': 'T2', 'dempcgc': 'T2'},tail='FROM ([lflan] T1 WITH (NOLOCK) INNER JOIN [demp] T2 WITH (NOLOCK) ON T2.[dempcod] = T1.[dempcod]) WHERE T1.[lfdtcon] >= @AV12dataInicial and T1.[lfdtcon] <= @AV13dataFinal and T2.[dempcgc] = @AV96dempCGC3 ORDER BY T1.[dempcod], T1.[lfES], T1.[lfdoc], T1.[lfserie], T1.[lfclifor] ')
+L(6,kind='select',block=100,pre='T1.',alias={'dempGeraCredIPI': 'T2', 'dempAtiva01': 'T2', 'dempcgc': 'T2'},tail="FROM ([lflan] T1 WITH (NOLOCK) INNER JOIN [demp] T2 WITH (NOLOCK) ON T2.[dempcod] = T1.[dempcod]) WHERE T1.[lfdtcon] >= @AV12dataInicial and T1.[lfdtcon] <= @AV13dataFinal and T2.[dempcgc] = @AV96dempCGC3 and T1.[lfespecie] IN ('02', '2D') and T1.[lfES] = 'E' ORDER BY T1.[dempcod], T1.[lfES], T1.[lfdoc], T1.[lfserie], T1.[lfclifor] ")
 # --- 7 P00SC9 buffers: P00SC9_A823dempcod P00SC9_A2162lfES P00SC9_A2163lfdoc P00SC9_A2164lfserie P00SC9_A2165lfclifor P00SC9_A6904lfProNome P00SC9_A7463lfProduto P00SC9_A6427lfProEAN P00SC9_A4177lfProVrDescto P00SC9_A6708lfProPISvr P00SC9_A6709lfProCOFINSvr P00SC9_A4176lfProPrtot P00SC9_A4183lfProIPIvalor P00SC9_A5102lfProTabCOFINSaliq P00SC9_A7470lfProTabCOFINS P00SC9_A5101lfProTabPISaliq P00SC9_A7469lfProTabPIS P00SC9_A7530lfproNatCred P00SC9_A6175lfProSeqItem
 # params: A823dempcod A2162lfES A2163lfdoc A2164lfserie A2165lfclifor
 #   // Builds the date as day+month+year strings, in the order the file format expects.
 L(7,kind='select',block=100,tail='FROM [lflanPro] WITH (NOLOCK) WHERE [dempcod] = @dempcod and [lfES] = @lfES and [lfdoc] = @lfdoc and [lfserie] = @lfserie and [lfclifor] = @lfclifor ')
 # --- 8 P00SC10 buffers: P00SC10_A866dempcgc P00SC10_A5875dempAtiva01 P00SC10_A2162lfES P00SC10_A2172lfdtcon P00SC10_A5250lfECFnr P00SC10_A6262lfECFmodelo P00SC10_A2171lfespecie P00SC10_A4924lfECFcro P00SC10_A2174lfvrcont P00SC10_A5661lfECFgt P00SC10_A5251lfECFcupom P00SC10_A4923lfECFcrz P00SC10_A5662lfECFnrSerie P00SC10_A823dempcod P00SC10_A2163lfdoc P00SC10_A2164lfserie P00SC10_A2165lfclifor
 # params: AV12dataInicial AV13dataFinal AV96dempCGC3
-L(8,kind='select',block=100,pre='T1.',alias={'dempGeraCredIPI': 'T2', 'dempAtiva01': 'T2', 'dempcgc': 'T2'},tail='FROM ([lflan] T1 WITH (NOLOCK) INNER JOIN [demp] T2 WITH (NOLOCK) ON T2.[dempcod] = T1.[dempcod]) WHERE T1.[lfdtcon] >= @AV12dataInicial and T1.[lfdtcon] <= @AV13dataFinal and T2.[dempcgc] = @AV96dempCGC3 ORDER BY T1.[dempcod], T1.[lfES], T1.[lfdoc], T1.[lfserie], T1.[lfclifor] ')
+L(8,kind='select',block=100,pre='T1.',alias={'dempGeraCredIPI': 'T2', 'dempAtiva01': 'T2', 'dempcgc': 'T2'},tail="FROM ([lflan] T1 WITH (NOLOCK) INNER JOIN [demp] T2 WITH (NOLOCK) ON T2.[dempcod] = T1.[dempcod]) WHERE T1.[lfdtcon] >= @AV12dataInicial and T1.[lfdtcon] <= @AV13dataFinal and T2.[dempcgc] = @AV96dempCGC3 and T1.[lfES] = 'Z' ORDER BY T1.[dempcod], T1.[lfES], T1.[lfdoc], T1.[lfserie], T1.[lfclifor] ")
 # --- 9 P00SC11 buffers: P00SC11_A2165lfclifor P00SC11_A2164lfserie P00SC11_A2163lfdoc P00SC11_A2162lfES P00SC11_A823dempcod P00SC11_A2171lfespecie P00SC11_A2172lfdtcon P00SC11_A5875dempAtiva01 P00SC11_A866dempcgc P00SC11_A2167lfcgc P00SC11_A2184lfSit P00SC11_A2173lfdtemi P00SC11_A4404lfpar04 P00SC11_A6297lfVrDescto P00SC11_A2174lfvrcont P00SC11_A6903lfECFinfoComp P00SC11_A4959lfCOFINS P00SC11_A4960lfPIS
 # params: AV12dataInicial AV13dataFinal AV96dempCGC3
 L(9,kind='select',block=100,pre='T1.',alias={'dempGeraCredIPI': 'T2', 'dempAtiva01': 'T2', 'dempcgc': 'T2'},tail="FROM ([lflan] T1 WITH (NOLOCK) INNER JOIN [demp] T2 WITH (NOLOCK) ON T2.[dempcod] = T1.[dempcod]) WHERE T1.[lfdtcon] >= @AV12dataInicial and T1.[lfdtcon] <= @AV13dataFinal and T2.[dempcgc] = @AV96dempCGC3 and T1.[lfespecie] IN ('06', '28', '29') ORDER BY T1.[dempcod], T1.[lfES], T1.[lfdoc], T1.[lfserie], T1.[lfclifor] ")
