@@ -45,6 +45,13 @@ namespace Tests
 		// to be sent: from the sender (customer 6101, paying, form 1) to the recipient, 100.00.
 		private static void Cte(Screen s, int cte)
 		{
+			Company(s);
+			Sql("INSERT INTO CTe (dempcod, CTECod, CTEserie, focod, CTesit019, CTeCodStatus, CTeLote, CTEdhEmi, CTEtpCTe, CTEforPag, CTEmodal, CTEtpServ, CTEtpImp, CTEtpEmis, CTEcMunEnv, CTExMunEnv, CTEUFEnv, CTEcMunIni, CTExMunIni, CTEUFIni, CTEcMunFim, CTExMunFim, CTEUFFim, CTEretira, CTEtomador, CTEtomadorCNPJCPF, CTErem01, CTEremTipoFJ, CTEremCNPJCPF, CTEremIE, CTEremxNome, CTEremxLgr, CTEremnro, CTEremxBairro, CTEremCEP, CTEdest01, CTEdestTipoFJ, CTEdestCNPJCPF, CTEdestIE, CTEdestxNome, CTEdestxLgr, CTEdestNro, CTEdestxBairro, CTEdestCEP, CTEvPrestVTPrest, CTEvPrestVRec, CTEicmsCST, CTEvCarga, CTEproPred, CTERRNTRC, CTERlota, CTERdPrev) VALUES (61, @p0, '1', 5353, 0, 0, 0, @p1, 0, 1, '01', 0, 1, 1, 4314902, 'PORTO ALEGRE', 'RS', 4314902, 'PORTO ALEGRE', 'RS', 4314902, 'PORTO ALEGRE', 'RS', 1, 0, '98765432000198', 1, 'J', '98765432000198', '0960000099', 'REMETENTE SA', 'RUA B', '20', 'BAIRRO', 90000000, 1, 'J', '11222333000181', 'ISENTO', 'DESTINATARIO SA', 'RUA C', '30', 'BAIRRO', 90000000, 100, 100, '00', 1000, 'CARGA GERAL', '12345678', 0, @p1)", cte, DateTime.Now);
+		}
+
+		// Company 61 with its certificate, schema and folders, its customer 6101 and operation 5353.
+		private static void Company(Screen s)
+		{
 			ServersTests.MakeCertificate(s.File("C:\\AlraVia\\Certificados\\CERTIFICADO61.pfx"), "123456");
 			foreach (string dir in new[] { "C:\\AlraVia\\CTe-AUT", "C:\\AlraVia\\CTe-ZIP" })
 				Directory.CreateDirectory(s.File(dir));
@@ -59,7 +66,6 @@ namespace Tests
 			Sql("INSERT INTO demp (dempcod, dcepcod, dempnome, dempfan, dempcgc, dempend, dempEndNR, dempbai, dempinscest, dempNFserie, dempCTeSerie, dempCTeTipoAmb, dempCTeVersao, dempTipoAmb, demppar21, dempNFeSenha, demptel, dempddd) VALUES (61, 90000000, 'TRANSPORTES LTDA', 'TRANSP', 12345678000195, 'RUA A', '10', 'CENTRO', '0960000012', '1', '1', 'H', 200, 'H', 0, '', 32221111, '51')");
 			Sql("INSERT INTO dcli (dclicod, dclinome, dclicgccpf, dclitipofjc) VALUES (6101, 'REMETENTE SA', '98765432000198', 'J')");
 			Sql("INSERT INTO fnat (focod, fonome) VALUES (5353, 'PRESTACAO DE SERVICO DE TRANSPORTE')");
-			Sql("INSERT INTO CTe (dempcod, CTECod, CTEserie, focod, CTesit019, CTeCodStatus, CTeLote, CTEdhEmi, CTEtpCTe, CTEforPag, CTEmodal, CTEtpServ, CTEtpImp, CTEtpEmis, CTEcMunEnv, CTExMunEnv, CTEUFEnv, CTEcMunIni, CTExMunIni, CTEUFIni, CTEcMunFim, CTExMunFim, CTEUFFim, CTEretira, CTEtomador, CTEtomadorCNPJCPF, CTErem01, CTEremTipoFJ, CTEremCNPJCPF, CTEremIE, CTEremxNome, CTEremxLgr, CTEremnro, CTEremxBairro, CTEremCEP, CTEdest01, CTEdestTipoFJ, CTEdestCNPJCPF, CTEdestIE, CTEdestxNome, CTEdestxLgr, CTEdestNro, CTEdestxBairro, CTEdestCEP, CTEvPrestVTPrest, CTEvPrestVRec, CTEicmsCST, CTEvCarga, CTEproPred, CTERRNTRC, CTERlota, CTERdPrev) VALUES (61, @p0, '1', 5353, 0, 0, 0, @p1, 0, 1, '01', 0, 1, 1, 4314902, 'PORTO ALEGRE', 'RS', 4314902, 'PORTO ALEGRE', 'RS', 4314902, 'PORTO ALEGRE', 'RS', 1, 0, '98765432000198', 1, 'J', '98765432000198', '0960000099', 'REMETENTE SA', 'RUA B', '20', 'BAIRRO', 90000000, 1, 'J', '11222333000181', 'ISENTO', 'DESTINATARIO SA', 'RUA C', '30', 'BAIRRO', 90000000, 100, 100, '00', 1000, 'CARGA GERAL', '12345678', 0, @p1)", cte, DateTime.Now);
 		}
 
 		// The "Envio" of the CT-e menu (wcteenvio) run on company 61: the rows listed, all ticked and sent.
@@ -90,28 +96,49 @@ namespace Tests
 			return linhas;
 		}
 
-		// The "Envio" of the CT-e menu (wcteenvio): the stand-in answers 107 at its start; CT-e 6101
-		// (status 0, no batch) is listed; ticked and sent, it gets its batch (pctemontanrlote), is
-		// generated and signed (pctegera) and sent (pcteconectacs "ENV-CTE", receipt 103, kept on the
-		// batch by pctelote); the receipt is asked for (CONS-PROC-CTE) and the CT-e is authorised
-		// (100), its processed XML kept in MICROdoc and a title made for the paying sender (6101).
+		// A CT-e typed in wcte, as the CT-e list's "Incluir" opens it (company 61, series 1): Confirma
+		// saves it through pcte as CT-e 1, its status, batch and sending mark 0 as a new one starts.
+		// The "Envio" of the CT-e menu (wcteenvio): the stand-in answers 107 at its start; CT-e 1 is
+		// listed; ticked and sent, it gets its batch (pctemontanrlote), is generated and signed
+		// (pctegera) and sent (pcteconectacs "ENV-CTE", receipt 103, kept on the batch by pctelote);
+		// the receipt is asked for (CONS-PROC-CTE) and the CT-e is authorised (100), its processed XML
+		// kept in MICROdoc and a title made for the paying sender (6101).
 		[Fact]
 		public void CteIsGeneratedSentAndAuthorised()
 		{
 			using (Screen s = new Screen())
 			{
 				GxContext context = Open(s);
-				Cte(s, 6101);
+				Company(s);
+				short usr = 7, status = 0;
+				s.Run(() => new wctenota(context, -1, new com.genexus.ModelContext(typeof(wctenota))).execute(ref usr, ref status), p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_dcliin"));
+					p.cleanup();
+				}, w =>
+				{
+					foreach (object[] f in new[] { new object[] { "edtavFocod", (short)5353 }, new object[] { "cmbavCteforpag", (short)1 }, new object[] { "cmbavCtemodal", "01" }, new object[] { "cmbavCtetpemis", (short)1 },
+						new object[] { "cmbavCteufenv", "RS" }, new object[] { "cmbavCteufini", "RS" }, new object[] { "cmbavCteuffim", "RS" }, new object[] { "cmbavCterem01", (short)1 }, new object[] { "cmbavCtedest01", (short)1 },
+						new object[] { "edtavCteremcnpjcpf", "98765432000198" }, new object[] { "edtavCteremie", "0960000099" }, new object[] { "edtavCteremxnome", "REMETENTE SA" }, new object[] { "edtavCteremxlgr", "RUA B" }, new object[] { "edtavCteremnro", "20" }, new object[] { "edtavCteremxbairro", "BAIRRO" }, new object[] { "edtavCteremcep", 90000000 },
+						new object[] { "edtavCtedestcnpjcpf", "11222333000181" }, new object[] { "edtavCtedestie", "ISENTO" }, new object[] { "edtavCtedestxnome", "DESTINATARIO SA" }, new object[] { "edtavCtedestxlgr", "RUA C" }, new object[] { "edtavCtedestnro", "30" }, new object[] { "edtavCtedestxbairro", "BAIRRO" }, new object[] { "edtavCtedestcep", 90000000 },
+						new object[] { "edtavCtevprestvtprest", 100m }, new object[] { "edtavCtevprestvrec", 100m }, new object[] { "cmbavCteicmscst", "00" } })
+						((dynamic)Screen.Get<object>(w, (string)f[0])).setValue((dynamic)f[1]);
+					foreach (string town in new[] { "cmbavCtecmunenv", "cmbavCtecmunini", "cmbavCtecmunfim" })
+						((dynamic)Screen.Get<object>(w, town)).setValue(4314902);
+					w.DispatchAction(Screen.Get<object>(w, "bttBtn_enter"));
+					w.cleanup();
+				});
+				Assert.Equal("0|0|0", Row("SELECT CTeCodStatus, CTesit019, CTeLote FROM CTe WHERE dempcod = 61 AND CTECod = 1"));
 				short codStat;
 				string ultima;
 				Assert.Equal(1, Enviar(s, context, out codStat, out ultima));
 				Assert.Equal(new string[0], s.Messages);
 				Assert.Equal(107, codStat);
-				Assert.Equal("6101   1      " + Row("SELECT CTEid FROM CTe WHERE dempcod = 61 AND CTECod = 6101"), ultima.Trim());
-				Assert.Equal("100|Autorizado o uso da NF-e", Row("SELECT CTeCodStatus, CTeDescStatus FROM CTe WHERE dempcod = 61 AND CTECod = 6101"));
+				Assert.Equal("1   1      " + Row("SELECT CTEid FROM CTe WHERE dempcod = 61 AND CTECod = 1"), ultima.Trim());
+				Assert.Equal("100|Autorizado o uso da NF-e", Row("SELECT CTeCodStatus, CTeDescStatus FROM CTe WHERE dempcod = 61 AND CTECod = 1"));
 				Assert.Contains("<ICMS00><CST>00</CST>", File.ReadAllText(s.File("C:\\AlraVia\\CTe_Assinado.xml")));
-				Assert.Equal("CONHECIMENTO DE TRANSPORTE ELETRONICO", Row("SELECT docEnome FROM MICROdoc WHERE dempcod = 61 AND docEmodulo = 'CTE' AND docEcodigo = 6101"));
-				Assert.Equal("6101|100|10", Row("SELECT dclicod, rtitvrab, rtitsit FROM rtit WHERE destcod = 61 AND rtitcod = 6101 AND rtitser = '1'"));
+				Assert.Equal("CONHECIMENTO DE TRANSPORTE ELETRONICO", Row("SELECT docEnome FROM MICROdoc WHERE dempcod = 61 AND docEmodulo = 'CTE' AND docEcodigo = 1"));
+				Assert.Equal("6101|100|10", Row("SELECT dclicod, rtitvrab, rtitsit FROM rtit WHERE destcod = 61 AND rtitcod = 1 AND rtitser = '1'"));
 			}
 		}
 		// The schema of the CT-e events, as the code names it (any content).

@@ -85,7 +85,9 @@ for n,c in enumerate(D['cursors']):
     if 'sql' in c:
       sql=c['sql']
     elif k=='insert':
-      sql='INSERT INTO [%s](%s) VALUES(%s)'%(c['table'],', '.join('[%s]'%col(p) for p in ps),', '.join('@%s'%col(p) for p in ps))
+      # extra: the table's other columns with the empty values a generated insert gives them
+      ex=c.get('extra',[])
+      sql='INSERT INTO [%s](%s) VALUES(%s)'%(c['table'],', '.join(['[%s]'%col(p) for p in ps]+['[%s]'%e[0] for e in ex]),', '.join(['@%s'%col(p) for p in ps]+[e[1] for e in ex]))
     elif k=='update':
       nk=c['keys']; sets=ps[:len(ps)-nk]; keys=ps[len(ps)-nk:]
       sql='UPDATE [%s] SET %s  WHERE %s'%(c['table'],', '.join('[%s]=@%s'%(col(p),col(p)) for p in sets),' AND '.join('[%s] = @%s'%(col(p),col(p)) for p in keys))
