@@ -4,6 +4,7 @@
 // totals of the document types (psagravadoc, psagravadocz). The cheque printing itself
 // (pmchimp2) is tested in PrinterTests.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
@@ -816,64 +817,80 @@ namespace Tests
 			}
 		}
 
-		// The typing of a cheque to be issued (wmchlandigita, opened by MCHEQUE's wmchlan for the
-		// bank and account chosen): the entry gets the next "CGLAN" serial and is written with the
-		// date handed in, the value, beneficiary and history typed and the logged-in user; the
-		// check list of the account's entries (rmchlan, "Confere Lanctos") shows it with its bill
-		// and the total.
+		// MCHEQUE's wmchlan for bank 237, account 12345: "LANÇTOS F2" opens the posting in tmchlan
+		// (wmchlandigita hands it bank, account, entry and date); entries 1 (500.00) and 2 (260.75)
+		// are typed and saved, and each is given its supplier's bill through "Bx. MPAG F3"
+		// (wmchlanincluititmpag: the supplier's open bills, the one ticked attached); "Confere
+		// Lanctos" lists them with their total (rmchlan); "IMPRIMIR F8"
+		// opens wmchimp, whose Confirma in internet mode issues them (pmchimp1): each is booked into
+		// the bank book as a "CH" credit and leaves the entries to issue with its bill.
 		[Fact]
-		public void ChequeTypedForIssueIsNumberedAndListed()
+		public void TypedChequesAreIssuedWithTheirBills()
 		{
 			using (Screen s = new Screen())
 			{
 				GxContext context = Open(s);
-				Account();
+				Posting();
+				Sql("DELETE FROM CGlan");
+				Sql("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('MCHEQUE', 1)");
+				Sql("INSERT INTO cacx (cacaixa, canome, caDestcod) VALUES (500, 'CAIXA CHEQUES', 1)");
+				Sql("INSERT INTO ptit (ptitcod, ptitser, dforcod, rdoctipo, ptitdtven, ptitvrtit, ptitvrab, dcccod, dccdepto, ptithis) VALUES (4712, 'UN', 55, 'NF', '2024-03-10 00:00:00', 500, 500, 1, 1, ''), (4713, 'UN', 55, 'NF', '2024-03-11 00:00:00', 260.75, 260.75, 1, 1, '')");
 				Login(context, 9001);
-				short bco = 237;
-				int con = 12345, nrlan = 0;
-				string dv = "7", nome = "CONTA MOVIMENTO";
-				DateTime dtsrv = new DateTime(2024, 3, 5);
-				s.Run(() => new wmchlandigita(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref bco, ref con, ref nrlan, ref dv, ref nome, ref dtsrv), p =>
+				List<Action<GXWorkpanel>> steps = new List<Action<GXWorkpanel>>();
+				steps.Add(w =>
 				{
-					Screen.Get<GUIObjectDecimal2>(p, "edtavCglvrlan").setValue(750.25m);
-					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavCglvrlan"));
-					Type(p, "edtavCglbenef", "Distribuidora Sul");
-					Type(p, "edtavCglhis", "PAGTO NF 9001");
-					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					((GUIObject)Screen.Get<object>(w, "dynavBco")).setValue(237L);
+					Type(w, "edtavCon", 12345);
+					w.DispatchAction(Screen.Get<IGXButton>(w, "bttBtn_enter"));
+					w.DispatchAction(Screen.Get<IGXButton>(w, "bttBtn_enter"));
+					w.DispatchAction(Screen.Get<IGXButton>(w, "bttBtn_confere"));
+					w.DispatchAction(Screen.Get<IGXButton>(w, "bttBtn_impch"));
+					w.cleanup();
 				});
-				Assert.Equal(1, nrlan);
-				Assert.Equal("2024-03-05|750.25|Distribuidora Sul|PAGTO NF 9001|9001", Row("SELECT date(cgldtlan), cglvrlan, cglbenef, cgLhis, cglusr FROM CGlan WHERE dbcocod = 237 AND cccon = 12345 AND cglnrlan = @p0", nrlan));
-				Sql("INSERT INTO CGlanH (dbcocod, cccon, cglnrlan, cglseqH, cgldocH, cglsacH, cgldtH, cglvrH, cgLvrPG) VALUES (237, 12345, @p0, 1, 4711, 'Auto Pecas', '2024-03-01 00:00:00', 750.25, 750.25)", nrlan);
-				new rmchlan(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref bco, ref con);
+				foreach (object[] c in new[] { new object[] { 1, 500m }, new object[] { 2, 260.75m } })
+				{
+					steps.Add(t =>
+					{
+						Type(t, "edtcglnrlan", (int)c[0]);
+						t.DispatchLostFocus(Screen.Get<GUIObject>(t, "edtcccon"));
+						Screen.Get<GUIObjectDecimal2>(t, "edtcglvrlan").setValue((decimal)c[1]);
+						t.DispatchLostFocus(Screen.Get<GUIObject>(t, "edtcglvrlan"));
+						Type(t, "edtcglbenef", "AUTO PECAS");
+						Type(t, "edtcgLhis", "PAGTO FORNECEDOR");
+						t.DispatchAction(Screen.Get<IGXButton>(t, "bttBtn_enter"));
+						Type(t, "edtcglnrlan", (int)c[0]);
+						t.DispatchLostFocus(Screen.Get<GUIObject>(t, "edtcccon"));
+						t.DispatchAction(Screen.Get<IGXButton>(t, "bttButtonelement1"));
+						t.cleanup();
+					});
+					steps.Add(i =>
+					{
+						java.util.Enumeration rows = ((GXSubfileBase)Screen.Get<GXSubfile>(i, "subGridelement1")).elements();
+						for (object row = rows.nextElement(); ; row = rows.nextElement())
+							if (((subwmchlanincluititmpag23)row).getptitvrab() == (decimal)c[1])
+							{
+								((subwmchlanincluititmpag23)row).setVopcao01(1);
+								break;
+							}
+						i.DispatchAction(Screen.Get<IGXButton>(i, "bttBtn_enter"));
+					});
+				}
+				steps.Add(m =>
+				{
+					((GUIObject)Screen.Get<object>(m, "cmbavInternet01")).setValue(1L);
+					Screen.Get<GUIObjectInt>(m, "edtavImppausa").setValue(10);
+					m.DispatchAction(Screen.Get<IGXButton>(m, "bttBtn_enter1"));
+					m.cleanup();
+				});
+				s.Run(() => new wmchlan(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(), steps.ToArray());
+				Assert.Empty(s.Messages);
 				string[] lines = File.ReadAllLines(Path.Combine(s.Root, "reports", "rmchlan.txt"));
-				Assert.Contains(lines, l => l.Contains("\"Distribuidora Sul\""));
-				Assert.Contains(lines, l => l.Contains("\"Auto Pecas\""));
-				Assert.Contains(lines, l => l.Contains("\"Lançamentos: 1  Total\""));
-				Assert.Contains(lines, l => l.EndsWith("\"750.25\""));
-			}
-		}
-
-		// The issue of the typed cheques (pmchimp1, run by wmchimp from wmchlan's "Imprime"), in
-		// internet mode (no cheque printed): the account's typed entry is booked into the bank book
-		// (picacc: a credit of its value, numbered by the "CCLAN" serial) and taken out of the
-		// entries to issue with its bill.
-		[Fact]
-		public void TypedChequeIsBookedAndTakenOutOfTheEntriesToIssue()
-		{
-			using (Screen s = new Screen())
-			{
-				GxContext context = Open(s);
-				Account();
-				Login(context, 9001);
-				Sql("INSERT INTO CGlan (dbcocod, cccon, cglnrlan, cglcx, cgldtcx, cgldtlan, cglvrlan, cglbenef, cgLhis, cgllan05, cgldtalt, cglusr) VALUES (237, 12345, 1, 0, '2024-03-05 00:00:00', '2024-03-05 00:00:00', 750.25, 'Distribuidora Sul', 'PAGTO NF 9001', 0, '2024-03-05 00:00:00', 9001)");
-				Sql("INSERT INTO CGlanH (dbcocod, cccon, cglnrlan, cglseqH, cgldocH, cglsacH, cgldtH, cglvrH, cgLvrPG, catrans, cgLfor, cgLser, cgLcc, cgLdepto, cgLpaghis, cgLdest) VALUES (237, 12345, 1, 1, 4711, 'Auto Pecas', '2024-03-01 00:00:00', 750.25, 750.25, 0, 0, '', 0, 0, '', 0)");
-				short bco = 237, canhoto = 9, imp01 = 0, internet01 = 1, usr = 9001, modImp = 0, portImp = 0;
-				int con = 12345, imppausa = 10;
-				string cidade = "CURITIBA";
-				s.Run(() => new pmchimp1(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref bco, ref con, ref canhoto, ref imppausa, ref cidade, ref imp01, ref internet01, ref usr, ref modImp, ref portImp));
-				Assert.Equal("CH|C|750.25|9001", Row("SELECT ccltipoDoc, ccldc, cclvrlan, cclusr FROM cclan WHERE dbcocod = 237 AND cccon = 12345"));
-				Assert.Null(Row("SELECT cglnrlan FROM CGlan WHERE dbcocod = 237 AND cccon = 12345"));
-				Assert.Null(Row("SELECT cglnrlan FROM CGlanH WHERE dbcocod = 237 AND cccon = 12345"));
+				Assert.Contains(lines, l => l.Contains("\"Lançamentos: 2  Total\""));
+				Assert.Contains(lines, l => l.EndsWith("\"760.75\""));
+				Assert.Equal("CH|C|500|9001", Row("SELECT ccltipoDoc, ccldc, cclvrlan, cclusr FROM cclan WHERE dbcocod = 237 AND cccon = 12345 ORDER BY cclvrlan DESC"));
+				Assert.Equal("CH|C|260.75|9001", Row("SELECT ccltipoDoc, ccldc, cclvrlan, cclusr FROM cclan WHERE dbcocod = 237 AND cccon = 12345 ORDER BY cclvrlan"));
+				Assert.Null(Row("SELECT cglnrlan FROM CGlan"));
+				Assert.Null(Row("SELECT cglnrlan FROM CGlanH"));
 			}
 		}
 
