@@ -577,7 +577,7 @@ namespace Tests
 					NfType(p, "edtdccdepto", (short)1);
 					com.genexus.ui.GXSubfileTRN grid = Screen.Get<com.genexus.ui.GXSubfileTRN>(p, "subGrid1");
 					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
-					int line = grid.getItemCount() - 1;
+					int line = view.Rows.Count - 1;
 					foreach (object[] cell in new[] { new object[] { 0, "1" }, new object[] { 1, "P561" }, new object[] { 7, "4" }, new object[] { 8, "12.5" }, new object[] { 9, "50" } })
 					{
 						view.CurrentCell = view.Rows[line].Cells[(int)cell[0]];
@@ -630,7 +630,7 @@ namespace Tests
 				{
 					cliente = Screen.Get<com.genexus.ui.GUIObjectInt>(p, "edtdclicod").getValue();
 					com.genexus.ui.GXSubfileTRN items = Screen.Get<com.genexus.ui.GXSubfileTRN>(p, "subGrid1");
-					itens = items.getItemCount();
+					itens = items.getSize();
 					produto = ((subtnfenota68)items.getElementAt(0)).getmprocod().Trim();
 					p.cleanup();
 				});
@@ -666,7 +666,7 @@ namespace Tests
 				{
 					com.genexus.ui.GXSubfileTRN grid = Screen.Get<com.genexus.ui.GXSubfileTRN>(p, "subGrid1");
 					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
-					int line = grid.getItemCount() - 1;
+					int line = view.Rows.Count - 1;
 					foreach (object[] cell in new[] { new object[] { 0, "2" }, new object[] { 1, "P563B" } })
 					{
 						view.CurrentCell = view.Rows[line].Cells[(int)cell[0]];

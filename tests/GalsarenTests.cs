@@ -350,7 +350,7 @@ namespace Tests
 					}
 					p.cleanup();
 				});
-				Assert.Equal("555 POUPANCA;12345 CONTA MOVIMENTO;0 ;", accounts);
+				Assert.Equal("555 POUPANCA;12345 CONTA MOVIMENTO;", accounts);
 			}
 		}
 
@@ -371,7 +371,7 @@ namespace Tests
 					p.DispatchLostFocus(cod);
 					GXSubfileTRN grid = Screen.Get<GXSubfileTRN>(p, "subGridelement1");
 					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
-					int line = grid.getItemCount() - 1;
+					int line = view.Rows.Count - 1;
 					foreach (object[] cell in new[] { new object[] { 0, "777" }, new object[] { 2, "APLICACAO" } })
 					{
 						view.CurrentCell = view.Rows[line].Cells[(int)cell[0]];
@@ -804,7 +804,7 @@ namespace Tests
 				{
 					nome = Screen.Get<GUIObjectString>(p, "edtcgbenef").getValue().Trim();
 					banco = Screen.Get<GUIObjectString>(p, "edtdbconome").getValue().Trim();
-					linhas = Screen.Get<GXSubfileTRN>(p, "subSfl_1").getItemCount();
+					linhas = Screen.Get<GXSubfileTRN>(p, "subSfl_1").getSize();
 					p.cleanup();
 				});
 				Assert.Equal("CONTA MOVIMENTO", conta);
@@ -1006,7 +1006,7 @@ namespace Tests
 					{
 						GXSubfileTRN grid = Screen.Get<GXSubfileTRN>(p, "subSfl_1");
 						System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
-						int line = grid.getItemCount() - 1;
+						int line = view.Rows.Count - 1;
 						foreach (object[] cell in new[] { new object[] { 0, "500" }, new object[] { 1, "55" }, new object[] { 3, doc.ToString() }, new object[] { 4, "UN" }, new object[] { 5, "1" }, new object[] { 9, "210" } })
 						{
 							view.CurrentCell = view.Rows[line].Cells[(int)cell[0]];
@@ -1062,7 +1062,7 @@ namespace Tests
 				{
 					GXSubfileTRN grid = Screen.Get<GXSubfileTRN>(p, "subSfl_1");
 					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
-					int last = grid.getItemCount() - 1;
+					int last = view.Rows.Count - 1;
 					foreach (object[] cell in new[] { new object[] { 0, "500" }, new object[] { 5, "1" } })
 					{
 						view.CurrentCell = view.Rows[last].Cells[(int)cell[0]];

@@ -857,6 +857,72 @@ namespace Tests
 			}
 		}
 
+		// "Notas Fiscais Especiais" Incluir (wfatnotaesp opens tfatnotaesp for number 999999): the
+		// client, nature and representative typed with two product lines in the grid; Confirma
+		// saves the invoice with its two lines and their total, and not the blank line below them.
+		[Fact]
+		public void NewSpecialInvoiceIsSavedWithItsTwoLines()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO CENTRAL LTDA', 'POSTO CENTRAL')");
+				Screen.Sql("INSERT INTO demp (dempcod, dempnome, dempNFserie, dempTipoAmb) VALUES (1, 'POSTO CENTRAL LTDA', '1', '')");
+				Screen.Sql("INSERT INTO fmsg (fmDestcod, fmcod, fmdesc, fmvalor, fmNFitens) VALUES (1, 1, 'Nr.Nota Fiscal Atual - SAIDA. =>Serie:1', 20, 0)");
+				Screen.Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (4314902, 'PORTO ALEGRE', 'RS')");
+				Screen.Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (90000000, 4314902, 'RS')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dcepcod, dclicgccpf) VALUES (6, 'MERCADO CENTRAL', 90000000, '12345678000195')");
+				Screen.Sql("INSERT INTO fnat (focod, fonome) VALUES (5102, 'VENDA DE MERCADORIA')");
+				Screen.Sql("INSERT INTO drep (drepcod, drepnome) VALUES (3, 'BALCAO')");
+				Screen.Sql("INSERT INTO dtra (dtracod, dtranome) VALUES (1, 'PROPRIO')");
+				Screen.Sql("INSERT INTO dccd (dcccod, dccdepto, dccdnome) VALUES (1, 1, 'VENDAS')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mproprven, mumcod, mcfcod, mctcod) VALUES ('P1', 'PRODUTO UM', 2.5, 'UN', '', '')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mproprven, mumcod, mcfcod, mctcod) VALUES ('P2', 'PRODUTO DOIS', 0.8, 'UN', '', '')");
+				Started(context);
+				decimal total = 0;
+				s.Run(() => new wfatnotaesp(context, -1, Model()).execute(), p =>
+				{
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_dcliin"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cancel"));
+				}, p =>
+				{
+					Type(p, "edtdclicod", 6);
+					Type(p, "edtfocod", (short)5102);
+					Type(p, "edtdrepcod", 3);
+					Type(p, "edtdtracod", 1);
+					Type(p, "edtdcccod", (short)1);
+					Type(p, "edtdccdepto", (short)1);
+					GXSubfileTRN grid = Screen.Get<GXSubfileTRN>(p, "subGrid1");
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+					foreach (string[] line in new[] { new[] { "1", "P1", "5102", "4", "2.5", "10" }, new[] { "2", "P2", "5102", "10", "0.8", "8" } })
+					{
+						int row = view.Rows.Count - 1;
+						int[] columns = { 0, 1, 3, 7, 8, 9 };
+						for (int i = 0; i < columns.Length; i++)
+						{
+							int c = columns[i];
+							view.CurrentCell = view.Rows[row].Cells[c];
+							view.BeginEdit(true);
+							view.EditingControl.Text = line[i];
+							view.EndEdit();
+							p.DispatchLostFocus(grid.getColumn(c));
+						}
+						// The line is left from its last cell (the note), which keeps its total.
+						view.CurrentCell = view.Rows[row].Cells[17];
+						p.DispatchLostFocus(grid.getColumn(17));
+					}
+					total = Screen.Get<GUIObjectDecimal>(p, "edtfnFttpro").getValue().ToDecimal();
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(18m, total);
+				Assert.Equal("6|5102|3", Convert.ToString(Screen.Scalar("SELECT dclicod || '|' || focod || '|' || drepcod FROM fnota WHERE destcod = 1")));
+				Assert.Equal("P1 10|P2 8", Convert.ToString(Screen.Scalar("SELECT group_concat(mprocod || ' ' || fnpprToT, '|') FROM (SELECT * FROM fnotaP WHERE destcod = 1 ORDER BY fnPseqItem)")));
+				Assert.Equal(0L, Screen.Scalar("SELECT COUNT(*) FROM fnotaE"));
+			}
+		}
+
 		// The client register of an S-Dist branch (tdclis, which "Clientes" (mdcliview) opens): a
 		// client opened for change shows its name; a new name confirmed is saved.
 		[Fact]

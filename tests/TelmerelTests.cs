@@ -260,7 +260,7 @@ namespace Tests
 					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdcccod"));
 					Type(p, "edtdccnome", "VENDAS");
 					GXSubfileTRN grid = Screen.Get<GXSubfileTRN>(p, "subDd");
-					Assert.Equal(1, grid.getItemCount());
+					Assert.Equal(1, grid.getSize());
 					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
 					foreach (object[] cell in new[] { new object[] { 0, "3" }, new object[] { 1, "LOJA" } })
 					{
@@ -275,7 +275,7 @@ namespace Tests
 					Assert.Equal("LOJA", Scalar(context, "SELECT dccdnome FROM dccd WHERE dcccod = @p0 AND dccdepto = @p1", 5, 3));
 					Screen.Get<GUIObjectShort>(p, "edtdcccod").setValue((short)5);
 					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdcccod"));
-					Assert.Equal(2, grid.getItemCount());
+					Assert.Equal(2, grid.getSize());
 					Assert.Equal(1, grid.getElementAt(0).isLoaded());
 					p.cleanup();
 				});

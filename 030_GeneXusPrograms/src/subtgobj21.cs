@@ -226,10 +226,10 @@ namespace GeneXus.Programs {
       public override int isChanged( )
       {
          // Flags the row when the user edited it, it was inserted, or any of level, date, user or
-         // par1 differs from its Z copy. The date is compared as it is with the stored ZgobjUdtalt
-         // (a DateTime never equals its AnyDateToJDate form, which counted every row as changed).
+         // par1 differs from its Z copy. The date is converted with AnyDateToJDate before
+         // comparing it to the stored ZgobjUdtalt.
          if ( ( ( userModified ) || ( inserted ) || ( ZgObjUnivel != gObjUnivel ) ||
-          ( !ZgobjUdtalt.Equals(gobjUdtalt)) || ( ZgObjUusr != gObjUusr ) || ( ZgObjUpar1 != gObjUpar1 )
+          ( !ZgobjUdtalt.Equals( GeneXus.Windows.GxConvert.AnyDateToJDate( gobjUdtalt ))) || ( ZgObjUusr != gObjUusr ) || ( ZgObjUpar1 != gObjUpar1 )
 )   )
          {
             return 1 ;
@@ -241,7 +241,7 @@ namespace GeneXus.Programs {
       {
          // Same test as isChanged, but userModified is left out, so a row the user only touched
          // without changing a tracked value returns 0.
-         if ( ( ( inserted ) || ( ZgObjUnivel != gObjUnivel ) || ( !ZgobjUdtalt.Equals(gobjUdtalt)) || ( ZgObjUusr != gObjUusr ) || ( ZgObjUpar1 != gObjUpar1 )
+         if ( ( ( inserted ) || ( ZgObjUnivel != gObjUnivel ) || ( !ZgobjUdtalt.Equals( GeneXus.Windows.GxConvert.AnyDateToJDate( gobjUdtalt ))) || ( ZgObjUusr != gObjUusr ) || ( ZgObjUpar1 != gObjUpar1 )
 )   )
          {
             return 1 ;

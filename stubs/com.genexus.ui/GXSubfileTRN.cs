@@ -58,8 +58,10 @@ namespace com.genexus.ui
 			base.addElement(element);
 		}
 
-		public override int getItemCount() { return rows.Count; }
-		public override GXSubfileElement getElementAt(int i) { return rows[i]; }
+		// The lines the transaction checks and saves: those read by the load or typed on. A line
+		// neither loaded nor touched (the blank one shown for a new line) is not among them.
+		public override int getItemCount() { return rows.Count(e => !e.insertedNotUserModified()); }
+		public override GXSubfileElement getElementAt(int i) { return rows.Where(e => !e.insertedNotUserModified()).ElementAt(i); }
 
 		// A copy of the current row, to be checked without changing the row itself.
 		public override GXSubfileElement cloneCurrentElement()
