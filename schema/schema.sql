@@ -473,6 +473,16 @@ CREATE TABLE IF NOT EXISTS fatcompr (destcod INTEGER, fncod INTEGER, fnserie TEX
 CREATE TABLE IF NOT EXISTS mater (mprocod TEXT PRIMARY KEY, mpronome TEXT);
 -- part 025: dufs (rfatcomcp)
 CREATE TABLE IF NOT EXISTS dufs (dufcod TEXT PRIMARY KEY, dcepIBGE INTEGER);
+-- part 035: the open-titles statement rrextab (and rrextabtxt, pmtscarne, pgpp0010) names the branch, the client,
+-- the courses and the titles so: destinos and destinatario the rows of dest; dclientes the client with its postal
+-- code's city and its class's year; eclient the courses; rtitulos the receivables with the client's and the
+-- bank's settings; ptitulos the payables, none of them taken as received (ptitrec 0)
+CREATE VIEW IF NOT EXISTS destinos AS SELECT * FROM dest;
+CREATE VIEW IF NOT EXISTS destinatario AS SELECT * FROM dest;
+CREATE VIEW IF NOT EXISTS dclientes AS SELECT P.dcepIBGE, C.dclicod, C.dclinome, C.dclifan, C.dcliaval, C.dcliend, C.dcliendNR, C.dclibai, I.dcepcid, C.dcliendcob, C.dcliendcobNR, C.dclibaicob, C.dclicidcob, C.eCcod, T.eTano, C.dcliAEturma, C.dcepcod, C.dclicgccpf, C.dcliref3, C.dcliGrec, C.dclidiasfat, C.dclirefD3, C.dclipar40, C.dclidtlim FROM dcli C LEFT JOIN dcep P ON P.dcepcod = C.dcepcod LEFT JOIN dIBGE I ON I.dcepIBGE = P.dcepIBGE LEFT JOIN extclientesExtTurma T ON T.eTurma = C.dcliAEturma;
+CREATE VIEW IF NOT EXISTS eclient AS SELECT * FROM extclientesExtCurso;
+CREATE VIEW IF NOT EXISTS rtitulos AS SELECT T.*, C.dclicasaP, C.dclidesctoNF, B.dbcoAtraso, B.dbcoPerCob FROM rtit T LEFT JOIN dcli C ON C.dclicod = T.dclicod LEFT JOIN dbco B ON B.dbcocod = T.rtitbco;
+CREATE VIEW IF NOT EXISTS ptitulos AS SELECT *, 0 AS ptitrec FROM ptit;
 -- part 043: EMPRESA (pnfcecabecalhorodape)
 CREATE TABLE IF NOT EXISTS EMPRESA (dempcod INTEGER PRIMARY KEY, dempnome TEXT, demptel INTEGER, dempddd TEXT, dcepcod INTEGER, dufcod TEXT, dcepcid TEXT, dempbai TEXT, dempEndComp TEXT, dempEndNR TEXT, dempend TEXT, dempcgc INTEGER, dempinscest TEXT, dempinscmun TEXT);
 -- part 043: CEP (pnfcecabecalhorodape)

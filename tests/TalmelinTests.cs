@@ -688,6 +688,64 @@ namespace Tests
 			}
 		}
 
+		// The client view's open-titles statement (wdcliviewg's "Extrato" image, rrextab, due up to
+		// the date typed, any document type "99"): the two titles typed in trtit for client 5 are
+		// listed with their open amounts.
+		[Fact]
+		public void OpenTitlesStatementListsTheTitlesTypedForTheClient()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclisaldodv) VALUES (5, 'TRANSPORTES SUL', 0)");
+				Screen.Sql("INSERT INTO rdoc (rdoctipo, rdocdesc) VALUES ('DP', 'DUPLICATA')");
+				Screen.Sql("INSERT INTO drep (drepcod, drepnome, drepAtivo) VALUES (1, 'BALCAO', 0)");
+				Screen.Sql("INSERT INTO dcc (dcccod, dccnome) VALUES (1, 'GERAL')");
+				Screen.Sql("INSERT INTO dccd (dcccod, dccdepto, dccdnome) VALUES (1, 1, 'VENDAS')");
+				Screen.Sql("INSERT INTO rpar (rparcod, rpardesc) VALUES (1, 'LOTE 1')");
+				Started(context);
+				short destcod = 1;
+				s.Run(() => new trtit(context, -1, Model()).execute(ref destcod), p =>
+				{
+					Type(p, "edtdestcod", (short)1);
+					foreach (object[] title in new[] { new object[] { 500, 150m }, new object[] { 501, 80m } })
+					{
+						Type(p, "edtrtitcod", (int)title[0]);
+						Type(p, "edtrtitser", "A");
+						Type(p, "edtdclicod", 5);
+						Type(p, "edtrtitdtemi", new DateTime(2026, 12, 1));
+						Type(p, "edtrtitdtven", new DateTime(2026, 12, 31));
+						Type(p, "edtrtitvrtit", (decimal)title[1]);
+						Type(p, "edtrtitvrab", (decimal)title[1]);
+						p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					}
+					p.cleanup();
+				});
+				int dclicod = 5;
+				string sic = "";
+				GXAsk.Type = prompt => "";
+				try
+				{
+					s.Run(() => new wdcliviewg(context, -1, Model()).execute(ref dclicod, ref sic), p =>
+					{
+						Type(p, "edtavDtf", new DateTime(2026, 12, 31));
+						Type(p, "edtavCapdoctipo", "99");
+						p.mouseEventDispatch(Screen.Get<object>(p, "imgImg_extratoab"), 1);
+						p.cleanup();
+					});
+				}
+				finally
+				{
+					GXAsk.Type = null;
+				}
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rrextab.txt"));
+				Assert.Contains("TRANSPORTES SUL", report);
+				Assert.Contains("\"150.00\"", report);
+				Assert.Contains("\"80.00\"", report);
+			}
+		}
+
 		// trtit's "Alteração" (wrtitaltera → prtitaltera): a title of the branch is found by
 		// number and series, and its new due date, situation and history are saved; the bank is
 		// kept when no new one is given.
