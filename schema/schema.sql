@@ -148,8 +148,8 @@ CREATE TABLE IF NOT EXISTS mcolecao (mcolecao INTEGER, mcolRPL INTEGER, mcolUsr 
 CREATE TABLE IF NOT EXISTS ebl (eBLreg INTEGER, mcolecao INTEGER);
 -- part 045: drota
 CREATE TABLE IF NOT EXISTS drota (drotacod INTEGER, drotaRPL INTEGER, drotausr INTEGER, drotanome TEXT, drotacid TEXT, drotameta NUMERIC, drotaqtvis INTEGER, drotaxvr1 NUMERIC, drotaXvr2 NUMERIC, drotadtalt DATETIME, PRIMARY KEY (drotacod));
--- part 045: V_ROTAROJA
-CREATE TABLE IF NOT EXISTS V_ROTAROJA (dclicod INTEGER, drotacod INTEGER, drepcod INTEGER, dcepcod INTEGER, dcepIBGE INTEGER, fnpedven TEXT, fnDocTipo TEXT, fnConPag INTEGER, dcliramaltra TEXT, dufcod TEXT, dclinome TEXT, fndtemi DATETIME, fnmsg1 TEXT, dclicgccpf TEXT, dclifan TEXT, dcliendNR TEXT, dcliinscest TEXT, dclibai TEXT, dcliend TEXT, fnpar10 INTEGER, fndtsai DATETIME, fnSit019 INTEGER, destcod INTEGER, fncod INTEGER, fnserie TEXT, fnttcom NUMERIC, rotacapacidade INTEGER);
+-- part 045: V_ROTAROJA (rfatcarregafat; tdcep and tdrota read it too): the invoices of fnota with their client, the route of the client, the postal code's city and state (no route capacity is kept: 0)
+CREATE VIEW IF NOT EXISTS V_ROTAROJA AS SELECT F.dclicod, C.drotacod, F.drepcod, C.dcepcod, P.dcepIBGE, F.fnpedven, F.fnDocTipo, F.fnConPag, C.dcliramaltra, I.dufcod, C.dclinome, F.fndtemi, F.fnmsg1, C.dclicgccpf, C.dclifan, C.dcliendNR, C.dcliinscest, C.dclibai, C.dcliend, F.fnpar10, F.fndtsai, F.fnSit019, F.destcod, F.fncod, F.fnserie, F.fnttcom, 0 AS rotacapacidade FROM fnota F JOIN dcli C ON C.dclicod = F.dclicod LEFT JOIN dcep P ON P.dcepcod = C.dcepcod LEFT JOIN dIBGE I ON I.dcepIBGE = P.dcepIBGE;
 -- part 045: fmsg
 CREATE TABLE IF NOT EXISTS fmsg (fmDestcod INTEGER, fmcod INTEGER, fmRPL INTEGER, fmusr INTEGER, fmdesc TEXT, fmvalor INTEGER, fmhis TEXT, fmpar1 INTEGER, fmNFitens INTEGER, fmpar10 INTEGER, fmpar11 INTEGER, fmpar12 INTEGER, fmpar13 INTEGER, fmpar14 NUMERIC, fmpar15 DATETIME, fmpar16 TEXT, fmdtalt DATETIME, PRIMARY KEY (fmDestcod, fmcod));
 -- part 045: mfam
@@ -447,32 +447,32 @@ CREATE TABLE IF NOT EXISTS gcH (gcHcod INTEGER, gcHdesc TEXT);
 CREATE TABLE IF NOT EXISTS gpBombasLacre (gpBLpar11 INTEGER, destcod INTEGER, gpBombaCod INTEGER, gpBLdtApli DATETIME, gpBLlacreAtual TEXT, gpBLcod INTEGER, gpBLlacre TEXT, gpBLpar01 INTEGER, gpBLpar02 NUMERIC, gpBLpar03 NUMERIC, gpBLpar04 TEXT, gpBLtecnicoCNPJ TEXT, gpBLtecnicoCPF TEXT, gpBLmotivo TEXT, gpBLpar10 TEXT, gpBLpar12 NUMERIC, gpBLpar13 TEXT, gpBLpar14 DATETIME, gpBLpar15 TEXT, gpBLpar16 TEXT, gpBLusr INTEGER, gpBLdtAlt DATETIME);
 -- part 044: popcom
 CREATE TABLE IF NOT EXISTS popcom (popCod INTEGER, popOPExt INTEGER, pop2qtdeP NUMERIC, mprocod TEXT, pfabRef TEXT, pop2qtdeR NUMERIC, pop2qtdePerda NUMERIC, pop2Etapa INTEGER, destcod INTEGER);
--- part 025: DESTINAT (rfatcarregafat: the branch's fantasy name)
-CREATE TABLE IF NOT EXISTS DESTINAT (destcod INTEGER PRIMARY KEY, destfan TEXT);
--- part 025: V_NFESVEND (rfatcarregafat: the items of an invoice with their product)
-CREATE TABLE IF NOT EXISTS V_NFESVEND (destcod INTEGER, fncod INTEGER, fnserie TEXT, fnPseqItem INTEGER, fnpqtfat NUMERIC, fnpprToT NUMERIC, fnpprliq NUMERIC, fnpqtVol INTEGER, mumcod TEXT, mpronome TEXT, mprocod TEXT, mgrcod INTEGER, PRIMARY KEY (destcod, fncod, fnserie, fnPseqItem));
+-- part 025: DESTINAT (rfatcarregafat: the branch's fantasy name): the rows of dest
+CREATE VIEW IF NOT EXISTS DESTINAT AS SELECT * FROM dest;
+-- part 025: V_NFESVEND (rfatcarregafat: the items of an invoice with their product): the rows of fnotaP with mpro
+CREATE VIEW IF NOT EXISTS V_NFESVEND AS SELECT P.destcod, P.fncod, P.fnserie, P.fnPseqItem, P.fnpqtfat, P.fnpprToT, P.fnpprliq, P.fnpqtVol, M.mumcod, M.mpronome, P.mprocod, M.mgrcod FROM fnotaP P JOIN mpro M ON M.mprocod = P.mprocod;
 -- part 025: TABTMP1 (rfatcarregafat reads back the summary rows pgravatabtmp writes to tabtmp under its run flag: the same rows)
 CREATE VIEW IF NOT EXISTS TABTMP1 AS SELECT * FROM tabtmp;
 -- part 025: MPROGRP
 CREATE TABLE IF NOT EXISTS MPROGRP (mgrcod INTEGER PRIMARY KEY, mgrd1 NUMERIC, mgrnome TEXT);
 -- part 025: MCONPAG
 CREATE TABLE IF NOT EXISTS MCONPAG (mcpcod INTEGER PRIMARY KEY, mcp13 NUMERIC, mcpnome TEXT);
--- part 025: destin (rfatcomcp)
-CREATE TABLE IF NOT EXISTS destin (destcod INTEGER PRIMARY KEY, destfan TEXT, dufcod TEXT);
--- part 025: fatcomcp (rfatcomcp: the invoices)
-CREATE TABLE IF NOT EXISTS fatcomcp (destcod INTEGER, fncod INTEGER, fnserie TEXT, drepcod INTEGER, fnDocTipo TEXT, fnConPag INTEGER, fndtemi DATETIME, dclicod INTEGER, fnvrdp1 NUMERIC, fndtdp1 DATETIME, fnvrdp2 NUMERIC, fndtdp2 DATETIME, fnvrdp3 NUMERIC, fndtdp3 DATETIME, fnvrdp4 NUMERIC, fndtdp4 DATETIME, fnvrdp5 NUMERIC, fndtdp5 DATETIME, fnvrdp6 NUMERIC, fndtdp6 DATETIME, fnvrdp7 NUMERIC, fndtdp7 DATETIME, fnvrdp8 NUMERIC, fndtdp8 DATETIME, fnvrdp9 NUMERIC, fndtdp9 DATETIME, fnvrdp10 NUMERIC, fndtdp10 DATETIME, fnvrdp11 NUMERIC, fndtdp11 DATETIME, fnvrdp12 NUMERIC, fndtdp12 DATETIME, fnSit019 INTEGER, fnttpro NUMERIC, fnttcom NUMERIC, fnTipoES TEXT, PRIMARY KEY (destcod, fncod, fnserie));
--- part 025: destcc (rfatcomcp)
-CREATE TABLE IF NOT EXISTS destcc (destcod INTEGER, dcccod INTEGER, dccdepcod INTEGER, dccdepto INTEGER, PRIMARY KEY (destcod, dcccod, dccdepcod));
--- part 025: dclien (rfatcomcp)
-CREATE TABLE IF NOT EXISTS dclien (dclicod INTEGER PRIMARY KEY, dclinome TEXT, dcepcod INTEGER, dclicgccpf TEXT, dcliinscest TEXT, dclibai TEXT, dcliend TEXT);
--- part 025: drepre (rfatcomcp)
-CREATE TABLE IF NOT EXISTS drepre (drepcod INTEGER PRIMARY KEY, drepnome TEXT, drepsta INTEGER, dufcod TEXT);
--- part 025: fatcompr (rfatcomcp: the items)
-CREATE TABLE IF NOT EXISTS fatcompr (destcod INTEGER, fncod INTEGER, fnserie TEXT, fnPseqItem INTEGER, mprocod TEXT, fnpLocal INTEGER, fnpicms NUMERIC, fnpqtfat NUMERIC, fnpprliq NUMERIC, fnpvrcom NUMERIC, fndtemi DATETIME, PRIMARY KEY (destcod, fncod, fnserie, fnPseqItem));
--- part 025: mater (rfatcomcp)
-CREATE TABLE IF NOT EXISTS mater (mprocod TEXT PRIMARY KEY, mpronome TEXT);
--- part 025: dufs (rfatcomcp)
-CREATE TABLE IF NOT EXISTS dufs (dufcod TEXT PRIMARY KEY, dcepIBGE INTEGER);
+-- part 025: destin (rfatcomcp): the branches of dest with their state
+CREATE VIEW IF NOT EXISTS destin AS SELECT destcod, destfan, destuf AS dufcod FROM dest;
+-- part 025: fatcomcp (rfatcomcp: the invoices): the rows of fnota
+CREATE VIEW IF NOT EXISTS fatcomcp AS SELECT * FROM fnota;
+-- part 025: destcc (rfatcomcp): the departments (dccd) of the cost centres (dcc) of a branch
+CREATE VIEW IF NOT EXISTS destcc AS SELECT C.dccEstab AS destcod, D.dcccod, D.dccdepto AS dccdepcod, D.dccdepto FROM dccd D JOIN dcc C ON C.dcccod = D.dcccod;
+-- part 025: dclien (rfatcomcp): the rows of dcli
+CREATE VIEW IF NOT EXISTS dclien AS SELECT * FROM dcli;
+-- part 025: drepre (rfatcomcp): the representatives of drep, status 1 when active (drepAtivo 0), with the state of their postal code
+CREATE VIEW IF NOT EXISTS drepre AS SELECT R.drepcod, R.drepnome, CASE WHEN IFNULL(R.drepAtivo, 0) = 0 THEN 1 ELSE 0 END AS drepsta, I.dufcod FROM drep R LEFT JOIN dcep P ON P.dcepcod = R.drepcep LEFT JOIN dIBGE I ON I.dcepIBGE = P.dcepIBGE;
+-- part 025: fatcompr (rfatcomcp: the items): the rows of fnotaP with their invoice's date
+CREATE VIEW IF NOT EXISTS fatcompr AS SELECT P.*, F.fndtemi FROM fnotaP P JOIN fnota F ON F.destcod = P.destcod AND F.fncod = P.fncod AND F.fnserie = P.fnserie;
+-- part 025: mater (rfatcomcp): the rows of mpro
+CREATE VIEW IF NOT EXISTS mater AS SELECT * FROM mpro;
+-- part 025: dufs (rfatcomcp): the states of duf with their IBGE code
+CREATE VIEW IF NOT EXISTS dufs AS SELECT dufcod, dufCodIBGE AS dcepIBGE FROM duf;
 -- part 035: the open-titles statement rrextab (and rrextabtxt, pmtscarne, pgpp0010) names the branch, the client,
 -- the courses and the titles so: destinos and destinatario the rows of dest; dclientes the client with its postal
 -- code's city and its class's year; eclient the courses; rtitulos the receivables with the client's and the

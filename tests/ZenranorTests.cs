@@ -447,9 +447,26 @@ namespace Tests
 			}
 		}
 
-		// Carregamento, "Faturado-NF" (rfatcarregafat): the invoices of the exit day typed
-		// (V_ROTAROJA) with their items (V_NFESVEND) and the product summary; an invoice of
-		// another exit day is left out.
+		// The invoices the jobs write (fnota, fnotaP) for branch 1 (RS), representative 3 (RS):
+		// 10 of client 5 (P1 4 x 2.5, P2 10 x 0.8: 18.00) and 11 of client 7 (P1 10 x 2.5: 25.00),
+		// issued and leaving on the day, and 12 of client 8 (P1 3 x 2.5: 7.50) five days later.
+		private static void Invoices(DateTime day)
+		{
+			Screen.Sql("INSERT INTO dest (destcod, destnome, destfan, destuf) VALUES (1, 'DISTRIBUIDORA NORTE LTDA', 'DISTRIBUIDORA NORTE', 'RS')");
+			Screen.Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (4314902, 'PORTO ALEGRE', 'RS')");
+			Screen.Sql("INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (90000000, 4314902)");
+			Screen.Sql("INSERT INTO dcc (dcccod, dccnome, dccEstab) VALUES (1, 'GERAL', 1)");
+			Screen.Sql("INSERT INTO dccd (dcccod, dccdepto, dccdnome) VALUES (1, 1, 'VENDAS')");
+			Screen.Sql("INSERT INTO drep (drepcod, drepnome, drepAtivo, drepcep) VALUES (3, 'CARLOS', 0, 90000000)");
+			Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dcepcod, drotacod) VALUES (5, 'MERCADO BOM', 90000000, 0), (7, 'PADARIA SOL', 90000000, 0), (8, 'BAR DO ZE', 90000000, 0)");
+			Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mumcod, mgrcod) VALUES ('P1', 'ARROZ BRANCO', 'UN', 1), ('P2', 'FEIJAO PRETO', 'UN', 1)");
+			Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, drepcod, fndtemi, fndtsai, fnTipoES, fnSit019, fnttpro, fnttnf, fnttcom) VALUES (1, 10, '1', 5, 3, @p0, @p0, 'S', 0, 18, 18, 0), (1, 11, '1', 7, 3, @p0, @p0, 'S', 0, 25, 25, 0), (1, 12, '1', 8, 3, @p1, @p1, 'S', 0, 7.5, 7.5, 0)", day, day.AddDays(5));
+			Screen.Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpLocal, fnpqtfat, fnpprliq, fnpprToT, fnpqtVol) VALUES (1, 10, '1', 1, 'P1', 0, 4, 2.5, 10, 1), (1, 10, '1', 2, 'P2', 0, 10, 0.8, 8, 1), (1, 11, '1', 1, 'P1', 0, 10, 2.5, 25, 1), (1, 12, '1', 1, 'P1', 0, 3, 2.5, 7.5, 1)");
+		}
+
+		// Carregamento, "Faturado-NF" (rfatcarregafat): the invoices of representative 3 leaving on
+		// the day typed (V_ROTAROJA, of fnota with the client) with their items (V_NFESVEND, of
+		// fnotaP with the product) and totals; the invoice leaving another day is left out.
 		[Fact]
 		public void InvoicedLoadingReportListsTheInvoicesOfTheExitDay()
 		{
@@ -457,30 +474,30 @@ namespace Tests
 			{
 				IGxContext context = Database(s);
 				DateTime day = new DateTime(2026, 11, 10);
-				Screen.Sql("INSERT INTO DESTINAT (destcod, destfan) VALUES (0, 'DISTRIBUIDORA NORTE')");
-				Screen.Sql("INSERT INTO V_ROTAROJA (destcod, fncod, fnserie, dclicod, dclinome, drotacod, drepcod, fndtemi, fndtsai, fnSit019, fnpar10, fnttcom, rotacapacidade) VALUES (0, 40, '1', 7, 'MERCADO BOM', 0, 0, @p0, @p1, 0, 0, 15, 0)", day, day.AddDays(1));
-				Screen.Sql("INSERT INTO V_ROTAROJA (destcod, fncod, fnserie, dclicod, dclinome, drotacod, drepcod, fndtemi, fndtsai, fnSit019, fnpar10, fnttcom, rotacapacidade) VALUES (0, 41, '1', 8, 'PADARIA SOL', 0, 0, @p0, @p1, 0, 0, 20, 0)", day, day.AddDays(2));
-				Screen.Sql("INSERT INTO V_NFESVEND (destcod, fncod, fnserie, fnPseqItem, mprocod, mpronome, mumcod, mgrcod, fnpqtfat, fnpprliq, fnpprToT, fnpqtVol) VALUES (0, 40, '1', 1, 'A1', 'ARROZ BRANCO', 'UN', 1, 3, 5, 15, 1)");
-				Screen.Sql("INSERT INTO V_NFESVEND (destcod, fncod, fnserie, fnPseqItem, mprocod, mpronome, mumcod, mgrcod, fnpqtfat, fnpprliq, fnpprToT, fnpqtVol) VALUES (0, 41, '1', 1, 'F1', 'FEIJAO', 'UN', 1, 4, 5, 20, 1)");
+				Invoices(day);
 				User(context);
 				s.Run(() => new wfatcarrega(context, -1, new ModelContext(typeof(wfatcarrega))).execute(), p =>
 				{
-					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtsaidai").setValue(day.AddDays(1));
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtsaidai").setValue(day);
 					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemii").setValue(day);
-					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemif").setValue(day);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemif").setValue(day.AddDays(5));
+					Screen.Get<GUIObjectInt>(p, "edtavRep").setValue(3);
 					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement1"));
 					p.cleanup();
 				});
 				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "rfatcarregafat.txt"));
 				Assert.Contains("MERCADO BOM", report);
-				Assert.Contains("ARROZ BRANCO", report);
-				Assert.DoesNotContain("PADARIA SOL", report);
-				Assert.DoesNotContain("FEIJAO", report);
+				Assert.Contains("PADARIA SOL", report);
+				Assert.Contains("FEIJAO PRETO", report);
+				Assert.Contains("\"18.000\"", report);
+				Assert.Contains("\"25.000\"", report);
+				Assert.DoesNotContain("BAR DO ZE", report);
 			}
 		}
 
-		// Comissão, "Comissão-CP" (rfatcomcp): the invoices of the period of a salesperson of the
-		// branch's state with their items; an invoice out of the period is left out.
+		// Comissão, "Comissão-CP" (rfatcomcp): the invoices of the period (fatcomcp, of fnota) of a
+		// representative of the branch's state with their items (fatcompr, of fnotaP) and totals;
+		// the invoice out of the period is left out.
 		[Fact]
 		public void PayableCommissionListsTheInvoicesOfThePeriod()
 		{
@@ -488,30 +505,22 @@ namespace Tests
 			{
 				IGxContext context = Database(s);
 				DateTime day = new DateTime(2026, 11, 10);
-				Screen.Sql("INSERT INTO destin (destcod, destfan, dufcod) VALUES (0, 'DISTRIBUIDORA NORTE', 'SP')");
-				Screen.Sql("INSERT INTO destcc (destcod, dcccod, dccdepcod, dccdepto) VALUES (0, 0, 0, 0)");
-				Screen.Sql("INSERT INTO dufs (dufcod, dcepIBGE) VALUES ('SP', 35)");
-				Screen.Sql("INSERT INTO dcep (dcepcod, dufcod, dcepcid) VALUES (1000, 'SP', 'CAMPINAS')");
-				Screen.Sql("INSERT INTO drepre (drepcod, drepnome, drepsta, dufcod) VALUES (5, 'CARLOS', 1, 'SP')");
-				Screen.Sql("INSERT INTO dclien (dclicod, dclinome, dcepcod) VALUES (7, 'MERCADO BOM', 1000)");
-				Screen.Sql("INSERT INTO dclien (dclicod, dclinome, dcepcod) VALUES (8, 'PADARIA SOL', 1000)");
-				Screen.Sql("INSERT INTO mater (mprocod, mpronome) VALUES ('A1', 'ARROZ BRANCO')");
-				Screen.Sql("INSERT INTO fatcomcp (destcod, fncod, fnserie, dclicod, drepcod, fndtemi, fnSit019, fnTipoES, fnttpro, fnttcom) VALUES (0, 10, '1', 7, 5, @p0, 0, 'S', 15, 1)", day);
-				Screen.Sql("INSERT INTO fatcomcp (destcod, fncod, fnserie, dclicod, drepcod, fndtemi, fnSit019, fnTipoES, fnttpro, fnttcom) VALUES (0, 11, '1', 8, 5, @p0, 0, 'S', 20, 1)", day.AddDays(5));
-				Screen.Sql("INSERT INTO fatcompr (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpLocal, fndtemi, fnpqtfat, fnpprliq, fnpvrcom) VALUES (0, 10, '1', 1, 'A1', 0, @p0, 3, 5, 1)", day);
+				Invoices(day);
 				User(context);
 				s.Run(() => new wfatcom(context, -1, new ModelContext(typeof(wfatcom))).execute(), p =>
 				{
 					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemii").setValue(day);
 					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemif").setValue(day);
-					Screen.Get<GUIObjectString>(p, "edtavUf").setValue("SP");
+					Screen.Get<GUIObjectString>(p, "edtavUf").setValue("RS");
 					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement1"));
 					p.cleanup();
 				});
 				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "rfatcomcp.txt"));
 				Assert.Contains("MERCADO BOM", report);
-				Assert.Contains("ARROZ BRANCO", report);
-				Assert.DoesNotContain("PADARIA SOL", report);
+				Assert.Contains("PADARIA SOL", report);
+				Assert.Contains("\"18.00\"", report);
+				Assert.Contains("\"25.00\"", report);
+				Assert.DoesNotContain("BAR DO ZE", report);
 			}
 		}
 
