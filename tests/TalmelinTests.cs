@@ -688,6 +688,64 @@ namespace Tests
 			}
 		}
 
+		// The client view's open-titles statement (wdcliviewg's "Extrato" image, rrextab, due up to
+		// the date typed, any document type "99"): the two titles typed in trtit for client 5 are
+		// listed with their open amounts.
+		[Fact]
+		public void OpenTitlesStatementListsTheTitlesTypedForTheClient()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclisaldodv) VALUES (5, 'TRANSPORTES SUL', 0)");
+				Screen.Sql("INSERT INTO rdoc (rdoctipo, rdocdesc) VALUES ('DP', 'DUPLICATA')");
+				Screen.Sql("INSERT INTO drep (drepcod, drepnome, drepAtivo) VALUES (1, 'BALCAO', 0)");
+				Screen.Sql("INSERT INTO dcc (dcccod, dccnome) VALUES (1, 'GERAL')");
+				Screen.Sql("INSERT INTO dccd (dcccod, dccdepto, dccdnome) VALUES (1, 1, 'VENDAS')");
+				Screen.Sql("INSERT INTO rpar (rparcod, rpardesc) VALUES (1, 'LOTE 1')");
+				Started(context);
+				short destcod = 1;
+				s.Run(() => new trtit(context, -1, Model()).execute(ref destcod), p =>
+				{
+					Type(p, "edtdestcod", (short)1);
+					foreach (object[] title in new[] { new object[] { 500, 150m }, new object[] { 501, 80m } })
+					{
+						Type(p, "edtrtitcod", (int)title[0]);
+						Type(p, "edtrtitser", "A");
+						Type(p, "edtdclicod", 5);
+						Type(p, "edtrtitdtemi", new DateTime(2026, 12, 1));
+						Type(p, "edtrtitdtven", new DateTime(2026, 12, 31));
+						Type(p, "edtrtitvrtit", (decimal)title[1]);
+						Type(p, "edtrtitvrab", (decimal)title[1]);
+						p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					}
+					p.cleanup();
+				});
+				int dclicod = 5;
+				string sic = "";
+				GXAsk.Type = prompt => "";
+				try
+				{
+					s.Run(() => new wdcliviewg(context, -1, Model()).execute(ref dclicod, ref sic), p =>
+					{
+						Type(p, "edtavDtf", new DateTime(2026, 12, 31));
+						Type(p, "edtavCapdoctipo", "99");
+						p.mouseEventDispatch(Screen.Get<object>(p, "imgImg_extratoab"), 1);
+						p.cleanup();
+					});
+				}
+				finally
+				{
+					GXAsk.Type = null;
+				}
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rrextab.txt"));
+				Assert.Contains("TRANSPORTES SUL", report);
+				Assert.Contains("\"150.00\"", report);
+				Assert.Contains("\"80.00\"", report);
+			}
+		}
+
 		// trtit's "Alteração" (wrtitaltera → prtitaltera): a title of the branch is found by
 		// number and series, and its new due date, situation and history are saved; the bank is
 		// kept when no new one is given.
@@ -854,6 +912,72 @@ namespace Tests
 					Assert.Contains("GAS", System.Linq.Enumerable.Select(System.Linq.Enumerable.Cast<System.Windows.Forms.DataGridViewCell>(items.Rows[0].Cells), c => Convert.ToString(c.Value).Trim()));
 					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cancel"));
 				});
+			}
+		}
+
+		// "Notas Fiscais Especiais" Incluir (wfatnotaesp opens tfatnotaesp for number 999999): the
+		// client, nature and representative typed with two product lines in the grid; Confirma
+		// saves the invoice with its two lines and their total, and not the blank line below them.
+		[Fact]
+		public void NewSpecialInvoiceIsSavedWithItsTwoLines()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO CENTRAL LTDA', 'POSTO CENTRAL')");
+				Screen.Sql("INSERT INTO demp (dempcod, dempnome, dempNFserie, dempTipoAmb) VALUES (1, 'POSTO CENTRAL LTDA', '1', '')");
+				Screen.Sql("INSERT INTO fmsg (fmDestcod, fmcod, fmdesc, fmvalor, fmNFitens) VALUES (1, 1, 'Nr.Nota Fiscal Atual - SAIDA. =>Serie:1', 20, 0)");
+				Screen.Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (4314902, 'PORTO ALEGRE', 'RS')");
+				Screen.Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (90000000, 4314902, 'RS')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dcepcod, dclicgccpf) VALUES (6, 'MERCADO CENTRAL', 90000000, '12345678000195')");
+				Screen.Sql("INSERT INTO fnat (focod, fonome) VALUES (5102, 'VENDA DE MERCADORIA')");
+				Screen.Sql("INSERT INTO drep (drepcod, drepnome) VALUES (3, 'BALCAO')");
+				Screen.Sql("INSERT INTO dtra (dtracod, dtranome) VALUES (1, 'PROPRIO')");
+				Screen.Sql("INSERT INTO dccd (dcccod, dccdepto, dccdnome) VALUES (1, 1, 'VENDAS')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mproprven, mumcod, mcfcod, mctcod) VALUES ('P1', 'PRODUTO UM', 2.5, 'UN', '', '')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mproprven, mumcod, mcfcod, mctcod) VALUES ('P2', 'PRODUTO DOIS', 0.8, 'UN', '', '')");
+				Started(context);
+				decimal total = 0;
+				s.Run(() => new wfatnotaesp(context, -1, Model()).execute(), p =>
+				{
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_dcliin"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cancel"));
+				}, p =>
+				{
+					Type(p, "edtdclicod", 6);
+					Type(p, "edtfocod", (short)5102);
+					Type(p, "edtdrepcod", 3);
+					Type(p, "edtdtracod", 1);
+					Type(p, "edtdcccod", (short)1);
+					Type(p, "edtdccdepto", (short)1);
+					GXSubfileTRN grid = Screen.Get<GXSubfileTRN>(p, "subGrid1");
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+					foreach (string[] line in new[] { new[] { "1", "P1", "5102", "4", "2.5", "10" }, new[] { "2", "P2", "5102", "10", "0.8", "8" } })
+					{
+						int row = view.Rows.Count - 1;
+						int[] columns = { 0, 1, 3, 7, 8, 9 };
+						for (int i = 0; i < columns.Length; i++)
+						{
+							int c = columns[i];
+							view.CurrentCell = view.Rows[row].Cells[c];
+							view.BeginEdit(true);
+							view.EditingControl.Text = line[i];
+							view.EndEdit();
+							p.DispatchLostFocus(grid.getColumn(c));
+						}
+						// The line is left from its last cell (the note), which keeps its total.
+						view.CurrentCell = view.Rows[row].Cells[17];
+						p.DispatchLostFocus(grid.getColumn(17));
+					}
+					total = Screen.Get<GUIObjectDecimal>(p, "edtfnFttpro").getValue().ToDecimal();
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(18m, total);
+				Assert.Equal("6|5102|3", Convert.ToString(Screen.Scalar("SELECT dclicod || '|' || focod || '|' || drepcod FROM fnota WHERE destcod = 1")));
+				Assert.Equal("P1 10|P2 8", Convert.ToString(Screen.Scalar("SELECT group_concat(mprocod || ' ' || fnpprToT, '|') FROM (SELECT * FROM fnotaP WHERE destcod = 1 ORDER BY fnPseqItem)")));
+				Assert.Equal(0L, Screen.Scalar("SELECT COUNT(*) FROM fnotaE"));
 			}
 		}
 
