@@ -499,7 +499,7 @@ namespace Tests
 					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
 					p.cleanup();
 				});
-				Assert.Equal(new[] { "GXM_deleinfo", "GXM_del" }, s.Messages);
+				Assert.Equal(new[] { "Confirma a exclusão do registro?", "Não é possível excluir: há registros relacionados em Div-Objetos-Usuários (RPL*)." }, s.Messages);
 				Assert.Equal(1L, System.Convert.ToInt64(Scalar("SELECT count(*) FROM gobj WHERE gobjCod = 'P-USADO'")));
 			}
 		}

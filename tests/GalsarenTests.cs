@@ -406,7 +406,7 @@ namespace Tests
 					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_delete"));
 					p.cleanup();
 				});
-				Assert.Contains("GXM_del", s.Messages);
+				Assert.Contains("Não é possível excluir: há registros relacionados em CC-Saldos.", s.Messages);
 				Assert.Equal("BRADESCO", Row("SELECT dbconome FROM dbco WHERE dbcocod = 237"));
 				Assert.Equal("CONTA MOVIMENTO", Row("SELECT ccnome FROM cccon WHERE dbcocod = 237 AND cccon = 12345"));
 			}

@@ -167,8 +167,7 @@ namespace Tests
 					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_delete"));
 					p.cleanup();
 				});
-				// The runtime's message for the key "GXM_del" (naming "MAT-Kardex") is its key here.
-				Assert.Contains("GXM_del", s.Messages);
+				Assert.Contains("Não é possível excluir: há registros relacionados em MAT-Kardex.", s.Messages);
 				Assert.Equal(1L, Screen.Scalar("SELECT COUNT(*) FROM mpro WHERE mprocod = '000123'"));
 			}
 		}

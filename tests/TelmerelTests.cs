@@ -178,7 +178,7 @@ namespace Tests
 					Type(p, "edtmumcod", "KG");
 					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_delete"));
 					Assert.Equal("QUILO", Scalar(context, "SELECT mumnome FROM mum WHERE mumcod = @p0", "KG"));
-					Assert.Contains("GXM_del", s.Messages);
+					Assert.Contains("Não é possível excluir: há registros relacionados em MAT-Produtos (RPL).", s.Messages);
 					p.cleanup();
 				});
 			}

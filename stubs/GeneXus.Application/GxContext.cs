@@ -46,7 +46,7 @@ namespace GeneXus.Application
 		// The runtime's message texts are not here: a message is known by its id.
 		public string GetMessage(string id, string language)
 		{
-			return id;
+			return GetMessage(id, new object[0]);
 		}
 
 		public string GetMessage(string id)
@@ -57,7 +57,6 @@ namespace GeneXus.Application
 		public string GetMessage(string id, object[] args)
 		{
 			return localUtil.getMessages().getMessage(id, args);
-			return id;
 		}
 
 		public void msgStatus(string message)
