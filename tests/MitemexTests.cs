@@ -294,5 +294,42 @@ namespace Tests
 				Assert.Equal("101/10/31", Screen.Scalar("SELECT catrans || '/' || calvrlan || '/' || cacaixa FROM calan WHERE destcod = 3 AND caldoc = 123"));
 			}
 		}
+
+		// The sales screen's F12 (CAIXA) starts telroLor.exe in mode 9 with the user, the password
+		// (quoted, kept as one argument), the store, the register, the PDV register and the PAF
+		// flag. The program stands here as a script under the lower-case name the build gives it,
+		// in the current folder: GXUtil.Shell finds it regardless of case and does not wait.
+		[Fact]
+		public void SalesScreenF12StartsTheCashClosingWithItsArguments()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				string exe = Path.Combine(s.Root, "telrolor.exe"), ran = Path.Combine(s.Root, "ran.txt");
+				File.WriteAllText(exe, "#!/bin/sh\nprintf '%s|' \"$@\" > \"$(dirname \"$0\")/ran.tmp\"; mv \"$(dirname \"$0\")/ran.tmp\" \"$(dirname \"$0\")/ran.txt\"\n");
+				System.Diagnostics.Process.Start("chmod", "+x " + exe).WaitForExit();
+				Screen.Sql("INSERT INTO dest (destcod, destfan) VALUES (3, 'PRAIA')");
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome) VALUES (5, 'CAIXA')");
+				Global(context, 1, 5);
+				short destcod = 3, usr = 5;
+				string senha = "AB C", nome = "CAIXA", maquina = System.Net.Dns.GetHostName(), cwd = Environment.CurrentDirectory;
+				Environment.CurrentDirectory = s.Root;
+				try
+				{
+					s.Run(() => new wmitemexg(context, -1, Model()).execute(ref destcod, ref usr, ref senha, ref nome, ref maquina), p =>
+					{
+						p.keyEventDispatch(null, com.genexus.uifactory.UIFactory.getKeyCodes().getF12());
+						p.cleanup();
+					});
+				}
+				finally
+				{
+					Environment.CurrentDirectory = cwd;
+				}
+				for (int i = 0; i < 100 && !File.Exists(ran); i++)
+					System.Threading.Thread.Sleep(100);
+				Assert.Equal("9|5|AB C|3|31|0|9|", File.ReadAllText(ran));
+			}
+		}
 	}
 }

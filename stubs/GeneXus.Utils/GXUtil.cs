@@ -23,13 +23,24 @@ namespace GeneXus.Utils
 		// Waits the given seconds; 0 when done.
 		/// <summary>
 		/// Starts a program (mode 1 normal window, 0 hidden) without waiting; 0 when started, -1
-		/// when it can't be (the Windows programs the code names are not on this machine).
+		/// when it can't be (the Windows programs the code names are not on this machine). The
+		/// command line is the program (quoted or not) and its arguments; the program is found as
+		/// exec finds it (regardless of case, in the current folder, then beside this program).
 		/// </summary>
 		public static short Shell(string command, int mode)
 		{
 			try
 			{
-				System.Diagnostics.ProcessStartInfo info = new System.Diagnostics.ProcessStartInfo(command);
+				string line = (command ?? "").Trim();
+				int end = line.StartsWith("\"") ? line.IndexOf('"', 1) + 1 : line.IndexOf(' ');
+				if (end <= 0) end = line.Length;
+				string program = line.Substring(0, end).Trim('"'), arguments = line.Substring(end).Trim();
+				string file = FileUtil.MapPath(program);
+				if (!System.IO.File.Exists(file))
+					file = FileUtil.MapPath(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, program));
+				if (!System.IO.File.Exists(file))
+					file = program;
+				System.Diagnostics.ProcessStartInfo info = new System.Diagnostics.ProcessStartInfo(file, arguments);
 				info.UseShellExecute = false;
 				info.CreateNoWindow = mode == 0;
 				System.Diagnostics.Process.Start(info);
