@@ -16,13 +16,6 @@ namespace Tests
 			return textoOut;
 		}
 
-		// The code's key is the text "YOUR_ENCRYPTION_KEY", not 32 hex digits: encrypting with it fails.
-		[Fact]
-		public void EncryptionWithTheCodesKeyFails()
-		{
-			Assert.Throws<FormatException>(() => Cripto("criptografa", "RPL-L07", ""));
-		}
-
 		// The method words are compared with their lower-case form: any other word leaves the output as given.
 		[Fact]
 		public void UnknownMethodWordLeavesTheOutput()
@@ -219,33 +212,44 @@ namespace Tests
 		// One cycle with store 5 as the other store (its received counter RPL-L05 at 2): its file 3,
 		// compressed by pcompactaarquivo as /05/MRPL-Z05.0003 on the server, is fetched, unpacked into
 		// IN and read by pdralariole00 (an MFAM line adds family 9 stamped with sequence 3), the counter
-		// goes to 3 and the file is deleted. Then the store's own file is generated: family 8 is pending
-		// (mfamRPL 0) and its line goes through pdralariocriptografia, which refuses the code's key
-		// YOUR_ENCRYPTION_KEY: the cycle stops there, family 8 is not stamped and nothing is sent.
+		// goes to 3 and the file is deleted. Then the store's own file is generated: the pending
+		// families 8 and 10 (mfamRPL 0) are written, each line encrypted by pdralariocriptografia with
+		// the code's key, stamped with the file's sequence and the file sent as /07/MRPL-Z07.0003.
+		// Store 5's cycle (its own database: P-MRPL01 5, its counter RPL-L07 at 2) then fetches that
+		// file and reads the two families into its table.
 		[Fact]
-		public void CycleReadsTheOtherStoresFileAndStopsAtTheKeyWhenItWritesItsOwn()
+		public void CycleReadsTheOtherStoresFileAndSendsItsOwnThatTheOtherStoreReads()
 		{
 			string servers = Environment.GetEnvironmentVariable("GX_SERVERS") ?? "/tmp/gxservers";
+			byte[] sent;
 			using (Screen s = Store(servers))
 			{
 				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan, destPar40) VALUES (5, 'LOJA 5', 'LOJA CINCO', 0)");
 				Screen.Sql("INSERT INTO dser (dserEst, dserpar, dserserial) VALUES (0, 'RPL-L05', 2)");
 				Screen.Sql("INSERT INTO mfam (mfamcod, mfamnome, mfamRPL) VALUES (8, 'FAMILIA OITO', 0)");
+				Screen.Sql("INSERT INTO mfam (mfamcod, mfamnome, mfamRPL) VALUES (10, 'FAMILIA DEZ', 0)");
 				string g05 = s.File("C:\\txt\\MRPL-G05.0003"), z05 = Path.Combine(s.Root, "z05");
 				File.WriteAllText(g05, "RPL-G05\u00a43\u00a4\u00a4\u00a4#EOL\r\nMFAM\u00a4I\u00a4000009\u00a4FAMILIA NOVE\u00a41.1.09\u00a45\u00a40\u00a40\u00a41.5\u00a418\u00a40\u00a401/12/26 10:00:00\u00a43\u00a41\u00a42\u00a43\u00a4#EOL\r\n#EOF\r\n3\r\n", System.Text.Encoding.GetEncoding("ISO-8859-1"));
 				short ok01;
 				new pcompactaarquivo(new GxContext(), -1, null).execute(g05, z05, out ok01);
 				File.Delete(g05);
 				File.Move(z05, Path.Combine(servers, "ftp", "05", "MRPL-Z05.0003"));
-				Exception e = Assert.ThrowsAny<Exception>(() => Cycle(s));
-				Assert.IsType<FormatException>(e.GetBaseException());
-				Assert.Contains("pdralariocriptografia", e.GetBaseException().StackTrace);
+				Cycle(s);
 				Assert.Equal("FAMILIA NOVE", Screen.Scalar("SELECT mfamnome FROM mfam WHERE mfamcod = @p0", 9));
 				Assert.Equal(3L, Screen.Scalar("SELECT mfamRPL FROM mfam WHERE mfamcod = @p0", 9));
 				Assert.Equal(3L, Screen.Scalar("SELECT dserserial FROM dser WHERE dserpar = @p0", "RPL-L05"));
-				Assert.Empty(Directory.GetFiles(s.File("C:\\txt\\mreplica\\IN")));
-				Assert.Equal(0L, Screen.Scalar("SELECT mfamRPL FROM mfam WHERE mfamcod = @p0", 8));
-				Assert.Empty(Directory.GetFiles(Path.Combine(servers, "ftp", "07")));
+				Assert.Equal(new[] { Path.Combine(servers, "ftp", "07", "MRPL-Z07.0003") }, Directory.GetFiles(Path.Combine(servers, "ftp", "07")));
+				Assert.Equal(2L, Screen.Scalar("SELECT COUNT(*) FROM mfam WHERE mfamcod IN (8, 10) AND mfamRPL = 3"));
+				sent = File.ReadAllBytes(Path.Combine(servers, "ftp", "07", "MRPL-Z07.0003"));
+			}
+			using (Screen s = Store(servers))
+			{
+				File.WriteAllBytes(Path.Combine(servers, "ftp", "07", "MRPL-Z07.0003"), sent);
+				Screen.Sql("UPDATE gobj SET gobjVr1 = 5 WHERE gobjCod = 'P-MRPL01'");
+				Screen.Sql("INSERT INTO dser (dserEst, dserpar, dserserial) VALUES (0, 'RPL-L07', 2)");
+				Cycle(s);
+				Assert.Equal("FAMILIA OITO/FAMILIA DEZ", Screen.Scalar("SELECT group_concat(mfamnome, '/') FROM (SELECT mfamnome FROM mfam WHERE mfamcod IN (8, 10) ORDER BY mfamcod)"));
+				Assert.Equal(3L, Screen.Scalar("SELECT dserserial FROM dser WHERE dserpar = @p0", "RPL-L07"));
 			}
 		}
 

@@ -1,5 +1,5 @@
-// Stand-in for the runtime's encryption: a 32-hex-digit key, and text encrypted with it (AES)
-// as Base64. Decrypting with the wrong key, or a text that is not Base64, gives "".
+// Stand-in for the runtime's encryption: a 32-hex-digit key (or a text key), and text encrypted
+// with it (AES) as Base64. Decrypting with the wrong key, or a text that is not Base64, gives "".
 using System;
 using System.Security.Cryptography;
 using System.Text;
@@ -49,8 +49,13 @@ namespace GeneXus.Encryption
 			Aes aes = Aes.Create();
 			byte[] k = new byte[16];
 			string hex = (key ?? "").Trim();
-			for (int i = 0; i < 16 && 2 * i + 1 < hex.Length; i++)
-				k[i] = Convert.ToByte(hex.Substring(2 * i, 2), 16);
+			// A key that is not 32 hex digits (a text, as pdralariocriptografia hands) is made
+			// into the cipher key from its text: the MD5 of its UTF-8 bytes.
+			if (!System.Text.RegularExpressions.Regex.IsMatch(hex, "^[0-9A-Fa-f]{32}$"))
+				k = MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(hex));
+			else
+				for (int i = 0; i < 16; i++)
+					k[i] = Convert.ToByte(hex.Substring(2 * i, 2), 16);
 			aes.Key = k;
 			aes.IV = new byte[16];
 			aes.Mode = CipherMode.CBC;

@@ -152,6 +152,11 @@ namespace GeneXus.Utils
 		{
 			if (writer == null)
 				return EOF;
+			// A record with nothing put since the last one is not written: PDralaRioGera00 ends
+			// "#EOF" and starts the count line with a dfwnext each, and its readers (pdralario's
+			// integrity check, pdralariole00) read the count on the line after "#EOF".
+			if (!lineHasField)
+				return 0;
 			writer.Write(line.ToString());
 			writer.Write("\r\n");
 			line.Clear();
@@ -177,7 +182,9 @@ namespace GeneXus.Utils
 				return Encoding.GetEncoding("ISO-8859-1");
 			if (name.ToUpper() == "ANSI")
 				return Encoding.GetEncoding(1252);
-			return name.ToUpper().Replace("-", "") == "UTF8" ? new UTF8Encoding(false) : Encoding.GetEncoding(name);
+			// UTF-8 is written with its byte order mark, by which a reader opened with the default
+			// encoding knows it (PDralaRioGera00 writes UTF-8, pdralario and pdralariole00 read it so).
+			return name.ToUpper().Replace("-", "") == "UTF8" ? new UTF8Encoding(true) : Encoding.GetEncoding(name);
 		}
 	}
 }
