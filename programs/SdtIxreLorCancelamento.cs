@@ -15,7 +15,9 @@ namespace GeneXus.Programs
 
 		public bool cancela(ref string UF, ref string xcodUF, ref string tipoAmb, ref string xtipoCert, ref string CertficadoApelido, ref string CertificadoPath, ref string CertificadoSenha, ref string xmlIN, ref string resposta)
 		{
-			return library.Cancela(ref UF, ref xcodUF, ref tipoAmb, ref xtipoCert, ref CertficadoApelido, ref CertificadoPath, ref CertificadoSenha, ref xmlIN, ref resposta);
+			// The certificate file the code names (c:\…) is found under GX_ROOT.
+			string path = GeneXus.Utils.FileUtil.MapPath(CertificadoPath);
+			return library.Cancela(ref UF, ref xcodUF, ref tipoAmb, ref xtipoCert, ref CertficadoApelido, ref path, ref CertificadoSenha, ref xmlIN, ref resposta);
 		}
 	}
 }

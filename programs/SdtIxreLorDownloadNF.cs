@@ -15,7 +15,9 @@ namespace GeneXus.Programs
 
 		public Boolean download(ref String UF, ref String xcodUF, ref String tipoAmb, ref String xtipoCert, ref String CertficadoApelido, ref String CertificadoPath, ref String CertificadoSenha, ref String xmlIN, ref String resposta)
 		{
-			return library.Download(ref UF, ref xcodUF, ref tipoAmb, ref xtipoCert, ref CertficadoApelido, ref CertificadoPath, ref CertificadoSenha, ref xmlIN, ref resposta);
+			// The certificate file the code names (c:\…) is found under GX_ROOT.
+			string path = GeneXus.Utils.FileUtil.MapPath(CertificadoPath);
+			return library.Download(ref UF, ref xcodUF, ref tipoAmb, ref xtipoCert, ref CertficadoApelido, ref path, ref CertificadoSenha, ref xmlIN, ref resposta);
 		}
 	}
 }
