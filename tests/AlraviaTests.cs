@@ -469,6 +469,63 @@ namespace Tests
 			}
 		}
 
+		// "NF-e destinadas" on notes 541 and 542 issued by branch 2 to company 1 and listed by
+		// "Consultar": both ticked ("Selecionar Todos"), "Ciência" signs each acknowledgement with
+		// company 1's certificate and the stand-in registers it (135, listed); "Download" fetches
+		// each note's XML into C:\Alravia\COMPRAS\MCOM-IMPORTA. The acknowledgement's schema is
+		// placed as a user places it.
+		[Fact]
+		public void ReceivedNotesAreAcknowledgedAndDownloaded()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Nota(s, 2, 11222333000181, 541, 12345678000195);
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fndtemi, fndtsai, fnclifor, dclicod, fnNatNome, fnTipoES, fnNFeCodStatus, fnttnf, fnttpro, fnNFeFinalidade, fnNFeModelo, fnSit019, fnlan05) VALUES (2, 542, '1', @p0, @p0, 'C', 5, 'VENDA', 'S', 0, 10, 10, 1, '55', 0, 0)", DateTime.Today);
+				Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT, fnpCT, fnPnat) VALUES (2, 542, '1', 1, 'P1', 2, 5, 10, '000', 5102)");
+				Sql("INSERT INTO dest (destcod, destnome, destTxVA) VALUES (1, 'MATRIZ', 0)");
+				Sql("INSERT INTO demp (dempcod, dcepcod, dempnome, dempcgc, dempNFserie, dempTipoAmb, dempNFeVersao, demppar21, dempNFeSenha) VALUES (1, 90000000, 'MATRIZ LTDA', 12345678000195, '1', 'H', 310, 0, '')");
+				ServersTests.MakeCertificate(s.File("C:\\AlraVia\\Certificados\\CERTIFICADO01.pfx"), "123456");
+				string xsd = s.File("C:\\AlraVia\\Schemas\\Manifestacao_Destinatario_v1.02\\EventoManifestaDestinat_v100");
+				Directory.CreateDirectory(xsd);
+				File.WriteAllText(Path.Combine(xsd, "envConfRecebto_v1.00.xsd"), "<xs:schema xmlns:xs=\"http://www.w3.org/2001/XMLSchema\" targetNamespace=\"http://www.portalfiscal.inf.br/nfe\" elementFormDefault=\"qualified\"><xs:element name=\"envEvento\"><xs:complexType><xs:sequence><xs:any processContents=\"skip\" maxOccurs=\"unbounded\"/></xs:sequence><xs:anyAttribute processContents=\"skip\"/></xs:complexType></xs:element></xs:schema>");
+				short destcod = 2, modo = 0, usr = 7, modulo = 0, offline = 0, status, erro, status09 = 0, codStat = 0;
+				int capcod = 0;
+				string serie = "1", retorno = "", xmsg, xmotivo = "";
+				System.Collections.Generic.List<string> lista = new System.Collections.Generic.List<string>();
+				string cwd = Directory.GetCurrentDirectory();
+				Directory.SetCurrentDirectory(s.Root);
+				try
+				{
+					foreach (int nota in new[] { 541, 542 })
+					{
+						int fncod = nota, notaF = nota;
+						new pnfegeraenvio(context, -1, new com.genexus.ModelContext(typeof(pnfegeraenvio))).execute(ref destcod, ref capcod, ref fncod, ref notaF, ref serie, ref modo, ref usr, ref modulo, ref offline, ref retorno, out status, out erro, out xmsg);
+					}
+					s.Run(() => new wnfedestinadas(context, -1, new com.genexus.ModelContext(typeof(wnfedestinadas))).execute(ref usr, ref status09, ref codStat, ref xmotivo), p =>
+					{
+						p.DispatchAction(Screen.Get<object>(p, "bttButtoncontrol5"));
+						p.DispatchAction(Screen.Get<object>(p, "bttBtn_sel"));
+						p.DispatchAction(Screen.Get<object>(p, "bttButtoncontrol7"));
+						p.DispatchAction(Screen.Get<object>(p, "bttButtoncontrol6"));
+						System.Windows.Forms.ComboBox box = ((com.genexus.ui.GXListBox)Screen.Get<com.genexus.ui.GUIObjectInt>(p, "lstavLista").getGXComponent()).Control;
+						foreach (object item in box.Items) lista.Add(item.ToString());
+						p.cleanup();
+					});
+				}
+				finally
+				{
+					Directory.SetCurrentDirectory(cwd);
+				}
+				foreach (int nota in new[] { 541, 542 })
+				{
+					string chave = Row("SELECT fnNFeID FROM fnota WHERE destcod = 2 AND fncod = " + nota);
+					Assert.Contains("Evento registrado e vinculado a NF-e: " + chave, lista);
+					Assert.Contains("<chNFe>" + chave + "</chNFe>", File.ReadAllText(Path.Combine(s.File("C:\\Alravia\\COMPRAS\\MCOM-IMPORTA"), chave + "-procNFe.xml")));
+				}
+			}
+		}
+
 		// The "Configuração" entry (wnfeconfiguracao) and its "Clientes" button (wnfedcli): all
 		// customers are listed by name; the name search lists those starting with the text typed.
 		[Fact]

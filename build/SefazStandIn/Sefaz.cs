@@ -230,8 +230,8 @@ public class Sefaz
 		{
 			string chave = ch.InnerText;
 			if (documents.ContainsKey(chave))
-				rets.Append("<retNFe>" + Field("chNFe", chave) + Status("140", "Download disponibilizado") + "<procNFe>" + documents[chave].OuterXml
-					+ Prot(n, Text(msg, "tpAmb"), chave, authorised[chave], Digest(documents[chave]), null) + "</procNFe></retNFe>");
+				rets.Append("<retNFe>" + Field("chNFe", chave) + Status("140", "Download disponibilizado") + "<procNFe><nfeProc versao=\"3.10\">" + documents[chave].OuterXml
+					+ Prot(n, Text(msg, "tpAmb"), chave, authorised[chave], Digest(documents[chave]), null) + "</nfeProc></procNFe></retNFe>");
 			else
 				rets.Append("<retNFe>" + Field("chNFe", chave) + Status("217", "Rejeição: NF-e não consta na base de dados da SEFAZ") + "</retNFe>");
 		}
