@@ -120,6 +120,7 @@ namespace Tests
 		// pmnfe_enviar hands the note to pnfegeraenvio, which signs and sends it to the tax
 		// authority's stand-in; the note is authorised (status 100) and the result row
 		// (9999995000, branch, order) gets the error flag 0 and the note number (pgravatabtmp3).
+		// Then IMPRIMIR of the same note.
 		[Fact]
 		public void LauncherSendsTheNoteAndRecordsTheResult()
 		{
@@ -147,6 +148,7 @@ namespace Tests
 				try
 				{
 					call_mnfe_enviar.Main(new[] { "1", "0", "741", "1", "ENVIAR" });
+					call_mnfe_enviar.Main(new[] { "1", "0", "741", "1", "IMPRIMIR" });
 				}
 				finally
 				{
@@ -155,6 +157,13 @@ namespace Tests
 				Assert.Equal(100L, Convert.ToInt64(Screen.Scalar("SELECT fnNFeCodStatus FROM fnota WHERE destcod = 1 AND fncod = 741")));
 				Assert.Equal(44, ((string)Screen.Scalar("SELECT fnNFeID FROM fnota WHERE destcod = 1 AND fncod = 741")).Trim().Length);
 				Assert.Equal("0/741", Screen.Scalar("SELECT CAST(txqtde1 AS INTEGER) || '/' || CAST(txVr1 AS INTEGER) FROM tabtmp WHERE txflag = 9999995000 AND txgr = '1' AND txref2 = 0"));
+				// The DANFE is where MICROdoc's sequence 3 says (the current folder, with a Windows
+				// separator); IMPRIMIR hands a copy of it to the viewer's folder PublicTempStorage.
+				string danfe = (string)Screen.Scalar("SELECT docEdados FROM MICROdoc WHERE docEcodigo = 741 AND docEseq = 3");
+				Assert.Equal(s.Root + "\\DANFE-741.PDF", danfe.Trim());
+				Assert.Contains("document DANFE-741.PDF", File.ReadAllText(GeneXus.Utils.FileUtil.MapPath(danfe.Trim())));
+				string chave = ((string)Screen.Scalar("SELECT fnNFeID FROM fnota WHERE destcod = 1 AND fncod = 741")).Trim();
+				Assert.Equal(File.ReadAllText(GeneXus.Utils.FileUtil.MapPath(danfe.Trim())), File.ReadAllText(s.File(s.Root + "\\PublicTempStorage\\NFe" + chave + ".PDF")));
 			}
 		}
 
