@@ -125,6 +125,7 @@ namespace Tests
 		// (result row by note: 0, status 100) and CANCELAR (the justification asked in
 		// wnfecancelajust; the event checked against the cancel schema the user placed under
 		// GX_ROOT; 135: the note cancelled, status 101).
+		// IMPRIMIR before the cancel writes the DANFE where MICROdoc's sequence 3 says.
 		[Fact]
 		public void LauncherSendsConsultsAndCancelsTheNoteWithOneCertificate()
 		{
@@ -152,6 +153,14 @@ namespace Tests
 					Assert.Equal(100L, Convert.ToInt64(Screen.Scalar("SELECT fnNFeCodStatus FROM fnota WHERE destcod = 1 AND fncod = 741")));
 					Assert.Equal(44, ((string)Screen.Scalar("SELECT fnNFeID FROM fnota WHERE destcod = 1 AND fncod = 741")).Trim().Length);
 					Assert.Equal("0/741", Screen.Scalar("SELECT CAST(txqtde1 AS INTEGER) || '/' || CAST(txVr1 AS INTEGER) FROM tabtmp WHERE txflag = 9999995000 AND txgr = '1' AND txref2 = 0"));
+					call_mnfe_enviar.Main(new[] { "1", "0", "741", "1", "IMPRIMIR" });
+					// The DANFE is where MICROdoc's sequence 3 says (the current folder, with a Windows
+					// separator); IMPRIMIR hands a copy of it to the viewer's folder PublicTempStorage.
+					string danfe = ((string)Screen.Scalar("SELECT docEdados FROM MICROdoc WHERE docEcodigo = 741 AND docEseq = 3")).Trim();
+					Assert.Equal(s.Root + "\\DANFE-741.PDF", danfe);
+					Assert.Contains("document DANFE-741.PDF", File.ReadAllText(GeneXus.Utils.FileUtil.MapPath(danfe)));
+					string chave = ((string)Screen.Scalar("SELECT fnNFeID FROM fnota WHERE destcod = 1 AND fncod = 741")).Trim();
+					Assert.Equal(File.ReadAllText(GeneXus.Utils.FileUtil.MapPath(danfe)), File.ReadAllText(s.File(s.Root + "\\PublicTempStorage\\NFe" + chave + ".PDF")));
 					call_mnfe_enviar.Main(new[] { "1", "0", "741", "1", "CONSULTAR_NFE" });
 					Assert.Equal("0/741", Screen.Scalar("SELECT CAST(txqtde1 AS INTEGER) || '/' || CAST(txVr1 AS INTEGER) FROM tabtmp WHERE txflag = 9999995000 AND txgr = '1' AND txref2 = 741"));
 					s.Run(() => call_mnfe_enviar.Main(new[] { "1", "0", "741", "1", "CANCELAR" }), p =>
