@@ -165,7 +165,7 @@ namespace Tests
 		}
 
 		// A store, a customer, a salesman, cash as document type and an order of one coffee (P1,
-		// 5 in stock) at 10.00.
+		// 5 in stock, its sale code P1 in mps) at 10.00.
 		private static void OrderOfOneItem()
 		{
 			Screen.Sql("INSERT INTO demp (dempcod, dempnome, dcepcod) VALUES (3, 'PRAIA', 1000000)");
@@ -179,6 +179,7 @@ namespace Tests
 			Screen.Sql("INSERT INTO drep (drepcod, drepnome, drepAtivo, drepest) VALUES (5, 'JOAO', 0, 3)");
 			Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod, capTP, capTPdv, capttliq, capdoctipo, caprep) VALUES (3, 123, 1, 'N', '0', 10, 'DN', 5)");
 			Screen.Sql("INSERT INTO NordeNor (destcod, capcod, mpsseq, mprocod, mpsCod, capXqtped, capXprliq, capXprtab, capXlocal) VALUES (3, 123, 1, 'P1', 'P1', 1, 10, 10, 1)");
+			Screen.Sql("INSERT INTO mps (mpsCod, mprocod) VALUES ('P1', 'P1')");
 		}
 
 		[Fact]

@@ -285,6 +285,7 @@ namespace Tests
 			Sql("INSERT INTO drep (drepcod, drepnome, drepAtivo, drepest) VALUES (5, 'JOAO', 0, 3)");
 			Sql("INSERT INTO caped (destcod, capcod, dclicod, capTP, capTPdv, capttliq, capdoctipo, caprep, capdtemi) VALUES (3, 123, 1, 'N', '0', 10, 'DN', 5, @p0)", DateTime.Today);
 			Sql("INSERT INTO NordeNor (destcod, capcod, mpsseq, mprocod, mpsCod, capXqtped, capXprliq, capXprtab, capXlocal) VALUES (3, 123, 1, 'P1', 'P1', 1, 10, 10, 1)");
+			Sql("INSERT INTO mps (mpsCod, mprocod) VALUES ('P1', 'P1')");
 			if (restricted)
 				Sql("INSERT INTO BABGOBJ (gobjCod, gobjmodo) VALUES ('NORDENOR-FIM', 5)");
 		}
