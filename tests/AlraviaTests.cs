@@ -272,6 +272,57 @@ namespace Tests
 			}
 		}
 
+		// "Digitar" (wnfenota) → "Carta Correção" (wnfecartacorrecao) on note 778, authorised by the
+		// tax authority's stand-in: a correction of 15 characters or more goes through
+		// pnfecartacorrecao (its reads of fnotaE end in a bare UPDLOCK), is signed, validated
+		// against the CC-e schema and sent as event 110110; the stand-in answers 135 and the
+		// letter's XML is kept in MICROdoc.
+		[Fact]
+		public void CorrectionLetterIsSentToTheTaxAuthority()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				string chave = "43261212345678000195550010000007781123456784";
+				Sql("INSERT INTO dest (destcod, destnome, destfan, destAtivo01) VALUES (1, 'MATRIZ LTDA', 'MATRIZ', 0)");
+				Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod, dceppais, dcepddd) VALUES (4314902, 'PORTO ALEGRE', 'RS', 'BRASIL', '51')");
+				Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (90000000, 4314902, 'RS')");
+				Sql("INSERT INTO demp (dempcod, dempnome, dempfan, dcepcod, dempcgc, dempNFserie, dempTipoAmb, dempNFeVersao, demppar21, dempNFeSenha, dempNFeImpressaoDigital) VALUES (1, 'MATRIZ LTDA', 'MATRIZ', 90000000, 12345678000195, '1', 'H', 310, 0, '', '')");
+				Sql("INSERT INTO dcli (dclicod, dclinome, dcepcod) VALUES (5, 'CLIENTE', 90000000)");
+				string pfx = s.File("C:\\AlraVia\\Certificados\\CERTIFICADO01.pfx");
+				ServersTests.MakeCertificate(pfx, "123456");
+				string xsd = s.File("C:\\AlraVia\\Schemas\\Evento_CCe_PL_v1.01");
+				Directory.CreateDirectory(xsd);
+				File.WriteAllText(Path.Combine(xsd, "envCCe_v1.00.xsd"), "<xs:schema xmlns:xs=\"http://www.w3.org/2001/XMLSchema\" targetNamespace=\"http://www.portalfiscal.inf.br/nfe\" elementFormDefault=\"qualified\"><xs:element name=\"envEvento\"><xs:complexType><xs:sequence><xs:any processContents=\"skip\" maxOccurs=\"unbounded\"/></xs:sequence><xs:anyAttribute processContents=\"skip\"/></xs:complexType></xs:element></xs:schema>");
+				string nfe = "<NFe xmlns=\"http://www.portalfiscal.inf.br/nfe\"><infNFe Id=\"NFe" + chave + "\" versao=\"3.10\"><ide><cUF>43</cUF><cNF>12345678</cNF><mod>55</mod><serie>1</serie><nNF>778</nNF><tpAmb>2</tpAmb></ide><emit><CNPJ>12345678000195</CNPJ></emit></infNFe></NFe>";
+				string assinado, retorno, funcao = "ENV-NFE", lote = "1", arq = "", amb = "H", uf = "RS", apelido = "", senha = "123456", tag = "", modelo = "55";
+				short erro, conectou, destcod = 1, versao = 310, tipo = 0;
+				long recibo = 0;
+				new pnfeassinaxmlcs(context, -1, null).execute(nfe, pfx, senha, "NFE", 0, "", out assinado, out erro);
+				new pnfeconectacs(context, -1, new com.genexus.ModelContext(typeof(pnfeconectacs))).execute(ref destcod, ref assinado, ref funcao, ref recibo, ref lote, ref arq, ref amb, ref uf, ref versao, ref tipo, ref apelido, ref senha, ref tag, ref modelo, out retorno, out conectou);
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnNFeID, fnNFeCodStatus, fnclifor, dclicod, fnTipoES, fnSit019, fnlan05, fnNFeModelo) VALUES (1, 778, '1', @p0, 100, 'C', 5, 'S', 0, 0, '55')", chave);
+				short usr = 5, status = 107, rede = 0;
+				System.Collections.Generic.List<string> lista = new System.Collections.Generic.List<string>();
+				s.Run(() => new wnfenota(context, -1, new com.genexus.ModelContext(typeof(wnfenota))).execute(ref usr, ref status, ref rede), p =>
+				{
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)Screen.Get<com.genexus.ui.GXSubfile>(p, "subGridelement1").GetControl();
+					view.CurrentCell = view.Rows[0].Cells[0];
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement3"));
+					p.cleanup();
+				}, p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavFnedesc").setValue("Endereco do destinatario corrigido");
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_confirma"));
+					foreach (object linha in ((com.genexus.ui.GXListBox)Screen.Get<com.genexus.ui.GUIObjectInt>(p, "lstavLista").getGXComponent()).Control.Items)
+						lista.Add(linha.ToString());
+					p.cleanup();
+				});
+				Assert.Empty(s.Messages);
+				Assert.Contains("Carta de Correção Enviada com Sucesso !!!", lista);
+				Assert.Equal("1", Row("SELECT COUNT(*) FROM MICROdoc WHERE dempcod = 1 AND docEcodigo = 778"));
+			}
+		}
+
 		// The "DANFE" entry (wnfedanfe): the branch's default series comes from its company; the
 		// grid lists the series' authorised notes not yet printed (fnSit019 0, fnlan05 below 5).
 		[Fact]
@@ -469,6 +520,63 @@ namespace Tests
 			}
 		}
 
+		// "NF-e destinadas" on notes 541 and 542 issued by branch 2 to company 1 and listed by
+		// "Consultar": both ticked ("Selecionar Todos"), "Ciência" signs each acknowledgement with
+		// company 1's certificate and the stand-in registers it (135, listed); "Download" fetches
+		// each note's XML into C:\Alravia\COMPRAS\MCOM-IMPORTA. The acknowledgement's schema is
+		// placed as a user places it.
+		[Fact]
+		public void ReceivedNotesAreAcknowledgedAndDownloaded()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Nota(s, 2, 11222333000181, 541, 12345678000195);
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fndtemi, fndtsai, fnclifor, dclicod, fnNatNome, fnTipoES, fnNFeCodStatus, fnttnf, fnttpro, fnNFeFinalidade, fnNFeModelo, fnSit019, fnlan05) VALUES (2, 542, '1', @p0, @p0, 'C', 5, 'VENDA', 'S', 0, 10, 10, 1, '55', 0, 0)", DateTime.Today);
+				Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT, fnpCT, fnPnat) VALUES (2, 542, '1', 1, 'P1', 2, 5, 10, '000', 5102)");
+				Sql("INSERT INTO dest (destcod, destnome, destTxVA) VALUES (1, 'MATRIZ', 0)");
+				Sql("INSERT INTO demp (dempcod, dcepcod, dempnome, dempcgc, dempNFserie, dempTipoAmb, dempNFeVersao, demppar21, dempNFeSenha) VALUES (1, 90000000, 'MATRIZ LTDA', 12345678000195, '1', 'H', 310, 0, '')");
+				ServersTests.MakeCertificate(s.File("C:\\AlraVia\\Certificados\\CERTIFICADO01.pfx"), "123456");
+				string xsd = s.File("C:\\AlraVia\\Schemas\\Manifestacao_Destinatario_v1.02\\EventoManifestaDestinat_v100");
+				Directory.CreateDirectory(xsd);
+				File.WriteAllText(Path.Combine(xsd, "envConfRecebto_v1.00.xsd"), "<xs:schema xmlns:xs=\"http://www.w3.org/2001/XMLSchema\" targetNamespace=\"http://www.portalfiscal.inf.br/nfe\" elementFormDefault=\"qualified\"><xs:element name=\"envEvento\"><xs:complexType><xs:sequence><xs:any processContents=\"skip\" maxOccurs=\"unbounded\"/></xs:sequence><xs:anyAttribute processContents=\"skip\"/></xs:complexType></xs:element></xs:schema>");
+				short destcod = 2, modo = 0, usr = 7, modulo = 0, offline = 0, status, erro, status09 = 0, codStat = 0;
+				int capcod = 0;
+				string serie = "1", retorno = "", xmsg, xmotivo = "";
+				System.Collections.Generic.List<string> lista = new System.Collections.Generic.List<string>();
+				string cwd = Directory.GetCurrentDirectory();
+				Directory.SetCurrentDirectory(s.Root);
+				try
+				{
+					foreach (int nota in new[] { 541, 542 })
+					{
+						int fncod = nota, notaF = nota;
+						new pnfegeraenvio(context, -1, new com.genexus.ModelContext(typeof(pnfegeraenvio))).execute(ref destcod, ref capcod, ref fncod, ref notaF, ref serie, ref modo, ref usr, ref modulo, ref offline, ref retorno, out status, out erro, out xmsg);
+					}
+					s.Run(() => new wnfedestinadas(context, -1, new com.genexus.ModelContext(typeof(wnfedestinadas))).execute(ref usr, ref status09, ref codStat, ref xmotivo), p =>
+					{
+						p.DispatchAction(Screen.Get<object>(p, "bttButtoncontrol5"));
+						p.DispatchAction(Screen.Get<object>(p, "bttBtn_sel"));
+						p.DispatchAction(Screen.Get<object>(p, "bttButtoncontrol7"));
+						p.DispatchAction(Screen.Get<object>(p, "bttButtoncontrol6"));
+						System.Windows.Forms.ComboBox box = ((com.genexus.ui.GXListBox)Screen.Get<com.genexus.ui.GUIObjectInt>(p, "lstavLista").getGXComponent()).Control;
+						foreach (object item in box.Items) lista.Add(item.ToString());
+						p.cleanup();
+					});
+				}
+				finally
+				{
+					Directory.SetCurrentDirectory(cwd);
+				}
+				foreach (int nota in new[] { 541, 542 })
+				{
+					string chave = Row("SELECT fnNFeID FROM fnota WHERE destcod = 2 AND fncod = " + nota);
+					Assert.Contains("Evento registrado e vinculado a NF-e: " + chave, lista);
+					Assert.Contains("<chNFe>" + chave + "</chNFe>", File.ReadAllText(Path.Combine(s.File("C:\\Alravia\\COMPRAS\\MCOM-IMPORTA"), chave + "-procNFe.xml")));
+				}
+			}
+		}
+
 		// The "Configuração" entry (wnfeconfiguracao) and its "Clientes" button (wnfedcli): all
 		// customers are listed by name; the name search lists those starting with the text typed.
 		[Fact]
@@ -577,7 +685,7 @@ namespace Tests
 					NfType(p, "edtdccdepto", (short)1);
 					com.genexus.ui.GXSubfileTRN grid = Screen.Get<com.genexus.ui.GXSubfileTRN>(p, "subGrid1");
 					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
-					int line = grid.getItemCount() - 1;
+					int line = view.Rows.Count - 1;
 					foreach (object[] cell in new[] { new object[] { 0, "1" }, new object[] { 1, "P561" }, new object[] { 7, "4" }, new object[] { 8, "12.5" }, new object[] { 9, "50" } })
 					{
 						view.CurrentCell = view.Rows[line].Cells[(int)cell[0]];
@@ -630,7 +738,7 @@ namespace Tests
 				{
 					cliente = Screen.Get<com.genexus.ui.GUIObjectInt>(p, "edtdclicod").getValue();
 					com.genexus.ui.GXSubfileTRN items = Screen.Get<com.genexus.ui.GXSubfileTRN>(p, "subGrid1");
-					itens = items.getItemCount();
+					itens = items.getSize();
 					produto = ((subtnfenota68)items.getElementAt(0)).getmprocod().Trim();
 					p.cleanup();
 				});
@@ -666,7 +774,7 @@ namespace Tests
 				{
 					com.genexus.ui.GXSubfileTRN grid = Screen.Get<com.genexus.ui.GXSubfileTRN>(p, "subGrid1");
 					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
-					int line = grid.getItemCount() - 1;
+					int line = view.Rows.Count - 1;
 					foreach (object[] cell in new[] { new object[] { 0, "2" }, new object[] { 1, "P563B" } })
 					{
 						view.CurrentCell = view.Rows[line].Cells[(int)cell[0]];

@@ -165,7 +165,7 @@ namespace Tests
 		}
 
 		// A store, a customer, a salesman, cash as document type and an order of one coffee (P1,
-		// 5 in stock) at 10.00.
+		// 5 in stock, its sale code P1 in mps) at 10.00.
 		private static void OrderOfOneItem()
 		{
 			Screen.Sql("INSERT INTO demp (dempcod, dempnome, dcepcod) VALUES (3, 'PRAIA', 1000000)");
@@ -179,6 +179,7 @@ namespace Tests
 			Screen.Sql("INSERT INTO drep (drepcod, drepnome, drepAtivo, drepest) VALUES (5, 'JOAO', 0, 3)");
 			Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod, capTP, capTPdv, capttliq, capdoctipo, caprep) VALUES (3, 123, 1, 'N', '0', 10, 'DN', 5)");
 			Screen.Sql("INSERT INTO NordeNor (destcod, capcod, mpsseq, mprocod, mpsCod, capXqtped, capXprliq, capXprtab, capXlocal) VALUES (3, 123, 1, 'P1', 'P1', 1, 10, 10, 1)");
+			Screen.Sql("INSERT INTO mps (mpsCod, mprocod) VALUES ('P1', 'P1')");
 		}
 
 		[Fact]
@@ -292,6 +293,43 @@ namespace Tests
 				Assert.Equal("S", Screen.Scalar("SELECT capTP FROM caped WHERE destcod = 3 AND capcod = 123"));
 				Assert.Equal(4m, Convert.ToDecimal(Screen.Scalar("SELECT mestqtdis FROM mest WHERE destcod = 3 AND mprocod = 'P1'")));
 				Assert.Equal("101/10/31", Screen.Scalar("SELECT catrans || '/' || calvrlan || '/' || cacaixa FROM calan WHERE destcod = 3 AND caldoc = 123"));
+			}
+		}
+
+		// The sales screen's F12 (CAIXA) starts telroLor.exe in mode 9 with the user, the password
+		// (quoted, kept as one argument), the store, the register, the PDV register and the PAF
+		// flag. The program stands here as a script under the lower-case name the build gives it,
+		// in the current folder: GXUtil.Shell finds it regardless of case and does not wait.
+		[Fact]
+		public void SalesScreenF12StartsTheCashClosingWithItsArguments()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				string exe = Path.Combine(s.Root, "telrolor.exe"), ran = Path.Combine(s.Root, "ran.txt");
+				File.WriteAllText(exe, "#!/bin/sh\nprintf '%s|' \"$@\" > \"$(dirname \"$0\")/ran.tmp\"; mv \"$(dirname \"$0\")/ran.tmp\" \"$(dirname \"$0\")/ran.txt\"\n");
+				System.Diagnostics.Process.Start("chmod", "+x " + exe).WaitForExit();
+				Screen.Sql("INSERT INTO dest (destcod, destfan) VALUES (3, 'PRAIA')");
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome) VALUES (5, 'CAIXA')");
+				Global(context, 1, 5);
+				short destcod = 3, usr = 5;
+				string senha = "AB C", nome = "CAIXA", maquina = System.Net.Dns.GetHostName(), cwd = Environment.CurrentDirectory;
+				Environment.CurrentDirectory = s.Root;
+				try
+				{
+					s.Run(() => new wmitemexg(context, -1, Model()).execute(ref destcod, ref usr, ref senha, ref nome, ref maquina), p =>
+					{
+						p.keyEventDispatch(null, com.genexus.uifactory.UIFactory.getKeyCodes().getF12());
+						p.cleanup();
+					});
+				}
+				finally
+				{
+					Environment.CurrentDirectory = cwd;
+				}
+				for (int i = 0; i < 100 && !File.Exists(ran); i++)
+					System.Threading.Thread.Sleep(100);
+				Assert.Equal("9|5|AB C|3|31|0|9|", File.ReadAllText(ran));
 			}
 		}
 	}

@@ -159,12 +159,13 @@ namespace Tests
 
 		// The register window as the pump window opens it (wpelmefencaixa_e with the station, its
 		// island and the flags): the island's open register (serial GPNRCX-ILHA1) and its attendant,
-		// the station's active attendants in the grid.
+		// the station's active attendants (drepAtivo 0: JOAO; PEDRO is inactive, ANA of another
+		// station) in the grid.
 		private static void Caixa(Screen s, IGxContext context, params Action<GXWorkpanel>[] steps)
 		{
 			Screen.Sql("INSERT INTO dser (dserEst, dserpar, dserserial) VALUES (1, 'GPNRCX-ILHA1', 41)");
 			Screen.Sql("INSERT INTO gpLan (destcod, gpLnrCx, gpLpdv, gpLdrep, gpLdata, gpLfech, gpLTurno, gpLobs, gpLRecOres, gpLPagOres, gpLRecOhis, gpLPagOhis) VALUES (1, 41, 1, 4, @p0, 'N', 'M', '', 0, 0, '', '')", DateTime.Today);
-			Screen.Sql("INSERT INTO drep (drepcod, drepnome, drepest, drepAtivo, drepNrCx) VALUES (4, 'JOAO', 1, 1, 41), (5, 'PEDRO', 1, 0, 0), (6, 'ANA', 2, 1, 0)");
+			Screen.Sql("INSERT INTO drep (drepcod, drepnome, drepest, drepAtivo, drepNrCx) VALUES (4, 'JOAO', 1, 0, 41), (5, 'PEDRO', 1, 1, 0), (6, 'ANA', 2, 0, 0)");
 			short destcod = 1, usr2 = 5, ident = 0, pdv = 1, ecf = 0, paf = 0, contab = 0, zero = 0, modo = 0, div = 0;
 			int rep = 0, caixa = 0, pedido = 0;
 			DateTime dia = DateTime.Today;
@@ -181,19 +182,66 @@ namespace Tests
 				IGxContext context = Database(s);
 				User(context, 5, "NORVIREX");
 				int caixa = 0, rep = 0, rows = 0;
+				string nome = "";
 				Caixa(s, context, p =>
 				{
 					caixa = Screen.Get<int>(p, "AV17nrcaixa");
 					rep = Screen.Get<int>(p, "AV5Rep");
 					rows = Screen.Get<GXSubfile>(p, "subGrid").getSize();
+					nome = ((subwpelmefencaixa_e17)Screen.Get<GXSubfile>(p, "subGrid").elements().nextElement()).getdrepnome().Trim();
 					Screen.Get<GUIObject>(p, "radavTurno").setValue("M");
 					p.DispatchAction(Screen.Get<object>(p, "bttBtn_abre"));
 					p.cleanup();
 				});
-				Assert.Equal("41|4|1", caixa + "|" + rep + "|" + rows);
+				Assert.Equal("41|4|1|JOAO", caixa + "|" + rep + "|" + rows + "|" + nome);
 				Assert.Contains("O TURNO informado é igual ao Turno do caixa anterior!!! Erro ...", s.Messages);
 				Assert.Equal(1, s.Windows);
 				Assert.Equal(1L, Screen.Scalar("SELECT COUNT(*) FROM gpLan"));
+			}
+		}
+
+		// A fuelling sold on register 41 (ppelmefenvendaproc) is listed by Canc.Venda F8
+		// (wpelmefenvendac_e) with its total; ticked and cancelled (ppelmefenvendac), the order is
+		// no longer posted, its sale line is gone and its fuelling is pending again.
+		[Fact]
+		public void APostedSaleIsListedAndCancelledFromTheRegisterWindow()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				User(context, 5, "NORVIREX", "GPCANCELA");
+				Screen.Sql("INSERT INTO dest (destcod, destnome) VALUES (1, 'POSTO')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('GC', 'GASOLINA COMUM', 'CB')");
+				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod, capdoctipo, capVrPago, capTP, capTPecf, capttliq, capemail) VALUES (1, 101, 1, 'DN', 115.98, 'N', 'N', 115.98, '')");
+				Screen.Sql("INSERT INTO capedP (destcod, capcod, capSEQitem, mprocod, capqtped, capprtab, capprliq, capprTot, capBico, capPar02) VALUES (1, 101, 0, 'GC', 20, 5.799, 5.799, 115.98, 1, 1)");
+				Screen.Sql("INSERT INTO PelmeFen (gpCOMdestcod, gpCOMped, gpBico, gpCOMpar1, gpCOMpagar, gpCOMlitros) VALUES (1, 101, 1, 1, 115.98, 20)");
+				int listed = 0;
+				decimal total = 0;
+				Caixa(s, context, p =>
+				{
+					short destcod = 1, usr = 5, zero = 0, ok = 0, paf = 0;
+					int pedido = 101, rep = 4, caixa = 41, cFiscal = 0, cli = 0;
+					long bonus = 0;
+					DateTime dia = DateTime.Today, nula = DateTime.MinValue;
+					string tef = "";
+					decimal fator = 0;
+					new ppelmefenvendaproc(context, -1, null).execute(ref destcod, ref pedido, ref rep, ref caixa, ref dia, ref usr, ref zero, ref zero, ref bonus, ref zero, ref ok, ref zero, ref cli, ref cFiscal, ref nula, ref tef, ref zero, ref zero, ref fator, ref zero, ref zero, ref paf);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_cancel"));
+				}, v =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(v, "subGrid");
+					listed = grid.getSize();
+					if (listed == 0) { v.cleanup(); return; }
+					subwpelmefenvendac_e07 row = (subwpelmefenvendac_e07)grid.elements().nextElement();
+					total = row.getgpLMttvenda();
+					row.setVSel01(1);
+					v.DispatchAction(Screen.Get<object>(v, "bttBtn_enter1"));
+				});
+				Assert.Equal("1|115.98", listed + "|" + total);
+				Assert.Contains("Venda Cancelada !!!", s.Messages);
+				Assert.Equal("N", Screen.Scalar("SELECT capTP FROM caped WHERE capcod = 101"));
+				Assert.Equal(0L, Screen.Scalar("SELECT COUNT(*) FROM gpLanLM WHERE gpLnrCx = 41"));
+				Assert.Equal(20m, Number("SELECT gpCOMlitros FROM PelmeFen WHERE gpCOMped = 101"));
 			}
 		}
 

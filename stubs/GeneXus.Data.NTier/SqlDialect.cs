@@ -1,5 +1,5 @@
 // Stand-in for SQL Server's dialect on SQLite: changes only what SQLite lacks in the code's SQL
-// (table hints, the row-lock mark {UPDLOCK}, TOP n, OPTION (...), convert( DATETIME, 'yyyymmdd', 112 ), convert(int, 0) on a literal,
+// (table hints, the row-lock mark {UPDLOCK} or a bare UPDLOCK closing a SELECT (pnfecartacorrecao), TOP n, OPTION (...), convert( DATETIME, 'yyyymmdd', 112 ), convert(int, 0) on a literal,
 // the MD5 of a text that ppafmd5 asks of master.dbo.fn_md5 through two derived tables,
 // the join delete "DELETE T FROM T a, U b WHERE ...", a date column compared with a 'yyyymmdd' literal,
 // the row lock "FOR UPDATE [OF T]" at the end of a SELECT).
@@ -11,7 +11,7 @@ namespace GeneXus.Data.NTier
 	{
 		private static readonly Regex Hints = new Regex(@"\s*WITH\s*\(\s*(NOLOCK|UPDLOCK|READPAST|ROWLOCK|HOLDLOCK|PAGLOCK|TABLOCK|TABLOCKX|XLOCK|NOWAIT|READUNCOMMITTED|READCOMMITTED|FASTFIRSTROW)(\s*,?\s*(FASTFIRSTROW|NOLOCK|UPDLOCK|READPAST|ROWLOCK|HOLDLOCK|PAGLOCK|TABLOCK|TABLOCKX|XLOCK|NOWAIT|READUNCOMMITTED|READCOMMITTED))*\s*\)", RegexOptions.IgnoreCase);
 		private static readonly Regex Top = new Regex(@"^\s*SELECT\s+TOP\s+(\d+)\s+", RegexOptions.IgnoreCase);
-		private static readonly Regex LockMark = new Regex(@"\s*\{UPDLOCK\}", RegexOptions.IgnoreCase);
+		private static readonly Regex LockMark = new Regex(@"\s*\{UPDLOCK\}|\s+UPDLOCK\s*$", RegexOptions.IgnoreCase);
 		private static readonly Regex Option = new Regex(@"\s*OPTION\s*\([^)]*\)\s*$", RegexOptions.IgnoreCase);
 		private static readonly Regex ForUpdate = new Regex(@"\s+FOR\s+UPDATE(\s+OF\s+\w+(\s*,\s*\w+)*)?(\s+NOWAIT)?\s*$", RegexOptions.IgnoreCase);
 		private static readonly Regex ConvertDate = new Regex(@"convert\s*\(\s*DATETIME\s*,\s*'(\d{4})(\d{2})(\d{2})'\s*,\s*112\s*\)", RegexOptions.IgnoreCase);
@@ -40,6 +40,8 @@ namespace GeneXus.Data.NTier
 		// The database's schema before a table name (pauditoriampro: "FROM Lanledor.mpro", pvecredito:
 		// "FROM mitemex.tpdoc T3, mitemex.tit T2"); SQLite has one schema, so the name goes without it.
 		private static readonly Regex Schema = new Regex(@"(\b(?:FROM|INTO|UPDATE|JOIN)\s+|,\s*)\[?(?:Lanledor|mitemex)\]?\.", RegexOptions.IgnoreCase);
+		// A function of the database's owner (umfat_e: "dbo.FileGetExtension(...)"): SQLite knows it by its name.
+		private static readonly Regex OwnerFunction = new Regex(@"\bdbo\.(?=\w+\s*\()", RegexOptions.IgnoreCase);
 		private static readonly Regex DayMonth = new Regex(@"\b(DAY|MONTH)\s*\(([^()]*)\)", RegexOptions.IgnoreCase);
 
 		public static string ToSqlite(string sql)
@@ -67,6 +69,7 @@ namespace GeneXus.Data.NTier
 			s = ConvertDate.Replace(s, "'$1-$2-$3 00:00:00'");
 			s = ConvertLiteral.Replace(s, "$3");
 			s = Schema.Replace(s, "$1");
+			s = OwnerFunction.Replace(s, "");
 			s = DayMonth.Replace(s, m => "CAST(strftime('" + (m.Groups[1].Value.ToUpper() == "DAY" ? "%d" : "%m") + "', " + m.Groups[2].Value + ") AS INTEGER)");
 			Match top = Top.Match(s);
 			if (top.Success)
