@@ -180,7 +180,7 @@ namespace Tests
 
 		// A schema file the user places under GX_ROOT where the code names it: its root element
 		// in the NF-e namespace, any content.
-		internal static void Schema(Screen s, string path, string element)
+		private static void Schema(Screen s, string path, string element)
 		{
 			Directory.CreateDirectory(Path.GetDirectoryName(s.File(path)));
 			File.WriteAllText(s.File(path), "<xs:schema xmlns:xs=\"http://www.w3.org/2001/XMLSchema\" targetNamespace=\"http://www.portalfiscal.inf.br/nfe\" elementFormDefault=\"qualified\"><xs:element name=\"" + element + "\"><xs:complexType><xs:sequence><xs:any processContents=\"skip\" maxOccurs=\"unbounded\"/></xs:sequence><xs:anyAttribute processContents=\"skip\"/></xs:complexType></xs:element></xs:schema>");
