@@ -117,10 +117,21 @@ namespace com.genexus.ui
 		}
 
 		// The panel's Refresh event (its flow's refresh) runs before each load, as it resets what the
-		// Load event adds up (wpelmefenvendac_e's totals and last sale loaded).
+		// Load event adds up (wpelmefenvendac_e's totals and last sale loaded); one that reloads the
+		// grid itself (wccext's) does so without running the event again, and the grid is loaded once.
+		private bool refreshing, reloaded;
+
 		private void Reload(int keep)
 		{
-			Flow("refresh");
+			if (!refreshing)
+			{
+				refreshing = true;
+				reloaded = false;
+				try { Flow("refresh"); } finally { refreshing = false; }
+				if (reloaded)
+					return;
+			}
+			reloaded = true;
 			rows.Clear();
 			current = -1;
 			loading = true;
