@@ -36,15 +36,7 @@ namespace GeneXus.Programs
 
 		void executePrivate( )
 		{
-			AV10arquivo = FileUtil.MapPath( StringUtil.Trim( AV8exe));
-			if ( FileUtil.FileExists( AV10arquivo) == 0 )
-			{
-				AV10arquivo = FileUtil.MapPath( System.IO.Path.Combine( AppDomain.CurrentDomain.BaseDirectory, StringUtil.Trim( AV8exe)));
-			}
-			if ( FileUtil.FileExists( AV10arquivo) == 0 )
-			{
-				AV10arquivo = StringUtil.Trim( AV8exe);
-			}
+			AV10arquivo = FileUtil.FindProgram( StringUtil.Trim( AV8exe));
 			AV11LanledorExe.Executa( ref  AV10arquivo, ref  AV9parametros) ;
 			cleanup();
 		}

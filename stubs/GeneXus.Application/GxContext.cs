@@ -43,7 +43,7 @@ namespace GeneXus.Application
 			store.Close();
 		}
 
-		// The runtime's message texts are not here: a message is known by its id.
+		// A message's text by its id (com.genexus.Messages); the language is this system's one.
 		public string GetMessage(string id, string language)
 		{
 			return GetMessage(id, new object[0]);

@@ -62,5 +62,15 @@ namespace GeneXus.Utils
 		{
 			return (short)(File.Exists(MapPath(path)) ? 1 : 0);
 		}
+
+		// A program the code names (exec, GXutil.Shell): where its name maps to, else beside this
+		// program, else the name as it is.
+		public static string FindProgram(string name)
+		{
+			string file = MapPath(name);
+			if (!File.Exists(file))
+				file = MapPath(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, name));
+			return File.Exists(file) ? file : name;
+		}
 	}
 }

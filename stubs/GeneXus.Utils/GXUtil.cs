@@ -35,12 +35,7 @@ namespace GeneXus.Utils
 				int end = line.StartsWith("\"") ? line.IndexOf('"', 1) + 1 : line.IndexOf(' ');
 				if (end <= 0) end = line.Length;
 				string program = line.Substring(0, end).Trim('"'), arguments = line.Substring(end).Trim();
-				string file = FileUtil.MapPath(program);
-				if (!System.IO.File.Exists(file))
-					file = FileUtil.MapPath(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, program));
-				if (!System.IO.File.Exists(file))
-					file = program;
-				System.Diagnostics.ProcessStartInfo info = new System.Diagnostics.ProcessStartInfo(file, arguments);
+				System.Diagnostics.ProcessStartInfo info = new System.Diagnostics.ProcessStartInfo(FileUtil.FindProgram(program), arguments);
 				info.UseShellExecute = false;
 				info.CreateNoWindow = mode == 0;
 				System.Diagnostics.Process.Start(info);
