@@ -62,7 +62,7 @@ public class wpelmefenidentfid__default : DataStoreHelperBase, IDataStoreHelper
          new Object[] {"@AV27txgr",SqlDbType.Char,20,0}
          };
          def= new CursorDef[] {
-             new CursorDef("W00T62", "SELECT [drepest], [drepAtivo], [drepEmpB], [drepFoto], [drepnome], [drepcod] FROM [drep] WITH (NOLOCK) WHERE ([drepest] = @AV16destcod) AND ([drepAtivo] = 1) ORDER BY [drepcod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00T62,100,0,false,false )
+             new CursorDef("W00T62", "SELECT [drepest], [drepAtivo], [drepEmpB], [drepFoto], [drepnome], [drepcod] FROM [drep] WITH (NOLOCK) WHERE ([drepest] = @AV16destcod) AND ([drepAtivo] = 0) ORDER BY [drepcod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00T62,100,0,false,false )
             ,new CursorDef("W00T63", "SELECT [destcod], [destpar53], [destAPcom] FROM [dest] WITH (NOLOCK) WHERE [destcod] = @AV16destcod ORDER BY [destcod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00T63,1,0,true,true )
             ,new CursorDef("W00T64", "SELECT [txref], [txref2], [txVr1], [txgr], [txflag] FROM [tabtmp] WITH (NOLOCK) WHERE ([txflag] = @AV28txFlag and [txgr] = @AV27txgr) AND ([txVr1] = 0) ORDER BY [txflag], [txgr], [txref], [txref2] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00T64,1,0,false,true )
             ,new CursorDef("W00T65", "SELECT [txref], [txref2], [txVr1], [txgr], [txflag], [txnome], [txqtde1] FROM [tabtmp] WITH (NOLOCK) WHERE [txflag] = @AV28txFlag and [txgr] = @AV27txgr ORDER BY [txflag], [txgr], [txref], [txref2] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00T65,100,0,false,false )

@@ -184,7 +184,7 @@ namespace Tests
 			using (Screen s = new Screen())
 			{
 				Open(s);
-				Sql("INSERT INTO drep (drepcod, drepnome, drepest, drepAtivo, drepFoto, drepEmpB) VALUES (5, 'BIA', 1, 1, @p0, 3)", Card);
+				Sql("INSERT INTO drep (drepcod, drepnome, drepest, drepAtivo, drepFoto, drepEmpB) VALUES (5, 'BIA', 1, 0, @p0, 3)", Card);
 				Sql("INSERT INTO dcliFrota (dclicod, dcliFtipoReg, dcliFplaca, dcliFativo, dcliFpar02, dcliFpar04) VALUES (40, 0, 'ABC-1234', 0, 7, 'FEDCBA0987654321')");
 				using (new Controller(11, "RESETCARTOES", "GRAVACARTAO", "GRAVACARTAOCLI"))
 					Start(s, p =>
@@ -206,7 +206,7 @@ namespace Tests
 			using (Screen s = new Screen())
 			{
 				Open(s);
-				Sql("INSERT INTO drep (drepcod, drepnome, drepest, drepAtivo, drepFoto, drepEmpB) VALUES (5, 'BIA', 1, 1, @p0, 3)", Card);
+				Sql("INSERT INTO drep (drepcod, drepnome, drepest, drepAtivo, drepFoto, drepEmpB) VALUES (5, 'BIA', 1, 0, @p0, 3)", Card);
 				using (new Controller(0, "RESETCARTOES"))
 					Start(s, p =>
 					{
@@ -228,8 +228,8 @@ namespace Tests
 				Sql("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('IDENTIFID', 0)");
 				// destpar53 1: the card is typed, not read from the reader.
 				Sql("INSERT INTO dest (destcod, destpar53, destAPcom) VALUES (1, 1, 'LAN')");
-				Sql("INSERT INTO drep (drepcod, drepnome, drepest, drepAtivo, drepFoto, drepEmpB) VALUES (5, 'ANA', 1, 1, '', 0)");
-				Sql("INSERT INTO drep (drepcod, drepnome, drepest, drepAtivo, drepFoto, drepEmpB) VALUES (6, 'BIA', 2, 1, '', 0)");
+				// the station's active attendant ANA (drepAtivo 0); BIA is of another station, CAIO inactive
+				Sql("INSERT INTO drep (drepcod, drepnome, drepest, drepAtivo, drepFoto, drepEmpB) VALUES (5, 'ANA', 1, 0, '', 0), (6, 'BIA', 2, 0, '', 0), (7, 'CAIO', 1, 1, '', 0)");
 				GxContext context = new GxContext();
 				DataStoreUtil.LoadDataStores(context);
 				short dest = 1, usr = 0, modo = 5;

@@ -36,7 +36,7 @@ namespace GeneXus.Programs {
                {
                   A2732drepAtivo = P00KA46_A2732drepAtivo[0];
                   A1022drepcod = P00KA46_A1022drepcod[0];
-                  if ( A2732drepAtivo == 1 )
+                  if ( A2732drepAtivo == 0 )
                   {
                      AV126exit01 = 0;
                   }
