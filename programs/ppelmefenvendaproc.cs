@@ -14,7 +14,7 @@ namespace GeneXus.Programs {
    /// and pgpimpresumoz, as the mirror of what ppelmefenvendac takes back): an order not yet posted (capTP not "S") of an open
    /// register (gpLan not closed "S") gets each item as a sale line (gpLanLM, numbered by the order or the item's sequence) and
    /// billed (capqtfat), the register's fuel ("CB") and product totals, the money line of its document (gpLanLC numbered by the
-   /// order, the paid value; the items' total for NP/NC) and the change out of the cash line ("DN", number 1) unless a credit note
+   /// order, a cash "DN" order's on line 1; the paid value; the items' total for NP/NC) and the change out of the cash line ("DN", number 1) unless a credit note
    /// takes it (GeraNotaCredito 1), the attendant's line of each document (gpLanLA value and count); the order is stamped posted
    /// with register, date, attendant, fiscal number and total, and its fuelling (PelmeFen) is no longer pending; ok01 1 once committed.
    /// </summary>
@@ -231,6 +231,10 @@ namespace GeneXus.Programs {
             AV32vrlan = AV33ttliq;
          }
          AV25nrlan = AV9pedido;
+         if ( StringUtil.StrCmp(AV26doctipo, "DN") == 0 )
+         {
+            AV25nrlan = 1;
+         }
          S111 ();
          S121 ();
          // The change (paid above the items' total) leaves the cash line, unless a credit note takes it.

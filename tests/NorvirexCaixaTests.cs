@@ -202,7 +202,8 @@ namespace Tests
 
 		// A fuelling sold on register 41 (ppelmefenvendaproc) is listed by Canc.Venda F8
 		// (wpelmefenvendac_e) with its total; ticked and cancelled (ppelmefenvendac), the order is
-		// no longer posted, its sale line is gone and its fuelling is pending again.
+		// no longer posted, its sale line is gone, its fuelling is pending again and its cash is
+		// taken back off the register's money line 1.
 		[Fact]
 		public void APostedSaleIsListedAndCancelledFromTheRegisterWindow()
 		{
@@ -242,6 +243,7 @@ namespace Tests
 				Assert.Equal("N", Screen.Scalar("SELECT capTP FROM caped WHERE capcod = 101"));
 				Assert.Equal(0L, Screen.Scalar("SELECT COUNT(*) FROM gpLanLM WHERE gpLnrCx = 41"));
 				Assert.Equal(20m, Number("SELECT gpCOMlitros FROM PelmeFen WHERE gpCOMped = 101"));
+				Assert.Equal("1|0", Screen.Scalar("SELECT group_concat(gpLCnrlan || '|' || gpLCVr) FROM gpLanLC WHERE gpLnrCx = 41"));
 			}
 		}
 

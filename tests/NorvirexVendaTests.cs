@@ -79,8 +79,8 @@ namespace Tests
 				Assert.Equal("S|31|12|100", Row("SELECT capTP, capNrCx, caprep, capttliq FROM caped WHERE destcod = 7 AND capcod = 7001"));
 				Assert.Equal("GC|20|100|3", Row("SELECT gpLMpro, gpLMqtven, gpLMttven, gpLMbico FROM gpLanLM WHERE destcod = 7 AND gpLnrCx = 31 AND gpLMnrlan = 7001"));
 				Assert.Equal("100|0", Row("SELECT gpLttGcb, gpLttGpro FROM gpLan WHERE destcod = 7 AND gpLnrCx = 31"));
-				Assert.Equal("120", Row("SELECT gpLCVr FROM gpLanLC WHERE destcod = 7 AND gpLnrCx = 31 AND gpLCnrlan = 7001 AND gpLCdoctipo = 'DN'"));
-				Assert.Equal("-20", Row("SELECT gpLCVr FROM gpLanLC WHERE destcod = 7 AND gpLnrCx = 31 AND gpLCnrlan = 1 AND gpLCdoctipo = 'DN'"));
+				// Cash (DN) is kept on line 1: paid 120 less the change 20.
+				Assert.Equal("1|DN|100", Row("SELECT group_concat(gpLCnrlan || '|' || gpLCdoctipo || '|' || gpLCVr) FROM gpLanLC WHERE destcod = 7 AND gpLnrCx = 31"));
 				Assert.Equal("100|1", Row("SELECT gpLAvrON, gpLApar5 FROM gpLanLA WHERE destcod = 7 AND gpLnrCx = 31 AND gpLAfrentista = 12 AND gpLAdoc = 'DN'"));
 				// Posted once only.
 				Assert.Equal(0, Post(context, 7, 7001, 31, 0));

@@ -1065,29 +1065,31 @@ namespace Tests
 			}
 		}
 
-		// "Altera Produtos" (wgplantransfprod) on sale 500 of register 30, whose gasoline line (118.00)
-		// the register holds: 2 × OL (25.00) typed in its product window and confirmed become the
-		// order's second item and the register's second sale line of that sale (gpLanLM is keyed
-		// by register, line and product); order and register both come to 168.00.
+		// "Altera Produtos" (wgplantransfprod) on cash sale 500 posted to register 30 (ppelmefenvendaproc:
+		// its gasoline line 118.00, its money on line 1): 2 × OL (25.00) typed in its product window
+		// and confirmed become the order's second item and the register's second sale line of that
+		// sale (gpLanLM is keyed by register, line and product); order, register and money line 1
+		// all come to 168.00.
 		[Fact]
 		public void ASecondProductOfTheSaleGetsItsOwnRegisterLine()
 		{
 			using (Screen s = new Screen())
 			{
 				IGxContext context = Database(s);
-				Sql(context, "INSERT INTO caped (destcod, capcod, dclicod, capdoctipo, capttliq, capVrPago, capVendAP, capGPvar, capRPL) VALUES (1, 500, 1, 'DN', 118, 118, 4, 0, 1)");
-				Sql(context, "INSERT INTO gpLanLC (destcod, gpLnrCx, gpLCnrlan, gpLCdoctipo, gpLCseq, gpLCVr, gpLCpre) VALUES (1, 30, 1, 'DN', 1, 118, '0')");
-				Sql(context, "INSERT INTO gpLanLA (destcod, gpLnrCx, gpLAfrentista, gpLAdoc, gpLAvrON, gpLApar5, gpLApar1) VALUES (1, 30, 4, 'DN', 118, 1, 0)");
+				Sql(context, "INSERT INTO caped (destcod, capcod, dclicod, capdoctipo, capttliq, capVrPago, capVendAP, capGPvar, capRPL, capTP) VALUES (1, 500, 1, 'DN', 118, 118, 4, 0, 1, 'N')");
 				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLfech) VALUES (1, 30, 'N')");
 				Sql(context, "INSERT INTO mncm (mproNCM, mproNCMpar4, mproNCMpar5, mproNCMpar6) VALUES ('27101259', 10, 5, 2)");
 				Sql(context, "INSERT INTO mpro (mprocod, mpronome, mumcod, mproprven, mproNCM, mpropercom, mproprcusM) VALUES ('GAS', 'GASOLINA', 'LT', 5.9, '27101259', 0, 4), ('OL', 'OLEO 1L', 'UN', 25, '27101259', 0, 10)");
-				Sql(context, "INSERT INTO capedP (destcod, capcod, capSEQitem, mprocod, capqtped, capprliq, capprTot) VALUES (1, 500, 1, 'GAS', 20, 5.9, 118)");
-				Sql(context, "INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMpro, gpLMqtven, gpLMttven, gpLMttvenda) VALUES (1, 30, 500, 'GAS', 20, 118, 118)");
+				Sql(context, "INSERT INTO capedP (destcod, capcod, capSEQitem, mprocod, capqtped, capprliq, capprTot) VALUES (1, 500, 0, 'GAS', 20, 5.9, 118)");
 				Sql(context, "INSERT INTO dusr (dusrcod, dusrnome) VALUES (1, 'GERENTE')");
-				short modo = 1, usr = 1, destcod = 1;
-				int pedido = 500, caixa = 30;
-				string modulo = "", maquina = "", p01 = "", p02 = "";
+				short modo = 1, usr = 1, destcod = 1, zero = 0, ok = 0;
+				int pedido = 500, caixa = 30, rep = 4, none = 0;
+				string modulo = "", maquina = "", p01 = "", p02 = "", tef = "";
+				long bonusB = 0;
+				decimal fator = 0;
+				DateTime day = DateTime.Today, dtECF = DateTime.MinValue;
 				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				new ppelmefenvendaproc(context, -1, null).execute(ref destcod, ref pedido, ref rep, ref caixa, ref day, ref usr, ref zero, ref zero, ref bonusB, ref zero, ref ok, ref zero, ref none, ref none, ref dtECF, ref tef, ref zero, ref zero, ref fator, ref zero, ref zero, ref zero);
 				s.Run(() => new wgplantransfprod(context, -1, new ModelContext(typeof(wgplantransfprod))).execute(ref destcod, ref pedido, ref caixa), p =>
 				{
 					GUIObject produto = Screen.Get<GUIObject>(p, "edtavMprocod"), quantidade = Screen.Get<GUIObject>(p, "edtavGpcomlitros");
@@ -1102,6 +1104,7 @@ namespace Tests
 				Assert.Equal(118m, Number(context, "SELECT gpLMttven FROM gpLanLM WHERE gpLMpro = 'GAS'"));
 				Assert.Equal(168m, Number(context, "SELECT capttliq FROM caped WHERE capcod = 500"));
 				Assert.Equal(168m, Number(context, "SELECT gpLMttvenda FROM gpLanLM WHERE gpLMpro = 'OL'"));
+				Assert.Equal("1|168", Scalar(context, "SELECT group_concat(gpLCnrlan || '|' || gpLCVr) FROM gpLanLC"));
 			}
 		}
 
