@@ -242,6 +242,26 @@ namespace Tests
 			}
 		}
 
+		// ENCERRANTES on an order's item (CAPED): the first run stamps the item (capedP) with its
+		// MD5 (ppafmd5, CAPED-C2); an item changed afterwards fails its check and its name is
+		// filled with "?".
+		[Fact]
+		public void PistaMetersStampTheOrdersItemsAndTellAChangedOne()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO caped (destcod, capcod, capSEQitem, mprocod, mpronome, capDtpelmefen, capqtped, capseq) VALUES (1, 801, 1, 'GC', 'GASOLINA COMUM', ?, 6, 0)", Day.AddHours(8));
+				Screen.Sql("INSERT INTO capedP (destcod, capcod, capSEQitem, mprocod, capqtped, capDtpelmefen) VALUES (1, 801, 1, 'GC', 6, ?)", Day.AddHours(8));
+				RunAp(s, context, "ENCERRANTES", "c:\\txt\\c2.txt");
+				Assert.Equal(32, Screen.Scalar("SELECT capPmd5 FROM capedP").ToString().Length);
+				Assert.Contains("GASOLINA COMUM      ", Lines(s, "c2.txt")[0]);
+				Screen.Sql("UPDATE capedP SET capqtped = 7");
+				RunAp(s, context, "ENCERRANTES", "c:\\txt\\c2b.txt");
+				Assert.Contains("GASOLINA COMUM??????", Lines(s, "c2b.txt")[0]);
+			}
+		}
+
 		// MANUT_BOMBA: one B2 record a pump seal change of the period (pump 2, nozzle 3; its time
 		// is 000000 as in C2).
 		[Fact]

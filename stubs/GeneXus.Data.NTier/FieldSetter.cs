@@ -38,6 +38,8 @@ namespace GeneXus.Data.NTier
 
 		private void Bind(int i, object value)
 		{
+			if (nullFlag > 0 && i > nullFlag)
+				i--;
 			// A helper that numbers from 0 (pgpcomp1's) says so with its first parameter.
 			if (i == 0)
 				zeroBased = true;
@@ -79,7 +81,10 @@ namespace GeneXus.Data.NTier
 		public void SetParameterLongVarchar(int i, string value) { Bind(i, value ?? ""); }
 		public void setNull(int i, SqlDbType type) { Bind(i, null); }
 		public void setNull(int i) { Bind(i, null); }
-		// Parameter i is null when the flag says so; else its value comes with its own SetParameter.
-		public void SetParameterNull(int i, bool isNull) { if (isNull) Bind(i, null); }
+		// The null flag of parameter i takes number i; its value follows at i + 1 and each later
+		// number is one place late (ppafmd5's updates). The flag is the column's state as read:
+		// the value that follows is written over it.
+		private int nullFlag;
+		public void SetParameterNull(int i, bool isNull) { nullFlag = i; }
 	}
 }
