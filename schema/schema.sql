@@ -483,8 +483,8 @@ CREATE VIEW IF NOT EXISTS dclientes AS SELECT P.dcepIBGE, C.dclicod, C.dclinome,
 CREATE VIEW IF NOT EXISTS eclient AS SELECT * FROM extclientesExtCurso;
 CREATE VIEW IF NOT EXISTS rtitulos AS SELECT T.*, C.dclicasaP, C.dclidesctoNF, B.dbcoAtraso, B.dbcoPerCob FROM rtit T LEFT JOIN dcli C ON C.dclicod = T.dclicod LEFT JOIN dbco B ON B.dbcocod = T.rtitbco;
 CREATE VIEW IF NOT EXISTS ptitulos AS SELECT *, 0 AS ptitrec FROM ptit;
--- part 043: EMPRESA (pnfcecabecalhorodape)
-CREATE TABLE IF NOT EXISTS EMPRESA (dempcod INTEGER PRIMARY KEY, dempnome TEXT, demptel INTEGER, dempddd TEXT, dcepcod INTEGER, dufcod TEXT, dcepcid TEXT, dempbai TEXT, dempEndComp TEXT, dempEndNR TEXT, dempend TEXT, dempcgc INTEGER, dempinscest TEXT, dempinscmun TEXT, dempLogoB BLOB);
+-- part 043: EMPRESA (pnfcecabecalhorodape, zenranor's logo): the company's row of demp with its postal code's city and state
+CREATE VIEW IF NOT EXISTS EMPRESA AS SELECT E.dempcod, E.dempnome, E.demptel, E.dempddd, E.dcepcod, I.dufcod, I.dcepcid, E.dempbai, E.dempEndComp, E.dempEndNR, E.dempend, E.dempcgc, E.dempinscest, E.dempinscmun, E.dempLogoB FROM demp E LEFT JOIN dcep P ON P.dcepcod = E.dcepcod LEFT JOIN dIBGE I ON I.dcepIBGE = P.dcepIBGE;
 -- part 026: TEMPRESAD (utalmelin's logo: the company's row)
 CREATE VIEW IF NOT EXISTS TEMPRESAD AS SELECT dempLogoBext, dempcod, dempLogoB FROM demp;
 -- part 043: CEP (pnfcecabecalhorodape)
@@ -520,7 +520,7 @@ CREATE TABLE IF NOT EXISTS MDFeUT (MDFserie TEXT, MDFcod INTEGER, dempcod INTEGE
 -- part 038: MDFeUTL
 CREATE TABLE IF NOT EXISTS MDFeUTL (MDFserie TEXT, MDFcod INTEGER, dempcod INTEGER, MDFLDcMunDescarga INTEGER, MDFIDFSeq INTEGER, MDFUTtpUnidTransp INTEGER, MDFUTidUnidTransp TEXT, MDFUTnLacre TEXT);
 -- part 038: dVeiculo
-CREATE TABLE IF NOT EXISTS dVeiculo (dVrpl2 INTEGER, dVrpl INTEGER, dVplaca TEXT, dVnome TEXT, dVrntrc INTEGER, dVciot INTEGER, dVtara INTEGER, dVcapKG INTEGER, dVcapM3 INTEGER, dVPropriedade INTEGER, dVPrntrc INTEGER, dVPnome TEXT, dVPtipoFJ TEXT, dVPcnpjcpf TEXT, dVPIE TEXT, dVPuf TEXT, dVPtpProp INTEGER, dVCnome TEXT, dVCcpf TEXT, dVUF TEXT, dVtpRod TEXT, dVtpCar TEXT, dVtipoVeiculo INTEGER, dVpar1 INTEGER, dVpar2 INTEGER, dVpar3 INTEGER, dVpar4 NUMERIC, dVpar5 TEXT, dVpar6 DATETIME, dVpar7 TEXT, dVusr INTEGER, dVdtalt DATETIME);
+CREATE TABLE IF NOT EXISTS dVeiculo (dVrpl2 INTEGER, dVrpl INTEGER, dVplaca TEXT, dVnome TEXT, dVrntrc INTEGER, dVciot INTEGER, dVtara INTEGER, dVcapKG INTEGER, dVcapM3 INTEGER, dVPropriedade INTEGER, dVPrntrc INTEGER, dVPnome TEXT, dVPtipoFJ TEXT, dVPcnpjcpf TEXT, dVPIE TEXT, dVPuf TEXT, dVPtpProp INTEGER, dVCnome TEXT, dVCcpf TEXT, dVUF TEXT, dVtpRod TEXT, dVtpCar TEXT, dVtipoVeiculo INTEGER, dVpar1 INTEGER, dVpar2 INTEGER, dVpar3 INTEGER, dVpar4 NUMERIC, dVpar5 TEXT, dVpar6 DATETIME, dVpar7 TEXT, dVusr INTEGER, dVdtalt DATETIME, PRIMARY KEY (dVplaca));
 -- part 038: CTeDAE
 CREATE TABLE IF NOT EXISTS CTeDAE (CTEserie TEXT, CTECod INTEGER, dempcod INTEGER, CTEDASeq INTEGER, CTEDAEchave TEXT);
 -- part 038: CTeDAP
