@@ -421,19 +421,7 @@ namespace Tests
 				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtcon, lfvricm, lfespecie, lfSit) VALUES (1, 'S', 10, '1', 5, @p0, 18, '55', 0), (1, 'S', 11, '1', 5, @p0, 0, '55', 0)", new DateTime(2024, 3, 5));
 				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtcon, lfdtemi, lfespecie, lfSit, lfvrcont, lfpar05, lfpar42) VALUES (1, 'E', 12, '1', 6, @p0, @p0, '29', 0, 80, 1, 80)", new DateTime(2024, 3, 6));
 				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtcon, lfespecie, lfECFnrSerie, lfECFmodelo, lfECFnr, lfECFcro, lfECFcrz, lfECFgt, lfvrcont, lfpar80) VALUES (1, 'Z', 20240307, 'ECF', 1, @p0, '2D', 'BE0001', 'MP-4000', 1, 1, 7, 1000, 300, 0)", new DateTime(2024, 3, 7));
-				GxContext context = new GxContext();
-				short mode = 1, usr = 9001; string module = "FENVITOR", a = "", b = "", c = "";
-				new pglobal(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref mode, ref usr, ref module, ref a, ref b, ref c);
-				short paf = 0;
-				s.Run(() => new wmspedfiscal(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref paf), p =>
-				{
-					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDatainicial").setValue(new DateTime(2024, 3, 1));
-					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDatafinal").setValue(new DateTime(2024, 3, 31));
-					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
-					p.cleanup();
-				});
-				// The file is named after the moment it is written (SPEDfiscal_yyyyMMdd_hhmmss.txt).
-				string[] lines = File.ReadAllLines(Directory.GetFiles(s.File("C:\\Txt"), "*.txt")[0], System.Text.Encoding.GetEncoding(1252));
+				string[] lines = SpedFiscal(s);
 				Assert.Equal("0CDEGH19", Blocks(lines));
 				Assert.Contains("|E110|18,00|0|0|0|0,00|0|0|0|0|18,00|0|18,00|0,00|0|", lines);
 				Assert.Equal(new[] { "|C100|1|0||55", "|C100|1|0||55", "|C400|2D|MP-4000|BE0001|1", "|C405|07032024|1|7|0", "|C500|0|1||29" },
@@ -441,6 +429,42 @@ namespace Tests
 				Assert.Contains("|9900|C100|2|", lines);
 				Assert.Contains("|9900|C500|1|", lines);
 			}
+		}
+
+		// Profile B: the day's model 02 notes go in C300 by day (its reference ddmmyyyy), the
+		// cancelled one (lfSit 9) under it in C310.
+		[Fact]
+		public void ProfileBListsTheDaysCancelledNoteInC310()
+		{
+			using (Screen s = Open())
+			{
+				Sql("UPDATE demp SET dempnome = 'MATRIZ', dempcgc = 12345678000195, dcepcod = 1, dempINDPERFIL = 'B' WHERE dempcod = 1");
+				Sql("INSERT INTO dest (destcod, destnome, destSIC) VALUES (1, 'MATRIZ', 'S')");
+				Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (1, 3550308, 'SP')");
+				Sql("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('MSPEDFISCAL', 1)");
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtcon, lfespecie, lfSit, lfECFcupom, lfCupomSerie, lfvrcont) VALUES (1, 'S', 30, 'D', 5, @p0, '02', 9, 30, 'D', 10), (1, 'S', 31, 'D', 5, @p0, '02', 0, 31, 'D', 20)", new DateTime(2024, 3, 8));
+				string[] lines = SpedFiscal(s);
+				Assert.Equal(new[] { "|C300|02|D||30|31|08032024", "|C310|30|" },
+					Array.ConvertAll(Array.FindAll(lines, l => l.StartsWith("|C300|") || l.StartsWith("|C310|")), l => string.Join("|", l.Split('|'), 0, Math.Min(8, l.Split('|').Length))));
+			}
+		}
+
+		// Gerar of "Sped Fiscal" (wmspedfiscal) for company 1 and March 2024 as user 9001; the
+		// file is named after the moment it is written (SPEDfiscal_yyyyMMdd_hhmmss.txt).
+		private static string[] SpedFiscal(Screen s)
+		{
+			GxContext context = new GxContext();
+			short mode = 1, usr = 9001; string module = "FENVITOR", a = "", b = "", c = "";
+			new pglobal(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref mode, ref usr, ref module, ref a, ref b, ref c);
+			short paf = 0;
+			s.Run(() => new wmspedfiscal(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref paf), p =>
+			{
+				Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDatainicial").setValue(new DateTime(2024, 3, 1));
+				Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDatafinal").setValue(new DateTime(2024, 3, 31));
+				p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+				p.cleanup();
+			});
+			return File.ReadAllLines(Directory.GetFiles(s.File("C:\\Txt"), "*.txt")[0], System.Text.Encoding.GetEncoding(1252));
 		}
 
 		// The user the book windows run as (pglobal): 9001, full level on LFLAN (psenhan).

@@ -150,7 +150,9 @@ namespace Tests
 			{
 				GxContext context = Open(s);
 				Sql("INSERT INTO PAISINFORMACAO (dcepIBGE) VALUES (3304557)");
-				Sql("INSERT INTO EMPRESA (dempcod, dempnome, dempend, dempEndNR, dempEndComp, dempbai, dcepcid, dufcod, dcepcod, dempddd, demptel, dempcgc, dempinscest, dempinscmun) VALUES (1, 'POSTO RIO LTDA', 'AV BRASIL', '100', 'LOJA 2', 'CENTRO', 'RIO DE JANEIRO', 'RJ', 20000000, '21', 22223333, 12345678000195, '123456', '')");
+				Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (3304557, 'RIO DE JANEIRO', 'RJ')");
+				Sql("INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (20000000, 3304557)");
+				Sql("INSERT INTO demp (dempcod, dempnome, dempend, dempEndNR, dempEndComp, dempbai, dcepcod, dempddd, demptel, dempcgc, dempinscest, dempinscmun) VALUES (1, 'POSTO RIO LTDA', 'AV BRASIL', '100', 'LOJA 2', 'CENTRO', 20000000, '21', 22223333, 12345678000195, '123456', '')");
 				string funcao = "CAB", porta = "", texto;
 				short modelo = 1, dempcod = 1;
 				texto = new pnfcecabecalhorodape(context).executeUdp(ref funcao, ref modelo, ref porta, ref dempcod);

@@ -244,7 +244,8 @@ namespace Tests
 		}
 
 		// "Veículos" (wdveiculo) opens the vehicle screen (tdveiculo, its cursors in
-		// tdveiculo__default.cs) for a plate: Incluir adds ABC1234 and DEF5678, Alterar/Consultar
+		// tdveiculo__default.cs) for a plate: Incluir adds ABC1234 (a second Confirm adds no row:
+		// the plate is dVeiculo's key) and DEF5678, Alterar/Consultar
 		// changes the first one's name, Excluir opens the second, whose Delete removes it; a plate
 		// of other than seven characters is refused.
 		[Fact]
@@ -273,6 +274,7 @@ namespace Tests
 				{
 					Type(v, "edtdVnome", "CAMINHAO BAU");
 					v.DispatchAction(Screen.Get<IGXButton>(v, "bttBtn_enter"));
+					v.DispatchAction(Screen.Get<IGXButton>(v, "bttBtn_enter"));
 					v.cleanup();
 				}, v =>
 				{
@@ -291,7 +293,7 @@ namespace Tests
 					v.DispatchAction(Screen.Get<IGXButton>(v, "bttBtn_delete"));
 					v.cleanup();
 				});
-				Assert.Equal(new[] { "Favor Informar a Placa Corretamente para Cadastro", "Código do Veículo:ABC1234", "Código do Veículo:DEF5678" }, s.Messages.Take(3));
+				Assert.Equal(new[] { "Favor Informar a Placa Corretamente para Cadastro", "Código do Veículo:ABC1234", "Não foi possível atualizar o registro.", "Código do Veículo:DEF5678" }, s.Messages.Take(4));
 				Assert.Equal("CAMINHAO TRUCK", Scalar(context, "SELECT dVnome FROM dVeiculo WHERE dVplaca = 'ABC1234'").ToString().Trim());
 				Assert.Equal(1L, Scalar(context, "SELECT count(*) FROM dVeiculo"));
 			}

@@ -936,8 +936,9 @@ namespace Tests
 
 		// The main window umfat_e as a licensed user sees it: its start stops at the QUARIZO module
 		// check by design (no key is made), so this window runs, of its start, only the company
-		// logo routine S112 for the branch pveest gives (1): cursor W01AB2 reads EMPRESA's logo
-		// with the database's dbo.FileGetExtension, and a stored image is shown.
+		// logo routine S112 for the branch pveest gives (1): cursor W01AB2 reads the logo of the
+		// company's row in EMPRESA (demp's) with the database's dbo.FileGetExtension, and a stored
+		// image is shown.
 		private class MainWindow : umfat_e
 		{
 			public MainWindow(IGxContext context) : base(context, -1, new ModelContext(typeof(umfat_e))) { }
@@ -959,7 +960,7 @@ namespace Tests
 				using (MemoryStream jpg = new MemoryStream())
 				{
 					logo.Save(jpg, System.Drawing.Imaging.ImageFormat.Jpeg);
-					Screen.Sql("INSERT INTO EMPRESA (dempcod, dempnome, dempLogoB) VALUES (1, 'LOJA', @p0)", jpg.ToArray());
+					Screen.Sql("INSERT INTO demp (dempcod, dempnome, dempLogoB) VALUES (1, 'LOJA', @p0)", jpg.ToArray());
 				}
 				short usr = 9001;
 				string senha = "";

@@ -2,8 +2,8 @@
 // code's pictures. "@!" upper-cases a text; in a number picture 9 is a digit, Z a digit whose
 // leading zeros show as blanks, "," a separator blanked among them and "." the decimal point.
 // CToT reads a text as a date-time in the date order the code names (2 = day/month/year), with
-// an optional time "hh:mm[:ss]", or a time alone (on the empty date); a text that is no date
-// gives the empty date.
+// an optional time "hh:mm[:ss]", or its eight digits without separators (ddmmyyyy), or a time
+// alone (on the empty date); a text that is no date gives the empty date.
 using System;
 using System.Globalization;
 using System.Text;
@@ -134,7 +134,7 @@ namespace GeneXus.Utils
 			string[] orders = { "yyyy/MM/dd", "MM/dd/yyyy", "dd/MM/yyyy" };
 			string order = dateFormat >= 0 && dateFormat < orders.Length ? orders[dateFormat] : orders[2];
 			string loose = order.Replace("dd", "d").Replace("MM", "M");
-			string[] formats = { order, order + " HH:mm", order + " HH:mm:ss", order.Replace("yyyy", "yy"), order.Replace("yyyy", "yy") + " HH:mm", order.Replace("yyyy", "yy") + " HH:mm:ss", "HH:mm", "HH:mm:ss", loose, loose + " HH:mm", loose + " HH:mm:ss" };
+			string[] formats = { order, order + " HH:mm", order + " HH:mm:ss", order.Replace("yyyy", "yy"), order.Replace("yyyy", "yy") + " HH:mm", order.Replace("yyyy", "yy") + " HH:mm:ss", "HH:mm", "HH:mm:ss", loose, loose + " HH:mm", loose + " HH:mm:ss", order.Replace("/", "") };
 			DateTime d;
 			// Day and month may come unpadded or in blank-padded fields ("  10/   3/2026", rcterel).
 			text = System.Text.RegularExpressions.Regex.Replace((text ?? "").Trim(), @"\s*([/:-])\s*", "$1");
