@@ -274,9 +274,10 @@ namespace Tests
 
 		// "Digitar" (wnfenota) → "Carta Correção" (wnfecartacorrecao) on note 778, authorised by the
 		// tax authority's stand-in: a correction of 15 characters or more goes through
-		// pnfecartacorrecao (its reads of fnotaE end in a bare UPDLOCK), is signed, validated
-		// against the CC-e schema and sent as event 110110; the stand-in answers 135 and the
-		// letter's XML is kept in MICROdoc.
+		// pnfecartacorrecao (kept as the note's fnotaE row 9000+n, found by the note's key through
+		// its item line 1), is signed, validated against the CC-e schema and sent as event
+		// 110110; the stand-in answers 135. Two letters go as sequences 1 and 2, both listed in the
+		// grid, each row keeping its reply (status, receipt, time) and each XML kept in MICROdoc.
 		[Fact]
 		public void CorrectionLetterIsSentToTheTaxAuthority()
 		{
@@ -301,6 +302,8 @@ namespace Tests
 				new pnfeassinaxmlcs(context, -1, null).execute(nfe, pfx, senha, "NFE", 0, "", out assinado, out erro);
 				new pnfeconectacs(context, -1, new com.genexus.ModelContext(typeof(pnfeconectacs))).execute(ref destcod, ref assinado, ref funcao, ref recibo, ref lote, ref arq, ref amb, ref uf, ref versao, ref tipo, ref apelido, ref senha, ref tag, ref modelo, out retorno, out conectou);
 				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnNFeID, fnNFeCodStatus, fnclifor, dclicod, fnTipoES, fnSit019, fnlan05, fnNFeModelo) VALUES (1, 778, '1', @p0, 100, 'C', 5, 'S', 0, 0, '55')", chave);
+				Sql("INSERT INTO fnotaE (destcod, fncod, fnserie, fnEseq, fnEdesc) VALUES (1, 778, '1', 1, 'PARAFUSO M6')");
+				int linhas = 0;
 				short usr = 5, status = 107, rede = 0;
 				System.Collections.Generic.List<string> lista = new System.Collections.Generic.List<string>();
 				s.Run(() => new wnfenota(context, -1, new com.genexus.ModelContext(typeof(wnfenota))).execute(ref usr, ref status, ref rede), p =>
@@ -311,15 +314,21 @@ namespace Tests
 					p.cleanup();
 				}, p =>
 				{
-					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavFnedesc").setValue("Endereco do destinatario corrigido");
-					p.DispatchAction(Screen.Get<object>(p, "bttBtn_confirma"));
+					foreach (string texto in new[] { "Endereco do destinatario corrigido", "Bairro do destinatario corrigido" })
+					{
+						Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavFnedesc").setValue(texto);
+						p.DispatchAction(Screen.Get<object>(p, "bttBtn_confirma"));
+					}
+					linhas = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid").getSize();
 					foreach (object linha in ((com.genexus.ui.GXListBox)Screen.Get<com.genexus.ui.GUIObjectInt>(p, "lstavLista").getGXComponent()).Control.Items)
 						lista.Add(linha.ToString());
 					p.cleanup();
 				});
 				Assert.Empty(s.Messages);
-				Assert.Contains("Carta de Correção Enviada com Sucesso !!!", lista);
-				Assert.Equal("1", Row("SELECT COUNT(*) FROM MICROdoc WHERE dempcod = 1 AND docEcodigo = 778"));
+				Assert.Equal(2, lista.FindAll(l => l == "Carta de Correção Enviada com Sucesso !!!").Count);
+				Assert.Equal(2, linhas);
+				Assert.Equal("9001/135/243260000007781|9002/135/243260000007782", Row("SELECT group_concat(fnEseq || '/' || fnEpar01 || '/' || fnEpar05, '|') FROM fnotaE WHERE fnEseq > 9000 AND fnEIPIcSelo LIKE '__/__/____ __:__:__'"));
+				Assert.Equal("2", Row("SELECT COUNT(*) FROM MICROdoc WHERE dempcod = 1 AND docEcodigo = 778"));
 			}
 		}
 

@@ -228,7 +228,7 @@ namespace GeneXus.Programs {
                // Marks the fnotaE table as changed in the smart cache so later reads do not return
                // stale cached rows.
                dsDefault.SmartCacheProvider.SetUpdated("fnotaE");
-               // A status of 1 from the update is reported through Gx_err and the GXM_noupdate
+               // A status of 1 from the insert (a duplicate) is reported through Gx_err and the GXM_noupdate
                // message. The loop still moves on to the next row, and nothing here reads the
                // error afterwards.
                if ( (pr_default.getStatus(1) == 1) )
@@ -531,7 +531,7 @@ namespace GeneXus.Programs {
           // fnEseq in descending order.
           def= new CursorDef[] {
               new CursorDef("P00TS2", "SELECT fnNFeID, destcod, fndtemi, fncod, fnserie FROM fnotaE WHERE destcod = :AV9destcod and fnNFeID = :AV10fnNFEid ORDER BY destcod ,fncod DESC, fnserie DESC, fnEseq DESC  UPDLOCK",true, GxErrorMask.GX_NOMASK, false, this,prmP00TS2,100, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("P00TS3", "UPDATE fnotaE SET fnEdesc=:A1341fnEdesc  WHERE destcod = :A1destcod and fncod = :A1203fncod and fnserie = :A1266fnserie and fnEseq = :A1340fnEseq", GxErrorMask.GX_NOMASK,prmP00TS3)
+             ,new CursorDef("P00TS3", "INSERT INTO fnotaE(destcod, fncod, fnserie, fnEseq, fnEdesc) VALUES(:A1destcod, :A1203fncod, :A1266fnserie, :A1340fnEseq, :A1341fnEdesc)", GxErrorMask.GX_NOMASK,prmP00TS3)
              ,new CursorDef("P00TS4", "SELECT fncod, fnserie, fnEseq, fnNFeID, destcod, fnEpar01, fnEpar05, fnEIPIcSelo FROM fnotaE WHERE destcod = :AV9destcod and fnNFeID = :AV10fnNFEid and fnEseq = :AV18fnEseq ORDER BY destcod, fncod, fnserie, fnEseq  UPDLOCK",true, GxErrorMask.GX_NOMASK, false, this,prmP00TS4,100, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P00TS5", "UPDATE fnotaE SET fnEpar01=:A5088fnEpar01, fnEpar05=:A5092fnEpar05, fnEIPIcSelo=:A6392fnEIPIcSelo  WHERE destcod = :A1destcod and fncod = :A1203fncod and fnserie = :A1266fnserie and fnEseq = :A1340fnEseq", GxErrorMask.GX_NOMASK,prmP00TS5)
              ,new CursorDef("P00TS6", "SELECT fncod, fnserie, fnEseq, fnNFeID, destcod, fnEpar01 FROM fnotaE WHERE destcod = :AV9destcod and fnNFeID = :AV10fnNFEid and fnEseq = :AV18fnEseq ORDER BY destcod, fncod, fnserie, fnEseq  UPDLOCK",true, GxErrorMask.GX_NOMASK, false, this,prmP00TS6,100, GxCacheFrequency.OFF ,true,false )

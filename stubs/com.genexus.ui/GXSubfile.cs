@@ -16,6 +16,7 @@ namespace com.genexus.ui
 		protected GXSubfileFlow flow;
 		private readonly GXLoadProducer load;
 		private readonly DataGridView grid;
+		private readonly GXWorkpanel workpanel;
 		private int current = -1;
 		private bool loading;
 		private bool drawing;
@@ -47,6 +48,7 @@ namespace com.genexus.ui
 		{
 			this.load = load;
 			this.flow = flow;
+			workpanel = panel.getWorkpanel();
 			columns = cols;
 			grid = new DataGridView();
 			grid.ReadOnly = true;
@@ -146,6 +148,8 @@ namespace com.genexus.ui
 			}
 			current = rows.Count == 0 ? -1 : System.Math.Max(0, System.Math.Min(keep, rows.Count - 1));
 			repaint();
+			// What the Load event set (wnfecartacorrecao's next sequence) shows on the window.
+			workpanel.VariablesToControls();
 		}
 
 		// The flow reloads the grid when the values it is read by have changed since its last load.
