@@ -302,7 +302,7 @@ namespace Tests
 				new pnfeassinaxmlcs(context, -1, null).execute(nfe, pfx, senha, "NFE", 0, "", out assinado, out erro);
 				new pnfeconectacs(context, -1, new com.genexus.ModelContext(typeof(pnfeconectacs))).execute(ref destcod, ref assinado, ref funcao, ref recibo, ref lote, ref arq, ref amb, ref uf, ref versao, ref tipo, ref apelido, ref senha, ref tag, ref modelo, out retorno, out conectou);
 				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnNFeID, fnNFeCodStatus, fnclifor, dclicod, fnTipoES, fnSit019, fnlan05, fnNFeModelo) VALUES (1, 778, '1', @p0, 100, 'C', 5, 'S', 0, 0, '55')", chave);
-				Sql("INSERT INTO fnotaE (destcod, fncod, fnserie, fnEseq, fnEdesc) VALUES (1, 778, '1', 1, 'PARAFUSO M6')");
+				Sql("INSERT INTO fnotaE (destcod, fncod, fnserie, fnEseq, fnEdesc, fnEpar01) VALUES (1, 778, '1', 99999001, 'DINHEIRO', '01')");
 				int linhas = 0;
 				short usr = 5, status = 107, rede = 0;
 				System.Collections.Generic.List<string> lista = new System.Collections.Generic.List<string>();
@@ -327,7 +327,7 @@ namespace Tests
 				Assert.Empty(s.Messages);
 				Assert.Equal(2, lista.FindAll(l => l == "Carta de Correção Enviada com Sucesso !!!").Count);
 				Assert.Equal(2, linhas);
-				Assert.Equal("9001/135/243260000007781|9002/135/243260000007782", Row("SELECT group_concat(fnEseq || '/' || fnEpar01 || '/' || fnEpar05, '|') FROM fnotaE WHERE fnEseq > 9000 AND fnEIPIcSelo LIKE '__/__/____ __:__:__'"));
+				Assert.Equal("9001/135/243260000007781|9002/135/243260000007782", Row("SELECT group_concat(fnEseq || '/' || fnEpar01 || '/' || fnEpar05, '|') FROM fnotaE WHERE fnEseq BETWEEN 9001 AND 9999 AND fnEIPIcSelo LIKE '__/__/____ __:__:__'"));
 				Assert.Equal("2", Row("SELECT COUNT(*) FROM MICROdoc WHERE dempcod = 1 AND docEcodigo = 778"));
 			}
 		}

@@ -38,10 +38,10 @@ namespace GeneXus.Programs {
             new Object[] {"@AV11fnserie",SqlDbType.Char,3,0}
             } ;
             // Selects one invoice by destcod, fncod and fnserie and keeps only rows with fnEseq
-            // above 9000. NOLOCK reads may return uncommitted rows. The ORDER BY uses only columns
+            // above 9000 and below the payment lines (99999000 on). NOLOCK reads may return uncommitted rows. The ORDER BY uses only columns
             // fixed by the WHERE, so the query leaves the order among matching rows unset.
             def= new CursorDef[] {
-                new CursorDef("W00VA2", "SELECT [fnEseq], [fnserie], [fncod], [destcod], [fnEIPIcSelo], [fnEdesc], [fnEpar05] FROM [fnotaE] WITH (NOLOCK) WHERE [destcod] = @AV17destcod and [fncod] = @AV10fncod and [fnserie] = @AV11fnserie and [fnEseq] > 9000 ORDER BY [destcod], [fncod], [fnserie] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00VA2, 12,0,true,false )
+                new CursorDef("W00VA2", "SELECT [fnEseq], [fnserie], [fncod], [destcod], [fnEIPIcSelo], [fnEdesc], [fnEpar05] FROM [fnotaE] WITH (NOLOCK) WHERE [destcod] = @AV17destcod and [fncod] = @AV10fncod and [fnserie] = @AV11fnserie and [fnEseq] > 9000 and [fnEseq] < 99999000 ORDER BY [destcod], [fncod], [fnserie] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00VA2, 12,0,true,false )
              };
          }
       }
