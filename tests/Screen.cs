@@ -22,6 +22,8 @@ namespace Tests
 			// Settings a test before set point inside its own folder; each test starts from none.
 			foreach (string setting in new[] { "GX_DB", "GX_REPORTS", "GX_DEVICE_LOG", "GX_SCHEMA" })
 				Environment.SetEnvironmentVariable(setting, null);
+			// The process's user and module (pglobal) start empty, as at a program's start.
+			Lanledor.Initglob.USR = Lanledor.Initglob.MODULO = "";
 			com.genexus.GXutil.Answer = (text, asks) => { Messages.Add(text); return ConfirmAnswer; };
 		}
 
