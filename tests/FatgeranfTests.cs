@@ -165,7 +165,9 @@ namespace Tests
 			{
 				IGxContext context = Database(s);
 				Order();
-				short modulo = 0;
+				short modo = 1, usr = 9001, modulo = 0;
+				string module = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref module, ref maquina, ref p01, ref p02);
 				s.Run(() => new wfatgeranf_e(context, -1, new ModelContext(typeof(wfatgeranf_e))).execute(ref modulo), p =>
 				{
 					subwfatgeranf_e06 row = (subwfatgeranf_e06)Assert.Single(Rows(Screen.Get<GXSubfile>(p, "subGridelement1")));

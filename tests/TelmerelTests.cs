@@ -192,6 +192,7 @@ namespace Tests
 			using (Screen s = new Screen())
 			{
 				IGxContext context = Database(s);
+				Login(context);
 				Scalar(context, "INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (@p0, @p1)", 1310100, 3550308);
 				Scalar(context, "INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod, dceppais) VALUES (@p0, @p1, @p2, @p3)", 3550308, "SAO PAULO", "SP", "BRASIL");
 				Scalar(context, "INSERT INTO dmd (dmdcod, dmdnome) VALUES (@p0, @p1)", 1, "GERAL");
