@@ -77,6 +77,17 @@ namespace Tests
 				return cmd.ExecuteScalar();
 		}
 
+		// A small JPEG image, as a company's logo is stored.
+		public static byte[] Jpeg()
+		{
+			using (System.Drawing.Bitmap image = new System.Drawing.Bitmap(4, 4))
+			using (System.IO.MemoryStream jpg = new System.IO.MemoryStream())
+			{
+				image.Save(jpg, System.Drawing.Imaging.ImageFormat.Jpeg);
+				return jpg.ToArray();
+			}
+		}
+
 		private static Mono.Data.Sqlite.SqliteCommand Command(string sql, object[] values)
 		{
 			Mono.Data.Sqlite.SqliteCommand cmd = new Mono.Data.Sqlite.SqliteCommand(sql, new GeneXus.Data.NTier.GxDataStore().Connection);

@@ -1451,12 +1451,7 @@ namespace Tests
 			using (Screen s = new Screen())
 			{
 				IGxContext context = Database(s);
-				using (System.Drawing.Bitmap logo = new System.Drawing.Bitmap(4, 4))
-				using (System.IO.MemoryStream jpg = new System.IO.MemoryStream())
-				{
-					logo.Save(jpg, System.Drawing.Imaging.ImageFormat.Jpeg);
-					Screen.Sql("INSERT INTO demp (dempcod, dempnome, dempLogoBext, dempLogoB) VALUES (1, 'LOJA', 'jpg', @p0)", jpg.ToArray());
-				}
+				Screen.Sql("INSERT INTO demp (dempcod, dempnome, dempLogoBext, dempLogoB) VALUES (1, 'LOJA', 'jpg', @p0)", Screen.Jpeg());
 				short usr = 7;
 				string senha = "";
 				s.Run(() => new MainWindow(context).execute(ref usr, ref senha), p =>

@@ -956,12 +956,7 @@ namespace Tests
 			using (Screen s = new Screen())
 			{
 				IGxContext context = Database(s);
-				using (System.Drawing.Bitmap logo = new System.Drawing.Bitmap(4, 4))
-				using (MemoryStream jpg = new MemoryStream())
-				{
-					logo.Save(jpg, System.Drawing.Imaging.ImageFormat.Jpeg);
-					Screen.Sql("INSERT INTO demp (dempcod, dempnome, dempLogoB) VALUES (1, 'LOJA', @p0)", jpg.ToArray());
-				}
+				Screen.Sql("INSERT INTO demp (dempcod, dempnome, dempLogoB) VALUES (1, 'LOJA', @p0)", Screen.Jpeg());
 				short usr = 9001;
 				string senha = "";
 				s.Run(() => new MainWindow(context).execute(ref usr, ref senha), p =>
