@@ -432,9 +432,10 @@ namespace Tests
 		}
 
 		// Profile B: the day's model 02 notes go in C300 by day (its reference ddmmyyyy), the
-		// cancelled one (lfSit 9) under it in C310.
+		// cancelled one (lfSit 9) under it in C310, then the day's items summed by tax code, fiscal
+		// code and rate in C320 and by product in C321; the next day's item is under its own C300.
 		[Fact]
-		public void ProfileBListsTheDaysCancelledNoteInC310()
+		public void ProfileBListsEachDaysCancelledNoteAndItems()
 		{
 			using (Screen s = Open())
 			{
@@ -442,10 +443,15 @@ namespace Tests
 				Sql("INSERT INTO dest (destcod, destnome, destSIC) VALUES (1, 'MATRIZ', 'S')");
 				Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (1, 3550308, 'SP')");
 				Sql("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('MSPEDFISCAL', 1)");
-				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtcon, lfespecie, lfSit, lfECFcupom, lfCupomSerie, lfvrcont) VALUES (1, 'S', 30, 'D', 5, @p0, '02', 9, 30, 'D', 10), (1, 'S', 31, 'D', 5, @p0, '02', 0, 31, 'D', 20)", new DateTime(2024, 3, 8));
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtcon, lfespecie, lfSit, lfECFcupom, lfCupomSerie, lfvrcont) VALUES (1, 'S', 30, 'D', 5, @p0, '02', 9, 30, 'D', 10), (1, 'S', 31, 'D', 5, @p0, '02', 0, 31, 'D', 20), (1, 'S', 32, 'D', 5, @p1, '02', 0, 32, 'D', 50)", new DateTime(2024, 3, 8), new DateTime(2024, 3, 9));
+				Sql("INSERT INTO lflanPro (dempcod, lfES, lfdoc, lfserie, lfclifor, lfProSeqItem, lfProduto, lfProUM, lfProQtde, lfProPrtot, lfProBicm, lfProIcm, lfproICMvr, lfProCt, lfProNat) VALUES (1, 'S', 31, 'D', 5, 1, 'GAS01', 'LT', 10, 20, 20, 18, 3.6, '000', 5102), (1, 'S', 32, 'D', 5, 1, 'OLEO', 'UN', 2, 50, 50, 12, 6, '000', 5102)");
 				string[] lines = SpedFiscal(s);
-				Assert.Equal(new[] { "|C300|02|D||30|31|08032024", "|C310|30|" },
-					Array.ConvertAll(Array.FindAll(lines, l => l.StartsWith("|C300|") || l.StartsWith("|C310|")), l => string.Join("|", l.Split('|'), 0, Math.Min(8, l.Split('|').Length))));
+				Assert.Equal(new[] { "|C300|02|D||30|31|08032024|30,00", "|C310|30|", "|C320|000|5102|18,00|20,00|20,00|3,60|0,00",
+						"|C321|GAS01|10,000|LT|20,00|0,00|20,00|3,60", "|C300|02|D||32|32|09032024|50,00", "|C320|000|5102|12,00|50,00|50,00|6,00|0,00",
+						"|C321|OLEO|2,000|UN|50,00|0,00|50,00|6,00" },
+					Array.ConvertAll(Array.FindAll(lines, l => l.StartsWith("|C3") && l.Substring(3, 2) != "90"), l => string.Join("|", l.Split('|'), 0, Math.Min(9, l.Split('|').Length))));
+				Assert.Contains("|9900|C320|2|", lines);
+				Assert.Contains("|9900|C321|2|", lines);
 			}
 		}
 
