@@ -19,7 +19,7 @@ namespace GeneXus.Windows
 				date = GXutil.ymdhmsToT_noYL(0,0,0,0,0,0);
 			else
 			{
-				date = new java.util.Date();
+				date = new java.util.Date(0);
 				// Day is set to 1 first so that changing year and month cannot roll over from a
 				// day the target month lacks, for example the 31st moved into February.
 				date.setDate(1);

@@ -13,6 +13,14 @@ namespace java.util
 			hours = now.Hour; minutes = now.Minute; seconds = now.Second;
 		}
 
+		// Milliseconds since 1 January 1970; the stand-in keeps whole seconds only.
+		public Date(long ms)
+		{
+			System.DateTime d = new System.DateTime(1970, 1, 1).AddMilliseconds(ms);
+			year = d.Year - 1900; month = d.Month - 1; day = d.Day;
+			hours = d.Hour; minutes = d.Minute; seconds = d.Second;
+		}
+
 		public Date(int year, int month, int day, int hours, int minutes, int seconds)
 		{
 			this.year = year; this.month = month; this.day = day;
