@@ -419,12 +419,14 @@ namespace GeneXus.Programs {
          pr_default.execute(12, new Object[] {A1destcod, A1378gpLnrCx});
          if ( (pr_default.getStatus(12) != 101) )
          {
-            while ( (pr_default.getStatus(12) != 101) && ( T00AX24_A1destcod[0] == A1destcod ) && ( T00AX24_A1378gpLnrCx[0] == A1378gpLnrCx ) )
+            while ( (pr_default.getStatus(12) != 101) && ( ( T00AX24_A1destcod[0] < A1destcod ) || ( T00AX24_A1destcod[0] == A1destcod ) && ( T00AX24_A1378gpLnrCx[0] <= A1378gpLnrCx ) ) )
             {
                pr_default.readNext(12);
             }
-            if ( (pr_default.getStatus(12) != 101) && ( T00AX24_A1destcod[0] == A1destcod ) && ( T00AX24_A1378gpLnrCx[0] == A1378gpLnrCx ) )
+            if ( (pr_default.getStatus(12) != 101) && ( ( T00AX24_A1destcod[0] > A1destcod ) || ( T00AX24_A1destcod[0] == A1destcod ) && ( T00AX24_A1378gpLnrCx[0] > A1378gpLnrCx ) ) )
             {
+               A1destcod = T00AX24_A1destcod[0];
+               A1378gpLnrCx = T00AX24_A1378gpLnrCx[0];
                RcdFound383 = 1;
             }
          }
@@ -438,12 +440,14 @@ namespace GeneXus.Programs {
          pr_default.execute(13, new Object[] {A1destcod, A1378gpLnrCx});
          if ( (pr_default.getStatus(13) != 101) )
          {
-            while ( (pr_default.getStatus(13) != 101) && ( T00AX25_A1destcod[0] == A1destcod ) && ( T00AX25_A1378gpLnrCx[0] == A1378gpLnrCx ) )
+            while ( (pr_default.getStatus(13) != 101) && ( ( T00AX25_A1destcod[0] > A1destcod ) || ( T00AX25_A1destcod[0] == A1destcod ) && ( T00AX25_A1378gpLnrCx[0] >= A1378gpLnrCx ) ) )
             {
                pr_default.readNext(13);
             }
-            if ( (pr_default.getStatus(13) != 101) && ( T00AX25_A1destcod[0] == A1destcod ) && ( T00AX25_A1378gpLnrCx[0] == A1378gpLnrCx ) )
+            if ( (pr_default.getStatus(13) != 101) && ( ( T00AX25_A1destcod[0] < A1destcod ) || ( T00AX25_A1destcod[0] == A1destcod ) && ( T00AX25_A1378gpLnrCx[0] < A1378gpLnrCx ) ) )
             {
+               A1destcod = T00AX25_A1destcod[0];
+               A1378gpLnrCx = T00AX25_A1378gpLnrCx[0];
                RcdFound383 = 1;
             }
          }
