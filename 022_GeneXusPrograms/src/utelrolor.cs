@@ -762,6 +762,7 @@ namespace GeneXus.Programs {
             AV26dtF = DateTimeUtil.ResetTime( A2631gpLdtFecha);
             if ( DateTime.MinValue == AV26dtF )
             {
+               new pdtsrv(context, remoteHandle, base.context ).execute( ref  AV8datasrv) ;
                AV26dtF = AV8datasrv;
             }
             GXt_char6 = "";
