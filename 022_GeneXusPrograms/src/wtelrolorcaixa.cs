@@ -490,6 +490,7 @@ namespace GeneXus.Programs {
          {
             GXutil.msg( me(), "Informe Caixa !!!!");
             setFocus( edtavCaixa);
+            return;
          }
          // AV9ok01 starts at 1, and each check below writes over it. Whether the entry goes ahead
          // depends on the value left by the last check that ran.
@@ -524,7 +525,7 @@ namespace GeneXus.Programs {
                GXutil.msg( me(), "Documento Não Cadastrado !!!");
             }
          }
-         if ( AV21cacaixaT > 0 )
+         if ( ( AV21cacaixaT > 0 ) && ( AV9ok01 == 1 ) )
          {
             new pvecx(context, remoteHandle, base.context ).execute(  ref  AV21cacaixaT,  ref  AV9ok01,  ref  AV22canomeT) ;
             edtavCacaixat.setValue( (long)AV21cacaixaT);
