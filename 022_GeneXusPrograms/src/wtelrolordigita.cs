@@ -370,6 +370,7 @@ namespace GeneXus.Programs {
          // keyEventDispatch.
          bttBtn_imp.setCaption( "Sangria F12") ;
          AV12destcod = A1destcod;
+         AV5Rep = A2629gpLdrep;
          // pdtsrv fills AV10dtlan by ref.
          new pdtsrv(context, remoteHandle, base.context).execute( ref  AV10dtlan) ;
          if ( (0==A1378gpLnrCx) )
