@@ -481,13 +481,14 @@ namespace GeneXus.Programs {
             A326dcccod = P002Y8_A326dcccod[0];
             A327dccdepto = P002Y8_A327dccdepto[0];
             // A positive batch number means the entry was already sent to accounting. The sub
-            // closes its cursor, sets returnInSub and stops before deleting that row. Rows deleted
-            // earlier in the same loop are not restored here.
+            // closes its cursor, sets returnInSub and stops before deleting that row. Everything
+            // written earlier in the run is rolled back.
             if ( A5175calGClote > 0 )
             {
                GXT2Y6 = 2;
                com.genexus.GXutil.msg( this, "Este Lançamento Já Foi Contabilizado - Cancelamento NÃO Permitido!!!");
                pr_default.close(6);
+               context.RollbackDataStores("PMCHcancela");
                returnInSub = true;
                if (true) return;
             }
