@@ -216,6 +216,7 @@ namespace GeneXus.Programs {
 							// so it is set back to the end, and that value goes back through the
 							// ref parameter.
 							AV10chequeI = AV11chequeF;
+							context.CommitDataStores("PMCHgera");
 							jContext.msgStatus( "                ");
 							cleanup();
 						}
