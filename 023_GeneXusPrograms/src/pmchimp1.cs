@@ -1186,6 +1186,14 @@ namespace GeneXus.Programs
 								return;
 							}
 							AV185caltabRP = AV128Codbx;
+							if ( AV186Achou == 1 )
+							{
+								AV114ok01 = 9;
+								context.RollbackDataStores( "PMCHimp1");
+								pr_default.close(10);
+								returnInSub = true;
+								if (true) return;
+							}
 							GXt_int33 = 1;
 							GXt_int32 = 0;
 							GXt_decimal28 = 0;
@@ -1544,13 +1552,16 @@ namespace GeneXus.Programs
 			pr_default.execute(22, new Object[] {A1destcod, A304catrans, A305caldoc, A306calser, A307caltabRP, A308calclifor, A295cacaixa, A319caldtlan, A320calped, A321calrep, A323caldoctipo, A326dcccod, A327dccdepto, A329calvrlan, A333calcontad, A334calcontac, A335callan05, A354calccbco, A355calcccon, A357calhis1, A358calhis2, A365caldtalt, A366calusr, A5227caldtcomp, A5630calSeq});
 			pr_default.close(22);
 			dsDefault.SmartCacheProvider.SetUpdated("calan");
-			// A failed insert here only shows the duplicate message. No rollback is done and
-			// returnInSub is not set, so the balance update still runs.
+			// A failed insert here shows the duplicate message, rolls back what is not yet
+			// committed for this posting and stops the run, so the balance is not updated.
 			if ( (pr_default.getStatus(22) == 1) )
 			{
 				context.Gx_err = 1;
 				Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
 				com.genexus.GXutil.msg( this, "Duplicidade -  VERIFICAR no RTIT/CALAN (2) =>  EST:"+StringUtil.Str( (decimal)(A1destcod), 10, 0)+" DOC:"+StringUtil.Str( (decimal)(A305caldoc), 10, 0)+" SER:"+A306calser+" CLIFOR:"+StringUtil.Str( (decimal)(A308calclifor), 10, 0)+" CATRANS:"+StringUtil.Str( (decimal)(A304catrans), 10, 0)+" TAB-RP:"+StringUtil.Str( (decimal)(A307caltabRP), 10, 0)+" CAIXA:"+StringUtil.Str( (decimal)(A295cacaixa), 10, 0)+" DATA: "+context.localUtil.DToC( A319caldtlan, 2, "/"));
+				context.RollbackDataStores( "PMCHimp1");
+				returnInSub = true;
+				if (true) return;
 			}
 			else
 			{
