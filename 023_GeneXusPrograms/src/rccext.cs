@@ -462,12 +462,12 @@ namespace GeneXus.Programs {
                   AV11saldo = (decimal)(AV11saldo+A668cclvrlan);
                   AV28dc = "+";
                }
-               // In bank-check mode an entry with status 0 gets its value added once more,
-               // whatever its D/C flag. For a credit of 100 this cancels the 100 subtracted above,
+               // In bank-check mode an entry with status 0 has its movement above reversed,
+               // according to its D/C flag. For a credit of 100 this cancels the 100 subtracted above,
                // so the balance does not move.
                if ( StringUtil.StrCmp(AV21lanRNA, "C") == 0 && A3768cclrecon2 == 0 )
                {
-                  AV11saldo = (decimal)(AV11saldo+A668cclvrlan);
+                  AV11saldo = (decimal)(AV11saldo+((StringUtil.StrCmp(A664ccldc, "C") == 0) ? A668cclvrlan : -A668cclvrlan));
                }
                // Cleared for each entry so a status without a label, such as 0, prints blank
                // instead of the previous row's label.
