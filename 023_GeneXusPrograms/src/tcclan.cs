@@ -761,6 +761,8 @@ namespace GeneXus.Programs
 			// the next posting can be typed at once.
 			if ( trnEnded == 1 )
 			{
+				/* Execute user event: E150G2 */
+				E150G2 ();
 				trnEnded = 0;
 				if ( ! cleanedUp )
 				{
