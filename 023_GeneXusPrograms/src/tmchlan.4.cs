@@ -335,14 +335,17 @@ namespace GeneXus.Programs {
         if ( (pr_default.getStatus(10) != 101) )
         {
            // Skips rows that still match the current key, then accepts the first row after them.
-           // The check on line 285 repeats the same equality test, so RcdFound91 becomes 1 only
-           // when the row found still has the current key.
+           // The check after the loop sets RcdFound91 to 1 only when the row found has a key
+           // different from the current key, and makes that key the current one.
            while ( (pr_default.getStatus(10) != 101) && ( T002A14_A324dbcocod[0] == A324dbcocod ) && ( T002A14_A325cccon[0] == A325cccon ) && ( T002A14_A1865cglnrlan[0] == A1865cglnrlan ) )
            {
               pr_default.readNext(10);
            }
-           if ( (pr_default.getStatus(10) != 101) && ( T002A14_A324dbcocod[0] == A324dbcocod ) && ( T002A14_A325cccon[0] == A325cccon ) && ( T002A14_A1865cglnrlan[0] == A1865cglnrlan ) )
+           if ( (pr_default.getStatus(10) != 101) && ( ( T002A14_A324dbcocod[0] != A324dbcocod ) || ( T002A14_A325cccon[0] != A325cccon ) || ( T002A14_A1865cglnrlan[0] != A1865cglnrlan ) ) )
            {
+              A324dbcocod = T002A14_A324dbcocod[0];
+              A325cccon = T002A14_A325cccon[0];
+              A1865cglnrlan = T002A14_A1865cglnrlan[0];
               RcdFound91 = 1;
            }
         }
@@ -360,8 +363,11 @@ namespace GeneXus.Programs {
            {
               pr_default.readNext(11);
            }
-           if ( (pr_default.getStatus(11) != 101) && ( T002A15_A324dbcocod[0] == A324dbcocod ) && ( T002A15_A325cccon[0] == A325cccon ) && ( T002A15_A1865cglnrlan[0] == A1865cglnrlan ) )
+           if ( (pr_default.getStatus(11) != 101) && ( ( T002A15_A324dbcocod[0] != A324dbcocod ) || ( T002A15_A325cccon[0] != A325cccon ) || ( T002A15_A1865cglnrlan[0] != A1865cglnrlan ) ) )
            {
+              A324dbcocod = T002A15_A324dbcocod[0];
+              A325cccon = T002A15_A325cccon[0];
+              A1865cglnrlan = T002A15_A1865cglnrlan[0];
               RcdFound91 = 1;
            }
         }
