@@ -1897,8 +1897,8 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Skips rows whose key equals the current one and stops at the first different row.
-      /// RcdFound91 is set only if that row also matches the current key, which the loop has just
-      /// skipped past, so in practice it stays 0. It relies on cursor 7 being ordered by key.
+      /// When such a row exists, its key becomes the current key and RcdFound91 is set. It relies
+      /// on cursor 7 being ordered by key.
       /// </summary>
       protected void move_next( )
       {
@@ -1911,8 +1911,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(7);
             }
-            if ( (pr_default.getStatus(7) != 101) && ( T00B811_A324dbcocod[0] == A324dbcocod ) && ( T00B811_A325cccon[0] == A325cccon ) && ( T00B811_A1865cglnrlan[0] == A1865cglnrlan ) )
+            if ( (pr_default.getStatus(7) != 101) )
             {
+               A324dbcocod = T00B811_A324dbcocod[0];
+               A325cccon = T00B811_A325cccon[0];
+               A1865cglnrlan = T00B811_A1865cglnrlan[0];
                RcdFound91 = 1;
             }
          }
@@ -1933,8 +1936,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(8);
             }
-            if ( (pr_default.getStatus(8) != 101) && ( T00B812_A324dbcocod[0] == A324dbcocod ) && ( T00B812_A325cccon[0] == A325cccon ) && ( T00B812_A1865cglnrlan[0] == A1865cglnrlan ) )
+            if ( (pr_default.getStatus(8) != 101) )
             {
+               A324dbcocod = T00B812_A324dbcocod[0];
+               A325cccon = T00B812_A325cccon[0];
+               A1865cglnrlan = T00B812_A1865cglnrlan[0];
                RcdFound91 = 1;
             }
          }
