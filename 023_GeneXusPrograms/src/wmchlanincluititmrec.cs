@@ -647,6 +647,7 @@ namespace GeneXus.Programs
 				AV22tipodoc = "CP";
 				edtavTipodoc.setValue( AV22tipodoc );
 				new pdtsrv(context, remoteHandle, base.context ).execute( ref  AV11dtvenF) ;
+				AV26datasrv = AV11dtvenF;
 				edtavDtvenf.setValue( AV11dtvenF );
 				AV24destcod = AV25destcod2;
 				edtavDestcod.setValue( AV24destcod );
