@@ -757,9 +757,9 @@ namespace GeneXus.Programs
 									}
 								}
 								// Any leftover DANFE.PDF is deleted before pnfegeraenviodanfe is
-								// called. The loop repeats until Exists reports false.
+								// called. One delete is tried when Exists reports true.
 								AV68file.Source = "DANFE.PDF";
-								while ( AV68file.Exists() )
+								if ( AV68file.Exists() )
 								{
 									AV68file.Delete();
 								}
@@ -1030,7 +1030,7 @@ namespace GeneXus.Programs
 			// existing file is deleted first so each run writes a fresh file.
 			AV63arq = "C:\\txt\\FUEL_CONTROL_" + StringUtil.Trim( StringUtil.Str( (decimal)(AV22destcod), 10, 0)) + ".txt";
 			AV68file.Source = AV63arq;
-			while ( AV68file.Exists() )
+			if ( AV68file.Exists() )
 			{
 				AV68file.Delete();
 			}
@@ -1041,12 +1041,12 @@ namespace GeneXus.Programs
 			new pconvertedatastr(context, remoteHandle, jContext ).execute( ref  AV82lfdtcon, ref  AV78xdia, ref  AV79xmes, ref  AV80xano) ;
 			AV88dt_trans = AV78xdia + AV79xmes + AV80xano;
 			new pdtsrvh(context, remoteHandle, jContext ).execute( ref  AV90dtSrvH2) ;
-			AV78xdia = StringUtil.PadL( StringUtil.Str( (decimal)(DateTimeUtil.Day( AV90dtSrvH2)), 2, 0), 2, "0");
-			AV79xmes = StringUtil.PadL( StringUtil.Str( (decimal)(DateTimeUtil.Month( AV90dtSrvH2)), 2, 0), 2, "0");
+			AV78xdia = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Day( AV90dtSrvH2)), 2, 0)), 2, "0");
+			AV79xmes = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( AV90dtSrvH2)), 2, 0)), 2, "0");
 			AV80xano = StringUtil.PadL( StringUtil.Str( (decimal)(DateTimeUtil.Year( AV90dtSrvH2)), 4, 0), 4, "0");
-			AV91hora = StringUtil.PadL( StringUtil.Str( (decimal)(DateTimeUtil.Hour( AV90dtSrvH2)), 2, 0), 2, "0");
-			AV92minuto = StringUtil.PadL( StringUtil.Str( (decimal)(DateTimeUtil.Minute( AV90dtSrvH2)), 2, 0), 2, "0");
-			AV93segundo = StringUtil.PadL( StringUtil.Str( (decimal)(DateTimeUtil.Second( AV90dtSrvH2)), 2, 0), 2, "0");
+			AV91hora = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Hour( AV90dtSrvH2)), 2, 0)), 2, "0");
+			AV92minuto = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Minute( AV90dtSrvH2)), 2, 0)), 2, "0");
+			AV93segundo = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Second( AV90dtSrvH2)), 2, 0)), 2, "0");
 			AV77texto = "000";
 			// Header fields: the CGC padded right to 14, the company name padded to 32, then the
 			// transaction date with the server time written twice, then the server time formatted
@@ -1063,7 +1063,7 @@ namespace GeneXus.Programs
 			AV56ret = context.FileIOInstance.dfwnext();
 			// Quantity and value use a decimal comma. For example, a quantity of 45.5 becomes
 			// "45,50" and a value of 150.75 becomes "150,75" before being zero-padded.
-			AV94xquantidade = StringUtil.Trim( StringUtil.Str( AV84lfproqtde, 5, 2));
+			AV94xquantidade = StringUtil.Trim( StringUtil.Str( AV84lfproqtde, 17, 2));
 			AV94xquantidade = StringUtil.StringReplace( AV94xquantidade, ".", ",");
 			AV95xvalor = StringUtil.Trim( StringUtil.Str( AV83lfvrcont, 11, 2));
 			AV95xvalor = StringUtil.StringReplace( AV95xvalor, ".", ",");
@@ -1081,7 +1081,7 @@ namespace GeneXus.Programs
 			// The plate is padded left to 7 and the km to 7 with zeros. The order number is padded
 			// right to 10 at the end of the record.
 			AV77texto += StringUtil.PadL( AV12capplaca, 7, " ");
-			AV77texto += StringUtil.PadL( StringUtil.Str( (decimal)(AV11capkm), 8, 0), 7, "0");
+			AV77texto += StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(AV11capkm), 8, 0)), 7, "0");
 			AV77texto += StringUtil.PadR( StringUtil.Str( (decimal)(AV85dempcgc), 14, 0), 14, " ");
 			AV77texto += StringUtil.Space( 50);
 			AV77texto += StringUtil.Space( 30);
