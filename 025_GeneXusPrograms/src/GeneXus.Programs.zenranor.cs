@@ -244,6 +244,7 @@ namespace GeneXus.Programs {
 				// S111 reads the product code from AV10mprocod, so it is swapped to the component
 				// before each check and restored after the loop.
 				AV10mprocod = A6732mForPro;
+				AV12Ok01 = 0;
 				/* Execute user subroutine: 'CHK_ORD' */
 				S111 ();
 				if (returnInSub) 
