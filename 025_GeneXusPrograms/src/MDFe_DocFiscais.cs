@@ -425,6 +425,7 @@ namespace GeneXus.Programs {
                A8552MDFLDcMunDescarga = AV27MDFLDcMunDescarga;
                A8551MDFIDFSeq = AV34seq;
                A8435MDFIDtipoDoc = AV35tipoDoc;
+               A8434MDFIDFchCTe = "";
                // Only the fields of the chosen kind are filled from the inputs. The columns of the
                // other kinds keep the values from initialize: empty strings, DateTime.MinValue, or
                // 0 for the numeric fields. No lookup row was read on this path to change them.
