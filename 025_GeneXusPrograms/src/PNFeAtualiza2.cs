@@ -540,7 +540,7 @@ namespace GeneXus.Programs
 					, new Object[] {
 					}
 					, new Object[] {
-					P00MR4_A8582NfeLtipo, P00MR4_A6072NfeLStatus01, P00MR4_A1destcod, P00MR4_A6077NfeLusr, P00MR4_A6082NfeLote
+					P00MR4_A8582NfeLtipo, P00MR4_A6072NfeLStatus01, P00MR4_A1destcod, P00MR4_A6077NfeLusr, P00MR4_A6082NfeLote, P00MR4_n6082NfeLote
 					}
 					, new Object[] {
 					P00MR5_A5dclicod, P00MR5_A34dcliend, P00MR5_A6344dcliNFeEmail
@@ -733,7 +733,7 @@ namespace GeneXus.Programs
 				,new CursorDef("P00MR3", "UPDATE fnota SET fnNFeNrRecibo=:fnNFeNrRecibo, fnNFeCodStatus=:fnNFeCodStatus, fnNFeDescStatus=:fnNFeDescStatus, fnNFeDataHRec=:fnNFeDataHRec, fnNFeDigestValue=:fnNFeDigestValue, fnNFeEmail01=:fnNFeEmail01, fnSit019=:fnSit019, NfeLote=:NfeLote, fnRPL=:fnRPL  WHERE destcod = :destcod AND fncod = :fncod AND fnserie = :fnserie", GxErrorMask.GX_NOMASK,prmP00MR3)
 				,new CursorDef("P00MR4", "SELECT TOP 1 NfeLtipo, NfeLStatus01, destcod, NfeLusr, NfeLote FROM NfeCtl WITH (UPDLOCK) WHERE destcod = :AV9destcod and NfeLtipo = 55 ORDER BY destcod DESC, NfeLote DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmP00MR4,1, GxCacheFrequency.OFF ,true,false )
 				,new CursorDef("P00MR5", "SELECT dcliCod, dcliend, dcliNFeEmail FROM dcli WHERE dclicod = :AV28dclicod ORDER BY dclicod ",true, GxErrorMask.GX_NOMASK, false, this,prmP00MR5,1, GxCacheFrequency.OFF ,true,false )
-				,new CursorDef("P00MR6", "SELECT dforCod, dforend, dforemailpag FROM dfor WHERE destcod = :AV28dclicod ORDER BY destcod DESC, dforcod ",true, GxErrorMask.GX_NOMASK, false, this,prmP00MR6,1, GxCacheFrequency.OFF ,true,false )
+				,new CursorDef("P00MR6", "SELECT dforCod, dforend, dforemailpag FROM dfor WHERE dforCod = :AV28dclicod ORDER BY dforcod ",true, GxErrorMask.GX_NOMASK, false, this,prmP00MR6,1, GxCacheFrequency.OFF ,true,false )
 				,new CursorDef("P00MR7", "UPDATE caped SET capCupomSerie=:capCupomSerie, capECFdataH=:capECFdataH  WHERE fncod = :AV10fncod AND destcod = :AV9destcod AND capPed = :AV29fnPed", GxErrorMask.GX_NOMASK,prmP00MR7)
 			};
 		}
