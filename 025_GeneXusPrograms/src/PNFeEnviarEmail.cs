@@ -696,8 +696,8 @@ namespace GeneXus.Programs
 						{
 							AV42file.Source = AV48arqZIP;
 							AV42file.Delete();
-							// Delete is retried until GxFile reports no error.
-							while ( AV42file.ErrCode != 0 )
+							// Delete is retried once if GxFile reports an error.
+							if ( AV42file.ErrCode != 0 )
 							{
 								AV42file.Delete();
 							}
@@ -706,7 +706,7 @@ namespace GeneXus.Programs
 						{
 							AV42file.Source = AV43arqDanfe;
 							AV42file.Delete();
-							while ( AV42file.ErrCode != 0 )
+							if ( AV42file.ErrCode != 0 )
 							{
 								AV42file.Delete();
 							}
