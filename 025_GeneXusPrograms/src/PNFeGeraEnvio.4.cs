@@ -285,7 +285,7 @@ namespace GeneXus.Programs
 					AV184Xml.WriteElement("CNPJ", StringUtil.Trim( A6561fnCrefCNPJ));
 					// The reference model is zero-padded to two digits, e.g. 1 becomes "01", and
 					// the number is written with at most 9 digits.
-					AV168xfnCrefMod = StringUtil.PadL( StringUtil.Str( (decimal)(A6562fnCrefMod), 2, 0), 2, "0");
+					AV168xfnCrefMod = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(A6562fnCrefMod), 2, 0)), 2, "0");
 					AV184Xml.WriteElement("mod", StringUtil.Trim( AV168xfnCrefMod));
 					AV184Xml.WriteElement("serie", StringUtil.Trim( A6563fnCrefSerie));
 					AV184Xml.WriteElement("nNF", StringUtil.Trim( StringUtil.Str( (decimal)(A6555fnCrefDoc), 9, 0)));
