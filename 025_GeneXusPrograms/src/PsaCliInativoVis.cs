@@ -265,6 +265,7 @@ public class psacliinativovis : GeneXus.Windows.GXWinProcedure
                                               A31dclimd ,
                                               A121dclitipocre ,
                                               A2941drotacod ,
+                                              n2941drotacod ,
                                               A29dufcod } ,
                                               new int[]{
                                               3, 3, 2, 3, 7, 3, 3, 2, 3, 10, 7
