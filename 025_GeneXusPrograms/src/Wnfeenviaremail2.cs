@@ -413,9 +413,9 @@ namespace GeneXus.Programs{
          // The fixed file name is relative, so it resolves against the process's working
          // directory.
          AV24file.Source = "DANFE.PDF";
-         // The old PDF is removed first, so a stale file is not mistaken for the new one. The loop
-         // repeats until Exists reports false.
-         while ( AV24file.Exists() )
+         // The old PDF is removed first, so a stale file is not mistaken for the new one. One
+         // delete is attempted when the file exists.
+         if ( AV24file.Exists() )
          {
             AV24file.Delete();
          }
