@@ -315,10 +315,10 @@ namespace GeneXus.Programs {
 					}
 					AV80freteNF = A404capfrete;
 					// The SUFRAMA date is checked only when it is set. The order is refused when
-					// that date is later than the server date.
+					// that date is earlier than the server date.
 					if ( ! (DateTime.MinValue==A64dclidtsuframa) )
 					{
-						if ( A64dclidtsuframa > AV34datasrv )
+						if ( A64dclidtsuframa < AV34datasrv )
 						{
 							AV89xmsg = "Data da SUFRAMA Vencida - Avise ao Setor de Cadastro!!!";
 							AV341validaTRN01 = 1;
@@ -1384,8 +1384,8 @@ namespace GeneXus.Programs {
 								}
 							}
 							// For incoming documents the header CFOP is checked against 2000 the
-							// same way. An item CFOP on the opposite side of 2000 clears that
-							// error, so the item CFOP has the last word.
+							// same way. An item CFOP on the wrong side of 2000 raises the same
+							// error.
 							if ( StringUtil.StrCmp(AV13ES, "E") == 0 )
 							{
 								if ( StringUtil.StrCmp(AV68ufEmp, AV69ufCli) == 0 )
@@ -1406,14 +1406,14 @@ namespace GeneXus.Programs {
 								{
 									if ( AV367capNat > 2000 )
 									{
-										AV326NatErro01 = 0;
+										AV326NatErro01 = 1;
 									}
 								}
 								if ( StringUtil.StrCmp(AV68ufEmp, AV69ufCli) != 0 )
 								{
 									if ( AV367capNat < 2000 )
 									{
-										AV326NatErro01 = 0;
+										AV326NatErro01 = 1;
 									}
 								}
 							}
