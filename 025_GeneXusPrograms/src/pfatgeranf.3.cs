@@ -110,11 +110,12 @@ namespace GeneXus.Programs
 					if ( AV14qtde - (AV317Peso3 + AV157qtdeTT) < Convert.ToDecimal( 5) )
 					{
 						AV157qtdeTT = (decimal)(AV14qtde-AV317Peso3);
+						AV317Peso3 = (decimal)(AV317Peso3+AV157qtdeTT);
 					}
 					else
 					{
-						// AV317Peso3 accumulates what earlier components have taken and is only
-						// advanced when no remainder was absorbed.
+						// AV317Peso3 accumulates what earlier components have taken and is
+						// advanced in both branches.
 						AV317Peso3 = (decimal)(AV317Peso3+AV157qtdeTT);
 					}
 					GXt_char40 = "0";
