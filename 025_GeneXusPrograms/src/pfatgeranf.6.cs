@@ -479,11 +479,11 @@ namespace GeneXus.Programs {
                   AV66icmPro = 0;
                   AV62Ticm = "60";
                   AV61CT = AV338mCTorigemX+AV62Ticm;
-                  AV59bicmO = AV33vrproPrTot;
+                  AV268bicmproO = AV33vrproPrTot;
                }
                if ( StringUtil.StrCmp(AV274mctTicmPRO, "90") == 0 )
                {
-                  AV59bicmO = AV33vrproPrTot;
+                  AV268bicmproO = AV33vrproPrTot;
                   AV57Bicmpro = 0;
                   AV66icmPro = 0;
                   AV62Ticm = "90";
@@ -501,7 +501,7 @@ namespace GeneXus.Programs {
                   {
                      AV62Ticm = "90";
                      AV61CT = AV338mCTorigemX+AV62Ticm;
-                     AV59bicmO = AV33vrproPrTot;
+                     AV268bicmproO = AV33vrproPrTot;
                      AV57Bicmpro = 0;
                      AV66icmPro = 0;
                   }
@@ -538,7 +538,7 @@ namespace GeneXus.Programs {
                   {
                      AV62Ticm = "50";
                      AV61CT = AV338mCTorigemX+AV62Ticm;
-                     AV59bicmO = AV33vrproPrTot;
+                     AV268bicmproO = AV33vrproPrTot;
                      AV57Bicmpro = 0;
                      AV66icmPro = 0;
                   }
@@ -546,7 +546,7 @@ namespace GeneXus.Programs {
             }
             if ( StringUtil.StrCmp(AV78dcliicms, "I") == 0 )
             {
-               AV60bicmI = AV33vrproPrTot;
+               AV269bicmproI = AV33vrproPrTot;
                AV57Bicmpro = 0;
                AV62Ticm = "40";
                AV61CT = AV338mCTorigemX+AV62Ticm;
@@ -565,7 +565,7 @@ namespace GeneXus.Programs {
             }
             if ( StringUtil.StrCmp(AV78dcliicms, "O") == 0 )
             {
-               AV59bicmO = AV33vrproPrTot;
+               AV268bicmproO = AV33vrproPrTot;
                AV57Bicmpro = 0;
                AV62Ticm = "90";
                AV61CT = AV338mCTorigemX+AV62Ticm;
@@ -617,7 +617,7 @@ namespace GeneXus.Programs {
                }
                if ( StringUtil.StrCmp(AV187mctcodST, "B") == 0 )
                {
-                  AV59bicmO = AV33vrproPrTot;
+                  AV268bicmproO = AV33vrproPrTot;
                   AV57Bicmpro = 0;
                   AV66icmPro = 0;
                   AV61CT = "040";
@@ -625,7 +625,7 @@ namespace GeneXus.Programs {
                }
                if ( StringUtil.StrCmp(AV187mctcodST, "C") == 0 )
                {
-                  AV59bicmO = AV33vrproPrTot;
+                  AV268bicmproO = AV33vrproPrTot;
                   AV57Bicmpro = 0;
                   AV66icmPro = 0;
                   AV61CT = "041";
@@ -633,7 +633,7 @@ namespace GeneXus.Programs {
                }
                if ( StringUtil.StrCmp(AV187mctcodST, "D") == 0 )
                {
-                  AV59bicmO = AV33vrproPrTot;
+                  AV268bicmproO = AV33vrproPrTot;
                   AV57Bicmpro = 0;
                   AV66icmPro = 0;
                   AV61CT = "060";
