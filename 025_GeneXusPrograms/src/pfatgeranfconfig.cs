@@ -378,7 +378,7 @@ namespace GeneXus.Programs {
 				A932destSIC = P008V2_A932destSIC[0];
 				AV9bxEst01 = A938destCEstoq;
 				AV10Gdup = A951destGdup;
-				if ( (AV11NFitens>0) )
+				if ( (A2731destNFitens>0) )
 				{
 					AV11NFitens = A2731destNFitens ;
 				}
