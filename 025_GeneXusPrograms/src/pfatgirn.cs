@@ -445,8 +445,7 @@ namespace GeneXus.Programs
                {
                   AV91vrAC = A1257fnttpro;
                }
-               // The flag is 1 only while S111 runs for this row, and it is passed to the update
-               // cursor.
+               // The flag is 1 only while S111 runs for this row.
                AV111flag100 = 1;
                /* Execute user subroutine: S111 */
                S111 ();
@@ -615,13 +614,13 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Adds the current invoice's value to its customer's accumulators, with the flag, value and
+      /// Adds the current invoice's value to its customer's accumulators, with the count, value and
       /// customer in that order, and then commits.
       /// </summary>
       protected void S111( )
       {
          /* Using cursor P008W7 */
-         pr_default.execute(5, new Object[] {AV111flag100, AV91vrAC, AV92dclicod});
+         pr_default.execute(5, new Object[] {(short)(AV90qtdefat), AV91vrAC, AV92dclicod});
          pr_default.close(5);
          dsDefault.SmartCacheProvider.SetUpdated("dcli") ;
          dsDefault.SmartCacheProvider.SetUpdated("dcli") ;
