@@ -489,7 +489,7 @@ namespace GeneXus.Programs {
                /* Exiting from a For First loop. */
                if (true) break;
             }
-            if ( ( StringUtil.StrCmp(A6524fnNFeModelo, "55") == 0 ) && ( A5115fnPnat > 7000 ) && ( ( StringUtil.StrCmp(A2206fnpCT, "041") != 0 ) || ( StringUtil.StrCmp(A2206fnpCT, "141") != 0 ) || ( StringUtil.StrCmp(A2206fnpCT, "241") != 0 ) || ( StringUtil.StrCmp(A2206fnpCT, "341") != 0 ) || ( StringUtil.StrCmp(A2206fnpCT, "441") != 0 ) || ( StringUtil.StrCmp(A2206fnpCT, "541") != 0 ) || ( StringUtil.StrCmp(A2206fnpCT, "641") != 0 ) || ( StringUtil.StrCmp(A2206fnpCT, "741") != 0 ) || ( StringUtil.StrCmp(A2206fnpCT, "300") != 0 ) && ( ( StringUtil.StrCmp(A2723fnTbicms, "1") == 0 ) || ( StringUtil.StrCmp(A2723fnTbicms, "2") == 0 ) ) ) )
+            if ( ( StringUtil.StrCmp(A6524fnNFeModelo, "55") == 0 ) && ( A5115fnPnat > 7000 ) && ( ( StringUtil.StrCmp(A2206fnpCT, "041") != 0 ) && ( StringUtil.StrCmp(A2206fnpCT, "141") != 0 ) && ( StringUtil.StrCmp(A2206fnpCT, "241") != 0 ) && ( StringUtil.StrCmp(A2206fnpCT, "341") != 0 ) && ( StringUtil.StrCmp(A2206fnpCT, "441") != 0 ) && ( StringUtil.StrCmp(A2206fnpCT, "541") != 0 ) && ( StringUtil.StrCmp(A2206fnpCT, "641") != 0 ) && ( StringUtil.StrCmp(A2206fnpCT, "741") != 0 ) && ( StringUtil.StrCmp(A2206fnpCT, "300") != 0 ) && ( ( StringUtil.StrCmp(A2723fnTbicms, "1") == 0 ) || ( StringUtil.StrCmp(A2723fnTbicms, "2") == 0 ) ) ) )
             {
                AV12xmsg = "ERRO 527: Operação de Exportação com informação de ICMS incompatível no Produto: " + A474mprocod;
                AV13erro01 = 1;
@@ -498,7 +498,7 @@ namespace GeneXus.Programs {
             }
             // Tax regime "1", which message 590 calls CRT=1, accepts only the CSOSN values listed.
             // Regime "3" below rejects the CSOSN values 101 to 202.
-            if ( ( StringUtil.StrCmp(A2723fnTbicms, "1") == 0 ) && ( ( StringUtil.StrCmp(A2206fnpCT, "101") != 0 ) && ( StringUtil.StrCmp(A2206fnpCT, "102") != 0 ) && ( StringUtil.StrCmp(A2206fnpCT, "103") != 0 ) && ( StringUtil.StrCmp(A2206fnpCT, "201") != 0 ) && ( StringUtil.StrCmp(A2206fnpCT, "202") != 0 ) && ( StringUtil.StrCmp(A2206fnpCT, "400") != 0 ) && ( StringUtil.StrCmp(A2206fnpCT, "500") != 0 ) && ( StringUtil.StrCmp(A2206fnpCT, "900") != 0 ) ) )
+            if ( ( StringUtil.StrCmp(A2723fnTbicms, "1") == 0 ) && ( ( StringUtil.StrCmp(A2206fnpCT, "101") != 0 ) && ( StringUtil.StrCmp(A2206fnpCT, "102") != 0 ) && ( StringUtil.StrCmp(A2206fnpCT, "103") != 0 ) && ( StringUtil.StrCmp(A2206fnpCT, "201") != 0 ) && ( StringUtil.StrCmp(A2206fnpCT, "202") != 0 ) && ( StringUtil.StrCmp(A2206fnpCT, "203") != 0 ) && ( StringUtil.StrCmp(A2206fnpCT, "300") != 0 ) && ( StringUtil.StrCmp(A2206fnpCT, "400") != 0 ) && ( StringUtil.StrCmp(A2206fnpCT, "500") != 0 ) && ( StringUtil.StrCmp(A2206fnpCT, "900") != 0 ) ) )
             {
                AV12xmsg = "ERRO 590: Informado CST para emissor do Simples Nacional (CRT=1) no Produto: " + A474mprocod;
                AV13erro01 = 1;
@@ -591,7 +591,9 @@ namespace GeneXus.Programs {
             AV34fnPPISvr = (decimal)(AV34fnPPISvr+A6121fnPPISvr);
             AV35fnPCOFINSvr = (decimal)(AV35fnPCOFINSvr+A6128fnPCOFINSvr);
             AV36fnPpar40 = (decimal)(AV36fnPpar40+A6676fnPpar40);
-            if ( A6209fnPvrDesctoItem > AV23fnpprToT )
+            // The discount is compared with the item's own total, the discount added back as above
+            // when the destination flag is 1.
+            if ( ( ( AV22DescontoItem == 1 ) && ( A6209fnPvrDesctoItem > A2402fnpprToT+A6209fnPvrDesctoItem ) ) || ( ( AV22DescontoItem != 1 ) && ( A6209fnPvrDesctoItem > A2402fnpprToT ) ) )
             {
                AV12xmsg = "ERRO 483: Valor do desconto maior que valor total no Produto: " + A474mprocod;
                AV13erro01 = 1;
@@ -794,7 +796,7 @@ namespace GeneXus.Programs {
             // The payment sum may differ from the note total by up to 1.00 either way. Example:
             // payments 100.50 against total 100.00 gives 0.50 and passes.
             AV45dif = (decimal)(AV44ttPagamentos-AV37fnttnf);
-            if ( ( ( AV45dif > (decimal)(1.00) ) || ( AV45dif < (decimal)(-1.00) ) ) && ( StringUtil.StrCmp(A6524fnNFeModelo, "55") == 0 ) )
+            if ( ( ( AV45dif > (decimal)(1.00) ) || ( AV45dif < (decimal)(-1.00) ) ) && ( StringUtil.StrCmp(AV43fnNFEModelo, "65") == 0 ) )
             {
                AV12xmsg = "ERRO 767: NFC-e com somatório dos pagamentos diferente do total da Nota Fiscal";
                AV13erro01 = 1;
