@@ -261,7 +261,7 @@ namespace GeneXus.Programs {
 						}
 						// Each discount applies to the result of the step before, so the steps
 						// compound rather than add.
-						AV13preco1 = AV11prven - A496mfamd1*AV12preco0/ (decimal)(100);
+						AV13preco1 = AV11prven - A496mfamd1*AV11prven/ (decimal)(100);
 						// Example: preco1 = 100 with mfamd2 = 10 gives 90; mfamd3 = 5 then gives
 						// 85.5, not the 85 a summed 15% would give.
 						AV20preco2 = AV13preco1 - A497mfamd2*AV13preco1/ (decimal)(100);
