@@ -481,6 +481,13 @@ namespace GeneXus.Programs {
 				{
 					// With no company value, 6929 fills in only when no code came from the earlier
 					// order. A code copied from that order is kept.
+					S121 ();
+					if ( returnInSub )
+					{
+						pr_default.close(1);
+						cleanup();
+						return;
+					}
 					if ( StringUtil.StrCmp(AV34ufEmp, AV35ufCli) != 0 )
 					{
 						if ( AV21natOP == 0 )
