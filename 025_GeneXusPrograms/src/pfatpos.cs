@@ -675,6 +675,8 @@ namespace GeneXus.Programs {
 							AV116qtproTT = 0;
 							AV114ttpositivados = 0;
 							AV117ttperc = 0;
+							AV127qtdeBontt = 0;
+							AV132precoMtt = 0;
 							// The header for the new product follows the previous product's TOTAL
 							// line. AV50mpronome and AV26mprocod were already moved to the new
 							// product above.
@@ -742,14 +744,14 @@ namespace GeneXus.Programs {
 					}
 					AV124qtdeBon = 0;
 					// An item with a net price of zero counts its whole invoiced quantity as
-					// bonus. AV33qtde below still carries the same full quantity, so such an item
-					// is passed both as quantity and as bonus.
+					// bonus. AV33qtde below excludes the bonus quantity, so such an item is
+					// passed only as bonus.
 					if ( A1315fnpprliq == new Decimal (0) )
 					{
 						AV124qtdeBon = A1314fnpqtfat;
 						AV105dcepPar1 = 0;
 					}
-					AV33qtde = A1314fnpqtfat;
+					AV33qtde = A1314fnpqtfat - AV124qtdeBon;
 					AV129vrttprod = A2402fnpprToT;
 					// When the row's stored total is zero, the value is rebuilt as price times
 					// quantity, truncated to two decimals. For example, 3.3333 × 3 = 9.9999 is
