@@ -358,14 +358,14 @@ namespace GeneXus.Programs {
 				// Unit price is the line total divided by quantity. For example, a total of 100.00
 				// over a quantity of 4 gives 25.00 per unit. The same quotient is also stored as
 				// the net price and the full table price.
-				A484capprtab = A4176lfProPrtot/ (decimal)(A4175lfProQtde);
-				A485capprliq = A4176lfProPrtot/ (decimal)(A4175lfProQtde);
+				A484capprtab = ((A4175lfProQtde==0) ? 0 : A4176lfProPrtot/ (decimal)(A4175lfProQtde));
+				A485capprliq = ((A4175lfProQtde==0) ? 0 : A4176lfProPrtot/ (decimal)(A4175lfProQtde));
 				A6664capPpar44 = A4180lfProBicmST;
 				A6665capPpar45 = A4181lfProVricmST;
 				A6419capicmST = A6435lfProIcmST;
 				A479capdtpro = AV20datasrv;
 				A3162capprliqI = A4176lfProPrtot;
-				A6806capprTabCheio = A4176lfProPrtot/ (decimal)(A4175lfProQtde);
+				A6806capprTabCheio = ((A4175lfProQtde==0) ? 0 : A4176lfProPrtot/ (decimal)(A4175lfProQtde));
 				A6031caPcmv = A5140lfProprcusM;
 				/* Using cursor P01DY7 */
 				pr_default.execute(5, new Object[] {A1destcod, A372capcod, A4742capSEQitem, A474mprocod, n493mdepcod, A493mdepcod, A477capqtped, A479capdtpro, A483capxqtDv, A484capprtab, A485capprliq, A3162capprliqI, A6031caPcmv, A6419capicmST, A6422capIPICodEnquadramento, A6474capNat, A6664capPpar44, A6665capPpar45, A6806capprTabCheio});
