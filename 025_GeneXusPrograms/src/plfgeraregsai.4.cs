@@ -220,10 +220,9 @@ namespace GeneXus.Programs {
                      AV121lfvrcont = A1258fnttnf;
                      // The accessory total adds insurance, other charges and the ISS value.
                      // Merchandise value is the product total minus the ISS base. Both use the ISS
-                     // fields as they stand before they are reassigned from this invoice further
-                     // down.
-                     AV133lfvrAcess = A5945fnVrseguro + A5946fnVrOutras + A5633lfISSvalor;
-                     A4446lfVrMerc = A1257fnttpro - A5632lfISSbase;
+                     // fields of this invoice.
+                     AV133lfvrAcess = A5945fnVrseguro + A5946fnVrOutras + A6089fnISStotal;
+                     A4446lfVrMerc = A1257fnttpro - A6088fnISSbase;
                      A1193focod = AV118focod;
                      A2175lficm = A1237fnicms;
                      A5111lfTipoDoc = A2909fnDocTipo;
