@@ -193,6 +193,12 @@ namespace GeneXus.Programs {
             A4180lfProBicmST = 0;
             A4181lfProVricmST = 0;
             A4186lfproICMvr = 0;
+            A4182lfProVricmRed = 0;
+            A6431lfProModDetBC = 0;
+            A6432lfProModDetBCST = 0;
+            A6433lfProPercMargemST = 0;
+            A6434lfProReducaoST = 0;
+            A6435lfProIcmST = 0;
             A4171lfProNat = A5115fnPnat;
             // A zero nature on the item falls back to the document-level nature AV118focod.
             if ( A5115fnPnat == 0 )
@@ -414,6 +420,7 @@ namespace GeneXus.Programs {
             A7302lfPropar52 = 1;
             A4185lfProBico = A7958fnPbico;
             AV160flag01 = 0;
+            A7599lfpromNatRcod = "";
             // For PIS or COFINS situation codes 04–09, a revenue-nature code is required. In every
             // other case the code is cleared.
             if ( ( StringUtil.StrCmp(A7469lfProTabPIS, "04") == 0 ) || ( StringUtil.StrCmp(A7469lfProTabPIS, "05") == 0 ) || ( StringUtil.StrCmp(A7469lfProTabPIS, "06") == 0 ) || ( StringUtil.StrCmp(A7469lfProTabPIS, "07") == 0 ) || ( StringUtil.StrCmp(A7469lfProTabPIS, "08") == 0 ) || ( StringUtil.StrCmp(A7469lfProTabPIS, "09") == 0 ) )
