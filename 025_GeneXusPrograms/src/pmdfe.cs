@@ -1071,10 +1071,9 @@ namespace GeneXus.Programs {
             pr_default.execute(17, new Object[] {AV8dempcod, AV11MDFcod, AV73MDFserie});
             pr_default.close(17);
             dsDefault.SmartCacheProvider.SetUpdated("MDFeUTL") ;
-            // The counter for "MDFE" is set to the code of the manifest just deleted, for this
-            // company only. This happens whatever the counter held before and whichever series was
-            // deleted.
-            A1059dserserial = AV11MDFcod;
+            // The counter for "MDFE" is moved back by one for this company only, and only when it
+            // still holds the code of the manifest just deleted, so that code can be issued again.
+            A1059dserserial = AV11MDFcod - 1;
             pr_default.execute(18, new Object[] {A1059dserserial, AV8dempcod});
             pr_default.close(18);
             dsDefault.SmartCacheProvider.SetUpdated("dser") ;
@@ -2042,7 +2041,7 @@ namespace GeneXus.Programs {
              ,new CursorDef("P01CZ17", "DELETE FROM [MDFeUFP]  WHERE [dempcod] = @AV8dempcod and [MDFcod] = @AV11MDFcod and [MDFserie] = @AV73MDFserie", GxErrorMask.GX_NOMASK,prmP01CZ17)
              ,new CursorDef("P01CZ18", "DELETE FROM [MDFeUT]  WHERE [dempcod] = @AV8dempcod and [MDFcod] = @AV11MDFcod and [MDFserie] = @AV73MDFserie", GxErrorMask.GX_NOMASK,prmP01CZ18)
              ,new CursorDef("P01CZ19", "DELETE FROM [MDFeUTL]  WHERE [dempcod] = @AV8dempcod and [MDFcod] = @AV11MDFcod and [MDFserie] = @AV73MDFserie", GxErrorMask.GX_NOMASK,prmP01CZ19)
-             ,new CursorDef("P01CZ20", "UPDATE [dser] SET [dserserial]=@dserserial  WHERE [dsertippk] = 'MDFE' and [dempcod] = @AV8dempcod", GxErrorMask.GX_NOMASK,prmP01CZ20)
+             ,new CursorDef("P01CZ20", "UPDATE [dser] SET [dserserial]=@dserserial  WHERE [dsertippk] = 'MDFE' and [dempcod] = @AV8dempcod and [dserserial] = @dserserial + 1", GxErrorMask.GX_NOMASK,prmP01CZ20)
           };
        }
     }
