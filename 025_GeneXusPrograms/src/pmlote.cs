@@ -594,8 +594,8 @@ namespace GeneXus.Programs {
             this.cleanup();
             if (true) return;
          }
-         // This must come before the generic "C" branch. It is the only "C" insert that sets the
-         // order field (A4969mloteOP) from the input.
+         // This must come before the generic "C" branch. It is the "C" insert used for type 2
+         // movements.
          if ( ( StringUtil.StrCmp(AV32ES, "C") == 0 ) && ( AV11mlotetipoOP == 2 ) )
          {
             A474mprocod = AV10mprocod;
@@ -650,6 +650,7 @@ namespace GeneXus.Programs {
          {
             A474mprocod = AV10mprocod;
             A4822mloteTipoOP = AV11mlotetipoOP;
+            A4969mloteOP = AV23mloteOP;
             A4823mloteRef = AV12mloteref;
             A4824mloteHis = AV13mlotehist;
             A4825mloteQtde = AV14mloteqtde;
