@@ -669,8 +669,8 @@ namespace GeneXus.Programs {
                         // would escape it and break the signed content.
                         AV64DadosXml.WriteRawText(AV47xmlAssinado);
                         AV64DadosXml.WriteEndElement();
-                        AV47xmlAssinado = AV64DadosXml.ResultingString;
                         AV64DadosXml.Close();
+                        AV47xmlAssinado = AV64DadosXml.ResultingString;
                         new pnfevalidaschema(context, remoteHandle, jContext ).execute( "NFE-CANCELAMENTO",  AV84NFeVersao,  AV47xmlAssinado, out  AV20erro01, out  AV21xmsg) ;
                         if ( AV20erro01 == 0 )
                         {
@@ -754,9 +754,9 @@ namespace GeneXus.Programs {
                                  {
                                     AV64DadosXml.WriteAttribute("versao", "1.07");
                                  }
-                                 // Only TipoAmb P gives tpAmb 1 in this query, while the event
-                                 // above also treats 4, 5 and O as production.
-                                 if ( StringUtil.StrCmp(AV76TipoAmb, "P") == 0 )
+                                 // This query uses the same tpAmb as the event above, so P, 4, 5
+                                 // and O are all treated as production.
+                                 if ( StringUtil.StrCmp(AV75tpAmb, "1") == 0 )
                                  {
                                     AV64DadosXml.WriteElement("tpAmb", "1");
                                  }
@@ -1054,6 +1054,7 @@ namespace GeneXus.Programs {
                AV20erro01 = Convert.ToInt16(GXt_decimal10);
             }
          }
+         context.CommitDataStores( "PMNFE_Enviar");
          cleanup();
       }
 
