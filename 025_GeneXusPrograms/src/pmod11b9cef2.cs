@@ -130,7 +130,7 @@ namespace GeneXus.Programs {
 			// Sums below 11 skip the remainder step and the adjustments to 0 and 1 that follow.
 			if ( AV12s < 11 )
 			{
-				AV14xd = (short)(11-AV11r);
+				AV14xd = (short)(11-AV12s);
 			}
 			else
 			{
