@@ -1119,8 +1119,8 @@ namespace GeneXus.Programs
 						A1591mproprcusM = AV97mproprcusM;
 						A622mproperlucro = AV99mproperlucro;
 					}
-					// The barcode row is inserted before the product row. A duplicate barcode ends
-					// the procedure here, and the variant row is never inserted.
+					// The barcode row is inserted before the product row. On insert, a duplicate
+					// barcode ends the procedure here, and the variant row is never inserted.
 					S207 ();
 					if (returnInSub) return;
 					/* Using cursor P00DM17 */
@@ -1284,12 +1284,12 @@ namespace GeneXus.Programs
 			GXt_char14 = "P-MPROTAMANHO";
 			GXt_char13 = "";
 			GXt_char12 = "";
-			// The parameter call writes its flag straight into AV44Ok01 and replaces the 1 set at
-			// the start. On insert, the Ok01 handed back to the caller is therefore this flag,
-			// unless a later check lowers it to 0. AV59limite receives the last argument. The
-			// length check runs only when both values are above zero.
-			new pveparam(context, remoteHandle, jContext ).execute( ref  GXt_char14, ref  AV44Ok01, ref  GXt_char13, ref  GXt_char12, ref  AV59limite) ;
-			if ( ( AV44Ok01 > 0 ) && ( AV59limite > 0 ) )
+			// The parameter call writes its flag into GXt_int7, so the 1 set at the start in
+			// AV44Ok01 stays unless a check lowers it to 0. AV59limite receives the last argument.
+			// The length check runs only when both values are above zero.
+			GXt_int7 = 0;
+			new pveparam(context, remoteHandle, jContext ).execute( ref  GXt_char14, ref  GXt_int7, ref  GXt_char13, ref  GXt_char12, ref  AV59limite) ;
+			if ( ( GXt_int7 > 0 ) && ( AV59limite > 0 ) )
 			{
 				AV58tamanhoCod = (short)(StringUtil.Len( AV12mprocod));
 				if ( AV58tamanhoCod > AV59limite )
@@ -1346,7 +1346,7 @@ namespace GeneXus.Programs
 				context.Gx_err = 0;
 				Gx_emsg = "";
 			}
-			if ( AV47erroMPS01 == 1 )
+			if ( ( AV47erroMPS01 == 1 ) && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) )
 			{
 				// This is the same sequence as in S211. The row deleted is always the parent code
 				// in AV12mprocod, even when the clashing barcode comes from a new variant built in
@@ -1973,7 +1973,7 @@ namespace GeneXus.Programs
 		private short AV9destcod ;
 		private short AV93usr ;
 		/// <summary>
-		/// 1 means success and 0 means a rejection. S211 can also set it from its parameter call.
+		/// 1 means success and 0 means a rejection.
 		/// </summary>
 		private short AV44Ok01 ;
 		/// <summary>
