@@ -209,7 +209,7 @@ namespace GeneXus.Programs {
 						// first, so the report writes a new one.
 						AV37arq = "DANFE-"+StringUtil.Trim( StringUtil.Str( AV9fncod, 10, 0))+".PDF";
 						AV15file.Source = AV37arq;
-						while ( AV15file.Exists() )
+						if ( AV15file.Exists() )
 						{
 							AV15file.Delete();
 							new pgeralog(context, remoteHandle, jContext ).execute( "", AV40Pgmname, "Apagou DANFE.PDF") ;
@@ -327,7 +327,7 @@ namespace GeneXus.Programs {
 							{
 								AV37arq = "DANFE-"+StringUtil.Trim( StringUtil.Str( AV9fncod, 10, 0))+".PDF";
 								AV15file.Source = AV37arq;
-								while ( AV15file.Exists() )
+								if ( AV15file.Exists() )
 								{
 									AV15file.Delete();
 								}
