@@ -592,9 +592,9 @@ namespace GeneXus.Programs
                // Set and never read in what follows.
                AV41AchouLote01 = 0;
                // Reads the batch-level cStat and xMotivo of an event batch. The loop runs until
-               // the reader stands on the first retEvento element, so per-event values are left
-               // for the next section.
-               while ( ! ( StringUtil.StrCmp(AV10xmlReader.Name, "retEvento") == 0 ) )
+               // the reader stands on the first retEvento element or the end of the reply, so
+               // per-event values are left for the next section.
+               while ( ! ( StringUtil.StrCmp(AV10xmlReader.Name, "retEvento") == 0 ) && ! ( AV10xmlReader.EOF ) )
                {
                   if ( StringUtil.StrCmp(AV10xmlReader.Name, "cStat") == 0 )
                   {
@@ -1103,7 +1103,7 @@ namespace GeneXus.Programs
             if ( ( AV11Achou01 == 1 ) )
             {
                AV41AchouLote01 = 0;
-               while ( ! ( StringUtil.StrCmp(AV10xmlReader.Name, "retEvento") == 0 ) )
+               while ( ! ( StringUtil.StrCmp(AV10xmlReader.Name, "retEvento") == 0 ) && ! ( AV10xmlReader.EOF ) )
                {
                   if ( StringUtil.StrCmp(AV10xmlReader.Name, "cStat") == 0 )
                   {
