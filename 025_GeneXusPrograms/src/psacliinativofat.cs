@@ -352,7 +352,7 @@ namespace GeneXus.Programs {
 													 AV55mesAnivIni ,
 													 AV54mesAnivFim } ,
 													 new int[]{
-													 3, 3, 2, 8, 2, 8, 2, 3, 9, 9, 7, 3, 3, 8, 2, 3, 10, 9, 7, 8, 2, 2, 2, 2
+													 3, 3, 2, 8, 2, 8, 2, 3, 9, 9, 7, 3, 3, 8, 2, 3, 9, 7, 8, 2, 2, 2, 2
 													 }
 				});
 				/* Using cursor P006P3 */
@@ -611,7 +611,7 @@ namespace GeneXus.Programs {
 		protected void S111( )
 		{
 			/* Using cursor P006P4 */
-			pr_default.execute(2, new Object[] {AV28destcod, AV40dtI, AV41dtF, AV39dclicod});
+			pr_default.execute(2, new Object[] {AV28destcod, AV40dtI, AV41dtF, AV53cliente});
 			while ( (pr_default.getStatus(2) != 101) )
 			{
 				A1767rpagdtpg = P006P4_A1767rpagdtpg[0] ;
@@ -628,12 +628,12 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Writes AV38sitDest to the customer in AV39dclicod, then marks the dcli cache stale and
-		/// commits. The caller must have set AV39dclicod to the current customer before calling.
+		/// Writes AV38sitDest to the customer in AV53cliente, then marks the dcli cache stale and
+		/// commits. The caller must have set AV53cliente to the current customer before calling.
 		/// </summary>
 		protected void S121( )
 		{
-			pr_default.execute(3, new Object[] {AV38sitDest, AV39dclicod});
+			pr_default.execute(3, new Object[] {AV38sitDest, AV53cliente});
 			pr_default.close(3);
 			dsDefault.SmartCacheProvider.SetUpdated("dcli") ;
 			dsDefault.SmartCacheProvider.SetUpdated("dcli") ;
