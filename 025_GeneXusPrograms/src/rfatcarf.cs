@@ -1264,7 +1264,11 @@ namespace GeneXus.Programs {
                   A1456mcpnome = P00WO5_A1456mcpnome[0] ;
                   // The payment-condition share is truncated to 3 decimals of the grand invoiced
                   // total AV30ttgeral. Example: 250.00 out of a total of 1000.00 prints 25.000.
-                  AV99mcpPerc = NumberUtil.Trunc( A1469mcpxttfat*(decimal)(100)/ (decimal)(AV30ttgeral), 3);
+                  AV99mcpPerc = 0;
+                  if ( AV30ttgeral != Convert.ToDecimal( 0) )
+                  {
+                     AV99mcpPerc = NumberUtil.Trunc( A1469mcpxttfat*(decimal)(100)/ (decimal)(AV30ttgeral), 3);
+                  }
                   AV79ttvr = A1469mcpxttfat;
                   HWO0( false, 21) ;
                   getPrinter().GxDrawLine(8, Gx_line+19, 514, Gx_line+19, 1, 0, 0, 0, 0) ;
