@@ -675,22 +675,12 @@ namespace GeneXus.Programs {
 								}
 								AV45XMPRO = A474mprocod;
 							}
-							// On a group change the group header is printed. S121 then closes the
-							// group accumulators and records the new group code from AV122mgrcod,
-							// which must be set first.
+							// On a group change S121 closes the previous group's accumulators and
+							// records the new group code from AV122mgrcod, which must be set
+							// first. The new group header is printed after that.
 							if ( AV22grupo != A1487mgrcod )
 							{
 								AV122mgrcod = A1487mgrcod;
-								H10N0( false, 18) ;
-								getPrinter().GxDrawLine(3, Gx_line+0, 3, Gx_line+19, 1, 0, 0, 0, 0) ;
-								getPrinter().GxDrawLine(3, Gx_line+18, 787, Gx_line+18, 1, 0, 0, 0, 0) ;
-								getPrinter().GxDrawLine(788, Gx_line+0, 788, Gx_line+19, 1, 0, 0, 0, 0) ;
-								getPrinter().GxAttris("Arial", 8, false, false, false, false, 0, 128, 0, 0, 0, 255, 255, 255);
-								getPrinter().GxDrawText("GRUPO:", 32, Gx_line+3, 74, Gx_line+18, 0+256, 0, 0, 0);
-								getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A1487mgrcod), "ZZZZZ9")), 349, Gx_line+2, 388, Gx_line+18, 2+256, 0, 0, 0);
-								getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( A1488mgrnome, "@!")), 79, Gx_line+2, 304, Gx_line+17, 0, 0, 0, 0);
-								Gx_OldLine = (int)(Gx_line);
-								Gx_line = (int)(Gx_line+18);
 								/* Execute user subroutine: S121 */
 								S121 ();
 								// returnInSub ends the report early. The open cursor is closed
@@ -702,13 +692,22 @@ namespace GeneXus.Programs {
 									cleanup();
 									return;
 								}
+								H10N0( false, 18) ;
+								getPrinter().GxDrawLine(3, Gx_line+0, 3, Gx_line+19, 1, 0, 0, 0, 0) ;
+								getPrinter().GxDrawLine(3, Gx_line+18, 787, Gx_line+18, 1, 0, 0, 0, 0) ;
+								getPrinter().GxDrawLine(788, Gx_line+0, 788, Gx_line+19, 1, 0, 0, 0, 0) ;
+								getPrinter().GxAttris("Arial", 8, false, false, false, false, 0, 128, 0, 0, 0, 255, 255, 255);
+								getPrinter().GxDrawText("GRUPO:", 32, Gx_line+3, 74, Gx_line+18, 0+256, 0, 0, 0);
+								getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A1487mgrcod), "ZZZZZ9")), 349, Gx_line+2, 388, Gx_line+18, 2+256, 0, 0, 0);
+								getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( A1488mgrnome, "@!")), 79, Gx_line+2, 304, Gx_line+17, 0, 0, 0, 0);
+								Gx_OldLine = (int)(Gx_line);
+								Gx_line = (int)(Gx_line+18);
 							}
 							AV94capcod2 = A372capcod;
 							AV50mpronome = A475mpronome;
 							AV62mproapli = A1485mproapli;
 							AV26mprocod = A474mprocod;
 							AV114capdtpro = A479capdtpro;
-							AV77peso = (decimal)(A1585mpropeso*AV41capqtped);
 							// Open quantity defaults to the capxqtDv column. When the
 							// destination's AV93reservado02 is 2 it is ordered minus invoiced
 							// instead.
@@ -728,6 +727,7 @@ namespace GeneXus.Programs {
 							// In layout 5 the quantity is per row, assigned rather than added, so
 							// it never carries over from the previous item.
 							AV41capqtped = AV84qtdeAb;
+							AV77peso = (decimal)(A1585mpropeso*AV41capqtped);
 							AV97capxqtDv = A483capxqtDv;
 							// To-pack quantity is open quantity minus capxqtDv. For example, with
 							// AV93reservado02 at 2, ordered 10, invoiced 3 and capxqtDv 4, the
@@ -1018,9 +1018,9 @@ namespace GeneXus.Programs {
 					pr_default.close(2);
 					// Flush for the last product. Its accumulated figures are still pending
 					// because no later row triggered the product-change branch.
-					if ( AV20vrtotal != 0 )
+					if ( AV20vrtotal != 0 || ( AV75rel09 == 5 && AV115subTotal5 != 0 ) )
 					{
-						if ( AV75rel09 > 0 && AV41capqtped > 0 )
+						if ( ( AV75rel09 == 5 && AV115subTotal5 != 0 ) || ( AV75rel09 > 0 && AV41capqtped > 0 ) )
 						{
 							// Same stock lookup as in the loop. Here AV26mprocod names the
 							// product, which by now is the product of the last accumulated row.
