@@ -763,11 +763,10 @@ namespace GeneXus.Programs
 					AV27ttcom = (decimal)(AV27ttcom+A1259fnttcom);
 					if ( AV33rel09 > 0 )
 					{
-						// AV14quant here is the quantity of the last item read for this note, or
-						// of an earlier note when this one had no items. A note whose last item
-						// has quantity 0 prints no total line and adds nothing to AV84TotalQtde or
-						// AV85TotalPrLiq.
-						if ( AV14quant != Convert.ToDecimal( 0 ) && AV51ttprliq != Convert.ToDecimal( 0 ) )
+						// AV83quantTT here is the quantity total of this note's items. A note
+						// whose quantity total is 0 prints no total line and adds nothing to
+						// AV84TotalQtde or AV85TotalPrLiq.
+						if ( AV83quantTT != Convert.ToDecimal( 0 ) && AV51ttprliq != Convert.ToDecimal( 0 ) )
 						{
 							H1DX0( false, 16) ;
 							getPrinter().GxAttris("Arial", 8, false, false, false, false, 0,0, 0,0,0, 255, 255, 255) ;
