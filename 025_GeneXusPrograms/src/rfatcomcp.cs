@@ -291,6 +291,7 @@ namespace GeneXus.Programs {
 			{
 				AV16repF = 999999;
 			}
+			AV38dclicodI = AV37dclicod;
 			AV39dclicodF = AV38dclicodI;
 			if ( AV38dclicodI == 0 )
 			{
@@ -416,6 +417,7 @@ namespace GeneXus.Programs {
 				AV49fnttpro = A1257fnttpro;
 				AV50fnTTcom = A1259fnttcom;
 				AV52fntipoES = A1204fnTipoES;
+				AV57mprocodP = AV12mprocod;
 				pr_default.dynParam(2, new Object[]{ new Object[]{
 				                                     AV56mdepcod ,
 				                                     AV57mprocodP ,
@@ -448,8 +450,8 @@ namespace GeneXus.Programs {
 					AV53fnpvrcom = A2209fnpvrcom;
 					if ( StringUtil.StrCmp(AV52fntipoES, "E") == 0 )
 					{
-						AV49fnttpro = (decimal)(AV49fnttpro*(-1));
-						AV50fnTTcom = (decimal)(AV50fnTTcom*(-1));
+						AV49fnttpro = (decimal)(A1257fnttpro*(-1));
+						AV50fnTTcom = (decimal)(A1259fnttcom*(-1));
 						AV14quant = (decimal)(AV14quant*(-1));
 						AV51fnPprLiq = (decimal)(AV51fnPprLiq*(-1));
 						AV53fnpvrcom = (decimal)(AV53fnpvrcom*(-1));
