@@ -334,10 +334,8 @@ namespace GeneXus.Programs {
 			});
 			/* Using cursor P01033 */
 			pr_default.execute(1, new Object[] {AV9destcod, AV24deptoI, AV25deptoF, AV22ccI, AV23ccF, AV38dclicodI, AV39dclicodF, AV46UF, AV15repI, AV16repF, AV20dtemiI, AV21dtemiF});
-			// Invoices arrive ordered by branch, then issue date, then descending invoice number.
-			// They are not ordered by salesperson. A salesperson subtotal therefore closes each
-			// time consecutive invoices change salesperson, and one salesperson can get several
-			// subtotals in one report.
+			// Invoices arrive ordered by branch, salesperson, issue date, then descending invoice
+			// number, so each salesperson's invoices come together and get one subtotal.
 			while ( (pr_default.getStatus(1) != 101) )
 			{
 				A3232dcepIBGE = P01033_A3232dcepIBGE[0];

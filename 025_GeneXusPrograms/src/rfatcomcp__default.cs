@@ -84,12 +84,12 @@ namespace GeneXus.Programs {
 			// the inclusive range are read. The salesperson must be active (drepsta 1), and both
 			// the branch and the salesperson must be in state AV46UF. The ORDER BY decides the
 			// salesperson subtotal runs.
-			cmdBufferP01033=" SELECT T2.[dcepIBGE], T1.[destcod], T1.[fnserie], T1.[drepcod], T1.[fnDocTipo], T1.[fnConPag], T3.[dclinome], T1.[fndtemi], T1.[dclicod], T3.[dcepcod], T3.[dclicgccpf]," +
+			cmdBufferP01033=" SELECT T6.[dcepIBGE], T1.[destcod], T1.[fnserie], T1.[drepcod], T1.[fnDocTipo], T1.[fnConPag], T3.[dclinome], T1.[fndtemi], T1.[dclicod], T3.[dcepcod], T3.[dclicgccpf]," +
 			" T1.[fndtdp4], T1.[fnvrdp4], T1.[fnvrdp3], T1.[fndtdp3], T1.[fndtdp2], T1.[fndtdp1], T1.[fnvrdp2], T1.[fnvrdp1], T3.[dcliinscest], T3.[dclibai]," +
 			" T3.[dcliend], T1.[fnvrdp5], T1.[fnvrdp8], T1.[fnvrdp7], T1.[fnvrdp6], T1.[fndtdp8], T1.[fndtdp7], T1.[fndtdp6], T1.[fndtdp5], T1.[fnvrdp9]," +
-			" T1.[fnvrdp12], T1.[fnvrdp11], T1.[fnvrdp10], T1.[fndtdp9], T1.[fndtdp12], T1.[fndtdp11], T1.[fndtdp10], T2.[dccdepto], T2.[dufcod], T2.[dcccod]," +
+			" T1.[fnvrdp12], T1.[fnvrdp11], T1.[fnvrdp10], T1.[fndtdp9], T1.[fndtdp12], T1.[fndtdp11], T1.[fndtdp10], T2.[dccdepto], T6.[dufcod], T2.[dcccod]," +
 			" T1.[fnSit019], T4.[drepnome], T1.[fnttpro], T1.[fnttcom], T1.[fnTipoES], T1.[fncod] FROM ((([fatcomcp] T1 WITH (NOLOCK) INNER JOIN [destcc] T2 WITH (NOLOCK) ON (T2.[destcod] = @AV9destcod) AND (T2.[dccdepcod] >= @AV24deptoI) AND (T2.[dccdepcod] <= @AV25deptoF) AND (T2.[dcccod] >= @AV22ccI) AND (T2.[dcccod] <= @AV23ccF)) INNER JOIN [destin] T5 WITH (NOLOCK) ON (T5.[destcod] = @AV9destcod AND T5.[dufcod] = @AV46UF) INNER JOIN [dclien] T3 WITH (NOLOCK) ON ("
-			+ " T3.[dclicod] = T1.[dclicod]) AND (T3.[dclicod] >= @AV38dclicodI) AND (T3.[dclicod] <= @AV39dclicodF)) INNER JOIN [drepre] T4 WITH (NOLOCK) ON (T4.[drepcod] = T1.[drepcod]) AND (T4.[drepsta] = 1) AND (T4.[drepcod] >= @AV15repI) AND (T4.[drepcod] <= @AV16repF) AND (T4.[dufcod] = @AV46UF)) INNER JOIN [dcep] T2 WITH (NOLOCK) ON (T2.[dcepcod] = T3.[dcepcod]) WHERE (T1.[destcod] = @AV9destcod) AND (T1.[fntipoES] = 'S') AND (T1.[fnSit019] < 11) AND (T1.[fndtemi] >= @AV20dtemiI) AND (T1.[fndtemi] <= @AV21dtemiF)  ORDER BY T1.[destcod], T1.[fndtemi], T1.[fncod] DESC";
+			+ " T3.[dclicod] = T1.[dclicod]) AND (T3.[dclicod] >= @AV38dclicodI) AND (T3.[dclicod] <= @AV39dclicodF)) INNER JOIN [drepre] T4 WITH (NOLOCK) ON (T4.[drepcod] = T1.[drepcod]) AND (T4.[drepsta] = 1) AND (T4.[drepcod] >= @AV15repI) AND (T4.[drepcod] <= @AV16repF) AND (T4.[dufcod] = @AV46UF)) INNER JOIN [dcep] T6 WITH (NOLOCK) ON (T6.[dcepcod] = T3.[dcepcod]) WHERE (T1.[destcod] = @AV9destcod) AND (T1.[fntipoES] = 'S') AND (T1.[fnSit019] < 11) AND (T1.[fndtemi] >= @AV20dtemiI) AND (T1.[fndtemi] <= @AV21dtemiF)  ORDER BY T1.[destcod], T1.[drepcod], T1.[fndtemi], T1.[fncod] DESC";
 			Object[] prmP01033;
 			prmP01033 = new Object[] {
 			new ParameterDef("@AV9destcod",GXType.Int16,3,0) ,
