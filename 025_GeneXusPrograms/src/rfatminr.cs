@@ -244,6 +244,7 @@ namespace GeneXus.Programs
 					AV83dcepcid = A36dcepcid;
 					AV84dcepuf = A784dcepuf;
 					AV52dcepcod = A30dcepcod;
+					AV106dempcep = A30dcepcod;
 					AV85dempcgc = A866dempcgc;
 					AV88dempinscE = A867dempinscest;
 					AV86dempddd = A831dempddd;
@@ -289,8 +290,8 @@ namespace GeneXus.Programs
 					A34dcliend = P010X4_A34dcliend[0] ;
 					A6dclinome = P010X4_A6dclinome[0] ;
 					// AV52dcepcod held the company CEP from P010X3. From here on it holds this
-					// invoice's recipient CEP, which S121 reads, and the header CEP field at
-					// Gx_line+102 prints this value too.
+					// invoice's recipient CEP, which S121 reads. The header CEP field at
+					// Gx_line+102 prints the company CEP kept in AV106dempcep.
 					AV96Fnredcod = A1212fnredcod;
 					AV52dcepcod = A30dcepcod;
 					// S121 must run after AV52dcepcod is set, and S111 after AV96Fnredcod is set;
@@ -361,7 +362,7 @@ namespace GeneXus.Programs
 					getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV83dcepcid, "@!")), 0, Gx_line+102, 240, Gx_line+119, 256, 0, 0, 0) ;
 					// The 99999-999 picture keeps leading zeros and inserts the hyphen. For
 					// example, 1310100 prints as 01310-100.
-					getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV52dcepcod), "99999-999")), 328, Gx_line+102, 400, Gx_line+119, 258, 0, 0, 0) ;
+					getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV106dempcep), "99999-999")), 328, Gx_line+102, 400, Gx_line+119, 258, 0, 0, 0) ;
 					getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV84dcepuf, "@!")), 264, Gx_line+102, 280, Gx_line+119, 256, 0, 0, 0) ;
 					// Leading zeros are suppressed and then trimmed, so a 14-digit CNPJ that
 					// starts with 0 prints 13 digits.
@@ -699,6 +700,7 @@ namespace GeneXus.Programs
 		private int A30dcepcod ;
 		private short AV9destcod ;
 		private int AV52dcepcod ;
+		private int AV106dempcep ;
 		private int AV72imppausa ;
 		private int AV81repF ;
 		private int AV80repI ;
