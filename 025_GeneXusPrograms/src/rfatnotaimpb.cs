@@ -741,6 +741,7 @@ namespace GeneXus.Programs
 						// Example with AV25ttlinha 8 and 12 item rows: 33 + 8 − 12 = 29. The loop
 						// below prints blank rows up to that bound.
 						AV28xx = (short)(33+AV25ttlinha-AV68Timpresso);
+						AV83Timpresso2 = 0;
 						while ( (AV83Timpresso2<=AV28xx) )
 						{
 							AV83Timpresso2 = (short)(AV83Timpresso2+1);
