@@ -382,11 +382,12 @@ namespace GeneXus.Programs {
 					}
 					else
 					{
-						// Reads ahead while the next row's establishment and A1206fnSit019 match
-						// the current ones, so all those rows are used up by this one note. The
+						// Reads ahead while the next row's establishment, A1206fnSit019, note
+						// number and series match the current ones, so only this note's rows are
+						// used up here. The
 						// test reads the P01433 buffers, which hold the row just fetched, not the
 						// values this pass last copied.
-						while ( (pr_default.getStatus(1) != 101) && ( P01433_A1destcod[0] == A1destcod ) && ( P01433_A1206fnSit019[0] == A1206fnSit019 ) )
+						while ( (pr_default.getStatus(1) != 101) && ( P01433_A1destcod[0] == A1destcod ) && ( P01433_A1206fnSit019[0] == A1206fnSit019 ) && ( P01433_A1203fncod[0] == A1203fncod ) && ( StringUtil.StrCmp(P01433_A1266fnserie[0], A1266fnserie) == 0 ) )
 						{
 							BRK1433 = false ;
 							A5dclicod = P01433_A5dclicod[0] ;
@@ -598,6 +599,7 @@ namespace GeneXus.Programs {
 					AV90flag01 = 0;
 					AV91qtdePro = 0;
 					AV93ttprtab = 0;
+					AV22codigo = "";
 					/* Using cursor P01436 */
 					pr_default.execute(4, new Object[] {A1destcod, AV14pedido, AV98serie});
 					while ( (pr_default.getStatus(4) != 101) )
