@@ -402,12 +402,12 @@ namespace GeneXus.Programs
                   }
                   else
                   {
-                     // Walks forward over every row of cursor 1 that has the same branch code, so
-                     // these rows are consumed here. The outer loop then resumes at the first row
-                     // of another branch or at the end. The first pass is still the note's own
-                     // row, because no readNext happens between the outer assignment and this
-                     // loop.
-                     while ( (pr_default.getStatus(1) != 101) && ( P016P3_A1destcod[0] == A1destcod ) )
+                     // Walks forward over every row of cursor 1 that has the same branch code,
+                     // note number and series, so these rows are consumed here. The outer loop
+                     // then resumes at the first row of the next note or at the end. The first
+                     // pass is still the note's own row, because no readNext happens between the
+                     // outer assignment and this loop.
+                     while ( (pr_default.getStatus(1) != 101) && ( P016P3_A1destcod[0] == A1destcod ) && ( P016P3_A1203fncod[0] == AV14pedido ) && ( StringUtil.StrCmp(P016P3_A1266fnserie[0], AV98serie) == 0 ) )
                      {
                         BRK16P3 = false;
                         A1203fncod = P016P3_A1203fncod[0];
@@ -1325,6 +1325,32 @@ namespace GeneXus.Programs
                      Gx_line = (int)(Gx_line+16);
                      AV146msg100 = "";
                   }
+                  if ( StringUtil.StrCmp(StringUtil.Trim( AV144fnmsg1), "") != 0 )
+                  {
+                     if ( AV147impObs1 == 1 )
+                     {
+                        H16P0( false, 42) ;
+                        getPrinter().GxDrawRect(0, Gx_line+7, 774, Gx_line+32, 1, 0, 0, 0, 0, 255, 255, 255, 0, 0, 0, 0, 0, 0, 0, 0);
+                        getPrinter().GxDrawLine(0, Gx_line+32, 0, Gx_line+41, 1, 0, 0, 0, 0);
+                        getPrinter().GxDrawLine(773, Gx_line+32, 773, Gx_line+41, 1, 0, 0, 0, 0);
+                        /* Underline Attributes */
+                        getPrinter().GxAttris("Microsoft Sans Serif", 8, true, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
+                        getPrinter().GxDrawText("INFORMAÇÕES COMPLEMENTARES", 279, Gx_line+13, 500, Gx_line+27, 256, 0, 0, 0);
+                        Gx_OldLine = Gx_line;
+                        Gx_line = (int)(Gx_line+42);
+                        AV147impObs1 = 0;
+                     }
+                     AV146msg100 = StringUtil.Trim( AV144fnmsg1);
+                     H16P0( false, 16) ;
+                     getPrinter().GxDrawLine(0, Gx_line, 0, Gx_line+17, 1, 0, 0, 0, 0);
+                     getPrinter().GxDrawLine(773, Gx_line, 773, Gx_line+17, 1, 0, 0, 0, 0);
+                     /* Underline Attributes */
+                     getPrinter().GxAttris("Arial", 8, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
+                     getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV146msg100, "")), 19, Gx_line, 541, Gx_line+16, 256, 0, 0, 0);
+                     Gx_OldLine = Gx_line;
+                     Gx_line = (int)(Gx_line+16);
+                     AV146msg100 = "";
+                  }
                   if ( StringUtil.StrCmp(StringUtil.Trim( AV145fnmsg2), "") != 0 )
                   {
                      if ( AV147impObs1 == 1 )
@@ -1341,32 +1367,6 @@ namespace GeneXus.Programs
                         AV147impObs1 = 0;
                      }
                      AV146msg100 = StringUtil.Trim( AV145fnmsg2);
-                     H16P0( false, 16) ;
-                     getPrinter().GxDrawLine(0, Gx_line, 0, Gx_line+17, 1, 0, 0, 0, 0);
-                     getPrinter().GxDrawLine(773, Gx_line, 773, Gx_line+17, 1, 0, 0, 0, 0);
-                     /* Underline Attributes */
-                     getPrinter().GxAttris("Arial", 8, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
-                     getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV146msg100, "")), 19, Gx_line, 541, Gx_line+16, 256, 0, 0, 0);
-                     Gx_OldLine = Gx_line;
-                     Gx_line = (int)(Gx_line+16);
-                     AV146msg100 = "";
-                  }
-                  if ( StringUtil.StrCmp(StringUtil.Trim( AV160fnmsg3), "") != 0 )
-                  {
-                     if ( AV147impObs1 == 1 )
-                     {
-                        H16P0( false, 42) ;
-                        getPrinter().GxDrawRect(0, Gx_line+7, 774, Gx_line+32, 1, 0, 0, 0, 0, 255, 255, 255, 0, 0, 0, 0, 0, 0, 0, 0);
-                        getPrinter().GxDrawLine(0, Gx_line+32, 0, Gx_line+41, 1, 0, 0, 0, 0);
-                        getPrinter().GxDrawLine(773, Gx_line+32, 773, Gx_line+41, 1, 0, 0, 0, 0);
-                        /* Underline Attributes */
-                        getPrinter().GxAttris("Microsoft Sans Serif", 8, true, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
-                        getPrinter().GxDrawText("INFORMAÇÕES COMPLEMENTARES", 279, Gx_line+13, 500, Gx_line+27, 256, 0, 0, 0);
-                        Gx_OldLine = Gx_line;
-                        Gx_line = (int)(Gx_line+42);
-                        AV147impObs1 = 0;
-                     }
-                     AV146msg100 = StringUtil.Trim( AV160fnmsg3);
                      H16P0( false, 16) ;
                      getPrinter().GxDrawLine(0, Gx_line, 0, Gx_line+17, 1, 0, 0, 0, 0);
                      getPrinter().GxDrawLine(773, Gx_line, 773, Gx_line+17, 1, 0, 0, 0, 0);
