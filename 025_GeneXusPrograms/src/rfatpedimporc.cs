@@ -610,7 +610,8 @@ namespace GeneXus.Programs {
 					getPrinter().GxDrawText("Peças", 603, Gx_line+2, 635, Gx_line+17, 256, 0, 0, 0);
 					Gx_OldLine = Gx_line;
 					Gx_line = (int)(Gx_line+19);
-					// Totals are zeroed per order here. AV101totalqtde is not.
+					// Totals are zeroed per order here, AV101totalqtde included.
+					AV101totalqtde = 0;
 					AV43ttitens = 0;
 					AV44ttpeso = 0;
 					AV47capttliq = 0;
@@ -672,9 +673,8 @@ namespace GeneXus.Programs {
 						AV35um = A1311mumcod;
 						AV22vrunit = A485capprliq;
 						AV100qtdePecas = A3090capqtvol;
-						// Unlike the totals zeroed before the item loop, this sum is never reset
-						// in the order loop. With several orders it covers all of them, and it
-						// also adds quantities that are zero or negative.
+						// Like the totals zeroed before the item loop, this sum is reset per
+						// order. It also adds quantities that are zero or negative.
 						AV101totalqtde = (decimal)(AV101totalqtde+AV15qtde);
 						// Imp09 9 prints unit prices as 0, which also makes every line total, the
 						// IPI and the product total 0.
@@ -786,6 +786,7 @@ namespace GeneXus.Programs {
 					pr_default.close(5);
 					// The order's freight percent is used only when positive. In that case a
 					// positive state percent from S111 replaces it.
+					AV59vrfrete = 0;
 					AV62perFrete = A404capfrete;
 					if ( AV62perFrete > 0 )
 					{
