@@ -527,13 +527,13 @@ namespace GeneXus.Programs
 								return  ;
 							}
 						}
-						// Reads ahead on cursor 1 while the destcod stays the same. It keeps the
+						// Reads ahead on cursor 1 while the destcod and the order stay the same. It keeps the
 						// carrier name from the row whose dtracod matches the order's carrier.
 						// Every pass reassigns A372capcod, and the item cursor below filters on
 						// that value. BRK15E3 ends true, so the readNext at the bottom of the
 						// outer loop is skipped for these rows. This loop runs only when the
 						// header block prints (cli09 == 0).
-						while ( (pr_default.getStatus(1) != 101) && ( P015E4_A1destcod[0] == A1destcod ) )
+						while ( (pr_default.getStatus(1) != 101) && ( P015E4_A1destcod[0] == A1destcod ) && ( P015E4_A372capcod[0] == A372capcod ) )
 						{
 							BRK15E3 = false;
 							A372capcod = P015E4_A372capcod[0];
