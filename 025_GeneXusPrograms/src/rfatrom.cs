@@ -509,9 +509,10 @@ namespace GeneXus.Programs
                      cleanup();
                      return;
                   }
-                  // For sale type 9, an invoice is left out when its payment document type from
-                  // S111 is CH, CP or VV, or when its payment condition is 1. Everything else is
-                  // printed and totalled. For other sale types every fetched invoice is printed.
+                  // For sale type 9 ("Ambas(VV/CH/CP)" in wfatrom), an invoice is printed and
+                  // totalled only when its payment document type from S111 is CH, CP or VV, or
+                  // when its payment condition is 1. Everything else is left out. For other sale
+                  // types every fetched invoice is printed.
                   if ( AV46venda123 == 9 )
                   {
                      AV64impCAB01 = 1;
@@ -1080,6 +1081,7 @@ namespace GeneXus.Programs
       protected void S111( )
       {
          /* 'IMPRIME FATURA??' Routine */
+         AV66doctipo = "";
          /* Using cursor P00ZE6 */
          pr_default.execute(4, new Object[] {AV9destcod, AV65pedido});
          while ( (pr_default.getStatus(4) != 101) )
