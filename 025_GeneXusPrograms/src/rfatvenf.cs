@@ -256,9 +256,9 @@ namespace GeneXus.Programs {
 				if ( ! initPrinter (Gx_out, gxXPage, gxYPage, "GXPRN.INI", "", "", 2, 1, 1, 15840, 12240, 0, 1, 1, 0, 1, 1)) { cleanup( ); return;}
 				getPrinter().GxSetDocName("Carteira Vendida-Cliente x Fat");
 				getPrinter().setModal(true);
-				// The page length in lines is derived from the page height and the line height.
+				// The page length in drawing units is the page height less one line height.
 				// H11F0 compares Gx_line against it.
-				P_lines = (int)(gxYPage/(lineHeight));
+				P_lines = (int)(gxYPage-(lineHeight));
 				// Starting one line past the page length forces the first H11F0 call to open page
 				// 1 and draw the header.
 				Gx_line = (int)(P_lines+1);
