@@ -95,7 +95,7 @@ namespace GeneXus.Programs
          objrmkar.context.SetSubmitInitialConfig(context);
          objrmkar.initialize();
          ThreadPool.QueueUserWorkItem( new WaitCallback( executePrivateCatch ),objrmkar);
-         aP0_mprocod = this.AV24mprocod;
+         aP0_mprocod = objrmkar.AV24mprocod;
       }
 
       /// <summary>
