@@ -274,9 +274,9 @@ namespace GeneXus.Programs {
 
     override public int isChanged() {
       // Returns 1 when the row was edited by the user, was newly inserted, or any tracked field
-      // differs from its Z copy. Dates are compared after conversion because the Z dates are
-      // stored in the converted form.
-      if (userModified || inserted || !ZdcliFdt.Equals(GxConvert.AnyDateToJDate(dcliFdt)) || ZdcliFfrota != dcliFfrota || com.genexus.GXutil.strcmp(ZdcliFobs, dcliFobs) != 0 || ZdcliFtelefone1 != dcliFtelefone1 || ZdcliFtelefone2 != dcliFtelefone2 || com.genexus.GXutil.strcmp(ZdcliFemail, dcliFemail) != 0 || ZdcliFpar10 != dcliFpar10 || ZdcliFpar11 != dcliFpar11 || !ZdcliFpar12.Equals(GxConvert.AnyDateToJDate(dcliFpar12)) || ZdclIFpar13 != dclIFpar13) {
+      // differs from its Z copy. Dates are compared directly because the Z dates are
+      // stored as DateTime too.
+      if (userModified || inserted || !ZdcliFdt.Equals(dcliFdt) || ZdcliFfrota != dcliFfrota || com.genexus.GXutil.strcmp(ZdcliFobs, dcliFobs) != 0 || ZdcliFtelefone1 != dcliFtelefone1 || ZdcliFtelefone2 != dcliFtelefone2 || com.genexus.GXutil.strcmp(ZdcliFemail, dcliFemail) != 0 || ZdcliFpar10 != dcliFpar10 || ZdcliFpar11 != dcliFpar11 || !ZdcliFpar12.Equals(dcliFpar12) || ZdclIFpar13 != dclIFpar13) {
       return 1;
       }
       return 0;
@@ -287,7 +287,7 @@ namespace GeneXus.Programs {
     /// values still match the Z copies, is not counted as modified unless it was inserted.
     /// </summary>
     public int isModified() {
-      if (inserted || !ZdcliFdt.Equals(GxConvert.AnyDateToJDate(dcliFdt)) || ZdcliFfrota != dcliFfrota || com.genexus.GXutil.strcmp(ZdcliFobs, dcliFobs) != 0 || ZdcliFtelefone1 != dcliFtelefone1 || ZdcliFtelefone2 != dcliFtelefone2 || com.genexus.GXutil.strcmp(ZdcliFemail, dcliFemail) != 0 || ZdcliFpar10 != dcliFpar10 || ZdcliFpar11 != dcliFpar11 || !ZdcliFpar12.Equals(GxConvert.AnyDateToJDate(dcliFpar12)) || ZdclIFpar13 != dclIFpar13) {
+      if (inserted || !ZdcliFdt.Equals(dcliFdt) || ZdcliFfrota != dcliFfrota || com.genexus.GXutil.strcmp(ZdcliFobs, dcliFobs) != 0 || ZdcliFtelefone1 != dcliFtelefone1 || ZdcliFtelefone2 != dcliFtelefone2 || com.genexus.GXutil.strcmp(ZdcliFemail, dcliFemail) != 0 || ZdcliFpar10 != dcliFpar10 || ZdcliFpar11 != dcliFpar11 || !ZdcliFpar12.Equals(dcliFpar12) || ZdclIFpar13 != dclIFpar13) {
       return 1;
       }
       return 0;
