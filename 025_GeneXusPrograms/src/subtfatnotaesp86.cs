@@ -1619,7 +1619,7 @@ namespace GeneXus.Programs {
             ( ZfnEpar04 != fnEpar04 ) ||
             com.genexus.GXutil.strcmp( ZfnEpar05 ,
                         fnEpar05 ) != 0 ||
-            ! ZfnEpar06.Equals( GeneXus.Windows.GxConvert.AnyDateToJDate(fnEpar06)) || ( ZfnEpar07 != fnEpar07 ) ||
+            ! ZfnEpar06.Equals( fnEpar06) || ( ZfnEpar07 != fnEpar07 ) ||
             ( ZfnEpar08 != fnEpar08 ) ||
             com.genexus.GXutil.strcmp( ZfnEPISct ,
                         fnEPISct ) != 0 ||
@@ -1702,7 +1702,7 @@ namespace GeneXus.Programs {
             ( ZfnEpar04 != fnEpar04 ) ||
             com.genexus.GXutil.strcmp( ZfnEpar05 ,
                         fnEpar05 ) != 0 ||
-            ! ZfnEpar06.Equals( GeneXus.Windows.GxConvert.AnyDateToJDate(fnEpar06)) || ( ZfnEpar07 != fnEpar07 ) ||
+            ! ZfnEpar06.Equals( fnEpar06) || ( ZfnEpar07 != fnEpar07 ) ||
             ( ZfnEpar08 != fnEpar08 ) ||
             com.genexus.GXutil.strcmp( ZfnEPISct ,
                         fnEPISct ) != 0 ||
@@ -2265,8 +2265,7 @@ namespace GeneXus.Programs {
       private string ZfnEpar05 ;
 
       /// <summary>
-      /// isChanged and isModified compare this field against fnEpar06 after AnyDateToJDate, not
-      /// against the raw DateTime.
+      /// isChanged and isModified compare this field directly against the fnEpar06 DateTime.
       /// </summary>
       private DateTime ZfnEpar06 ;
 
