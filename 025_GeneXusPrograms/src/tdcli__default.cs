@@ -121,14 +121,14 @@ namespace GeneXus.Programs {
 				// Plain existence check on the customer key, with no ORDER BY and no TOP.
 				prmT000P10 = new Object[]{new Object[]{"@dclicod",SqlDbType.Int,6,0}} ;
 				cmdBufferT000P10 = "SELECT [dclicod] FROM [dcli] WITH (NOLOCK) WHERE [dclicod] = @dclicod  OPTION (FAST 1)" ;
-				// Returns the first dclicod equal to the given key in ascending order. With an
-				// equality filter on the key, the result is at most the one matching row.
+				// Returns the first dclicod greater than the given key in ascending order, that is
+				// the next customer, or no row when the given key is the last one.
 				prmT000P11 = new Object[]{new Object[]{"@dclicod",SqlDbType.Int,6,0}} ;
-				cmdBufferT000P11 = "SELECT TOP 1 [dclicod] FROM [dcli] WITH (NOLOCK) WHERE [dclicod] = @dclicod ORDER BY [dclicod]  OPTION (FAST 1)" ;
-				// Same as T000P11 but descending. With the equality filter it returns the same
-				// single row when one exists.
+				cmdBufferT000P11 = "SELECT TOP 1 [dclicod] FROM [dcli] WITH (NOLOCK) WHERE [dclicod] > @dclicod ORDER BY [dclicod]  OPTION (FAST 1)" ;
+				// Same as T000P11 but descending with a less-than filter, so it returns the
+				// preceding customer, or no row when the given key is the first one.
 				prmT000P12 = new Object[]{new Object[]{"@dclicod",SqlDbType.Int,6,0}} ;
-				cmdBufferT000P12 = "SELECT TOP 1 [dclicod] FROM [dcli] WITH (NOLOCK) WHERE [dclicod] = @dclicod ORDER BY [dclicod] DESC  OPTION (FAST 1)" ;
+				cmdBufferT000P12 = "SELECT TOP 1 [dclicod] FROM [dcli] WITH (NOLOCK) WHERE [dclicod] < @dclicod ORDER BY [dclicod] DESC  OPTION (FAST 1)" ;
 				// Reads all dcli columns without joins and without locks. It has the same column
 				// list and order as T000P7, so both can feed the same reader code.
 				prmT000P8 = new Object[]{new Object[]{"@dclicod",SqlDbType.Int,6,0}} ;
