@@ -692,8 +692,10 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(17);
 				}
-				if ( (pr_default.getStatus(17) != 101) && ( T00AY21_A1destcod[0] == A1destcod ) && ( T00AY21_A372capcod[0] == A372capcod ) )
+				if ( (pr_default.getStatus(17) != 101) )
 				{
+					A1destcod = T00AY21_A1destcod[0];
+					A372capcod = T00AY21_A372capcod[0];
 					RcdFound8 = 1;
 				}
 			}
@@ -715,8 +717,10 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(18);
 				}
-				if ( (pr_default.getStatus(18) != 101) && ( T00AY22_A1destcod[0] == A1destcod ) && ( T00AY22_A372capcod[0] == A372capcod ) )
+				if ( (pr_default.getStatus(18) != 101) )
 				{
+					A1destcod = T00AY22_A1destcod[0];
+					A372capcod = T00AY22_A372capcod[0];
 					RcdFound8 = 1;
 				}
 			}
