@@ -467,8 +467,8 @@ namespace GeneXus.Programs
          {
             edtcapdtemi.setEnabled( 1);
          }
-         // Only the values 0 and 5 are accepted for caplan05.
-         if ( ( A377caplan05 != 0 ) && ( A377caplan05 != 5 ) )
+         // Only the values 0, 5 and 8 are accepted for caplan05.
+         if ( ( A377caplan05 != 0 ) && ( A377caplan05 != 5 ) && ( A377caplan05 != 8 ) )
          {
             GXutil.msg( me(), "Lançamento inválido!!!");
             AnyError = 1;
