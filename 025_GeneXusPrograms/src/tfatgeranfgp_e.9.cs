@@ -474,8 +474,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Steps past rows whose key equals the current key. A row is reported (RcdFound8 = 1) only
-		/// if the loop stops on a row still matching that key.
+		/// Steps past rows whose key equals the current key. The first row with a different key is
+		/// reported (RcdFound8 = 1) and its key is loaded.
 		/// </summary>
 		protected void move_next( )
 		{
@@ -488,8 +488,10 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(16);
 				}
-				if ( (pr_default.getStatus(16) != 101) && ( T00B020_A1destcod[0] == A1destcod ) && ( T00B020_A372capcod[0] == A372capcod ) )
+				if ( (pr_default.getStatus(16) != 101) )
 				{
+					A1destcod = T00B020_A1destcod[0];
+					A372capcod = T00B020_A372capcod[0];
 					RcdFound8 = 1;
 				}
 			}
@@ -507,8 +509,10 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(17);
 				}
-				if ( (pr_default.getStatus(17) != 101) && ( T00B021_A1destcod[0] == A1destcod ) && ( T00B021_A372capcod[0] == A372capcod ) )
+				if ( (pr_default.getStatus(17) != 101) )
 				{
+					A1destcod = T00B021_A1destcod[0];
+					A372capcod = T00B021_A372capcod[0];
 					RcdFound8 = 1;
 				}
 			}
