@@ -454,12 +454,14 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(19);
             }
-            // This test uses the same key-equality condition as the loop above. After that loop
-            // ends, the condition is false for any row still available, so RcdFound395 stays 0
-            // here.
-            if ( (pr_default.getStatus(19) != 101) && ( T001E23_A1destcod[0] == A1destcod ) && ( T001E23_A1203fncod[0] == A1203fncod ) && ( StringUtil.StrCmp(T001E23_A1266fnserie[0], A1266fnserie) == 0 ) )
+            // After the loop above, any row still available has a key different from the current
+            // one, so it is the record that follows.
+            if ( (pr_default.getStatus(19) != 101) )
             {
                RcdFound395 = 1;
+               A1destcod = T001E23_A1destcod[0];
+               A1203fncod = T001E23_A1203fncod[0];
+               A1266fnserie = T001E23_A1266fnserie[0];
             }
          }
          pr_default.close(19);
@@ -480,9 +482,12 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(20);
             }
-            if ( (pr_default.getStatus(20) != 101) && ( T001E24_A1destcod[0] == A1destcod ) && ( T001E24_A1203fncod[0] == A1203fncod ) && ( StringUtil.StrCmp(T001E24_A1266fnserie[0], A1266fnserie) == 0 ) )
+            if ( (pr_default.getStatus(20) != 101) )
             {
                RcdFound395 = 1;
+               A1destcod = T001E24_A1destcod[0];
+               A1203fncod = T001E24_A1203fncod[0];
+               A1266fnserie = T001E24_A1266fnserie[0];
             }
          }
          pr_default.close(20);
