@@ -3169,16 +3169,15 @@ namespace GeneXus.Programs {
                 stmt.SetParameter(21, (decimal)parms[20]);
                 stmt.SetParameter(22, (decimal)parms[21]);
                 stmt.SetParameter(23, (decimal)parms[22]);
-                stmt.SetParameter(24, (decimal)parms[23]);
+                stmt.SetParameter(24, (short)parms[23]);
                 stmt.SetParameter(25, (short)parms[24]);
-                stmt.SetParameter(26, (short)parms[25]);
+                stmt.SetParameter(26, (String)parms[25]);
                 stmt.SetParameter(27, (String)parms[26]);
-                stmt.SetParameter(28, (String)parms[27]);
-                stmt.SetParameter(29, (DateTime)parms[28]);
+                stmt.SetParameter(28, (DateTime)parms[27]);
+                stmt.SetParameter(29, (short)parms[28]);
                 stmt.SetParameter(30, (short)parms[29]);
-                stmt.SetParameter(31, (short)parms[30]);
-                stmt.SetParameter(32, (DateTime)parms[31]);
-                stmt.SetParameter(33, (int)parms[32]);
+                stmt.SetParameter(31, (DateTime)parms[30]);
+                stmt.SetParameter(32, (int)parms[31]);
                 return;
              case 8 :
                 stmt.SetParameter(1, (int)parms[0]);
