@@ -6,9 +6,8 @@ namespace GeneXus.Programs {
    {
       public override void standaloneModal( )
       {
-         // Levels below 2 may only view, so insert and update are refused here. Delete is not
-         // checked in this block.
-         if ( AV18nivel < 2 && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 || StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) )
+         // Levels below 2 may only view, so insert, update and delete are refused here.
+         if ( AV18nivel < 2 && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 || StringUtil.StrCmp(Gx_mode, "UPD") == 0 || StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
          {
             pushError("Permissão: Consulta !!!");
             AnyError = 1;
