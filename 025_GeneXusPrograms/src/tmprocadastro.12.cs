@@ -601,6 +601,7 @@ namespace GeneXus.Programs {
 				}
 				if ( (pr_default.getStatus(16) != 101) && ( StringUtil.StrCmp(T009N18_A474mprocod[0], A474mprocod) > 0 ) )
 				{
+					A474mprocod = T009N18_A474mprocod[0];
 					RcdFound77 = 1;
 				}
 			}
@@ -624,6 +625,7 @@ namespace GeneXus.Programs {
 				}
 				if ( (pr_default.getStatus(17) != 101) && ( StringUtil.StrCmp(T009N19_A474mprocod[0], A474mprocod) < 0 ) )
 				{
+					A474mprocod = T009N19_A474mprocod[0];
 					RcdFound77 = 1;
 				}
 			}
