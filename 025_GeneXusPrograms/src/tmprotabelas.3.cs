@@ -731,13 +731,14 @@ namespace GeneXus.Programs
 			if ( (pr_default.getStatus(11) != 101) )
 			{
 				// Moves past rows that have the current key. A row is taken as found only if,
-				// after that, a row still matches the key; otherwise RcdFound77 stays 0.
+				// after that, a row with a different key remains; otherwise RcdFound77 stays 0.
 				while ( ( pr_default.getStatus(11) != 101 ) && ( StringUtil.StrCmp(T009O13_A474mprocod[0], A474mprocod) == 0 ) )
 				{
 					pr_default.readNext(11);
 				}
-				if ( ( pr_default.getStatus(11) != 101 ) && ( StringUtil.StrCmp(T009O13_A474mprocod[0], A474mprocod) == 0 ) )
+				if ( ( pr_default.getStatus(11) != 101 ) && ( StringUtil.StrCmp(T009O13_A474mprocod[0], A474mprocod) != 0 ) )
 				{
+					A474mprocod = T009O13_A474mprocod[0] ;
 					RcdFound77 = 1;
 				}
 			}
@@ -755,8 +756,9 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(12);
 				}
-				if ( ( pr_default.getStatus(12) != 101 ) && ( StringUtil.StrCmp(T009O14_A474mprocod[0], A474mprocod) == 0 ) )
+				if ( ( pr_default.getStatus(12) != 101 ) && ( StringUtil.StrCmp(T009O14_A474mprocod[0], A474mprocod) != 0 ) )
 				{
+					A474mprocod = T009O14_A474mprocod[0] ;
 					RcdFound77 = 1;
 				}
 			}
