@@ -536,9 +536,9 @@ namespace GeneXus.Programs
 		protected void E14V1AI2( )
 		{
 			eventLevelContext();
-			// This runs when focus leaves the name box. It turns the typed text into the query
-			// parameters that runLoad_load08 reads, so the grid only sees the new search after
-			// this handler has run.
+			// This runs when focus leaves the name box, when a mode is chosen in the combo and
+			// after F3. It turns the typed text into the query parameters that runLoad_load08
+			// reads, so the grid only sees the new search after this handler has run.
 			AV18like01 = 1 ;
 			AV19nome2 = AV5nome ;
 			// A "%" typed by the user, or the "Palavra" mode (0), switches to a contains-style
@@ -573,6 +573,7 @@ namespace GeneXus.Programs
 			}
 			AV5nome = "" ;
 			edtavNome.setValue( AV5nome );
+			E14V1AI2 ();
 			setFocus( edtavNome);
 			eventLevelResetContext();
 		}
@@ -1123,9 +1124,9 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Only losing focus on the name box rebuilds the query parameters. If the mode is changed
-		/// with the combo and the grid is refreshed without leaving the name box, the parameters
-		/// built for the old mode are used.
+		/// Losing focus on the name box or choosing a mode in the combo (itemEventDispatch)
+		/// rebuilds the query parameters, so a refresh always uses the parameters built for the
+		/// current mode and text.
 		/// </summary>
 		public override void focusEventDispatch(Object eventSource)
 		{
@@ -1150,6 +1151,11 @@ namespace GeneXus.Programs
 
 		public override void itemEventDispatch(Object eventSource)
 		{
+			if ( cmbavNome01.isEventSource(eventSource) )
+			{
+				E14V1AI2 ();
+				return;
+			}
 		}
 
 		public override void mouseEventDispatch(Object eventSource, int modifier)
