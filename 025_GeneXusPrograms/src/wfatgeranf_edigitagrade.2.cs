@@ -407,7 +407,7 @@ namespace GeneXus.Programs
 				GXt_char28 = "";
 				GXt_char29 = "";
 				GXt_int30 = 5;
-				new pfatgeranf_edigitaitemg(context, remoteHandle, base.context ).execute( ref  A1destcod, ref  A372capcod, ref  GXt_int6, ref  GXt_char3, ref  GXt_int5, ref  GXt_int7, ref  GXt_decimal4, ref  GXt_decimal8, ref  GXt_int9, ref  GXt_decimal10, ref  GXt_decimal11, ref  GXt_decimal12, ref  GXt_decimal13, ref  GXt_decimal14, ref  GXt_decimal15, ref  GXt_decimal16, ref  GXt_decimal17, ref  GXt_decimal18, ref  AV30capdtpro, ref  GXt_char2, ref  GXt_char1, ref  GXt_decimal19, ref  GXt_char20, ref  GXt_int21, ref  GXt_decimal22, ref  GXt_decimal23, ref  GXt_decimal24, ref  GXt_int25, ref  GXt_decimal26, ref  AV94capFttitens, ref  AV104capF2ttliq2, ref  GXt_decimal27, ref  GXt_char28, ref  GXt_char29, ref  GXt_int30) ;
+				new pfatgeranf_edigitaitemg(context, remoteHandle, base.context ).execute( ref  A1destcod, ref  A372capcod, ref  GXt_int6, ref  GXt_char3, ref  GXt_int5, ref  GXt_int7, ref  GXt_decimal4, ref  GXt_decimal8, ref  GXt_int9, ref  GXt_decimal10, ref  GXt_decimal11, ref  GXt_decimal12, ref  GXt_decimal13, ref  GXt_decimal14, ref  GXt_decimal15, ref  GXt_decimal16, ref  GXt_decimal17, ref  GXt_decimal18, ref  AV30capdtpro, ref  GXt_char2, ref  GXt_char1, ref  GXt_decimal19, ref  GXt_char20, ref  GXt_int21, ref  GXt_decimal22, ref  GXt_decimal23, ref  GXt_decimal24, ref  GXt_int25, ref  GXt_decimal26, ref  AV94capFttitens, ref  AV104capF2ttliq2, ref  AV105capfxttDv2, ref  GXt_char28, ref  GXt_char29, ref  GXt_int30) ;
 				this.edtdestcod.setValue( (long)(A1destcod));
 				this.edtcapcod.setValue( (long)(A372capcod));
 				this.edtavCapdtpro.setValue( AV30capdtpro);
