@@ -303,10 +303,10 @@ namespace GeneXus.Programs {
          // The series is kept as text, so leading zeros or letters survive, unlike the two numeric
          // fields above.
          AV16fnserie = StringUtil.Substring( AV12xcodbarra, 11, 3);
-         // The delivery is recorded under AV5usr, the operator code read at start, not under the
-         // delivery user typed into AV10dusrcod. AV11data is passed by reference, and the date
+         // The delivery is recorded under the delivery user in AV10dusrcod, which defaults to the
+         // operator code read at start. AV11data is passed by reference, and the date
          // shown is refreshed from it afterwards.
-         new pfatmanifestobx(context, remoteHandle, base.context ).execute( ref  AV14destcod, ref  AV15fncod, ref  AV16fnserie, ref  AV5usr, ref  AV11data) ;
+         new pfatmanifestobx(context, remoteHandle, base.context ).execute( ref  AV14destcod, ref  AV15fncod, ref  AV16fnserie, ref  AV10dusrcod, ref  AV11data) ;
          edtavData.setValue( AV11data );
          // Focus goes back to the barcode field so the next manifest can be scanned straight away.
          setFocus((IFocusableControl)(edtavXcodbarra));
@@ -341,7 +341,7 @@ namespace GeneXus.Programs {
          AV14destcod = (short)(NumberUtil.Val( StringUtil.Substring( AV12xcodbarra, 1, 2), "."));
          AV15fncod = (int)(NumberUtil.Val( StringUtil.Substring( AV12xcodbarra, 3, 8), "."));
          AV16fnserie = StringUtil.Substring( AV12xcodbarra, 11, 3);
-         new pfatmanifestobx(context, remoteHandle, base.context ).execute( ref  AV14destcod, ref  AV15fncod, ref  AV16fnserie, ref  AV5usr, ref  AV11data) ;
+         new pfatmanifestobx(context, remoteHandle, base.context ).execute( ref  AV14destcod, ref  AV15fncod, ref  AV16fnserie, ref  AV10dusrcod, ref  AV11data) ;
          edtavData.setValue( AV11data );
          setFocus((IFocusableControl)(edtavXcodbarra));
       }
