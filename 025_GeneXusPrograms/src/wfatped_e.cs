@@ -468,8 +468,8 @@ namespace GeneXus.Programs {
          {
             GXt_int1 = 0;
             GXt_int7 = 1;
-            // The branch passed here is A1destcod, the branch of the selected row, not AV7destcod.
-            new wfatgeranf_edigita(context, remoteHandle, base.context ).execute(  ref A1destcod,  ref AV11destCEstoq,  ref AV27capcod2,  ref AV30lote,  ref AV28dtemi,  ref AV29dtsai,  ref GXt_int1,  ref AV18usr,  ref GXt_int7) ;
+            // The branch passed here is AV7destcod, the branch the new order was created in.
+            new wfatgeranf_edigita(context, remoteHandle, base.context ).execute(  ref AV7destcod,  ref AV11destCEstoq,  ref AV27capcod2,  ref AV30lote,  ref AV28dtemi,  ref AV29dtsai,  ref GXt_int1,  ref AV18usr,  ref GXt_int7) ;
          }
          // The grid reloads only when the customer code is above 2.
          if ( AV8dclicod > 2 )
