@@ -655,8 +655,8 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Barcode lookup (F3). It calls wmprops, copies back the code and type it returns, then
-      /// closes the screen. AV40mprocod is not the value returned by execute, so the caller
-      /// receives AV51mprocodP as it stands.
+      /// closes the screen. The code is also copied to AV51mprocodP, the value returned by
+      /// execute, so the caller receives it.
       /// </summary>
       protected void E17VTA2( )
       {
@@ -664,6 +664,7 @@ namespace GeneXus.Programs {
          new wmprops(context, remoteHandle, base.context ).execute( ref  AV25codigo, ref  AV24tipo) ;
          dynavTipo.setValue( AV24tipo );
          AV40mprocod = AV25codigo;
+         AV51mprocodP = AV25codigo;
          if ( canCleanup() )
          {
             returnInSub = true;
