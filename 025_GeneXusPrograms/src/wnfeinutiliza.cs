@@ -623,8 +623,8 @@ namespace GeneXus.Programs
          // shown back in the field.
          new plimpanomenfe(context, remoteHandle, base.context).execute( ref  AV39JustInutilizacao) ;
          edtavJustinutilizacao.setValue( AV39JustInutilizacao );
-         // The flag is cleared once, not per row. After the first accepted row, later rows take
-         // the accepted branch unless S122 overwrites the status.
+         // The flag is cleared here and again for each row before its request is sent, so only
+         // a row accepted by S122 takes the accepted branch.
          AV64inutilizacao01 = 0;
          java.util.Enumeration item = this.subGrid.elements();
          while (item.hasMoreElements())
@@ -635,6 +635,7 @@ namespace GeneXus.Programs
             {
                if ( AV74flag02 == 0 )
                {
+                  AV64inutilizacao01 = 0;
                   // The writer is reopened for every row, so each request holds exactly one
                   // inutNFe document.
                   AV34dadosXML.OpenToString();
