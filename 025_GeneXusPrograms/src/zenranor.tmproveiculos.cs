@@ -552,10 +552,9 @@ namespace GeneXus.Programs {
       {
          /* Using cursor T009H3 */
          pr_default.execute(1, new Object[] {n474mprocod, A474mprocod});
-         // A row counts as found only when the cursor returned one and both its code and its name
-         // match the current values, so a row with the same code but a different name is handled
-         // as not found.
-         if ( (pr_default.getStatus(1) != 101) && ( StringUtil.StrCmp(T009H3_A474mprocod[0], A474mprocod) == 0 ) && ( StringUtil.StrCmp(T009H3_A475mpronome[0], A475mpronome) == 0 ) )
+         // A row counts as found only when the cursor returned one and its code matches the
+         // current value.
+         if ( (pr_default.getStatus(1) != 101) && ( StringUtil.StrCmp(T009H3_A474mprocod[0], A474mprocod) == 0 ) )
          {
             // The snapshot is taken before the A fields are overwritten. ZM9H77(1) reads from the
             // cursor buffer, so it does not depend on this order, but later steps expect the
@@ -675,7 +674,7 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(4);
             }
-            if ( (pr_default.getStatus(4) != 101) && ( StringUtil.StrCmp(T009H6_A474mprocod[0], A474mprocod) == 0 ) && ( StringUtil.StrCmp(T009H6_A475mpronome[0], A475mpronome) == 0 ) )
+            if ( (pr_default.getStatus(4) != 101) )
             {
                RcdFound77 = 1;
             }
@@ -695,7 +694,7 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(5);
             }
-            if ( (pr_default.getStatus(5) != 101) && ( StringUtil.StrCmp(T009H7_A474mprocod[0], A474mprocod) == 0 ) && ( StringUtil.StrCmp(T009H7_A475mpronome[0], A475mpronome) == 0 ) )
+            if ( (pr_default.getStatus(5) != 101) )
             {
                RcdFound77 = 1;
             }
