@@ -755,11 +755,11 @@ namespace GeneXus.Programs {
                pr_default.readNext(2);
             }
             pr_default.close(2);
-            // Closing subtotal for the last group. It only checks whether the last row had a
-            // title; if the last row was skipped, the final group's subtotal is never printed.
+            // Closing subtotal for the last group. It prints when the last row had a title or
+            // when the final group still holds accumulated values.
             if ( AV95malaDir == 0 )
             {
-               if ( AV63rtitcod > 0 )
+               if ( ( AV63rtitcod > 0 ) || ( AV91ttqtplaca != Convert.ToDecimal( 0 )) || ( AV90ttvrplaca != Convert.ToDecimal( 0 )) )
                {
                   HAW0( false, 1) ;
                   getPrinter().GxDrawLine(2, Gx_line, 786, Gx_line, 1, 0, 0, 0, 0) ;
@@ -784,7 +784,7 @@ namespace GeneXus.Programs {
             }
             else
             {
-               if ( AV63rtitcod > 0 )
+               if ( ( AV63rtitcod > 0 ) || ( AV91ttqtplaca != Convert.ToDecimal( 0 )) || ( AV90ttvrplaca != Convert.ToDecimal( 0 )) )
                {
                   HAW0( false, 1) ;
                   getPrinter().GxDrawLine(2, Gx_line, 786, Gx_line, 1, 0, 0, 0, 0) ;
