@@ -1432,7 +1432,7 @@ namespace Tests
 
 		// The main window utalmelin as a licensed user sees it: its start stops at the MFATGP module
 		// check by design (no key is made), so this window runs, of its start, only the company
-		// logo routine S112 for the branch pveest gives (1): cursor W019G2 (an update cursor with
+		// logo routine S112 for the branch pveest gives (1): cursor W019G2 (a reading cursor with
 		// no update items, its @name bound) reads the logo of the company's row in TEMPRESAD.
 		private class MainWindow : utalmelin
 		{

@@ -1077,7 +1077,7 @@ namespace GeneXus.Programs {
       {
          cursorDefinitions();
          return new Cursor[] {
-          new UpdateCursor(def[0])
+          new ForEachCursor(def[0])
          };
       }
 

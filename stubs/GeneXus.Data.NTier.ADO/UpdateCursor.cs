@@ -17,7 +17,7 @@ namespace GeneXus.Data.NTier.ADO
 		{
 			using (SqliteCommand cmd = Prepare(provider, index, parms))
 			{
-				// A SELECT made an update cursor (utalmelin's logo) reads its first row, as a reading
+				// A SELECT made an update cursor reads its first row, as a reading
 				// cursor does.
 				if (cmd.CommandText.TrimStart().StartsWith("SELECT", System.StringComparison.OrdinalIgnoreCase))
 				{
