@@ -273,7 +273,7 @@ namespace GeneXus.Programs
                c1721rtitvrab = P01GL4_A1721rtitvrab[0];
                pr_default.close(2);
                // This accumulates in the same way. Only receivables in situation 'AB' whose
-               // rtitcod equals the client code are counted. Neither branch of function 2 writes
+               // client is the client code are counted. Neither branch of function 2 writes
                // or commits anything.
                AV18capprTot = (decimal)(AV18capprTot+c1721rtitvrab);
             }
@@ -1122,7 +1122,7 @@ namespace GeneXus.Programs
           def= new CursorDef[] {
               new CursorDef("P01GL2", "UPDATE capedP SET capflagdv=1  WHERE destcod = :AV9destcod and capcod = :AV10capcodP", GxErrorMask.GX_NOMASK,prmP01GL2)
              ,new CursorDef("P01GL3", "SELECT coalesce( SUM(((capprTot + capdvalor) - capdesconto)), 0) FROM capedP WHERE destcod = :AV9destcod and capcod = :AV10capcodP ",true, GxErrorMask.GX_NOMASK, false, this,prmP01GL3,100, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("P01GL4", "SELECT coalesce( SUM(rtitvrab), 0) FROM rtit WHERE destcod = :AV9destcod and rtitcod = :AV11dclicodP and rtitsit = 'AB' ",true, GxErrorMask.GX_NOMASK, false, this,prmP01GL4,100, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("P01GL4", "SELECT coalesce( SUM(rtitvrab), 0) FROM rtit WHERE destcod = :AV9destcod and dclicod = :AV11dclicodP and rtitsit = 'AB' ",true, GxErrorMask.GX_NOMASK, false, this,prmP01GL4,100, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P01GL5", "SELECT capcod, destcod, capprliq, dclicod, capdtemi, capdoctipo, caprep, capttliq, capVrPago, capRPL, capSEQitem, mprocod FROM capedP WHERE destcod = :AV9destcod and capcod = :AV12capcod ORDER BY destcod, capcod, capSEQitem  FOR UPDATE OF capedP NOWAIT",true, GxErrorMask.GX_NOMASK, false, this,prmP01GL5,0, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P01GL6", "UPDATE capedP SET dclicod=:A5dclicod, capttliq=:A459capttliq, capVrPago=:A473capVrPago, capRPL=:A3851capRPL  WHERE destcod = :A1destcod and capcod = :A372capcod", GxErrorMask.GX_NOMASK,prmP01GL6)
              ,new CursorDef("P01GL7", "SELECT lfSit, lfdoc, lfES, dempcod, lfespecie, lfpar06, lfserie, lfclifor FROM lflan WHERE destcod = :AV9destcod and lfpar06 = :AV12capcod ORDER BY destcod, lfpar06  FOR UPDATE OF lflan NOWAIT",true, GxErrorMask.GX_NOMASK, false, this,prmP01GL7,0, GxCacheFrequency.OFF ,true,false )
