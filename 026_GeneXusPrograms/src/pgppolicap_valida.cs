@@ -128,7 +128,7 @@ namespace GeneXus.Programs {
             // decimals, then zero-padded on the left to 10 characters so the fourth decimal always
             // sits in position 10. For example, 12.3456 becomes "00012.3456"; characters 1 to 9
             // give 12.345 and the dropped digit is "6".
-            AV13xpreco = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( AV11gpPprven, 8, 4)), 10, "0");
+            AV13xpreco = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( AV11gpPprven, 10, 4)), 10, "0");
             AV11gpPprven = NumberUtil.Val( StringUtil.Substring( AV13xpreco, 1, 9), ".");
             // The flag is raised only when the dropped fourth decimal is non-zero, so 12.3450
             // leaves it at 0.
