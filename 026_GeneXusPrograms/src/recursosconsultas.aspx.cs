@@ -21,13 +21,14 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// Refills the document-type dropdown from the database; id 0 refreshes every dynamic list,
-		/// 17 only this one. Items are appended, so calling it again without clearing the combo
-		/// repeats entries.
+		/// 17 only this one. The combo is emptied before items are appended, so calling it again
+		/// does not repeat entries.
 		/// </summary>
 		public override void reloadDynamicLists(int id)
 		{
 			if ( ( id == 17 ) || ( id == 0 ) )
 			{
+				((com.genexus.ui.GXComboBox)dynrdoctipo.getGXComponent()).removeAllItems();
 				/* Using cursor T00282 */
 				pr_default.execute(0);
 				// Status 101 marks the end of the cursor; each row adds one item whose value and
