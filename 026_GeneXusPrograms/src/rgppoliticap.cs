@@ -353,6 +353,7 @@ namespace GeneXus.Programs {
                         // The margin value is the sale price minus the cost. For example, sale 85
                         // and cost 60 give 25.
                         AV19vrMLUN = (decimal)(AV21prvenda-A8126gpPprcus);
+                        AV18mlUn = 0;
                         if ( AV19vrMLUN > Convert.ToDecimal( 0) )
                         {
                            // The margin percentage is taken over the sale price, so 25 on 85 gives
