@@ -629,8 +629,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Prints one row outside the range query. The left label comes from the P00VD4 rows (dclicod
-      /// &gt;= clii), and the right label from the first customer whose code is at or above clif.
+      /// Prints one row outside the range query. The left label comes from the first customer whose
+      /// code is at or above clii, and the right label from the first customer whose code is at or above clif.
       /// </summary>
       protected void S111( )
       {
@@ -685,6 +685,8 @@ namespace GeneXus.Programs {
                AV18V1dcepcid = A57dclicidcob;
                AV19V1dufcod = A58dcliufcob;
             }
+            /* Exiting from a For First loop. */
+            if (true) break;
             pr_default.readNext(2);
          }
          pr_default.close(2);
