@@ -347,6 +347,8 @@ namespace GeneXus.Programs {
 				AV28imp = 0;
 				AV39xespaco = "  ";
 				AV38xcli = AV9clii;
+				AV11xclii = AV9clii;
+				AV12xclif = AV10clif;
 				// Zero means no bound, giving codes 1 to 999999. AV38xcli was taken first, so the
 				// original zero still selects the range path.
 				if ( 0 == AV9clii )
