@@ -2881,7 +2881,6 @@ namespace GeneXus.Programs {
 			Z819dcliFplaca = "";
 			((GUIObject)edtdcliFplaca).setValue(A819dcliFplaca);
 			Z8127dcliFtipoReg = 0;
-			A8127dcliFtipoReg = 0;
 			K5dclicod = 0;
 			((GUIObject)edtdclicod).setValue((long)(A5dclicod));
 			Z5dclicod = 0;
