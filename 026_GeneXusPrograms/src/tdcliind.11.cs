@@ -231,8 +231,8 @@ public partial class tdcliind : GXTransaction
 
    /// <summary>
    /// Steps past every row whose key equals the current one. RcdFound33 ends as 1 only if the row
-   /// reached still carries the current key, so callers see "not found" when the cursor runs off
-   /// the end.
+   /// reached carries a later key, which becomes the current key, so callers see "not found" when
+   /// the cursor runs off the end.
    /// </summary>
    protected void move_next( )
    {
@@ -245,8 +245,9 @@ public partial class tdcliind : GXTransaction
          {
             pr_default.readNext(11);
          }
-         if ( (pr_default.getStatus(11) != 101) && ( T000S13_A5dclicod[0] == A5dclicod ) )
+         if ( (pr_default.getStatus(11) != 101) && ( T000S13_A5dclicod[0] > A5dclicod ) )
          {
+            A5dclicod = T000S13_A5dclicod[0] ;
             RcdFound33 = 1 ;
          }
       }
@@ -267,8 +268,9 @@ public partial class tdcliind : GXTransaction
          {
             pr_default.readNext(12);
          }
-         if ( (pr_default.getStatus(12) != 101) && ( T000S14_A5dclicod[0] == A5dclicod ) )
+         if ( (pr_default.getStatus(12) != 101) && ( T000S14_A5dclicod[0] < A5dclicod ) )
          {
+            A5dclicod = T000S14_A5dclicod[0] ;
             RcdFound33 = 1 ;
          }
       }
