@@ -1441,8 +1441,11 @@ public class tdcliocorrenciaview : com.genexus.ui.GXTransaction
          {
             pr_default.readNext(5);
          }
-         if ( (pr_default.getStatus(5) != 101) && ( T00B27_A5dclicod[0] == A5dclicod ) && ( T00B27_A8127dcliFtipoReg[0] == A8127dcliFtipoReg ) && ( StringUtil.StrCmp(T00B27_A819dcliFplaca[0], A819dcliFplaca) == 0 ) )
+         if ( (pr_default.getStatus(5) != 101) && ! ( ( T00B27_A5dclicod[0] == A5dclicod ) && ( T00B27_A8127dcliFtipoReg[0] == A8127dcliFtipoReg ) && ( StringUtil.StrCmp(T00B27_A819dcliFplaca[0], A819dcliFplaca) == 0 ) ) )
          {
+            A5dclicod = T00B27_A5dclicod[0];
+            A8127dcliFtipoReg = T00B27_A8127dcliFtipoReg[0];
+            A819dcliFplaca = T00B27_A819dcliFplaca[0];
             RcdFound533 = 1;
          }
       }
@@ -1461,8 +1464,11 @@ public class tdcliocorrenciaview : com.genexus.ui.GXTransaction
          {
             pr_default.readNext(6);
          }
-         if ( (pr_default.getStatus(6) != 101) && ( T00B28_A5dclicod[0] == A5dclicod ) && ( T00B28_A8127dcliFtipoReg[0] == A8127dcliFtipoReg ) && ( StringUtil.StrCmp(T00B28_A819dcliFplaca[0], A819dcliFplaca) == 0 ) )
+         if ( (pr_default.getStatus(6) != 101) && ! ( ( T00B28_A5dclicod[0] == A5dclicod ) && ( T00B28_A8127dcliFtipoReg[0] == A8127dcliFtipoReg ) && ( StringUtil.StrCmp(T00B28_A819dcliFplaca[0], A819dcliFplaca) == 0 ) ) )
          {
+            A5dclicod = T00B28_A5dclicod[0];
+            A8127dcliFtipoReg = T00B28_A8127dcliFtipoReg[0];
+            A819dcliFplaca = T00B28_A819dcliFplaca[0];
             RcdFound533 = 1;
          }
       }
