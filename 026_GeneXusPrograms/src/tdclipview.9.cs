@@ -22,8 +22,9 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(9);
 				}
-				if ( (pr_default.getStatus(9) != 101) && ( T00B311_A5dclicod[0] == A5dclicod ) )
+				if ( (pr_default.getStatus(9) != 101) && ( T00B311_A5dclicod[0] > A5dclicod ) )
 				{
+					A5dclicod = T00B311_A5dclicod[0];
 					RcdFound33 = 1;
 				}
 			}
@@ -44,8 +45,9 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(10);
 				}
-				if ( (pr_default.getStatus(10) != 101) && ( T00B312_A5dclicod[0] == A5dclicod ) )
+				if ( (pr_default.getStatus(10) != 101) && ( T00B312_A5dclicod[0] < A5dclicod ) )
 				{
+					A5dclicod = T00B312_A5dclicod[0];
 					RcdFound33 = 1;
 				}
 			}
