@@ -270,11 +270,17 @@ namespace GeneXus.Programs {
             AnyError = 1;
             setNextFocus( edtdclicgccpf) ;
          }
-         // AV9Ok01 is reused by pverep and then by pvemd. When both codes are above zero, the two
-         // checks below both read the flag left by pvemd, the last call that ran.
+         // AV9Ok01 is reused by pverep and then by pvemd, so each result is checked right after
+         // the call that set it.
          if ( A32dclirep > 0 )
          {
             new pverep(context, remoteHandle, base.context ).execute( ref  A32dclirep, ref  AV10drepnome, ref  AV9Ok01) ;
+         }
+         if ( ( AV9Ok01 == 0 ) && ( A32dclirep > 0 ) )
+         {
+            pushError("Rep/Vendedor Não Cadastrado!");
+            AnyError = 1;
+            setNextFocus( edtdclirep) ;
          }
          if ( A31dclimd > 0 )
          {
@@ -287,12 +293,6 @@ namespace GeneXus.Programs {
             pushError("Mala Direta-Roteiro Não Cadastrado!");
             AnyError = 1;
             setNextFocus( edtdclimd) ;
-         }
-         if ( ( AV9Ok01 == 0 ) && ( A32dclirep > 0 ) )
-         {
-            pushError("Rep/Vendedor Não Cadastrado!");
-            AnyError = 1;
-            setNextFocus( edtdclirep) ;
          }
          // DateTime.MinValue stands for an empty date and is allowed. Any other date must be on or
          // after 1 January 1753. The same rule is applied to the other dates below.
@@ -614,8 +614,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(9);
             }
-            if ( (pr_default.getStatus(9) != 101) && ( ( T000U11_A5dclicod[0] == A5dclicod ) ) )
+            if ( (pr_default.getStatus(9) != 101) && ( ( T000U11_A5dclicod[0] != A5dclicod ) ) )
             {
+               A5dclicod = T000U11_A5dclicod[0];
                RcdFound33 = 1;
             }
          }
@@ -637,8 +638,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(10);
             }
-            if ( (pr_default.getStatus(10) != 101) && ( ( T000U12_A5dclicod[0] == A5dclicod ) ) )
+            if ( (pr_default.getStatus(10) != 101) && ( ( T000U12_A5dclicod[0] != A5dclicod ) ) )
             {
+               A5dclicod = T000U12_A5dclicod[0];
                RcdFound33 = 1;
             }
          }
