@@ -19,6 +19,7 @@ namespace GeneXus.Programs {
          // list unchanged.
          if ( ( id == 38 ) || ( id == 0 ) )
          {
+            ((GXComboBox)dyndclimd.getGXComponent()).removeAllItems();
             /* Using cursor T000R2 */
             pr_default.execute(0);
             // Rows are read until the cursor reports status 101, the end-of-data status this loop
