@@ -1165,7 +1165,7 @@ namespace GeneXus.Programs
 		{
 			// Permission gate on the level returned by psenha5. Level 1 may only view, level 2 may
 			// also insert, and level 3 may also update. No shown branch blocks other levels.
-			if ( ( AV8nivel == 1 ) && ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) ) )
+			if ( ( AV8nivel == 1 ) && ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) ) )
 			{
 				pushError("Permissão: Consulta !!!");
 				AnyError = 1;
@@ -1358,14 +1358,16 @@ namespace GeneXus.Programs
 			if ( (pr_default.getStatus(6) != 101) )
 			{
 				// Cursor 6 starts at the current key. Rows equal to the current key are skipped,
-				// so the first differing row becomes the next one. RcdFound275 is set only if the
-				// loop stops on a row still matching the key, so a differing row never sets it.
+				// so the first differing row becomes the next one. RcdFound275 is set, and that
+				// row's key copied, when the loop stops on a differing row.
 				while ( (pr_default.getStatus(6) != 101) && ( T00B48_A2635gpPdcli[0] == A2635gpPdcli ) && ( StringUtil.StrCmp(T00B48_A2637gpPmprocod[0], A2637gpPmprocod) == 0 ) )
 				{
 					pr_default.readNext(6);
 				}
-				if ( (pr_default.getStatus(6) != 101) && ( T00B48_A2635gpPdcli[0] == A2635gpPdcli ) && ( StringUtil.StrCmp(T00B48_A2637gpPmprocod[0], A2637gpPmprocod) == 0 ) )
+				if ( (pr_default.getStatus(6) != 101) )
 				{
+					A2635gpPdcli = T00B48_A2635gpPdcli[0];
+					A2637gpPmprocod = T00B48_A2637gpPmprocod[0];
 					RcdFound275 = 1;
 				}
 			}
@@ -1384,8 +1386,10 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(7);
 				}
-				if ( (pr_default.getStatus(7) != 101) && ( T00B49_A2635gpPdcli[0] == A2635gpPdcli ) && ( StringUtil.StrCmp(T00B49_A2637gpPmprocod[0], A2637gpPmprocod) == 0 ) )
+				if ( (pr_default.getStatus(7) != 101) )
 				{
+					A2635gpPdcli = T00B49_A2635gpPdcli[0];
+					A2637gpPmprocod = T00B49_A2637gpPmprocod[0];
 					RcdFound275 = 1;
 				}
 			}
