@@ -19,6 +19,7 @@ namespace GeneXus.Programs{
 			// id and for a full reload.
 			if ( id == 46 ||  id == 0 )
 			{
+				((GXComboBox)(((GUIObject)dyndclimd).getGXComponent() )).removeAllItems();
 				pr_default.execute(0);
 				// Status 101 marks the end of the cursor. The loop therefore adds nothing when the
 				// table is empty.
