@@ -648,8 +648,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(12);
             }
-            if ( (pr_default.getStatus(12) != 101) && ( T002S14_A5dclicod[0] == A5dclicod ) )
+            if ( (pr_default.getStatus(12) != 101) && ( T002S14_A5dclicod[0] != A5dclicod ) )
             {
+               A5dclicod = T002S14_A5dclicod[0];
                RcdFound33 = 1;
             }
          }
@@ -670,8 +671,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(13);
             }
-            if ( (pr_default.getStatus(13) != 101) && ( T002S15_A5dclicod[0] == A5dclicod ) )
+            if ( (pr_default.getStatus(13) != 101) && ( T002S15_A5dclicod[0] != A5dclicod ) )
             {
+               A5dclicod = T002S15_A5dclicod[0];
                RcdFound33 = 1;
             }
          }
