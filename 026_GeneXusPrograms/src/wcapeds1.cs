@@ -303,6 +303,8 @@ namespace GeneXus.Programs
          // An order with no item rows shows zero stock rather than a value left over from an
          // earlier load.
          A495mestqtdis = 0;
+         // The gross total is summed again from the rows of this load.
+         AV12capfttpro = 0;
          /* Using cursor W00Q57 */
          pr_default.execute(5, new Object[] {A1destcod, A372capcod});
          // Status 101 from the data store means the cursor has no more rows. The grid is also
