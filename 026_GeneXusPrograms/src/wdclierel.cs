@@ -226,7 +226,7 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Print action, reached only from the enter button. Controls are copied into the variables
+		/// Print action, reached from the enter button and the Enter key. Controls are copied into the variables
 		/// first, so the report gets what is on screen rather than the opening defaults.
 		/// </summary>
 		protected void E13V3I2 ()
@@ -435,6 +435,7 @@ namespace GeneXus.Programs {
 		{
 			if (triggerEventEnter(eventSource, keyCode))
 			{
+				E13V3I2 ();
 				return true;
 			}
 			return false;
