@@ -80,9 +80,10 @@ namespace GeneXus.Programs {
          AV144cartaoVE3 = 0;
          AV161Vale = 0;
          AV163Vale3 = 0;
-         // Cleared so that the first closed row always differs from it and triggers the
-         // document-type lookup below.
+         // Cleared, along with the last looked-up type, so that the first closed row always
+         // triggers the document-type lookup below.
          AV182rdoctipo = "";
+         String lastLookupDoctipo = "";
          /* Using cursor P00B523 */
          pr_default.dynParam(21, new Object[]{new Object[]{
                                               AV76nrcaixa ,
@@ -130,10 +131,11 @@ namespace GeneXus.Programs {
             // AV183Mostra01 value left by an earlier row.
             if ( StringUtil.StrCmp(A1381gpLfech, "S") == 0 )
             {
-               // The lookup runs only when the document type differs from the previous row's type.
-               // Rows of one type in sequence share a single query.
-               if ( StringUtil.StrCmp(AV182rdoctipo, A2251gpLCdoctipo) != 0 )
+               // The lookup runs only when the document type differs from the last looked-up type.
+               // Closed rows of one type in sequence share a single query.
+               if ( StringUtil.StrCmp(lastLookupDoctipo, A2251gpLCdoctipo) != 0 )
                {
+                  lastLookupDoctipo = A2251gpLCdoctipo;
                   AV182rdoctipo = A2251gpLCdoctipo;
                   // If the document type has no matching record, the flag stays 0 and the row is
                   // printed.
@@ -152,8 +154,7 @@ namespace GeneXus.Programs {
                }
             }
             AV193txRef = StringUtil.Trim( A2251gpLCdoctipo);
-            // Set on every row, closed or not, so the next row's type comparison is always made
-            // against this row.
+            // Set on every row, closed or not, so it always holds this row's type.
             AV182rdoctipo = A2251gpLCdoctipo;
             this.S171();
             // The cursor is closed before leaving early, so slot 21 is not left open when the
