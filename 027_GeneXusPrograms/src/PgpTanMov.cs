@@ -1006,12 +1006,11 @@ namespace GeneXus.Programs {
 				A5756cbxPseqItem = P00FE13_A5756cbxPseqItem[0];
 				A528cbxdata = P00FE13_A528cbxdata[0];
 				A4558cbxDestcod = P00FE13_A4558cbxDestcod[0];
-				// The first tank slot replaces the total instead of adding to it. For example, two
-				// receipt rows that both name this tank in slot 1 leave only the second row's
-				// quantity.
+				// The first tank slot adds to the total. For example, two receipt rows that both
+				// name this tank in slot 1 give the sum of both rows' quantities.
 				if ( A2316cbxgptan == AV46gpTan )
 				{
-					AV48qtdeCOM = A3057cbxgpqtde;
+					AV48qtdeCOM = AV48qtdeCOM+A3057cbxgpqtde;
 				}
 				if ( ( A3058cbxgptan2 == AV46gpTan ) && ( A3059cbxgpqtde2 > Convert.ToDecimal(0) ) )
 				{
