@@ -316,11 +316,14 @@ namespace GeneXus.Programs
 						setFocus(edtavCgccpf);
 					}
 				}
-				// Runs on every path. It copies whatever the input holds at this point into the
-				// "last checked" field, then clears the input and refocuses it for the next
+				// Runs on every path. When the number passed both checks it is copied into the
+				// "last checked" field; then the input is cleared and refocused for the next
 				// number.
-				AV10cgcCPFant = AV7cgccpf;
-				((com.genexus.ui.GUIObject)edtavCgccpfant).setValue(AV10cgcCPFant);
+				if ( AV8Ok01 > 0 )
+				{
+					AV10cgcCPFant = AV7cgccpf;
+					((com.genexus.ui.GUIObject)edtavCgccpfant).setValue(AV10cgcCPFant);
+				}
 				AV7cgccpf = 0;
 				((com.genexus.ui.GUIObject)edtavCgccpf).setValue(AV7cgccpf);
 				setFocus(edtavCgccpf);
