@@ -363,8 +363,9 @@ namespace GeneXus.Programs {
 					getPrinter().GxSetDocName("ECFIMPProdutos") ;
 					getPrinter().GxSetDocFormat("GXR") ;
 					getPrinter().setModal(true) ;
-					// Integer division of page height by line height. Example: 100 / 15 gives 6.
-					P_lines = (int)(gxYPage/(double)(lineHeight));
+					// Page length in the same units Gx_line counts in: page height less the bottom
+					// margin.
+					P_lines = (int)(gxYPage-(M_bot));
 					// Starting past the last line makes the first HLI0 call open page 1 and draw
 					// its header.
 					Gx_line = (int)(P_lines+1);
@@ -777,7 +778,7 @@ namespace GeneXus.Programs {
 								// 3.33.
 								AV91preco = NumberUtil.Trunc( (decimal)(A4176lfProPrtot/ (decimal)(A4175lfProQtde)), 2);
 							}
-							else
+							else if ( AV33qtde != Convert.ToDecimal( 0 ) )
 							{
 								AV91preco = NumberUtil.Trunc( (decimal)(A4176lfProPrtot/ (decimal)(AV33qtde)), 2);
 							}
@@ -810,7 +811,7 @@ namespace GeneXus.Programs {
 							{
 								AV91preco = NumberUtil.Trunc( (decimal)(A4176lfProPrtot/ (decimal)(A4175lfProQtde)), 3);
 							}
-							else
+							else if ( AV33qtde != Convert.ToDecimal( 0 ) )
 							{
 								AV91preco = NumberUtil.Trunc( (decimal)(A4176lfProPrtot/ (decimal)(AV33qtde)), 3);
 							}
@@ -1479,7 +1480,7 @@ namespace GeneXus.Programs {
 			if ( AV167GXLvl544 == 0 )
 			{
 				/* Using cursor P00LI6 */
-				pr_default.execute(4, new Object[] {AV26mprocod});
+				pr_default.execute(4, new Object[] {AV45XMPRO});
 				while ( (pr_default.getStatus(4) != 101) )
 				{
 					A474mprocod = P00LI6_A474mprocod[0] ;
@@ -1772,6 +1773,28 @@ namespace GeneXus.Programs {
 				pr_default.readNext(9);
 			}
 			pr_default.close(9);
+			// The last rate is still open after the loop and is closed the same way.
+			if ( AV133lfIcmBase > Convert.ToDecimal( 0 ) )
+			{
+				AV132xlfIcmAliq = StringUtil.Trim( StringUtil.Str( AV138lfIcmAliq, 6, 2));
+				AV132xlfIcmAliq = StringUtil.StringReplace( AV132xlfIcmAliq, ".", ",");
+				S142( AV132xlfIcmAliq, AV133lfIcmBase);
+			}
+			if ( ( AV138lfIcmAliq == 0 ) || ( AV138lfIcmAliq == 70 ) )
+			{
+				if ( AV135lfIcmBaseI > Convert.ToDecimal( 0 ) )
+				{
+					S142( ( AV138lfIcmAliq == 0 ) ? "II" : "SI", AV135lfIcmBaseI);
+				}
+				if ( AV136lfIcmBaseO > Convert.ToDecimal( 0 ) )
+				{
+					S142( ( AV138lfIcmAliq == 0 ) ? "NN" : "SN", AV136lfIcmBaseO);
+				}
+				if ( AV137lfIcmBaseST > Convert.ToDecimal( 0 ) )
+				{
+					S142( ( AV138lfIcmAliq == 0 ) ? "FF" : "SF", AV137lfIcmBaseST);
+				}
+			}
 			if ( AV134impLinha == 1 )
 			{
 				HLI0( false, 1) ;
@@ -1779,6 +1802,22 @@ namespace GeneXus.Programs {
 				Gx_OldLine = Gx_line;
 				Gx_line = (int)(Gx_line+1);
 			}
+		}
+
+		/// <summary>
+		/// Prints one ICMS summary line with the given rate label and base.
+		/// </summary>
+		private void S142( string xAliq ,
+                           decimal vrBase )
+		{
+			HLI0( false, 18) ;
+			getPrinter().GxDrawLine(3, Gx_line, 3, Gx_line+18, 1, 0, 0, 0, 0) ;
+			getPrinter().GxDrawLine(788, Gx_line, 788, Gx_line+18, 1, 0, 0, 0, 0) ;
+			getPrinter().GxAttris("Arial", 8, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
+			getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( xAliq, "")), 80, Gx_line, 164, Gx_line+16, 2+256, 0, 0, 0) ;
+			getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( vrBase, "ZZ,ZZZ,ZZZ,ZZ9.99")), 217, Gx_line+1, 324, Gx_line+17, 2+256, 0, 0, 0) ;
+			Gx_OldLine = Gx_line;
+			Gx_line = (int)(Gx_line+18);
 		}
 
 		/// <summary>
