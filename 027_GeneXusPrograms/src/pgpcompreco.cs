@@ -324,7 +324,7 @@ namespace GeneXus.Programs
 						GXt_char15 = "T";
 						GXt_char14 = "";
 						AV52SytaTro.apcom( ref  GXt_char15, ref  AV17Parm1, ref  GXt_char14, out  AV12Ok01) ;
-						AV17Parm1 = StringUtil.Substring( AV17Parm1, 6, 4);
+						AV17Parm1 = StringUtil.Substring( AV17Parm1, 10, 4);
 					}
 					if ( AV37destCBC == 1 )
 					{
