@@ -694,6 +694,17 @@ namespace GeneXus.Programs {
             }
             pr_default.close(13);
          }
+         else
+         {
+            // No carry-over, but the previous register is still located so S151 can close it.
+            AV66nrcaixaA = AV65nrcaixa;
+            S131 ();
+            if ( returnInSub )
+            {
+               cleanup();
+               if (true) return;
+            }
+         }
          // Closing calls for the gauge flag, made only after every tank has been polled.
          if ( AV87PortaMedidor > 0 )
          {
