@@ -1778,7 +1778,7 @@ namespace GeneXus.Programs
                   A1718rtitdtven = A1443gpLCdt ;
                   if ( DateTime.MinValue == A1718rtitdtven )
                   {
-                     A1718rtitdtven = DateTimeUtil.DAdd( A1443gpLCdt, (int)(AV69diasfat)) ;
+                     A1718rtitdtven = DateTimeUtil.DAdd( A1717rtitdtemi, (int)(AV69diasfat)) ;
                   }
                   // Title value and open value both start at the payment value.
                   A367rtitvrtit = A1442gpLCVr ;
@@ -2664,6 +2664,7 @@ namespace GeneXus.Programs
             {
                // Probes codBx upward from 4111 until P004150 finds no entry. If 4111 and 4112 are
                // taken, 4113 is used.
+               AV48achou = 0 ;
                while ( AV48achou == 0 )
                {
                   AV48achou = 1 ;
@@ -2709,6 +2710,7 @@ namespace GeneXus.Programs
             A295cacaixa = AV96caixaD ;
             A323caldoctipo = A1408gpLRtipodoc ;
             A329calvrlan = A1412gpLRvrpg ;
+            A332calvrjr = 0 ;
             if ( AV9catrans != 111 )
             {
                // For catrans 113 the interest is paid minus open value: 105.00 − 100.00 = 5.00.
