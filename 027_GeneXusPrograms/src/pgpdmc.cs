@@ -382,7 +382,7 @@ namespace GeneXus.Programs {
                AV31xdempBai = StringUtil.PadR( A830dempbai, 72, " ");
                AV32xdempCid = StringUtil.PadR( A36dcepcid, 72, " ");
                AV33xdempUF = StringUtil.PadR( A29dufcod, 2, " ");
-               AV34xdempCEP = StringUtil.Str( (decimal)(A30dcepcod), 10, 0);
+               AV34xdempCEP = StringUtil.Trim( StringUtil.Str( (decimal)(A30dcepcod), 10, 0));
                AV34xdempCEP = StringUtil.PadL( AV34xdempCEP, 8, "0");
                if ( StringUtil.StrCmp(StringUtil.Trim( A831dempddd), "") == 0 )
                {
@@ -1853,7 +1853,7 @@ namespace GeneXus.Programs {
                AV107xdforCid = StringUtil.PadR( AV107xdforCid, 72, " ");
                AV108xdforUF = StringUtil.Trim( A29dufcod);
                AV108xdforUF = StringUtil.PadR( AV108xdforUF, 2, " ");
-               AV109xdforCEP = StringUtil.Str( (decimal)(A30dcepcod), 10, 0);
+               AV109xdforCEP = StringUtil.Trim( StringUtil.Str( (decimal)(A30dcepcod), 10, 0));
                AV109xdforCEP = StringUtil.PadL( AV109xdforCEP, 8, "0");
                if ( StringUtil.StrCmp(StringUtil.Trim( A184dforddd), "") == 0 )
                {
@@ -2023,7 +2023,7 @@ namespace GeneXus.Programs {
                AV107xdforCid = StringUtil.PadR( AV107xdforCid, 72, " ");
                AV108xdforUF = StringUtil.Trim( A29dufcod);
                AV108xdforUF = StringUtil.PadR( AV108xdforUF, 2, " ");
-               AV109xdforCEP = StringUtil.Str( (decimal)(A30dcepcod), 10, 0);
+               AV109xdforCEP = StringUtil.Trim( StringUtil.Str( (decimal)(A30dcepcod), 10, 0));
                AV109xdforCEP = StringUtil.PadL( AV109xdforCEP, 8, "0");
                if ( StringUtil.StrCmp(StringUtil.Trim( A184dforddd), "") == 0 )
                {
