@@ -540,7 +540,7 @@ namespace GeneXus.Programs {
                                                  AV9destcod ,
                                                  A1destcod } ,
                                                  new int[] {
-                                                 2, 8, 10, 8, 8, 8, 3, 3, 3, 7, 7, 3, 3, 3, 2, 2, 2, 2, 2
+                                                 2, 8, 8, 8, 8, 3, 3, 3, 7, 7, 3, 3, 3, 2, 2, 2, 2, 2
                                                  }
             });
             // The type is trimmed and padded to 2 characters with "%" for a LIKE match. For
