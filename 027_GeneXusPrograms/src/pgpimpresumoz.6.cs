@@ -429,6 +429,12 @@ namespace GeneXus.Programs {
                      AV88texto = " - Pedido: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV49pedido), 8, 0)) + " -> Erro ao processar o pedido no caixa: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV34nrCaixa), 10, 0)) ;
                      S121( ) ;
                      if (returnInSub) return;
+                     // The order stays pending, so the procedure is abandoned, as on a printer
+                     // failure, instead of printing it again.
+                     S301 ();
+                     if (returnInSub) return;
+                     returnInSub = true;
+                     if (true) return;
                   }
                   else
                   {
