@@ -396,9 +396,9 @@ namespace GeneXus.Programs {
             pr_default.readNext(107);
          }
          pr_default.close(107);
-         // The report is closed only when AV25impCabecalho is 1. That flag is set in S371, not in
-         // this method.
-         if ( AV25impCabecalho == 1 )
+         // The report is closed only when AV119impCab09 is 9. That flag is set above, when the
+         // first nozzle opens the report.
+         if ( AV119impCab09 == 9 )
          {
             GXt_char28 = "O";
             GXt_int17 = 0;
