@@ -839,11 +839,11 @@ namespace GeneXus.Programs {
 				// (AV199dinheiroF), the expenses summed in the expenses loop (AV236gpLDvalor) and
 				// the other receipts summed over cursor 1 (AV221gpLRecOres) are then added.
 				AV103TTEnt = (decimal)(AV103TTEnt+AV199dinheiroF+AV236gpLDvalor+AV221gpLRecOres);
-				// This test reads A1395gpLttGcb, the fuel total of the last row of cursor 1 only,
-				// not the accumulated AV222gpLttGcb used in the test above. When both tests pass,
-				// this formula replaces the one above, and this one also adds AV124varCB.
-				// AV124varCB likewise holds only the last row's value.
-				if ( ( A1395gpLttGcb <= Convert.ToDecimal(0) ) || ( AV159modo059 == 9 ) )
+				// This test reads the accumulated AV222gpLttGcb, as the test above does. This
+				// formula applies when that total is not positive or the mode is 9, and it also
+				// adds AV124varCB.
+				// AV124varCB holds only the last row's value.
+				if ( ( AV222gpLttGcb <= Convert.ToDecimal(0) ) || ( AV159modo059 == 9 ) )
 				{
 					AV104TTsai = (decimal)(AV87VendasCB+AV84VendasPro+AV77trocoCH+AV78trocoDN+AV48ttrec+AV124varCB+AV230gpLPagORes+AV198dinheiroA+AV204suprimento);
 				}
