@@ -238,11 +238,11 @@ namespace GeneXus.Programs
                }
                // Only a status "S" product adds its month quantity to the month total. For any
                // other status the month column prints 0.
-               if ( StringUtil.StrCmp(A1381gpLfech, "S") == 0 )
+               if ( StringUtil.StrCmp(AV218gpLfech, "S") == 0 )
                {
                   AV187ttLitrosM = (decimal)(AV187ttLitrosM+AV181qtven);
                }
-               if ( StringUtil.StrCmp(A1381gpLfech, "S") != 0 )
+               if ( StringUtil.StrCmp(AV218gpLfech, "S") != 0 )
                {
                   AV181qtven = 0;
                }
