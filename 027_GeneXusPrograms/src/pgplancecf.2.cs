@@ -751,10 +751,9 @@ namespace GeneXus.Programs
 			}
 			// Entries add to whatever the sections before have already put in AV103TTEnt.
 			AV103TTEnt = (decimal)(AV103TTEnt+AV199dinheiroF+AV236gpLDvalor+AV221gpLRecOres);
-			// This test uses the last row's fuel total A1395gpLttGcb, not the summed
-			// AV222gpLttGcb. With mode 9, outflows also include the fuel variation AV124varCB
-			// minus AV247varCli2.
-			if ( ( A1395gpLttGcb <= Convert.ToDecimal( 0) ) || ( AV159modo059 == 9 ) )
+			// This test uses the summed fuel total AV222gpLttGcb. With mode 9, outflows also
+			// include the fuel variation AV124varCB minus AV247varCli2.
+			if ( ( AV222gpLttGcb <= Convert.ToDecimal( 0) ) || ( AV159modo059 == 9 ) )
 			{
 				AV104TTsai = (decimal)(AV87VendasCB+AV84VendasPro+AV77trocoCH+AV78trocoDN+AV48ttrec+AV124varCB+AV230gpLPagORes+AV198dinheiroA-AV247varCli2);
 			}
@@ -1356,8 +1355,8 @@ namespace GeneXus.Programs
 				AV164gpparcod = "OR";
 				S141 ();
 				if (returnInSub) { cleanup();if (true) return;}
-				// "OR" posts the last shift row's value, not the total over rows.
-				AV50vrlan = A1389gpLRecOres;
+				// "OR" posts the total over rows.
+				AV50vrlan = AV221gpLRecOres;
 				if ( AV50vrlan != Convert.ToDecimal( 0) )
 				{
 					S151 ();
