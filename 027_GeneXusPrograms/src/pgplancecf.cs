@@ -178,6 +178,16 @@ namespace GeneXus.Programs
 			objpgplancecf.AV209TurnoP = aP5_TurnoP;
 			objpgplancecf.AV242flagResumo01 = aP6_flagResumo01;
 			objpgplancecf.AV257flagProdutos01 = aP7_flagProdutos01;
+			// These values come from the queued instance before it runs. The caller therefore gets
+			// back the arguments it passed, never the results of the background run.
+			aP0_destcod=objpgplancecf.AV28destcod;
+			aP1_nrcaixa=objpgplancecf.AV76nrcaixa;
+			aP2_usr=objpgplancecf.AV134usr;
+			aP3_contabil01=objpgplancecf.AV173contabil01;
+			aP4_dtlanP=objpgplancecf.AV208dtlanP;
+			aP5_TurnoP=objpgplancecf.AV209TurnoP;
+			aP6_flagResumo01=objpgplancecf.AV242flagResumo01;
+			aP7_flagProdutos01=objpgplancecf.AV257flagProdutos01;
 			// The new instance uses the context from the parameterless constructor, and this call
 			// passes it this instance's context. Because of this, the worker thread does not use
 			// this instance's context directly.
@@ -188,17 +198,6 @@ namespace GeneXus.Programs
 			// executePrivateCatch receives the new instance as its state object and runs
 			// executePrivate on that instance, not on this one.
 			System.Threading.ThreadPool.QueueUserWorkItem(new WaitCallback(executePrivateCatch),(Object)(objpgplancecf));
-			// These values come from this instance, not from the queued one. The caller therefore
-			// gets back its own arguments as they were stored here, never the results of the
-			// background run.
-			aP0_destcod=this.AV28destcod;
-			aP1_nrcaixa=this.AV76nrcaixa;
-			aP2_usr=this.AV134usr;
-			aP3_contabil01=this.AV173contabil01;
-			aP4_dtlanP=this.AV208dtlanP;
-			aP5_TurnoP=this.AV209TurnoP;
-			aP6_flagResumo01=this.AV242flagResumo01;
-			aP7_flagProdutos01=this.AV257flagProdutos01;
 		}
 
 		/// <summary>
