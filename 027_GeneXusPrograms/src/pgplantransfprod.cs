@@ -630,7 +630,7 @@ namespace GeneXus.Programs {
 				AV22vrInt = (long)(A3509gpLAvrON*100);
 				AV23vrInt2 = (long)(AV22vrInt-(AV19vrLan*100));
 				A3509gpLAvrON = (decimal)(AV23vrInt2/ (decimal)(100));
-				A7159gpLApar5 -= 1;
+				A7159gpLApar5 -= (short)((AV14funcao09 == 0) ? -1 : 1);
 				A3510gpLApar1 = (decimal)(A3510gpLApar1-AV25gpLApar1);
 				/* Using cursor P01I917 */
 				pr_default.execute(15, new Object[] {A3509gpLAvrON, A7159gpLApar5, A3510gpLApar1, A1destcod, A1378gpLnrCx, A7160gpLAfrentista, A3100gpLAdoc});
