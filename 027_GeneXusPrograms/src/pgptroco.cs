@@ -316,7 +316,7 @@ namespace GeneXus.Programs {
 			else
 			{
 				/* Using cursor P000L5 */
-				pr_default.execute(3, new Object[] {AV8destcod, AV19nrcaixa, AV28seqP});
+				pr_default.execute(3, new Object[] {AV23seq, AV8destcod, AV19nrcaixa, AV28seqP});
 				pr_default.close(3);
 				dsDefault.SmartCacheProvider.SetUpdated("gpLanLT");
 			}
@@ -723,6 +723,7 @@ namespace GeneXus.Programs {
 			 };
 			 Object[] prmP000L5;
 			 prmP000L5 = new Object[] {
+			 new Object[] {"AV23seq",SqlDbType.Int,8,0} ,
 			 new Object[] {"AV8destcod",SqlDbType.SmallInt,4,0} ,
 			 new Object[] {"AV19nrcaixa",SqlDbType.Int,8,0} ,
 			 new Object[] {"AV28seqP",SqlDbType.Int,8,0}
