@@ -179,6 +179,7 @@ namespace GeneXus.Programs {
 				A2236gpBmprocod = P01B93_A2236gpBmprocod[0] ;
 				A2315gpBprven = P01B93_A2315gpBprven[0] ;
 				A2215gpBvppL = P01B93_A2215gpBvppL[0] ;
+				AV13prVendaBomba = 0 ;
 				/* Using cursor P01B94 */
 				pr_default.execute(2, new Object[] {AV11txflag, AV12txgr, A2213gpBcanal});
 				while ( (pr_default.getStatus(2) != 101) )
@@ -188,8 +189,8 @@ namespace GeneXus.Programs {
 					A3501txflag = P01B94_A3501txflag[0] ;
 					A3506txqtde2 = P01B94_A3506txqtde2[0] ;
 					A5985txref2 = P01B94_A5985txref2[0] ;
-					// If several rows match, the last one wins. If none match, the previous
-					// nozzle's value is kept.
+					// If several rows match, the last one wins. If none match, the price
+					// stays 0.
 					AV13prVendaBomba = A3506txqtde2;
 					pr_default.readNext(2);
 				}
