@@ -723,6 +723,7 @@ namespace GeneXus.Programs {
                   AV93ECFnrSerie = "";
                   AV193ECFdtH = DateTime.MinValue;
                   AV102lfECFcupom = 0;
+                  AV196txNrNF = 0;
                   AV118txqtde1 = 0;
                   /* Execute user subroutine: 'GRAVAR_TABTMP' */
                   S111 ();
