@@ -268,8 +268,8 @@ namespace GeneXus.Programs
 			// This value is provisional. It is replaced once the printer is set up.
 			P_lines = (int)(90-M_bot);
 			getPrinter().GxClearAttris() ;
-			// One line height is 15 units. It sets both the header offset and how far the body
-			// area stops short of the page height.
+			// One line height is 15 units. It sets both the header offset and the margin left
+			// below the footer.
 			lineHeight = 15;
 			PrtOffset = 0;
 			gxXPage = 100;
@@ -288,8 +288,9 @@ namespace GeneXus.Programs
 				}
 				getPrinter().GxSetDocName("Rel. de Comissão da Pista x Produtos") ;
 				getPrinter().setModal(true);
-				// The body area ends one line height above the page height set here.
-				P_lines = (int)(gxYPage-lineHeight);
+				// The body area ends one line height plus the 46-unit footer above the page height
+				// set here.
+				P_lines = (int)(gxYPage-lineHeight-46);
 				// Starting one unit past the body area makes the first H11T0 call open page 1 and
 				// draw its header.
 				Gx_line = (int)(P_lines+1);
