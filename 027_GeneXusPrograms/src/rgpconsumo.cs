@@ -272,6 +272,26 @@ public class rgpconsumo : GXWinProcedure
 				pr_default.readNext(1);
 			}
 			pr_default.close(1);
+			if ( AV12gpLMdcli != 0 )
+			{
+				S111 ();
+				AV15saldo = (int)((decimal)(AV14dclivprot)-AV16gpLMqtven);
+				if ( ( AV14dclivprot != 0 ) && ( ( AV17tipoRel != 1 ) || ( AV16gpLMqtven > Convert.ToDecimal( AV14dclivprot) ) ) )
+				{
+					H15O0( false, 22) ;
+					getPrinter().GxDrawLine(3, Gx_line, 3, Gx_line+22, 1, 0, 0, 0, 0) ;
+					getPrinter().GxDrawLine(788, Gx_line, 788, Gx_line+22, 1, 0, 0, 0, 0) ;
+					getPrinter().GxDrawLine(3, Gx_line+21, 788, Gx_line+21, 1, 0, 0, 0, 0) ;
+					getPrinter().GxAttris("Arial", 10, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
+					getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV12gpLMdcli), "ZZZZZ9")), 298, Gx_line+3, 343, Gx_line+21, 258, 0, 0, 0) ;
+					getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV13dclinome, "@!")), 28, Gx_line+3, 279, Gx_line+21, 256, 0, 0, 0) ;
+					getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV14dclivprot), "ZZZZZ9")), 440, Gx_line+3, 485, Gx_line+21, 258, 0, 0, 0) ;
+					getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV15saldo), "ZZZZZ9")), 716, Gx_line+3, 761, Gx_line+21, 258, 0, 0, 0) ;
+					getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV16gpLMqtven, "ZZZZZZZZZZZ9.999")), 541, Gx_line+3, 659, Gx_line+21, 258, 0, 0, 0) ;
+					Gx_OldLine = (int)(Gx_line);
+					Gx_line = (int)(Gx_line+22);
+				}
+			}
 			ToSkip = (int)(P_lines+1);
 			H15O0( true, 0) ;
 		}
