@@ -387,11 +387,11 @@ namespace GeneXus.Programs {
 						// amounts. Example: 45.5 × 5.4945 = 249.99975 → 250.00475 → 250.00.
 						AV67VrVend = NumberUtil.Trunc( AV66LtVend * AV109prMed + Convert.ToDecimal( 0.005), 2);
 						AV68VrEq = (decimal)(A1417gpLBencVR-A1419gpLBencVrAnt);
-						if ( AV67VrVend > Convert.ToDecimal( 0) )
+						if ( ( AV67VrVend > Convert.ToDecimal( 0) ) && ( AV106prven > Convert.ToDecimal( 0) ) )
 						{
 							// This is the litres equivalent of the value meter difference at table
 							// price, rounded to 2 decimals the same way. It is computed only when
-							// a positive value was sold. Example: 116.00 / 5.80 → 20.00.
+							// a positive value was sold at a positive table price. Example: 116.00 / 5.80 → 20.00.
 							AV69LtEq = NumberUtil.Trunc( AV68VrEq/ (decimal)(AV106prven) + Convert.ToDecimal( 0.005), 2);
 						}
 						// The initial meter shown for a nozzle is the first non-zero previous
@@ -413,10 +413,8 @@ namespace GeneXus.Programs {
 							AV106prven = A2315gpBprven;
 						}
 						// For an open row (N), litres are the row's meter minus the meter stored
-						// on the nozzle, less calibration. The result is added onto what
-						// AV66LtVend already holds, and AV66LtVend is only zeroed at a nozzle
-						// change.
-						AV66LtVend = (decimal)(AV66LtVend+A1416gpLBencLT-A1361gpBencLt-A1425gpLBafe);
+						// on the nozzle, less calibration.
+						AV66LtVend = (decimal)(A1416gpLBencLT-A1361gpBencLt-A1425gpLBafe);
 						if ( A1425gpLBafe < Convert.ToDecimal(-100000) )
 						{
 							AV66LtVend = (decimal)(AV66LtVend+A1425gpLBafe);
@@ -575,14 +573,16 @@ namespace GeneXus.Programs {
 					}
 					AV106prven = A1432gpLMprtab;
 					// Closed rows (S or P) use the recorded sale total. The unit price derived
-					// from that total divides by the quantity, so a closed row with zero quantity
-					// throws DivideByZeroException, and only the finally block still ends the
-					// document. Other rows are priced as quantity × table price, e.g. 3 × 4.50 =
-					// 13.50.
+					// from that total divides by the quantity, so it is derived only when the
+					// quantity is not zero. Other rows are priced as quantity × table price, e.g.
+					// 3 × 4.50 = 13.50.
 					if ( StringUtil.StrCmp(A1381gpLfech, "S") == 0 || StringUtil.StrCmp(A1381gpLfech, "P") == 0 )
 					{
 						AV120ttprod = (decimal)(AV120ttprod+A1430gpLMttven);
-						AV106prven = (decimal)(A1430gpLMttven/ (decimal)(A1429gpLMqtven));
+						if ( A1429gpLMqtven != Convert.ToDecimal( 0) )
+						{
+							AV106prven = (decimal)(A1430gpLMttven/ (decimal)(A1429gpLMqtven));
+						}
 					}
 					else
 					{
@@ -717,11 +717,11 @@ namespace GeneXus.Programs {
 					// The payment total counts every group, and a group that sums to zero is still
 					// printed.
 					AV156ttFormaPG = (decimal)(AV156ttFormaPG+AV153gpLCVr);
-					if ( AV153gpLCVr != Convert.ToDecimal( 0) )
+					if ( ( AV153gpLCVr != Convert.ToDecimal( 0) ) && ( AV143ttgeral != Convert.ToDecimal( 0) ) )
 					{
 						// This is the share of the general total, capped at 100. Example: 5,625.25
-						// / 11,250.50 × 100 = 50. A non-zero group with a zero general total
-						// throws DivideByZeroException.
+						// / 11,250.50 × 100 = 50. With a zero general total no share is
+						// computed.
 						AV154perc = (decimal)(AV153gpLCVr/ (decimal)(AV143ttgeral)*100);
 						if ( AV154perc > Convert.ToDecimal( 100) )
 						{
