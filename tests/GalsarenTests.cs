@@ -519,6 +519,27 @@ namespace Tests
 			}
 		}
 
+		// A refused cancellation leaves the cheque's bank book line of the cash date, which it
+		// removes before it reaches the bill already in the accounts.
+		[Fact]
+		public void RefusedCancellationKeepsTheChequesBankBookLine()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Cheque(100, 500m, "I", "Distribuidora Sul");
+				Bill(100, 1, 500m, 480m, 110, "Distribuidora Sul");
+				Sql("INSERT INTO calan (destcod, catrans, caldoc, calser, caltabRP, calclifor, caldtlan, calGClote) VALUES (0, 110, 9001, '', 3, 55, '2024-03-05 00:00:00', 7)");
+				Sql("INSERT INTO cclan (dbcocod, cccon, ccltipoDoc, ccldoc, cclser, cclseq, ccparcod, ccldtlan, ccldc, cclhis, cclvrlan) VALUES (237, 12345, 'CH', 100, '', 0, 1, '2024-03-05 00:00:00', 'C', 'CHEQUE 100', 500)");
+				short bco = 237, usr = 5, flag01 = 0;
+				int con = 12345, cheque = 100;
+				new pmchcancela(context, -1, new com.genexus.ModelContext(typeof(GalsarenTests))).execute(ref bco, ref con, ref cheque, ref usr, ref flag01);
+				Assert.Contains("Este Lançamento Já Foi Contabilizado - Cancelamento NÃO Permitido!!!", s.Messages);
+				Assert.Equal("500", Row("SELECT cclvrlan FROM cclan WHERE ccldoc = 100"));
+			}
+		}
+
 		// The parameter P-GCSTART 1 leaves the entries screen for looking only: a save is refused.
 		[Fact]
 		public void EntryIsRefusedWhenTheScreenIsForLookingOnly()
@@ -570,6 +591,27 @@ namespace Tests
 				string[] lines = File.ReadAllLines(Path.Combine(s.Root, "reports", "rccext.txt"));
 				Assert.Contains(lines, l => l.EndsWith("\"Existe(m) Lancto(s) NÃO Reconciliados anterior à Dt.Inicial - Opcao de Conferencia-Bco!!!\""));
 				Assert.DoesNotContain(lines, l => l.Contains("DEPOSITO LOJA"));
+			}
+		}
+
+		// In the bank check ("C") an entry not yet reconciled (status 0) leaves the running
+		// balance where it was, a debit as well as a credit.
+		[Fact]
+		public void BankCheckStatementLeavesTheBalanceOfADebitNotReconciled()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Sql("UPDATE cccon SET ccsaldo = 1000, ccdv = '7' WHERE dbcocod = 237 AND cccon = 12345");
+				Entry("DP", 10, "D", 150m, "DEPOSITO LOJA", new DateTime(2024, 3, 2));
+				short bco = 237;
+				int con = 12345;
+				DateTime dtlanI = new DateTime(2024, 3, 1), dtlanF = new DateTime(2024, 3, 31);
+				string tipoDoc = "", csdant = "S", lanRNA = "C";
+				new rccext(context, -1, new com.genexus.ModelContext(typeof(rccext))).execute(ref bco, ref con, ref dtlanI, ref dtlanF, ref tipoDoc, ref csdant, ref lanRNA);
+				string[] lines = File.ReadAllLines(Path.Combine(s.Root, "reports", "rccext.txt"));
+				Assert.Contains("text 1039,171,1123,186 [Arial 8] \"1,000.00\"", lines);
 			}
 		}
 
