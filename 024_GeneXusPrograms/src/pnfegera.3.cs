@@ -475,7 +475,7 @@ namespace GeneXus.Programs {
                AV10Xml.WriteElement("cUF", StringUtil.Trim( A6553fnCrefUF));
                AV10Xml.WriteElement("AAMM", StringUtil.Trim( A6560fnCrefAAMM));
                AV10Xml.WriteElement("CNPJ", StringUtil.Trim( A6561fnCrefCNPJ));
-               AV124xfnCrefMod = StringUtil.PadL( StringUtil.Str( (decimal)(A6562fnCrefMod), 2, 0), 2, "0");
+               AV124xfnCrefMod = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(A6562fnCrefMod), 2, 0)), 2, "0");
                AV10Xml.WriteElement("mod", StringUtil.Trim( AV124xfnCrefMod));
                AV10Xml.WriteElement("serie", StringUtil.Trim( A6563fnCrefSerie));
                AV10Xml.WriteElement("nNF", StringUtil.Trim( StringUtil.Str( (decimal)(A6555fnCrefDoc), 9, 0)));
