@@ -515,8 +515,8 @@ namespace GeneXus.Programs
 						}
 						AV42file.Source = "DANFE.PDF";
 						// Removes any old DANFE.PDF before a new one is generated, so a stale file
-						// cannot be attached. Repeats while the file still exists.
-						while ( AV42file.Exists() )
+						// cannot be attached. One delete is tried when the file exists.
+						if ( AV42file.Exists() )
 						{
 							AV42file.Delete();
 						}
@@ -561,12 +561,12 @@ namespace GeneXus.Programs
 							// names these files without a path, so whatever is left in the working
 							// directory would be sent.
 							AV42file.Source = "BOLETO.PDF";
-							while ( AV42file.Exists() )
+							if ( AV42file.Exists() )
 							{
 								AV42file.Delete();
 							}
 							AV42file.Source = "FATURA.PDF";
-							while ( AV42file.Exists() )
+							if ( AV42file.Exists() )
 							{
 								AV42file.Delete();
 							}
