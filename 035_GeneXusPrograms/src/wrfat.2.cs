@@ -269,7 +269,7 @@ public partial class wrfat : com.genexus.ui.GXWorkpanel
 		eventLevelContext();
 		AV119file.Source = "FATURA.PDF";
 		// Any old FATURA.PDF is removed before the report is produced.
-		while ( AV119file.Exists() )
+		if ( AV119file.Exists() )
 		{
 			AV119file.Delete();
 		}
