@@ -436,9 +436,9 @@ namespace GeneXus.Programs
             // holds the invoice number of the row the user picked.
             eventLevelContext();
             AV71file.Source = "FATURA.PDF";
-            // Any leftover output file is removed before printing. The loop keeps deleting for as
-            // long as the file still reports that it exists.
-            while (AV71file.Exists())
+            // Any leftover output file is removed before printing. One delete is tried when the
+            // file exists.
+            if (AV71file.Exists())
             {
                 AV71file.Delete();
             }
