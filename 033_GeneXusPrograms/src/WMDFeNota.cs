@@ -676,10 +676,10 @@ namespace GeneXus.Programs {
          // Printing is allowed only for status 100.
          if ( A8499MDFcodStatus == 100 )
          {
-            // Any existing DANFE.PDF is deleted before the report runs. The loop retries until the
-            // file is gone, so the report never finds an old file.
+            // Any existing DANFE.PDF is deleted before the report runs. One delete is tried when
+            // the file exists.
             AV54file.Source = "DANFE.PDF";
-            while ( AV54file.Exists() )
+            if ( AV54file.Exists() )
             {
                AV54file.Delete();
             }
