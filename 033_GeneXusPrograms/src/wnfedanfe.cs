@@ -461,9 +461,9 @@ namespace GeneXus.Programs {
 			eventLevelContext();
 			/* 'IMPDUP' Routine */
 			AV38file.Source = "DANFE.PDF";
-			// Deletes in a loop until the file is gone, so each reprint starts from an empty
-			// DANFE.PDF; if deletion keeps failing this loop never exits.
-			while ( AV38file.Exists() )
+			// One delete is tried when the file exists, so each reprint starts from an empty
+			// DANFE.PDF.
+			if ( AV38file.Exists() )
 			{
 				AV38file.Delete();
 			}
