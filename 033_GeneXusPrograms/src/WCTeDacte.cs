@@ -494,9 +494,8 @@ namespace GeneXus.Programs {
       {
          eventLevelContext();
          AV38file.Source = "DACTE.PDF";
-         // The loop repeats until the file is gone, so a Delete that does not remove it keeps
-         // looping instead of going on.
-         while ( AV38file.Exists() )
+         // One delete is tried when the file exists.
+         if ( AV38file.Exists() )
          {
             AV38file.Delete();
          }
