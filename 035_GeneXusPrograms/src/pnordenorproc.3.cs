@@ -33,8 +33,8 @@ namespace GeneXus.Programs {
             AV252capSeqECF = A6175lfProSeqItem;
             AV253capprTot = A4176lfProPrtot;
             // Unit net price is the line total over quantity, truncated (not rounded) to 3
-            // decimals, e.g. 10.00 / 3 = 3.333. A zero quantity makes this division throw.
-            AV170capprliq = (decimal)(NumberUtil.Trunc( AV253capprTot/ (decimal)(A4175lfProQtde), 3));
+            // decimals, e.g. 10.00 / 3 = 3.333. A zero quantity gives 0.
+            AV170capprliq = ((A4175lfProQtde==0) ? 0 : (decimal)(NumberUtil.Trunc( AV253capprTot/ (decimal)(A4175lfProQtde), 3)));
             /* Using cursor P004Q31 */
             pr_default.execute(29, new Object[] {AV253capprTot, AV170capprliq, AV8destcod, AV14pedido, AV252capSeqECF});
             pr_default.close(29);
