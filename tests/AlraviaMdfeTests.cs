@@ -306,6 +306,27 @@ namespace Tests
 			}
 		}
 
+		// An NF-e key added (pmdfedocfiscais, kind 3) to a town whose last document is a CT-e: the
+		// new row takes the next sequence and the NF-e key alone, no CT-e key of the row before.
+		[Fact]
+		public void NfeAddedAfterACteKeepsNoCteKey()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Manifesto(6208);
+				Sql("INSERT INTO MDFeIDF (dempcod, MDFcod, MDFserie, MDFLDcMunDescarga, MDFIDFSeq, MDFIDtipoDoc, MDFIDFchCTe) VALUES (62, 6208, '1', 4314902, 2, 1, '43261212345678000195570010000062081000006208')");
+				short modo = 1, dempcod = 62, seq = 0, tipo = 3, origem = 1;
+				int mdf = 6208, town = 4314902;
+				string serie = "1", cte = "", nct = "", ctserie = "", ctsub = "", nfe = "43261212345678000195550010000062081000006208", cnpj = "", uf = "", nnf = "", nfserie = "";
+				DateTime ctdemi = DateTime.MinValue, nfdtemi = DateTime.MinValue;
+				decimal vcarga = 0, vnf = 0;
+				long pin = 0;
+				new pmdfedocfiscais(context, -1, new com.genexus.ModelContext(typeof(pmdfedocfiscais))).execute(ref modo, ref dempcod, ref mdf, ref serie, ref town, ref seq, ref tipo, ref cte, ref nct, ref ctserie, ref ctsub, ref ctdemi, ref vcarga, ref nfe, ref cnpj, ref uf, ref nnf, ref nfserie, ref nfdtemi, ref vnf, ref pin, ref origem);
+				Assert.Equal("3||" + nfe, Row("SELECT MDFIDtipoDoc, MDFIDFchCTe, MDFIDFchNFe FROM MDFeIDF WHERE dempcod = 62 AND MDFcod = 6208 AND MDFIDFSeq = 3"));
+			}
+		}
+
 		// wmdfedocfiscais (as wmdfe opens it for the unloading town of manifest 6207) with a CT-e
 		// document: the row ticked, "Unid.Transp" opens wmdfeut, where a unit without its
 		// identification is refused and a truck ABC1234 with its share 1.00 is kept (pmdfeut).

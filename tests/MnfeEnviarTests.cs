@@ -116,6 +116,26 @@ namespace Tests
 			}
 		}
 
+		// A supplier's note (fnclifor F) authorised (100): pnfeatualiza2 stores the answer and,
+		// the supplier (dfor, by its code) having a payment e-mail, marks the note to be mailed.
+		[Fact]
+		public void AuthorisedSupplierNoteIsMarkedForItsEmail()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				string chave = Chave("000000125");
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnNFeID, fnNFeCodStatus, fnclifor, dclicod, fnTipoES, fnSit019, NfeLote) VALUES (1, 125, '1', @p0, 0, 'F', 5, 'E', 0, 2)", chave);
+				Sql("INSERT INTO dfor (dforcod, dfornome, dforemailpag) VALUES (5, 'FORNECEDOR', 'pagar@fornecedor.com.br')");
+				short destcod = 1, status = 100, usr = 7, reenvio = 0;
+				long recibo = 143260000001255;
+				string desc = "Autorizado o uso da NF-e", digval = "If4O=";
+				DateTime data = new DateTime(2026, 12, 13, 16, 42, 14);
+				new pnfeatualiza2(context, -1, new ModelContext(typeof(pnfeatualiza2))).execute(ref destcod, ref chave, ref recibo, ref status, ref desc, ref data, ref digval, ref usr, ref reenvio);
+				Assert.Equal("100/1", Screen.Scalar("SELECT fnNFeCodStatus || '/' || fnNFeEmail01 FROM fnota WHERE destcod = 1 AND fncod = 125"));
+			}
+		}
+
 		// The launcher with its five arguments (branch 1, order 0, note 741, series 1, ENVIAR):
 		// pmnfe_enviar hands the note to pnfegeraenvio, which signs and sends it to the tax
 		// authority's stand-in; the note is authorised (status 100) and the result row

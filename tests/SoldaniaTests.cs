@@ -1336,6 +1336,25 @@ namespace Tests
 			}
 		}
 
+		// A kit (mproBpdv 9, pcritest): each component (mproFor 999999) is checked in turn; the
+		// first has stock, the second no stock row at the depot, so the kit is not available.
+		[Fact]
+		public void AKitWithAComponentOutOfStockIsNotAvailable()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO mproFor (mForcod, mprocod, mForPro) VALUES (999999, 'KIT', 'OL'), (999999, 'KIT', 'FL')");
+				Sql(context, "INSERT INTO mest (destcod, mdepcod, mprocod, mestqtdis) VALUES (1, 1, 'OL', 5)");
+				short destcod = 1, bpdv = 9, ok01 = 1;
+				int depot = 1;
+				string kit = "KIT";
+				decimal qtde = 1, qtdis = 1;
+				new pcritest(context, -1, new ModelContext(typeof(pcritest))).execute(ref destcod, ref depot, ref kit, ref bpdv, ref qtde, ref qtdis, ref ok01);
+				Assert.Equal((short)0, ok01);
+			}
+		}
+
 		// The pump readings of a register (pgpcomenc_ap, resumoz): register 0 takes the station's
 		// open register of the PDV and hands back its number and attendant; with Grava01 1 each
 		// nozzle line gets the automation's last reading of its nozzle when it moved at least dif
