@@ -866,6 +866,7 @@ namespace GeneXus.Programs {
 						if ( (AV68Timpresso-1) > AV25ttlinha )
 						{
 							AV28xx = (short)(33+AV25ttlinha-AV68Timpresso);
+							AV83Timpresso2 = 0;
 							while ( ! ( AV83Timpresso2 > AV28xx ) )
 							{
 								AV83Timpresso2 = (short)(AV83Timpresso2+1);
