@@ -350,10 +350,9 @@ namespace GeneXus.Programs
 					{
 						// This loop starts on the current row, because the cursor has not advanced
 						// yet, so the first pass always matches AV49dclicod and fills the customer
-						// fields. It then consumes every following row with the same destcod and
-						// fnSit019. The next outer pass therefore begins at the first row of a
-						// different group.
-						while ( (pr_default.getStatus(1) != 101) && ( P010O3_A1destcod[0] == A1destcod ) && ( P010O3_A1206fnSit019[0] == A1206fnSit019 ) )
+						// fields. It consumes only the rows of this note (same destcod, fnSit019,
+						// note number and series), so the next outer pass begins at the next note.
+						while ( (pr_default.getStatus(1) != 101) && ( P010O3_A1destcod[0] == A1destcod ) && ( P010O3_A1206fnSit019[0] == A1206fnSit019 ) && ( P010O3_A1203fncod[0] == A1203fncod ) && ( StringUtil.StrCmp(P010O3_A1266fnserie[0], A1266fnserie) == 0 ) )
 						{
 							BRK10O3 = false;
 							A5dclicod = P010O3_A5dclicod[0];
