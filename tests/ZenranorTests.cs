@@ -754,6 +754,35 @@ namespace Tests
 			}
 		}
 
+		// The same listing with "Atualiza" S and no batch: the listed client takes the situation
+		// chosen (psacliinativofat's update of dcli), the client who bought keeps its own.
+		[Fact]
+		public void ListedClientsTakeTheSituationChosen()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrstabl) VALUES (9001, 'ANA', '')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclidtultcom, dclivrultcom, dclitipocre) VALUES (1, 'ALFREDO LIMA', @p0, 150, 0)", DateTime.Today.AddDays(-100));
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclidtultcom, dclivrultcom, dclitipocre) VALUES (2, 'BETO SOUZA', @p0, 80, 0)", DateTime.Today.AddDays(-5));
+				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod) VALUES (1, 801, 1)");
+				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod) VALUES (1, 802, 2)");
+				User(context);
+				s.Run(() => new wsacliinativo(context, -1, new ModelContext(typeof(wsacliinativo))).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "edtavDestcod").setValue(1);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDti").setValue(DateTime.Today.AddDays(-30));
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtf").setValue(DateTime.Today);
+					Screen.Get<GUIObjectString>(p, "edtavAtuas").setValue("S");
+					Screen.Get<GUIObjectShort>(p, "cmbavSitdest").setValue(9);
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement1"));
+					p.cleanup();
+				});
+				Assert.Equal(9L, Screen.Scalar("SELECT dclitipocre FROM dcli WHERE dclicod = 1"));
+				Assert.Equal(0L, Screen.Scalar("SELECT dclitipocre FROM dcli WHERE dclicod = 2"));
+			}
+		}
+
 		// The salespersons' list of the order entry (tfatgeranf_e's button, wdrep): "Inativo" (1)
 		// prints the inactive salespersons only (rdrep).
 		[Fact]
