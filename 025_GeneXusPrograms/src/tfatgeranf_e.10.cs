@@ -113,8 +113,8 @@ namespace GeneXus.Programs {
 			{
 				new pfatpedu(context, remoteHandle, base.context ).execute( ref  A1destcod, ref  A372capcod, ref  A5dclicod, ref  A396caprep, ref  A322calcp, ref  A380capdg1, ref  A397dtracod, ref  A399capred, ref  A404capfrete, ref  A2098capmsg1, ref  A2099capmsg2, ref  A2100capmsg3, ref  A1193focod, ref  A379capdoctipo, ref  A1980capobsC2, ref  A2104capfatorzf, ref  A2400capFemiDup, ref  A5737dcliTransp, ref  A790dcli2ano, ref  AV47modulo01, ref  AV50Credito, ref  AV51xCredito, ref  Gx_mode) ;
 			}
-			// The issue date can be edited only when caplan05 is 8. The check just below still
-			// rejects every value except 0 and 5.
+			// The issue date can be edited only when caplan05 is 8. The check just below
+			// accepts 0, 5 and 8.
 			if ( ! ( A377caplan05 == 8 ) )
 			{
 				edtcapdtemi.setEnabled( 0 );
@@ -123,7 +123,7 @@ namespace GeneXus.Programs {
 			{
 				edtcapdtemi.setEnabled( 1 );
 			}
-			if ( ( A377caplan05 != 0 ) && ( A377caplan05 != 5 ) )
+			if ( ( A377caplan05 != 0 ) && ( A377caplan05 != 5 ) && ( A377caplan05 != 8 ) )
 			{
 				pushError("Lançamento inválido!!!");
 				AnyError = 1;
