@@ -139,6 +139,39 @@ namespace Tests
 			}
 		}
 
+		// The product register's next button (">") moves from the product shown to the one whose
+		// code follows it, and shows that product.
+		[Fact]
+		public void NextButtonShowsTheFollowingProduct()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome) VALUES (1, 'LOJA CENTRAL')");
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrMtip, dusrEstB2) VALUES (7, 'GERENTE', '', 0)");
+				Screen.Sql("INSERT INTO mtip (mtipcod, mtipnome, mtipcusto) VALUES ('V', 'VENDA', 0)");
+				Screen.Sql("INSERT INTO mgr (mgrcod, mgrnome, mgrOrigem) VALUES (1, 'BEBIDAS', 0)");
+				Screen.Sql("INSERT INTO mfam (mfamcod, mfamnome) VALUES (1, 'REFRIGERANTES')");
+				Screen.Sql("INSERT INTO mct (mctcod, mctnome, mctTabPIS) VALUES ('01', 'TRIBUTADO', '01')");
+				Screen.Sql("INSERT INTO mum (mumcod, mumnome) VALUES ('UN', 'UNIDADE')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mtipcod, mgrcod, mfamcod, mctcod, mumcod, mproativo, mproprven, mproGradeP01) VALUES ('000123', 'REFRIGERANTE LATA', 'V', 1, 1, '01', 'UN', 'S', 4.5, 0)");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mtipcod, mgrcod, mfamcod, mctcod, mumcod, mproativo, mproprven, mproGradeP01) VALUES ('000200', 'AGUA MINERAL', 'V', 1, 1, '01', 'UN', 'S', 2.5, 0)");
+				Started(context);
+				string mprocod = "000123";
+				short usr = 7;
+				s.Run(() => new tmprocadastro(context, -1, Model()).execute(ref mprocod, ref usr), p =>
+				{
+					// The first press finds the error the opening left ("Permissão: Consulta", as above)
+					// and does nothing.
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_next"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_next"));
+					Assert.Equal("000200", Screen.Get<GUIObjectString>(p, "edtmprocod").getValue().Trim());
+					Assert.Equal("AGUA MINERAL", Screen.Get<GUIObjectString>(p, "edtmpronome").getValue().Trim());
+					p.cleanup();
+				});
+			}
+		}
+
 		// A product the stock card (mkar) names is not deleted: asked to, the register says a table
 		// still holds it and the row stays.
 		[Fact]
