@@ -390,7 +390,7 @@ namespace GeneXus.Programs
 					}
 					getPrinter().GxSetDocName("Rel. de Comissão da Pista x Vendas") ;
 					getPrinter().setModal(true) ;
-					P_lines = (int)(gxYPage-lineHeight) ;
+					P_lines = (int)(gxYPage-lineHeight-46) ;
 					// Starting just past the last line makes the first H11P0 call open page 1 with
 					// its header. Because Gx_page is still 0, no footer is drawn before it.
 					Gx_line = (int)(P_lines+1) ;
