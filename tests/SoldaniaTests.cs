@@ -477,6 +477,33 @@ namespace Tests
 			}
 		}
 
+		// The last customer of the consumption report is printed too, once its rows are read: one
+		// customer whose 130 litres in the dates pass its limit of 100 (rgpconsumo, kind 1).
+		[Fact]
+		public void TheConsumptionReportListsTheLastCustomerOverItsLimit()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				Sql(context, "INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('GC', 'GASOLINA COMUM', 'CB')");
+				Sql(context, "INSERT INTO dcli (dclicod, dclinome, dcliVprot) VALUES (10, 'TRANSPORTES ALFA', 100)");
+				string line = "INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMdcli, gpLMdtemi, gpLMpro, gpLMqtven) VALUES (1, 20, @p0, 10, @p1, 'GC', @p2)";
+				Sql(context, line, 1, DateTime.Today, 80m);
+				Sql(context, line, 2, DateTime.Today, 50m);
+				s.Run(() => new wgpconsumo(context, -1, new ModelContext(typeof(wgpconsumo))).execute(), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavData").setValue(DateTime.Today.AddDays(-1));
+					Screen.Get<GUIObjectShort>(p, "edtavTiporel").setValue((short)1);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rgpconsumo.txt"));
+				Assert.Contains("\"TRANSPORTES ALFA\"", report);
+				Assert.Contains("\"130.000\"", report);
+			}
+		}
+
 		// Rel.Encerrantes-Vendas (gp_rlanev): the nozzle readings, other products and payments of
 		// the registers of the dates (rgplanev); its second button lists the registers still open
 		// (rgpcaixa).
@@ -514,6 +541,37 @@ namespace Tests
 				Assert.Contains("\"6 - MARIA\"", caixas);
 				Assert.DoesNotContain("JOAO", caixas);
 				Assert.Contains("\"Caixas em aberto: 1\"", caixas);
+			}
+		}
+
+		// Two registers still open (N) on one nozzle: each counts its own litres, its reading less
+		// the nozzle's meter (40 and 30 litres at 6.00), so the nozzle sold 70 litres, 420.00
+		// (rgplanev).
+		[Fact]
+		public void TheReadingsReportCountsEachOpenRegistersLitresOnce()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				Sql(context, "INSERT INTO drep (drepcod, drepnome, drepest) VALUES (4, 'JOAO', 1)");
+				Sql(context, "INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('GC', 'GASOLINA COMUM', 'CB')");
+				Sql(context, "INSERT INTO gpBico (destcod, gpBico, mprocod, gpBprven, gpBencLt) VALUES (1, 1, 'GC', 6, 1000)");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLdata, gpLdrep, gpLfech) VALUES (1, 21, @p0, 4, 'N'), (1, 22, @p0, 4, 'N')", DateTime.Today);
+				Sql(context, "INSERT INTO gpLanLB (destcod, gpLnrCx, gpBico, gpLBencLT, gpLBafe) VALUES (1, 21, 1, 1040, 0), (1, 22, 1, 1030, 0)");
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new wgplanev(context, -1, new ModelContext(typeof(wgplanev))).execute(), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDti").setValue(DateTime.Today);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtf").setValue(DateTime.Today);
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement1"));
+					p.cleanup();
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rgplanev.txt"));
+				Assert.Contains("\"70.000\"", report);
+				Assert.Contains("\"420.00\"", report);
 			}
 		}
 
@@ -1307,6 +1365,29 @@ namespace Tests
 				Assert.Contains("INFORMACOES DO CAIXA", log);
 				Assert.Contains("Operador..: 4 - JOAO", log);
 				Assert.Contains("OLEO MOTOR", log);
+			}
+		}
+
+		// The register's summary of every register of the day (register 0) with its accounting on:
+		// the other entries of both registers (10.00 and 20.00) are posted as one entry of 30.00
+		// on the accounts of "OR" (pgplancecf).
+		[Fact]
+		public void TheSummaryOfAllRegistersPostsTheirOtherEntriesTotal()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome, destfan, destImpFis) VALUES (1, 'POSTO', 'POSTO RIO', 4)");
+				Sql(context, "INSERT INTO drep (drepcod, drepnome) VALUES (4, 'JOAO')");
+				Sql(context, "INSERT INTO gobj (gobjCod, gobjmodo, gobjobs2, gobjHis2, gobjVr1, gobjVr2) VALUES ('P-ECFLOCAL', 1, '', '', 0, 0)");
+				Sql(context, "INSERT INTO paramgc (paramCod, paramDeb, paramCre, paramPlano) VALUES ('OR', '1.1.01', '3.1.01', 0)");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLpdv, gpLdrep, gpLdata, gpLfech, gpLdtAbre, gpLRecOres) VALUES (1, 41, 1, 4, @p0, 'P', @p0, 10), (1, 42, 1, 4, @p0, 'P', @p0, 20)", DateTime.Today);
+				short destcod = 1, usr = 5, contabil = 1, resumo = 0, produtos = 0;
+				int caixa = 0;
+				DateTime dia = DateTime.Today;
+				string turno = "";
+				new pgplancecf(context, -1, new ModelContext(typeof(pgplancecf))).execute(ref destcod, ref caixa, ref usr, ref contabil, ref dia, ref turno, ref resumo, ref produtos);
+				Assert.Equal(30m, Number(context, "SELECT gcLvrlan FROM gcLan WHERE gcPconta = '1.1.01'"));
 			}
 		}
 
