@@ -280,9 +280,9 @@ namespace GeneXus.Programs {
 				}
 				getPrinter().GxSetDocName( "Emissão Pedidos-Fulano 62") ;
 				getPrinter().setModal(true);
-				// 96 / 17 truncates to 5 lines per page. Starting Gx_line at 6 puts it past the
-				// page, so the first H7B0 call opens a page.
-				P_lines = (int)(gxYPage/(float)(lineHeight));
+				// Page length in the same units Gx_line counts in. Starting Gx_line past it makes
+				// the first H7B0 call open a page.
+				P_lines = (int)(gxYPage);
 				Gx_line = (int)(P_lines+1) ;
 				getPrinter().setPageLines(P_lines);
 				getPrinter().setLineHeight(lineHeight);
