@@ -300,6 +300,36 @@ namespace Tests
 			}
 		}
 
+		// The tank's day balance of the opening stock (TankMovementPosting) is the measured stock
+		// less every receipt into the tank that day: two receipts of 300 and 200 leave 3400.
+		[Fact]
+		public void OpeningStockTakesEveryReceiptOfTheDayOffTheTanksBalance()
+		{
+			using (Screen s = Open())
+			{
+				Sql("INSERT INTO dest (destcod, destnome, destAPcom) VALUES (1, 'POSTO RIO', '')");
+				Sql("INSERT INTO mtip (mtipcod, mtipEstoque) VALUES ('CB', 'C')");
+				Sql("INSERT INTO mpro (mprocod, mpronome, mumcod, mtipcod, mprocmc, mprocms, mproprcusM) VALUES ('GC', 'GASOLINA COMUM', 'LT', 'CB', 5, 5, 5)");
+				Sql("INSERT INTO gpTan (gpTdestcod, gpTan, mprocod, gpTsituacao, gpTQtDis, gpTmedidorAtivo) VALUES (1, 2, 'GC', 'A', 4000, 0)");
+				Sql("INSERT INTO cbx (cbxdoc, cbxser, cbxfor, cbxdata, cbxDestcod) VALUES (71, '1', 9, @p0, 1), (72, '1', 9, @p0, 1)", DateTime.Today);
+				Sql("INSERT INTO cbxP (cbxdoc, cbxser, cbxfor, mprocod, cbxPseqItem, cbxgptan, cbxgpqtde) VALUES (71, '1', 9, 'GC', 1, 2, 300), (72, '1', 9, 'GC', 1, 2, 200)");
+				short station = 1, flag = 1, modo = 1, usr = 5;
+				DateTime day = DateTime.Today;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				IGxContext db = new GxContext();
+				new pglobal(db, -1, new com.genexus.ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new WgpTanMov(db, -1, new com.genexus.ModelContext(typeof(WgpTanMov))).execute(ref station, ref flag, ref day), p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGrid");
+					java.util.Enumeration rows = grid.elements();
+					((TankSubfileRow)rows.nextElement()).setVgpTMsaldo(3900m);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(3400m, Convert.ToDecimal(Screen.Scalar("SELECT gpTMsaldo FROM gpTanMov WHERE gpTdestcod = 1 AND gpTan = 2 AND gpTMdata = @p0", DateTime.Today)));
+			}
+		}
+
 		// The book's generation from the station's data (FuelMovementLogGenerator, the movement
 		// book's "Validar"): a tank opens at the day before's opening less that day's pump sales,
 		// a pump opens at the day before's closing and closes after the litres of the day's fiscal

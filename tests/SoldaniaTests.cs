@@ -678,6 +678,35 @@ namespace Tests
 			}
 		}
 
+		// Produtos x ECF of the sales: a line stored with no quantity gets its total over its own
+		// product's price written back (60.00 of OLEO MOTOR at 30.00 is 2).
+		[Fact]
+		public void TheProductsByEcfReportStoresAMissingQuantityFromTheLinesOwnPrice()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				Sql(context, "INSERT INTO mpro (mprocod, mpronome, mproprven) VALUES ('GC', 'GASOLINA COMUM', 6), ('OL', 'OLEO MOTOR', 30)");
+				string book = "INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfespecie, lfdtcon, lfSit, lfECFoffLine, lfECFnrSerie, lfCP) VALUES (1, 'S', @p0, 'D1', 0, '2D', @p1, 0, 0, 'BE0001', 0)";
+				string line = "INSERT INTO lflanPro (dempcod, lfES, lfdoc, lfserie, lfclifor, lfProSeqItem, lfProduto, lfProNome, lfProQtde, lfProPrtot, lfProSit, lfProMgrcod, lfProMfamcod, mtipcod) VALUES (1, 'S', @p0, 'D1', 0, 1, @p1, @p2, @p3, @p4, 0, 1, 1, 'CB')";
+				Sql(context, book, 501, DateTime.Today);
+				Sql(context, line, 501, "GC", "GASOLINA COMUM", 40m, 240m);
+				Sql(context, book, 502, DateTime.Today);
+				Sql(context, line, 502, "OL", "OLEO MOTOR", 0m, 60m);
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new wecfimpprodutos(context, -1, new ModelContext(typeof(wecfimpprodutos))).execute(), p =>
+				{
+					Screen.Get<GUIObject>(p, "cmbavEs").setValue("S");
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					p.cleanup();
+				});
+				Assert.Equal(2m, Number(context, "SELECT lfProQtde FROM lflanPro WHERE lfdoc = 502"));
+			}
+		}
+
 		// Extrato para Conferência (gp_extra): asks for a customer, plate or mailing list first; the
 		// statement of a customer lists its sales of the month's registers (pgpextrato).
 		[Fact]
