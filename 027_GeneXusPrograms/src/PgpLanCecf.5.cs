@@ -57,9 +57,10 @@ namespace GeneXus.Programs
          AV144cartaoVE3 = 0;
          AV161Vale = 0;
          AV163Vale3 = 0;
-         // Starting empty makes the first entry always differ, so the document-type lookup below
-         // runs at least once.
+         // Starting empty, along with the last looked-up type, makes the first closed entry
+         // always differ, so the document-type lookup below runs at least once.
          AV182rdoctipo = "";
+         String lastLookupDoctipo = "";
          pr_default.dynParam(17, new Object[]{ new Object[]{
                                               AV76nrcaixa ,
                                               A1378gpLnrCx ,
@@ -94,12 +95,13 @@ namespace GeneXus.Programs
             A1379gpLdata = P01B219_A1379gpLdata[0];
             A1381gpLfech = P01B219_A1381gpLfech[0];
             // The list flag is only looked up for entries of a closed register ("S"), and only
-            // when the document type changes from the previous entry; entries of the same type in
-            // a row reuse the last AV183Mostra01.
+            // when the document type differs from the last looked-up type; closed entries of the
+            // same type in a row reuse the last AV183Mostra01.
             if ( StringUtil.StrCmp(A1381gpLfech, "S") == 0 )
             {
-               if ( StringUtil.StrCmp(AV182rdoctipo, A2251gpLCdoctipo) != 0 )
+               if ( StringUtil.StrCmp(lastLookupDoctipo, A2251gpLCdoctipo) != 0 )
                {
+                  lastLookupDoctipo = A2251gpLCdoctipo;
                   AV182rdoctipo = A2251gpLCdoctipo;
                   AV183Mostra01 = 0;
                   /* Using cursor P01B220 */
@@ -118,8 +120,7 @@ namespace GeneXus.Programs
                }
             }
             AV193txRef = StringUtil.Trim( A2251gpLCdoctipo);
-            // Set even when the entry is not closed, so the next closed entry compares against the
-            // type just seen.
+            // Set even when the entry is not closed, so it always holds this entry's type.
             AV182rdoctipo = A2251gpLCdoctipo;
             S171 ();
             // When S171 asks to leave the subroutine, the open cursor is closed first so the data
