@@ -1374,9 +1374,8 @@ namespace GeneXus.Programs {
 						cleanup();
 						if (true) return;
 					}
-					// The other-receipts amount posted here is from the last row of cursor 1, not
-					// the sum in AV221gpLRecOres.
-					AV50vrlan = A1389gpLRecOres ;
+					// The other-receipts amount posted here is the sum over cursor 1's rows.
+					AV50vrlan = AV221gpLRecOres ;
 					if ( AV50vrlan != Convert.ToDecimal(0) )
 					{
 						/* Execute user subroutine: S151 */
