@@ -271,6 +271,8 @@ namespace GeneXus.Programs {
             // therefore runs only when the caller passed a clii above 0. A clii of 0 always goes
             // through the range query.
             AV38xcli = AV9clii;
+            AV11xclii = AV9clii;
+            AV12xclif = AV10clif;
             if ( AV9clii == 0 )
             {
                AV9clii = 1;
