@@ -416,6 +416,8 @@ namespace GeneXus.Programs {
             // The start code is kept as it was passed in, because AV9clii is replaced by 1 just
             // below when it is 0. The single-mode test at 408 uses this copy.
             AV38xcli = (int)(AV9clii) ;
+            AV11xclii = (int)(AV9clii) ;
+            AV12xclif = (int)(AV10clif) ;
             if ( AV9clii == 0 )
             {
                AV9clii = 1 ;
