@@ -742,6 +742,33 @@ namespace Tests
 			}
 		}
 
+		// The statement of a plate whose last sale has no title still closes with the plate's total.
+		[Fact]
+		public void TheStatementClosesThePlateWhoseLastSaleHasNoTitle()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				Sql(context, "INSERT INTO dcli (dclicod, dclinome) VALUES (10, 'TRANSPORTES ALFA')");
+				Sql(context, "INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('DS', 'OLEO DIESEL', 'CB')");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLdata, gpLdrep, gpLfech) VALUES (1, 20, @p0, 4, 'S')", DateTime.Today);
+				string line = "INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMdcli, gpLMdtemi, gpLMpro, gpLMplaca, gpLMqtven, gpLMttven, gpLMprliq, gpLMprtab, gpLMrtit, gpLMdocTipo) VALUES (1, 20, @p0, 10, @p1, 'DS', 'ABC1234', @p2, @p3, 6, 6, 0, 'NP')";
+				Sql(context, line, 1, DateTime.Today, 100m, 600m);
+				Sql(context, line, 2, DateTime.Today, 90m, 540m);
+				Sql(context, "INSERT INTO gpLanLC (destcod, gpLnrCx, gpLCnrlan, gpLCseq, gpLCdoctipo, gpLCVr, gpLCdtemi, gpLCdt, gpLChis) VALUES (1, 20, 1, 1, 'NP', 600, @p0, @p1, 'NOTA ALFA')", DateTime.Today, DateTime.Today.AddDays(30));
+				int cliente = 10;
+				s.Run(() => new wgpextrato(context, -1, new ModelContext(typeof(wgpextrato))).execute(ref cliente), p =>
+				{
+					Screen.Get<GUIObjectInt>(p, "edtavDclicodi").setValue(10);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "pgpextrato.txt"));
+				Assert.Contains("TOTAL DA PLACA ABC1234:", report);
+			}
+		}
+
 		// Relatório do Caixa (gp_relcx, wgplan), "Sangria Malote": the change lines of one batch of
 		// the registers of the dates (rgplanlotes).
 		[Fact]

@@ -577,6 +577,49 @@ namespace Tests
 			}
 		}
 
+		// Size 6 with a start and an end client: the start client's label, then the end client's.
+		[Fact]
+		public void MailingLabelsOfTheStartAndEndClientArePrinted()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod) VALUES (1)");
+				Client(5, "TRANSPORTES SUL", "dclimd", 0);
+				Client(6, "OUTRO CLIENTE", "dclimd", 0);
+				Started(context);
+				s.Run(() => new wmddcli(context, -1, Model()).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "radavTameti").setValue((short)6);
+					Screen.Get<GUIObjectInt>(p, "edtavClii").setValue(5);
+					Screen.Get<GUIObjectInt>(p, "edtavClif").setValue(6);
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_imp"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cance1"));
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rmddclig2.txt"));
+				Assert.Contains("TRANSPORTES SUL", report);
+				Assert.Contains("OUTRO CLIENTE", report);
+			}
+		}
+
+		// The coupon window's total of a client (pfatgeracupom, function 2, module 1) adds the
+		// client's open receivables.
+		[Fact]
+		public void CouponTotalAddsTheClientsOpenReceivables()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Scalar(context, "INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rtitsit, rtitvrab) VALUES (1, 500, '', 10, 'AB', 120), (1, 501, '', 10, 'AB', 30), (1, 502, '', 11, 'AB', 99)");
+				short destcod = 1, nat = 0, funcao = 2, modulo = 1;
+				int capcodP = 10, dclicodP = 10, capcod = 0, nrNF = 0, nrNFant = 0;
+				string mprocod = "";
+				decimal qtped = 0, prtab = 0, prliq = 0, total = 0;
+				new pfatgeracupom(context, -1, Model()).execute(ref destcod, ref capcodP, ref dclicodP, ref capcod, ref mprocod, ref qtped, ref prtab, ref prliq, ref total, ref nat, ref nrNF, ref nrNFant, ref funcao, ref modulo);
+				Assert.Equal(150m, total);
+			}
+		}
+
 		// The month's steps of the day's processing (pprocdia S211) for a fuel station (destSIC "P")
 		// in a currency that keeps inventory: the month is recorded under PROCMES, the inventory
 		// register of last month is made (plfinvgera: the product's stock), and sale orders (document DN) issued up to
