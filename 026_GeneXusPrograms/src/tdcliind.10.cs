@@ -366,10 +366,15 @@ namespace GeneXus.Programs {
          pr_default.close(1);
          if ( A32dclirep > 0 )
          {
-            // pverep and pvemd both write AV9Ok01. When both the rep and the mailing list are
-            // above zero, only the pvemd result is left. That single result then decides both of
-            // the checks below.
+            // pverep and pvemd both write AV9Ok01, so each result is checked right after the
+            // call that set it.
             new GeneXus.Programs.pverep(context, remoteHandle, base.context ).execute( ref  A32dclirep, ref  AV10drepnome, ref  AV9Ok01) ;
+         }
+         if ( ( AV9Ok01 == 0 ) && ( A32dclirep > 0 ) )
+         {
+            pushError("Rep/Vendedor Não Cadastrado!");
+            AnyError = 1;
+            setNextFocus( (IFocusableControl) edtdclirep);
          }
          if ( A31dclimd > 0 )
          {
@@ -380,12 +385,6 @@ namespace GeneXus.Programs {
             pushError("Mala Direta-Roteiro Não Cadastrado!");
             AnyError = 1;
             setNextFocus( (IFocusableControl) edtdclimd);
-         }
-         if ( ( AV9Ok01 == 0 ) && ( A32dclirep > 0 ) )
-         {
-            pushError("Rep/Vendedor Não Cadastrado!");
-            AnyError = 1;
-            setNextFocus( (IFocusableControl) edtdclirep);
          }
          // The stored tax id is passed as the old value so the duplicate check can tell the
          // record's own id apart from another record's. A zero AV9Ok01 afterwards means the id is
