@@ -545,9 +545,8 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Checks the sales rep and the mailing list with one shared flag, AV9Ok01. The mailing list
-      /// lookup runs second and overwrites the flag, so when both codes are filled, both messages
-      /// reflect the mailing list result.
+      /// Checks the sales rep and the mailing list with one shared flag, AV9Ok01. Each lookup's
+      /// result is checked right after the lookup that set it.
       /// </summary>
       protected void Valid_Dclirep( )
       {
@@ -560,6 +559,13 @@ namespace GeneXus.Programs
          // The name control is refreshed even when no lookup ran, so a zero code still shows the
          // name the variable already holds.
          edtavDrepnome.setValue( AV10drepnome );
+         if ( ( AV9Ok01 == 0 ) && ( A32dclirep > 0 ) )
+         {
+            GXutil.msg( this.me(), "Rep/Vendedor Não Cadastrado!" );
+            AnyError = 1;
+            setNextFocus(edtdclirep);
+            setFocusNext();
+         }
          if ( A31dclimd > 0 )
          {
             new pvemd(context, remoteHandle, base.context).execute( ref  A31dclimd, ref  AV24dmdnome, ref  AV9Ok01) ;
@@ -570,13 +576,6 @@ namespace GeneXus.Programs
          if ( ( AV9Ok01 == 0 ) && ( A31dclimd > 0 ) )
          {
             GXutil.msg( this.me(), "Mala Direta-Roteiro Não Cadastrado!" );
-            AnyError = 1;
-            setNextFocus(edtdclirep);
-            setFocusNext();
-         }
-         if ( ( AV9Ok01 == 0 ) && ( A32dclirep > 0 ) )
-         {
-            GXutil.msg( this.me(), "Rep/Vendedor Não Cadastrado!" );
             AnyError = 1;
             setNextFocus(edtdclirep);
             setFocusNext();
