@@ -248,6 +248,15 @@ namespace GeneXus.Programs {
          // The name fields are refreshed even when no lookup ran, so they show whatever
          // AV10drepnome and AV24dmdnome last held.
          edtavDrepnome.setValue( AV10drepnome );
+         // AV9Ok01 is shared by both lookups, so each result is checked right after the lookup
+         // that set it.
+         if ( ( AV9Ok01 == 0 ) && ( A32dclirep > 0 ) )
+         {
+            GXutil.msg( this, "Rep/Vendedor Não Cadastrado!") ;
+            AnyError = 1 ;
+            setNextFocus( edtdclirep);
+            setFocusNext();
+         }
          if ( ( A31dclimd > 0 ) )
          {
             new pvemd(context ).execute( ref  A31dclimd, ref  AV24dmdnome, ref  AV9Ok01) ;
@@ -255,19 +264,9 @@ namespace GeneXus.Programs {
             edtavDmdnome.setValue( AV24dmdnome );
          }
          edtavDmdnome.setValue( AV24dmdnome );
-         // AV9Ok01 is shared by both lookups. If both run, the mailing-list result overwrites the
-         // representative result. If neither runs, whatever value it held before decides these
-         // checks.
          if ( ( AV9Ok01 == 0 ) && ( A31dclimd > 0 ) )
          {
             GXutil.msg( this, "Mala Direta-Roteiro Não Cadastrado!") ;
-            AnyError = 1 ;
-            setNextFocus( edtdclirep);
-            setFocusNext();
-         }
-         if ( ( AV9Ok01 == 0 ) && ( A32dclirep > 0 ) )
-         {
-            GXutil.msg( this, "Rep/Vendedor Não Cadastrado!") ;
             AnyError = 1 ;
             setNextFocus( edtdclirep);
             setFocusNext();
