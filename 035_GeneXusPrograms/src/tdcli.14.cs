@@ -239,10 +239,10 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(9);
 				}
-				// This repeats the loop condition, and the loop exits only when that condition is
-				// false, so RcdFound33 is never set to 1 here; move_next always ends with 0.
-				if ( (pr_default.getStatus(9) != 101) && ( T000P11_A5dclicod[0] == A5dclicod ) )
+				// A later code becomes the current key; with none move_next ends with 0.
+				if ( (pr_default.getStatus(9) != 101) && ( T000P11_A5dclicod[0] > A5dclicod ) )
 				{
+					A5dclicod = T000P11_A5dclicod[0];
 					RcdFound33 = 1;
 				}
 			}
@@ -260,10 +260,10 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(10);
 				}
-				// Same pattern as move_next: the loop leaves only when this test is false, so
-				// move_previous always ends with RcdFound33 at 0.
-				if ( (pr_default.getStatus(10) != 101) && ( T000P12_A5dclicod[0] == A5dclicod ) )
+				// Same pattern as move_next: an earlier code becomes the current key.
+				if ( (pr_default.getStatus(10) != 101) && ( T000P12_A5dclicod[0] < A5dclicod ) )
 				{
+					A5dclicod = T000P12_A5dclicod[0];
 					RcdFound33 = 1;
 				}
 			}
