@@ -1052,6 +1052,35 @@ namespace Tests
 			}
 		}
 
+		// tdclis refuses a representative that is not registered, also when the client's mailing
+		// list is: the client is not saved.
+		[Fact]
+		public void ClientWithAnUnknownRepresentativeIsNotSaved()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destSIC) VALUES (1, 'POSTO CENTRAL LTDA', 'S')");
+				Screen.Sql("INSERT INTO dmd (dmdcod, dmdnome) VALUES (1, 'GERAL')");
+				Screen.Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (4314902, 'PORTO ALEGRE', 'RS')");
+				Screen.Sql("INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (90000000, 4314902)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclitipofjc, dclicgccpf, destcod, dclitipocre, dclicredito, dclimd, dcepcod) VALUES (5, 'TRANSPORTES SUL', 'J', '', 1, 0, 0, 1, 90000000)");
+				Started(context);
+				int dclicod = 5;
+				string mode = "UPD";
+				short origem = 0;
+				s.Run(() => new tdclis(context, -1, Model()).execute(ref dclicod, ref mode, ref origem), p =>
+				{
+					Type(p, "edtdclinome", "TRANSPORTES NORTE");
+					Type(p, "edtdclirep", 99);
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cancel"));
+				});
+				Assert.Contains("Rep/Vendedor Não Cadastrado!", s.Messages);
+				Assert.Equal("TRANSPORTES SUL", Convert.ToString(Screen.Scalar("SELECT dclinome FROM dcli WHERE dclicod = 5")).Trim());
+			}
+		}
+
 		// The client view register (tdclipview, which "Clientes" (mdcliview) opens for change when
 		// the branch is not S-Dist): a client opened for change is shown; its new address
 		// confirmed is saved.
@@ -1137,6 +1166,33 @@ namespace Tests
 					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cancel"));
 				});
 				Assert.Equal("JOAO DA SILVA SOUZA", Convert.ToString(Screen.Scalar("SELECT dclinome FROM dcli WHERE dclicod = 5")).Trim());
+			}
+		}
+
+		// tdcliind's "next" button moves from the client opened to the following client code.
+		[Fact]
+		public void IndividualClientRegisterMovesToTheNextClient()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destSIC) VALUES (1, 'POSTO CENTRAL LTDA', 'P')");
+				Screen.Sql("INSERT INTO dmd (dmdcod, dmdnome) VALUES (1, 'GERAL')");
+				Screen.Sql("INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod) VALUES (4314902, 'PORTO ALEGRE', 'RS')");
+				Screen.Sql("INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (90000000, 4314902)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclitipofjc, dclicgccpf, destcod, dclitipocre, dclicredito, dclimd, dcepcod) VALUES (5, 'JOAO DA SILVA', 'F', '', 1, 0, 0, 1, 90000000), (8, 'MARIA SOUZA', 'F', '', 1, 0, 0, 1, 90000000)");
+				Started(context);
+				int dclicod = 5;
+				string mode = "UPD";
+				short origem = 0;
+				string shown = "";
+				s.Run(() => new tdcliind(context, -1, Model()).execute(ref dclicod, ref mode, ref origem), p =>
+				{
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_next"));
+					shown = Screen.Get<GUIObjectString>(p, "edtdclinome").getValue().Trim();
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_cancel"));
+				});
+				Assert.Equal("MARIA SOUZA", shown);
 			}
 		}
 
