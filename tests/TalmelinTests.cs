@@ -1081,6 +1081,27 @@ namespace Tests
 			}
 		}
 
+		// The clients' report window (wdclierel): the Enter key prints the report, as its enter
+		// button does.
+		[Fact]
+		public void ClientsReportIsPrintedByTheEnterKey()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome) VALUES (1, 'POSTO CENTRAL LTDA')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dcliSitTit, dcliCatTit) VALUES (5, 'TRANSPORTES SUL', 'A', 'C')");
+				Started(context);
+				s.Run(() => new wdclierel(context, -1, Model()).execute(), p =>
+				{
+					p.keyEventDispatch(null, (int)System.Windows.Forms.Keys.Enter);
+					p.cleanup();
+				});
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rdcliersin.txt"));
+				Assert.Contains("TRANSPORTES SUL", report);
+			}
+		}
+
 		// The client view register (tdclipview, which "Clientes" (mdcliview) opens for change when
 		// the branch is not S-Dist): a client opened for change is shown; its new address
 		// confirmed is saved.
