@@ -635,6 +635,33 @@ namespace Tests
 			}
 		}
 
+		// A shift still open has no closing date: Imprimir prints its cash book up to the server's date.
+		[Fact]
+		public void MainWindowPrintsAnOpenShiftUpToTheServersDate()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Registers();
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrsenha, dusrstabl, dusrConect01) VALUES (7, 'ANA', @p0, 'A', 0)", Scrambled(db, "ABC123"));
+				Screen.Sql("INSERT INTO BABUOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'TELROLOR', 3)");
+				Screen.Sql("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('TELROLOR', 0)");
+				Screen.Sql("INSERT INTO RGOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'TELROLOR', 3)");
+				int caixaPDV = 0;
+				Open(db, 1, 7, 2, ref caixaPDV, DateTime.Today);
+				Entry(101, 10, "DN", 150m);
+				Screen.Sql("UPDATE calan SET calnrCH = @p0", caixaPDV);
+				Launch(s, new[] { "0", "7", Scrambled(db, "ABC123") }, lockstart => lockstart.cleanup(), p =>
+				{
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGrid");
+					p.DispatchItem(grid);
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_gprel"));
+					p.cleanup();
+				});
+				Assert.Contains("150.00", System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rcalan.txt")));
+			}
+		}
+
 		// "Boletim de Caixa" (wcalan, register 1 from today on) prints the register's bulletin
 		// (pcalanb): the period's entries with their transaction.
 		[Fact]
