@@ -593,7 +593,7 @@ namespace GeneXus.Programs {
             AV36fnPpar40 = (decimal)(AV36fnPpar40+A6676fnPpar40);
             // The discount is compared with the item's own total, the discount added back as above
             // when the destination flag is 1.
-            if ( ( ( AV22DescontoItem == 1 ) && ( A6209fnPvrDesctoItem > A2402fnpprToT+A6209fnPvrDesctoItem ) ) || ( ( AV22DescontoItem != 1 ) && ( A6209fnPvrDesctoItem > A2402fnpprToT ) ) )
+            if ( A6209fnPvrDesctoItem > A2402fnpprToT+( ( AV22DescontoItem == 1 ) ? A6209fnPvrDesctoItem : 0 ) )
             {
                AV12xmsg = "ERRO 483: Valor do desconto maior que valor total no Produto: " + A474mprocod;
                AV13erro01 = 1;

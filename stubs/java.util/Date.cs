@@ -6,17 +6,13 @@ namespace java.util
 	{
 		private int year = 70, month, day = 1, hours, minutes, seconds;
 
-		public Date()
-		{
-			System.DateTime now = System.DateTime.Now;
-			year = now.Year - 1900; month = now.Month - 1; day = now.Day;
-			hours = now.Hour; minutes = now.Minute; seconds = now.Second;
-		}
+		public Date() : this(System.DateTime.Now) { }
 
 		// Milliseconds since 1 January 1970; the stand-in keeps whole seconds only.
-		public Date(long ms)
+		public Date(long ms) : this(new System.DateTime(1970, 1, 1).AddMilliseconds(ms)) { }
+
+		private Date(System.DateTime d)
 		{
-			System.DateTime d = new System.DateTime(1970, 1, 1).AddMilliseconds(ms);
 			year = d.Year - 1900; month = d.Month - 1; day = d.Day;
 			hours = d.Hour; minutes = d.Minute; seconds = d.Second;
 		}
