@@ -608,16 +608,7 @@ namespace Tests
 		{
 			using (Screen s = new Screen())
 			{
-				IGxContext db = Database(s);
-				Registers();
-				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrsenha, dusrstabl, dusrConect01) VALUES (7, 'ANA', @p0, 'A', 0)", Scrambled(db, "ABC123"));
-				Screen.Sql("INSERT INTO BABUOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'TELROLOR', 3)");
-				Screen.Sql("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('TELROLOR', 0)");
-				Screen.Sql("INSERT INTO RGOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'TELROLOR', 3)");
-				int caixaPDV = 0;
-				Open(db, 1, 7, 2, ref caixaPDV, DateTime.Today);
-				Entry(101, 10, "DN", 150m);
-				Screen.Sql("UPDATE calan SET calnrCH = @p0", caixaPDV);
+				IGxContext db = ShiftWithAnEntry(s);
 				Screen.Sql("UPDATE gpLan SET gpLdtFecha = @p0", DateTime.Today);
 				Launch(s, new[] { "0", "7", Scrambled(db, "ABC123") }, lockstart => lockstart.cleanup(), p =>
 				{
@@ -635,22 +626,30 @@ namespace Tests
 			}
 		}
 
+		// User 7 (ANA, level 3 on "TELROLOR") with today's shift of PDV register 2 open and a
+		// 150.00 money entry in it.
+		private static IGxContext ShiftWithAnEntry(Screen s)
+		{
+			IGxContext db = Database(s);
+			Registers();
+			Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrsenha, dusrstabl, dusrConect01) VALUES (7, 'ANA', @p0, 'A', 0)", Scrambled(db, "ABC123"));
+			Screen.Sql("INSERT INTO BABUOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'TELROLOR', 3)");
+			Screen.Sql("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('TELROLOR', 0)");
+			Screen.Sql("INSERT INTO RGOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'TELROLOR', 3)");
+			int caixaPDV = 0;
+			Open(db, 1, 7, 2, ref caixaPDV, DateTime.Today);
+			Entry(101, 10, "DN", 150m);
+			Screen.Sql("UPDATE calan SET calnrCH = @p0", caixaPDV);
+			return db;
+		}
+
 		// A shift still open has no closing date: Imprimir prints its cash book up to the server's date.
 		[Fact]
 		public void MainWindowPrintsAnOpenShiftUpToTheServersDate()
 		{
 			using (Screen s = new Screen())
 			{
-				IGxContext db = Database(s);
-				Registers();
-				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrsenha, dusrstabl, dusrConect01) VALUES (7, 'ANA', @p0, 'A', 0)", Scrambled(db, "ABC123"));
-				Screen.Sql("INSERT INTO BABUOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'TELROLOR', 3)");
-				Screen.Sql("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('TELROLOR', 0)");
-				Screen.Sql("INSERT INTO RGOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'TELROLOR', 3)");
-				int caixaPDV = 0;
-				Open(db, 1, 7, 2, ref caixaPDV, DateTime.Today);
-				Entry(101, 10, "DN", 150m);
-				Screen.Sql("UPDATE calan SET calnrCH = @p0", caixaPDV);
+				IGxContext db = ShiftWithAnEntry(s);
 				Launch(s, new[] { "0", "7", Scrambled(db, "ABC123") }, lockstart => lockstart.cleanup(), p =>
 				{
 					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGrid");
