@@ -1313,8 +1313,11 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(6);
 				}
-				if ( (pr_default.getStatus(6) != 101) && ( T00B98_A1destcod[0] == A1destcod ) && ( T00B98_A1378gpLnrCx[0] == A1378gpLnrCx ) && ( T00B98_A6820gpLDseq[0] == A6820gpLDseq ) )
+				if ( (pr_default.getStatus(6) != 101) )
 				{
+					A1destcod = T00B98_A1destcod[0];
+					A1378gpLnrCx = T00B98_A1378gpLnrCx[0];
+					A6820gpLDseq = T00B98_A6820gpLDseq[0];
 					RcdFound496 = 1;
 				}
 			}
@@ -1332,8 +1335,11 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(7);
 				}
-				if ( (pr_default.getStatus(7) != 101) && ( T00B99_A1destcod[0] == A1destcod ) && ( T00B99_A1378gpLnrCx[0] == A1378gpLnrCx ) && ( T00B99_A6820gpLDseq[0] == A6820gpLDseq ) )
+				if ( (pr_default.getStatus(7) != 101) )
 				{
+					A1destcod = T00B99_A1destcod[0];
+					A1378gpLnrCx = T00B99_A1378gpLnrCx[0];
+					A6820gpLDseq = T00B99_A6820gpLDseq[0];
 					RcdFound496 = 1;
 				}
 			}
@@ -1858,6 +1864,9 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(12) != 101) )
 			{
 				RcdFound496 = 1;
+				A1destcod = T00B914_A1destcod[0];
+				A1378gpLnrCx = T00B914_A1378gpLnrCx[0];
+				A6820gpLDseq = T00B914_A6820gpLDseq[0];
 			}
 			/* Load Subordinate Levels */
 		}
@@ -1869,6 +1878,9 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(12) != 101) )
 			{
 				RcdFound496 = 1;
+				A1destcod = T00B914_A1destcod[0];
+				A1378gpLnrCx = T00B914_A1378gpLnrCx[0];
+				A6820gpLDseq = T00B914_A6820gpLDseq[0];
 			}
 		}
 
