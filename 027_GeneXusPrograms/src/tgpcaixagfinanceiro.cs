@@ -2167,7 +2167,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// Next record. Cursor 5 starts at the current key. Rows equal to the current key are
-		/// skipped, and RcdFound480 is 1 only when a different row follows. The found key is not
+		/// skipped, and RcdFound480 is 1 only when a different row follows. The found key is
 		/// copied into the A fields.
 		/// </summary>
 		protected void move_next( )
@@ -2181,8 +2181,13 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(5);
 				}
-				if ( (pr_default.getStatus(5) != 101) && ( T00BA7_A1destcod[0] == A1destcod ) && ( T00BA7_A1378gpLnrCx[0] == A1378gpLnrCx ) && ( T00BA7_A2250gpLCnrlan[0] == A2250gpLCnrlan ) && ( StringUtil.StrCmp(T00BA7_A2251gpLCdoctipo[0], A2251gpLCdoctipo) == 0 ) && ( T00BA7_A5993gpLCseq[0] == A5993gpLCseq ) )
+				if ( (pr_default.getStatus(5) != 101) )
 				{
+					A1destcod = T00BA7_A1destcod[0];
+					A1378gpLnrCx = T00BA7_A1378gpLnrCx[0];
+					A2250gpLCnrlan = T00BA7_A2250gpLCnrlan[0];
+					A2251gpLCdoctipo = T00BA7_A2251gpLCdoctipo[0];
+					A5993gpLCseq = T00BA7_A5993gpLCseq[0];
 					RcdFound480 = 1;
 				}
 			}
@@ -2203,8 +2208,13 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(6);
 				}
-				if ( (pr_default.getStatus(6) != 101) && ( T00BA8_A1destcod[0] == A1destcod ) && ( T00BA8_A1378gpLnrCx[0] == A1378gpLnrCx ) && ( T00BA8_A2250gpLCnrlan[0] == A2250gpLCnrlan ) && ( StringUtil.StrCmp(T00BA8_A2251gpLCdoctipo[0], A2251gpLCdoctipo) == 0 ) && ( T00BA8_A5993gpLCseq[0] == A5993gpLCseq ) )
+				if ( (pr_default.getStatus(6) != 101) )
 				{
+					A1destcod = T00BA8_A1destcod[0];
+					A1378gpLnrCx = T00BA8_A1378gpLnrCx[0];
+					A2250gpLCnrlan = T00BA8_A2250gpLCnrlan[0];
+					A2251gpLCdoctipo = T00BA8_A2251gpLCdoctipo[0];
+					A5993gpLCseq = T00BA8_A5993gpLCseq[0];
 					RcdFound480 = 1;
 				}
 			}
