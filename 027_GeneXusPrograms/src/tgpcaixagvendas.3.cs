@@ -738,8 +738,9 @@ namespace GeneXus.Programs {
 
       protected void Valid_Gplmdoctipo( )
       {
-         // The document type lookup runs only while AV9Ok01 is 0; once a previous lookup set it
-         // nonzero, later exits from this field skip the call and keep the earlier result.
+         // AV9Ok01 is shared with the client and attendant lookups, so it is cleared first and the
+         // document type lookup runs on every exit from this field.
+         AV9Ok01 = 0;
          if ( AV9Ok01 == 0 )
          {
             // These three byte outputs of pvedoc are reset to 0 before each call and their results
