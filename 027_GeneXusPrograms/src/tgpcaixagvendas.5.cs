@@ -145,8 +145,12 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(6);
             }
-            if ( (pr_default.getStatus(6) != 101) && ( T00BE8_A1destcod[0] == A1destcod ) && ( T00BE8_A1378gpLnrCx[0] == A1378gpLnrCx ) && ( T00BE8_A4574gpLMnrlan[0] == A4574gpLMnrlan ) && ( StringUtil.StrCmp(T00BE8_A1427gpLMpro[0], A1427gpLMpro) == 0 ) )
+            if ( (pr_default.getStatus(6) != 101) )
             {
+               A1destcod = T00BE8_A1destcod[0];
+               A1378gpLnrCx = T00BE8_A1378gpLnrCx[0];
+               A4574gpLMnrlan = T00BE8_A4574gpLMnrlan[0];
+               A1427gpLMpro = T00BE8_A1427gpLMpro[0];
                RcdFound390 = 1;
             }
          }
@@ -164,8 +168,12 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(7);
             }
-            if ( (pr_default.getStatus(7) != 101) && ( T00BE9_A1destcod[0] == A1destcod ) && ( T00BE9_A1378gpLnrCx[0] == A1378gpLnrCx ) && ( T00BE9_A4574gpLMnrlan[0] == A4574gpLMnrlan ) && ( StringUtil.StrCmp(T00BE9_A1427gpLMpro[0], A1427gpLMpro) == 0 ) )
+            if ( (pr_default.getStatus(7) != 101) )
             {
+               A1destcod = T00BE9_A1destcod[0];
+               A1378gpLnrCx = T00BE9_A1378gpLnrCx[0];
+               A4574gpLMnrlan = T00BE9_A4574gpLMnrlan[0];
+               A1427gpLMpro = T00BE9_A1427gpLMpro[0];
                RcdFound390 = 1;
             }
          }
