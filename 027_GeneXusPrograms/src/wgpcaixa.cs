@@ -711,17 +711,17 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Print action. AV30contabil01 is zeroed before the call, so the contabil flag read at
-		/// start is overwritten for this screen.
+		/// Print action. A zero contabil value is passed to the call, and the contabil flag read
+		/// at start is kept for this screen.
 		/// </summary>
 		protected void E13VPT2( )
 		{
 			eventLevelContext();
-			AV30contabil01 = 0;
+			GXt_int16 = 0;
 			GXt_int7 = 0;
 			GXt_int1 = 0;
 			GXt_int8 = 0;
-			new GeneXus.Programs.pgplanc(context, remoteHandle, base.context ).execute( ref  AV12destcod, ref  A1378gpLnrCx, ref  GXt_int7, ref  AV15usr, ref  AV30contabil01, ref  AV10dtlan, ref  AV13turno, ref  GXt_int1, ref  AV39flagProdutos01, ref  GXt_int8) ;
+			new GeneXus.Programs.pgplanc(context, remoteHandle, base.context ).execute( ref  AV12destcod, ref  A1378gpLnrCx, ref  GXt_int7, ref  AV15usr, ref  GXt_int16, ref  AV10dtlan, ref  AV13turno, ref  GXt_int1, ref  AV39flagProdutos01, ref  GXt_int8) ;
 			edtavDestcod.setValue( AV12destcod );
 			// Writes the register number returned by the called program back into the selected
 			// row. This is skipped while the grid is loading because there is then no stable
@@ -745,8 +745,8 @@ namespace GeneXus.Programs {
 			/* 'DO_FECHA' Routine */
 			eventLevelContext();
 			AV14Ok01 = 0;
-			// The close needs a service date; DateTime.MinValue stands for an empty date.
-			if ( (DateTime.MinValue==AV10dtlan) )
+			// The close needs a closing date; DateTime.MinValue stands for an empty date.
+			if ( (DateTime.MinValue==AV29dtfecha) )
 			{
 				AV14Ok01 = 1;
 				GXutil.msg( me(), "Informe Dt.de Fechamento!!!");
