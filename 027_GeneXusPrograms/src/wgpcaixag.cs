@@ -608,8 +608,11 @@ namespace GeneXus.Programs {
          GXt_char4 = "" ;
          new pveparam(context, remoteHandle, base.context ).execute( ref  GXt_char6, ref  AV32parmRPL03, ref  GXt_char5, ref  GXt_char4, ref  AV33vr8) ;
          // The server date from start-up is formatted with "/" separators, and a midnight time is
-         // appended, giving "<date> 00:00:00". If start-up never set the date, DateTime.MinValue
-         // is what gets formatted.
+         // appended, giving "<date> 00:00:00". If start-up never set the date, nothing is written.
+         if ( AV7datasrv == DateTime.MinValue )
+         {
+            return;
+         }
          AV34xDtH = context.localUtil.DToC( AV7datasrv, 2, "/")+" 00:00:00" ;
          // The code is assigned again because the previous call received it by reference and may
          // have changed it.
