@@ -701,11 +701,12 @@ namespace GeneXus.Programs {
 
       public override void cleanup( )
       {
-         // exitExecuted is set on the first cleanup. Later calls still run the remaining steps.
-         if ( ! exitExecuted )
+         // exitExecuted is set on the first cleanup. Later calls return without repeating the steps.
+         if ( exitExecuted )
          {
-            exitExecuted = true;
+            return;
          }
+         exitExecuted = true;
          stopThreads();
          CloseOpenCursors();
          com.genexus.Application.cleanup(base.context, this, remoteHandle);
