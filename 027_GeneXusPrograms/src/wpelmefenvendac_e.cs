@@ -663,6 +663,7 @@ namespace GeneXus.Programs {
 							// Stored before any call, so the caller receives the sale number even
 							// if a later step fails.
 							AV54pedidoC = A4574gpLMnrlan;
+							AV39Erro01 = 0;
 							// Only sales with a fiscal document number have an NFC-e to cancel.
 							// For the others, the sale is cancelled directly as long as AV39Erro01
 							// is zero.
