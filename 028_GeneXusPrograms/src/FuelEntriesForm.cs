@@ -2218,7 +2218,7 @@ namespace GeneXus.Programs {
       {
          // Level 1 may only read records. Level 2 may only insert. Level 3 may do everything
          // except delete. Any other nonzero level has no restriction here.
-         if ( ( AV8nivel == 1 ) && ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) ) )
+         if ( ( AV8nivel == 1 ) && ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) ) )
          {
             pushError("Permissão: Consulta !!!");
             AnyError = 1;
