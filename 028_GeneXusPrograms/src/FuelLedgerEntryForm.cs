@@ -1918,8 +1918,11 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(8);
 				}
-				if ( (pr_default.getStatus(8) != 101) && ( T00BF14_A4572gpMdestcod[0] == A4572gpMdestcod ) && ( T00BF14_A2774gpMdata[0] == A2774gpMdata ) && ( StringUtil.StrCmp(T00BF14_A474mprocod[0], A474mprocod) == 0 ) )
+				if ( (pr_default.getStatus(8) != 101) )
 				{
+					A4572gpMdestcod = T00BF14_A4572gpMdestcod[0];
+					A2774gpMdata = T00BF14_A2774gpMdata[0];
+					A474mprocod = T00BF14_A474mprocod[0];
 					RcdFound315 = 1;
 				}
 			}
@@ -1940,8 +1943,11 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(9);
 				}
-				if ( (pr_default.getStatus(9) != 101) && ( T00BF15_A4572gpMdestcod[0] == A4572gpMdestcod ) && ( T00BF15_A2774gpMdata[0] == A2774gpMdata ) && ( StringUtil.StrCmp(T00BF15_A474mprocod[0], A474mprocod) == 0 ) )
+				if ( (pr_default.getStatus(9) != 101) )
 				{
+					A4572gpMdestcod = T00BF15_A4572gpMdestcod[0];
+					A2774gpMdata = T00BF15_A2774gpMdata[0];
+					A474mprocod = T00BF15_A474mprocod[0];
 					RcdFound315 = 1;
 				}
 			}
@@ -2539,6 +2545,9 @@ namespace GeneXus.Programs {
 			RcdFound315 = 0;
 			if ( (pr_default.getStatus(16) != 101) )
 			{
+				A4572gpMdestcod = T00BF22_A4572gpMdestcod[0];
+				A2774gpMdata = T00BF22_A2774gpMdata[0];
+				A474mprocod = T00BF22_A474mprocod[0];
 				RcdFound315 = 1;
 			}
 		}
@@ -2549,6 +2558,9 @@ namespace GeneXus.Programs {
 			RcdFound315 = 0;
 			if ( (pr_default.getStatus(16) != 101) )
 			{
+				A4572gpMdestcod = T00BF22_A4572gpMdestcod[0];
+				A2774gpMdata = T00BF22_A2774gpMdata[0];
+				A474mprocod = T00BF22_A474mprocod[0];
 				RcdFound315 = 1;
 			}
 		}
@@ -2570,7 +2582,7 @@ namespace GeneXus.Programs {
 			// Permission levels come from psenhan in OnStartEvent. Level 1 is read-only. Level 2
 			// may insert but not update or delete. Level 3 may insert and update but not delete.
 			// Any other non-zero level may do everything.
-			if ( ( AV8nivel == 1 ) && ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) ) )
+			if ( ( AV8nivel == 1 ) && ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) ) )
 			{
 				pushError("Permissão: Consulta !!!");
 				AnyError = 1;
