@@ -1059,7 +1059,7 @@ namespace GeneXus.Programs {
             // is stored as 1500 with 0.7.
             A2789gpMBencI = NumberUtil.Trunc( AV173Gpmbencf, 0);
             A2790gpMBencF = NumberUtil.Trunc( AV132gpLBencLT, 0);
-            AV200difEnc = (long)(AV200difEnc+AV132gpLBencLT-NumberUtil.Trunc( AV132gpLBencLT, 0));
+            AV200difEnc = (decimal)(AV200difEnc+AV132gpLBencLT-NumberUtil.Trunc( AV132gpLBencLT, 0));
             A7104gpMBpar11 = (decimal)(AV132gpLBencLT-NumberUtil.Trunc( AV132gpLBencLT, 0));
             A2791gpMBafe = AV133gpLBafe;
             A2792gpMBvbico = AV106prven;
@@ -1375,8 +1375,7 @@ namespace GeneXus.Programs {
             AV190estA2 = (decimal)(A2776gpMestA+A3153gpMsqtAb);
             AV192gpMNqtde2 = 0;
             AV193qtdeVendida = 0;
-            // AV200difEnc is a long. Each addition is cast back to a whole number, so only whole
-            // litres are carried, never the fractions themselves.
+            // The meter fractions are summed as a decimal, so fractions below one litre are kept.
             AV200difEnc = 0;
             pr_default.execute(42, new Object[] {A4572gpMdestcod, A2774gpMdata, A474mprocod, AV191gpMtan2});
             c2798gpMNqtde = P00RC44_A2798gpMNqtde[0];
@@ -1392,7 +1391,7 @@ namespace GeneXus.Programs {
                A7104gpMBpar11 = P00RC45_A7104gpMBpar11[0];
                A3158gpMBico = P00RC45_A3158gpMBico[0];
                AV193qtdeVendida = (decimal)(AV193qtdeVendida+A2790gpMBencF-A2789gpMBencI-A2791gpMBafe);
-               AV200difEnc = (long)(AV200difEnc+A7104gpMBpar11);
+               AV200difEnc = (decimal)(AV200difEnc+A7104gpMBpar11);
                pr_default.readNext(43);
             }
             pr_default.close(43);
@@ -1912,7 +1911,7 @@ namespace GeneXus.Programs {
       private int A6175lfProSeqItem ;
       private int GX_INS318 ;
       private long AV186CodRelErros ;
-      private long AV200difEnc ;
+      private decimal AV200difEnc ;
       private long A2163lfdoc ;
       private decimal AV73chAv ;
       private decimal AV74chPre ;
