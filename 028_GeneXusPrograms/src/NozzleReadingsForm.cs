@@ -2116,6 +2116,10 @@ namespace GeneXus.Programs
 				}
 				if ( (pr_default.getStatus(6) != 101) && ! ( ( T00BG8_A4572gpMdestcod[0] == A4572gpMdestcod ) && ( T00BG8_A2774gpMdata[0] == A2774gpMdata ) && ( StringUtil.StrCmp(T00BG8_A474mprocod[0], A474mprocod) == 0 ) && ( T00BG8_A3158gpMBico[0] == A3158gpMBico ) ) )
 				{
+					A4572gpMdestcod = T00BG8_A4572gpMdestcod[0] ;
+					A2774gpMdata = T00BG8_A2774gpMdata[0] ;
+					A474mprocod = T00BG8_A474mprocod[0] ;
+					A3158gpMBico = T00BG8_A3158gpMBico[0] ;
 					RcdFound317 = 1;
 				}
 			}
@@ -2673,11 +2677,11 @@ namespace GeneXus.Programs
 
 		protected void AfterConfirmBG317( )
 		{
-			// Permission levels returned by psenhan: 1 allows query only, so insert and update are
-			// refused; 2 also allows insert, so update and delete are refused; 3 allows everything
+			// Permission levels returned by psenhan: 1 allows query only, so insert, update and
+			// delete are refused; 2 also allows insert, so update and delete are refused; 3 allows everything
 			// except delete. Any other non-zero level passes every mode. Level 0 never gets here,
 			// because OnStartEvent closes the form first.
-			if ( AV8nivel == 1 && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 || StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) )
+			if ( AV8nivel == 1 && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 || StringUtil.StrCmp(Gx_mode, "UPD") == 0 || StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
 			{
 				pushError("Permissão: Consulta !!!");
 				AnyError = 1 ;
