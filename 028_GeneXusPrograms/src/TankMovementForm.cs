@@ -1397,8 +1397,11 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(5);
 				}
-				if ( (pr_default.getStatus(5) != 101) && ( T006X7_A4596gpTdestcod[0] == A4596gpTdestcod ) && ( T006X7_A1359gpTan[0] == A1359gpTan ) && ( T006X7_A4847gpTMdata[0] == A4847gpTMdata ) )
+				if ( (pr_default.getStatus(5) != 101) )
 				{
+					A4596gpTdestcod = T006X7_A4596gpTdestcod[0];
+					A1359gpTan = T006X7_A1359gpTan[0];
+					A4847gpTMdata = T006X7_A4847gpTMdata[0];
 					RcdFound402 = 1;
 				}
 			}
@@ -1418,8 +1421,11 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(6);
 				}
-				if ( (pr_default.getStatus(6) != 101) && ( T006X8_A4596gpTdestcod[0] == A4596gpTdestcod ) && ( T006X8_A1359gpTan[0] == A1359gpTan ) && ( T006X8_A4847gpTMdata[0] == A4847gpTMdata ) )
+				if ( (pr_default.getStatus(6) != 101) )
 				{
+					A4596gpTdestcod = T006X8_A4596gpTdestcod[0];
+					A1359gpTan = T006X8_A1359gpTan[0];
+					A4847gpTMdata = T006X8_A4847gpTMdata[0];
 					RcdFound402 = 1;
 				}
 			}
@@ -1926,6 +1932,9 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(10) != 101) )
 			{
 				RcdFound402 = 1;
+				A4596gpTdestcod = T006X12_A4596gpTdestcod[0];
+				A1359gpTan = T006X12_A1359gpTan[0];
+				A4847gpTMdata = T006X12_A4847gpTMdata[0];
 			}
 		}
 
@@ -1936,6 +1945,9 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(10) != 101) )
 			{
 				RcdFound402 = 1;
+				A4596gpTdestcod = T006X12_A4596gpTdestcod[0];
+				A1359gpTan = T006X12_A1359gpTan[0];
+				A4847gpTMdata = T006X12_A4847gpTMdata[0];
 			}
 		}
 
