@@ -21,6 +21,7 @@ namespace GeneXus.Programs {
 		protected short A2292gpBico ;
 		protected short A1destcod ;
 		protected short AV18flag01 ;
+		protected short LastgpBico ;
 		protected int InitialCashBoxNumber ;
 		protected int FinalCashBoxNumber ;
 		protected int CashBoxNumber ;
@@ -299,9 +300,9 @@ namespace GeneXus.Programs {
 		public void autoRefresh_flow08( GXSubfile subfile ,
 										bool loadedFirstTime )
 		{
-			// The grid reloads when either cash-box limit differs from the values at the last
-			// load. Changing only the nozzle does not trigger a reload on its own.
-			if ( ( FinalCashBoxNumber != LastFinalCashBoxNumber ) || ( InitialCashBoxNumber != LastInitialCashBoxNumber ) || ( ( ! loadedFirstTime ) && ( ! isLoadAtStartup_flow08() ) ) )
+			// The grid reloads when either cash-box limit or the nozzle differs from the values at
+			// the last load.
+			if ( ( FinalCashBoxNumber != LastFinalCashBoxNumber ) || ( InitialCashBoxNumber != LastInitialCashBoxNumber ) || ( A2292gpBico != LastgpBico ) || ( ( ! loadedFirstTime ) && ( ! isLoadAtStartup_flow08() ) ) )
 			{
 				subfile.refresh();
 				resetSubfileConditions_flow08();
@@ -314,9 +315,10 @@ namespace GeneXus.Programs {
 		public void resetSubfileConditions_flow08( )
 		{
 			// These values are remembered so that autoRefresh_flow08 can detect a change in the
-			// cash-box range on the next pass.
+			// cash-box range or the nozzle on the next pass.
 			LastFinalCashBoxNumber = FinalCashBoxNumber ;
 			LastInitialCashBoxNumber = InitialCashBoxNumber ;
+			LastgpBico = A2292gpBico ;
 		}
 		public void resetSearchConditions_flow08( bool defaults )
 		{
