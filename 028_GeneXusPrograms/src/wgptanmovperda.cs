@@ -383,6 +383,8 @@ namespace GeneXus.Programs {
          else
          {
             AV55dtlan = AV52dataI;
+            AV53Dias = (short)(DateTimeUtil.DDiff(AV51dataF,AV52dataI)+1);
+            edtavDias.setValue( (long)(AV53Dias));
             // The loop moves one day at a time from the start date through the end date, both
             // included. If the end date is before the start date, nothing is posted, yet the
             // success message below is still shown.
@@ -405,9 +407,8 @@ namespace GeneXus.Programs {
                   {
                      // The total is divided by the day count and truncated to a whole number, so
                      // any remainder is never posted. Example: 100 over 3 days posts 33 per day
-                     // and 99 in all; -7 over 2 days posts -3 per day. AV53Dias is filled only
-                     // when the end-date field loses focus, so a value left over from an earlier
-                     // range can be used here, and a zero day count makes this division throw.
+                     // and 99 in all; -7 over 2 days posts -3 per day. AV53Dias is recomputed
+                     // from the current dates before the loop, so it is always at least one here.
                      AV13gpTMperda = NumberUtil.Trunc( AV54PerdaSobra/ (decimal)(AV53Dias), 0);
                      new TankMovementPosting(context, remoteHandle, base.context ).execute( ref  AV10destcod, ref  AV27gpTan, ref  AV15mprocod, ref  AV12gpTMsaldo, ref  AV14mkardoc, ref  UserId, ref  AV55dtlan, ref  AV13gpTMperda, ref  AV16modo059, ref  OperationOption, ref  TotalDifference, ref  AV19GPestoque01) ;
                      edtavGptan.setValue( (long)(AV27gpTan));
