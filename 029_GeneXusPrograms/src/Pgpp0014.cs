@@ -836,7 +836,7 @@ namespace GeneXus.Programs
 						((string[]) buf[18])[0] = rslt.getString(19, 7);
 						((int[]) buf[19])[0] = rslt.getInt(20);
 						((short[]) buf[20])[0] = rslt.getShort(21);
-						((long[]) buf[21])[0] = rslt.getLong(22);
+						((long[]) buf[21])[0] = rslt.getLong(23);
 						return;
 					// Items without an EST row for the same destcod are dropped by the inner join.
 					// They are neither printed nor totalled. Lines come ordered by group value
