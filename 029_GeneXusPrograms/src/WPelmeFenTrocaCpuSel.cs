@@ -370,10 +370,13 @@ namespace GeneXus.Programs {
          // The selected row's values become the output parameters. The sale order, nozzle,
          // previous meter reading and current meter reading are returned, while the location and
          // pump go back unchanged.
-         AV14pedido = A2238gpCOMped;
-         AV13bico = A2292gpBico;
-         AV11EncAnt = A7699gpCOMencerranteI;
-         AV12EncAtual = A5865gpCOMencerrante;
+         if ( this.subGridelement1.inValidElement() )
+         {
+            AV14pedido = A2238gpCOMped;
+            AV13bico = A2292gpBico;
+            AV11EncAnt = A7699gpCOMencerranteI;
+            AV12EncAtual = A5865gpCOMencerrante;
+         }
          // Choosing a row closes the screen at once. Because canCleanup always returns true here,
          // confirmation always ends the modal.
          if (canCleanup()) {
