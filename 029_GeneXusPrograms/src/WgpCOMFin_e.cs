@@ -878,9 +878,11 @@ namespace GeneXus.Programs {
                   }
                }
             }
-            // The entry fields are cleared after every posting. The posting is only reported as
+            // The entry fields are cleared after every successful posting. The posting is only reported as
             // done in the message when it got this far. The exchange section goes back to its
-            // DN/Dinheiro defaults, which match startup.
+            // DN/Dinheiro defaults, which match startup. pgpcomfin's print path returns 0 even
+            // after its commit, so a printed posting always clears them.
+            if ( ( AV10Ok01 != 1 ) && ( AV52imprime01 == 0 ) ) return;
             AV42dclicod = 0;
             edtavDclicod.setValue( AV42dclicod );
             AV43dclinome = "";
