@@ -609,7 +609,7 @@ public class wgpcomlan : com.genexus.ui.GXWorkpanel
 				AV27Grava01 = 0 ;
 			}
 		}
-		if ( AV27Grava01 == 1 && (AV26catrans>0) && AV23OutrasD <= 0 )
+		if ( AV27Grava01 == 1 && AV23OutrasD <= 0 )
 		{
 			GXutil.msg( me(), "Informe valor maior que ZERO !!!");
 			setFocus(edtavOutrasd);
