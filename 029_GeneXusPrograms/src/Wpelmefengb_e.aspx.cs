@@ -238,6 +238,9 @@ namespace GeneXus.Programs {
 					 AV129xmsg = "Sub VerifPendenciasNF -> O pedido: "+StringUtil.Trim( StringUtil.Str( (decimal)(AV91pedaux), 10, 0))+" foi processado pelo NorviRex, e já foi processado pelo faturamento.";
 					 new pgeralog(context, remoteHandle, base.context ).execute(  "",  AV209Pgmname,  AV129xmsg) ;
 					 AV227GXLvl753 = 0;
+					 AV48fnNFeCodStatus = 0;
+					 AV49fnNFeID = "";
+					 AV200fnNFeModoEmissao = 0;
 					 /* Using cursor W01AL16 */
 					 pr_default.execute(14, new Object[] {AV20destcod, AV47fnCod, AV115SerieNF});
 					 while ( (pr_default.getStatus(14) != 101) )
