@@ -104,6 +104,7 @@ namespace GeneXus.Programs {
 		{
 			// Strips the extension and a leading "u", then upper-cases, so "upelmefencom.exe"
 			// becomes "PELMEFENCOM" for the comparisons below.
+			AV10exeName = System.Diagnostics.Process.GetCurrentProcess().MainModule.ModuleName;
 			AV10exeName = StringUtil.StringReplace( AV10exeName, ".exe", "");
 			if ( StringUtil.StrCmp(StringUtil.Substring( AV10exeName, 1, 1), "u") == 0 )
 			{
