@@ -464,10 +464,9 @@ namespace GeneXus.Programs {
 								AV90vaux = AV90vaux+" EF"+StringUtil.PadL( StringUtil.Trim( StringUtil.Str( A5892capEncerrante, 15, 3)), 11, "0");
 								AV90vaux = AV90vaux+" V"+StringUtil.Trim( StringUtil.Str( A477capqtped, 17, 3));
 								AV90vaux = StringUtil.PadR( StringUtil.Trim( AV90vaux), 48, " ");
-								// The buffer keeps growing across rows, and the whole of it is
-								// sent on each pass. The line for row n therefore also contains
-								// every earlier row.
-								AV89msgEncerr = AV89msgEncerr + AV90vaux;
+								// The buffer holds only this row's meter line, which is sent on
+								// each pass.
+								AV89msgEncerr = AV90vaux;
 								GXt_char17 = "MSG_GERENCIAL_TEF";
 								GXt_char16 = "";
 								GXt_char15 = "";
@@ -574,6 +573,7 @@ namespace GeneXus.Programs {
 				A1378gpLnrCx = AV61nrcaixa;
 				A2292gpBico = AV74Bico;
 				A1425gpLBafe = NumberUtil.Trunc( AV16qtde, 3);
+				AV75qtdeI = (long)(AV16qtde*1000);
 				A1416gpLBencLT = (decimal)(AV75qtdeI)/ (decimal)(1000);
 				if ( A6221gpLBpar02 == Convert.ToDecimal( 0 ) )
 				{
@@ -1258,7 +1258,7 @@ namespace GeneXus.Programs {
 			 new ParDef("@AV91gpTan",GXType.Int16,2,0)
 			 };
 			 def= new CursorDef[] {
-					 new CursorDef("P00472", "SELECT [capcod], [destcod], [capTP], [dclicod], [capdtemi], [capNrCx], [capGPstatus], [fLcod], [capdtalt], [capcx], [captranscx], [capusr] FROM [capedP] WITH (UPDLOCK) WHERE [destcod] = @AV8destcod and [capcod] = @AV14pedido ORDER BY [destcod], [capcod]  OPTION (FAST 1) ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmP00472,1, GxCacheFrequency.OFF ,true,true )
+					 new CursorDef("P00472", "SELECT [capcod], [destcod], [capTP], [dclicod], [capdtemi], [capNrCx], [capGPstatus], [fLcod], [capdtalt], [capcx], [captranscx], [capusr] FROM [caped] WITH (UPDLOCK) WHERE [destcod] = @AV8destcod and [capcod] = @AV14pedido ORDER BY [destcod], [capcod]  OPTION (FAST 1) ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmP00472,1, GxCacheFrequency.OFF ,true,true )
 					,new CursorDef("P00473", "SELECT [capcod], [destcod], [capBico], [mdepcod], [mprocod], [mpronome], [mproprven], [capqtped], [capprTot], [mumcod], [capEncerranteI], [capEncerrante], [capseq], [capSEQitem] FROM [capedP] WITH (UPDLOCK) WHERE [destcod] = @AV8destcod and [capcod] = @AV14pedido ORDER BY [destcod], [capcod], [capseq] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmP00473,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P00475", "UPDATE [capedP] SET [capseq]=@capseq  WHERE [destcod] = @destcod and [capcod] = @capcod and [capSEQitem] = @capSEQitem and [mprocod] = @mprocod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00477)
 					,new CursorDef("P00476", "UPDATE [caped] SET [capTP]=@capTP, [capNrCx]=@capNrCx, [capGPstatus]=@capGPstatus, [fLcod]=@fLcod, [capdtalt]=@capdtalt, [capcx]=@capcx, [captranscx]=@captranscx, [capusr]=@capusr  WHERE [destcod] = @destcod and [capcod] = @capcod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00475)
