@@ -112,8 +112,8 @@ namespace GeneXus.Programs
                   }
                }
                AV192txRef = StringUtil.Trim( A2251gpLCdoctipo);
-               // Set for every row, closed or not, so the next row's comparison is always against
-               // this row's type.
+               // Set for every row, closed or not; a row that is not closed clears it again below,
+               // so the next closed row always does its own lookup.
                AV181rdoctipo = A2251gpLCdoctipo;
                S171();
                if (returnInSub)
@@ -123,6 +123,10 @@ namespace GeneXus.Programs
                   pr_default.close(17);
                   returnInSub = true;
                   return;
+               }
+               if ( StringUtil.StrCmp(A1381gpLfech, "S") != 0 )
+               {
+                  AV181rdoctipo = "";
                }
                // These temporaries go by ref and the callee may write to them, so each call starts
                // from zero. Only the entry amount is sent, in the third decimal slot.
