@@ -769,11 +769,11 @@ namespace GeneXus.Programs
 			// Inputs add to whatever AV103TTEnt the earlier subroutines have already built up: the
 			// closing float, expenses and other receipts.
 			AV103TTEnt = AV103TTEnt + AV198dinheiroF + AV235gpLDvalor + AV220gpLRecOres;
-			// This test reads the last row's fuel total (A1395), not the summed AV221. When it
-			// holds, or when the mode is 9, this formula runs after the one above and replaces it.
+			// This test reads the summed fuel total (AV221). When it is zero or less, or when the
+			// mode is 9, this formula is used instead of the one above.
 			// It adds the truncated fuel variance and subtracts the customer value. Example: 1000
 			// + 200 + 0 + 0 + 50 + 1.25 + 30 + 100 - 5 = 1376.25.
-			if ( ( ( A1395gpLttGcb <= Convert.ToDecimal( 0 )) || ( AV158modo059 == 9 ) ) )
+			if ( ( ( AV221gpLttGcb <= Convert.ToDecimal( 0 )) || ( AV158modo059 == 9 ) ) )
 			{
 				AV104TTsai = AV87VendasCB + AV84VendasPro + AV77trocoCH + AV78trocoDN + AV48ttrec + AV124varCB + AV229gpLPagORes + AV197dinheiroA - AV246varCli2;
 			}
