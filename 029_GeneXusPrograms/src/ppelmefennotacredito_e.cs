@@ -171,16 +171,16 @@ namespace GeneXus.Programs{
 			objppelmefennotacredito_e.AV16NotaCreditoVr = aP8_NotaCreditoVr;
 			objppelmefennotacredito_e.context.SetSubmitInitialConfig(context);
 			objppelmefennotacredito_e.initialize();
+			aP0_destcod=objppelmefennotacredito_e.AV8destcod;
+			aP1_ModImpressora=objppelmefennotacredito_e.AV11ModImpressora;
+			aP2_PortaImpressora=objppelmefennotacredito_e.AV12PortaImpressora;
+			aP3_pedido=objppelmefennotacredito_e.AV13pedido;
+			aP4_dclicod=objppelmefennotacredito_e.AV9dclicod;
+			aP5_dclinome=objppelmefennotacredito_e.AV10dclinome;
+			aP6_nrcaixa=objppelmefennotacredito_e.AV14nrcaixa;
+			aP7_vendAP=objppelmefennotacredito_e.AV15vendAP;
+			aP8_NotaCreditoVr=objppelmefennotacredito_e.AV16NotaCreditoVr;
 			System.Threading.ThreadPool.QueueUserWorkItem( new System.Threading.WaitCallback(executePrivateCatch),(Object)(objppelmefennotacredito_e));
-			aP0_destcod=this.AV8destcod;
-			aP1_ModImpressora=this.AV11ModImpressora;
-			aP2_PortaImpressora=this.AV12PortaImpressora;
-			aP3_pedido=this.AV13pedido;
-			aP4_dclicod=this.AV9dclicod;
-			aP5_dclinome=this.AV10dclinome;
-			aP6_nrcaixa=this.AV14nrcaixa;
-			aP7_vendAP=this.AV15vendAP;
-			aP8_NotaCreditoVr=this.AV16NotaCreditoVr;
 		}
 
 		private void executePrivateCatch( object stateInfo)
