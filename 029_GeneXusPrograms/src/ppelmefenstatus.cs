@@ -422,7 +422,7 @@ namespace GeneXus.Programs {
                   // Channel codes are compared as exact strings, unlike the numeric comparison in
                   // layouts 1 and 2, so the case and padding of c00 must match. The run returns at
                   // the first matching position, before any item is updated.
-                  if ( (StringUtil.StrCmp(AV105canal1, AV27c00) == 0) || (StringUtil.StrCmp(AV25canal2, AV27c00) == 0) || (StringUtil.StrCmp(AV103canal3, AV27c00) == 0) || (StringUtil.StrCmp(AV104canal4, AV27c00) == 0) )
+                  if ( ( StringUtil.StrCmp(StringUtil.Trim( AV27c00), "") != 0 ) && ( (StringUtil.StrCmp(AV105canal1, AV27c00) == 0) || (StringUtil.StrCmp(AV25canal2, AV27c00) == 0) || (StringUtil.StrCmp(AV103canal3, AV27c00) == 0) || (StringUtil.StrCmp(AV104canal4, AV27c00) == 0) ) )
                   {
                      AV28st00 = AV19status;
                      AV106xvar60 = AV23Parm1;
