@@ -297,8 +297,7 @@ public class ppelmefentrocacpu : GeneXus.Windows.GXWinProcedure
                A1destcod = P00TZ3_A1destcod[0];
                A7179gpBLcod = P00TZ3_A7179gpBLcod[0];
                A7866gpBBbico = P00TZ3_A7866gpBBbico[0];
-               // Keeps the pump and seq of the row just read, because cursor 3 uses them after
-               // this loop has ended.
+               // Keeps the pump and seq of the row just read for the seal delete of cursor 3.
                AV23seqx = A7179gpBLcod;
                AV24bombax = A7161gpBombaCod;
                // Deletes the nozzle row just read and flags gpBombasBico as changed so cached
@@ -306,14 +305,14 @@ public class ppelmefentrocacpu : GeneXus.Windows.GXWinProcedure
                pr_default.execute(2, new Object[] {A1destcod, A7161gpBombaCod, A7179gpBLcod, A7866gpBBbico});
                pr_default.close(2);
                dsDefault.SmartCacheProvider.SetUpdated("gpBombasBico");
+               // Removes the seal record for the pump and seq of this row, then marks the
+               // gpBombasLacre cache as changed.
+               pr_default.execute(3, new Object[] {AV8destcod, AV24bombax, AV23seqx});
+               pr_default.close(3);
+               dsDefault.SmartCacheProvider.SetUpdated("gpBombasLacre");
                pr_default.readNext(1);
             }
             pr_default.close(1);
-            // Removes the seal record for the pump and seq kept by the inner loop, then marks the
-            // gpBombasLacre cache as changed.
-            pr_default.execute(3, new Object[] {AV8destcod, AV24bombax, AV23seqx});
-            pr_default.close(3);
-            dsDefault.SmartCacheProvider.SetUpdated("gpBombasLacre");
             pr_default.readNext(0);
          }
          pr_default.close(0);
@@ -364,6 +363,10 @@ public class ppelmefentrocacpu : GeneXus.Windows.GXWinProcedure
          A7174gpBLdtApli = AV12gpBLdtApli;
          A7173gpBLlacre = AV13gpBLlacre;
          A7839gpBLlacreAtual = AV14gpBLlacreAtual;
+         if ( StringUtil.StrCmp(StringUtil.Trim( AV14gpBLlacreAtual), "") == 0 )
+         {
+            AV29gpBLpar11 = 1;
+         }
          A7844gpBLpar11 = AV29gpBLpar11;
          A7840gpBLtecnicoCNPJ = AV15gpBLtecnicoCNPJ;
          A7841gpBLtecnicoCPF = AV16gpBLtecnicoCPF;
@@ -373,6 +376,7 @@ public class ppelmefentrocacpu : GeneXus.Windows.GXWinProcedure
          A7849gpBLpar16 = AV26gpBLjustificativa + "Ð" + AV27gpBLsolucao + "Ð";
          A7842gpBLmotivo = AV17gpBLmotivo;
          A7850gpBLusr = AV18usr;
+         new pdtsrvh(context, remoteHandle, jContext ).execute( ref  AV19dtAlt) ;
          A7851gpBLdtAlt = AV19dtAlt;
          pr_default.execute(5, new Object[] {A1destcod, A7161gpBombaCod, A7179gpBLcod, A7173gpBLlacre, A7174gpBLdtApli, A7839gpBLlacreAtual, A7840gpBLtecnicoCNPJ, A7841gpBLtecnicoCPF, A7842gpBLmotivo, A7843gpBLpar10, A7844gpBLpar11, A7849gpBLpar16, A7850gpBLusr, A7851gpBLdtAlt});
          pr_default.close(5);
