@@ -672,7 +672,7 @@ namespace GeneXus.Programs {
          }
          pr_default.close(11);
          /* Using cursor P007T15 */
-         pr_default.execute(13, new Object[] {AV51capqtped, AV42ttLiq, AV60qtItens, AV29destcod, AV34pedidoOrig});
+         pr_default.execute(13, new Object[] {AV38ttLitros, AV42ttLiq, AV60qtItens, AV29destcod, AV34pedidoOrig});
          pr_default.close(13);
          dsDefault.SmartCacheProvider.SetUpdated("PelmeFen") ;
          dsDefault.SmartCacheProvider.SetUpdated("PelmeFen") ;
