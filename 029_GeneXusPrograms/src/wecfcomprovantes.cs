@@ -360,6 +360,7 @@ namespace GeneXus.Programs {
 			((GUIObject)(edtavDclicod)).setValue( (long)(AV11dclicod) );
 			AV12dclinome = "" ;
 			((GUIObject)(edtavDclinome)).setValue( AV12dclinome );
+			AV14dclicgccpf = "";
 			AV9vrLan = 0;
 			edtavVrlan.setValue( AV9vrLan );
 			AV10obs = "" ;
@@ -395,6 +396,7 @@ namespace GeneXus.Programs {
 		{
 			/* 'VALIDA CLIENTE' Routine */
 			AV13ok01 = 0;
+			AV14dclicgccpf = "";
 			if ( AV11dclicod > 0 )
 			{
 				/* Using cursor W00VP5 */
@@ -523,10 +525,10 @@ namespace GeneXus.Programs {
 			GXt_char1 = "";
 			GXt_char8 = "";
 			GXt_int9 = 9;
-			// The customer name, the amount and the document number (A44dclicgccpf) go out by ref,
+			// The customer name, the amount and the document number (AV14dclicgccpf) go out by ref,
 			// and the callee may rewrite them. The two controls are refreshed afterwards so the
 			// screen shows the values after the call.
-			new pecfimpcomandos(context, remoteHandle, base.context ).execute( ref  GXt_char6, ref  AV6impMod, ref  GXt_char5, ref  GXt_char4, ref  GXt_char3, ref  GXt_char2, ref  AV12dclinome, ref  GXt_decimal7, ref  AV9vrLan, ref  GXt_char1, ref  GXt_char8, ref  A44dclicgccpf, ref  GXt_int9, ref  AV17ECFerro09) ;
+			new pecfimpcomandos(context, remoteHandle, base.context ).execute( ref  GXt_char6, ref  AV6impMod, ref  GXt_char5, ref  GXt_char4, ref  GXt_char3, ref  GXt_char2, ref  AV12dclinome, ref  GXt_decimal7, ref  AV9vrLan, ref  GXt_char1, ref  GXt_char8, ref  AV14dclicgccpf, ref  GXt_int9, ref  AV17ECFerro09) ;
 			((GUIObject)(edtavDclinome)).setValue( AV12dclinome );
 			edtavVrlan.setValue( AV9vrLan );
 			GXt_char10 = "TOTALIZA_RECEB";
