@@ -466,6 +466,7 @@ namespace GeneXus.Programs {
 			edtavDclicod.setValue( AV11dclicod );
 			AV12dclinome = "";
 			edtavDclinome.setValue( AV12dclinome );
+			AV41dcliend = "";
 			AV9vrLan = 0;
 			edtavVrlan.setValue( AV9vrLan );
 			AV10obs = "";
@@ -618,6 +619,7 @@ namespace GeneXus.Programs {
 				if (true) break;
 			}
 			pr_default.close(3);
+			AV31erroTEF09 = 0;
 			// The card flow runs only when the payment type has a card code, card processing is
 			// enabled for this destination, and the card configuration returned a nonzero
 			// parameter; otherwise the receipt prints directly.
@@ -651,7 +653,7 @@ namespace GeneXus.Programs {
 				}
 			}
 			// The receipt is printed only when no card step failed. With no card step the error
-			// code stays at whatever value it last held, which is zero on the first run.
+			// code stays at zero, as it is cleared before each Confirm's card flow.
 			if ( AV31erroTEF09 == 0 )
 			{
 				new pdtsrvh(context, remoteHandle, base.context ).execute( ref  AV40dataHs) ;
