@@ -998,6 +998,7 @@ namespace GeneXus.Programs
 			edtavXpesquisa.setValue( AV51xPesquisa );
 			AV59pesquisaPlaca01 = 0;
 			AV63AchouPlaca01 = 0;
+			AV9ok01 = 0;
 			if ( StringUtil.StrCmp(AV51xPesquisa, "") != 0 )
 			{
 				// The search text is treated as a number only when reformatting its numeric value,
