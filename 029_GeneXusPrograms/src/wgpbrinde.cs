@@ -367,6 +367,12 @@ namespace GeneXus.Programs {
             if ( ( AV19Flag01 == 0 ) && ( AV15dclicod > 0 ) )
             {
                GXutil.msg( me(), "Informe Código do Cliente!!!");
+               AV15dclicod = 0;
+               edtavDclicod.setValue(AV15dclicod);
+               AV16dclinome = "";
+               edtavDclinome.setValue(AV16dclinome);
+               AV17dclibonus = 0;
+               edtavDclibonus.setValue(AV17dclibonus);
                setFocus( edtavDclicod);
             }
          }
