@@ -727,10 +727,10 @@ namespace GeneXus.Programs {
             if ( StringUtil.StrCmp(AV61gerador, "CS") == 0 )
             {
                AV58parmExe = "SOLVARO.exe";
-               // The arguments are the screen's user code right-aligned in 10 columns, a space and
-               // the password. For example, user 7 gives nine spaces, then "7", then " " and the
-               // password.
-               AV62Parametros = StringUtil.Str( (decimal)(AV15usr), 10, 0) + " " + AV56senha;
+               // The arguments are the user code entered at login right-aligned in 10 columns, a
+               // space and the password. For example, user 7 gives nine spaces, then "7", then " "
+               // and the password.
+               AV62Parametros = StringUtil.Str( (decimal)(AV16usr2), 10, 0) + " " + AV56senha;
                System.Diagnostics.Process.Start(AV58parmExe, AV62Parametros);
             }
             AV58parmExe = "SOLVARO " + StringUtil.Str( (decimal)(AV16usr2), 10, 0) + " " + AV56senha;
