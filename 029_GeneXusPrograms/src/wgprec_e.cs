@@ -1168,7 +1168,7 @@ namespace GeneXus.Programs
                      new pnfcecabecalhorodape(context, remoteHandle, base.context ).execute( ref  GXt_char16, ref  AV58impMod, ref  AV79PortaImpressora, ref  AV24dempcod, ref  AV144cabecalho) ;
                      if ( AV58impMod == 1 )
                      {
-                        AV142txtImp += AV144cabecalho;
+                        AV142txtImp = AV144cabecalho;
                         AV142txtImp += "<ce><b>COMPROVANTE DE PAGAMENTO</b></ce><l></l>" ;
                         AV142txtImp += "<ce>------------------------</ce><l></l>" ;
                         AV142txtImp = AV142txtImp + "<ce>" + context.localUtil.Format( AV18dataHs, "99/99/9999 99:99:99") + "</ce>" ;
