@@ -693,6 +693,7 @@ namespace GeneXus.Programs {
                   edtavNrcaixa.setValue( (long)(AV17nrcaixa) );
                   if ( AV38impLib09 == 0 )
                   {
+                     AV14Ok01 = 0;
                      GXt_int7 = 1;
                      GXt_char8 = "";
                      GXt_char5 = "ENVIAR";
