@@ -366,13 +366,14 @@ namespace GeneXus.Programs {
                   return;
                case 21 :
                   ((short[]) buf[0])[0] = rslt.getShort(1);
-                  ((short[]) buf[1])[0] = rslt.getShort(2);
-                  ((short[]) buf[2])[0] = rslt.getShort(3);
-                  ((string[]) buf[3])[0] = rslt.getString(4, 30);
-                  ((string[]) buf[4])[0] = rslt.getString(5, 2);
-                  ((DateTime[]) buf[5])[0] = rslt.getGXDate(6);
-                  ((short[]) buf[6])[0] = rslt.getShort(7);
-                  ((string[]) buf[7])[0] = rslt.getString(8, 15);
+                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
+                  ((short[]) buf[2])[0] = rslt.getShort(2);
+                  ((short[]) buf[3])[0] = rslt.getShort(3);
+                  ((string[]) buf[4])[0] = rslt.getString(4, 30);
+                  ((string[]) buf[5])[0] = rslt.getString(5, 2);
+                  ((DateTime[]) buf[6])[0] = rslt.getGXDate(6);
+                  ((short[]) buf[7])[0] = rslt.getShort(7);
+                  ((string[]) buf[8])[0] = rslt.getString(8, 15);
                   return;
                case 22 :
                   ((int[]) buf[0])[0] = rslt.getInt(1);

@@ -395,7 +395,7 @@ public partial class wpelmefengb_e : GXWorkpanel
             W01AL22_AV103qtdeItens, W01AL22_A486capprTot
             }
             , new Object[] {
-            W01AL23_A2292gpBico, W01AL23_A1destcod, W01AL23_A2235gpBativo, W01AL23_A1358gpBdesc, W01AL23_A2213gpBcanal, W01AL23_A3094gpBdtIpro, W01AL23_A3156gpBpar1, W01AL23_A474mprocod
+            W01AL23_A2292gpBico, W01AL23_n2292gpBico, W01AL23_A1destcod, W01AL23_A2235gpBativo, W01AL23_A1358gpBdesc, W01AL23_A2213gpBcanal, W01AL23_A3094gpBdtIpro, W01AL23_A3156gpBpar1, W01AL23_A474mprocod
             }
             , new Object[] {
             W01AL24_A2238gpCOMped, W01AL24_A2292gpBico, W01AL24_n2292gpBico, W01AL24_A4585gpCOMdestcod, W01AL24_A2239gpCOMbico
