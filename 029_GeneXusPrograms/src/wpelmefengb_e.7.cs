@@ -93,12 +93,16 @@ namespace GeneXus.Programs
 					AV111SDT_gpBicoItem.gxTpr_Gpbcanal = A2213gpBcanal;
 					AV111SDT_gpBicoItem.gxTpr_Gpbdtipro = A3094gpBdtIpro;
 					AV111SDT_gpBicoItem.gxTpr_Ativo01 = 1;
-					// The status is set only when the flag value is positive and is never cleared
-					// here, so once one row sets "F" on the shared item, every later row cloned
-					// from it also carries "F".
+					// The status is "F" when the flag value is positive and empty otherwise, so a
+					// status set for one row does not carry over to later rows cloned from the
+					// shared item.
 					if ( A3156gpBpar1 > 0 )
 					{
 						AV111SDT_gpBicoItem.gxTpr_Status = "F";
+					}
+					else
+					{
+						AV111SDT_gpBicoItem.gxTpr_Status = "";
 					}
 					// Codtmp holds the same one-based position the row gets on screen, matching
 					// the numbered label group it fills.
