@@ -77,10 +77,11 @@ namespace GeneXus.Programs {
                   return;
                case 1 :
                   ((short[]) buf[0])[0] = rslt.getShort(1);
-                  ((short[]) buf[1])[0] = rslt.getShort(2);
-                  ((short[]) buf[2])[0] = rslt.getShort(3);
-                  ((int[]) buf[3])[0] = rslt.getInt(4);
-                  ((short[]) buf[4])[0] = rslt.getShort(5);
+                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
+                  ((short[]) buf[2])[0] = rslt.getShort(2);
+                  ((short[]) buf[3])[0] = rslt.getShort(3);
+                  ((int[]) buf[4])[0] = rslt.getInt(4);
+                  ((short[]) buf[5])[0] = rslt.getShort(5);
                   return;
                case 2 :
                   ((short[]) buf[0])[0] = rslt.getShort(1);

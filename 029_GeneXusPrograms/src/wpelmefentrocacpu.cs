@@ -1798,7 +1798,7 @@ namespace GeneXus.Programs
                   W00VE2_A1destcod, W00VE2_A7179gpBLcod, W00VE2_A7161gpBombaCod, W00VE2_A7857gpBBpedido, W00VE2_A7853gpBBencerranteAtual, W00VE2_A7852gpBBencerranteAnt, W00VE2_A7866gpBBbico
                }
                , new Object[] {
-                  W00VE3_A2292gpBico, W00VE3_A1destcod, W00VE3_A2235gpBativo, W00VE3_A7161gpBombaCod, W00VE3_A2771gpBpdv
+                  W00VE3_A2292gpBico, W00VE3_n2292gpBico, W00VE3_A1destcod, W00VE3_A2235gpBativo, W00VE3_A7161gpBombaCod, W00VE3_A2771gpBpdv
                }
                , new Object[] {
                   W00VE4_A4585gpCOMdestcod, W00VE4_A1destcod, W00VE4_A2238gpCOMped, W00VE4_A2292gpBico, W00VE4_n2292gpBico, W00VE4_A7699gpCOMencerranteI, W00VE4_n7699gpCOMencerranteI, W00VE4_A5865gpCOMencerrante, W00VE4_A7161gpBombaCod, W00VE4_A2771gpBpdv
