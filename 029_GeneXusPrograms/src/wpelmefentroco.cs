@@ -256,6 +256,7 @@ namespace GeneXus.Programs
             return  ;
          }
          subwpelmefentroco06 = new subwpelmefentroco06();
+         AV8ttTrocoCH = 0 ;
          /* Using cursor W019U2 */
          pr_default.execute(0, new Object[] {AV9destcod, AV10nrCaixa});
          // The cursor takes the destination and cash box, and rows are read until the cursor
