@@ -194,6 +194,7 @@ namespace GeneXus.Programs {
 				AV228xPesquisaAux = (long)(NumberUtil.Val( AV226xPesquisa, "."));
 				AV224cpf01 = 0;
 				AV191Achou01 = 0;
+				AV229pesquisaPlaca01 = 0;
 				AV227xPesquisa2 = StringUtil.Trim( StringUtil.Str( (decimal)(AV228xPesquisaAux), 14, 0));
 				// The search text is rebuilt from its numeric value and left-padded with zeros to
 				// its own length. It matches the original only if every character is a digit, so
@@ -277,7 +278,7 @@ namespace GeneXus.Programs {
 								setFocus(edtavXpesquisa);
 							}
 						}
-						if ( AV137ok01 == 1 )
+						if ( ( AV137ok01 == 1 ) && ( ( AV229pesquisaPlaca01 == 1 ) || ( ( StringUtil.StrCmp(StringUtil.Substring( AV226xPesquisa, 1, 4), "CART") == 0 ) && ( StringUtil.Len( AV226xPesquisa) == 8 ) ) ) )
 						{
 							// A card search sets the customer but is not copied into the plate
 							// field.
