@@ -609,7 +609,7 @@ namespace GeneXus.Programs {
 					edtavCapcod.setValue( AV11capcod );
 					AV37Flag01 = 1;
 				}
-				if ( ( StringUtil.StrCmp(AV21destID, "0013") == 0 ) || ( AV37Flag01 == 0 ) )
+				if ( ( ( StringUtil.StrCmp(AV21destID, "0013") == 0 ) || ( AV37Flag01 == 0 ) ) && ( AV37Flag01 != 9 ) )
 				{
 					new pgpp0013(context, remoteHandle, base.context ).execute( ref  AV20destcod, ref  AV11capcod, ref  AV28dtcaixa) ;
 					edtavCapcod.setValue( AV11capcod );
