@@ -1218,10 +1218,10 @@ namespace GeneXus.Programs {
 
       public override void standaloneModal( )
       {
-         // Level 1 may only view: insert and update are refused. Level 2 may view and insert:
+         // Level 1 may only view: insert, update and delete are refused. Level 2 may view and insert:
          // update and delete are refused. Level 3 may do everything except delete. Any other
          // non-zero level gets no restriction here.
-         if ( ( AV8nivel == 1 ) && ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) ) )
+         if ( ( AV8nivel == 1 ) && ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) ) )
          {
             // Setting AnyError stops the insert, update or delete in progress. keepFocus leaves
             // the cursor in the current field.
