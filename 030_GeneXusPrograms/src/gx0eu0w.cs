@@ -637,7 +637,7 @@ public class gx0eu0w : com.genexus.ui.GXWorkpanel
          return  ;
       }
       if ( radavTipoibge.isEventSource(eventSource) ) {
-         AV13tipoIBGE =  radavTipoibge.getValue() ;
+         AV13tipoIBGE =  (short)(radavTipoibge.getValue()) ;
          return  ;
       }
    }
@@ -690,15 +690,15 @@ public class gx0eu0w : com.genexus.ui.GXWorkpanel
       if ( ! exitExecuted )
       {
          exitExecuted = true;
+         // Background threads are stopped before cursors and the framework state are released, so
+         // nothing keeps using them afterwards. Connections are closed only when this form owns the
+         // context, meaning it was started as the main program.
+         stopThreads();
+         CloseOpenCursors();
+         com.genexus.Application.cleanup(base.context, this, remoteHandle);
+         base.cleanup();
+         if (IsMain) context.CloseConnections();
       }
-      // Background threads are stopped before cursors and the framework state are released, so
-      // nothing keeps using them afterwards. Connections are closed only when this form owns the
-      // context, meaning it was started as the main program.
-      stopThreads();
-      CloseOpenCursors();
-      com.genexus.Application.cleanup(base.context, this, remoteHandle);
-      base.cleanup();
-      if (IsMain) context.CloseConnections();
    }
 
    protected void CloseOpenCursors( )
