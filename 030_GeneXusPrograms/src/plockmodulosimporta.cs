@@ -101,7 +101,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GeneXus.Utils.GXUtil.SaveToEventLog( "LANLEDOR  6.03_P6", e);
-            throw e;
          }
       }
 
