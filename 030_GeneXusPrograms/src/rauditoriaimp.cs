@@ -223,7 +223,7 @@ namespace GeneXus.Programs {
           }
           getPrinter().GxSetDocName("Auditoria Imp") ;
           getPrinter().setModal(true);
-          P_lines = (int)(gxYPage);
+          P_lines = (int)(gxYPage-17);
           // Starting one past the last line makes the first H14S0 call take the page-break branch,
           // so the header is drawn before any body output.
           Gx_line = (int)(P_lines+1);
