@@ -922,7 +922,7 @@ namespace GeneXus.Programs
 					T000V5_A3238dempPFbCIF, T000V5_A3239dempPFencG, T000V5_A3240dempPFencM, T000V5_A3671dempPFiCIF, T000V5_A3672dempPFfator, T000V5_A3673dempPFbCusto, T000V5_A2762dempISS, T000V5_A852dempIRPJ, T000V5_A5038dempLogoB
 					}
 					, new Object[] {
-					T000V6_A4460gcPMcod
+					T000V6_A4460gcPMcod, T000V6_n4460gcPMcod
 					}
 					, new Object[] {
 					T000V7_A3799dempTabPISaliq, T000V7_A3800dempTabCOFINSaliq, T000V7_A4745dempCSLL, T000V7_A4746dempICMSbase, T000V7_A4747dempICMS, T000V7_A4408dempFtipoReg, T000V7_A4409dempFtipoIPI, T000V7_A4410dempFclassifPIS, T000V7_A4411dempFtipoDIF, T000V7_A4412dempFcodIBGE,
