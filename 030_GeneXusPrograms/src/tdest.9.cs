@@ -479,9 +479,8 @@ namespace GeneXus.Programs {
       /// </summary>
       public override void standaloneModal( )
       {
-         // Level 1 is view only, so insert and update are refused. Its delete case is not tested
-         // here.
-         if ( AV7nivel == 1 && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 || StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) )
+         // Level 1 is view only, so insert, update and delete are refused.
+         if ( AV7nivel == 1 && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 || StringUtil.StrCmp(Gx_mode, "UPD") == 0 || StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
          {
             // The message text is shown to the user as is. Keep it in step with the rule it
             // reports.
