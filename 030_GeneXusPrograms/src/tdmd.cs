@@ -1306,7 +1306,7 @@ public class tdmd : GXTransaction
 	{
 		// Each level's rule only matches the modes it forbids, so "DSP" mode, which is used while
 		// reading a record, is never refused.
-		if ( ( AV8nivel == 1 ) && ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) ) )
+		if ( ( AV8nivel == 1 ) && ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) ) )
 		{
 			pushError( "Permissão: Consulta !!!" );
 			AnyError = 1;
