@@ -24,6 +24,7 @@ namespace GeneXus.Programs
       {
          if ( ( id == 78 ) || ( id == 0 ) )
          {
+            ((com.genexus.ui.GXComboBox)dyndrepmd.getGXComponent()).removeAllItems();
             /* Using cursor T000Z2 */
             pr_default.execute(0);
             // Status 101 means the cursor has no more rows. An empty result leaves the loop at
