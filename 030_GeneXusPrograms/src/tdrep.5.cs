@@ -125,9 +125,12 @@ namespace GeneXus.Programs {
          pr_default.execute(3, new Object[] {n3232dcepIBGE, A3232dcepIBGE});
          if ( (pr_default.getStatus(3) == 101) )
          {
-            pushError("Não existe 'd IBGE'.");
-            AnyError = 1 ;
-            keepFocus();
+            if ( ! n3232dcepIBGE )
+            {
+               pushError("Não existe 'd IBGE'.");
+               AnyError = 1 ;
+               keepFocus();
+            }
          }
          A36dcepcid = T000Z5_A36dcepcid[0] ;
          A37dceppais = T000Z5_A37dceppais[0] ;
