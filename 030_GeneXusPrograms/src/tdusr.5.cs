@@ -556,12 +556,12 @@ namespace GeneXus.Programs {
                com.genexus.GXutil.msg( this.me( ), "Alteração NÃO Permitida (Somente Usr:Super-Master) !!!");
                AV13Ok01 = 1 ;
             }
-            // The new password goes through psenhac and is then saved by psenhagr for the record's
-            // own code A3dusrcod, not for AV12usr2. After a successful save the screen closes.
+            // The new password goes through psenhac and is then saved by psenhagr for the chosen
+            // target AV12usr2. After a successful save the screen closes.
             if ( AV13Ok01 == 0 )
             {
                new GeneXus.Programs.psenhac(context, remoteHandle, base.context).execute( ref  AV11senha) ;
-               new GeneXus.Programs.psenhagr(context, remoteHandle, base.context).execute( ref  A3dusrcod, ref  AV11senha) ;
+               new GeneXus.Programs.psenhagr(context, remoteHandle, base.context).execute( ref  AV12usr2, ref  AV11senha) ;
                ((com.genexus.ui.GUIObject)(edtdusrcod)).setValue( A3dusrcod );
                com.genexus.GXutil.msg( this.me( ), "Senha Alterada!!!");
                if ( this.canCleanup() )
