@@ -37,6 +37,7 @@ namespace GeneXus.Programs {
 				// saved here and restored after the pass whether or not it failed.
 				sMode41 = Gx_mode;
 				CONFIRM_14512( ) ;
+				IsConfirmed = (short)(0) ;
 				if ( AnyError == 0 )
 				{
 					/* Restore parent mode. */
