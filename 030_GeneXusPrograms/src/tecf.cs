@@ -1919,7 +1919,7 @@ namespace GeneXus.Programs
 		{
 			if ( AV8nivel == 1 )
 			{
-				if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) )
+				if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
 				{
 					pushError( "Permissão: Consulta !!!");
 					AnyError = 1;
