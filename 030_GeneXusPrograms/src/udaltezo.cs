@@ -571,6 +571,11 @@ namespace GeneXus.Programs
 						new pglobal(context, remoteHandle, base.context ).execute( ref  GXt_int2, ref  AV7usr, ref  GXt_char6, ref  GXt_char5, ref  GXt_char4, ref  GXt_char3) ;
 						edtavUsr.setValue(AV7usr);
 					}
+					else
+					{
+						AV7usr = 0;
+						edtavUsr.setValue(AV7usr);
+					}
 				}
 			}
 			else
