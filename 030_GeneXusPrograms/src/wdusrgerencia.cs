@@ -1122,6 +1122,7 @@ namespace GeneXus.Programs {
             E21V14A2 ();
          }
          else  if ( ((GXSubfileBase)subGrid).isEventSource(eventSource) ) {
+            E23V14A2 ();
          }
       }
 
