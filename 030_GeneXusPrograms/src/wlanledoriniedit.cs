@@ -565,6 +565,7 @@ namespace GeneXus.Programs {
          // holding the last row's values.
          eventLevelContext();
          AV35sel01 = 1;
+         eventLevelResetContext();
       }
 
       /// <summary>
