@@ -491,6 +491,7 @@ namespace GeneXus.Programs {
 							AV122xvrdescto = "0000000000000";
 						}
 						AV149xiof = "0000000000000";
+						AV150xvrabt = "0000000000000";
 						// Abatement is filled in only for type "2" entries with occurrence 4. Type
 						// "1" always sends zeros.
 						if ( StringUtil.StrCmp(A1714rlantipo, "2") == 0 )
@@ -774,8 +775,8 @@ namespace GeneXus.Programs {
 					AV155xcontareg = StringUtil.PadL( AV155xcontareg, 6, "0");
 					AV185xcontReg4 = StringUtil.Trim( StringUtil.Str( (decimal)(AV184contReg4), 10, 0));
 					AV185xcontReg4 = StringUtil.PadL( AV185xcontReg4, 2, "0");
-					AV56L4002 = AV56L4002+AV185xcontReg4+AV19L4003+"3"+AV155xcontareg;
-					AV187Ret = context.FileIOInstance.dfwptxt(AV56L4002, 400);
+					AV18L4004 = AV56L4002+AV185xcontReg4+AV19L4003+"3"+AV155xcontareg;
+					AV187Ret = context.FileIOInstance.dfwptxt(AV18L4004, 400);
 					AV187Ret = context.FileIOInstance.dfwnext();
 					AV179cont = 1 ;
 					AV184contReg4 = (short)(AV184contReg4+1) ;
