@@ -661,14 +661,20 @@ public class piegeracobae : GXWinProcedure
     {
        new pconvertedatastr(context, remoteHandle, jContext ).execute( ref  AV110dataVenc, ref  AV76Xdia, ref  AV78Xmes, ref  AV77Xano) ;
        // In February any day above 28 is capped at 28 so that the built date string can be parsed.
-       // For other months a day that does not exist, such as 31 in a 30-day month, is not capped.
-       if ( ( AV93diaBase > 28 ) && ( StringUtil.StrCmp(AV78Xmes, "02") == 0 ) )
+       // For other months a day that does not exist, such as 31 in a 30-day month, is capped at the
+       // last day of that month. The cap applies to this month only.
+       short diaVenc = AV93diaBase;
+       if ( ( diaVenc > 28 ) && ( StringUtil.StrCmp(AV78Xmes, "02") == 0 ) )
        {
-          AV93diaBase = 28;
+          diaVenc = 28;
+       }
+       if ( diaVenc > DateTime.DaysInMonth( AV110dataVenc.Year, AV110dataVenc.Month ) )
+       {
+          diaVenc = (short)(DateTime.DaysInMonth( AV110dataVenc.Year, AV110dataVenc.Month ));
        }
        // The day is left-padded to two digits: "00"+"5" = "005", and the 2 characters from
        // position 2 give "05"; "00"+"15" = "0015" gives "15".
-       AV72vaux = "00"+StringUtil.Trim( StringUtil.Str( (decimal)(AV93diaBase), 10, 0));
+       AV72vaux = "00"+StringUtil.Trim( StringUtil.Str( (decimal)(diaVenc), 10, 0));
        AV87tam = (short)(StringUtil.Len( AV72vaux)-1);
        AV76Xdia = StringUtil.Substring( AV72vaux, AV87tam, 2);
        AV94xdtvenc = AV76Xdia+"/"+AV78Xmes+"/"+AV77Xano;
@@ -830,6 +836,7 @@ public class piegeracobae : GXWinProcedure
        getPrinter().GxDrawText("Doc:", 510, Gx_line, 535, Gx_line+15, 0+256, 0, 0, 0) ;
        Gx_OldLine = Gx_line;
        Gx_line = (int)(Gx_line+16);
+       AV57OK01 = 1;
     }
   }
 
@@ -840,6 +847,7 @@ public class piegeracobae : GXWinProcedure
   protected void S151( )
   {
     /* 'GRAVA FIES' Routine */
+    short okPrincipal = AV57OK01;
     AV52doc = 0;
     AV70ser = "";
     GXt_char5 = "RTIT" ;
@@ -847,9 +855,9 @@ public class piegeracobae : GXWinProcedure
     /* Execute user subroutine: S121 */
     S121 ();
     if (returnInSub) return;
-    // OK01 is cleared here because the S121 search leaves it set. A failure below sets it again,
+    // OK01 is restored here because the S121 search overwrites it. A failure below sets it again,
     // which also skips the balance update for the month.
-    AV57OK01 = 0;
+    AV57OK01 = okPrincipal;
     A1712rtitcod = AV52doc;
     A1713rtitser = AV70ser;
     A1destcod = AV13destcod;
