@@ -658,7 +658,7 @@ namespace GeneXus.Programs {
                   // The due-date factor is written four characters wide. For example, 1000 days
                   // after the base date gives "1000". A factor of five or more digits would widen
                   // the barcode and move every later position.
-                  AV86xcodBarras = AV86xcodBarras+StringUtil.Str( (decimal)(AV92Fvencto), 4, 1);
+                  AV86xcodBarras = AV86xcodBarras+StringUtil.Str( (decimal)(AV92Fvencto), 4, 0);
                   // The amount becomes whole cents left-padded to ten digits, for example 123.45
                   // gives 12345 and then "0000012345". The long cast drops any fraction of a cent.
                   AV88vr = (long)(AV143vrtit*100);
@@ -804,6 +804,7 @@ namespace GeneXus.Programs {
                      AV132xcampo2 = AV132xcampo2+StringUtil.Trim( StringUtil.Str( (decimal)(AV115dv), 10, 0));
                      AV133xcampo3 = StringUtil.Substring( AV155barra1, 35, 1);
                      AV133xcampo3 = AV133xcampo3+StringUtil.Substring( AV155barra1, 36, 5);
+                     AV187Dbcolcondv = A2755dbcoLconDv;
                      AV133xcampo3 = AV133xcampo3+AV187Dbcolcondv;
                      AV133xcampo3 = AV133xcampo3+"000";
                      AV191xnumero = StringUtil.Trim( AV133xcampo3);
@@ -980,6 +981,7 @@ namespace GeneXus.Programs {
             if ( AV96imp == 1 )
             {
                AV58rtitcod = AV159tit1;
+               AV74dclicod = AV164clicod1;
                AV73rtitser = AV158ser1;
                AV168nrtitbco = (long)(NumberUtil.Val( AV142nossoNR1, "."));
                S111 ();
