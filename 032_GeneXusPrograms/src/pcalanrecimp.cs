@@ -654,7 +654,8 @@ namespace GeneXus.Programs {
 		/// <summary>
 		/// Reads one installment with the six-part key in AV49destcodDoc..AV46calclifor. It always
 		/// loads the shared fields. Once AV55imprime is 1 and REC01 is 0, it also prints the
-		/// installment, adds it to the paid total and change, and appends its authentication line.
+		/// installment and adds it to the paid total and change. Once AV55imprime is 1, it also
+		/// appends the installment's authentication line.
 		/// </summary>
 		protected void S111( )
 		{
@@ -756,7 +757,7 @@ namespace GeneXus.Programs {
 					AV56vrlanED = (decimal)(AV56vrlanED+A329calvrlan);
 					new pvetroco(context, remoteHandle, jContext ).execute( ref  A2749calvrDoc, ref  A329calvrlan, ref  AV67trocoED) ;
 				}
-				if ( ( AV55imprime == 1 ) && ( AV57REC01 == 0 ) )
+				if ( AV55imprime == 1 )
 				{
 					// The authentication is built as "[" + destination (2 digits) + cash box (4) +
 					// transaction (3) + posting date + store (2) + document (8) + series (2,
