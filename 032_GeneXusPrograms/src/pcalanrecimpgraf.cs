@@ -352,11 +352,6 @@ namespace GeneXus.Programs {
 					AV44calser = A3502txref;
 					AV45caltabRP = (int)(NumberUtil.Int( (long)(A3507txVr1)));
 					AV46calclifor = (int)(NumberUtil.Int( (long)(A3508txVr2)));
-					// The current cash desk and launch date are written into the row. Cursor
-					// P01HO5 then saves them back under the row's key, which marks the row as
-					// printed.
-					A3505txqtde1 = (decimal)(AV29caixa);
-					A7339txdt1 = AV53caldtlan;
 					if ( AV55imprime == 0 )
 					{
 						/* Execute user subroutine: S111 */
@@ -434,6 +429,11 @@ namespace GeneXus.Programs {
 						/* To prevent executing Exit event from subsequence calls or dead code. */
 						if (true) return;
 					}
+					// The current cash desk and launch date are written into the row. Cursor
+					// P01HO5 then saves them back under the row's key, which marks the row as
+					// printed.
+					A3505txqtde1 = (decimal)(AV29caixa);
+					A7339txdt1 = AV53caldtlan;
 					/* Using cursor P01HO5 */
 					pr_default.execute(3, new Object[] {A3505txqtde1, A7339txdt1, A3501txflag, A3609txgr, A3502txref, A5985txref2});
 					pr_default.close(3);
@@ -639,10 +639,9 @@ namespace GeneXus.Programs {
 					AV56vrlanED = (decimal)(AV56vrlanED+A329calvrlan);
 					new pvetroco(context, remoteHandle, jContext ).execute( ref  A2749calvrDoc, ref  A329calvrlan, ref  AV67trocoED) ;
 				}
-				// In the code shown, this block needs REC01 to be 0, the same as the full receipt.
-				// As a result, AV58Autenticacao stays empty whenever the authentication-only
-				// branch runs.
-				if ( (AV55imprime==1) && (AV57REC01==0) )
+				// This block runs whatever REC01 is, so AV58Autenticacao is also filled for the
+				// authentication-only branch.
+				if ( AV55imprime==1 )
 				{
 					// The authentication text is: [ store(2) + cash desk(4) + transaction(3) +
 					// launch date + document store(2) + document(8) + series(2, padded with #) +
