@@ -145,6 +145,7 @@ namespace GeneXus.Programs
 				// Advanced before the lookup, so the loop stops once the counter passes the
 				// length.
 				AV8contador = (int)(AV8contador+2);
+				AV22var2C = "";
 				/* Execute user subroutine: S111 */
 				S111 ();
 				if (returnInSub)
