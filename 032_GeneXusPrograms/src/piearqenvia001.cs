@@ -214,7 +214,7 @@ namespace GeneXus.Programs {
                AV58vaux = "00000000" + StringUtil.Trim( AV159xconta);
                AV59tam = (short)(StringUtil.Len( AV58vaux)-7);
                AV159xconta = StringUtil.Substring( AV58vaux, AV59tam, 8);
-               AV160xdv = StringUtil.Substring( A705dbcoident, 10, 1);
+               AV160xdv = StringUtil.Substring( A705dbcoident, 14, 1);
                AV58vaux = "0" + StringUtil.Trim( AV160xdv);
                AV59tam = (short)(StringUtil.Len( AV58vaux));
                AV160xdv = StringUtil.Substring( AV58vaux, AV59tam, 1);
@@ -535,6 +535,7 @@ namespace GeneXus.Programs {
                   AV122xvrdescto = "0000000000000";
                }
                AV149xiof = "0000000000000";
+               AV150xvrabt = "0000000000000";
                if ( StringUtil.StrCmp(A1714rlantipo, "2") == 0 )
                {
                   if ( A1752rlanCEocorr == 4 )
