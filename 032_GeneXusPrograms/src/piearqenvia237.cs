@@ -515,7 +515,8 @@ namespace GeneXus.Programs {
 						AV122xvrdescto = "0000000000000";
 					}
 					AV149xiof = "0000000000000";
-					// Type "2" writes the rebate amount only for occurrence 4. Every other type
+					AV150xvrabt = "0000000000000";
+					// Type "2" writes the rebate amount only for occurrence 4. Every other case
 					// writes zeros.
 					if ( StringUtil.StrCmp(A1714rlantipo, "2") == 0 )
 					{
@@ -568,7 +569,7 @@ namespace GeneXus.Programs {
 					// fixed width, so a field that comes out longer or shorter shifts all the
 					// columns after it.
 					AV56L4002 = AV130xtrans + "00000000000000000000" + AV110xcartbco + AV158xag + AV159xconta + AV160xdv + AV142xtitemp + "00000000" + AV152xtitbco + AV177xdac + "0000000000";
-					AV19L4003 = "20           2  " + AV156xinst1 + AV144xtit + AV114xser + AV116xdtvenc + AV117xvrtit + "000" + AV146xcodag + AV147xespec + AV148xident + AV118xdtemi + AV156xinst1 + AV157xinst2 + AV121xjrmora + AV124xdtdescto + AV122xvrdescto + AV149xiof + AV150xvrabt + AV138L249 + "                                                            " + AV155xcontareg;
+					AV19L4003 = "20           2  " + AV112xocorr + AV144xtit + AV114xser + AV116xdtvenc + AV117xvrtit + "000" + AV146xcodag + AV147xespec + AV148xident + AV118xdtemi + AV156xinst1 + AV157xinst2 + AV121xjrmora + AV124xdtdescto + AV122xvrdescto + AV149xiof + AV150xvrabt + AV138L249 + "                                                            " + AV155xcontareg;
 					AV18L4004 = AV56L4002 + AV19L4003;
 					// Writes exactly 400 characters per record, followed by a line break.
 					AV181Ret = (decimal)(context.FileIOInstance.dfwptxt( AV18L4004, 400));
