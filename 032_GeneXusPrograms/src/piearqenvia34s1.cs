@@ -152,7 +152,7 @@ public class piearqenvia34s1 : GXWinProcedure
       AV32espaco = StringUtil.Space( 55);
       AV105esp294 = StringUtil.Space( 294);
       AV151esp393 = StringUtil.Space( 393);
-      AV74contareg = 0;
+      AV74contareg = 1;
       AV64ximp = 0;
       AV190empBase = AV8destcod;
       /* Using cursor P007W2 */
@@ -288,7 +288,7 @@ public class piearqenvia34s1 : GXWinProcedure
          {
             AV64ximp = 1;
          }
-         // The counter starts at 0 and the header is fixed as record 000001. So the first detail
+         // The counter starts at 1 and the header is fixed as record 000001. So the first detail
          // gets 2, and the trailer gets the number after the last detail.
          if ( AV64ximp > 0 )
          {
@@ -524,10 +524,11 @@ public class piearqenvia34s1 : GXWinProcedure
       AV179tamanho = (short)(StringUtil.Len( AV170xnr));
       AV184contador = AV179tamanho;
       AV185xcont = 0;
-      // The loop runs once per character, but each pass takes two digits, so the later passes find
-      // the counter at zero. The digits they read are then the ones still held from the last pass.
-      while ( AV185xcont < AV179tamanho )
+      // The loop runs until every character is read, each pass taking up to two digits. A pass
+      // that finds only one digit left adds zero for the second.
+      while ( AV184contador > 0 )
       {
+         AV173x2 = 0;
          if ( AV184contador > 0 )
          {
             AV172x1 = (long)(NumberUtil.Val( StringUtil.Substring( AV170xnr, AV184contador, 1), "."));
