@@ -533,13 +533,17 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp(A1714rlantipo, "2") == 0 )
 					{
 						// Only type "2" with occurrence 4 sends the rebate amount. Other type "2"
-						// rows keep whatever rebate text the previous row left.
+						// rows send zeros.
 						if ( A1752rlanCEocorr == 4 )
 						{
 							AV150xvrabt = StringUtil.Str( A1745rlanCEvrabt, 10, 0);
 							AV58vaux = "0000000000000" + StringUtil.Trim( AV150xvrabt);
 							AV59tam = (short)(StringUtil.Len( AV58vaux)-12);
 							AV150xvrabt = StringUtil.Substring( AV58vaux, AV59tam, 13);
+						}
+						else
+						{
+							AV150xvrabt = "0000000000000";
 						}
 					}
 					else
