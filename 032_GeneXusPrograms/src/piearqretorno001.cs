@@ -286,10 +286,15 @@ namespace GeneXus.Programs
             }
             // AV58vaux still holds the header's position-2 character when this loop starts; it is
             // overwritten by each record's type character, and the loop ends only after a record
-            // whose type is "9" has been handled. A file with no "9" record depends on the reader
-            // returning something that eventually sets it.
+            // whose type is "9" has been handled. A file with no "9" record ends when the reader
+            // reaches the end of the file.
             while ( StringUtil.StrCmp(AV58vaux, "9") != 0 )
             {
+               AV193Ret = context.FileIOInstance.dfrnext( );
+               if ( AV193Ret != 0 )
+               {
+                  break;
+               }
                GXt_int1 = context.FileIOInstance.dfrgtxt( out  AV18L400, 400);
                AV193Ret = GXt_int1;
                AV58vaux = StringUtil.Substring( AV18L400, 1, 1);
@@ -321,7 +326,7 @@ namespace GeneXus.Programs
                AV185rparcod = 9001;
                // Only type "7" records are matched and posted. The trailer ("9") and any other
                // type skip both posting and printing.
-               if ( StringUtil.StrCmp(AV58vaux, "7") != 0 )
+               if ( StringUtil.StrCmp(AV58vaux, "7") == 0 )
                {
                   /* Execute user subroutine: 'LOCALIZA' */
                   S111 ();
