@@ -300,6 +300,10 @@ public class piearqretorno104 : GeneXus.Windows.GXWinProcedure
 			while ( StringUtil.StrCmp(AV58vaux, "9") != 0 )
 			{
 				AV192Ret = context.FileIOInstance.dfrnext();
+				if ( AV192Ret != 0 )
+				{
+					break;
+				}
 				GXt_int1 = context.FileIOInstance.dfrgtxt( out AV18L400, 400);
 				AV192Ret = GXt_int1;
 				// Each record is read as one 400-character line, and StringUtil.Substring
@@ -500,7 +504,6 @@ public class piearqretorno104 : GeneXus.Windows.GXWinProcedure
 								AV143xvr = StringUtil.Substring( AV18L400, 153, 13);
 								AV162vr = NumberUtil.Val( AV143xvr, ".");
 								A1737rlanvrtit = AV162vr/ (decimal)(100);
-								AV171vrtit = (decimal)(AV171vrtit+A1737rlanvrtit);
 								// In the update branch the type "9" paid value is first set
 								// without interest and then recomputed with interest further down.
 								// The later assignment is the one that gets written.
