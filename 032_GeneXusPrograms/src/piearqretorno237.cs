@@ -308,13 +308,17 @@ namespace GeneXus.Programs {
                this.cleanup();
                if (true) return;
             }
-            // Detail loop: it runs until a record whose first character is "9" is read, so a file
-            // with no such record never leaves this loop. Each pass reads exactly one 400-byte
+            // Detail loop: it runs until a record whose first character is "9" is read, or until
+            // the file has no more lines to read. Each pass reads exactly one 400-byte
             // line, overwriting AV18L400, so every field below is taken from the current record
             // only.
             while ( StringUtil.StrCmp(AV58vaux, "9") != 0 )
             {
                AV195Ret = (decimal)(context.FileIOInstance.dfrnext( )) ;
+               if ( AV195Ret != 0 )
+               {
+                  break;
+               }
                GXt_int1 = context.FileIOInstance.dfrgtxt( out  AV18L400, 400) ;
                AV195Ret = (decimal)(GXt_int1) ;
                AV58vaux = StringUtil.Substring( AV18L400, 1, 1) ;
