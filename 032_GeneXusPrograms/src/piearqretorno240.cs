@@ -275,6 +275,12 @@ namespace GeneXus.Programs {
                while ( StringUtil.StrCmp(AV191tiporeg, "5") != 0 )
                {
                   AV204Ret = (decimal)(context.FileIOInstance.dfrnext());
+                  if ( AV204Ret != 0 )
+                  {
+                     AV191tiporeg = "5";
+                     AV57vaux = "9";
+                     break;
+                  }
                   GXt_int1 = context.FileIOInstance.dfrgtxt(out  AV185L240, 241) ;
                   AV204Ret = (decimal)(GXt_int1);
                   AV191tiporeg = StringUtil.Substring( AV185L240, 8, 1);
