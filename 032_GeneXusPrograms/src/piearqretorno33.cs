@@ -322,10 +322,14 @@ namespace GeneXus.Programs {
 				// AV58vaux still holds the last header character checked (position 10, which
 				// passed as "01"), so the loop always starts. It ends when a record whose first
 				// character is "9" has been processed. If the file has no such trailer, the loop
-				// has no other exit.
+				// ends when no further record can be read.
 				while ( StringUtil.StrCmp(AV58vaux, "9") != 0 )
 				{
 					AV193Ret = context.FileIOInstance.dfrnext()  ;
+					if ( AV193Ret != 0 )
+					{
+						break;
+					}
 					GXt_int1 = context.FileIOInstance.dfrgtxt( out AV18L400, 400) ;
 					AV193Ret = GXt_int1;
 					AV58vaux = StringUtil.Substring( AV18L400, 1, 1);
