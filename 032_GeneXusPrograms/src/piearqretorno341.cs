@@ -302,11 +302,15 @@ namespace GeneXus.Programs
 					this.cleanup();
 					if (true) return;
 				}
-				// Reads detail records until one whose first character is "9", the trailer. The
-				// loop depends on the file containing that record.
+				// Reads detail records until one whose first character is "9", the trailer, or
+				// until the end of the file is reached.
 				while ( ( StringUtil.StrCmp(AV58vaux, "9") != 0 ) )
 				{
 					AV193Ret = context.FileIOInstance.dfrnext( );
+					if ( AV193Ret != 0 )
+					{
+						if (true) break;
+					}
 					GXt_int1 = context.FileIOInstance.dfrgtxt( out  AV18L400, 400) ;
 					AV193Ret = GXt_int1;
 					AV58vaux = StringUtil.Substring( AV18L400, 1, 1);
