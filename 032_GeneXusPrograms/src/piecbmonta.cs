@@ -741,7 +741,7 @@ namespace GeneXus.Programs {
             if ( ( AV14carteira == 2 ) || ( AV14carteira == 3 ) || ( AV14carteira == 14 ) || ( AV14carteira == 24 ) )
             {
                AV15nossonr = (long)(NumberUtil.Val( AV38Xnossonr, "."));
-               AV10xdvNR = StringUtil.Trim( StringUtil.Str( (decimal)(AV22dv), 10, 0));
+               AV10xdvNR = StringUtil.Trim( AV10xdvNR);
             }
             else
             {
