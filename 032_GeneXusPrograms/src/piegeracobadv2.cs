@@ -30,6 +30,7 @@ namespace GeneXus.Programs {
         private short AV111vetit01 ;
         private short AV96diaBase ;
         private short AV56OK01 ;
+        private short AV117OK02 ;
         private short AV87naoimp ;
         private short AV83tam ;
         private short AV92dia ;
@@ -582,6 +583,7 @@ namespace GeneXus.Programs {
                  AV76vrtit = AV47vrcurso;
                  AV44vrmensal = AV81vrcursoV;
                  AV103vrabt = 0;
+                 AV101vrmensal2 = 0;
                  AV104vrab = AV47vrcurso;
                  AV77his = "";
                  AV105FIES = A119dclicasaP;
@@ -831,6 +833,7 @@ namespace GeneXus.Programs {
             AV53dtvenc = context.localUtil.CToD( AV95xdtvenc, 2);
             AV92dia = (short)(DateTimeUtil.Day( AV53dtvenc));
             AV91x = 1;
+            AV117OK02 = 0;
             // This loop creates one receivable per installment. pgeradata advances AV53dtvenc
             // using AV92dia, the first due day.
             while ( AV89qtdeBloq >= AV91x )
@@ -840,6 +843,7 @@ namespace GeneXus.Programs {
                new pgeradata(context, remoteHandle, jContext ).execute( ref  AV53dtvenc, ref  AV92dia) ;
                AV91x = (int)(AV91x+1);
             }
+            AV56OK01 = AV117OK02;
         }
 
         protected void S121( )
@@ -949,6 +953,7 @@ namespace GeneXus.Programs {
                Gx_OldLine = Gx_line;
                Gx_line = (int)(Gx_line+16);
                AV56OK01 = 1;
+               AV117OK02 = 1;
             }
             else
             {
@@ -1062,6 +1067,7 @@ namespace GeneXus.Programs {
                Gx_OldLine = Gx_line;
                Gx_line = (int)(Gx_line+16);
                AV56OK01 = 1;
+               AV117OK02 = 1;
             }
             else
             {
