@@ -563,8 +563,8 @@ namespace GeneXus.Programs {
          {
             // Pads the day to two digits using a 1-based substring of the last two characters. For
             // day 5, "005" has length 3 and taking 2 characters from position 2 gives "05". For
-            // day 15, "0015" gives "15".
-            AV68vaux = "00" + StringUtil.Trim( StringUtil.Str( (decimal)(AV96diaBase), 10, 0));
+            // day 15, "0015" gives "15". A day past the end of the month becomes its last day.
+            AV68vaux = "00" + StringUtil.Trim( StringUtil.Str( (decimal)(Math.Min( (int)AV96diaBase, DateTime.DaysInMonth( AV53dtvenc.Year, AV53dtvenc.Month))), 10, 0));
             AV83tam = (short)(StringUtil.Len( AV68vaux)-1);
             AV72Xdia = StringUtil.Substring( AV68vaux, AV83tam, 2);
          }
@@ -594,14 +594,15 @@ namespace GeneXus.Programs {
          if ( AV96diaBase > 0 && AV96diaBase < 32 )
          {
             new pconvertedatastr(context, remoteHandle, jContext ).execute(  ref  AV53dtvenc,  ref  AV72Xdia,  ref  AV74Xmes,  ref  AV73Xano) ;
-            // Only February is clamped. A day of 31 in a 30-day month is passed to CToD unchanged.
+            // February is clamped to 28. In other months a day past the month's end is passed to
+            // CToD as the month's last day.
             if ( AV96diaBase > 28 && StringUtil.StrCmp(AV74Xmes, "02") == 0 )
             {
                // The clamp changes AV96diaBase itself, so later titles for the same client also
                // use day 28.
                AV96diaBase = 28;
             }
-            AV68vaux = "00" + StringUtil.Trim( StringUtil.Str( (decimal)(AV96diaBase), 10, 0));
+            AV68vaux = "00" + StringUtil.Trim( StringUtil.Str( (decimal)(Math.Min( (int)AV96diaBase, DateTime.DaysInMonth( AV53dtvenc.Year, AV53dtvenc.Month))), 10, 0));
             AV83tam = (short)(StringUtil.Len( AV68vaux)-1);
             AV72Xdia = StringUtil.Substring( AV68vaux, AV83tam, 2);
             AV95xdtvenc = AV72Xdia + "/" + AV74Xmes + "/" + AV73Xano;
