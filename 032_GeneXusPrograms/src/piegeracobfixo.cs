@@ -482,8 +482,8 @@ namespace GeneXus.Programs {
 					getPrinter().GxDrawText("Vr.das Mensalidades:", 491, Gx_line+0, 649, Gx_line+18, 256, 0, 0, 0) ;
 					Gx_OldLine = Gx_line;
 					Gx_line = (int)(Gx_line+21);
-					AV51ttalunos = (int)(AV51ttalunos+AV47alunos);
-					AV48ttsaldo = (decimal)(AV48ttsaldo+AV50ttmensal);
+					AV51ttalunos = (int)(AV47alunos);
+					AV48ttsaldo = (decimal)(AV50ttmensal);
 				}
 				H860( false, 33) ;
 				getPrinter().GxDrawLine(1, Gx_line+32, 786, Gx_line+32, 1, 0, 0, 0, 0) ;
