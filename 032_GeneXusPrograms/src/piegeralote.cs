@@ -937,9 +937,12 @@ namespace GeneXus.Programs
 						}
 					}
 					AV65dclinome = "";
-					// Series and course totals add AV80vrlan after every row.
-					AV83ttserie = (decimal)(AV83ttserie+AV80vrlan);
-					AV82ttcurso = (decimal)(AV82ttcurso+AV80vrlan);
+					// Series and course totals add AV80vrlan after every row not marked as skipped.
+					if ( AV53imptit2 == 0 )
+					{
+						AV83ttserie = (decimal)(AV83ttserie+AV80vrlan);
+						AV82ttcurso = (decimal)(AV82ttcurso+AV80vrlan);
+					}
 					pr_default.readNext(2);
 				}
 				pr_default.close(2);
