@@ -778,10 +778,12 @@ namespace GeneXus.Programs {
 						// keyed on the entry's own company code.
 						A1destcod = W1destcod;
 						GXt_int14 = 113;
-						// The cash balance update runs right after the insert, before AV70Ok01 is
-						// examined. It therefore runs whether or not the insert succeeded, passing
-						// transaction 113 and the paid amount.
-						new picagsal2(context, remoteHandle, jContext ).execute( ref  AV15destcod, ref  AV55caixa, ref  AV24DataLan, ref  A1736rlanvrpg9, ref  GXt_int14, ref  A1720rtitlan05) ;
+						// The cash balance update runs right after the insert, and only when the
+						// insert succeeded, passing transaction 113 and the paid amount.
+						if ( AV70Ok01 == 0 )
+						{
+							new picagsal2(context, remoteHandle, jContext ).execute( ref  AV15destcod, ref  AV55caixa, ref  AV24DataLan, ref  A1736rlanvrpg9, ref  GXt_int14, ref  A1720rtitlan05) ;
+						}
 						// When the ledger insert was a duplicate, the entry is rewritten with its
 						// posting flag unchanged and the loop stops. The entry stays unposted, and
 						// AV89Erro01/AV40xmsg carry the error to the caller.
