@@ -609,9 +609,12 @@ namespace GeneXus.Programs {
 				context.Gx_err = 0;
 				Gx_emsg = "";
 			}
-			// The account balance is updated even when the insert above failed as a duplicate.
-			GXt_int14 = 0;
-			new picclan(context, remoteHandle, jContext ).execute( ref  AV30Banco, ref  AV31Conta, ref  AV138DataCC, ref  AV28valor, ref  AV26DC, ref  GXt_int14) ;
+			// The account balance is updated only when the insert above succeeded.
+			if ( AV65Flag01 == 0 )
+			{
+				GXt_int14 = 0;
+				new picclan(context, remoteHandle, jContext ).execute( ref  AV30Banco, ref  AV31Conta, ref  AV138DataCC, ref  AV28valor, ref  AV26DC, ref  GXt_int14) ;
+			}
 		}
 
 		/// <summary>
