@@ -73,9 +73,8 @@ namespace GeneXus.Programs
 					{
 						AV57paramCod = "DESCONTOS-REC";
 					}
-					// AV57paramCod still holds DESCONTOS-REC only for the first positive subtotal;
-					// later blocks inherit the credit code of the block before, so the debit
-					// account depends on which earlier subtotals were positive.
+					// Each positive subtotal debits DESCONTOS-REC and credits its own account,
+					// whichever earlier subtotals were positive.
 					if ( AV83ttvrTit10 > Convert.ToDecimal( 0 ) )
 					{
 						AV26DC = "D";
@@ -95,6 +94,7 @@ namespace GeneXus.Programs
 					{
 						AV26DC = "D";
 						AV72vrlan = AV67ttvrTit11;
+						AV57paramCod = "DESCONTOS-REC";
 						S231 ();
 						if (returnInSub) return;
 						S241 ();
@@ -110,6 +110,7 @@ namespace GeneXus.Programs
 					{
 						AV26DC = "D";
 						AV72vrlan = AV66ttvrTit51;
+						AV57paramCod = "DESCONTOS-REC";
 						S231 ();
 						if (returnInSub) return;
 						S241 ();
