@@ -570,6 +570,7 @@ namespace GeneXus.Programs {
 				                                     A241rdoctipo ,
 				                                     A4839rdocECF ,
 				                                     A1723rtitbco ,
+				                                     n1723rtitbco ,
 				                                     A1819rtitCCcon ,
 				                                     A31dclimd ,
 				                                     A1817rtitcc ,
