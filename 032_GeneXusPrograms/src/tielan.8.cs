@@ -171,9 +171,9 @@ namespace GeneXus.Programs {
 				A1734rlanjr9 = A1726rtitjrpro;
 			}
 			// On a fresh insert with no paid amount yet, the amount defaults to the open value.
-			// Otherwise it is rebuilt as open value plus interest minus abatement. For example,
-			// 100.00 + 5.00 - 2.00 gives 103.00. Because the interest was derived from the old
-			// paid amount, this sum equals the old paid amount less the abatement.
+			// Otherwise it is rebuilt as open value plus interest. For example,
+			// 100.00 + 5.00 gives 105.00. Because the interest was derived from the old
+			// paid amount, this sum equals the old paid amount.
 			if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( Convert.ToDecimal(0) == A1736rlanvrpg9 ) && ( Gx_BScreen == 0 ) )
 			{
 				A1736rlanvrpg9 = (decimal)(A1721rtitvrab);
@@ -181,7 +181,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				A1736rlanvrpg9 = (decimal)(A1721rtitvrab+A1743rlanvrjrp9-A1742rlanvrabt9);
+				A1736rlanvrpg9 = (decimal)(A1721rtitvrab+A1743rlanvrjrp9);
 				edtrlanvrpg9.setValue(A1736rlanvrpg9);
 			}
 			// Each of these fills in an insert default only while the field is still empty or
@@ -484,7 +484,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				A1736rlanvrpg9 = (decimal)(A1721rtitvrab+A1743rlanvrjrp9-A1742rlanvrabt9);
+				A1736rlanvrpg9 = (decimal)(A1721rtitvrab+A1743rlanvrjrp9);
 				edtrlanvrpg9.setValue(A1736rlanvrpg9);
 			}
 			if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( DateTime.MinValue == AV16dtlan ) && ( Gx_BScreen == 0 ) )
