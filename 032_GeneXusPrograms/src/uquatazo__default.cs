@@ -55,7 +55,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// Column order must match the SELECT lists and the buffer order given in initialize;
-		/// cursor 1 reads the logo path as a long varchar.
+		/// cursor 1 reads the logo as a file, using the extension column for its type.
 		/// </summary>
 		public void getResults( int cursor ,
 								IFieldGetter rslt ,
@@ -72,7 +72,7 @@ namespace GeneXus.Programs
 					case 1 :
 					((string[]) buf[0])[0] = rslt.getVarchar(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
-					((string[]) buf[2])[0] = rslt.getLongVarchar(3);
+					((string[]) buf[2])[0] = rslt.getBLOBFile(3, rslt.getVarchar(1), "");
 					return;
 			  }
 		}
