@@ -1282,10 +1282,10 @@ namespace GeneXus.Programs {
          reloadDynamicLists(0);
          AV26tipo = 0 ;
          context.Gx_err = 0 ;
-         // The bank-derived fields are display only. They are filled from the accounting batch in
-         // E13V8U2, and instruction 2 can still be checked on focus loss.
+         // The bank-derived fields other than instruction 2 are display only. They are filled from
+         // the accounting batch in E13V8U2, and instruction 2 can still be checked on focus loss.
          edtavInstrucao1.setEnabled( 0 );
-         edtavInstrucao2.setEnabled( 0 );
+         edtavInstrucao2.setEnabled( 1 );
          dynavBanco.setEnabled( 0 );
          edtavBanco2.setEnabled( 0 );
          edtavContal.setEnabled( 0 );
