@@ -189,11 +189,10 @@ namespace GeneXus.Programs {
 			AV8Achou01 = this.AV27xmlReader.ReadType(1, "retEventoCTe");
 			if ( AV8Achou01 == 1 )
 			{
-				this.AV27xmlReader.Read();
+				AV8Achou01 = (short)(this.AV27xmlReader.Read());
 				// The reply is walked node by node until the closing retEventoCTe tag comes back
-				// around, so a reply without that closing element would keep this loop reading
-				// past the end of the document.
-				while ( StringUtil.StrCmp(this.AV27xmlReader.Name, "retEventoCTe") != 0 )
+				// around, or until the reader reaches the end of the document.
+				while ( ( AV8Achou01 > 0 ) && ( StringUtil.StrCmp(this.AV27xmlReader.Name, "retEventoCTe") != 0 ) )
 				{
 					this.AV28xmlReader2.OpenFromString( this.AV27xmlReader.Value);
 					if ( StringUtil.StrCmp(this.AV27xmlReader.Name, "infEvento") == 0 )
@@ -218,7 +217,7 @@ namespace GeneXus.Programs {
 						// infEvento are not carried over.
 						this.AV30xmlRetorno2 = this.AV30xmlRetorno2+"<"+this.AV27xmlReader.Name+">"+this.AV27xmlReader.Value+"</"+this.AV27xmlReader.Name+">";
 					}
-					this.AV27xmlReader.Read();
+					AV8Achou01 = (short)(this.AV27xmlReader.Read());
 				}
 			}
 			AV29xmlretorno = AV30xmlRetorno2;
