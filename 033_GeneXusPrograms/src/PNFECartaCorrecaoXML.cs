@@ -554,19 +554,19 @@ namespace GeneXus.Programs {
        objpnfecartacorrecaoxml.AV15usr = aP9_usr;
        objpnfecartacorrecaoxml.context.SetSubmitInitialConfig(context);
        objpnfecartacorrecaoxml.initialize();
+       aP0_destcod=objpnfecartacorrecaoxml.AV9destcod;
+       aP1_fncod=objpnfecartacorrecaoxml.AV10fncod;
+       aP2_fnserie=objpnfecartacorrecaoxml.AV11fnserie;
+       aP3_fnNFeID=objpnfecartacorrecaoxml.AV12fnNFeID;
+       aP4_XmlAssinado=objpnfecartacorrecaoxml.AV13XmlAssinado;
+       aP5_xmlretornoP=objpnfecartacorrecaoxml.AV24xmlretornoP;
+       aP6_NfeVersao=objpnfecartacorrecaoxml.AV16NfeVersao;
+       aP7_arq=objpnfecartacorrecaoxml.AV21arq;
+       aP8_fnEseq=objpnfecartacorrecaoxml.AV30fnEseq;
+       aP9_usr=objpnfecartacorrecaoxml.AV15usr;
        // executePrivate runs on a pool thread using the separate instance created above. This call
        // returns before the file and the record have been written.
        System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback( executePrivateCatch ),(Object)(objpnfecartacorrecaoxml));
-       aP0_destcod=this.AV9destcod;
-       aP1_fncod=this.AV10fncod;
-       aP2_fnserie=this.AV11fnserie;
-       aP3_fnNFeID=this.AV12fnNFeID;
-       aP4_XmlAssinado=this.AV13XmlAssinado;
-       aP5_xmlretornoP=this.AV24xmlretornoP;
-       aP6_NfeVersao=this.AV16NfeVersao;
-       aP7_arq=this.AV21arq;
-       aP8_fnEseq=this.AV30fnEseq;
-       aP9_usr=this.AV15usr;
     }
 
     /// <summary>
