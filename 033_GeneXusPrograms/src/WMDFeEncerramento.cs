@@ -521,9 +521,10 @@ namespace GeneXus.Programs
 			AV13DadosXml.Close();
 			AV44XmlNaoAssinado = AV13DadosXml.ResultingString;
 			// Signing runs before the schema check because the signed document is what gets
-			// validated and sent. AV24erro01 set here is overwritten by the schema check whenever
-			// the schema file exists.
+			// validated and sent. The AV24erro01 value set here is kept and restored after the
+			// schema check when it reports a failure.
 			new pnfeassinaxmlcs(context, remoteHandle, base.context ).execute(  AV44XmlNaoAssinado,  AV9CertificadoPath,  AV10CertificadoSenha,  "MDFE-EVENTO",  AV11CertificadoTipo,  AV8CertificadoApelido, out  AV43xmlAssinado, out  AV24erro01) ;
+			short erroAssinatura = AV24erro01;
 			// A copy of the signed event is written to a fixed path on every attempt, whatever the
 			// later result. Each attempt replaces the previous copy.
 			AV46xmlWriter.Open("C:\\alravia\\MDFe_Evento.xml");
@@ -553,6 +554,10 @@ namespace GeneXus.Programs
 			{
 				AV24erro01 = 1;
 				GXutil.msg( me(), "Não Foi encontrado Arquivo de Schemas: "+AV21DirSchema);
+			}
+			if ( erroAssinatura != 0 )
+			{
+				AV24erro01 = erroAssinatura;
 			}
 			// The event is sent only when signing and schema validation both report 0.
 			if ( AV24erro01 == 0 )
