@@ -357,8 +357,7 @@ namespace GeneXus.Programs
 			/* Btn_confirma_h_Click Routine */
 			eventLevelContext();
 			// Only codes H, 9 and 8 set the message. With the combo still on "Selecione" (empty),
-			// AV11xmsg keeps whatever text the previous confirmation left, or stays empty on the
-			// first click, and that text is still sent to wconfirm.
+			// nothing is sent to wconfirm and nothing is saved.
 			if ( StringUtil.StrCmp(AV14tipoH, "H") == 0 )
 			{
 				AV11xmsg = "Confirma a Entrada da Empresa no Ambiente de HOMOLOGAÇÃO/Testes ?";
@@ -372,9 +371,13 @@ namespace GeneXus.Programs
 				AV11xmsg = "Confirma a Entrada da Empresa em Modo Contingência - SCAN no Ambiente de HOMOLOGAÇÃO/Testes ?";
 			}
 			// AV16flag01 is reused here as a validation flag: 0 means the request may go to
-			// confirmation, 1 means the reason was too short and nothing is asked or saved. In
-			// e12vur2 the same field means something else (0 there ends the panel).
+			// confirmation, 1 means no mode was chosen or the reason was too short and nothing is
+			// asked or saved. In e12vur2 the same field means something else (0 there ends the panel).
 			AV16flag01 = 0;
+			if ( StringUtil.StrCmp(AV14tipoH, "") == 0 )
+			{
+				AV16flag01 = 1;
+			}
 			// Codes 9 and 8 are the two contingency modes of the test group. For these, the reason
 			// is trimmed before it is counted, so 15 spaces are rejected, while "Falha na SEFAZ!"
 			// (15 characters) passes. Modes H and empty never need a reason.
@@ -439,6 +442,10 @@ namespace GeneXus.Programs
 				AV11xmsg = "Confirma a Entrada da Empresa em Modo Contingência - SCAN no Ambiente de PRODUÇÃO ?";
 			}
 			AV16flag01 = 0;
+			if ( StringUtil.StrCmp(AV15tipoP, "") == 0 )
+			{
+				AV16flag01 = 1;
+			}
 			// Codes 4 and 5 are the contingency modes of the production group and get the same
 			// trimmed 15-character reason rule as 9 and 8.
 			if ( ( ( StringUtil.StrCmp(AV15tipoP, "4") == 0 ) || ( StringUtil.StrCmp(AV15tipoP, "5") == 0 ) ) && ( StringUtil.Len( StringUtil.Trim( AV13xMotivo)) < 15 ) )
