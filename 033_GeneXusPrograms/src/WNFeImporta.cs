@@ -468,13 +468,14 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Load routine: it adds one grid row per file in the folder, each row checked. The row keeps
-      /// the sucesso01 value that is current at that moment.
+      /// Load routine: it adds one grid row per file in the folder, each row checked. Each row starts
+      /// with sucesso01 at 0.
       /// </summary>
       private void E11VPS2( )
       {
          /* Load Routine */
          AV26sel01 = 0;
+         AV28sucesso01 = 0;
          AV22dir.Source = AV11Diretorio;
          // GetFiles("") is run once for the count and again for each item. Items are 1-based, so a
          // folder with 3 files loads items 1 to 3. An empty folder loads no rows.
@@ -514,7 +515,10 @@ namespace GeneXus.Programs {
             // checked.
             if ( ( AV26sel01 == 1 ) && ( AV28sucesso01 < 9 ) )
             {
-               AV7OK01 = 1;
+               if ( AV7OK01 == 0 )
+               {
+                  AV7OK01 = 1;
+               }
                // A backslash is always inserted. For a folder ending in "\", such as the default
                // paths, the result has a doubled separator.
                AV27caminho = AV11Diretorio + "\\" + AV23arq;
@@ -534,13 +538,16 @@ namespace GeneXus.Programs {
                   AV7OK01 = 2;
                }
                // On success the file is copied to the NFe-TXT folder under the same name, then
-               // deleted from the source. A failed copy is not checked before the delete.
+               // deleted from the source. The delete runs only when the copy succeeds.
                if ( AV28sucesso01 == 2 )
                {
                   AV21file.Source = AV27caminho;
                   AV29caminhoNFe = "C:\\AlraVia\\NFe-TXT\\" + AV23arq;
                   AV21file.Copy( AV29caminhoNFe);
-                  AV21file.Delete();
+                  if ( AV21file.ErrCode == 0 )
+                  {
+                     AV21file.Delete();
+                  }
                }
             }
             // The row is written back even when it is unchecked, so the grid reflects the
