@@ -1263,8 +1263,8 @@ namespace GeneXus.Programs {
          AV22DadosXml.WriteElement("CNPJ", AV102xdempcgc);
          AV22DadosXml.WriteElement("chNFe", StringUtil.Trim( AV47fnNFeID));
          AV22DadosXml.WriteEndElement();
-         AV107XmlAssinado = AV22DadosXml.ResultingString;
          AV22DadosXml.Close();
+         AV107XmlAssinado = AV22DadosXml.ResultingString;
          GXt_char20 = "NFE-DOWNLOAD";
          GXt_int15 = 0;
          new pnfeconectacs(context, remoteHandle, base.context ).execute( ref  AV33destcod, ref  AV107XmlAssinado, ref  GXt_char20, ref  GXt_int15, ref  AV116xnfeLote, ref  AV7arq, ref  AV89TipoAmb, ref  AV31dempUF, ref  AV68NFeVersao, ref  AV12CertificadoTipo, ref  AV9CertificadoApelido, ref  AV11CertificadoSenha, ref  AV88tagResult, ref  AV131Modelo, out  AV112xmlretorno, out  AV130conectou01) ;
