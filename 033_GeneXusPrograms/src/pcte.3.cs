@@ -581,7 +581,6 @@ namespace GeneXus.Programs {
             // Windows event log. Changing it moves new entries under a different source from the
             // existing ones.
             GXUtil.SaveToEventLog("LANLEDOR  6.03_P6", e);
-            throw e;
          }
       }
 
