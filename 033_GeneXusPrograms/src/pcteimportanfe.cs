@@ -473,7 +473,7 @@ namespace GeneXus.Programs {
          // The reader is not reopened here, so dest is searched only from the end of emit onward.
          AV10ret = AV9xmlReader.ReadType(1, "dest");
          AV9xmlReader.Read();
-         while ( StringUtil.StrCmp(AV9xmlReader.Name, "dest") != 0 )
+         while ( ( AV10ret > 0 ) && ( StringUtil.StrCmp(AV9xmlReader.Name, "dest") != 0 ) )
          {
             if ( StringUtil.StrCmp(AV9xmlReader.Name, "CNPJ") == 0 )
             {
