@@ -448,6 +448,7 @@ namespace GeneXus.Programs {
 			if ( AV8Achou01 == 1 )
 			{
 				AV9AchouLote01 = 0;
+				AV38xmlReader.Read();
 				// Scans until the reader is on a retEventoCTe node. A cStat of 215 ends the scan
 				// early.
 				while ( StringUtil.StrCmp(AV38xmlReader.Name, "retEventoCTe") != 0 )
@@ -533,9 +534,10 @@ namespace GeneXus.Programs {
 						com.genexus.GXutil.msg( this, AV42xmotivo);
 					}
 				}
-				// Event type 110111 writes document status 101 and the fixed description. The key
-				// is the chCTe from the reply and the first argument is the dempcod input.
-				if ( AV44tpEvento == 110111 )
+				// Event type 110111 with status 135 writes document status 101 and the fixed
+				// description. The key is the chCTe from the reply and the first argument is the
+				// dempcod input.
+				if ( ( AV44tpEvento == 110111 ) && ( AV27NfeLRetornoStatus == 135 ) )
 				{
 					AV26NfeLRetornoDesc = "Cancelamento Homologado";
 					GXt_int1 = 101;
