@@ -604,7 +604,7 @@ namespace GeneXus.Programs {
          AV200fnPIPItipoCalc = 0;
          AV201fnPIPIunidadeQt = 0;
          AV202fnPIPIunidadeVr = 0;
-         A6531fnPPIStipoCalc = 0;
+         AV203fnPPIStipoCalc = 0;
          AV204fnPPISemQtde = 0;
          AV205fnPPISemValor = 0;
          AV206fnPPIStipoCalcST = 0;
