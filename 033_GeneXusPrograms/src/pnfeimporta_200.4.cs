@@ -640,9 +640,8 @@ namespace GeneXus.Programs
 			AV200fnPIPItipoCalc = 0;
 			AV201fnPIPIunidadeQt = (decimal)(0);
 			AV202fnPIPIunidadeVr = (decimal)(0);
-			// Clearing for the PIS calculation type is done on the record field
-			// A6531fnPPIStipoCalc, not on AV203fnPPIStipoCalc, which keeps its value.
-			A6531fnPPIStipoCalc = 0;
+			// The PIS calculation type is cleared here along with the rest.
+			AV203fnPPIStipoCalc = 0;
 			AV204fnPPISemQtde = (decimal)(0);
 			AV205fnPPISemValor = (decimal)(0);
 			AV206fnPPIStipoCalcST = 0;
