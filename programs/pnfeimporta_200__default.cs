@@ -923,9 +923,10 @@ namespace GeneXus.Programs {
                   return;
                case 16 :
                   ((string[]) buf[0])[0] = rslt.getString(1, 13);
-                  ((short[]) buf[1])[0] = rslt.getShort(2);
-                  ((string[]) buf[2])[0] = rslt.getString(3, 3);
-                  ((string[]) buf[3])[0] = rslt.getString(4, 2);
+                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
+                  ((short[]) buf[2])[0] = rslt.getShort(2);
+                  ((string[]) buf[3])[0] = rslt.getString(3, 3);
+                  ((string[]) buf[4])[0] = rslt.getString(4, 2);
                   return;
                case 19 :
                   ((string[]) buf[0])[0] = rslt.getString(1, 15);

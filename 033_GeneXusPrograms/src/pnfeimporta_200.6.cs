@@ -523,7 +523,7 @@ namespace GeneXus.Programs {
                   , new Object[] {
                   }
                   , new Object[] {
-                  P00R218_A6135mproNCM, P00R218_A7400mproNCMusr, P00R218_A6225mproNCMex, P00R218_A6226mproNCMgenero
+                  P00R218_A6135mproNCM, P00R218_n6135mproNCM, P00R218_A7400mproNCMusr, P00R218_A6225mproNCMex, P00R218_A6226mproNCMgenero
                   }
                   , new Object[] {
                   }
