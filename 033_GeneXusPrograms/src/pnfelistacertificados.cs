@@ -64,7 +64,7 @@ namespace GeneXus.Programs {
 		public IGxCollection executeUdp( ref short aP0_dempcod )
 		{
 			this.AV8dempcod = aP0_dempcod;
-			this.AV9SDTnfeCertificados = aP1_SDTnfeCertificados;
+			this.AV9SDTnfeCertificados = new GxObjectCollection( context, "SDTNFeCertificados.SDTNFeCertificadosItem", "siawk603_P10X", "SdtSDTNFeCertificados_SDTNFeCertificadosItem", "GeneXus.Programs");
 			initialize();
 			executePrivate();
 			aP0_dempcod=this.AV8dempcod;
