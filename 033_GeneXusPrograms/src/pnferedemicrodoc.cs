@@ -512,13 +512,13 @@ namespace GeneXus.Programs
 			cursorDefinitions();
 			return new Cursor[] {
 			 new ForEachCursor(def[0])
-			,new ForEachCursor(def[1])
-			,new ForEachCursor(def[2])
+			,new UpdateCursor(def[1])
+			,new UpdateCursor(def[2])
 			,new ForEachCursor(def[3])
-			,new ForEachCursor(def[4])
+			,new UpdateCursor(def[4])
 			,new ForEachCursor(def[5])
-			,new ForEachCursor(def[6])
-			,new ForEachCursor(def[7])
+			,new UpdateCursor(def[6])
+			,new UpdateCursor(def[7])
 			};
 		}
 
