@@ -913,6 +913,9 @@ namespace GeneXus.Programs {
          /* 'REGERAXML' Routine */
          if ( AV53Regera01 == 1 )
          {
+            // Marked as done, so a failed unpack of the regenerated document does not regenerate
+            // it again.
+            AV53Regera01 = 2;
             /* Using cursor P017C5 */
             pr_default.execute(3, new Object[] {AV9destcod, AV31fncod, AV32fnserie});
             pr_default.close(3);
@@ -976,8 +979,10 @@ namespace GeneXus.Programs {
             // reuses the same target name.
             AV30file.Rename(AV34arqD);
             AV38Diretorio = "C:\\alraVia\\NFE-AUT\\" + AV42vaux + "\\";
-            // The result of descompacta sets AV45erro01 to 1. That value and AV39Erro09 are never
-            // reset between invoices, so once "9" is set it stays for the rest of the run.
+            // The result of descompacta sets AV45erro01 to 1. That value and AV39Erro09 are
+            // cleared before each unpack, so each archive is judged on its own result.
+            AV45erro01 = 0;
+            AV39Erro09 = "";
             if ( AV46lanledorZip.descompacta(AV34arqD, AV38Diretorio) )
             {
                AV45erro01 = 1;
@@ -986,7 +991,8 @@ namespace GeneXus.Programs {
             {
                AV39Erro09 = "9";
             }
-            // When AV39Erro09 is "9", S131 deletes, regenerates and unpacks the document again.
+            // When AV39Erro09 is "9", S131 deletes, regenerates and unpacks the document again
+            // if a regeneration is pending (AV53Regera01 1); it runs at most once per invoice.
             if ( StringUtil.StrCmp(AV39Erro09, "9") == 0 )
             {
                S131( ) ;
