@@ -67,12 +67,13 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The description is not reset here, so a cleared row keeps its last display text.
+      /// The description is reset here too, so a cleared row shows no display text.
       /// </summary>
       public override void clear( )
       {
          Vsel101 = 0;
          MDFUCtpUnidCarga = 0;
+         MDFUCtpUnidCargaDescription = "";
          MDFUCidUnidCarga = "";
          MDFUCqtdRat = 0;
       }
