@@ -232,6 +232,7 @@ namespace GeneXus.Programs
 			 dclibai = "";
 			 dclisaldodv = 0;
 			 dclitipocre = 0;
+			 dclitipocreDescription = "";
 			 dclicredito = 0;
 			 Vsel01 = 0;
 			 destcod = 0;
