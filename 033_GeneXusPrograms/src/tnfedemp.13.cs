@@ -915,7 +915,7 @@ namespace GeneXus.Programs {
 					T00835_A3672dempPFfator, T00835_A3673dempPFbCusto, T00835_A5038dempLogoB
 					}
 					, new Object[] {
-					T00836_A4460gcPMcod
+					T00836_A4460gcPMcod, T00836_n4460gcPMcod
 					}
 					, new Object[] {
 					T00837_A2762dempISS, T00837_A852dempIRPJ, T00837_A3799dempTabPISaliq, T00837_A3800dempTabCOFINSaliq, T00837_A4745dempCSLL, T00837_A4746dempICMSbase, T00837_A4747dempICMS, T00837_A4292dempGerNome, T00837_A4293dempGerfuncao, T00837_A4294dempGerCPF,
