@@ -26,7 +26,7 @@ namespace GeneXus.Programs
 			// Permission levels are checked in order of increasing rights. Level 1 may only query,
 			// level 2 may also insert, and level 3 may do everything except delete. Any other
 			// level gets no restriction here.
-			if ( AV8nivel == 1 && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 || StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) )
+			if ( AV8nivel == 1 && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 || StringUtil.StrCmp(Gx_mode, "UPD") == 0 || StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
 			{
 				pushError("Permissão: Consulta !!!");
 				AnyError = 1;
