@@ -617,8 +617,11 @@ namespace GeneXus.Programs
             {
                pr_default.readNext(17);
             }
-            if ( (pr_default.getStatus(17) != 101) && ( T008421_A1destcod[0] == A1destcod ) && ( T008421_A1203fncod[0] == A1203fncod ) && ( StringUtil.StrCmp(T008421_A1266fnserie[0], A1266fnserie) == 0 ) )
+            if ( (pr_default.getStatus(17) != 101) )
             {
+               A1destcod = T008421_A1destcod[0];
+               A1203fncod = T008421_A1203fncod[0];
+               A1266fnserie = T008421_A1266fnserie[0];
                RcdFound395 = 1;
             }
          }
@@ -640,8 +643,11 @@ namespace GeneXus.Programs
             {
                pr_default.readNext(18);
             }
-            if ( (pr_default.getStatus(18) != 101) && ( T008422_A1destcod[0] == A1destcod ) && ( T008422_A1203fncod[0] == A1203fncod ) && ( StringUtil.StrCmp(T008422_A1266fnserie[0], A1266fnserie) == 0 ) )
+            if ( (pr_default.getStatus(18) != 101) )
             {
+               A1destcod = T008422_A1destcod[0];
+               A1203fncod = T008422_A1203fncod[0];
+               A1266fnserie = T008422_A1266fnserie[0];
                RcdFound395 = 1;
             }
          }
