@@ -1690,9 +1690,9 @@ namespace GeneXus.Programs {
 
 		/// <summary>
 		/// Finds the row after the current key in cursor order. Rows still equal to the current key
-		/// are skipped first. RcdFound393 is set to 1 only if the next row read still matches the
-		/// current key on all four parts. Only the found flag is set here. The caller loads the row
-		/// through getByPrimaryKey using the A key.
+		/// are skipped first. RcdFound393 is set to 1 only if the next row read has a greater key,
+		/// and that key is copied into the A fields. The caller loads the row through
+		/// getByPrimaryKey using the A key.
 		/// </summary>
 		protected void move_next( )
 		{
@@ -1705,8 +1705,12 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(5);
 				}
-				if ( (pr_default.getStatus(5) != 101) && ( T008D7_A1destcod[0] == A1destcod ) && ( T008D7_A1203fncod[0] == A1203fncod ) && ( StringUtil.StrCmp(T008D7_A1266fnserie[0], A1266fnserie) == 0 ) && ( T008D7_A1340fnEseq[0] == A1340fnEseq ) )
+				if ( (pr_default.getStatus(5) != 101) && ( ( T008D7_A1destcod[0] > A1destcod ) || ( ( T008D7_A1destcod[0] == A1destcod ) && ( T008D7_A1203fncod[0] > A1203fncod ) ) || ( ( T008D7_A1destcod[0] == A1destcod ) && ( T008D7_A1203fncod[0] == A1203fncod ) && ( StringUtil.StrCmp(T008D7_A1266fnserie[0], A1266fnserie) > 0 ) ) || ( ( T008D7_A1destcod[0] == A1destcod ) && ( T008D7_A1203fncod[0] == A1203fncod ) && ( StringUtil.StrCmp(T008D7_A1266fnserie[0], A1266fnserie) == 0 ) && ( T008D7_A1340fnEseq[0] > A1340fnEseq ) ) ) )
 				{
+					A1destcod = T008D7_A1destcod[0];
+					A1203fncod = T008D7_A1203fncod[0];
+					A1266fnserie = T008D7_A1266fnserie[0];
+					A1340fnEseq = T008D7_A1340fnEseq[0];
 					RcdFound393 = 1;
 				}
 			}
@@ -1714,7 +1718,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Mirror of move_next over cursor 6, with the same skip and match test on the current key.
+		/// Mirror of move_next over cursor 6, with the same skip on the current key and a test for a
+		/// smaller key.
 		/// </summary>
 		protected void move_previous( )
 		{
@@ -1727,8 +1732,12 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(6);
 				}
-				if ( (pr_default.getStatus(6) != 101) && ( T008D8_A1destcod[0] == A1destcod ) && ( T008D8_A1203fncod[0] == A1203fncod ) && ( StringUtil.StrCmp(T008D8_A1266fnserie[0], A1266fnserie) == 0 ) && ( T008D8_A1340fnEseq[0] == A1340fnEseq ) )
+				if ( (pr_default.getStatus(6) != 101) && ( ( T008D8_A1destcod[0] < A1destcod ) || ( ( T008D8_A1destcod[0] == A1destcod ) && ( T008D8_A1203fncod[0] < A1203fncod ) ) || ( ( T008D8_A1destcod[0] == A1destcod ) && ( T008D8_A1203fncod[0] == A1203fncod ) && ( StringUtil.StrCmp(T008D8_A1266fnserie[0], A1266fnserie) < 0 ) ) || ( ( T008D8_A1destcod[0] == A1destcod ) && ( T008D8_A1203fncod[0] == A1203fncod ) && ( StringUtil.StrCmp(T008D8_A1266fnserie[0], A1266fnserie) == 0 ) && ( T008D8_A1340fnEseq[0] < A1340fnEseq ) ) ) )
 				{
+					A1destcod = T008D8_A1destcod[0];
+					A1203fncod = T008D8_A1203fncod[0];
+					A1266fnserie = T008D8_A1266fnserie[0];
+					A1340fnEseq = T008D8_A1340fnEseq[0];
 					RcdFound393 = 1;
 				}
 			}
