@@ -457,8 +457,13 @@ namespace GeneXus.Programs
 			{
 				pr_default.readNext(7);
 			}
-			if ( (pr_default.getStatus(7) != 101) && ( T00879_A1destcod[0] == A1destcod ) && ( T00879_A1203fncod[0] == A1203fncod ) && ( StringUtil.StrCmp(T00879_A1266fnserie[0], A1266fnserie) == 0 ) && ( T00879_A6710fnPseqItem[0] == A6710fnPseqItem ) && ( StringUtil.StrCmp(T00879_A474mprocod[0], A474mprocod) == 0 ) )
+			if ( (pr_default.getStatus(7) != 101) )
 			{
+				A1destcod = T00879_A1destcod[0];
+				A1203fncod = T00879_A1203fncod[0];
+				A1266fnserie = T00879_A1266fnserie[0];
+				A6710fnPseqItem = T00879_A6710fnPseqItem[0];
+				A474mprocod = T00879_A474mprocod[0];
 				RcdFound491 = 1;
 			}
 		}
@@ -478,8 +483,13 @@ namespace GeneXus.Programs
 			{
 				pr_default.readNext(8);
 			}
-			if ( (pr_default.getStatus(8) != 101) && ( T008710_A1destcod[0] == A1destcod ) && ( T008710_A1203fncod[0] == A1203fncod ) && ( StringUtil.StrCmp(T008710_A1266fnserie[0], A1266fnserie) == 0 ) && ( T008710_A6710fnPseqItem[0] == A6710fnPseqItem ) && ( StringUtil.StrCmp(T008710_A474mprocod[0], A474mprocod) == 0 ) )
+			if ( (pr_default.getStatus(8) != 101) )
 			{
+				A1destcod = T008710_A1destcod[0];
+				A1203fncod = T008710_A1203fncod[0];
+				A1266fnserie = T008710_A1266fnserie[0];
+				A6710fnPseqItem = T008710_A6710fnPseqItem[0];
+				A474mprocod = T008710_A474mprocod[0];
 				RcdFound491 = 1;
 			}
 		}
