@@ -416,6 +416,11 @@ namespace GeneXus.Programs
 				new psenhat(context, remoteHandle, base.context ).execute( ref  AV7usr, ref  AV10senha, ref  AV8usrnome, ref  AV11Ok01) ;
 				edtavUsr.setValue( AV7usr );
 				edtavUsrnome.setValue( AV8usrnome );
+				if ( AV11Ok01 == 0 )
+				{
+					AV7usr = 0;
+					edtavUsr.setValue( AV7usr );
+				}
 				// User number and name are stored through the variable service only after a
 				// successful check, as text keys "USR" and "USRNAME".
 				if ( AV11Ok01 > 0 )
