@@ -69,7 +69,7 @@ namespace GeneXus.Programs {
                case 1 :
                   ((short[]) buf[0])[0] = rslt.getShort(1);
                   ((string[]) buf[1])[0] = rslt.getString(2, 4);
-                  ((string[]) buf[2])[0] = rslt.getBLOBFile(3, "tmp", "");
+                  ((string[]) buf[2])[0] = rslt.getBLOBFile(3, ((string[]) buf[1])[0], "");
                   break;
                // Column 3 is read as a short and column 5 as a varchar with no length limit; the
                // other strings are cut to fixed widths.
