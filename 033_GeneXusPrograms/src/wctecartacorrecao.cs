@@ -625,13 +625,15 @@ namespace GeneXus.Programs {
          // CERTIFICADO05.pfx. Codes of three or more digits are not shortened by PadL.
          AV58xdestcod = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(AV21destcod), 10, 0)), 2, "0");
          AV7CertificadoPath = "C:\\AlraVia\\Certificados\\CERTIFICADO" + AV58xdestcod + ".pfx";
-         // AV23erro01 is set by this signing call. It is then overwritten by the second signing
-         // call, by the schema steps, or by both, so a failure in the first signing is not what
-         // decides the send.
+         // AV23erro01 is set by this signing call. The second signing and the schema validation
+         // run only while it is still 0, so a failure in the first signing blocks the send.
          new pnfeassinaxmlcs(context, remoteHandle, base.context).execute(  AV60XmlNaoAssinado,  AV7CertificadoPath,  AV8CertificadoSenha,  "CTE-EVENTO",  AV9CertificadoTipo,  AV6CertificadoApelido, out  AV59xmlAssinado, out  AV23erro01) ;
          AV60XmlNaoAssinado = AV82DadosXml2.ResultingString;
          AV66xmlAssinado2 = "";
-         new pnfeassinaxmlcs(context, remoteHandle, base.context).execute(  AV60XmlNaoAssinado,  AV7CertificadoPath,  AV8CertificadoSenha,  "CTE-EVENTO",  AV9CertificadoTipo,  AV6CertificadoApelido, out  AV66xmlAssinado2, out  AV23erro01) ;
+         if ( AV23erro01 == 0 )
+         {
+            new pnfeassinaxmlcs(context, remoteHandle, base.context).execute(  AV60XmlNaoAssinado,  AV7CertificadoPath,  AV8CertificadoSenha,  "CTE-EVENTO",  AV9CertificadoTipo,  AV6CertificadoApelido, out  AV66xmlAssinado2, out  AV23erro01) ;
+         }
          // The schema path is fixed. When the file is absent, the zip is downloaded into the
          // schemas folder and the file is checked again below. A download result of "9" marks the
          // send as failed.
@@ -656,7 +658,10 @@ namespace GeneXus.Programs {
          // missing, an error is forced and the user is told the path.
          if ( FileUtil.FileExists( AV22DirSchema) == 1 )
          {
-            new pctevalidaschema(context, remoteHandle, base.context).execute(  AV22DirSchema,  AV59xmlAssinado, out  AV23erro01) ;
+            if ( AV23erro01 == 0 )
+            {
+               new pctevalidaschema(context, remoteHandle, base.context).execute(  AV22DirSchema,  AV59xmlAssinado, out  AV23erro01) ;
+            }
          }
          else
          {
@@ -675,15 +680,16 @@ namespace GeneXus.Programs {
             // service. AV51tagResult and AV61xmlRetorno come back from the call.
             new pcteconectacs(context, remoteHandle, base.context).execute( ref  AV21destcod, ref  AV59xmlAssinado, ref  GXt_char3, ref  GXt_int5, ref  AV62xnfeLote, ref  AV5arq, ref  AV52TipoAmb, ref  AV19dempUF, ref  AV46NFeVersao, ref  AV9CertificadoTipo, ref  AV6CertificadoApelido, ref  AV8CertificadoSenha, ref  AV51tagResult, out  AV61xmlRetorno) ;
             // Parses the reply. It can set AV50reenvio01 and sets the status AV64codStat. A
-            // nonzero AV50reenvio01 leads to the error line in the list and skips all persistence.
+            // nonzero AV50reenvio01 or a status other than 135 leads to the error line in the list
+            // and skips all persistence.
             new pcteleretorno(context, remoteHandle, base.context).execute( ref  AV21destcod, ref  AV16dempcod, ref  AV38nfeLote, ref  AV50reenvio01, ref  AV61xmlRetorno, ref  AV54usr, ref  AV46NFeVersao, ref  AV51tagResult, ref  AV64codStat) ;
-            if ( AV50reenvio01 == 0 )
+            if ( AV50reenvio01 == 0 && AV64codStat == 135 )
             {
                // Archive name: event type, document key and padded sequence separated by hyphens;
                // for example, key K with sequence 3 gives "110110-K-03".
                AV5arq = "110110-"+AV73cteID+"-"+AV63xSeq;
-               // Status 135 is the only case that records the event with its protocol. For any
-               // other status, the XML pair is still archived and the list still reports success.
+               // Status 135 is the only case that records the event with its protocol, archives the
+               // XML pair and reports success.
                if ( AV64codStat == 135 )
                {
                   // The protocol is parsed from the returned tag text with "." as the decimal
