@@ -522,12 +522,13 @@ namespace GeneXus.Programs
 
 		public override  void  cleanup( )
 		{
-			// exitExecuted is set only once, so calling cleanup more than once still closes
-			// cursors and base resources each time.
-			if ( ! exitExecuted )
+			// exitExecuted is set only once, so calling cleanup more than once closes
+			// cursors and base resources only the first time.
+			if ( exitExecuted )
 			{
-				exitExecuted = true;
+				return;
 			}
+			exitExecuted = true;
 			stopThreads();
 			this.CloseOpenCursors();
 			com.genexus.Application.cleanup(base.context, this, remoteHandle);
