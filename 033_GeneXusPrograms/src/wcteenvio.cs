@@ -1157,8 +1157,8 @@ using System;using System.Globalization;using System.Reflection;using System.Run
          {
             AV52xmlReader.Read();
             // Reading continues until the reader comes back to the retConsStatServCte name,
-            // meaning its closing tag. If that tag is never reached, the loop depends on Read
-            // leaving a name that eventually matches.
+            // meaning its closing tag. If that tag is never reached, the loop ends when Read
+            // reports the end of the document.
             while ( StringUtil.StrCmp(AV52xmlReader.Name, "retConsStatServCte") != 0 )
             {
                if ( StringUtil.StrCmp(AV52xmlReader.Name, "cStat") == 0 )
@@ -1196,7 +1196,10 @@ using System;using System.Globalization;using System.Reflection;using System.Run
                   AV55xmotivo = AV55xmotivo+" Tempo de Resposta: "+AV46tMed+" min." ;
                   edtavXmotivo.setValue( AV55xmotivo );
                }
-               AV52xmlReader.Read();
+               if ( AV52xmlReader.Read() <= 0 )
+               {
+                  break;
+               }
             }
             AV52xmlReader.Close();
          }
