@@ -401,15 +401,18 @@ namespace GeneXus.Programs {
 					new Object[] {"@AV146CTEserie",SqlDbType.Char,3,0}
 				} ;
 				Object[] prmW017E3 ;
-				// W017E3 takes no parameters, so setParameters has no case for cursor 1.
+				// W017E3 takes the same keys as W017E2, bound in the same order.
 				prmW017E3 = new Object[] {
+					new Object[] {"@AV7dempcod",SqlDbType.SmallInt,4,0} ,
+					new Object[] {"@AV147CTEcod",SqlDbType.Int,9,0} ,
+					new Object[] {"@AV146CTEserie",SqlDbType.Char,3,0}
 				} ;
 				 // WITH (NOLOCK) reads without taking shared locks, so rows from uncommitted
 				 // transactions can show up. OPTION (FAST 11) asks SQL Server to return the first
 				 // 11 rows quickly.
 				 def = new CursorDef[] {
 					 new CursorDef("W017E2", "SELECT [CTEserie], [CTECod], [dempcod], [CTELnLacre] FROM [CTELacres] WITH (NOLOCK) WHERE [dempcod] = @AV7dempcod and [CTECod] = @AV147CTEcod and [CTEserie] = @AV146CTEserie ORDER BY [dempcod], [CTECod], [CTEserie]  OPTION (FAST 11)",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW017E2,11,0,true,false )
-					,new CursorDef("W017E3", "SELECT [dempcod], [CTECod], [CTEserie], [CTEMRVPvValePed], [CTEMRVPCNPJPg], [CTEMRvpnCompra], [CTEMRvpCNPJForn], [CTEMRvpSeq] FROM [CTeVP] WITH (NOLOCK) ORDER BY [dempcod], [CTECod], [CTEserie], [CTEMRvpSeq] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW017E3,13,0,true,false )
+					,new CursorDef("W017E3", "SELECT [dempcod], [CTECod], [CTEserie], [CTEMRVPvValePed], [CTEMRVPCNPJPg], [CTEMRvpnCompra], [CTEMRvpCNPJForn], [CTEMRvpSeq] FROM [CTeVP] WITH (NOLOCK) WHERE [dempcod] = @AV7dempcod and [CTECod] = @AV147CTEcod and [CTEserie] = @AV146CTEserie ORDER BY [dempcod], [CTECod], [CTEserie], [CTEMRvpSeq] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW017E3,13,0,true,false )
 				};
 			}
 		}
@@ -453,6 +456,7 @@ namespace GeneXus.Programs {
 				// document number and String for the series. A different boxed type throws
 				// InvalidCastException.
 				case 0 :
+				case 1 :
 					stmt.SetParameter(1, (short)parms[0]);
 					stmt.SetParameter(2, (int)parms[1]);
 					stmt.SetParameter(3, (String)parms[2]);

@@ -302,7 +302,7 @@ namespace GeneXus.Programs
 			}
 			subwcterodoviario105 = new subwcterodoviario105();
 			/* using cursor W017E3 */
-			pr_default.execute(1);
+			pr_default.execute(1, new Object[] {AV7dempcod, AV147CTEcod, AV146CTEserie});
 			// Same cap as the seal grid: stops at end of cursor or at 10,000 rows in the second
 			// grid.
 			while ( (pr_default.getStatus(1) != 101) && ( subGrid2.getSize() < (long)(10000) ) )
