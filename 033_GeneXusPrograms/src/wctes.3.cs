@@ -64,8 +64,7 @@ namespace GeneXus.Programs {
 
       public void resetSubfileConditions_flow285( )
       {
-         // These cached values are shared with flow 298, so reloading either list marks the
-         // current filters as seen for both.
+         // These cached values belong to this list; flow 298 keeps its own copy.
          cV11CTEcod = AV11CTEcod ;
          cV120CTEserie = AV120CTEserie ;
       }
@@ -116,7 +115,7 @@ namespace GeneXus.Programs {
                                        bool loadedFirstTime )
       {
          // Same rule as flow 285; both lists follow the same two filters.
-         if ( AV11CTEcod != cV11CTEcod || StringUtil.StrCmp(AV120CTEserie, cV120CTEserie) != 0 || ( ! loadedFirstTime && ! isLoadAtStartup_flow298() ) )
+         if ( AV11CTEcod != cV11CTEcod298 || StringUtil.StrCmp(AV120CTEserie, cV120CTEserie298) != 0 || ( ! loadedFirstTime && ! isLoadAtStartup_flow298() ) )
          {
             subfile.refresh();
             resetSubfileConditions_flow298();
@@ -130,9 +129,12 @@ namespace GeneXus.Programs {
 
       public void resetSubfileConditions_flow298( )
       {
-         cV11CTEcod = AV11CTEcod ;
-         cV120CTEserie = AV120CTEserie ;
+         cV11CTEcod298 = AV11CTEcod ;
+         cV120CTEserie298 = AV120CTEserie ;
       }
+
+      private int cV11CTEcod298 ;
+      private string cV120CTEserie298 = "" ;
 
       public void resetSearchConditions_flow298( bool defaults )
       {
