@@ -256,6 +256,7 @@ namespace GeneXus.Programs
                cleanup();
             }
          }
+         eventLevelResetContext();
       }
 
 		protected void E37V1682( )
@@ -478,6 +479,7 @@ namespace GeneXus.Programs
                edtavMdfmrpie.setValue(AV49MDFMRPIE);
             }
          }
+         eventLevelResetContext();
       }
 	}
 
