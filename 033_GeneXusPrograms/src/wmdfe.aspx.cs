@@ -754,8 +754,8 @@ namespace GeneXus.Programs {
                }
             }
             // For status 100, 101 or 132, every add and delete button of the sub-lists is
-            // disabled. So are both trailer inclusion checkboxes, so that no attached data can
-            // change.
+            // disabled. So are both trailer inclusion checkboxes and the main fields, so that no
+            // attached data can change.
             if ( (AV123MDFcodStatus == 100) || (AV123MDFcodStatus == 101) || (AV123MDFcodStatus == 132) )
             {
                bttBtn_gravar_lc.setGXEnabled(0);
@@ -772,6 +772,58 @@ namespace GeneXus.Programs {
                bttBtn_excluir_aut.setGXEnabled(0);
                chkavMdfmrrinc011.setEnabled(0);
                chkavMdfmrrinc012.setEnabled(0);
+               edtavMdfdhemi.setEnabled(0);
+               dynavMdfcuf.setEnabled(0);
+               cmbavMdftpemit.setEnabled(0);
+               cmbavMdfmodal.setEnabled(0);
+               cmbavMdftpemis.setEnabled(0);
+               cmbavDufcod.setEnabled(0);
+               cmbavMdfuffim.setEnabled(0);
+               edtavMdfvcarga.setEnabled(0);
+               cmbavMdfcunid.setEnabled(0);
+               edtavMdfqcarga.setEnabled(0);
+               edtavMdfmrrntrc.setEnabled(0);
+               edtavMdfmrciot.setEnabled(0);
+               edtavMdfmrcint.setEnabled(0);
+               cmbavMdfmrtpcar.setEnabled(0);
+               edtavMdfmrplaca.setEnabled(0);
+               cmbavMdfmruf.setEnabled(0);
+               cmbavMdfmrtprod.setEnabled(0);
+               edtavMdfmrcapkg.setEnabled(0);
+               edtavMdfmrtara.setEnabled(0);
+               edtavMdfmrcapm3.setEnabled(0);
+               chkavMdfmrtipoprop.setEnabled(0);
+               edtavMdfmrccpf1.setEnabled(0);
+               edtavMdfmrcnome1.setEnabled(0);
+               edtavMdfmrccpf2.setEnabled(0);
+               edtavMdfmrcnome2.setEnabled(0);
+               edtavMdfmrccpf3.setEnabled(0);
+               edtavMdfmrcnome3.setEnabled(0);
+               edtavMdfmrccpf4.setEnabled(0);
+               edtavMdfmrcnome4.setEnabled(0);
+               edtavMdfmrccpf5.setEnabled(0);
+               edtavMdfmrcnome5.setEnabled(0);
+               edtavMdfmrccpf6.setEnabled(0);
+               edtavMdfmrcnome6.setEnabled(0);
+               edtavMdfmrccpf7.setEnabled(0);
+               edtavMdfmrcnome7.setEnabled(0);
+               edtavMdfmrccpf8.setEnabled(0);
+               edtavMdfmrcnome8.setEnabled(0);
+               edtavMdfmrccpf9.setEnabled(0);
+               edtavMdfmrcnome9.setEnabled(0);
+               edtavMdfmrccpf10.setEnabled(0);
+               edtavMdfmrcnome10.setEnabled(0);
+               edtavMdfinfadfisco.setEnabled(0);
+               edtavMdfinfcpl.setEnabled(0);
+               cmbavDcepibge.setEnabled(0);
+               cmbavDufcodperc.setEnabled(0);
+               cmbavMdfldcmundescarga.setEnabled(0);
+               edtavMdfmrvpcnpjforn.setEnabled(0);
+               edtavMdfmrvpcnpjpg.setEnabled(0);
+               edtavMdfmrvpncompra.setEnabled(0);
+               edtavMdflnlacre.setEnabled(0);
+               cmbavMdfadtipofj.setEnabled(0);
+               edtavMdfadcnpjcpf.setEnabled(0);
             }
          }
       }
