@@ -14,6 +14,7 @@ namespace GeneXus.Programs {
 			// Refills the combo only for control id 216, or for id 0, which reloads every dynamic
 			// list.
 			if (id == 216 || id == 0) {
+				((GXComboBox)dynavMdfuffim2.getGXComponent()).removeAllItems();
 				/* Using cursor W016811 */
 				pr_default.execute(9);
 				// Cursor 9 signals end of rows with status 101; each row adds a code and name
