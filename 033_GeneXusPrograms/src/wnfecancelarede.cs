@@ -888,9 +888,8 @@ namespace GeneXus.Programs {
                AV91xdescEvento = "Cancelamento";
                AV120dempcod = A1destcod;
                GXt_int8 = A1203fncod;
-               // Uses the row under the cursor, not the checked rows. A result of 1 lets every
-               // checked row be sent. Any other result means the note is already posted to
-               // accounting.
+               // Uses the row under the cursor; S112 repeats the check for each checked row. Any
+               // result other than 1 means the note is already posted to accounting.
                new pnfecancelalocalizalote(context, remoteHandle, base.context ).execute( ref  AV120dempcod, ref  A1204fnTipoES, ref  GXt_int8, ref  A1266fnserie, ref  A5dclicod, ref  AV6achou01) ;
                A1203fncod = (int)(GXt_int8);
                if ( ! ((GXSubfileBase)subGridelement1).isLoading() )
@@ -966,6 +965,17 @@ namespace GeneXus.Programs {
             this.subwnfecancelarede23 = (subwnfecancelarede23)(rows.nextElement());
             subfileToVariables23();
             if ( AV74sel01 == 1 )
+            {
+               AV120dempcod = A1destcod;
+               GXt_int8 = A1203fncod;
+               new pnfecancelalocalizalote(context, remoteHandle, base.context ).execute( ref  AV120dempcod, ref  A1204fnTipoES, ref  GXt_int8, ref  A1266fnserie, ref  A5dclicod, ref  AV6achou01) ;
+               A1203fncod = (int)(GXt_int8);
+               if ( AV6achou01 != 1 )
+               {
+                  GXutil.msg( me(), "Nota "+StringUtil.Trim( StringUtil.Str( (decimal)(A1203fncod), 10, 0))+" já Contabilizada !!! Favor Descontabilizar antes de Cancelar !!!");
+               }
+            }
+            if ( ( AV74sel01 == 1 ) && ( AV6achou01 == 1 ) )
             {
                // Sequence is always 1, so each note can only carry its first cancellation event
                // from this screen.
