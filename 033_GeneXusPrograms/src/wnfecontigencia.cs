@@ -557,7 +557,10 @@ namespace GeneXus.Programs {
                   // file in place; the target folder is fixed and is not the one chosen in the
                   // dialog.
                   AV21file.Copy(AV29caminhoNFe);
-                  AV21file.Delete();
+                  if ( AV21file.ErrCode == 0 )
+                  {
+                     AV21file.Delete();
+                  }
                }
             }
             variablesToSubfile11();
