@@ -277,6 +277,7 @@ namespace GeneXus.Programs
 				pr_default.close(7);
 				if ( AV34GXLvl105 == 0 )
 				{
+					A3dusrcod = AV11dusrcod;
 					A4dusrnome = AV12dusrnome;
 					A2052dusrnomec = AV12dusrnome;
 					A1099dusrsenha = AV9dusrsenha;
@@ -322,6 +323,7 @@ namespace GeneXus.Programs
 			pr_default.close(10);
 			if ( AV35GXLvl125 == 0 )
 			{
+				A1destcod = AV17destcod;
 				A929destnome = AV13destnome;
 				A294destfan = AV14destfan;
 				A932destSIC = AV15destSIC;
@@ -369,6 +371,7 @@ namespace GeneXus.Programs
 			pr_default.close(13);
 			if ( AV36GXLvl141 == 0 )
 			{
+				A823dempcod = AV17destcod;
 				A825dempnome = AV13destnome;
 				A826dempfan = AV14destfan;
 				A827dempSIC = AV15destSIC;
