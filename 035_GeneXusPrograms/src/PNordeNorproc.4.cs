@@ -245,7 +245,7 @@ namespace GeneXus.Programs {
 			A304catrans = AV119catrans2;
 			A305caldoc = AV10caldoc;
 			A306calser = AV11calser;
-			A308calclifor = AV12dclicod;
+			A308calclifor = AV264calclifor;
 			A307caltabRP = 0;
 			A4067calDcod = AV147doctipoEnt;
 			A4068calDvr = AV21vrlan;
