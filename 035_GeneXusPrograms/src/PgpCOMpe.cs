@@ -565,6 +565,7 @@ public partial class pgpcompe : GeneXus.Windows.GXWinProcedure
                      {
                         A477capqtped = 1;
                         AV32Flag01 = 1;
+                        AV48x2 = StringUtil.Str( A477capqtped, 16, 3);
                      }
                      AV46prTot = NumberUtil.Trunc( NumberUtil.Val( AV49x1, ".")*NumberUtil.Val( AV48x2, "."), 3);
                      AV49x1 = StringUtil.Str( AV46prTot, 16, 3);
