@@ -569,7 +569,7 @@ namespace GeneXus.Programs
 			{
 				return  ;
 			}
-			AV12dclicod = edtavDclicod.getValue();
+			AV12dclicod = (int)(edtavDclicod.getValue());
 			// Writing the value back normalizes what the control shows to the value held in the
 			// variable.
 			edtavDclicod.setValue( (long)(AV12dclicod) );
