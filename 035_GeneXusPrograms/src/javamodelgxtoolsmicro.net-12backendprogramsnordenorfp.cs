@@ -156,9 +156,9 @@ namespace GeneXus.Programs {
 					setNextFocus( new GXSubfileCell(subGridelement1, nGXsfl_18_idx - 1, 1  ));
 				}
 			}
-			// Only DN and CH may have document number zero; together with the two checks above, DN
-			// must be zero, VV must be nonzero and CH may be either.
-			if ( StringUtil.StrCmp(A4054mtsDoctipo, "DN") != 0 && StringUtil.StrCmp(A4054mtsDoctipo, "CH") != 0 )
+			// Only DN, CH and VV may have document number zero; together with the two checks above,
+			// DN and VV must be zero and CH may be either.
+			if ( StringUtil.StrCmp(A4054mtsDoctipo, "DN") != 0 && StringUtil.StrCmp(A4054mtsDoctipo, "CH") != 0 && StringUtil.StrCmp(A4054mtsDoctipo, "VV") != 0 )
 			{
 				if ( A4053mtsDoc < 1 )
 				{
