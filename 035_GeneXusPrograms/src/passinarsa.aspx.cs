@@ -294,6 +294,7 @@ namespace GeneXus.Programs
 				if ( AV33binario01 > 0 )
 				{
 					AV22arqRetorno = StringUtil.StringReplace( AV22arqRetorno, ".bin", ".txt") ;
+					AV22arqRetorno = StringUtil.StringReplace( AV22arqRetorno, ".BIN", ".txt") ;
 					AV13ret = context.FileIOInstance.dfwopen( AV22arqRetorno, "", "", 0, "UTF-8") ;
 					AV13ret = context.FileIOInstance.dfwptxt( AV17vaux, 0) ;
 					AV13ret = context.FileIOInstance.dfwnext( ) ;
