@@ -995,6 +995,7 @@ namespace GeneXus.Programs
 					 AV39dcepcod = A30dcepcod ;
 					 AV41dclimd = A31dclimd ;
 					 AV40dclicgccpf = A44dclicgccpf ;
+					 AV42dclitipofjc = A43dclitipofjc ;
 					 AV45dcliend = A34dcliend ;
 					 AV46dclibai = A35dclibai ;
 					// Only the first row of the cursor is used, and this one row feeds both the
