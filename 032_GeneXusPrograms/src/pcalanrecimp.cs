@@ -365,11 +365,6 @@ namespace GeneXus.Programs {
 					AV44calser = A3502txref;
 					AV45caltabRP = (int)(NumberUtil.Int( (long)(A3507txVr1)));
 					AV46calclifor = (int)(NumberUtil.Int( (long)(A3508txVr2)));
-					// Stamps the row with the cash box and posting date loaded by the last S111
-					// call. Those values are written back by cursor P000X5 after the installment
-					// is printed.
-					A3505txqtde1 = (decimal)(AV29caixa);
-					A7339txdt1 = AV53caldtlan;
 					if ( AV55imprime == 0 )
 					{
 						/* Execute user subroutine: S111 */
@@ -463,6 +458,11 @@ namespace GeneXus.Programs {
 						cleanup();
 						return  ;
 					}
+					// Stamps the row with the cash box and posting date loaded by the last S111
+					// call. Those values are written back by cursor P000X5 after the installment
+					// is printed.
+					A3505txqtde1 = (decimal)(AV29caixa);
+					A7339txdt1 = AV53caldtlan;
 					/* Using cursor P000X5 */
 					pr_default.execute(3, new Object[] {A3505txqtde1, A7339txdt1, A3501txflag, A3609txgr, A3502txref, A5985txref2});
 					pr_default.close(3);
