@@ -464,8 +464,9 @@ namespace GeneXus.Programs
 						AV122xvrdescto = "0000000000000";
 					}
 					AV149xiof = "0000000000000";
-					// For type "2" entries the rebate is set only for occurrence 4. In every other
-					// case the value left from the previous row is written.
+					AV150xvrabt = "0000000000000";
+					// For type "2" entries the rebate is set only for occurrence 4. Every other
+					// case writes zeros.
 					if ( StringUtil.StrCmp(A1714rlantipo, "2") == 0 )
 					{
 						if ( A1752rlanCEocorr == 4 )
