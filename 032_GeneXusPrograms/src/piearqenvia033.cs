@@ -742,10 +742,10 @@ namespace GeneXus.Programs
 					AV155xcontareg = StringUtil.PadL( AV155xcontareg, 6, "0");
 					AV185xcontReg4 = StringUtil.Trim( StringUtil.Str( (decimal)(AV184contReg4), 10, 0));
 					AV185xcontReg4 = StringUtil.PadL( AV185xcontReg4, 2, "0");
-					// The line is added to the prefix already held in AV56L4002. After the first
-					// write, later lines extend that same string, so it keeps growing.
-					AV56L4002 = AV56L4002 + AV185xcontReg4 + AV19L4003 + "3" + AV155xcontareg;
-					AV187Ret = context.FileIOInstance.dfwptxt( AV56L4002, 400);
+					// The line is built from the prefix held in AV56L4002, which stays unchanged
+					// for the next line.
+					AV18L4004 = AV56L4002 + AV185xcontReg4 + AV19L4003 + "3" + AV155xcontareg;
+					AV187Ret = context.FileIOInstance.dfwptxt( AV18L4004, 400);
 					AV187Ret = context.FileIOInstance.dfwnext();
 					AV179cont = 1;
 					AV184contReg4 = (short)(AV184contReg4+1);
