@@ -100,7 +100,7 @@ namespace GeneXus.Programs {
             pr_default.close(2);
             /* Using cursor T000Z5 */
             pr_default.execute(3, new Object[] {n3232dcepIBGE, A3232dcepIBGE});
-            if ( (pr_default.getStatus(3) == 101) )
+            if ( (pr_default.getStatus(3) == 101) && ! n3232dcepIBGE )
             {
                GXutil.msg( me(), "Não existe 'd IBGE'.");
                AnyError = 1 ;
