@@ -995,7 +995,7 @@ namespace GeneXus.Programs {
 			// Permission level from psenhan. Level 1 may only view, level 2 may view and insert,
 			// level 3 may do everything but delete. Any other nonzero level is not restricted
 			// here, and level 0 closes the window at startup.
-			if ( ( AV8nivel == 1 ) && ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) ) )
+			if ( ( AV8nivel == 1 ) && ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) ) )
 			{
 				pushError( "Permissão: Consulta !!!" );
 				AnyError = 1 ;

@@ -1439,10 +1439,10 @@ namespace GeneXus.Programs {
 
       public override void standaloneModal( )
       {
-         // Level 1 may only browse: insert and update are refused. Level 2 may insert but not
+         // Level 1 may only browse: insert, update and delete are refused. Level 2 may insert but not
          // update or delete. Level 3 may do everything but delete. Any other non-zero level passes
          // every check here.
-         if ( AV8nivel == 1 && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 || StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) )
+         if ( AV8nivel == 1 && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 || StringUtil.StrCmp(Gx_mode, "UPD") == 0 || StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
          {
             pushError("Permissão: Consulta !!!");
             AnyError = 1;

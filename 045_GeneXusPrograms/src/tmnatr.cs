@@ -1008,7 +1008,7 @@ public class tmnatr : GXTransaction {
 	{
 		// Permission rules by level: 1 may only view, 2 may view and add, 3 may do all but delete.
 		// Any other nonzero level is not restricted here.
-		if ( ( AV8nivel == 1 ) && ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) ) )
+		if ( ( AV8nivel == 1 ) && ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) ) )
 		{
 			pushError( "Permissão: Consulta !!!") ;
 			AnyError = 1 ;
