@@ -719,5 +719,30 @@ namespace Tests
 				Assert.Equal("CLIENTES VIP", ((string)Scalar("SELECT dmdnome FROM dmd WHERE dmdcod = 3")).Trim());
 			}
 		}
+
+		// A view-only user (level 1 on "DMD") may not delete a mailing segment.
+		[Fact]
+		public void MailingSegmentIsNotDeletedByAViewOnlyUser()
+		{
+			using (Screen s = new Screen())
+			{
+				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
+				short modo = 1, usr = 9950;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(ctx, -1, Context<pglobal>()).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				Exec("INSERT INTO BABGOBJ (gobjCod, gobjmodo) VALUES ('DMD', 5)");
+				Exec("INSERT INTO BABUOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (9950, 'DMD', 1)");
+				Exec("INSERT INTO dmd (dmdcod, dmdnome) VALUES (3, 'CLIENTES VIP')");
+				s.Run(() => new tdmd(ctx, -1, Context<tdmd>()).execute(), p =>
+				{
+					Screen.Get<GUIObjectInt>(p, "edtdmdcod").setValue(3);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdmdcod"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_delete"));
+					p.cleanup();
+				});
+				Assert.Contains("Permissão: Consulta !!!", s.Messages);
+				Assert.Equal(1L, System.Convert.ToInt64(Scalar("SELECT count(*) FROM dmd WHERE dmdcod = 3")));
+			}
+		}
 	}
 }
