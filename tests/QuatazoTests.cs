@@ -254,6 +254,37 @@ namespace Tests
 			}
 		}
 
+		// A pupil's billing day past the end of the month (31 in April) falls due on the month's
+		// last day.
+		[Fact]
+		public void SchoolSlipsByClassDueOnTheMonthsLastDayForABillingDayPastIt()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome, destfan, destPmora, destPdescto, destAEcent, destSIC) VALUES (1, 'ESCOLA', 'ESCOLA', 2, 0, 0, 'E')");
+				Sql(db, "INSERT INTO dbco (dbcocod, dbconome) VALUES (104, 'CAIXA')");
+				Sql(db, "INSERT INTO extclientesExtCurso (eCcod, eCnome, eCativo01, eCtensino, eCsigla, eCVrMes, eCvrMesdtV, eCperFIES) VALUES (1, 'MATEMATICA', 1, 5, 'MAT', 300, 280, 0)");
+				Sql(db, "INSERT INTO extclientesExtCursoPeriodo (eCcod, eCPeriodo, eCPvrmes, eCPvrmesV) VALUES (1, 1, 0, 0)");
+				Sql(db, "INSERT INTO extclientesExtTurma (eCcod, eCPeriodo, eTurma, eTdestcod, eTstatus, eTensino) VALUES (1, 1, 'MAT1A', 1, 1, 1)");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dcliSitCPDF, dclitel, dcliddd, dclidesctoNF, dcliVrprod, dclicasaP, dclibco2, destcod, dcliAEturma, dclisaldodv, dcliGrec) VALUES (42, 'ALUNO A', 'A', 33334444, '0011', 0, 0, 'N', 31, 1, 'MAT1A', 0, 0)");
+				LogIn(db);
+				s.Run(() => new wiegeracobae(db, -1, new ModelContext(typeof(QuatazoTests))).execute(), p =>
+				{
+					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid1");
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)grid.GetControl();
+					view.CurrentCell = view.Rows[0].Cells[0];
+					p.DispatchItem(grid);
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtvenc").setValue(new DateTime(2026, 4, 30));
+					Screen.Get<com.genexus.ui.GUIObject>(p, "dynavBanco").setValue((short)104);
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavQtdebloq").setValue((short)1);
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement1"));
+					p.cleanup();
+				});
+				Assert.Equal(new DateTime(2026, 4, 30), Convert.ToDateTime(Screen.Scalar("SELECT rtitdtven FROM rtit WHERE destcod = 1 AND dclicod = 42")).Date);
+			}
+		}
+
 		// The school's advance slips (wiegeracobadv2, opened from WieGeraCobAE's third button;
 		// piegeracobadv2): each pupil of the course given gets the course's monthly title.
 		[Fact]
