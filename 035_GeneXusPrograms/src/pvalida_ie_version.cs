@@ -185,7 +185,7 @@ namespace GeneXus.Programs
                   {
                      AV22Digito2 = 0 ;
                   }
-                  AV23xDigito = StringUtil.Str( (decimal)(AV13Digito), 10, 0) + StringUtil.Str( (decimal)(AV22Digito2), 10, 0) ;
+                  AV23xDigito = StringUtil.Str( (decimal)(AV13Digito), 1, 0) + StringUtil.Str( (decimal)(AV22Digito2), 1, 0) ;
                   // Positions 8 and 9 are compared as a number with the two computed digits joined
                   // together.
                   if ( NumberUtil.Val( StringUtil.Substring( AV15Inscricao, 8, 2), ".") == NumberUtil.Val( AV23xDigito, ".") )
