@@ -1189,7 +1189,10 @@ namespace GeneXus.Programs
 						AV55xmotivo = AV55xmotivo + " Tempo de Resposta: " + AV46tMed + " min.";
 						edtavXmotivo.setValue( AV55xmotivo );
 					}
-					AV52xmlReader.Read();
+					if ( AV52xmlReader.Read() <= 0 )
+					{
+						break;
+					}
 				}
 				AV52xmlReader.Close();
 			}
