@@ -165,6 +165,28 @@ namespace Tests
 			}
 		}
 
+		// wcte's "Rodoviário" window lists in its second grid the toll vouchers (CTeVP) of the CT-e
+		// it opens, not those of another CT-e.
+		[Fact]
+		public void RoadWindowListsOnlyTheVouchersOfItsCte()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO CTe (dempcod, CTECod, CTEserie, CTeCodStatus, CTERRNTRC) VALUES (65, 6502, '1', 0, '11111111')");
+				Sql("INSERT INTO CTeVP (dempcod, CTECod, CTEserie, CTEMRvpSeq, CTEMRvpCNPJForn, CTEMRvpnCompra, CTEMRVPCNPJPg, CTEMRVPvValePed) VALUES (65, 6502, '1', 1, '11222333000181', 'C1', '98765432000198', 10), (65, 6503, '1', 1, '11222333000181', 'C2', '98765432000198', 20)");
+				short emp = 65, status = 0;
+				int cte = 6502, vales = 0;
+				string serie = "1";
+				s.Run(() => new wcterodoviario(context, -1, new com.genexus.ModelContext(typeof(wcterodoviario))).execute(ref emp, ref cte, ref serie, ref status), p =>
+				{
+					vales = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid2").getSize();
+					p.cleanup();
+				});
+				Assert.Equal(1, vales);
+			}
+		}
+
 		// wctenota's "Relatório" (wcterel, report rcterel): "Canceladas" of the series and period
 		// lists the CT-e cancelled (CTesit019 9) of that series only.
 		[Fact]
