@@ -759,6 +759,30 @@ namespace Tests
 			}
 		}
 
+		// tnfenota's ">" button: opened on note 562 of branch 7, series 1, it moves to note 563.
+		[Fact]
+		public void NoteTransactionMovesToTheNextNote()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (7, 'FILIAL SETE LTDA', 'SETE')");
+				Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (5620, 'CLIENTE DA NOTA 562')");
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnclifor, fnTipoES, fnSit019, fnlan05, fnNFeModelo) VALUES (7, 562, '1', 5620, 'C', 'S', 0, 0, '55')");
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnclifor, fnTipoES, fnSit019, fnlan05, fnNFeModelo) VALUES (7, 563, '1', 5620, 'C', 'S', 0, 0, '55')");
+				short destcod = 7, usr = 5;
+				int fncod = 562, shown = 0;
+				string serie = "1";
+				s.Run(() => new tnfenota(context, -1, new com.genexus.ModelContext(typeof(tnfenota))).execute(ref destcod, ref fncod, ref serie, ref usr), p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_next1"));
+					shown = Screen.Get<com.genexus.ui.GUIObjectInt>(p, "edtfncod").getValue();
+					p.cleanup();
+				});
+				Assert.Equal(563, shown);
+			}
+		}
+
 		// tnfenota's "Incluir Item" (its items page): the sequence and product typed on the grid's
 		// blank line are detailed in tnfenotaitens (quantity, unit price, total, nature) and saved
 		// as the note's second item.
