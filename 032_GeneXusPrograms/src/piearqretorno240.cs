@@ -398,8 +398,7 @@ namespace GeneXus.Programs {
                         // "000000000012345" / 100 = 123.45.
                         AV160vr = NumberUtil.Val( AV141xvr, ".")/ (decimal)(100);
                         A1737rlanvrtit = AV160vr;
-                        // The running total of bill values feeds AV158xttvrtit after the loop. It
-                        // is also added in the existing-row branch.
+                        // The running total of bill values feeds AV158xttvrtit after the loop.
                         AV169vrtit = (decimal)(AV169vrtit+A1737rlanvrtit);
                         // The date is built as dd/mm/yy from companion positions 138-139, 140-141
                         // and 144-145, then parsed with date format 2.
@@ -521,7 +520,6 @@ namespace GeneXus.Programs {
                               AV141xvr = StringUtil.Substring( AV185L240, 82, 15);
                               AV160vr = NumberUtil.Val( AV141xvr, ".")/ (decimal)(100);
                               A1737rlanvrtit = AV160vr;
-                              AV169vrtit = (decimal)(AV169vrtit+A1737rlanvrtit);
                               AV37Xdia = StringUtil.Substring( AV186L2402, 138, 2);
                               AV38Xmes = StringUtil.Substring( AV186L2402, 140, 2);
                               AV39Xano = StringUtil.Substring( AV186L2402, 144, 2);
