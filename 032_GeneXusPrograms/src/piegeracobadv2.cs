@@ -822,14 +822,14 @@ namespace GeneXus.Programs {
             if ( (AV96diaBase > 0) && (AV96diaBase < 32) )
             {
                // Left pads with zeros and keeps the last two characters. Example: 5 gives "005",
-               // so "05". 17 gives "0017", so "17".
-               AV68vaux = "00"+StringUtil.Trim( StringUtil.Str( (decimal)(AV96diaBase), 10, 0));
+               // so "05". 17 gives "0017", so "17". A day past the end of the month becomes its
+               // last day.
+               AV68vaux = "00"+StringUtil.Trim( StringUtil.Str( (decimal)(Math.Min( (int)AV96diaBase, DateTime.DaysInMonth( AV53dtvenc.Year, AV53dtvenc.Month))), 10, 0));
                AV83tam = (short)(StringUtil.Len( AV68vaux)-1);
                AV72Xdia = StringUtil.Substring( AV68vaux, AV83tam, 2);
             }
             AV95xdtvenc = AV72Xdia+"/"+AV74Xmes+"/"+AV73Xano;
-            // The date is rebuilt as a day/month/year string. For a month shorter than the chosen
-            // day, the result depends on how CToD treats an invalid date.
+            // The date is rebuilt as a day/month/year string.
             AV53dtvenc = context.localUtil.CToD( AV95xdtvenc, 2);
             AV92dia = (short)(DateTimeUtil.Day( AV53dtvenc));
             AV91x = 1;
@@ -853,12 +853,13 @@ namespace GeneXus.Programs {
             {
                new pconvertedatastr(context, remoteHandle, jContext ).execute( ref  AV53dtvenc, ref  AV72Xdia, ref  AV74Xmes, ref  AV73Xano) ;
                // In February the day is capped at 28. The cap is written back to AV96diaBase, so
-               // later months of the same student also use 28.
+               // later months of the same student also use 28. In other months a day past the
+               // month's end becomes the month's last day.
                if ( (AV96diaBase > 28) && (StringUtil.StrCmp(AV74Xmes, "02")==0) )
                {
                   AV96diaBase = 28;
                }
-               AV68vaux = "00"+StringUtil.Trim( StringUtil.Str( (decimal)(AV96diaBase), 10, 0));
+               AV68vaux = "00"+StringUtil.Trim( StringUtil.Str( (decimal)(Math.Min( (int)AV96diaBase, DateTime.DaysInMonth( AV53dtvenc.Year, AV53dtvenc.Month))), 10, 0));
                AV83tam = (short)(StringUtil.Len( AV68vaux)-1);
                AV72Xdia = StringUtil.Substring( AV68vaux, AV83tam, 2);
                AV95xdtvenc = AV72Xdia+"/"+AV74Xmes+"/"+AV73Xano;
