@@ -137,6 +137,33 @@ namespace Tests
 			}
 		}
 
+		// A client whose due day (dclibco2) is 31 gets, for a due date in April, a title due on
+		// April's last day.
+		[Fact]
+		public void SlipsScreenPutsADueDayPastTheMonthsEndOnItsLastDay()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome, destfan, destPmora, destPdescto, destAEcent) VALUES (1, 'LOJA', 'LOJA', 2, 0, 0)");
+				Sql(db, "INSERT INTO dbco (dbcocod, dbconome) VALUES (104, 'CAIXA')");
+				Sql(db, "INSERT INTO drep (drepcod, drepnome, drepest, drepAtivo, drepcoma) VALUES (1, 'VENDEDOR', 0, 0, 0)");
+				Sql(db, "INSERT INTO dmd (dmdcod, dmdnome) VALUES (1, 'GERAL')");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dclimd, dcliSitCPDF, dclitel, dcliddd, dclidesctoNF, dclibco2, dclisd, dclicomp, dcliqtdebol) VALUES (42, 'CLIENTE A', 1, '', 33334444, '0011', 0, 31, 10, 0, 0)");
+				LogIn(db);
+				s.Run(() => new wiegeracobbol3(db, -1, new ModelContext(typeof(QuatazoTests))).execute(), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtvenc").setValue(new DateTime(2026, 4, 10));
+					Screen.Get<GeneXus.Windows.GUIObjectDecimal2>(p, "edtavVrtit").setValue(150m);
+					Screen.Get<GeneXus.Windows.GUIObjectDecimal2>(p, "edtavVrtitatvenc").setValue(140m);
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavDclicod").setValue(42);
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement1"));
+					p.cleanup();
+				});
+				Assert.Equal(new DateTime(2026, 4, 30), Convert.ToDateTime(Screen.Scalar("SELECT rtitdtven FROM rtit WHERE destcod = 1 AND dclicod = 42")));
+			}
+		}
+
 		// Logs user 9001 in the way the start does (pglobal), so the screens' access check
 		// (psenhan) gives a level.
 		private static void LogIn(IGxContext db)
