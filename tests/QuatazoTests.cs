@@ -526,6 +526,37 @@ namespace Tests
 			}
 		}
 
+		// With no client given, each client with a title due that day gets its own invoice title of
+		// its own total.
+		[Fact]
+		public void InvoiceSlipsScreenMakesTheInvoiceOfEachClientDueThatDay()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome, destfan, destSIC) VALUES (1, 'LOJA', 'LOJA', 'N')");
+				Sql(db, "INSERT INTO pveest (pveestco, destcod, destfan, destSIC) VALUES (0, 1, 'LOJA', 'N')");
+				Sql(db, "INSERT INTO dbco (dbcocod, dbconome, dbcobase) VALUES (104, 'CAIXA', 0)");
+				Sql(db, "INSERT INTO dbcoL (dbcocod, dbcoLco, dbcoLag, dbcoLcon, dbcoLproduto, dbcoLCarteira, dbcoPar56) VALUES (104, 0, 1234, 56789, '870', 1, 0)");
+				Sql(db, "INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (1000, 3550308, 'SP')");
+				Sql(db, "INSERT INTO clien (dclicod, dclinome, dclicgccpf, dcliend, dclibai, dclicepcod) VALUES (42, 'CLIENTE A', '12345678901', 'RUA A', 'CENTRO', 1000)");
+				Sql(db, "INSERT INTO clien (dclicod, dclinome, dclicgccpf, dcliend, dclibai, dclicepcod) VALUES (43, 'CLIENTE B', '12345678902', 'RUA B', 'CENTRO', 1000)");
+				string titulo = "INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, dclinome, rtitbco, rtitdtemi, rtitdtven, rtitvrtit, rtitvrab, rtitsit, rtitlan05, rtitcenrbco, rdoctipo, rtitemidup) VALUES (1, @p0, 'A', @p1, 'CLIENTE', 104, @p2, @p3, @p4, @p4, '10', 0, 0, 'BL', '')";
+				Sql(db, titulo, 501, 42, new DateTime(2026, 5, 1), new DateTime(2026, 6, 10), 150m);
+				Sql(db, titulo, 502, 43, new DateTime(2026, 5, 1), new DateTime(2026, 6, 10), 80m);
+				LogIn(db);
+				s.Run(() => new wiecobfat(db, -1, new ModelContext(typeof(QuatazoTests))).execute(), p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavBco").setValue((short)104);
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavData").setValue(new DateTime(2026, 6, 10));
+					Screen.Get<com.genexus.ui.GUIObject>(p, "edtavDtvenc").setValue(new DateTime(2026, 6, 30));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					p.cleanup();
+				});
+				Assert.Equal("42/150,43/80", Convert.ToString(Screen.Scalar("SELECT group_concat(dclicod || '/' || CAST(rtitvrab AS INTEGER)) FROM (SELECT dclicod, rtitvrab FROM rtit WHERE rdoctipo = 'FA' ORDER BY dclicod)")));
+			}
+		}
+
 		// The slips' e-mail screen (wiecobemail, "EMAIL" of the laser slips screen): it lists the
 		// clients that take their slips by e-mail (dcliETdp 1); "Selec. Todos" and "Envia" send
 		// each one its slips through piecobemail: printed to a file by piecoba4 and mailed from
