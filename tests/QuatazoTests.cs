@@ -782,6 +782,30 @@ namespace Tests
 			}
 		}
 
+		// A write-off request to Bradesco (entry type 2, occurrence 02) carries its occurrence in
+		// the detail's occurrence field (after "20           2  "), not the first instruction.
+		[Fact]
+		public void RemittanceFileCarriesTheOccurrenceOfTheEntry()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome) VALUES (1, 'LOJA')");
+				Sql(db, "INSERT INTO demp (dempcod, dempnome, dempcgc) VALUES (1, 'EMPRESA X', 12345678000199)");
+				Sql(db, "INSERT INTO dbco (dbcocod, dbconome, dbcoEDIenv, dbcoEDIret, dbcobase, dbcocart, dbcoLCarteira, dbcoLxnNR, dbcoLag, dbcoLcon, dbcoLconDv, dbcoseqarq, dbcoLdestcod, dbcoPar58) VALUES (237, 'BRADESCO', 4, 4, 237, '09', 9, '1234567', 1234, 56789, '0', 5, 0, 1)");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dclitipofjc, dclicgccpf, dcliendcob, dclibaicob, dclicepcob, dclicidcob, dcliufcob) VALUES (42, 'CLIENTE A', 'F', '12345678901', 'RUA A 10', 'CENTRO', 1001000, 'SAO PAULO', 'SP')");
+				Sql(db, "INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rtitdtemi, rtitdtven, rtitvrtit, rtitvrab, rtithis) VALUES (1, 4205, '26', 42, '2026-05-01 00:00:00', '2026-06-10 00:00:00', 150, 150, '')");
+				Sql(db, "INSERT INTO rlan (destcod, rtitcod, rtitser, rlantipo, rparcod, rlandtlan, rlansit, rlanbco, rlanCEnrbco, rlanCEocorr) VALUES (1, 4205, '26', '2', 1, '2026-05-01 00:00:00', '12', 237, 0, 2)");
+				System.IO.Directory.CreateDirectory(GeneXus.Utils.FileUtil.MapPath("c:\\txt\\envio"));
+				short destcod = 1, banco = 237, seq = 1;
+				string arq = "c:\\txt\\envio\\REM237.txt";
+				new piearqenvia237(db, -1, new ModelContext(typeof(QuatazoTests))).execute(ref destcod, ref banco, ref arq, ref seq);
+				string[] lines = System.IO.File.ReadAllLines(GeneXus.Utils.FileUtil.MapPath(arq));
+				Assert.Equal(3, lines.Length);
+				Assert.Equal("02", lines[1].Substring(lines[1].IndexOf("20           2  ") + 16, 2));
+			}
+		}
+
 		// The entries screen (wielan, the start window's entries image): "Consultar" for batch 7
 		// of the day and type 9 lists the batch's entries through pielanc (its report); the entry
 		// of batch 8 is not listed, and nothing is posted (the entries stay).
