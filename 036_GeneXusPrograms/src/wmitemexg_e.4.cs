@@ -194,8 +194,10 @@ namespace GeneXus.Programs {
                      AV139xmsg = "Sub VerifPendenciasNF -> O pedido: " + StringUtil.Trim( StringUtil.Str( AV106pedaux, 10, 0)) + " foi processado pelo ObvoRix, e já foi processado pelo faturamento. O mesmo será cancelado.";
                      new pgeralog(context, remoteHandle, base.context).execute( "", AV214Pgmname, AV139xmsg);
                      // Stays 0 if the invoice row is missing. AV161fnNFeCodStatus and AV180fnNFeID
-                     // then keep whatever values they had before.
+                     // are cleared first, so they do not keep the previous order's values.
                      AV219GXLvl1149 = (byte)(0);
+                     AV161fnNFeCodStatus = 0;
+                     AV180fnNFeID = "";
                      /* Using cursor W01AD10 */
                      pr_default.execute(8, new Object[] {AV32destcod, AV178fnCod, AV164SerieNFCe});
                      while ( (pr_default.getStatus(8) != 101) )
