@@ -192,6 +192,27 @@ namespace Tests
 			}
 		}
 
+		// Merging a fuelling whose order has two items (10 and 5 litres, 50.00 and 25.00) into the sale's order
+		// (ppelmefenunifica) adds the litres and total of both to the origin's PelmeFen row.
+		[Fact]
+		public void MergedOrderOfTwoItemsAddsAllItsLitresToThePendingFuelling()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (1, 'CONSUMIDOR')");
+				Sql("INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('GC', 'GASOLINA COMUM', 'CB')");
+				Pumped(7, 7081, 20, 100);
+				Pumped(7, 7082, 10, 50);
+				Sql("INSERT INTO capedP (destcod, capcod, capSEQitem, mprocod, capqtped, capprtab, capprliq, capprTot, capBico, capqtfat, capEncerrante, capDtpelmefen, capPar02, capQtdeInt) VALUES (7, 7082, 1, 'GC', 5, 5, 5, 25, 3, 0, 1000, @p0, 1, 12)", new DateTime(2026, 12, 14, 8, 0, 0));
+				short destcod = 7, usr = 5, cxDiv = 0;
+				int origem = 7081, pedido = 7082;
+				DateTime dtsrv = new DateTime(2026, 12, 14, 9, 0, 0);
+				new ppelmefenunifica(context, -1, null).execute(ref destcod, ref origem, ref pedido, ref usr, ref dtsrv, ref cxDiv);
+				Assert.Equal("35|175", Row("SELECT gpCOMlitros, gpCOMpagar FROM PelmeFen WHERE gpCOMdestcod = 7 AND gpCOMped = 7081"));
+			}
+		}
+
 		// Abandoning a sale into which a fuelling was merged (wpelmefengb_e's S282: ppelmefenunificac for each merged
 		// item, then for the order) gives the fuelling back to its own order: both are pending again, each with its own
 		// litres and total.
