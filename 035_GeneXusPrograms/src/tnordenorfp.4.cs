@@ -224,9 +224,9 @@ namespace GeneXus.Programs {
                ((GXSubfileBase)(subGridelement1)).cancelSubfileMove();
             }
          }
-         // Every type except DN and CH must have a document number of at least 1. CH is the only
-         // type that allows either zero or a positive number.
-         if ( StringUtil.StrCmp(A4054mtsDoctipo, "DN") != 0 )
+         // Every type except DN, CH and VV must have a document number of at least 1. CH is the
+         // only type that allows either zero or a positive number.
+         if ( StringUtil.StrCmp(A4054mtsDoctipo, "DN") != 0 && StringUtil.StrCmp(A4054mtsDoctipo, "VV") != 0 )
          {
             if ( StringUtil.StrCmp(A4054mtsDoctipo, "CH") != 0 )
             {
