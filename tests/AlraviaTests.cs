@@ -965,6 +965,34 @@ namespace Tests
 			}
 		}
 
+		// Network cancel with two notes ticked: 571 under the cursor is free, 574 is already in an
+		// accounting batch (lflan.lfGClote): only 571 is queued; 574 is refused with its message.
+		[Fact]
+		public void NetworkCancelSkipsATickedNoteAlreadyPostedToAccounting()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Rede(s);
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnNFeID, fnNFeCodStatus, fnNFeNrRecibo, fnclifor, dclicod, fnTipoES, fnSit019, fnlan05, fnGClote, NfeLote, fnPar62) VALUES (3, 571, '2', '43261212345678000276550020000005711000005710', 100, 143260000000571, 'C', 5, 'S', 0, 0, 0, 1, 0)");
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnNFeID, fnNFeCodStatus, fnNFeNrRecibo, fnclifor, dclicod, fnTipoES, fnSit019, fnlan05, fnGClote, NfeLote, fnPar62) VALUES (3, 574, '2', '43261212345678000276550020000005741000005740', 100, 143260000000574, 'C', 5, 'S', 0, 0, 0, 1, 0)");
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfGClote) VALUES (3, 'S', 574, '2', 5, 7)");
+				Directory.CreateDirectory(s.File("C:\\AlraVia"));
+				short usr = 5;
+				s.Run(() => new wnfecancelarede(context, -1, new com.genexus.ModelContext(typeof(wnfecancelarede))).execute(ref usr), p =>
+				{
+					java.util.Enumeration rows = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGridelement1").elements();
+					while (rows.hasMoreElements())
+						((subwnfecancelarede23)rows.nextElement()).setVsel01(1);
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavJustcancelamento").setValue("Nota emitida em duplicidade");
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement1"));
+					p.cleanup();
+				});
+				Assert.Equal("EVENTO-CANCELAMENTO|110111-01", Row("SELECT txpar1, txpar2 FROM tabtmp WHERE txflag = 9999094400 AND txgr = '3' AND txref = '0025' AND txref2 = 571"));
+				Assert.Equal("0", Row("SELECT COUNT(*) FROM tabtmp WHERE txflag = 9999094400 AND txref2 = 574"));
+				Assert.Contains("Nota 574 já Contabilizada !!! Favor Descontabilizar antes de Cancelar !!!", s.Messages);
+			}
+		}
+
 		// The "Envio" entry in network mode (wnfeenviorede): the series' notes still to be
 		// authorised (576; 577 is authorised) are listed; ticked ("Selecionar Todos") and sent,
 		// each is queued for the relay in tabtmp.
