@@ -468,6 +468,32 @@ namespace Tests
 				});
 			}
 		}
+			// tdser for a view-only user (7001: level 1 of "DSER", no object row): a serial loaded and
+		// deleted is refused and stays in dser.
+		[Fact]
+		public void SerialRegisterRefusesDeleteToAViewOnlyUser()
+		{
+			using (Screen s = new Screen())
+			{
+				GeneXus.Application.IGxContext ctx = new GeneXus.Application.GxContext();
+				short modo = 1, usr = 7001;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(ctx, -1, Context<pglobal>()).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				Exec("INSERT INTO dser (dserEst, dserpar, dsernome, dserserial) VALUES (3, 'NFSERIE', 'NOTA FISCAL', 1500)");
+				s.Run(() => new tdser(ctx, -1, Context<tdser>()).execute(), p =>
+				{
+					Screen.Get<GUIObjectShort>(p, "edtdserEst").setValue((short)3);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdserEst"));
+					Type(p, "edtdserpar", "NFSERIE");
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtdserpar"));
+					Assert.Equal("NOTA FISCAL", Screen.Get<GUIObjectString>(p, "edtdsernome").getValue().Trim());
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_delete"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(1L, System.Convert.ToInt64(Scalar("SELECT count(*) FROM dser WHERE dserEst = 3 AND dserpar = 'NFSERIE'")));
+			}
+		}
 			// "Parâmetros" (tgparam): a parameter typed with its value is saved in gobj; one a user's
 		// object row names is not deleted.
 		[Fact]
