@@ -141,6 +141,36 @@ namespace Tests
 			}
 		}
 
+		// wgpbrinde: after client 10 (500 points) an unknown client 11 is refused and its code cleared,
+		// so Enter exchanges no gift on the previous client's balance.
+		[Fact]
+		public void UnknownClientAfterAKnownOneExchangesNoGift()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO mpro (mprocod, mpronome, mprovrcom, mumcod, mtipcod) VALUES ('CANECA', 'CANECA DO POSTO', 120, 'SE', 'B')");
+				Sql("INSERT INTO dcli (dclicod, dclinome, dclibonus) VALUES (10, 'JOAO', 500)");
+				int nrcx = 700, rep = 0;
+				short pdv = 1, usr = 9001, destcod = 1;
+				s.Run(() => new wgpbrinde(context, -1, Context<wgpbrinde>()).execute(ref nrcx, ref rep, ref pdv, ref usr, ref destcod), p =>
+				{
+					object cli = Screen.Get<object>(p, "edtavDclicod");
+					((GUIObjectInt)cli).setValue(10);
+					p.DispatchLostFocus(cli);
+					((GUIObjectInt)cli).setValue(11);
+					p.DispatchLostFocus(cli);
+					object pro = Screen.Get<object>(p, "edtavMprocod");
+					((GUIObjectString)pro).setValue("CANECA");
+					p.DispatchLostFocus(pro);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(new[] { "Informe Código do Cliente!!!" }, s.Messages);
+				Assert.Equal("500", Row("SELECT dclibonus FROM dcli WHERE dclicod = 10"));
+			}
+		}
+
 		// "Comprovantes" (wecfcomprovantes_e): on printer model 1 the receipt of client 10 paying
 		// 150.50 in cash (DN, ECF class 1 "Dinheiro") goes to the receipt printer in one text.
 		[Fact]
