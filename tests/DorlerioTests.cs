@@ -226,6 +226,37 @@ namespace Tests
 			}
 		}
 
+		// Changing only the pump of the readings window reloads its grid with that pump's boxes, so
+		// Enter saves the new pump's own readings and leaves the first pump's as they were.
+		[Fact]
+		public void ReadingsWindowReloadsWhenOnlyThePumpChanges()
+		{
+			using (Screen s = Open())
+			{
+				Sql("INSERT INTO gpBico (destcod, gpBico, gpBprven) VALUES (1, 3, 5.899)");
+				Sql("INSERT INTO gpBico (destcod, gpBico, gpBprven) VALUES (1, 4, 4.5)");
+				Box(10, 3, 100m, 0m, 5000m, 5100m);
+				Box(10, 4, 10m, 0m, 800m, 810m);
+				short station = 1, pump = 3;
+				int first = 10, last = 10;
+				IGxContext db = new GxContext();
+				s.Run(() => new wgpacertom(db, -1, new com.genexus.ModelContext(typeof(wgpacertom))).execute(ref station, ref first, ref last, ref pump), p =>
+				{
+					GUIObjectShort field = Screen.Get<GUIObjectShort>(p, "edtgpBico");
+					field.setValue(4);
+					p.DispatchLostFocus(field);
+					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGridelement1");
+					subwgpacertom08 row = (subwgpacertom08)grid.elements().nextElement();
+					Assert.Equal(4.5m, row.getgpBprven());
+					Assert.Equal(810m, row.getVencF());
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal(5100m, Reading("gpLBencLT", 10));
+				Assert.Equal(810m, Convert.ToDecimal(Screen.Scalar("SELECT gpLBencLT FROM gpLanLB WHERE destcod = 1 AND gpBico = 4 AND gpLnrCx = 10")));
+			}
+		}
+
 		// A tank's movements (TankMovementsPanel, the "Manutenção" of the opening-stock window): the
 		// grid lists the tank's days; Incluir asks for a date, then opens the movement form, whose
 		// save writes the day's stock of the tank (a day of the last 60 up to the server's).
