@@ -70,6 +70,32 @@ namespace Tests
 			}
 		}
 
+		// "Fecha Caixa" of Operações de Caixa with the closing date cleared asks for it and closes
+		// nothing.
+		[Fact]
+		public void ClosingWithoutAClosingDateAsksForIt()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Sql(context, "INSERT INTO dest (destcod, destnome) VALUES (1, 'POSTO')");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLfech, gpLpdv, gpLdata) VALUES (1, 12, 'N', 1, @p0)", DateTime.Today.AddDays(-1));
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLfech, gpLpdv, gpLdata) VALUES (1, 13, 'N', 2, @p0)", DateTime.Today);
+				Sql(context, "INSERT INTO BABUOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (5, 'GPOPCX', 3)");
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new wgpcaixa(context, -1, new ModelContext(typeof(wgpcaixa))).execute(), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtfecha").setValue(DateTime.MinValue);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_gpfecha"));
+					p.cleanup();
+				});
+				Assert.Contains("Informe Dt.de Fechamento!!!", s.Messages);
+				Assert.Equal("N", Scalar(context, "SELECT gpLfech FROM gpLan WHERE destcod = 1 AND gpLnrCx = 12"));
+			}
+		}
+
 		private static object Scalar(IGxContext context, string sql, params object[] values)
 		{
 			return Screen.Scalar(sql, values);
