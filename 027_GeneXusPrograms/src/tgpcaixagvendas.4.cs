@@ -591,9 +591,10 @@ namespace GeneXus.Programs
 				AnyError = 1;
 				setNextFocus( edtgpLMqtven);
 			}
-			// AV9Ok01 is a shared result flag. The sale type is looked up only while it is 0, and
-			// the later customer and attendant lookups overwrite it. The order of these checks
+			// AV9Ok01 is a shared result flag, so it is cleared and the sale type is always looked
+			// up; the later customer and attendant lookups overwrite it. The order of these checks
 			// therefore decides which lookup each error test reads.
+			AV9Ok01 = 0;
 			if ( AV9Ok01 == 0 )
 			{
 				GXt_int3 = 0;
