@@ -2008,8 +2008,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(9);
             }
-            if ( (pr_default.getStatus(9) != 101) && ( T002911_A1845cgcheque[0] == A1845cgcheque ) && ( T002911_A324dbcocod[0] == A324dbcocod ) && ( T002911_A325cccon[0] == A325cccon ) )
+            if ( (pr_default.getStatus(9) != 101) )
             {
+               A1845cgcheque = T002911_A1845cgcheque[0];
+               A324dbcocod = T002911_A324dbcocod[0];
+               A325cccon = T002911_A325cccon[0];
                RcdFound89 = 1;
             }
          }
@@ -2026,8 +2029,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(10);
             }
-            if ( (pr_default.getStatus(10) != 101) && ( T002912_A1845cgcheque[0] == A1845cgcheque ) && ( T002912_A324dbcocod[0] == A324dbcocod ) && ( T002912_A325cccon[0] == A325cccon ) )
+            if ( (pr_default.getStatus(10) != 101) )
             {
+               A1845cgcheque = T002912_A1845cgcheque[0];
+               A324dbcocod = T002912_A324dbcocod[0];
+               A325cccon = T002912_A325cccon[0];
                RcdFound89 = 1;
             }
          }

@@ -1792,8 +1792,10 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(10);
 				}
-				if ( (pr_default.getStatus(10) != 101) && ( T00BB22_A1destcod[0] == A1destcod ) && ( T00BB22_A1378gpLnrCx[0] == A1378gpLnrCx ) )
+				if ( (pr_default.getStatus(10) != 101) )
 				{
+					A1destcod = T00BB22_A1destcod[0];
+					A1378gpLnrCx = T00BB22_A1378gpLnrCx[0];
 					RcdFound383 = 1;
 				}
 			}
@@ -1811,8 +1813,10 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(11);
 				}
-				if ( (pr_default.getStatus(11) != 101) && ( T00BB23_A1destcod[0] == A1destcod ) && ( T00BB23_A1378gpLnrCx[0] == A1378gpLnrCx ) )
+				if ( (pr_default.getStatus(11) != 101) )
 				{
+					A1destcod = T00BB23_A1destcod[0];
+					A1378gpLnrCx = T00BB23_A1378gpLnrCx[0];
 					RcdFound383 = 1;
 				}
 			}

@@ -1343,8 +1343,12 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(5);
             }
-            if ( (pr_default.getStatus(5) != 101) && ( T00BC7_A1destcod[0] == A1destcod ) && ( T00BC7_A1378gpLnrCx[0] == A1378gpLnrCx ) && ( T00BC7_A7160gpLAfrentista[0] == A7160gpLAfrentista ) && ( StringUtil.StrCmp(T00BC7_A3100gpLAdoc[0], A3100gpLAdoc) == 0 ) )
+            if ( (pr_default.getStatus(5) != 101) )
             {
+               A1destcod = T00BC7_A1destcod[0];
+               A1378gpLnrCx = T00BC7_A1378gpLnrCx[0];
+               A7160gpLAfrentista = T00BC7_A7160gpLAfrentista[0];
+               A3100gpLAdoc = T00BC7_A3100gpLAdoc[0];
                RcdFound509 = 1 ;
             }
          }
@@ -1365,8 +1369,12 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(6);
             }
-            if ( (pr_default.getStatus(6) != 101) && ( T00BC8_A1destcod[0] == A1destcod ) && ( T00BC8_A1378gpLnrCx[0] == A1378gpLnrCx ) && ( T00BC8_A7160gpLAfrentista[0] == A7160gpLAfrentista ) && ( StringUtil.StrCmp(T00BC8_A3100gpLAdoc[0], A3100gpLAdoc) == 0 ) )
+            if ( (pr_default.getStatus(6) != 101) )
             {
+               A1destcod = T00BC8_A1destcod[0];
+               A1378gpLnrCx = T00BC8_A1378gpLnrCx[0];
+               A7160gpLAfrentista = T00BC8_A7160gpLAfrentista[0];
+               A3100gpLAdoc = T00BC8_A3100gpLAdoc[0];
                RcdFound509 = 1 ;
             }
          }

@@ -742,8 +742,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(5);
             }
-            if ( (pr_default.getStatus(5) != 101) && ( ( T00047_A154agdcod[0] == A154agdcod ) ) )
+            if ( (pr_default.getStatus(5) != 101) )
             {
+               A154agdcod = T00047_A154agdcod[0];
                RcdFound4 = 1;
             }
          }
@@ -761,8 +762,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(6);
             }
-            if ( (pr_default.getStatus(6) != 101) && ( ( T00048_A154agdcod[0] == A154agdcod ) ) )
+            if ( (pr_default.getStatus(6) != 101) )
             {
+               A154agdcod = T00048_A154agdcod[0];
                RcdFound4 = 1;
             }
          }

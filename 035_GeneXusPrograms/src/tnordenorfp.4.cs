@@ -742,8 +742,10 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(10);
             }
-            if ( (pr_default.getStatus(10) != 101) && ( T005Z14_A1destcod[0] == A1destcod ) && ( T005Z14_A372capcod[0] == A372capcod ) )
+            if ( (pr_default.getStatus(10) != 101) )
             {
+               A1destcod = T005Z14_A1destcod[0];
+               A372capcod = T005Z14_A372capcod[0];
                RcdFound8 = 1;
             }
          }
@@ -760,8 +762,10 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(11);
             }
-            if ( (pr_default.getStatus(11) != 101) && ( T005Z15_A1destcod[0] == A1destcod ) && ( T005Z15_A372capcod[0] == A372capcod ) )
+            if ( (pr_default.getStatus(11) != 101) )
             {
+               A1destcod = T005Z15_A1destcod[0];
+               A372capcod = T005Z15_A372capcod[0];
                RcdFound8 = 1;
             }
          }

@@ -402,8 +402,13 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(14);
             }
-            if ( (pr_default.getStatus(14) != 101) && ( T003A18_A823dempcod[0] == A823dempcod ) && ( StringUtil.StrCmp(T003A18_A2162lfES[0], A2162lfES) == 0 ) && ( T003A18_A2163lfdoc[0] == A2163lfdoc ) && ( StringUtil.StrCmp(T003A18_A2164lfserie[0], A2164lfserie) == 0 ) && ( T003A18_A2165lfclifor[0] == A2165lfclifor ) )
+            if ( (pr_default.getStatus(14) != 101) )
             {
+               A823dempcod = T003A18_A823dempcod[0];
+               A2162lfES = T003A18_A2162lfES[0];
+               A2163lfdoc = T003A18_A2163lfdoc[0];
+               A2164lfserie = T003A18_A2164lfserie[0];
+               A2165lfclifor = T003A18_A2165lfclifor[0];
                RcdFound118 = 1 ;
             }
          }
@@ -424,8 +429,13 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(15);
             }
-            if ( (pr_default.getStatus(15) != 101) && ( T003A19_A823dempcod[0] == A823dempcod ) && ( StringUtil.StrCmp(T003A19_A2162lfES[0], A2162lfES) == 0 ) && ( T003A19_A2163lfdoc[0] == A2163lfdoc ) && ( StringUtil.StrCmp(T003A19_A2164lfserie[0], A2164lfserie) == 0 ) && ( T003A19_A2165lfclifor[0] == A2165lfclifor ) )
+            if ( (pr_default.getStatus(15) != 101) )
             {
+               A823dempcod = T003A19_A823dempcod[0];
+               A2162lfES = T003A19_A2162lfES[0];
+               A2163lfdoc = T003A19_A2163lfdoc[0];
+               A2164lfserie = T003A19_A2164lfserie[0];
+               A2165lfclifor = T003A19_A2165lfclifor[0];
                RcdFound118 = 1 ;
             }
          }

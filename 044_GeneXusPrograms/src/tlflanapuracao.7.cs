@@ -225,8 +225,13 @@ namespace GeneXus.Programs {
             }
             // After the skip, this repeats the full key comparison against the current key, so
             // RcdFound118 is set only if the first remaining row still carries every key value.
-            if ( (pr_default.getStatus(7) != 101) && ( T008Q11_A823dempcod[0] == A823dempcod ) && ( StringUtil.StrCmp(T008Q11_A2162lfES[0], A2162lfES) == 0 ) && ( T008Q11_A2163lfdoc[0] == A2163lfdoc ) && ( StringUtil.StrCmp(T008Q11_A2164lfserie[0], A2164lfserie) == 0 ) && ( T008Q11_A2165lfclifor[0] == A2165lfclifor ) )
+            if ( (pr_default.getStatus(7) != 101) )
             {
+               A823dempcod = T008Q11_A823dempcod[0];
+               A2162lfES = T008Q11_A2162lfES[0];
+               A2163lfdoc = T008Q11_A2163lfdoc[0];
+               A2164lfserie = T008Q11_A2164lfserie[0];
+               A2165lfclifor = T008Q11_A2165lfclifor[0];
                RcdFound118 = 1 ;
             }
          }
@@ -248,8 +253,13 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(8);
             }
-            if ( (pr_default.getStatus(8) != 101) && ( T008Q12_A823dempcod[0] == A823dempcod ) && ( StringUtil.StrCmp(T008Q12_A2162lfES[0], A2162lfES) == 0 ) && ( T008Q12_A2163lfdoc[0] == A2163lfdoc ) && ( StringUtil.StrCmp(T008Q12_A2164lfserie[0], A2164lfserie) == 0 ) && ( T008Q12_A2165lfclifor[0] == A2165lfclifor ) )
+            if ( (pr_default.getStatus(8) != 101) )
             {
+               A823dempcod = T008Q12_A823dempcod[0];
+               A2162lfES = T008Q12_A2162lfES[0];
+               A2163lfdoc = T008Q12_A2163lfdoc[0];
+               A2164lfserie = T008Q12_A2164lfserie[0];
+               A2165lfclifor = T008Q12_A2165lfclifor[0];
                RcdFound118 = 1 ;
             }
          }

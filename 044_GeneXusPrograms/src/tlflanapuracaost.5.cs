@@ -234,8 +234,13 @@ namespace GeneXus.Programs {
             // After skipping, the same full-key test is applied again, so a row is reported as
             // found only if it still equals the current key. In that case the key fields are not
             // moved to the next row here.
-            if ( (pr_default.getStatus(7) != 101) && ( T009711_A823dempcod[0] == A823dempcod ) && ( StringUtil.StrCmp(T009711_A2162lfES[0], A2162lfES) == 0 ) && ( T009711_A2163lfdoc[0] == A2163lfdoc ) && ( StringUtil.StrCmp(T009711_A2164lfserie[0], A2164lfserie) == 0 ) && ( T009711_A2165lfclifor[0] == A2165lfclifor ) )
+            if ( (pr_default.getStatus(7) != 101) )
             {
+               A823dempcod = T009711_A823dempcod[0];
+               A2162lfES = T009711_A2162lfES[0];
+               A2163lfdoc = T009711_A2163lfdoc[0];
+               A2164lfserie = T009711_A2164lfserie[0];
+               A2165lfclifor = T009711_A2165lfclifor[0];
                RcdFound118 = 1;
             }
          }
@@ -257,8 +262,13 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(8);
             }
-            if ( (pr_default.getStatus(8) != 101) && ( T009712_A823dempcod[0] == A823dempcod ) && ( StringUtil.StrCmp(T009712_A2162lfES[0], A2162lfES) == 0 ) && ( T009712_A2163lfdoc[0] == A2163lfdoc ) && ( StringUtil.StrCmp(T009712_A2164lfserie[0], A2164lfserie) == 0 ) && ( T009712_A2165lfclifor[0] == A2165lfclifor ) )
+            if ( (pr_default.getStatus(8) != 101) )
             {
+               A823dempcod = T009712_A823dempcod[0];
+               A2162lfES = T009712_A2162lfES[0];
+               A2163lfdoc = T009712_A2163lfdoc[0];
+               A2164lfserie = T009712_A2164lfserie[0];
+               A2165lfclifor = T009712_A2165lfclifor[0];
                RcdFound118 = 1;
             }
          }

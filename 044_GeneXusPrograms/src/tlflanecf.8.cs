@@ -521,8 +521,13 @@ namespace GeneXus.Programs
             }
             // RcdFound118 is set only when the row left after the skip loop still equals the
             // current key. Any other row leaves it at 0.
-            if ( (pr_default.getStatus(13) != 101) && ( T007017_A823dempcod[0] == A823dempcod ) && ( StringUtil.StrCmp(T007017_A2162lfES[0], A2162lfES) == 0 ) && ( T007017_A2163lfdoc[0] == A2163lfdoc ) && ( StringUtil.StrCmp(T007017_A2164lfserie[0], A2164lfserie) == 0 ) && ( T007017_A2165lfclifor[0] == A2165lfclifor ) )
+            if ( (pr_default.getStatus(13) != 101) )
             {
+               A823dempcod = T007017_A823dempcod[0];
+               A2162lfES = T007017_A2162lfES[0];
+               A2163lfdoc = T007017_A2163lfdoc[0];
+               A2164lfserie = T007017_A2164lfserie[0];
+               A2165lfclifor = T007017_A2165lfclifor[0];
                RcdFound118 = 1;
             }
          }
@@ -541,8 +546,13 @@ namespace GeneXus.Programs
             {
                pr_default.readNext(14);
             }
-            if ( (pr_default.getStatus(14) != 101) && ( T007018_A823dempcod[0] == A823dempcod ) && ( StringUtil.StrCmp(T007018_A2162lfES[0], A2162lfES) == 0 ) && ( T007018_A2163lfdoc[0] == A2163lfdoc ) && ( StringUtil.StrCmp(T007018_A2164lfserie[0], A2164lfserie) == 0 ) && ( T007018_A2165lfclifor[0] == A2165lfclifor ) )
+            if ( (pr_default.getStatus(14) != 101) )
             {
+               A823dempcod = T007018_A823dempcod[0];
+               A2162lfES = T007018_A2162lfES[0];
+               A2163lfdoc = T007018_A2163lfdoc[0];
+               A2164lfserie = T007018_A2164lfserie[0];
+               A2165lfclifor = T007018_A2165lfclifor[0];
                RcdFound118 = 1;
             }
          }

@@ -300,8 +300,13 @@ namespace GeneXus.Programs {
             }
             // This test needs the row to equal the current key after the skip loop has left every
             // such row behind. If the cursor is still open here, RcdFound118 stays 0.
-            if ( (pr_default.getStatus(10) != 101) && ( T009314_A823dempcod[0] == A823dempcod ) && ( StringUtil.StrCmp(T009314_A2162lfES[0], A2162lfES) == 0 ) && ( T009314_A2163lfdoc[0] == A2163lfdoc ) && ( StringUtil.StrCmp(T009314_A2164lfserie[0], A2164lfserie) == 0 ) && ( T009314_A2165lfclifor[0] == A2165lfclifor ) )
+            if ( (pr_default.getStatus(10) != 101) )
             {
+               A823dempcod = T009314_A823dempcod[0];
+               A2162lfES = T009314_A2162lfES[0];
+               A2163lfdoc = T009314_A2163lfdoc[0];
+               A2164lfserie = T009314_A2164lfserie[0];
+               A2165lfclifor = T009314_A2165lfclifor[0];
                RcdFound118 = 1;
             }
          }
@@ -322,8 +327,13 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(11);
             }
-            if ( (pr_default.getStatus(11) != 101) && ( T009315_A823dempcod[0] == A823dempcod ) && ( StringUtil.StrCmp(T009315_A2162lfES[0], A2162lfES) == 0 ) && ( T009315_A2163lfdoc[0] == A2163lfdoc ) && ( StringUtil.StrCmp(T009315_A2164lfserie[0], A2164lfserie) == 0 ) && ( T009315_A2165lfclifor[0] == A2165lfclifor ) )
+            if ( (pr_default.getStatus(11) != 101) )
             {
+               A823dempcod = T009315_A823dempcod[0];
+               A2162lfES = T009315_A2162lfES[0];
+               A2163lfdoc = T009315_A2163lfdoc[0];
+               A2164lfserie = T009315_A2164lfserie[0];
+               A2165lfclifor = T009315_A2165lfclifor[0];
                RcdFound118 = 1;
             }
          }

@@ -267,8 +267,13 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(7);
             }
-            if ( (pr_default.getStatus(7) != 101) && ( T009I11_A823dempcod[0] == A823dempcod ) && ( StringUtil.StrCmp(T009I11_A2162lfES[0], A2162lfES) == 0 ) && ( T009I11_A2163lfdoc[0] == A2163lfdoc ) && ( StringUtil.StrCmp(T009I11_A2164lfserie[0], A2164lfserie) == 0 ) && ( T009I11_A2165lfclifor[0] == A2165lfclifor ) )
+            if ( (pr_default.getStatus(7) != 101) )
             {
+               A823dempcod = T009I11_A823dempcod[0];
+               A2162lfES = T009I11_A2162lfES[0];
+               A2163lfdoc = T009I11_A2163lfdoc[0];
+               A2164lfserie = T009I11_A2164lfserie[0];
+               A2165lfclifor = T009I11_A2165lfclifor[0];
                RcdFound118 = 1;
             }
          }
@@ -290,8 +295,13 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(8);
             }
-            if ( (pr_default.getStatus(8) != 101) && ( T009I12_A823dempcod[0] == A823dempcod ) && ( StringUtil.StrCmp(T009I12_A2162lfES[0], A2162lfES) == 0 ) && ( T009I12_A2163lfdoc[0] == A2163lfdoc ) && ( StringUtil.StrCmp(T009I12_A2164lfserie[0], A2164lfserie) == 0 ) && ( T009I12_A2165lfclifor[0] == A2165lfclifor ) )
+            if ( (pr_default.getStatus(8) != 101) )
             {
+               A823dempcod = T009I12_A823dempcod[0];
+               A2162lfES = T009I12_A2162lfES[0];
+               A2163lfdoc = T009I12_A2163lfdoc[0];
+               A2164lfserie = T009I12_A2164lfserie[0];
+               A2165lfclifor = T009I12_A2165lfclifor[0];
                RcdFound118 = 1;
             }
          }

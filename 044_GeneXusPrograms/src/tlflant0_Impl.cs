@@ -509,8 +509,13 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(10);
             }
-            if ( (pr_default.getStatus(10) != 101) && ( T009614_A823dempcod[0] == A823dempcod ) && ( StringUtil.StrCmp(T009614_A2162lfES[0], A2162lfES) == 0 ) && ( T009614_A2163lfdoc[0] == A2163lfdoc ) && ( StringUtil.StrCmp(T009614_A2164lfserie[0], A2164lfserie) == 0 ) && ( T009614_A2165lfclifor[0] == A2165lfclifor ) )
+            if ( (pr_default.getStatus(10) != 101) )
             {
+               A823dempcod = T009614_A823dempcod[0];
+               A2162lfES = T009614_A2162lfES[0];
+               A2163lfdoc = T009614_A2163lfdoc[0];
+               A2164lfserie = T009614_A2164lfserie[0];
+               A2165lfclifor = T009614_A2165lfclifor[0];
                RcdFound118 = 1;
             }
          }
@@ -528,8 +533,13 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(11);
             }
-            if ( (pr_default.getStatus(11) != 101) && ( T009615_A823dempcod[0] == A823dempcod ) && ( StringUtil.StrCmp(T009615_A2162lfES[0], A2162lfES) == 0 ) && ( T009615_A2163lfdoc[0] == A2163lfdoc ) && ( StringUtil.StrCmp(T009615_A2164lfserie[0], A2164lfserie) == 0 ) && ( T009615_A2165lfclifor[0] == A2165lfclifor ) )
+            if ( (pr_default.getStatus(11) != 101) )
             {
+               A823dempcod = T009615_A823dempcod[0];
+               A2162lfES = T009615_A2162lfES[0];
+               A2163lfdoc = T009615_A2163lfdoc[0];
+               A2164lfserie = T009615_A2164lfserie[0];
+               A2165lfclifor = T009615_A2165lfclifor[0];
                RcdFound118 = 1;
             }
          }

@@ -462,8 +462,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(8);
             }
-            if ( (pr_default.getStatus(8) != 101) && ( ( T000X10_A180dforcod[0] == A180dforcod ) ) )
+            if ( (pr_default.getStatus(8) != 101) )
             {
+               A180dforcod = T000X10_A180dforcod[0];
                RcdFound34 = 1;
             }
          }
@@ -481,8 +482,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(9);
             }
-            if ( (pr_default.getStatus(9) != 101) && ( ( T000X11_A180dforcod[0] == A180dforcod ) ) )
+            if ( (pr_default.getStatus(9) != 101) )
             {
+               A180dforcod = T000X11_A180dforcod[0];
                RcdFound34 = 1;
             }
          }

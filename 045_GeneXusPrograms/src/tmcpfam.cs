@@ -1338,8 +1338,10 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(7);
 				}
-				if ( (pr_default.getStatus(7) != 101) && ( T007X9_A535mcpcod[0] == A535mcpcod ) && ( StringUtil.StrCmp(T007X9_A1456mcpnome[0], A1456mcpnome) == 0 ) )
+				if ( (pr_default.getStatus(7) != 101) )
 				{
+					A535mcpcod = T007X9_A535mcpcod[0];
+					A1456mcpnome = T007X9_A1456mcpnome[0];
 					RcdFound68 = 1;
 				}
 			}
@@ -1357,8 +1359,10 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(8);
 				}
-				if ( (pr_default.getStatus(8) != 101) && ( T007X10_A535mcpcod[0] == A535mcpcod ) && ( StringUtil.StrCmp(T007X10_A1456mcpnome[0], A1456mcpnome) == 0 ) )
+				if ( (pr_default.getStatus(8) != 101) )
 				{
+					A535mcpcod = T007X10_A535mcpcod[0];
+					A1456mcpnome = T007X10_A1456mcpnome[0];
 					RcdFound68 = 1;
 				}
 			}
