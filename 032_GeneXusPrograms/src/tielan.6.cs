@@ -287,10 +287,10 @@ namespace GeneXus.Programs {
          }
          else
          {
-            // Outside a fresh insert the paid amount is rebuilt as open balance plus interest
-            // minus rebate, e.g. 1000 + 50 - 20 = 1030, so that it stays consistent with
-            // Valid_Rlanvrpg9, which derives interest from it.
-            A1736rlanvrpg9 = A1721rtitvrab + A1743rlanvrjrp9 - A1742rlanvrabt9;
+            // Outside a fresh insert the paid amount is rebuilt as open balance plus interest,
+            // e.g. 1000 + 50 = 1050, so that it stays consistent with Valid_Rlanvrpg9, which
+            // derives interest from it.
+            A1736rlanvrpg9 = A1721rtitvrab + A1743rlanvrjrp9;
             edtrlanvrpg9.setValue(A1736rlanvrpg9);
          }
          edtrlanvrpg9.setValue(A1736rlanvrpg9);
