@@ -596,10 +596,10 @@ namespace GeneXus.Programs {
        AV18Achou01 = AV17xmlReader.ReadType( 1, "retEvento");
        if ( ( AV18Achou01 == 1 ) )
        {
-          AV17xmlReader.Read();
+          AV18Achou01 = AV17xmlReader.Read();
           // The loop stops when the reader comes back to a node named retEvento, which is its
-          // closing tag.
-          while ( StringUtil.StrCmp(AV17xmlReader.Name, "retEvento") != 0 )
+          // closing tag, or when the reader reaches the end of the document.
+          while ( ( AV18Achou01 > 0 ) && ( StringUtil.StrCmp(AV17xmlReader.Name, "retEvento") != 0 ) )
           {
              AV19xmlReader2.OpenFromString(AV17xmlReader.Value);
              if ( StringUtil.StrCmp(AV17xmlReader.Name, "infEvento") == 0 )
@@ -623,7 +623,7 @@ namespace GeneXus.Programs {
                 // Attributes and nested structure below infEvento are not kept.
                 AV26xmlRetorno2 = AV26xmlRetorno2 + "<" + AV17xmlReader.Name + ">" + AV17xmlReader.Value + "</" + AV17xmlReader.Name + ">";
              }
-             AV17xmlReader.Read();
+             AV18Achou01 = AV17xmlReader.Read();
           }
        }
        AV14xmlretorno = AV26xmlRetorno2;
