@@ -385,8 +385,9 @@ namespace GeneXus.Programs
 			AV29DadosXml.Close();
 			AV30XmlNaoAssinado = AV29DadosXml.ResultingString;
 			// The unsigned XML is signed with the certificate passed to execute. AV32erro01
-			// receives the signing result, but the schema step below may overwrite it.
+			// receives the signing result, which is restored after the schema step below.
 			new pnfeassinaxmlcs(context, remoteHandle, base.context ).execute(  AV30XmlNaoAssinado,  AV33CertificadoPath,  AV31CertificadoSenha,  "MDFE-EVENTO",  AV34CertificadoTipo,  AV35CertificadoApelido, out  AV26xmlAssinado, out  AV32erro01) ;
+			short erroAssinatura = AV32erro01;
 			// The signed XML is written to a fixed file on each send, so each send replaces the
 			// file from the one before.
 			AV42xmlWriter.Open("C:\\alravia\\MDFe_Evento.xml");
@@ -411,14 +412,17 @@ namespace GeneXus.Programs
 			// checked.
 			if ( FileUtil.FileExists(AV36DirSchema) == 1 )
 			{
-				// The schema check sets AV32erro01 again, replacing any signing error. A send then
-				// depends only on this result.
+				// The schema check sets AV32erro01 again; a signing error is restored below.
 				new pmdfevalidaschema(context, remoteHandle, base.context ).execute(  AV36DirSchema,  AV26xmlAssinado, out  AV32erro01) ;
 			}
 			else
 			{
 				AV32erro01 = 1;
 				com.genexus.GXutil.msg( me(), "Não Foi encontrado Arquivo de Schemas: " + AV36DirSchema);
+			}
+			if ( erroAssinatura != 0 )
+			{
+				AV32erro01 = erroAssinatura;
 			}
 			// Nothing is sent to the tax authority unless signing and schema checks leave the
 			// error flag at zero. On any error the routine ends quietly, apart from the messages
