@@ -467,8 +467,9 @@ public class wmdfecondutor : GXWorkpanel
       AV13DadosXml.Close();
       AV44XmlNaoAssinado = AV13DadosXml.ResultingString;
       // Signing takes the certificate settings passed into execute; AV24erro01 reports signing
-      // failure, but later steps may overwrite it before it is checked.
+      // failure, which is restored after the schema check below.
       new pnfeassinaxmlcs(context, remoteHandle, base.context ).execute(  AV44XmlNaoAssinado,  AV9CertificadoPath,  AV10CertificadoSenha,  "MDFE-EVENTO",  AV11CertificadoTipo,  AV8CertificadoApelido, out  AV43xmlAssinado, out  AV24erro01) ;
+      short erroAssinatura = AV24erro01;
       // The signed XML is also written to a fixed file on disk; each run overwrites the previous
       // copy.
       AV46xmlWriter.Open("C:\\alravia\\MDFe_Evento.xml");
@@ -492,14 +493,18 @@ public class wmdfecondutor : GXWorkpanel
       // the send is blocked with a message.
       if ( FileUtil.FileExists( AV21DirSchema) == 1 )
       {
-         // Schema validation replaces AV24erro01 entirely, so any earlier signing or download
-         // error flag is lost once validation runs.
+         // Schema validation replaces AV24erro01, so an earlier download error flag is lost once
+         // validation runs; a signing error is restored below.
          new pmdfevalidaschema(context, remoteHandle, base.context ).execute(  AV21DirSchema,  AV43xmlAssinado, out  AV24erro01) ;
       }
       else
       {
          AV24erro01 = 1;
          GXutil.msg( me(), "Não Foi encontrado Arquivo de Schemas: " + AV21DirSchema);
+      }
+      if ( erroAssinatura != 0 )
+      {
+         AV24erro01 = erroAssinatura;
       }
       // Only a signed, schema-valid event is sent to the tax authority.
       if ( AV24erro01 == 0 )
