@@ -550,16 +550,16 @@ namespace GeneXus.Programs
 								}
 								AV38xmlReader.Read();
 							}
-							// A cancellation event is stored as status 101 against the event's
-							// chMDFe, keyed by dempcod rather than destcod.
-							if ( AV44tpEvento == 110111 )
+							// A cancellation event with status 135 is stored as status 101 against
+							// the event's chMDFe, keyed by dempcod rather than destcod.
+							if ( ( AV44tpEvento == 110111 ) && ( AV27NfeLRetornoStatus == 135 ) )
 							{
 								AV26NfeLRetornoDesc = "Cancelamento Homologado";
 								GXt_int1 = 101;
 								new pmdfeatualiza2(context, remoteHandle, jContext ).execute( ref  AV46dempcod, ref  AV47MDFID, ref  AV18fnNfeNrRecibo, ref  GXt_int1, ref  AV26NfeLRetornoDesc, ref  AV25NfeLRetornoData, ref  AV16fnNFedigval, ref  AV36usr, ref  AV33reenvio01) ;
 							}
-							// A closing event is stored as status 132 in the same way.
-							if ( AV44tpEvento == 110112 )
+							// A closing event with status 135 is stored as status 132 in the same way.
+							if ( ( AV44tpEvento == 110112 ) && ( AV27NfeLRetornoStatus == 135 ) )
 							{
 								AV26NfeLRetornoDesc = "Encerramento de MDF-e Homologado";
 								GXt_int1 = 132;
