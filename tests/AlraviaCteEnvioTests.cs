@@ -190,6 +190,26 @@ namespace Tests
 			}
 		}
 
+		// pcteleretorno reading the tax authority's answer to the cancel event (110111) of the
+		// authorised CT-e 6105: a rejection (220) leaves the CT-e authorised (100), not cancelled.
+		[Fact]
+		public void RejectedCancelEventLeavesTheCteAuthorised()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Cte(s, 6105);
+				string chave = "43261212345678000195570010000061051000061050";
+				Sql("UPDATE CTe SET CTEid = @p0, CTeCodStatus = 100 WHERE dempcod = 61 AND CTECod = 6105", chave);
+				short destcod = 61, dempcod = 61, reenvio = 0, usr = 5, versao = 200, codStat = 0;
+				long lote = 0;
+				string tag = "", xml = "<retEventoCTe versao=\"2.00\" xmlns=\"http://www.portalfiscal.inf.br/cte\"><infEvento><tpAmb>2</tpAmb><cOrgao>43</cOrgao><cStat>220</cStat><xMotivo>Rejeicao: CT-e autorizado ha mais de 7 dias</xMotivo><chCTe>" + chave + "</chCTe><tpEvento>110111</tpEvento><nSeqEvento>1</nSeqEvento></infEvento></retEventoCTe>";
+				new pcteleretorno(context, -1, new com.genexus.ModelContext(typeof(pcteleretorno))).execute(ref destcod, ref dempcod, ref lote, ref reenvio, ref xml, ref usr, ref versao, ref tag, ref codStat);
+				Assert.Equal(220, codStat);
+				Assert.Equal("100", Row("SELECT CTeCodStatus FROM CTe WHERE dempcod = 61 AND CTECod = 6105"));
+			}
+		}
+
 		// A CT-e whose title was partly received (open value below its value) may not be
 		// cancelled: pctevertit answers 3 and the window closes at its start.
 		[Fact]
