@@ -227,6 +227,29 @@ namespace Tests
 			}
 		}
 
+		// The environment window's production confirm with its combo still on "Selecione" asks
+		// nothing and leaves the company's mode as it was.
+		[Fact]
+		public void ConfirmWithNoModeChosenKeepsTheCompanysMode()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dest (destcod, destnome, destfan, destAtivo01) VALUES (1, 'MATRIZ LTDA', 'MATRIZ', 0)");
+				Sql("INSERT INTO demp (dempcod, dempnome, dempTipoAmb, dempmoeda) VALUES (1, 'MATRIZ LTDA', 'P', 'R')");
+				short modo = 1, usr = 5;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new com.genexus.ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new wnfeambiente(context, -1, new com.genexus.ModelContext(typeof(wnfeambiente))).execute(), p =>
+				{
+					p.DispatchAction(Screen.Get<object>(p, "bttButtonelement2"));
+					p.cleanup();
+				});
+				Assert.Empty(s.Messages);
+				Assert.Equal("P", Row("SELECT dempTipoAmb FROM demp WHERE dempcod = 1"));
+			}
+		}
+
 		// The "Cancelamento" entry sending straight to the tax authority (wnfecancela): note 777 of
 		// company 1, authorised by the tax authority's stand-in, is cancelled with a justification
 		// of at least 15 characters (a shorter one is refused); the stand-in's 135 cancels the note
