@@ -1995,8 +1995,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Moves the cursor past every row with the current key. RcdFound89 is 1 only if the row
-      /// reached after that still has the same key.
+      /// Moves the cursor past every row with the current key. RcdFound89 is 1 when a row is
+      /// reached after that, and its key becomes the current one.
       /// </summary>
       protected void move_next( )
       {

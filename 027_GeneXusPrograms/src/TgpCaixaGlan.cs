@@ -1777,9 +1777,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Reads forward while the cursor is still on the current key. The final test repeats that
-		/// same key comparison, so RcdFound383 becomes 1 only if the cursor is still on the current
-		/// key.
+		/// Reads forward while the cursor is still on the current key. RcdFound383 becomes 1 when a
+		/// row follows, and its key becomes the current one.
 		/// </summary>
 		protected void move_next( )
 		{

@@ -1328,9 +1328,8 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Finds the next key in ascending order. The cursor already asks for keys strictly greater
-      /// (TOP 1), so the loop only skips rows equal to the current key. The final test then means
-      /// the next key found is the same as the current one, which it is not after that loop.
-      /// Callers read RcdFound509 and the A fields, which move_next does not change.
+      /// (TOP 1), so the loop only skips rows equal to the current key. A row found sets
+      /// RcdFound509 and its key becomes the current one in the A fields, which callers read.
       /// </summary>
       protected void move_next( )
       {

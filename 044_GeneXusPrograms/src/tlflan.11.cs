@@ -388,8 +388,8 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Moves to the entry that follows the current key. Rows still equal to the current key are
-      /// skipped, and RcdFound118 is 1 only if the row the cursor then reaches matches the key in
-      /// all five parts; otherwise it stays 0. The cursor is always closed.
+      /// skipped, and RcdFound118 is 1 when the cursor then reaches a row, whose five key parts
+      /// become the current key; otherwise it stays 0. The cursor is always closed.
       /// </summary>
       protected void move_next( )
       {

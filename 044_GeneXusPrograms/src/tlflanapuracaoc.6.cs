@@ -215,8 +215,8 @@ namespace GeneXus.Programs {
 
 		/// <summary>
 		/// This finds the record after the current key. The cursor may start on the current row
-		/// itself, so rows equal to the current key are skipped first. RcdFound118 ends as 1 only
-		/// when the loop stops on a row whose key still matches every current key field.
+		/// itself, so rows equal to the current key are skipped first. RcdFound118 ends as 1 when
+		/// the loop stops on a row, whose key then becomes the current one.
 		/// </summary>
 		protected void move_next( )
 		{

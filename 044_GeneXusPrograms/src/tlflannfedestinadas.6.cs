@@ -251,8 +251,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Cursor 7 is opened at the current key. Any rows still matching that exact key are skipped,
-      /// so the next differing row becomes current. The record is counted as found only when the
-      /// row reached matches the key on all five parts.
+      /// so the next differing row becomes current, its five key parts copied.
       /// </summary>
       protected void move_next( )
       {

@@ -494,9 +494,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Moves past every row whose key equals the current one. RcdFound118 ends as 1 only if a row
-      /// with the same key is still current after the loop. That cannot happen once the loop has
-      /// finished, so as written it always ends as 0.
+      /// Moves past every row whose key equals the current one. RcdFound118 ends as 1 when a row
+      /// follows, and its key becomes the current one.
       /// </summary>
       protected void move_next( )
       {
