@@ -291,7 +291,7 @@ namespace GeneXus.Programs {
 					}
 					if ( StringUtil.StrCmp(AV13TipoMov, "S") == 0 )
 					{
-						if ( A5920mestQtEmb >= AV12qtlan )
+						if ( A495mestqtdis >= AV12qtlan )
 						{
 							A495mestqtdis = (decimal)(A495mestqtdis-AV12qtlan);
 							A5920mestQtEmb = (decimal)(A5920mestQtEmb+AV12qtlan);
@@ -354,8 +354,7 @@ namespace GeneXus.Programs {
 						}
 					}
 				}
-				// Basis 2 moves the same balances as basis 9, but an outbound movement is limited
-				// by the available balance.
+				// Basis 2 moves the same balances as basis 9, within the same limits.
 				if ( AV17base01 == 2 )
 				{
 					if ( StringUtil.StrCmp(AV13TipoMov, "E") == 0 )
