@@ -427,6 +427,7 @@ namespace GeneXus.Programs {
 							AV39loteHis = "Ð" + StringUtil.Trim( context.localUtil.DToC( AV24dtvalP, 2, "/")) + "Ð" + StringUtil.Trim( AV25loteP) + "Ð" + StringUtil.Trim( StringUtil.Str( (decimal)(AV28docP), 10, 0)) + "Ð" + StringUtil.Trim( StringUtil.Str( AV26qtdeP, 17, 3)) + "Ð" ;
 						}
 						AV23qtdelan = (decimal)(AV23qtdelan-AV26qtdeP) ;
+						AV54pesoTT = 0 ;
 						if ( A3702mPPpar3 > Convert.ToDecimal(0) )
 						{
 							// The weight carried over is proportional to the part of the lot
@@ -533,6 +534,7 @@ namespace GeneXus.Programs {
 						AV31obsP = A3293mPPobs ;
 						AV28docP = A3289mPPdoc ;
 						AV47qtBxLote = AV26qtdeP ;
+						AV54pesoTT = 0 ;
 						// The last lot gives up only what is still owed, so the history records
 						// the part actually taken rather than the lot's whole balance.
 						if ( A3287mPPqtdis >= AV23qtdelan )
