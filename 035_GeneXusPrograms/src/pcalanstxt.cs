@@ -1108,9 +1108,6 @@ namespace GeneXus.Programs {
 				// starts with that group.
 				if ( ( StringUtil.StrCmp(StringUtil.Substring( AV117catxInd, 1, 1), AV114ctrlPos1) != 0 ) || ( StringUtil.StrCmp(StringUtil.Substring( AV115ctrlPos2, 1, 1), AV114ctrlPos1) != 0 ) )
 				{
-					// The amount is added to the group total a second time before the group total
-					// prints. This happens only on this break path.
-					AV113catTotal = (decimal)(AV113catTotal+AV46catxvrlan) ;
 					if ( AV113catTotal > Convert.ToDecimal( 0 ) )
 					{
 						HLJ0( false, 17) ;
