@@ -278,9 +278,9 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				// Any function code other than 1 only closes the connection.
-				AV10MyConnection.Connection.Disconnect();
+				// Any function code other than 1 only closes the connections of this context.
 				context.CommitDataStores("PDBopen");
+				context.CloseConnections();
 			}
 			// cleanup ends the application on every path, including success.
 			cleanup();
