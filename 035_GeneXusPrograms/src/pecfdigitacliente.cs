@@ -645,12 +645,15 @@ namespace GeneXus.Programs {
 			pr_default.execute(9, new Object[] {A5dclicod, A6dclinome, A30dcepcod, A31dclimd, A34dcliend, A35dclibai, A43dclitipofjc, A44dclicgccpf, A45dcliinscest, A65dclidtcad, A121dclitipocre, A122dclicredito, A149dcliusr, A3977dcliRPL, A1destcod, A6344dcliNFeEmail, A6358dcliendNR, A6494dclipar41});
 			pr_default.close(9);
 			dsDefault.SmartCacheProvider.SetUpdated("dcli") ;
-			// A status of 1 from the insert sets Gx_err and the "GXM_noupdate" message, but the
-			// routine still goes on to the next insert.
+			// A status of 1 from the insert sets Gx_err and the "GXM_noupdate" message and ends
+			// the routine with exec01 at 0, so the sale is neither linked nor committed.
 			if ( (pr_default.getStatus(9) == 1) )
 			{
 				context.Gx_err = 1;
 				Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+				AV22exec01 = 0;
+				returnInSub = true;
+				return;
 			}
 			else
 			{
