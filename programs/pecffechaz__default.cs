@@ -69,6 +69,7 @@ namespace GeneXus.Programs {
                                              String A5662lfECFnrSerie,
                                              short A2193lfTRcont09,
                                              short A8253lfpar80,
+                                             bool n8253lfpar80,
                                              String A2162lfES )
       {
          String sWhereString = "" ;
@@ -132,7 +133,7 @@ namespace GeneXus.Programs {
                case 0 :
                      return conditional_P00PX2(context, (short)dynConstraints[0] , (DateTime)dynConstraints[1] , (DateTime)dynConstraints[2] , (String)dynConstraints[3] , (short)dynConstraints[4] , (DateTime)dynConstraints[5] , (String)dynConstraints[6] , (String)dynConstraints[7] );
                case 2 :
-                     return conditional_P00PX4(context, (short)dynConstraints[0] , (DateTime)dynConstraints[1] , (DateTime)dynConstraints[2] , (String)dynConstraints[3] , (short)dynConstraints[4] , (DateTime)dynConstraints[5] , (String)dynConstraints[6] , (short)dynConstraints[7] , (short)dynConstraints[8] , (String)dynConstraints[9] );
+                     return conditional_P00PX4(context, (short)dynConstraints[0] , (DateTime)dynConstraints[1] , (DateTime)dynConstraints[2] , (String)dynConstraints[3] , (short)dynConstraints[4] , (DateTime)dynConstraints[5] , (String)dynConstraints[6] , (short)dynConstraints[7] , (short)dynConstraints[8] , (bool)dynConstraints[9] , (String)dynConstraints[10] );
                case 7 :
                      return conditional_P00PX9(context, (DateTime)dynConstraints[0] , (DateTime)dynConstraints[1] , (DateTime)dynConstraints[2] , (String)dynConstraints[3] , (short)dynConstraints[4] );
          }

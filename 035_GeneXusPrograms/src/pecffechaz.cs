@@ -280,6 +280,7 @@ namespace GeneXus.Programs
 			                                     A5662lfECFnrSerie ,
 			                                     A2193lfTRcont09 ,
 			                                     A8253lfpar80 ,
+			                                     n8253lfpar80 ,
 			                                     A2162lfES } ,
 			                                     new int[] {
 			                                     2, 8, 8, 7, 2, 8, 7, 2, 2, 10, 7
