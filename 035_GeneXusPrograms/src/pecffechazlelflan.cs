@@ -198,7 +198,7 @@ namespace GeneXus.Programs
 					new Object[] {AV26lfECFcro, AV27lfECFcrz, A4924lfECFcro, A4923lfECFcrz, A2184lfSit, A5662lfECFnrSerie, AV14lfECFnrSerie, A8253lfpar80, AV10dempcod, AV24lfES,
 					AV23lfdtcon, A823dempcod, A2162lfES, A2172lfdtcon}
 					,
-					new int[] {3, 3, 3, 3, 2, 7, 7, 2, 10, 2, 7, 8, 2, 7, 8}
+					new int[] {3, 3, 3, 3, 2, 7, 7, 2, 2, 7, 8, 2, 7, 8}
 				});
 				/* Using cursor P00Q12 */
 				pr_default.execute(0, new Object[] {AV10dempcod, AV24lfES, AV23lfdtcon, AV14lfECFnrSerie, AV26lfECFcro, AV27lfECFcrz});
