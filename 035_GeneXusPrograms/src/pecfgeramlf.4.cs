@@ -98,6 +98,7 @@ namespace GeneXus.Programs {
             A5665mtipEstoque = P00G729_A5665mtipEstoque[0];
             A6200mtipPar5 = P00G729_A6200mtipPar5[0];
             AV145geraProd01 = 1;
+            A7599lfpromNatRcod = "";
             // In offline ECF mode, every item counts as printed, and none is checked for a
             // sequence.
             if ( AV123capECFoffLine == 1 )
@@ -145,6 +146,7 @@ namespace GeneXus.Programs {
             AV144capqtfat = A477capqtped;
             // "000" (taxed) is the default CT when no code below matches.
             AV54lfproCT = "000";
+            AV129lfIssTipoTrib = 0;
             AV266mctcodST = A5869mctcodST;
             AV265mctPerICMSecf = A5659mctPerICMSecf;
             if ( StringUtil.StrCmp(StringUtil.Trim( A6422capIPICodEnquadramento), "") != 0 )
