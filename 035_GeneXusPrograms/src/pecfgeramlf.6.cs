@@ -299,8 +299,7 @@ namespace GeneXus.Programs {
             if ( AV296GXLvl2068 == 0 )
             {
                // The insert is tried with series "0" and, on a duplicate key (status 1), retried
-               // once with "1". If "1" also collides, a message is shown and the loop retries
-               // again with the same key, so a second duplicate repeats without end.
+               // once with "1". If "1" also collides, a message is shown and the loop ends.
                AV111lfFatSer = "0";
                AV88duplicado01 = 1;
                while ( AV88duplicado01 == 1 )
@@ -326,11 +325,12 @@ namespace GeneXus.Programs {
                   {
                      context.Gx_err = 1;
                      Gx_emsg = context.GetMessage( "GXM_noupdate", "");
+                     AV88duplicado01 = 1;
                      if ( StringUtil.StrCmp(AV111lfFatSer, "1") == 0 )
                      {
                         GXutil.msg( this, "Erro:  Duplicidade na tabela LFLANFAT");
+                        AV88duplicado01 = 0;
                      }
-                     AV88duplicado01 = 1;
                      AV111lfFatSer = "1";
                   }
                   else
@@ -497,9 +497,9 @@ namespace GeneXus.Programs {
                   A2164lfserie = AV43lfserie;
                   A2165lfclifor = AV11LFclifor;
                   A4417lfFatCod = (int)(AV28lfdoc);
-                  // The first payment row gets an empty series and every later row gets "1". A
-                  // third row therefore collides with the second and only logs the failure,
-                  // because this loop has no retry.
+                  // The first payment row gets an empty series and each later row the next
+                  // number, "1", "2" and so on. This loop has no retry, so a collision only
+                  // logs the failure.
                   A4418lfFatSer = AV111lfFatSer;
                   A4420lfFatVr = A3507txVr1;
                   A4426lfFatvrLiq = A3507txVr1;
@@ -528,7 +528,7 @@ namespace GeneXus.Programs {
                      Gx_emsg = "";
                   }
                   AV119achou01 = 1;
-                  AV111lfFatSer = "1";
+                  AV111lfFatSer = StringUtil.Trim( StringUtil.Str( (decimal)(NumberUtil.Val( AV111lfFatSer, ".")+1), 10, 0));
                   pr_default.readNext(57);
                }
                pr_default.close(57);
@@ -562,11 +562,12 @@ namespace GeneXus.Programs {
                      {
                         context.Gx_err = 1;
                         Gx_emsg = context.GetMessage( "GXM_noupdate", "");
+                        AV88duplicado01 = 1;
                         if ( StringUtil.StrCmp(AV111lfFatSer, "1") == 0 )
                         {
                            GXutil.msg( this, "Erro:  Duplicidade na tabela LFLANFAT");
+                           AV88duplicado01 = 0;
                         }
-                        AV88duplicado01 = 1;
                         AV111lfFatSer = "1";
                      }
                      else
