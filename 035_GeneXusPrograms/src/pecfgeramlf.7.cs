@@ -216,7 +216,7 @@ namespace GeneXus.Programs
             AV63dtMov = context.localUtil.CToD( AV62vaux, 2) ;
             // An all-zero date means the printer gave no movement date. The printer clock date,
             // with the time stripped, is used instead.
-            if ( StringUtil.StrCmp(StringUtil.Substring( AV62vaux, 1, 6), "000000") == 0 )
+            if ( StringUtil.StrCmp(StringUtil.Substring( AV62vaux, 1, 8), "00/00/00") == 0 )
             {
                AV63dtMov = DateTimeUtil.ResetTime(AV150dthECF) ;
             }
