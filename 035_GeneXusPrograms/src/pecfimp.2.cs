@@ -1406,8 +1406,8 @@ namespace GeneXus.Programs {
                AV46descto = (decimal)(AV46descto+AV227vrSiTef);
                A6205capVrDescto = (decimal)(A6205capVrDescto+AV227vrSiTef);
                A459capttliq = (decimal)(A459capttliq-AV227vrSiTef);
-               // Uses the updated AV46descto (the full discount), not only the SiTef part.
-               A473capVrPago = (decimal)(A473capVrPago-AV46descto);
+               // Uses only the SiTef part, not the updated AV46descto (the full discount).
+               A473capVrPago = (decimal)(A473capVrPago-AV227vrSiTef);
                AV63capvrpago = A473capVrPago;
                AV36TTliqI = (long)(AV36TTliqI-AV227vrSiTef*100);
                A412capdp1 = A459capttliq;
