@@ -1143,6 +1143,7 @@ namespace GeneXus.Programs {
 				if ( AV74Erro09 == 0 )
 				{
 					// Counters are saved only when the reduction succeeded.
+					AV225ECFdtUltMF = DateTimeUtil.ResetTime( AV212dtsrvH);
 					S121 ();
 					if ( returnInSub )
 					{
