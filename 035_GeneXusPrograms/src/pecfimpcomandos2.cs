@@ -826,6 +826,7 @@ namespace GeneXus.Programs {
                }
                if ( ! ( AV49flag < 10 ) )
                {
+                  AV90dll1 = AV246LanledorToledo.fechaporta();
                   AV238ZalleTix.ctecladoonoff("ON");
                   com.genexus.GXutil.msg( this, "Erro de "+"Comunicação com a Balança"+"...");
                   AV75Erro09 = 9;
