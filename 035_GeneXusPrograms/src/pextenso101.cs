@@ -271,7 +271,7 @@ namespace GeneXus.Programs {
 			// line's length, moved left to a space or asterisk; Conta minus the shrunken length
 			// becomes its start.
 			AV35Conta = (short)(78+AV23F1);
-			AV23F1 = 130;
+			AV23F1 = 78;
 			while ( ( StringUtil.StrCmp(StringUtil.Substring( AV16Ext, AV35Conta, 1), " ") != 0 ) && ( StringUtil.StrCmp(StringUtil.Substring( AV16Ext, AV35Conta, 1), "*") != 0 ) )
 			{
 				AV35Conta = (short)(AV35Conta-1);
