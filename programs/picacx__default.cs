@@ -47,13 +47,14 @@ namespace GeneXus.Programs {
             ,new Object[] {"@calcontac",SqlDbType.Char,20,0}
             ,new Object[] {"@callan05",SqlDbType.SmallInt,4,0}
             ,new Object[] {"@calhis1",SqlDbType.Char,60,0}
+            ,new Object[] {"@caldtalt",SqlDbType.DateTime,8,0}
             ,new Object[] {"@calusr",SqlDbType.SmallInt,4,0}
             ,new Object[] {"@calSeq",SqlDbType.Decimal,12,0}
             ,new Object[] {"@calnrCH",SqlDbType.Int,8,0}
             };
             def= new CursorDef[] {
                  new CursorDef("P000O2", "SELECT TOP 1 [cacaixa], [canome], [caDestcod], [caccontabil] FROM [cacx] WITH (NOLOCK) WHERE [cacaixa] = @AV25caixaD ORDER BY [cacaixa] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP000O2,1,GxCacheFrequency.OFF ,false,true )
-                ,new CursorDef("P000O3", "INSERT INTO [calan]([destcod], [catrans], [caldoc], [calser], [caltabRP], [calclifor], [cacaixa], [calcaixaD], [caldtlan], [caldoctipo], [dcccod], [dccdepto], [calvrlan], [calcontad], [calcontac], [callan05], [calhis1], [calusr], [calSeq], [calnrCH]) VALUES(@destcod, @catrans, @caldoc, @calser, @caltabRP, @calclifor, @cacaixa, @calcaixaD, @caldtlan, @caldoctipo, @dcccod, @dccdepto, @calvrlan, @calcontad, @calcontac, @callan05, @calhis1, @calusr, @calSeq, @calnrCH)", GxErrorMask.GX_NOMASK,prmP000O3)
+                ,new CursorDef("P000O3", "INSERT INTO [calan]([destcod], [catrans], [caldoc], [calser], [caltabRP], [calclifor], [cacaixa], [calcaixaD], [caldtlan], [caldoctipo], [dcccod], [dccdepto], [calvrlan], [calcontad], [calcontac], [callan05], [calhis1], [caldtalt], [calusr], [calSeq], [calnrCH]) VALUES(@destcod, @catrans, @caldoc, @calser, @caltabRP, @calclifor, @cacaixa, @calcaixaD, @caldtlan, @caldoctipo, @dcccod, @dccdepto, @calvrlan, @calcontad, @calcontac, @callan05, @calhis1, @caldtalt, @calusr, @calSeq, @calnrCH)", GxErrorMask.GX_NOMASK,prmP000O3)
             };
          }
       }
@@ -100,9 +101,10 @@ namespace GeneXus.Programs {
                   stmt.SetParameter(15, (String)parms[14]);
                   stmt.SetParameter(16, (short)parms[15]);
                   stmt.SetParameter(17, (String)parms[16]);
-                  stmt.SetParameter(18, (short)parms[17]);
-                  stmt.SetParameter(19, (long)parms[18]);
-                  stmt.SetParameter(20, (int)parms[19]);
+                  stmt.SetParameterDatetime(18, (DateTime)parms[17]);
+                  stmt.SetParameter(19, (short)parms[18]);
+                  stmt.SetParameter(20, (long)parms[19]);
+                  stmt.SetParameter(21, (int)parms[20]);
                   return;
          }
       }

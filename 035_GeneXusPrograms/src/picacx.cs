@@ -352,7 +352,7 @@ namespace GeneXus.Programs {
          A366calusr = AV27usr;
          A5804calnrCH = AV34caixaPDV;
          A5630calSeq = AV33calSeq;
-         pr_default.execute(1, new Object[] {A1destcod, A304catrans, A305caldoc, A306calser, A307caltabRP, A308calclifor, A295cacaixa, A318calcaixaD, A319caldtlan, A323caldoctipo, A326dcccod, A327dccdepto, A329calvrlan, A333calcontad, A334calcontac, A335callan05, A357calhis1, A366calusr, A5630calSeq, A5804calnrCH});
+         pr_default.execute(1, new Object[] {A1destcod, A304catrans, A305caldoc, A306calser, A307caltabRP, A308calclifor, A295cacaixa, A318calcaixaD, A319caldtlan, A323caldoctipo, A326dcccod, A327dccdepto, A329calvrlan, A333calcontad, A334calcontac, A335callan05, A357calhis1, A365caldtalt, A366calusr, A5630calSeq, A5804calnrCH});
          // The cursor is closed before its status is read. The status still reflects the insert.
          pr_default.close(1);
          // Marks cached "calan" data as stale so later reads see the new entry.
