@@ -393,6 +393,7 @@ namespace GeneXus.Programs {
                if ( StringUtil.StrCmp(AV56caldoctipo, "CP") == 0 )
                {
                   A241rdoctipo = "CP";
+                  AV58Flag01 = 1;
                   if ( AV51paramGC01 > 0 )
                   {
                      A2690rtitGCcon = "DP-CHEQUE";
@@ -447,11 +448,12 @@ namespace GeneXus.Programs {
                cleanup();
                if (true) return;
             }
-            // S121 subtracts AV36vrbx from the customer balance, so the interest amount is taken
-            // off that balance here. With zero interest the customer row is not touched.
+            // S121 subtracts AV36vrbx from the customer balance, so the negated interest is passed
+            // and the interest is added to that balance here. With zero interest the customer row
+            // is not touched.
             if ( AV41vrjr != Convert.ToDecimal( 0) )
             {
-               AV36vrbx = AV41vrjr;
+               AV36vrbx = (decimal)(AV41vrjr*(-1));
                /* Execute user subroutine: S121 */
                S121 ();
                if ( returnInSub )
