@@ -2153,8 +2153,8 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// Column numbers in rslt are 1-based; the buf slots are 0-based. The second argument of
-		/// getString is the maximum length read for that column. For example, destID is read as 1
-		/// character and the representative name as up to 30.
+		/// getString is the maximum length read for that column. For example, destID is read as up
+		/// to 32 characters and the representative name as up to 30.
 		/// </summary>
 		public void getResults( int cursor ,
                               IFieldGetter rslt ,
@@ -2170,7 +2170,7 @@ namespace GeneXus.Programs
 							((short[]) buf[2])[0] = rslt.getShort(3);
 							((string[]) buf[3])[0] = rslt.getString(4, 40);
 							((short[]) buf[4])[0] = rslt.getShort(5);
-							((string[]) buf[5])[0] = rslt.getString(6, 1);
+							((string[]) buf[5])[0] = rslt.getString(6, 32);
 							return;
 						// Cursor 1 reads the company DEMP row selected through DEST.destempemp.
 						case 1 :
