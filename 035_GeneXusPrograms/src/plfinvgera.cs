@@ -648,10 +648,11 @@ namespace GeneXus.Programs {
          {
             A2158lfIcmedio = AV129mprocms;
          }
+         A2159lfIvricm = 0;
          if ( StringUtil.StrCmp(AV101credicm, "S") == 0 )
          {
             // The credit amount is the difference of the two cost bases, e.g. 12.50 - 10.00 gives
-            // 2.50; products without credit "S" keep whatever value was last set.
+            // 2.50; products without credit "S" store zero.
             A2159lfIvricm = (decimal)(AV128mprocmc-AV129mprocms);
          }
          // Stock type "A" uses the purchase price, but a "V", "P" or "M" basis below still
