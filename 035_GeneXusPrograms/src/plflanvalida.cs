@@ -209,6 +209,7 @@ namespace GeneXus.Programs {
 			AV44lfVrMerc = 0;
 			// The company regime code is fetched once. Items can override it below.
 			new pve_simples(context, remoteHandle, jContext ).execute( ref  AV9dempcod, ref  AV63dempSimples) ;
+			short lfEmpSimples = AV63dempSimples;
 			pr_default.execute(1, new Object[] {AV9dempcod, AV10lfES, AV11lfdoc, AV12lfserie, AV13lfclifor});
 			// Status 101 ends the cursor. Each pass handles one invoice item.
 			while ( (pr_default.getStatus(1) != 101) )
@@ -293,8 +294,8 @@ namespace GeneXus.Programs {
 					AV16lfIcmVr = 0;
 				}
 				// On outgoing or incoming entries, an item's own anticipation code replaces the
-				// company regime code. It then stays in effect for every later item in the loop,
-				// because the regime code is not reset per item.
+				// company regime code. The regime code is reset to the company's for each item.
+				AV63dempSimples = lfEmpSimples;
 				if ( ( StringUtil.StrCmp(A2162lfES, "S") == 0 ) || ( StringUtil.StrCmp(A2162lfES, "E") == 0 ) )
 				{
 					if ( A4413lfcodAntecip > 0 )
@@ -531,9 +532,17 @@ namespace GeneXus.Programs {
 				}
 				if ( A6709lfProCOFINSvr == Convert.ToDecimal( 0 ) )
 				{
-					// COFINS relies on S121 having already run for the PIS check. If an item has a
-					// stored PIS value, the COFINS rate and table may still be unset at this
-					// point.
+					// The company rates are loaded here as well when no earlier item loaded them.
+					if ( AV39dempCOFINS == Convert.ToDecimal( 0 ) )
+					{
+						S121 ();
+						if ( returnInSub )
+						{
+							pr_default.close(1);
+							cleanup();
+							return;
+						}
+					}
 					if ( ( ( StringUtil.StrCmp(AV41dempTribCOFINS, "01") == 0 ) || ( StringUtil.StrCmp(AV41dempTribCOFINS, "02") == 0 ) ) && ( ( StringUtil.StrCmp(StringUtil.Trim( A7470lfProTabCOFINS), "") == 0 ) || ( StringUtil.StrCmp(A7470lfProTabCOFINS, "01") == 0 ) || ( StringUtil.StrCmp(A7470lfProTabCOFINS, "02") == 0 ) ) )
 					{
 						A6709lfProCOFINSvr = NumberUtil.Trunc( A4176lfProPrtot * AV39dempCOFINS / (decimal)(100), 2);
@@ -551,11 +560,11 @@ namespace GeneXus.Programs {
 					AV42lfPIS += A6708lfProPISvr;
 					AV43lfCOFINS += A6709lfProCOFINSvr;
 				}
-				// Freight, accessories and insurance are overwritten for each item rather than
-				// summed. The invoice header therefore receives the values of the last item read.
-				AV51lfVrFrete = A6699lfProFreteVr;
-				AV29lfvrAcess = A6696lfPropar40;
-				AV57lfvrSeguro = A6428lfProSeguroVr;
+				// Freight, accessories and insurance are summed over the items. The invoice header
+				// therefore receives the totals of all items read.
+				AV51lfVrFrete += A6699lfProFreteVr;
+				AV29lfvrAcess += A6696lfPropar40;
+				AV57lfvrSeguro += A6428lfProSeguroVr;
 				// The item discounts are summed only so the test below can tell whether any item
 				// carried its own discount.
 				AV60lfProVrDescto += A4177lfProVrDescto;
@@ -687,11 +696,11 @@ namespace GeneXus.Programs {
 			// rule the accounting total uses for codes 000 and 010.
 			if ( AV15lfIcmBase > Convert.ToDecimal( 0 ) )
 			{
-				A4444lfIcmPar2 = AV29lfvrAcess + AV57lfvrSeguro;
+				A4444lfIcmPar2 = A6696lfPropar40 + A6428lfProSeguroVr;
 			}
 			else
 			{
-				A4444lfIcmPar2 = AV29lfvrAcess + AV57lfvrSeguro + AV51lfVrFrete;
+				A4444lfIcmPar2 = A6696lfPropar40 + A6428lfProSeguroVr + A6699lfProFreteVr;
 			}
 			pr_default.execute(6, new Object[] {A823dempcod, A2162lfES, A2163lfdoc, A2164lfserie, A2165lfclifor, A4435lfIcmAliq, A4436lfIcmBase, A4437lfIcmVr, A4438lfIcmBaseI, A4439lfIcmBaseO, A4440lfIcmBaseST, A4441lfIcmVrST, A4444lfIcmPar2});
 			pr_default.close(6);
@@ -729,11 +738,11 @@ namespace GeneXus.Programs {
 					A4441lfIcmVrST += AV20lfIcmVrST;
 					if ( AV15lfIcmBase > Convert.ToDecimal( 0 ) )
 					{
-						A4444lfIcmPar2 = A4444lfIcmPar2 + AV29lfvrAcess + AV57lfvrSeguro;
+						A4444lfIcmPar2 = A4444lfIcmPar2 + A6696lfPropar40 + A6428lfProSeguroVr;
 					}
 					else
 					{
-						A4444lfIcmPar2 = A4444lfIcmPar2 + AV51lfVrFrete + AV29lfvrAcess + AV57lfvrSeguro;
+						A4444lfIcmPar2 = A4444lfIcmPar2 + A6699lfProFreteVr + A6696lfPropar40 + A6428lfProSeguroVr;
 					}
 					pr_default.execute(8, new Object[] {A4436lfIcmBase, A4437lfIcmVr, A4438lfIcmBaseI, A4439lfIcmBaseO, A4440lfIcmBaseST, A4441lfIcmVrST, A4444lfIcmPar2, A823dempcod, A2162lfES, A2163lfdoc, A2164lfserie, A2165lfclifor, A4435lfIcmAliq});
 					pr_default.close(8);
