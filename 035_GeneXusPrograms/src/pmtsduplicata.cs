@@ -465,7 +465,7 @@ namespace GeneXus.Programs {
 							getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV63bai, "@!")), 864, Gx_line+340, 1104, Gx_line+357, 0+256, 0, 0, 0) ;
 							getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV61cid, "@!")), 528, Gx_line+357, 768, Gx_line+374, 0+256, 0, 0, 0) ;
 							getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV64cep), "99999-999")), 824, Gx_line+357, 896, Gx_line+374, 2+256, 0, 0, 0) ;
-							getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( A58dcliufcob, "@!")), 792, Gx_line+357, 808, Gx_line+374, 0+256, 0, 0, 0) ;
+							getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV65uf, "@!")), 792, Gx_line+357, 808, Gx_line+374, 0+256, 0, 0, 0) ;
 							getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV116insc, "")), 872, Gx_line+408, 1016, Gx_line+425, 0+256, 0, 0, 0) ;
 							getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A39dclitel), "ZZZZZZZZ-ZZZ9")), 904, Gx_line+357, 1016, Gx_line+374, 2+256, 0, 0, 0) ;
 							getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV33Ext1, "")), 496, Gx_line+459, 976, Gx_line+476, 0+256, 0, 0, 0) ;
@@ -717,7 +717,7 @@ namespace GeneXus.Programs {
 							getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV63bai, "@!")), 864, Gx_line+323, 1104, Gx_line+340, 0+256, 0, 0, 0) ;
 							getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV61cid, "@!")), 472, Gx_line+357, 712, Gx_line+374, 0+256, 0, 0, 0) ;
 							getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV64cep), "99999-999")), 720, Gx_line+357, 792, Gx_line+374, 2+256, 0, 0, 0) ;
-							getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( A58dcliufcob, "@!")), 736, Gx_line+391, 752, Gx_line+408, 0+256, 0, 0, 0) ;
+							getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV65uf, "@!")), 736, Gx_line+391, 752, Gx_line+408, 0+256, 0, 0, 0) ;
 							getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV116insc, "")), 872, Gx_line+391, 1016, Gx_line+408, 0+256, 0, 0, 0) ;
 							getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A39dclitel), "ZZZZZZZZ-ZZZ9")), 800, Gx_line+357, 912, Gx_line+374, 2+256, 0, 0, 0) ;
 							getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV33Ext1, "")), 464, Gx_line+459, 944, Gx_line+476, 0+256, 0, 0, 0) ;
@@ -1165,7 +1165,7 @@ namespace GeneXus.Programs {
 						getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV63bai, "@!")), 864, Gx_line+340, 1104, Gx_line+357, 0+256, 0, 0, 0) ;
 						getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV61cid, "@!")), 528, Gx_line+357, 768, Gx_line+374, 0+256, 0, 0, 0) ;
 						getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV64cep), "99999-999")), 824, Gx_line+357, 896, Gx_line+374, 2+256, 0, 0, 0) ;
-						getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( A58dcliufcob, "@!")), 792, Gx_line+357, 808, Gx_line+374, 0+256, 0, 0, 0) ;
+						getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV65uf, "@!")), 792, Gx_line+357, 808, Gx_line+374, 0+256, 0, 0, 0) ;
 						getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV116insc, "")), 872, Gx_line+408, 1016, Gx_line+425, 0+256, 0, 0, 0) ;
 						getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A39dclitel), "ZZZZZZZZ-ZZZ9")), 904, Gx_line+357, 1016, Gx_line+374, 2+256, 0, 0, 0) ;
 						getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV33Ext1, "")), 496, Gx_line+459, 976, Gx_line+476, 0+256, 0, 0, 0) ;
@@ -1297,7 +1297,7 @@ namespace GeneXus.Programs {
 						getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV63bai, "@!")), 864, Gx_line+323, 1104, Gx_line+340, 0+256, 0, 0, 0) ;
 						getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV61cid, "@!")), 472, Gx_line+357, 712, Gx_line+374, 0+256, 0, 0, 0) ;
 						getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV64cep), "99999-999")), 720, Gx_line+357, 792, Gx_line+374, 2+256, 0, 0, 0) ;
-						getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( A58dcliufcob, "@!")), 736, Gx_line+391, 752, Gx_line+408, 0+256, 0, 0, 0) ;
+						getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV65uf, "@!")), 736, Gx_line+391, 752, Gx_line+408, 0+256, 0, 0, 0) ;
 						getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV116insc, "")), 872, Gx_line+391, 1016, Gx_line+408, 0+256, 0, 0, 0) ;
 						getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A39dclitel), "ZZZZZZZZ-ZZZ9")), 800, Gx_line+357, 912, Gx_line+374, 2+256, 0, 0, 0) ;
 						getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV33Ext1, "")), 464, Gx_line+459, 944, Gx_line+476, 0+256, 0, 0, 0) ;
