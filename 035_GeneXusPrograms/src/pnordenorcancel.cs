@@ -1432,7 +1432,7 @@ public class pnordenorcancel : GXWinProcedure
 			P00LV20_A372capcod, P00LV20_A1destcod, P00LV20_A4053mtsDoc
 			}
 			, new Object[] {
-			P00LV21_A372capcod, P00LV21_A1destcod, P00LV21_A493mdepcod, P00LV21_n493mdepcod, P00LV21_A474mprocod, P00LV21_A4221capRep2p, P00LV21_A5942capPDAdestLocal, P00LV21_A5943capPDAlocal, P00LV21_A477capqtped, P00LV21_A483capxqtDv,
+			P00LV21_A372capcod, P00LV21_A1destcod, P00LV21_A493mdepcod, P00LV21_n493mdepcod, P00LV21_A474mprocod, P00LV21_n474mprocod, P00LV21_A4221capRep2p, P00LV21_A5942capPDAdestLocal, P00LV21_A5943capPDAlocal, P00LV21_A477capqtped, P00LV21_A483capxqtDv,
 			P00LV21_A4742capSEQitem, P00LV21_A480capqtfat, P00LV21_A482capqtdv, P00LV21_A3162capprliqI, P00LV21_A485capprliq, P00LV21_A486capprTot, P00LV21_A484capprtab, P00LV21_A500capvrcom, P00LV21_A4224capvrcom2p, P00LV21_A6009capSeqECF
 			}
 			, new Object[] {
