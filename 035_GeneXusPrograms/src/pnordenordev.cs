@@ -357,12 +357,15 @@ namespace GeneXus.Programs {
 				// whether or not the insert succeeded.
 				dsDefault.SmartCacheProvider.SetUpdated("NordeNor");
 				// Status 1 after the insert means a row with this key already exists on the return
-				// order. The only effect is to set Gx_err and the GXM_noupdate message. The
-				// existing line is not added to, and execution carries on.
+				// order. Gx_err and the GXM_noupdate message are set, and the run stops without
+				// changing the original item's returned quantity or the return header.
 				if ( (pr_default.getStatus(1) == 1) )
 				{
 					context.Gx_err = 1;
 					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					pr_default.close(0);
+					cleanup();
+					if (true) return;
 				}
 				else
 				{
@@ -383,9 +386,7 @@ namespace GeneXus.Programs {
 				// AV15capxprtot -25.00.
 				AV15capxprtot = (decimal)(AV20capprtot*-1);
 				// Writes the new returned quantity onto the original item, keyed by destcod, the
-				// original order number and mpsseq. It runs whether or not the insert above
-				// succeeded, so a second return of the same item into the same return order still
-				// raises the original's returned quantity, even though no new line is added.
+				// original order number and mpsseq. It runs only when the insert above succeeded.
 				pr_default.execute(2, new Object[] {A5721capXqtDevolvida, A1destcod, A372capcod, A2513mpsseq});
 				pr_default.close(2);
 				dsDefault.SmartCacheProvider.SetUpdated("NordeNor");
