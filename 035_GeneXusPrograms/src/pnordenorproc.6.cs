@@ -263,9 +263,9 @@ namespace GeneXus.Programs
 					}
 					if ( AV98desctoG != Convert.ToDecimal( 0) )
 					{
-						// The global discount is taken off the item total and rounded half up to 2
-						// places. Example: 100.00 with 0.1 gives 90.005, which becomes 90.00.
-						AV171prTot3 = NumberUtil.Trunc( A486capprTot - A486capprTot * AV98desctoG + new decimal(.005), 2) ;
+						// The global discount is taken off the item total, then rounded half away from
+						// zero to 2 places. Example: 100.05 with 0.1 gives 90.045, which becomes 90.05.
+						AV171prTot3 = A486capprTot - A486capprTot * AV98desctoG ;
 						// Negative totals, such as returns, round away from zero so that they
 						// mirror positive ones.
 						if ( AV171prTot3 < Convert.ToDecimal( 0) )
