@@ -186,6 +186,11 @@ namespace GeneXus.Programs {
 						A1567mkarES = "E";
 						A1568mkartipolan = "D";
 					}
+					if ( StringUtil.StrCmp(AV11calser, "PF") == 0 && AV221prodPrincipal01 == 1 )
+					{
+						A1567mkarES = "E";
+						A1568mkartipolan = "E";
+					}
 					// Adds to the stored quantity. Posting the same document twice therefore
 					// doubles the recorded movement rather than failing.
 					A1557mkarqtde = (decimal)(A1557mkarqtde+AV16qtde);
