@@ -207,14 +207,11 @@ namespace GeneXus.Programs {
             }
             AV25xDestcod = StringUtil.Trim( StringUtil.Str( (decimal)(AV9destcod), 10, 0)) ;
             AV10dataBase = DateTimeUtil.ResetTime( AV16dtH ) ;
-            // The closing date is the end of the month containing the day before dtH, with the
-            // time removed. Called on the first day of a month, it gives the last day of the
-            // previous month. Called on the 15th, it gives the end of the current month.
-            AV10dataBase = DateTimeUtil.DateEndOfMonth( DateTimeUtil.DAdd( AV10dataBase, -1)) ;
-            // Text form of the closing date. It is passed to ppafmd5 in both signing calls, so it
-            // must stay in step with dataBase.
-            AV28xdataBase = context.localUtil.DToC( AV10dataBase, 2, "/") ;
-            AV62dataF = AV10dataBase ;
+            // The closing date is first the end of the month before the month of dtH, with the
+            // time removed, so the first freeze of a month closes the previous month on whatever
+            // day it runs. Once that month was frozen in this month, the end of the month
+            // containing the day before dtH is used, as below.
+            AV10dataBase = DateTimeUtil.DateEndOfMonth( DateTimeUtil.DAdd( AV10dataBase, -DateTimeUtil.Day( AV10dataBase))) ;
             AV23dtAtual = DateTimeUtil.ResetTime( AV16dtH ) ;
             // MinValue stands for "no earlier freeze found". An actual call date never equals it,
             // so the same-day abort below only fires when a header row exists.
@@ -237,6 +234,28 @@ namespace GeneXus.Programs {
                break;
             }
             pr_default.close(3);
+            // Called on the 15th after the previous month was closed this month, it gives the end
+            // of the current month.
+            if ( AV24dtAnt > AV10dataBase )
+            {
+               AV10dataBase = DateTimeUtil.DateEndOfMonth( DateTimeUtil.DAdd( AV23dtAtual, -1)) ;
+               AV24dtAnt = (DateTime)(DateTime.MinValue) ;
+               AV29lfIDecfNrSerie = "" ;
+               pr_default.execute(3, new Object[] {AV9destcod, AV10dataBase});
+               while ( (pr_default.getStatus(3) != 101) )
+               {
+                  A7868lfIDecfDataEstoque = P00U05_A7868lfIDecfDataEstoque[0] ;
+                  A7867lfIDecfNrSerie = P00U05_A7867lfIDecfNrSerie[0] ;
+                  AV24dtAnt = DateTimeUtil.ResetTime( A7868lfIDecfDataEstoque ) ;
+                  AV29lfIDecfNrSerie = A7867lfIDecfNrSerie ;
+                  break;
+               }
+               pr_default.close(3);
+            }
+            // Text form of the closing date. It is passed to ppafmd5 in both signing calls, so it
+            // must stay in step with dataBase.
+            AV28xdataBase = context.localUtil.DToC( AV10dataBase, 2, "/") ;
+            AV62dataF = AV10dataBase ;
             AV27achou01 = 0 ;
             pr_default.execute(4, new Object[] {AV9destcod});
             // All rows are read, but only whether any exist matters. A pending register flag means
