@@ -216,7 +216,7 @@ namespace GeneXus.Programs
          {
             GXt_date39 = DateTimeUtil.ResetTime( AV99ECFversaoSBdtH);
             new pconvertedatastr(context, remoteHandle, jContext ).execute( ref  GXt_date39, ref  AV86xDia, ref  AV89xMes, ref  AV81xAno) ;
-            AV99ECFversaoSBdtH = DateTimeUtil.ResetTime( GXt_date39 );
+            AV99ECFversaoSBdtH = DateTimeUtil.ResetTime( GXt_date39 ).Add( AV99ECFversaoSBdtH.TimeOfDay);
             AV77vaux = context.localUtil.TToC( AV99ECFversaoSBdtH, 0, 8, 0, 3, "/", ":", " ");
             AV77vaux = StringUtil.StringReplace( AV77vaux, ":", "");
             AV77vaux = AV81xAno+AV89xMes+AV86xDia+AV77vaux;
