@@ -257,10 +257,13 @@ namespace GeneXus.Programs{
                   // The existing lanledor.ini is deleted first so the stored file named in
                   // A6040docEdados can be renamed into its place.
                   AV21path = ".\\imagens\\lanledor.ini";
-                  AV20file.Source = AV21path;
-                  AV20file.Delete();
-                  AV20file.Source = StringUtil.Trim( A6040docEdados);
-                  AV20file.Rename(AV21path);
+                  if ( StringUtil.StrCmp(StringUtil.Trim( A6040docEdados), AV21path) != 0 )
+                  {
+                     AV20file.Source = AV21path;
+                     AV20file.Delete();
+                     AV20file.Source = StringUtil.Trim( A6040docEdados);
+                     AV20file.Rename(AV21path);
+                  }
                }
                /* End For */
                pr_default.readNext(3);
