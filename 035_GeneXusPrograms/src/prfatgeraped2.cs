@@ -606,43 +606,49 @@ namespace GeneXus.Programs {
 				AV85Mctcod = A1313mctcod;
 				// Unit price is the line total over the quantity, with 0.0004 added and then cut
 				// to 3 decimals. Example: total 100.00 and quantity 3 give 33.3333 + 0.0004 =
-				// 33.3337, stored as 33.333. A zero quantity makes this decimal division throw
-				// DivideByZeroException.
-				A485capprliq = NumberUtil.Trunc( (decimal)(A486capprTot/ (decimal)(A477capqtped)+(decimal)(0.0004)), 3);
+				// 33.3337, stored as 33.333. A zero quantity leaves the stored price and quantity
+				// as they are.
+				if ( A477capqtped != Convert.ToDecimal( 0 ) )
+				{
+					A485capprliq = NumberUtil.Trunc( (decimal)(A486capprTot/ (decimal)(A477capqtped)+(decimal)(0.0004)), 3);
+				}
 				AV35vrpro = A486capprTot;
 				// Every item takes the operation code chosen for the header. Because of that, the
 				// header block must run before this loop.
 				A6474capNat = AV128capNat;
 				AV129litros = A477capqtped;
-				// This search looks for a quantity, in steps of 0.001, whose amount at the new
-				// price cuts to the stored total. The first check adds half a cent before cutting
-				// to 2 decimals. Example: total 1.00 over 1500 units gives price 0.001 and 1.50,
-				// so the quantity steps down to 1004.999, the first value that comes back to 1.00.
-				AV130xvrtotal = NumberUtil.Trunc( (decimal)(AV129litros*A485capprliq+(decimal)(0.005)), 2);
-				if ( AV130xvrtotal > A486capprTot )
+				if ( AV129litros != Convert.ToDecimal( 0 ) )
 				{
-					while ( AV130xvrtotal > A486capprTot )
+					// This search looks for a quantity, in steps of 0.001, whose amount at the new
+					// price cuts to the stored total. The first check adds half a cent before cutting
+					// to 2 decimals. Example: total 1.00 over 1500 units gives price 0.001 and 1.50,
+					// so the quantity steps down to 1004.999, the first value that comes back to 1.00.
+					AV130xvrtotal = NumberUtil.Trunc( (decimal)(AV129litros*A485capprliq+(decimal)(0.005)), 2);
+					if ( AV130xvrtotal > A486capprTot )
 					{
-						AV129litros = (decimal)(AV129litros-(decimal)(0.001));
-						AV130xvrtotal = NumberUtil.Trunc( (decimal)(AV129litros*A485capprliq+(decimal)(0.005)), 2);
+						while ( AV130xvrtotal > A486capprTot )
+						{
+							AV129litros = (decimal)(AV129litros-(decimal)(0.001));
+							AV130xvrtotal = NumberUtil.Trunc( (decimal)(AV129litros*A485capprliq+(decimal)(0.005)), 2);
+						}
 					}
-				}
-				else
-				{
-					// The upward loop cuts without the half cent, so it stops at the first
-					// quantity whose cut amount reaches or passes the total.
-					while ( AV130xvrtotal < A486capprTot )
+					else
 					{
-						AV129litros = (decimal)(AV129litros+(decimal)(0.001));
-						AV130xvrtotal = NumberUtil.Trunc( (decimal)(AV129litros*A485capprliq), 2);
+						// The upward loop cuts without the half cent, so it stops at the first
+						// quantity whose cut amount reaches or passes the total.
+						while ( AV130xvrtotal < A486capprTot )
+						{
+							AV129litros = (decimal)(AV129litros+(decimal)(0.001));
+							AV130xvrtotal = NumberUtil.Trunc( (decimal)(AV129litros*A485capprliq), 2);
+						}
 					}
-				}
-				// The quantity columns change only on an exact match. Otherwise the row keeps its
-				// old quantity, but the price computed above is still written.
-				if ( AV130xvrtotal == A486capprTot )
-				{
-					A477capqtped = AV129litros;
-					A483capxqtDv = AV129litros;
+					// The quantity columns change only on an exact match. Otherwise the row keeps its
+					// old quantity, but the price computed above is still written.
+					if ( AV130xvrtotal == A486capprTot )
+					{
+						A477capqtped = AV129litros;
+						A483capxqtDv = AV129litros;
+					}
 				}
 				pr_default.execute(5, new Object[] {A486capprTot, A485capprliq, A477capqtped, A6474capNat, A483capxqtDv, A1destcod, A372capcod, A4742capSEQitem, A474mprocod});
 				pr_default.close(5);
