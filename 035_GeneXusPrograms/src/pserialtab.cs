@@ -75,11 +75,12 @@ namespace GeneXus.Programs
 		{
 			this.AV18dempcod4 = aP0_dempcod4;
 			this.AV9dserpar = aP1_dserpar;
+			String lv_dserpar = aP1_dserpar;
 			this.AV12dcodigo12 = aP2_dcodigo12;
 			initialize();
 			executePrivate();
 			aP0_dempcod4=this.AV18dempcod4;
-			aP1_dserpar=this.AV9dserpar;
+			aP1_dserpar=lv_dserpar;
 			aP2_dcodigo12=this.AV12dcodigo12;
 		}
 
