@@ -221,9 +221,10 @@ namespace GeneXus.Programs {
       public override void cleanup( )
       {
          CloseOpenCursors();
-         // Only a standalone run owns the connections and closes them.
+         // Only a standalone run owns the connections; it commits and closes them.
          if ( IsMain )
          {
+            context.CommitDataStores("pserialtab12n");
             context.CloseConnections();
          }
          exitApplication();
