@@ -803,7 +803,7 @@ namespace GeneXus.Programs
 					AV46descto = (decimal)(AV46descto+AV192vrSiTef);
 					A6205capVrDescto = (decimal)(A6205capVrDescto+AV192vrSiTef);
 					A459capttliq = (decimal)(A459capttliq-AV192vrSiTef);
-					A473capVrPago = (decimal)(A473capVrPago-AV46descto);
+					A473capVrPago = (decimal)(A473capVrPago-AV192vrSiTef);
 					AV63capvrpago = A473capVrPago;
 					AV36TTliqI = (long)(AV36TTliqI-AV192vrSiTef*100);
 					A412capdp1 = A459capttliq;
@@ -973,7 +973,11 @@ namespace GeneXus.Programs
 				n7940capPar64 = false;
 				// The tax share is a percentage of the net total. The footer line is built only
 				// when the tax total is above zero, and its dots become commas.
-				AV190totalTribPerc = (decimal)(AV189totalTrib/ (decimal)(A459capttliq)*100);
+				AV190totalTribPerc = 0;
+				if ( A459capttliq != Convert.ToDecimal( 0) )
+				{
+					AV190totalTribPerc = (decimal)(AV189totalTrib/ (decimal)(A459capttliq)*100);
+				}
 				if ( AV189totalTrib > Convert.ToDecimal( 0) )
 				{
 					AV191capHis1 = "Val Aprox Tributos R$" + StringUtil.Trim( StringUtil.Str( AV189totalTrib, 15, 2)) + "(" + StringUtil.Trim( StringUtil.Str( AV190totalTribPerc, 15, 2)) + "%) Fonte: IBPT";
