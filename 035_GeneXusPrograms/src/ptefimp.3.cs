@@ -77,6 +77,7 @@ namespace GeneXus.Programs {
             GXt_char32 = "";
             GXt_char31 = "";
             new pecfimpcomandos(context ,remoteHandle, jContext).execute( ref  GXt_char38, ref  AV27ImpMod, ref  AV26impPorta, ref  GXt_char37, ref  GXt_char36, ref  AV92xcFiscal, ref  GXt_char33, ref  GXt_decimal35, ref  AV132ttDocCV, ref  GXt_char32, ref  AV56FormaPgto, ref  GXt_char31, ref  AV114showErro09, ref  AV74Erro01) ;
+            bool docGravado = false;
             // The last-number query, the serial log and the first document record run only when
             // the open command reported no error. After an error the lines still print, but only
             // the closing command is sent.
@@ -105,9 +106,10 @@ namespace GeneXus.Programs {
                GXt_int16 = 0;
                GXt_int28 = 5;
                // The fixed arguments "F", 6, 0, 0, 5 match those of the second pecfgeramlf call
-               // below. When AV74Erro01 is still 0 after printing, the same document is therefore
-               // recorded twice.
+               // below. Once recorded here, the second call is skipped, so the document is
+               // recorded only once.
                new pecfgeramlf(context ,remoteHandle, jContext).execute( ref  AV8destcod, ref  GXt_char37, ref  AV11Pedido, ref  AV89ttliq, ref  GXt_int40, ref  GXt_int39, ref  GXt_int16, ref  GXt_int28, ref  AV27ImpMod) ;
+               docGravado = true;
             }
             // A CTF sale is identified either by its payment description or by the customer code
             // reserved for CTF. The banner prints twice here, and it prints again after the
@@ -599,9 +601,9 @@ namespace GeneXus.Programs {
                   new pecfimpcomandos(context ,remoteHandle, jContext).execute( ref  GXt_char38, ref  AV27ImpMod, ref  AV26impPorta, ref  AV86xmsg, ref  GXt_char37, ref  GXt_char36, ref  GXt_char33, ref  GXt_decimal35, ref  GXt_decimal34, ref  GXt_char32, ref  GXt_char31, ref  GXt_char30, ref  AV114showErro09, ref  AV74Erro01) ;
                }
             }
-            // Recording runs only if no command has failed so far. Any printing error skips it,
-            // but the report is still closed.
-            if ( AV74Erro01 == 0 )
+            // Recording runs only if no command has failed so far and the document was not
+            // already recorded above. Any printing error skips it, but the report is still closed.
+            if ( ( AV74Erro01 == 0 ) && ! docGravado )
             {
                GXt_char38 = "F";
                GXt_int40 = 6;
