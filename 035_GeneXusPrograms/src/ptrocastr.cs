@@ -131,8 +131,8 @@ namespace GeneXus.Programs {
 			// With no match, the result is the right-trimmed input.
 			AV11HisFinal = AV9His500;
 			AV8contador = 1;
-			// The length is taken before any replacement, so the scan covers only that many
-			// positions of the changing text.
+			// The length is taken again after each replacement, so the scan covers the whole
+			// changing text.
 			while ( AV8contador <= AV13tamanho )
 			{
 				if ( StringUtil.StrCmp(StringUtil.Substring( AV9His500, AV8contador, 1), AV17origem) == 0 )
@@ -154,6 +154,8 @@ namespace GeneXus.Programs {
 					}
 					// Later matches are searched for in the text as already changed.
 					AV9His500 = AV11HisFinal;
+					AV8contador = AV8contador + StringUtil.Len( ((StringUtil.StrCmp(AV18troca, "ESPACO") == 0) ? " " : AV18troca)) - 1;
+					AV13tamanho = StringUtil.Len( AV9His500);
 				}
 				AV8contador = AV8contador + 1;
 			}
