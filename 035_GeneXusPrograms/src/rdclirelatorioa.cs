@@ -776,7 +776,7 @@ namespace GeneXus.Programs {
                                                     AV23dcepcodI ,
                                                     AV24dcepcodF } ,
                                                     new int[]{
-                                                    7, 3, 3, 3, 8, 8, 2, 2, 3, 3, 3, 3, 3, 3, 10, 8, 2, 2, 2, 3, 3
+                                                    7, 3, 3, 3, 8, 8, 2, 2, 3, 3, 3, 3, 3, 3, 8, 2, 2, 2, 3, 3
                                                     }
                });
                /* Using cursor P00V34 */
