@@ -1076,7 +1076,7 @@ namespace GeneXus.Programs {
 						AV14mestqtdis = A495mestqtdis;
 						// Only rows that pass this test are printed and counted toward the header
 						// counters. The three totals below still take in every matching row.
-						if ( ! ( A3027mdepAtivo == 1 ) )
+						if ( ! ( ( A3027mdepAtivo == 1 ) && ( AV14mestqtdis == Convert.ToDecimal( 0 )) ) )
 						{
 							// AV101countCabecalho is reset once per report. The product header
 							// with grid columns is therefore printed only before the first printed
