@@ -921,6 +921,9 @@ namespace GeneXus.Programs {
          AV52ttmulta = 0;
          AV17ttjrmora = 0;
          AV48ttvrvenc = 0;
+         AV47ttvrab = 0;
+         AV27ttcartas = 0;
+         AV46ttVrCob = 0;
          /* Using cursor P00VV6 */
          pr_default.execute(4, new Object[] {AV12dclicod});
          while ( (pr_default.getStatus(4) != 101) )
@@ -1000,7 +1003,7 @@ namespace GeneXus.Programs {
          AV26vrdesp = (decimal)(AV27ttcartas*AV28vrcarta+AV46ttVrCob);
          AV49ttvenc = AV48ttvrvenc+AV26vrdesp+AV17ttjrmora+AV52ttmulta;
          AV18ttgeral = AV18ttgeral+AV26vrdesp;
-         AV8vrab = AV47ttvrab+AV48ttvrvenc;
+         AV8vrab = AV8vrab+AV47ttvrab+AV48ttvrvenc;
          HVV0( false, 125) ;
          getPrinter().GxDrawRect(5, Gx_line+22, 783, Gx_line+110, 1, 0, 0, 0, 0, 255, 255, 255, 0, 0, 0, 0, 0, 0, 0, 0) ;
          getPrinter().GxDrawRect(2, Gx_line+19, 788, Gx_line+114, 1, 0, 0, 0, 0, 255, 255, 255, 0, 0, 0, 0, 0, 0, 0, 0) ;
