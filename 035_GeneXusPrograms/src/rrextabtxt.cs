@@ -510,6 +510,7 @@ namespace GeneXus.Programs
                {
                   if ( A711dbcoPerCob > Convert.ToDecimal( 0 ) )
                   {
+                     AV24subtt = (decimal)(AV14jrmora+AV42vrlan+AV51vrmulta);
                      AV45vrCob = NumberUtil.Trunc( (decimal)(AV24subtt*A711dbcoPerCob/ (decimal)(100)), 2);
                      AV24subtt += AV45vrCob;
                      AV46ttVrCob += AV45vrCob;
@@ -1082,7 +1083,7 @@ namespace GeneXus.Programs
 			string scmdbuf;
 			short[] GXv_int1 = new short[6];
 			Object[] GXv_Object2 = new Object[2];
-			scmdbuf = "SELECT T1.[dclicod], T1.[rdoctipo], T1.[rtitcod], T1.[rtitdtven], T1.[destcod], T1.[rtitvrtit], T1.[rtitvrab], T3.[dclicasaP], T3.[dclidesctoNF], T1.[rtitvrateV], T1.[rtitpermora], T4.[dbcoAtraso], T4.[dbcoPerCob], T1.[rtitaviso], T1.[rtitrep], T1.[rtitbco], T1.[rtitcenrbco], T1.[rtithis], T1.[rtitcedac], T1.[rtitser] FROM ((([titreceber] T1 WITH (NOLOCK) INNER JOIN [rdocumento] T2 WITH (NOLOCK) ON T2.[rdoctipo] = T1.[rdoctipo]) INNER JOIN [dadoscli] T3 WITH (NOLOCK) ON T3.[dclicod] = T2.[dclicod]) LEFT JOIN [controlebco] T4 WITH (NOLOCK) ON T4.[dbcoCodigo] = T1.[rtitbco])";
+			scmdbuf = "SELECT T1.[dclicod], T1.[rdoctipo], T1.[rtitcod], T1.[rtitdtven], T1.[destcod], T1.[rtitvrtit], T1.[rtitvrab], T3.[dclicasaP], T3.[dclidesctoNF], T1.[rtitvrateV], T1.[rtitpermora], T4.[dbcoAtraso], T4.[dbcoPerCob], T1.[rtitaviso], T1.[rtitrep], T1.[rtitbco], T1.[rtitcenrbco], T1.[rtithis], T1.[rtitcedac], T1.[rtitser] FROM ((([titreceber] T1 WITH (NOLOCK) INNER JOIN [rdocumento] T2 WITH (NOLOCK) ON T2.[rdoctipo] = T1.[rdoctipo]) INNER JOIN [dadoscli] T3 WITH (NOLOCK) ON T3.[dclicod] = T1.[dclicod]) LEFT JOIN [controlebco] T4 WITH (NOLOCK) ON T4.[dbcoCodigo] = T1.[rtitbco])";
 			AddWhere(sWhereString, "(T2.[rdoctipo] <> 'CA')");
 			AddWhere(sWhereString, "(T1.[rtitvrab] > 0.00)");
 			AddWhere(sWhereString, "(T2.[rdocsinal] = 1)");
@@ -1169,7 +1170,7 @@ namespace GeneXus.Programs
 				};
 				def = new CursorDef[] {
 					 new CursorDef("P00W82", "SELECT [destcod], [destfan], [destSIC], [destPmora], [destVrcarta], [destAtraso], [destJrsjr], [destMulta], [destPdescto] FROM [destinatario] WITH (NOLOCK) WHERE [destcod] = @AV20destcod ORDER BY [destcod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00W82,1, GxCacheFrequency.OFF ,false,true )
-					,new CursorDef("P00W83", "SELECT T2.[dcepIBGE], T1.[dclicod], T1.[dclinome], T1.[dcliaval], T1.[dcliend], T1.[dclibai], T2.[dcepcid], T1.[dcliendcob], T1.[dclibaicob], T1.[dclicidcob], T3.[eCcod], T4.[eCidentifica] AS eCPeriodo, T5.[eCano] AS eTano, T3.[eCturma] AS dcliAEturma, T1.[dcepcod], T1.[dclicgccpf], T1.[dcliref3] FROM ((([dadoscli] T1 WITH (NOLOCK) LEFT JOIN [dadoscep] T2 WITH (NOLOCK) ON T2.[dcepcod] = T1.[dcepcod]) LEFT JOIN [extClientesExtAno] T3 WITH (NOLOCK) ON T3.[dclicod] = T1.[dclicod]) LEFT JOIN [extclientesExtCurso] T4 WITH (NOLOCK) ON T4.[eCcod] = T3.[eCcod]) LEFT JOIN [extClientesExtDadosAno] T5 WITH (NOLOCK) ON T5.[eCseq] = T3.[eCseq]) WHERE T1.[dclicod] = @AV12dclicod ORDER BY T1.[dclicod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00W83,1, GxCacheFrequency.OFF ,false,true )
+					,new CursorDef("P00W83", "SELECT T2.[dcepIBGE], T1.[dclicod], T1.[dclinome], T1.[dcliaval], T1.[dcliend], T1.[dclibai], T2.[dcepcid], T1.[dcliendcob], T1.[dclibaicob], T1.[dclicidcob], T3.[eCcod], T4.[eCidentifica] AS eCPeriodo, T5.[eCano] AS eTano, T3.[eCturma] AS dcliAEturma, T1.[dcepcod], T1.[dclicgccpf], T1.[dcliref3] FROM (((([dadoscli] T1 WITH (NOLOCK) LEFT JOIN [dadoscep] T2 WITH (NOLOCK) ON T2.[dcepcod] = T1.[dcepcod]) LEFT JOIN [extClientesExtAno] T3 WITH (NOLOCK) ON T3.[dclicod] = T1.[dclicod]) LEFT JOIN [extclientesExtCurso] T4 WITH (NOLOCK) ON T4.[eCcod] = T3.[eCcod]) LEFT JOIN [extClientesExtDadosAno] T5 WITH (NOLOCK) ON T5.[eCseq] = T3.[eCseq]) WHERE T1.[dclicod] = @AV12dclicod ORDER BY T1.[dclicod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00W83,1, GxCacheFrequency.OFF ,false,true )
 					,new CursorDef("P00W84", "SELECT [eCcod], [eCnome] FROM [extclientesExtCurso] WITH (NOLOCK) WHERE [eCcod] = @AV55eCcod ORDER BY [eCcod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00W84,1, GxCacheFrequency.OFF ,false,true )
 					,new CursorDef("P00W85", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00W85,100, GxCacheFrequency.OFF ,false,false )
 				};
