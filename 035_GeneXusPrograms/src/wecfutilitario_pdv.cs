@@ -372,6 +372,7 @@ namespace GeneXus.Programs {
          {
             if ( StringUtil.StrCmp(AV5xopcao, "Z") == 0 )
             {
+               AV26Erro01 = 0 ;
                // With PAF flag 9 in the PELMEFEN module, the Z reduction must be run from the
                // cash-operations screen, so it is refused here.
                if ( ( AV35flagPAF == 9 ) && ( StringUtil.StrCmp(AV56modulo, "PELMEFEN") == 0 ) )
