@@ -268,7 +268,7 @@ namespace GeneXus.Programs
 			                                    A2354gcPcontaR ,
 			                                    AV14gcPcontaR ,
 			                                    A4448gcPcorrecao } ,
-			                                    new int[] {7, 7, 2, 10, 2, 7, 7, 2} } ) ;
+			                                    new int[] {7, 7, 2, 2, 7, 7, 2} } ) ;
 			// Pads the trimmed reduced-code filter to 15 characters with "%", so the cursor
 			// receives a prefix pattern. For example, "12" becomes "12" followed by 13 "%", and an
 			// empty filter becomes 15 "%".
