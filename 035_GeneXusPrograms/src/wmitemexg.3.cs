@@ -333,7 +333,10 @@ namespace GeneXus.Programs {
 						subSubfile.refreshLineValue( subSubfile.getSelectedElement() );
 						subSubfile.repaint();
 					}
-					base.context.msgStatus( "Transação Processada/Impressa!" );
+					if ( AV62Erro09 == 0 )
+					{
+						base.context.msgStatus( "Transação Processada/Impressa!" );
+					}
 				}
 			}
 			eventLevelResetContext();
