@@ -218,10 +218,18 @@ namespace GeneXus.Programs
 		{
 			/* Using cursor W00RR2 */
 			pr_default.execute(0, new Object[] {A474mprocod});
-			// Only the first row of cursor W00RR2 is read; if no product matches, the arrays keep
-			// the empty strings set in initialize, so name and standard use show blank.
-			A475mpronome = W00RR2_A475mpronome[0];
-			A1485mproapli = W00RR2_A1485mproapli[0];
+			// Only the first row of cursor W00RR2 is read; if no product matches, name and
+			// standard use are set blank.
+			if ( pr_default.getStatus(0) != 101 )
+			{
+				A475mpronome = W00RR2_A475mpronome[0];
+				A1485mproapli = W00RR2_A1485mproapli[0];
+			}
+			else
+			{
+				A475mpronome = "";
+				A1485mproapli = "";
+			}
 			// Cursor 0 is closed right after the single read, so standAlone can run again on every
 			// refresh without leaving it open.
 			pr_default.close(0);
