@@ -21,7 +21,6 @@ namespace GeneXus.Programs {
          GXt_char3 = "" ;
          GXt_int6 = 0 ;
          new pveparam(context, remoteHandle, base.context ).execute( ref  GXt_char5, ref  AV128Cred01, ref  GXt_char4, ref  GXt_char3, ref  GXt_int6) ;
-         AV128Cred01 = 1 ;
          if ( AV128Cred01 > 0 )
          {
             // pvecredito may replace client, total, type, first date and count. AV42Flag09 == 0
