@@ -15,6 +15,7 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected void S172( )
 		{
+			bool vendaProcessada = false;
 			S152 ();
 			// S152 does not set returnInSub, so this exit only fires if a nested routine set it. A
 			// failed check shows up only in AV11Ok01.
@@ -150,6 +151,7 @@ namespace GeneXus.Programs
 				// pnordenorproc receives AV11Ok01 by ref, so the status checked by the blocks below
 				// comes from this call.
 				new pnordenorproc(context, remoteHandle, base.context ).execute( ref A1destcod, ref A372capcod, ref AV37Caixa, ref AV40lan05, ref AV33Local, ref AV7usr, ref AV43Descto, ref AV34Altven01, ref AV27catrans, ref AV28calser, ref AV30dclicod, ref AV29caltabRP, ref AV44EstNeg01, ref AV96vdExt, ref AV110parmComFin, ref AV81Lib01, ref GXt_int14, ref GXt_int13, ref GXt_char21, ref AV180caixaPDV, ref AV181capECFoffLine, ref AV11Ok01) ;
+				vendaProcessada = true;
 				((GUIObject)(edtdestcod)).setValue( (long)(A1destcod) );
 				((GUIObject)(edtcapcod)).setValue( (long)(A372capcod) );
 				((GUIObject)(edtavCaixa)).setValue( (long)(AV37Caixa) );
@@ -170,8 +172,8 @@ namespace GeneXus.Programs
 				}
 			}
 			// The fiscal receipt is attempted only with TEF enabled, and for both a processed sale
-			// (1) and a failed one (9).
-			if ( ( ( AV11Ok01 == 1 ) || ( AV11Ok01 == 9 ) ) && ( AV24Tef01 > 0 ) )
+			// (1) and a failed one (9) once full processing has run.
+			if ( ( ( AV11Ok01 == 1 ) || ( ( AV11Ok01 == 9 ) && vendaProcessada ) ) && ( AV24Tef01 > 0 ) )
 			{
 				GXt_char24 = "STATUS_CUPOM";
 				GXt_char22 = "";
