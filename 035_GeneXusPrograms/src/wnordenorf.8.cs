@@ -16,7 +16,6 @@ namespace GeneXus.Programs {
 			GXt_char21 = "";
 			GXt_int6 = 0;
 			new pveparam(context, remoteHandle, base.context ).execute( ref  GXt_char24, ref  AV128Cred01, ref  GXt_char22, ref  GXt_char21, ref  GXt_int6) ;
-			AV128Cred01 = 1;
 			if ( AV128Cred01 > 0 )
 			{
 				new pvecredito(context, remoteHandle, base.context ).execute( ref  AV5destcod, ref  AV30dclicod, ref  AV125msgcredito, ref  AV49capttliq, ref  AV129capdoctipo2, ref  AV52capDt1Parc, ref  AV54capNrParc, ref  A372capcod, ref  AV42Flag09) ;
