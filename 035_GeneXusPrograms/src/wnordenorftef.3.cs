@@ -511,6 +511,8 @@ namespace GeneXus.Programs {
 			// Editing the total always resets the paid amount to it, which drops any change due.
 			AV50capvrpago = AV49capttliq;
 			edtavCapvrpago.setValue( AV50capvrpago );
+			AV46troco = AV50capvrpago-AV49capttliq;
+			edtavTroco.setValue( AV46troco );
 			if ( AV54capNrParc == 0 )
 			{
 				AV53capVrEnt = AV49capttliq;
@@ -618,12 +620,17 @@ namespace GeneXus.Programs {
 					edtavCapvrent.setValue( AV53capVrEnt );
 				}
 			}
-			// A zero down payment is worked out again without the return credit, which can turn a
-			// clamped 0 into a negative number.
+			// A zero down payment is worked out again with the return credit, and a negative
+			// result under a credit is clamped to 0.
 			if ( AV53capVrEnt == Convert.ToDecimal(0) )
 			{
-				AV53capVrEnt = NumberUtil.Trunc( AV49capttliq-AV54capNrParc*AV51capVrParc, 2);
+				AV53capVrEnt = NumberUtil.Trunc( AV49capttliq-AV54capNrParc*AV51capVrParc-AV140ttDevolCredito, 2);
 				edtavCapvrent.setValue( AV53capVrEnt );
+				if ( AV140ttDevolCredito > Convert.ToDecimal(0) && AV53capVrEnt < Convert.ToDecimal(0) )
+				{
+					AV53capVrEnt = 0;
+					edtavCapvrent.setValue( AV53capVrEnt );
+				}
 			}
 		}
 
