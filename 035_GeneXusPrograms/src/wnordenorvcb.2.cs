@@ -157,14 +157,14 @@ namespace GeneXus.Programs {
 										// 2.500.
 										AV35subtotal = NumberUtil.Val( StringUtil.Substring( AV37mprocod2, 6, 7), ".");
 										AV35subtotal = (decimal)(AV35subtotal/ (decimal)(100));
-										AV15qtde = NumberUtil.Trunc( AV35subtotal/ (decimal)(AV34prunit), 3);
+										AV15qtde = ((AV34prunit == 0) ? AV15qtde : NumberUtil.Trunc( AV35subtotal/ (decimal)(AV34prunit), 3));
 										edtavQtde.setValue( AV15qtde);
 										AV7OK01 = 0;
 										// The quantity is raised 0.001 at a time until quantity ×
 										// price + AV200fatorPro, truncated to 2 decimals, reaches
 										// the label amount. This removes the loss caused by
 										// truncating the division.
-										while ( AV7OK01 == 0 )
+										while ( AV7OK01 == 0 && AV34prunit != 0 )
 										{
 											AV205subtotal2 = (decimal)(NumberUtil.Trunc( AV15qtde, 4)*NumberUtil.Trunc( AV34prunit, 4)+NumberUtil.Trunc( AV200fatorPro, 4));
 											AV205subtotal2 = NumberUtil.Trunc( AV205subtotal2, 2);
@@ -182,7 +182,7 @@ namespace GeneXus.Programs {
 										// quantity goes back one step. The subtotal is then
 										// recomputed from that quantity, so the recorded amount
 										// can be slightly below the label value.
-										if ( AV205subtotal2 > AV35subtotal )
+										if ( AV34prunit != 0 && AV205subtotal2 > AV35subtotal )
 										{
 											AV15qtde = (decimal)(AV15qtde-(decimal)(0.001M));
 											edtavQtde.setValue( AV15qtde);
