@@ -332,11 +332,11 @@ namespace GeneXus.Programs {
 					GXt_char24 = "";
 					GXt_char23 = "";
 					GXt_int15 = 0 ;
-					GXt_int7 = 0 ;
-					// The cancel call gets scratch values for its error outputs.
-					// AV245cfCancelado09 therefore follows whatever AV111Erro01 held before this
+					AV111Erro01 = 0;
+					// The cancel call reports its error in AV111Erro01.
+					// AV245cfCancelado09 therefore follows the printer's answer to this
 					// call.
-					new pecfimpcomandos(context, remoteHandle, base.context ).execute( ref  GXt_char32, ref  AV19impMod, ref  AV21impPorta, ref  GXt_char31, ref  GXt_char30, ref  GXt_char27, ref  GXt_char26, ref  GXt_decimal29, ref  GXt_decimal28, ref  GXt_char25, ref  GXt_char24, ref  GXt_char23, ref  GXt_int15, ref  GXt_int7) ;
+					new pecfimpcomandos(context, remoteHandle, base.context ).execute( ref  GXt_char32, ref  AV19impMod, ref  AV21impPorta, ref  GXt_char31, ref  GXt_char30, ref  GXt_char27, ref  GXt_char26, ref  GXt_decimal29, ref  GXt_decimal28, ref  GXt_char25, ref  GXt_char24, ref  GXt_char23, ref  GXt_int15, ref  AV111Erro01) ;
 					if ( AV111Erro01 == 0 )
 					{
 						AV245cfCancelado09 = 9;
