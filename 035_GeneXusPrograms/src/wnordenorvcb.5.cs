@@ -284,6 +284,7 @@ namespace GeneXus.Programs {
 					return;
 				}
 			}
+			eventLevelResetContext();
 		}
 
 		protected void S222( )
