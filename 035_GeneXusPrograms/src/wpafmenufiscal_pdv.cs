@@ -789,6 +789,7 @@ namespace GeneXus.Programs {
             else
             {
                AV110parmExe = AV110parmExe+" 9997 PAF";
+               AV111RetVal = GXUtil.Shell( AV110parmExe, 1);
                GXt_char26 = "FENVITOR.exe";
                GXt_int14 = AV50ret;
                AV128SytaTropIsRunning.execute( ref  GXt_char26, ref  GXt_int14) ;
