@@ -1123,7 +1123,8 @@ public class wsitefintegracao : GXWorkpanel
 
  /// <summary>
  /// Confirms pending transactions, repeating until the client reports none left under the current
- /// date and fiscal number. It does nothing when confirmation was disabled by S232.
+ /// date and fiscal number, or the count stops falling. It does nothing when confirmation was
+ /// disabled by S232.
  /// </summary>
  protected void S192( )
  {
@@ -1131,12 +1132,18 @@ public class wsitefintegracao : GXWorkpanel
     if ( AV86enviaCNF == 1 )
     {
        AV38ret2 = 1 ;
-       // With no exit other than the count reaching zero, this loop does not end while the client
-       // keeps reporting pending transactions.
+       int pendAnterior = int.MaxValue ;
+       // The loop ends when the count reaches zero or when an attempt leaves it no lower than
+       // before.
        while ( ( AV38ret2 > 0 ) )
        {
           AV132EldaNor.finalizatransacaositefinterativo(1, AV15xcFiscal, AV16xData, AV17xHora);
           AV38ret2 = (int)(AV132EldaNor.obtemquantidadetransacoespendentes(AV16xData, AV15xcFiscal));
+          if ( AV38ret2 >= pendAnterior )
+          {
+             break;
+          }
+          pendAnterior = AV38ret2 ;
        }
     }
  }
@@ -1156,10 +1163,16 @@ public class wsitefintegracao : GXWorkpanel
        edtavXmsg.setValue( AV8xmsg );
        context.DoAjaxRefresh();
        AV38ret2 = 1 ;
+       int pendAnterior = int.MaxValue ;
        while ( ( AV38ret2 > 0 ) )
        {
           AV132EldaNor.finalizatransacaositefinterativo(0, AV15xcFiscal, AV16xData, AV17xHora);
           AV38ret2 = (int)(AV132EldaNor.obtemquantidadetransacoespendentes(AV16xData, AV15xcFiscal));
+          if ( AV38ret2 >= pendAnterior )
+          {
+             break;
+          }
+          pendAnterior = AV38ret2 ;
        }
        AV8xmsg = AV89quebraMSG + "Transação T.E.F. cancelada com sucesso !!!";
        edtavXmsg.setValue( AV8xmsg );
