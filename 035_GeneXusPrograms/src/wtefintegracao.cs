@@ -994,8 +994,8 @@ namespace GeneXus.Programs
                AV94tiporel05 = 5;
             }
             // S162 sets Ok01 to 1. It sets Ok01 back to 0 when the response's 001 line differs
-            // from the sequence that was sent. So this loop rereads the file until the response
-            // belongs to this request.
+            // from the sequence that was sent. In that case the response does not belong to this
+            // request, so the run ends as an error and the file is left for the pending check.
             AV68Ok01 = 0;
             while ( AV68Ok01 == 0 )
             {
@@ -1003,6 +1003,16 @@ namespace GeneXus.Programs
                S162 ();
                if ( returnInSub )
                {
+                  if ( canCleanup() )
+                  {
+                     returnInSub = true;
+                     cleanup();
+                  }
+                  if (true) return;
+               }
+               if ( AV68Ok01 == 0 )
+               {
+                  AV42erroTEF09 = 9;
                   if ( canCleanup() )
                   {
                      returnInSub = true;
