@@ -1107,9 +1107,9 @@ namespace GeneXus.Programs
                   GXt_int12 = 0;
                   GXt_int8 = 0;
                   new pecfimpcomandos(context, remoteHandle, base.context ).execute( ref  GXt_char18, ref  AV67ImpFis, ref  AV68impPorta, ref  GXt_char16, ref  GXt_char15, ref  GXt_char14, ref  GXt_char13, ref  GXt_decimal17, ref  GXt_decimal4, ref  GXt_char7, ref  GXt_char6, ref  GXt_char2, ref  GXt_int12, ref  GXt_int8) ;
-                  // AV57erro09 is not set anywhere in this class, so this check only compares it
-                  // with zero. When it is zero, the form closes with "Venda Impressa".
-                  if ( AV57erro09 == 0 )
+                  // processa019 is still 9 only when the sale was not cancelled above. In that
+                  // case the form closes with "Venda Impressa".
+                  if ( AV86processa019 == 9 )
                   {
                      base.context.msgStatus( "Venda Impressa!!!");
                      if ( canCleanup() )
