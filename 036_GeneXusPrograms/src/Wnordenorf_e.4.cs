@@ -23,7 +23,6 @@ namespace GeneXus.Programs {
          GXt_char4 = "";
          GXt_int7 = 0;
          new pveparam(context, remoteHandle, base.context ).execute( ref  GXt_char6, ref  AV54Cred01, ref  GXt_char5, ref  GXt_char4, ref  GXt_int7) ;
-         AV54Cred01 = 1;
          if ( AV54Cred01 > 0 )
          {
             // A refused credit check only sets Ok01 to 9 and shows the returned message; the event
