@@ -767,9 +767,12 @@ namespace GeneXus.Programs {
 								AV60ret = context.FileIOInstance.dfwopen( "C:\\txt\\TEF\\SiTefNFCe.tmp", "", "", 0, "UTF-8");
 								AV60ret = context.FileIOInstance.dfwnext();
 								AV60ret = context.FileIOInstance.dfwclose();
-								AV22erroTEF09 = 5;
-								// Loops while the integration reports 5. With docTEF01 below 6
-								// nothing inside changes erroTEF09, so the loop would not end.
+								if ( AV16docTEF01 >= 6 )
+								{
+									AV22erroTEF09 = 5;
+								}
+								// Loops while the integration reports 5. It only starts for
+								// docTEF01 of 6 and above, where the integration sets erroTEF09.
 								while ( AV22erroTEF09 == 5 )
 								{
 									if ( AV16docTEF01 >= 6 )
