@@ -583,6 +583,12 @@ namespace GeneXus.Programs
          new psenhat(context, remoteHandle, base.context ).execute( ref  AV35usr, ref  AV31senha, ref  AV36usrnome, ref  AV28Ok01) ;
          edtavUsr.setValue( (long)AV35usr);
          edtavUsrnome.setValue( AV36usrnome);
+         // A failed password test clears the user to 0, as the login does.
+         if ( ( AV28Ok01 == 0 ) )
+         {
+            AV35usr = 0;
+            edtavUsr.setValue( (long)AV35usr);
+         }
          // The new password is asked for only when the current password test returns exactly 1.
          // Any other result leaves the stored password unchanged.
          if ( ( AV28Ok01 == 1 ) )
