@@ -70,8 +70,12 @@ namespace GeneXus.Programs
 						AV8altPrUnit = 0;
 					}
 					// Discount percentage against the table price, e.g. table 10.00 and unit 8.50
-					// gives 15. A zero table price makes this division throw.
-					AV45descto = (decimal)((AV171prTab-AV172prunit)*100/ (decimal)(AV171prTab));
+					// gives 15. A zero table price gives 0.
+					AV45descto = 0;
+					if ( AV171prTab != Convert.ToDecimal( 0 ) )
+					{
+						AV45descto = (decimal)((AV171prTab-AV172prunit)*100/ (decimal)(AV171prTab));
+					}
 					AV46desctoVr = (decimal)(AV171prTab-AV172prunit);
 					// A limit of 0 turns off the group check. The same rule applies to the family
 					// check below.
