@@ -2178,7 +2178,7 @@ namespace GeneXus.Programs {
                }
                break;
             }
-            AV129seqECF = (int)(AV129seqECF+1) ;
+            AV129seqECF = (int)(A6009capSeqECF+1) ;
             break;
          }
          pr_default.close(3);
