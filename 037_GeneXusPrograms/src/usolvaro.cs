@@ -793,6 +793,10 @@ namespace GeneXus.Programs {
 					}
 					return ;
 				}
+				if ( AV7OK01 != 1 )
+				{
+					return ;
+				}
 				GXt_char7 = "Deseja limpar os cartões no cadastro dos Frentistas / Cliente ? Em caso positivo, deverá ser gravado novamente TODOS os cartões: UM a UM !!!";
 				GXt_char6 = "N";
 				new wconfirm(context, remoteHandle, base.context ).execute( ref  GXt_char7, ref  GXt_char6, ref  AV7OK01) ;
@@ -946,10 +950,10 @@ namespace GeneXus.Programs {
 					GXt_int15 = 0;
 					new pgravatabtmp(context, remoteHandle, base.context ).execute( ref  AV23txflag, ref  AV24txgr, ref  AV29xPosicao, ref  GXt_char7, ref  GXt_decimal14, ref  GXt_decimal13, ref  GXt_decimal12, ref  GXt_decimal11, ref  GXt_decimal10, ref  GXt_decimal9, ref  GXt_decimal8, ref  GXt_int16, ref  GXt_int2, ref  GXt_int1, ref  GXt_int15) ;
 				}
-				// For this group the reply gives the position written in the controller. It is
+				// For these groups the reply gives the position written in the controller. It is
 				// kept as trimmed text in AV29xPosicao, and callers parse it back with
 				// NumberUtil.Val. A txVr2 of 12 gives "12" and then 12.
-				if ( StringUtil.StrCmp(AV24txgr, "GRAVACARTAO") == 0 )
+				if ( ( StringUtil.StrCmp(AV24txgr, "GRAVACARTAO") == 0 ) || ( StringUtil.StrCmp(AV24txgr, "GRAVACARTAOCLI") == 0 ) )
 				{
 					/* Optimized group. */
 					/* Using cursor W019C8 */
