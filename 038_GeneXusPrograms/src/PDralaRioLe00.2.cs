@@ -233,8 +233,8 @@ public partial class pdralariole00 : GXWinProcedure
          while ( AV129exit01 == 0 )
          {
             AV129exit01 = 1;
-            // The 10-second wait before a retry happens only when AV64sair09 is 9.
-            if ( ( AV128conterro > 0 ) && ( AV64sair09 == 9 ) )
+            // The 10-second wait happens before every retry.
+            if ( AV128conterro > 0 )
             {
                this.jContext.msgStatus( "Erro na " + StringUtil.Trim( StringUtil.Str( (decimal)(AV128conterro), 10, 0)) + "a tentativa de leitura do arquivo: " + StringUtil.Trim( AV10arq));
                AV82ret = (short)(GXUtil.Sleep(10));
