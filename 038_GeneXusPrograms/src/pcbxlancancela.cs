@@ -1801,13 +1801,14 @@ namespace GeneXus.Programs
 				GXt_int13 = 1;
 				GXt_int14 = 0;
 				GXt_char15 = "MCOM";
+				AV92Dtvalp = A3435cbxPPdtval;
 				new pmmovp(context, remoteHandle, jContext ).execute( ref  A474mprocod, ref  A2800mproBpdv, ref  AV18destcod, ref  AV88RncNR, ref  GXt_char9, ref  AV16dforcod, ref  AV19mdepcod, ref  A3985cbxPPrncQT, ref  GXt_int5, ref  AV47dcccod, ref  AV48dccdepto, ref  AV81dtchegada, ref  GXt_int10, ref  AV92Dtvalp, ref  GXt_int12, ref  A1560mprocmc, ref  A1561mprocms, ref  A623mproprcom, ref  A624mproprcus, ref  A1591mproprcusM, ref  GXt_char8, ref  GXt_char7, ref  GXt_decimal4, ref  AV56usr, ref  GXt_int1, ref  A1311mumcod, ref  GXt_char6, ref  AV83loteHis, ref  AV18destcod, ref  A5665mtipEstoque, ref  A5668mtipGCmovE, ref  A5669mtipGCmovS, ref  A5670mtipGCmovD, ref  A5671mtipGCmov9, ref  A5672mtipGCmov8, ref  GXt_int13, ref  GXt_int14, ref  A476mproprven, ref  GXt_char15, ref  AV17Ok01) ;
 				AV123mprocod = A474mprocod;
 				AV92Dtvalp = A3435cbxPPdtval;
 				AV93Lotep = A3436cbxPPlote;
 				AV99Docp = A293cbxdoc;
 				AV102qtdeRNC = A3985cbxPPrncQT;
-				// Fields used by S1921 and S2021 are copied from the current row only after pmmovp
+				// Other fields used by S1921 and S2021 are copied from the current row after pmmovp
 				// has run.
 				AV16dforcod = A526cbxfor;
 				/* Execute user subroutine: S1921 */
@@ -1834,7 +1835,7 @@ namespace GeneXus.Programs
 		protected void S1821( )
 		{
 			/* Using cursor P00KF38 */
-			pr_default.execute(36, new Object[] {AV18destcod, AV89rncnr2});
+			pr_default.execute(36, new Object[] {AV18destcod, AV88RncNR});
 			pr_default.close(36);
 			dsDefault.SmartCacheProvider.SetUpdated("RNC");
 		}
@@ -1842,7 +1843,7 @@ namespace GeneXus.Programs
 		protected void S2021( )
 		{
 			/* Using cursor P00KF39 */
-			pr_default.execute(37, new Object[] {AV18destcod, AV89rncnr2, AV123mprocod});
+			pr_default.execute(37, new Object[] {AV18destcod, AV88RncNR, AV123mprocod});
 			pr_default.close(37);
 			dsDefault.SmartCacheProvider.SetUpdated("RNCPRO");
 		}
