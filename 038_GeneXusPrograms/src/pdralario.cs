@@ -319,7 +319,7 @@ namespace GeneXus.Programs
 				}
 				// The sent counter is advanced to rpl only when the resent file was the latest one
 				// generated. An older resend leaves RPL-ENV unchanged.
-				if ( AV16ultGerado == AV25rpl )
+				if ( ( AV16ultGerado == AV25rpl ) && ( AV60erroConex == 0 ) )
 				{
 					GXt_char7 = "G";
 					GXt_int2 = 0;
@@ -1012,6 +1012,7 @@ namespace GeneXus.Programs
 								}
 								AV13status = 1;
 								AV115erro = 1;
+								AV60erroConex = 1;
 								/* Exit For each command. Update data (if necessary), close cursors & exit. */
 								if (true) break;
 							}
@@ -1448,7 +1449,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// Resend path for file number rpl. The photo loop here has no attempt limit. The upload
-		/// gives up after 99 attempts, with no error flag set.
+		/// gives up after 99 attempts and then sets the connection-error flag.
 		/// </summary>
 		protected void S241( )
 		{
@@ -1527,6 +1528,10 @@ namespace GeneXus.Programs
 					}
 					if ( AV69cont == 99 )
 					{
+						if ( AV13status != 0 )
+						{
+							AV60erroConex = 1;
+						}
 						/* Exit For each command. Update data (if necessary), close cursors & exit. */
 						if (true) break;
 					}
