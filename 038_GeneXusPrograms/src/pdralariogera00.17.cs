@@ -24,10 +24,11 @@ namespace GeneXus.Programs {
             AV10L6000 += "#EOL";
          }
          AV10L6000 = StringUtil.StringReplace( AV10L6000, StringUtil.NewLine( ), "ð");
-         // Also replaces the first character of the newline on its own, so a stray carriage return
-         // or line feed left after the full replace cannot split an encrypted data line.
+         // Also replaces the first character of the newline and a line feed on their own, so a stray
+         // carriage return or line feed left after the full replace cannot split an encrypted data line.
          AV100C1 = StringUtil.Substring( StringUtil.NewLine( ), 1, 1);
          AV10L6000 = StringUtil.StringReplace( AV10L6000, AV100C1, "ð");
+         AV10L6000 = StringUtil.StringReplace( AV10L6000, "\n", "ð");
          // The line break is written before each line's text, so every line after the first starts
          // on a new line.
          AV83ret2 = context.FileIOInstance.dfwnext();
