@@ -338,6 +338,7 @@ namespace GeneXus.Programs
          jContext.msgStatus( "Gerando arquivo...  (COCPROPP)");
          AV10L6000 = "";
          /* Using cursor P00ET10: Begin */
+         String AV_itemProcod = A474mprocod;
          pr_default.execute(8, new Object[] {AV74coccod});
          // The query parameter is the order code AV74coccod alone.
          while ( (pr_default.getStatus(8) != 101) )
@@ -356,6 +357,11 @@ namespace GeneXus.Programs
             A7910cocPPpar5 = P00ET10_A7910cocPPpar5[0];
             A7911cocPPobs = P00ET10_A7911cocPPobs[0];
             A474mprocod = P00ET10_A474mprocod[0];
+            if ( StringUtil.StrCmp(A474mprocod, AV_itemProcod) != 0 )
+            {
+               pr_default.readNext(8);
+               continue;
+            }
             // The COCPROPP line has no order code field. The first field after the marker is the
             // expiry-style date.
             AV10L6000 = "COCPROPP" + AV115sep + "I" + AV115sep;
