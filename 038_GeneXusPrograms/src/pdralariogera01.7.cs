@@ -318,9 +318,8 @@ namespace GeneXus.Programs {
             A5606paramDepto = P00ET26_A5606paramDepto[0];
             A5607paramRep = P00ET26_A5607paramRep[0];
             AV10L6000 = "PARAMGC" + AV115sep + "I" + AV115sep;
-            // This value is appended without AV115sep, so the next value is joined directly onto
-            // it.
-            AV10L6000 += StringUtil.Trim( StringUtil.Str( (decimal)(A5064paramPlano), 10, 0));
+            // This value is appended with AV115sep after it, like the other values.
+            AV10L6000 += StringUtil.Trim( StringUtil.Str( (decimal)(A5064paramPlano), 10, 0)) + AV115sep;
             AV10L6000 = AV10L6000 + StringUtil.Trim( A3013paramCod) + AV115sep;
             // These text fields are appended without Trim, so any padding they hold is kept in the
             // line.
