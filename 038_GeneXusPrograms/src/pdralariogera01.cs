@@ -460,7 +460,7 @@ namespace GeneXus.Programs {
 				AV106agdcod = A154agdcod;
 				// Each contact produces a second line after its main one. It carries only the
 				// contact code and the observation text, kept apart from the field list above.
-				AV10L6000 = "AGENDA-OBS¤I" + AV115sep;
+				AV10L6000 = "AGENDA-OBS" + AV115sep + "I" + AV115sep;
 				AV10L6000 = AV10L6000 + StringUtil.Trim( StringUtil.Str( (decimal)(A154agdcod), 10, 0)) + AV115sep;
 				AV10L6000 += StringUtil.Trim( A176agdobs);
 				AV10L6000 += AV115sep;
