@@ -187,7 +187,8 @@ namespace GeneXus.Programs {
 				AV10L6000 = AV10L6000 + StringUtil.Trim( A1199fohisV) + AV135sep ;
 				AV10L6000 = AV10L6000 + StringUtil.Trim( A1200fohisP) + AV135sep ;
 				AV10L6000 = AV10L6000 + context.localUtil.TToC( A1201fodtalt, 10, 8, 0, 3, "/", ":", " ") + AV135sep ;
-				// Batch sequence again; here it sits after the change timestamp, a different
+				AV10L6000 = AV10L6000 + StringUtil.Trim( StringUtil.Str( (decimal)(A1202fousr), 10, 0)) + AV135sep ;
+				// Batch sequence again; here it sits after the change timestamp and user, a different
 				// column position than in the other record types.
 				AV10L6000 = AV10L6000 + StringUtil.Trim( StringUtil.Str( (decimal)(AV39RPLseq), 10, 0)) + AV135sep ;
 				AV10L6000 = AV10L6000 + StringUtil.Trim( StringUtil.Str( (decimal)(A4452foSimples), 10, 0)) + AV135sep ;
