@@ -206,9 +206,8 @@ namespace GeneXus.Programs
             AV9L6000 = AV9L6000 + StringUtil.Trim( A8541MDFIDFCTsubser) + AV15sep;
             // The issue date uses the same DToC mode 2 and "/" format as the other dates.
             AV9L6000 = AV9L6000 + StringUtil.Trim( context.localUtil.DToC( A8539MDFIDFCTdEmi, 2, "/")) + AV15sep;
-            // The cargo value is formatted with 0 decimals, so any fractional part does not appear
-            // in this column.
-            AV9L6000 = AV9L6000 + StringUtil.Trim( StringUtil.Str( A8542MDFIDFCTvCarga, 10, 0)) + AV15sep;
+            // The cargo value keeps 2 decimals, like the other width-15 amounts in this line.
+            AV9L6000 = AV9L6000 + StringUtil.Trim( StringUtil.Str( A8542MDFIDFCTvCarga, 15, 2)) + AV15sep;
             AV9L6000 = AV9L6000 + StringUtil.Trim( A8538MDFIDFchNFe) + AV15sep;
             AV9L6000 = AV9L6000 + StringUtil.Trim( A8544MDFIDFNFcnpj) + AV15sep;
             AV9L6000 = AV9L6000 + StringUtil.Trim( A8549MDFIDFNFUF) + AV15sep;
