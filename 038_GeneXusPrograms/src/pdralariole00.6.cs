@@ -35,9 +35,10 @@ namespace GeneXus.Programs {
 				{
 					if ( AV25catrans == 111 )
 					{
-						// Only the open balance drops by the posted amount here; the paid total is
-						// left as read, unlike the payable side.
+						// Open balance drops and paid total rises by the posted amount, as on the
+						// payable side.
 						A1721rtitvrab = (decimal)(A1721rtitvrab-AV60vrlan);
+						A1795rtitvrpgcon = (decimal)(A1795rtitvrpgcon+AV60vrlan);
 					}
 					else
 					{
