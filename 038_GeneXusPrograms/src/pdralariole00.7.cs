@@ -334,7 +334,7 @@ namespace GeneXus.Programs {
             A295cacaixa = (short)(NumberUtil.Val( AV12retorno, "."));
             AV39cacaixa = (short)(NumberUtil.Val( AV12retorno, "."));
             new pquebrastr(context, remoteHandle, jContext).execute( ref AV11texto, ref AV12retorno) ;
-            A318calcaixaD = (short)(NumberUtil.Val( AV15vaux, "."));
+            A318calcaixaD = (short)(NumberUtil.Val( AV12retorno, "."));
             new pquebrastr(context, remoteHandle, jContext).execute( ref AV11texto, ref AV12retorno) ;
             A319caldtlan = context.localUtil.CToD( AV12retorno, 2);
             AV40caldtlan = context.localUtil.CToD( AV12retorno, 2);
