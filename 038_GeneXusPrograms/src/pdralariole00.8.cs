@@ -652,6 +652,8 @@ namespace GeneXus.Programs {
             AV121dclivrultcom = NumberUtil.Val( AV12retorno, ".");
             new pquebrastr(context ).execute( ref  AV11texto, ref  AV12retorno) ;
             AV122dclidtultcom = context.localUtil.CToD( AV12retorno, 2);
+            A54dclidtultcom = DateTime.MinValue;
+            A53dclivrultcom = 0;
             if ( ( AV122dclidtultcom >= A54dclidtultcom ) )
             {
                A54dclidtultcom = AV122dclidtultcom;
