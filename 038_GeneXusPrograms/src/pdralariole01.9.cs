@@ -876,7 +876,7 @@ namespace GeneXus.Programs
                , new Object[] {
                }
                , new Object[] {
-               P00CL31_A180dforcod, P00CL31_A30dcepcod, P00CL31_A150dmdcod, P00CL31_A181dfornome, P00CL31_A967dforfan, P00CL31_A183dforend, P00CL31_A182dforbai, P00CL31_A184dforddd, P00CL31_A185dfortel,
+               P00CL31_A180dforcod, P00CL31_n180dforcod, P00CL31_A30dcepcod, P00CL31_A150dmdcod, P00CL31_A181dfornome, P00CL31_A967dforfan, P00CL31_A183dforend, P00CL31_A182dforbai, P00CL31_A184dforddd, P00CL31_A185dfortel,
                P00CL31_A968dforfax, P00CL31_A969dforemailcom, P00CL31_A970dforemailpag, P00CL31_A971dforsite, P00CL31_A972dfortipofjc, P00CL31_A973dforcgccpf, P00CL31_A974dforinscest, P00CL31_A975dforconceito, P00CL31_A976dforespec, P00CL31_A977dfortfrete,
                P00CL31_A978dfornomerep, P00CL31_A979dforendrep, P00CL31_A980dforbairep, P00CL31_A981dforcidrep, P00CL31_A982dforufrep, P00CL31_A983dfordddrep, P00CL31_A984dfortelrep, P00CL31_A985dforceprep, P00CL31_A986dforemailrep, P00CL31_A987dfornomesup,
                P00CL31_A988dfordddsup, P00CL31_A989dfortelsup, P00CL31_A990dfornomeger, P00CL31_A991dfordddger, P00CL31_A992dfortelger, P00CL31_A993dformaicom, P00CL31_A994dformaiacu, P00CL31_A995dfordtmaicom, P00CL31_A996dfordtmaiacu, P00CL31_A997dfordtultcom,
