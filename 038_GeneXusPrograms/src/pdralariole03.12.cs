@@ -180,7 +180,8 @@ public partial class pdralariole03 : GXWinProcedure
 			AV15vaux = StringUtil.Substring( AV11retorno, 1, 12) ;
 			A4208gobjpar3 = (long)(NumberUtil.Val( AV15vaux, ".")) ;
 			new pquebrastr(context, remoteHandle, jContext ).execute( ref  AV12texto, ref  AV11retorno) ;
-			// Below mode 7, the inserted value is whatever A4209gobjpar4 already held.
+			// Below mode 7, the inserted value is blank.
+			A4209gobjpar4 = "" ;
 			if ( A1953gobjmodo >= 7 )
 			{
 				A4209gobjpar4 = StringUtil.Substring( AV11retorno, 1, 20) ;
