@@ -311,7 +311,7 @@ namespace GeneXus.Programs {
 				// strictly greater than the stored amount. On a tie the earlier record is kept.
 				if ( AV45capttliq > A49dclimaifat )
 				{
-					A49dclimaifat = AV46vrlan;
+					A49dclimaifat = AV45capttliq;
 					A51dclidtmaifat = AV44capdtemi;
 				}
 				// The largest balance is taken from the customer's current balance and dated with
