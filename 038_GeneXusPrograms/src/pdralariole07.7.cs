@@ -200,7 +200,7 @@ namespace GeneXus.Programs {
 				new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV12texto,  ref  AV11retorno) ;
 				A7404mproNCMpar3 = (short)(NumberUtil.Val( AV11retorno, "."));
 				new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV12texto,  ref  AV11retorno) ;
-				A7405mproNCMrpl = (short)(NumberUtil.Val( AV11retorno, "."));
+				A7405mproNCMrpl = AV10RPLseq;
 				new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV12texto,  ref  AV11retorno) ;
 				A7406mproNCMpar4 = NumberUtil.Val( AV11retorno, ".");
 				new pquebrastr(context, remoteHandle, jContext ).execute(  ref  AV12texto,  ref  AV11retorno) ;
