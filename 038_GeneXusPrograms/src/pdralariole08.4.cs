@@ -129,7 +129,7 @@ namespace GeneXus.Programs
                     AV8dempcod,
                     AV57CTECod,
                     AV58CTEserie,
-                    AV67CTEinfQSeq
+                    AV69CTEPseq
                 });
             while (!(pr_default.getStatus(31) == 101))
             {
