@@ -303,7 +303,7 @@ namespace GeneXus.Programs
 				}
 			}
 			// This branch reads a single short sequence after the series and passes it to S181.
-			if ( StringUtil.StrCmp(StringUtil.Trim( AV32retorno), "CTeEventoInf") == 0 )
+			if ( StringUtil.StrCmp(StringUtil.Trim( AV32retorno), "CTeinfDoc") == 0 )
 			{
 				new pquebrastr(context, remoteHandle, jContext ).execute( ref AV37texto, ref AV32retorno) ;
 				AV8dempcod = (short)(NumberUtil.Val( AV32retorno, "."));
@@ -321,7 +321,7 @@ namespace GeneXus.Programs
 				}
 			}
 			// This branch reads a single short sequence after the series and passes it to S191.
-			if ( StringUtil.StrCmp(StringUtil.Trim( AV32retorno), "CTeEventoInf") == 0 )
+			if ( StringUtil.StrCmp(StringUtil.Trim( AV32retorno), "CTeinfQ") == 0 )
 			{
 				new pquebrastr(context, remoteHandle, jContext ).execute( ref AV37texto, ref AV32retorno) ;
 				AV8dempcod = (short)(NumberUtil.Val( AV32retorno, "."));
