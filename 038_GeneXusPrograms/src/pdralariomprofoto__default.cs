@@ -156,11 +156,11 @@ namespace GeneXus.Programs
              case 6 :
                 stmt.SetParameter(1, (String)parms[0]);
                 break;
-             // For P01BX9 the photo file name in parms[1] is passed as a String for a VarBinary
+             // For P01BX9 the photo file named in parms[1] is passed as a BLOB for the VarBinary
              // column.
              case 7 :
                 stmt.SetParameter(1, (short)parms[0]);
-                stmt.SetParameter(2, (String)parms[1]);
+                stmt.SetParameterBlob(2, (String)parms[1], true);
                 stmt.SetParameter(3, (String)parms[2]);
                 break;
              case 8 :

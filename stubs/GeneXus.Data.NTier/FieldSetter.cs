@@ -79,6 +79,8 @@ namespace GeneXus.Data.NTier
 		public void SetParameterDatetime(int i, DateTime value) { Bind(i, DateText(value)); }
 		public void SetParameterDatetime(int i, DateTime value, bool hasMilliseconds) { Bind(i, DateText(value)); }
 		public void SetParameterLongVarchar(int i, string value) { Bind(i, value ?? ""); }
+		// The contents of the file named, for a binary column.
+		public void SetParameterBlob(int i, string fileName, bool dbBlob) { Bind(i, System.IO.File.ReadAllBytes(GeneXus.Utils.FileUtil.MapPath(fileName))); }
 		public void setNull(int i, SqlDbType type) { Bind(i, null); }
 		public void setNull(int i) { Bind(i, null); }
 		// The null flag of parameter i takes number i; its value follows at i + 1 and each later

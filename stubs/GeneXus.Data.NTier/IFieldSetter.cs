@@ -17,6 +17,7 @@ namespace GeneXus.Data.NTier
 		void SetParameterDatetime(int i, System.DateTime value);
 		void SetParameterDatetime(int i, System.DateTime value, bool hasMilliseconds);
 		void SetParameterLongVarchar(int i, string value);
+		void SetParameterBlob(int i, string fileName, bool dbBlob);
 		void setNull(int i, SqlDbType type);
 		void setNull(int i);
 		void SetParameterNull(int i, bool isNull);
