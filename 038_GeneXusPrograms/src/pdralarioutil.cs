@@ -2999,7 +2999,7 @@ namespace GeneXus.Programs
 					return;
 					case 24 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
-					((string[]) buf[1])[0] = rslt.getString(2, 3);
+					((string[]) buf[1])[0] = rslt.getString(2, 15);
 					((short[]) buf[2])[0] = rslt.getShort(3);
 					return;
 					case 25 :
