@@ -1048,10 +1048,12 @@ namespace GeneXus.Programs
                         AV100Contacontabil = AV95contaDC;
                         S141 ();
                         if (returnInSub) { cleanup(); return; }
-                        // From here S141 resolves the destination company. The account lookup just
-                        // below still uses the company code left by the previous S141 call,
-                        // because that code changes only inside S141.
+                        // From here S141 resolves the destination company. The company code is
+                        // resolved here too, so the account lookup just below uses the destination
+                        // company.
                         AV115destcod2 = AV76destDes;
+                        AV114dempcod = AV115destcod2;
+                        new pve_filial_mgc(context, remoteHandle, jContext ).execute( ref  AV114dempcod, ref  AV90dempcodGC, ref  AV112gcPMcod, ref  AV113Dempgcfilial, ref  AV109Filial, ref  AV92CC) ;
                         AV93gcldc = "D";
                         AV94paramcod = "MAT-" + AV101mtipEstoque;
                         GXt_int11 = 0;
