@@ -1029,7 +1029,7 @@ namespace GeneXus.Programs {
          }
          pr_default.close(6);
          // Statement 16 is opened with only AV12pedido. The loop then acts only on records whose
-         // gpCOMped equals it.
+         // gpCOMped equals it and whose gpCOMdestcod equals AV13destcod.
          pr_default.execute(16, new Object[] {AV12pedido});
          while ( (pr_default.getStatus(16) != 101) )
          {
@@ -1043,7 +1043,7 @@ namespace GeneXus.Programs {
             A7699gpCOMencerranteI = P00FO18_A7699gpCOMencerranteI[0];
             n7699gpCOMencerranteI = P00FO18_n7699gpCOMencerranteI[0];
             A6934gpCOMpar12 = P00FO18_A6934gpCOMpar12[0];
-            if ( A2238gpCOMped == AV12pedido )
+            if ( ( A2238gpCOMped == AV12pedido ) && ( A4585gpCOMdestcod == AV13destcod ) )
             {
                // Statement 17 runs with the record's destcod and pump before the correction, and
                // is closed once after the loop.
