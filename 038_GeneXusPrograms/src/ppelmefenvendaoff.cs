@@ -514,6 +514,7 @@ namespace GeneXus.Programs {
             }
             else
             {
+               new GeneXus.Programs.pdtsrvh(context, remoteHandle, jContext ).execute( ref  AV26datasrvH) ;
                // The single-fueling check applies only when a fueling (gpBico above 0) is added to
                // an order that already exists. A newly numbered order cannot hold one yet.
                if ( AV32gpBico > 0 )
@@ -713,6 +714,7 @@ namespace GeneXus.Programs {
             A1destcod = AV29destcod ;
             A372capcod = AV28pedido ;
             A474mprocod = AV31mprocod ;
+            A4742capSEQitem = AV53capSeqItem ;
             // The item keeps three prices: the computed total, the table price in capprtab and the
             // sale price in capprliq.
             A486capprTot = AV35vrtotal ;
