@@ -64,8 +64,8 @@ namespace Lanledor
                 int porta = dempEmailPort;
                 if (porta == 0)
                 {
-                    // A port of 0 is taken to mean unset and replaced with 23.
-                    porta = 23;
+                    // A port of 0 is taken to mean unset and replaced with 25.
+                    porta = 25;
                 }
                 System.Net.Mail.SmtpClient cliente = new System.Net.Mail.SmtpClient(dempEmailHost, porta);
                 System.Net.NetworkCredential credenciais = new System.Net.NetworkCredential(dempEmailUser, dempEmailPassword);
@@ -139,7 +139,7 @@ namespace Lanledor
 
                 if (porta == 0)
                 {
-                    porta = 23;
+                    porta = 25;
                 }
 
                 System.Net.Mail.SmtpClient cliente = new System.Net.Mail.SmtpClient(dempEmailHost, porta);
