@@ -9,8 +9,13 @@ namespace Lanledor
     {
 
 
-        [DllImport("PcScale.dll")]
-        public static extern int ConfiguraBalanca(int balanca, long Handle);
+        [DllImport("PcScale.dll", EntryPoint = "ConfiguraBalanca")]
+        private static extern int ConfiguraBalancaNativo(int balanca, int Handle);
+
+        public static int ConfiguraBalanca(int balanca, long Handle)
+        {
+            return ConfiguraBalancaNativo(balanca, unchecked((int)Handle));
+        }
 
         [DllImport("PcScale.dll")]
         public static extern int InicializaLeitura(int balanca);
@@ -24,7 +29,12 @@ namespace Lanledor
         [DllImport("PcScale.dll")]
         public static extern int ObtemParametrosBalanca(int balanca, ref int Modelo, ref int Integer, ref int BaudRate);
 
-        [DllImport("PcScale.dll")]
-        public static extern int ExibeMsgErro(long Handle);
+        [DllImport("PcScale.dll", EntryPoint = "ExibeMsgErro")]
+        private static extern int ExibeMsgErroNativo(int Handle);
+
+        public static int ExibeMsgErro(long Handle)
+        {
+            return ExibeMsgErroNativo(unchecked((int)Handle));
+        }
     }
 }
