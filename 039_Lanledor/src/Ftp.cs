@@ -73,7 +73,7 @@ namespace Lanledor
                     if (m.Success == true)
                     {
                         //verifica se eh arquivo
-                        if (m.Groups[6].Value.Substring(0, 1) != ".")
+                        if (m.Groups[1].Value != "d" && m.Groups[6].Value.Substring(0, 1) != ".")
                         {
                             //adiciona o nome
                             nome.Add(m.Groups[6].Value);
