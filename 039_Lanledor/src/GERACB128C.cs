@@ -108,6 +108,7 @@ namespace Lanledor
             {
                 wl_aux2 = i + 2;
                 wl_aux = parmTexto.Substring(i, 2);
+                if (i == wl_tamCd - 2) wl_aux = wl_const.ToString("00");
                 wl_tmpStr = compara(wl_aux);
                 // "1" draws a black module and "0" repaints it white. An empty pattern from
                 // compara makes Substring throw.
