@@ -99,7 +99,7 @@ namespace SytaTro
             buffer = line;
 
             n = 0;
-            len = str.Trim().Length;
+            len = line.Length;
             MAX = Environment.TickCount;
             bytesSent = 0;
 
