@@ -107,6 +107,7 @@ namespace SytaTro
                     timeout = 1000;
                     string letra = xopcao;
                     strComando = "&" + letra;
+                    CheckSum = "";
                     if (letra == "A")
                     {
                         // Worked checksum for "&A": '&' (38) + 'A' (65) = 103 = 0x67, so the frame
@@ -867,6 +868,10 @@ namespace SytaTro
                                 string strComando2 = "18";
                                 ComunicaHorus(ref strComando2);
                             }
+                        }
+                        else
+                        {
+                            break;
                         }
                     }
                     // The card identifier is the 16 characters at position 22 of the last card
