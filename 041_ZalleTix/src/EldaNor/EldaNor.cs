@@ -71,13 +71,13 @@ namespace EldaNor {
             pTamanhoMaximo = TamanhoMaximo;
 
             //  Tratamento String.
-            pBuffer = System.Text.Encoding.UTF8.GetString(Buffer);
+            pBuffer = System.Text.Encoding.GetEncoding("ISO-8859-1").GetString(Buffer);
             // Only the text up to the first null is kept, and that null stays at the end of the
-            // result. When the buffer starts with a null, or has none, the whole decoded buffer is
+            // result. When the buffer has no null, the whole decoded buffer is
             // returned, padding included.
             int index = pBuffer.IndexOf('\0');
 
-            if (index > 0)
+            if (index >= 0)
                 pBuffer = pBuffer.Substring(0, index + 1);
 
             return resultFunction;
