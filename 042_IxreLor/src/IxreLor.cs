@@ -60,7 +60,7 @@ namespace IxreLor
                 }
                 else
                 {
-                    s_stringURL = "https://homologacao.cte.ms.gov.br/cteWEB/CadConsultaCadastro.asmx";
+                    s_stringURL = "https://homologacao.cte.ms.gov.br/cteWEB/CteStatusServico.asmx";
                 }
             }
 
@@ -467,9 +467,9 @@ namespace IxreLor
 
             String s_stringURL = null;
 
-            // Here the environment test is reversed from the other methods: only "9" selects
-            // homologation, and every other value, including "P", goes to production.
-            if (tipoAmb == "9")
+            // As in the other methods, "P" selects production and any other value selects
+            // homologation.
+            if (tipoAmb != "P")
             {
                 s_stringURL = "https://hom.nfe.fazenda.gov.br/RecepcaoEvento/RecepcaoEvento.asmx";
             }
