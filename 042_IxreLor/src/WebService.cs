@@ -614,10 +614,9 @@ namespace IxreLor
                         }
                     }
                 }
-                // "MS" is also in the shared group near the end. For Modelo "55", and for the
-                // services listed there under "65", that later block overwrites the address set
-                // here. For other models, or services that block does not list, the value set here
-                // remains.
+                // "MS" is also in the shared group near the end. For the services listed there
+                // under "65", that later block overwrites the address set here. For other models,
+                // or services that block does not list, the value set here remains.
                 if (UF == "MS")
                 {
                     if (TipoAmb == "P")
@@ -1198,7 +1197,7 @@ namespace IxreLor
                 // block above and replaces its result where it assigns.
                 if (UF == "AC" | UF == "AL" | UF == "AP" | UF == "DF" | UF == "MS" | UF == "PB" | UF == "RJ" | UF == "RO" | UF == "RR" | UF == "SC" | UF == "SE" | UF == "TO" | UF == "ES" )
                 {
-                    if (Modelo == "55")
+                    if (Modelo == "55" && UF != "MS")
                     {
                         if (TipoAmb == "P")
                         {
