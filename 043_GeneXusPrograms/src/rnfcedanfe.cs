@@ -58,6 +58,7 @@ namespace GeneXus.Programs {
 				GXt_int13 = 0;
 				GXt_int14 = 0;
 				new pveconfimp(context, remoteHandle, jContext ).execute( ref  AV60destcod, ref  AV220ModImpressora, ref  GXt_char9, ref  AV223PortaImpressora, ref  GXt_int10, ref  GXt_int11, ref  GXt_int12, ref  GXt_int13, ref  GXt_int14) ;
+				var lModImpressoraCfg = AV220ModImpressora;
 				AV274txt = "&destcod: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV60destcod), 10, 0)) + " &fncod: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV81fncodP), 10, 0)) + " &fnserie: " + StringUtil.Trim( AV97fnserie) + " &ModImpressora: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV220ModImpressora), 10, 0)) + " &output: " + StringUtil.Trim( Gx_out) + " &TipoRel01: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV137tipoRel01), 10, 0)) + " &dtemiI: " + context.localUtil.DToC( AV64dtemiI, 2, "/") + " &dtemiF: " + context.localUtil.DToC( AV63dtemiF, 2, "/");
 				new pgeralog(context, remoteHandle, jContext ).execute(  "",  AV279Pgmname,  AV274txt) ;
 				// There is one copy by default; only contingency raises this to two.
@@ -447,6 +448,9 @@ namespace GeneXus.Programs {
 							AV164xmsgContigencia = "DANFE impresso em contingência - DPEC regularmente recebida pela Receita Federal do Brasil.";
 						}
 					}
+					AV264offline09 = 0;
+					AV266viasNFCE = 1;
+					AV220ModImpressora = lModImpressoraCfg;
 					if ( A6525fnNFeModoEmissao == 9 )
 					{
 						AV264offline09 = 9;
@@ -1620,11 +1624,10 @@ namespace GeneXus.Programs {
 						}
 						AV263via = (short)(AV263via+1);
 					}
-					// The closing step for the printer differs from the per-section test: the
-					// receipt-copy flag counts only together with automatic printing. Model 1
+					// The closing step for the printer uses the same test as each section. Model 1
 					// sends the whole buffered text here, while model 2 only closes its port,
 					// because its lines were already printed.
-					if ( ( AV264offline09 == 9 ) || ( AV243docTEF01 > 0 ) || ( ( AV234impCV > 0 ) && ( AV275impAut > 0 ) ) || ( StringUtil.StrCmp(Gx_out, "IMPNF") == 0 ) )
+					if ( ( AV264offline09 == 9 ) || ( AV243docTEF01 > 0 ) || ( AV275impAut > 0 ) || ( StringUtil.StrCmp(Gx_out, "IMPNF") == 0 ) )
 					{
 						AV253pedido = A1208fnped;
 						S131( ) ;
