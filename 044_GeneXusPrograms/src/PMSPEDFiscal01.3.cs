@@ -660,10 +660,10 @@ namespace GeneXus.Programs
 					{
 						AV49mumcod = "UN";
 					}
-					// The GNV test reads AV50mprocod as left by an earlier step, because this loop
-					// only assigns AV50mprocod from A474mprocod further down, after S111 has
+					// The GNV test reads this row's component code A474mprocod directly, because
+					// AV50mprocod is only assigned from it further down, after S111 has
 					// already run for this row.
-					if ( StringUtil.StrCmp(AV50mprocod, "GNV") == 0 )
+					if ( StringUtil.StrCmp(A474mprocod, "GNV") == 0 )
 					{
 						AV49mumcod = "M3";
 						AV52mumnome = "Metros Cúbicos";
@@ -675,9 +675,9 @@ namespace GeneXus.Programs
 						returnInSub = true;
 						return;
 					}
-					// AV50mprocod switches to the component code only after S111, so the unit
-					// mapping above and the S2454 call below can see different product codes for
-					// the same row.
+					// AV50mprocod switches to the component code only after S111; the unit
+					// mapping above already tested that same component code for this row, as
+					// does the S2454 call below.
 					AV50mprocod = A474mprocod;
 					AV293lfpronome = A475mpronome;
 					AV294lfproEAN = A6626mproEAN;
