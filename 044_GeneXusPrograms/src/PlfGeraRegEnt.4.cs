@@ -16,6 +16,7 @@ namespace GeneXus.Programs {
 			A2162lfES = "E";
 			A2163lfdoc = AV111lfdoc;
 			A2164lfserie = AV112lfserie;
+			A2165lfclifor = AV110lfclifor;
 			A4417lfFatCod = (int)((long)(AV111lfdoc));
 			A4418lfFatSer = AV116cbxSdp;
 			A4419lfFatdtven = AV114cbxdt;
