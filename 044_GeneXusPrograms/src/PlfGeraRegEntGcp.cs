@@ -15,15 +15,19 @@ namespace GeneXus.Programs
 		{
 			if ( StringUtil.Len( StringUtil.Trim( AV183cbxPNCM)) < 8 )
 			{
-				// A code shorter than 8 gets exactly one leading zero and is not dotted, because
-				// the next test checks the original value.
-				AV192mproncm = "0" + AV183cbxPNCM;
+				// A code shorter than 8 gets exactly one leading zero; the next test dots it
+				// when that makes 8 digits.
+				AV192mproncm = "0" + StringUtil.Trim( AV183cbxPNCM);
 			}
-			if ( StringUtil.Len( StringUtil.Trim( AV183cbxPNCM)) == 8 )
+			else if ( StringUtil.Len( StringUtil.Trim( AV183cbxPNCM)) == 8 )
+			{
+				AV192mproncm = AV183cbxPNCM;
+			}
+			if ( StringUtil.Len( StringUtil.Trim( AV183cbxPNCM)) <= 8 && StringUtil.Len( StringUtil.Trim( AV192mproncm)) == 8 )
 			{
 				// Splits an 8-digit code into the dotted form used for the lookup: "12345678"
 				// becomes "1234.56.78", and its first two digits ("12") are kept as the genre.
-				AV192mproncm = StringUtil.Substring( AV183cbxPNCM, 1, 4) + "." + StringUtil.Substring( AV183cbxPNCM, 5, 2) + "." + StringUtil.Substring( AV183cbxPNCM, 7, 2);
+				AV192mproncm = StringUtil.Substring( AV192mproncm, 1, 4) + "." + StringUtil.Substring( AV192mproncm, 5, 2) + "." + StringUtil.Substring( AV192mproncm, 7, 2);
 				AV193ncmGenero = StringUtil.Substring( AV192mproncm, 1, 2);
 			}
 			// Cleared first so that a code with no match leaves empty tables and zero rates.
