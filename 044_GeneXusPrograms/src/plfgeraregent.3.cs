@@ -94,6 +94,7 @@ namespace GeneXus.Programs {
 				A624mproprcus = P004415_A624mproprcus[0];
 				A5665mtipEstoque = P004415_A5665mtipEstoque[0];
 				AV128qtde = A635cbxqtlan1;
+				AV155cbxPseqItem = A5756cbxPseqItem;
 				// When the item has no stored sequence or the flag is off, items are numbered 1,
 				// 2, 3 in fetch order instead of using their own sequence.
 				if ( AV155cbxPseqItem == 0 )
@@ -400,6 +401,7 @@ namespace GeneXus.Programs {
 				A4185lfProBico = 0;
 				A4177lfProVrDescto = A6213cbxPvrDescto;
 				AV181flag01 = 0;
+				A7599lfpromNatRcod = "";
 				// Any table code from 04 to 09 on either PIS or COFINS keeps a revenue-nature
 				// code. When neither has one, the code is cleared.
 				if ( ( StringUtil.StrCmp(A7469lfProTabPIS, "04") == 0 ) || ( StringUtil.StrCmp(A7469lfProTabPIS, "05") == 0 ) || ( StringUtil.StrCmp(A7469lfProTabPIS, "06") == 0 ) || ( StringUtil.StrCmp(A7469lfProTabPIS, "07") == 0 ) || ( StringUtil.StrCmp(A7469lfProTabPIS, "08") == 0 ) || ( StringUtil.StrCmp(A7469lfProTabPIS, "09") == 0 ) )
@@ -415,8 +417,8 @@ namespace GeneXus.Programs {
 					A7599lfpromNatRcod = "";
 				}
 				// The code then takes the 3 characters starting at position 4 of the product's
-				// nature code. This happens only if the field is still empty, so a value carried
-				// over from the previous item is kept.
+				// nature code. This happens only if the field is still empty. It is cleared above
+				// for each item.
 				if ( ( AV181flag01 == 1 ) && ( StringUtil.StrCmp(A7599lfpromNatRcod, "") == 0 ) )
 				{
 					A7599lfpromNatRcod = StringUtil.Substring( A7608mNatRcod, 4, 3);
