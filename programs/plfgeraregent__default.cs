@@ -810,17 +810,18 @@ namespace GeneXus.Programs {
                   return;
                case 12 :
                   ((int[]) buf[0])[0] = rslt.getInt(1);
-                  ((int[]) buf[1])[0] = rslt.getInt(2);
-                  ((string[]) buf[2])[0] = rslt.getString(3, 40);
-                  ((string[]) buf[3])[0] = rslt.getString(4, 14);
-                  ((string[]) buf[4])[0] = rslt.getString(5, 17);
-                  ((string[]) buf[5])[0] = rslt.getString(6, 2);
-                  ((int[]) buf[6])[0] = rslt.getInt(7);
-                  ((string[]) buf[7])[0] = rslt.getString(8, 40);
-                  ((string[]) buf[8])[0] = rslt.getString(9, 10);
-                  ((string[]) buf[9])[0] = rslt.getString(10, 0);
-                  ((string[]) buf[10])[0] = rslt.getString(11, 30);
-                  ((short[]) buf[11])[0] = rslt.getShort(12);
+                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
+                  ((int[]) buf[2])[0] = rslt.getInt(2);
+                  ((string[]) buf[3])[0] = rslt.getString(3, 40);
+                  ((string[]) buf[4])[0] = rslt.getString(4, 14);
+                  ((string[]) buf[5])[0] = rslt.getString(5, 17);
+                  ((string[]) buf[6])[0] = rslt.getString(6, 2);
+                  ((int[]) buf[7])[0] = rslt.getInt(7);
+                  ((string[]) buf[8])[0] = rslt.getString(8, 40);
+                  ((string[]) buf[9])[0] = rslt.getString(9, 10);
+                  ((string[]) buf[10])[0] = rslt.getString(10, 0);
+                  ((string[]) buf[11])[0] = rslt.getString(11, 30);
+                  ((short[]) buf[12])[0] = rslt.getShort(12);
                   return;
                case 13 :
                   ((int[]) buf[0])[0] = rslt.getInt(1);

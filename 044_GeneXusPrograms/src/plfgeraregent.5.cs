@@ -575,7 +575,7 @@ namespace GeneXus.Programs
 					P004413_A6135mproNCM, P004413_A7402mproNCMpar1, P004413_A7503mproNCTelmerelPISe2, P004413_A7507mproNCTelmerelCOFINSe2, P004413_A7504mproNCTelmerelPISe2Aliq, P004413_A7508mproNCTelmerelCOFINSe2Aliq, P004413_A7501mproNCTelmerelPISe, P004413_A7505mproNCTelmerelCOFINSe, P004413_A7502mproNCTelmerelPISeAliq, P004413_A7506mproNCTelmerelCOFINSeAliq
 					}
 					, new Object[] {
-					P004414_A3232dcepIBGE, P004414_A180dforcod, P004414_A181dfornome, P004414_A973dforcgccpf, P004414_A974dforinscest, P004414_A29dufcod, P004414_A30dcepcod, P004414_A183dforend, P004414_A6361dforendNr, P004414_A6362dforendCompl,
+					P004414_A3232dcepIBGE, P004414_n3232dcepIBGE, P004414_A180dforcod, P004414_A181dfornome, P004414_A973dforcgccpf, P004414_A974dforinscest, P004414_A29dufcod, P004414_A30dcepcod, P004414_A183dforend, P004414_A6361dforendNr, P004414_A6362dforendCompl,
 					P004414_A182dforbai, P004414_A7457dforpar58
 					}
 					, new Object[] {
