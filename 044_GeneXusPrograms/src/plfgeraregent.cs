@@ -125,7 +125,6 @@ namespace GeneXus.Programs
 			this.AV140dempcodGC = aP9_dempcodGC;
 			this.AV141LoteContabil = aP10_LoteContabil;
 			this.AV147cont2 = aP11_cont2;
-			this.AV142commit09 = aP12_commit09;
 			initialize();
 			executePrivate();
 			aP0_dempcod=this.AV8dempcod;
@@ -140,7 +139,6 @@ namespace GeneXus.Programs
 			aP9_dempcodGC=this.AV140dempcodGC;
 			aP10_LoteContabil=this.AV141LoteContabil;
 			aP11_cont2=(int)(this.AV147cont2);
-			aP12_commit09=this.AV142commit09;
 			return AV142commit09 ;
 		}
 
