@@ -763,6 +763,8 @@ namespace GeneXus.Programs
                {
                   A5196lfProBicmO = A4176lfProPrtot-A4178lfProBicm;
                }
+               // Assigned before the situation-code groups, so those groups can override it.
+               A5195lfProBicmI = AV118cbxPbicmI;
                // For regimes other than 3, only the three-character codes listed below set the
                // "other" base, and each sets it to the full line total. Codes not listed leave
                // that base as it was read or computed above.
@@ -859,9 +861,6 @@ namespace GeneXus.Programs
                // Always stored as 1, on every path.
                A5140lfProprcusM = new Decimal(1);
                A6905lfProUM = AV117mumcod;
-               // The exempt base written on the update path is the caller's aP55 value, since this
-               // assignment comes after the situation-code groups above.
-               A5195lfProBicmI = AV118cbxPbicmI;
                /* Using cursor P01AL3 */
                pr_default.execute(1, new Object[] {A6904lfProNome, A4171lfProNat, A4175lfProQtde, A6299lfProPrLiq, A4176lfProPrtot, A6699lfProFreteVr, A6428lfProSeguroVr, A4177lfProVrDescto, A4172lfProCt, A4179lfProIcm, A5100lfProIPI, A4183lfProIPIvalor, A6230lfProNCM, A6231lfProNCMex, A6232lfProNCMgenero, A6625lfProIPIbase, A6435lfProIcmST, A4181lfProVricmST, A7469lfProTabPIS, A5101lfProTabPISaliq, A6708lfProPISvr, A7470lfProTabCOFINS, A5102lfProTabCOFINSaliq, A6709lfProCOFINSvr, A4186lfproICMvr, A4180lfProBicmST, A4178lfProBicm, A5196lfProBicmO, A5195lfProBicmI, A5140lfProprcusM, A6905lfProUM, A823dempcod, A2162lfES, A2163lfdoc, A2164lfserie, A2165lfclifor, A6175lfProSeqItem, A7463lfProduto});
                pr_default.close(1);
@@ -1359,8 +1358,8 @@ namespace GeneXus.Programs
       protected void S111( )
       {
          // A raw NCM shorter than 8 characters gets a single leading zero, for example "1234567"
-         // becomes "01234567". The test at the next step still measures the raw input, so this
-         // padded code stays undotted and no genero is derived from it.
+         // becomes "01234567". A padded code of 8 characters is dotted at the next step like any
+         // other 8-digit code.
          if ( StringUtil.Len( StringUtil.Trim( AV35cbxPncm)) < 8 )
          {
             AV84mproncm = "0"+AV35cbxPncm;
@@ -1368,9 +1367,13 @@ namespace GeneXus.Programs
          // An 8-digit NCM is stored dotted, for example "12345678" becomes "1234.56.78", which is
          // exactly the 10 characters the NCM column and parameter allow. The genero is the first
          // two digits, "12". Codes longer than 8 characters leave AV84mproncm as it was.
-         if ( StringUtil.Len( StringUtil.Trim( AV35cbxPncm)) == 8 )
+         if ( ( StringUtil.Len( StringUtil.Trim( AV35cbxPncm)) == 8 ) || ( StringUtil.Len( StringUtil.Trim( AV84mproncm)) == 8 ) )
          {
-            AV84mproncm = StringUtil.Substring( AV35cbxPncm, 1, 4)+"."+StringUtil.Substring( AV35cbxPncm, 5, 2)+"."+StringUtil.Substring( AV35cbxPncm, 7, 2);
+            if ( StringUtil.Len( StringUtil.Trim( AV35cbxPncm)) == 8 )
+            {
+               AV84mproncm = AV35cbxPncm;
+            }
+            AV84mproncm = StringUtil.Substring( AV84mproncm, 1, 4)+"."+StringUtil.Substring( AV84mproncm, 5, 2)+"."+StringUtil.Substring( AV84mproncm, 7, 2);
             AV85ncmGenero = StringUtil.Substring( AV84mproncm, 1, 2);
          }
          // The PIS/COFINS codes the caller passed are discarded. The code written comes only from
