@@ -1572,7 +1572,7 @@ namespace GeneXus.Programs
 					// items.
 					if ( A2184lfSit == 9 )
 					{
-						AV14Texto = "|C500|" + StringUtil.Trim( AV137ind_OP) + "|" + StringUtil.Trim( AV138ind_EMIT) + "||" + StringUtil.Trim( AV139cod_modelo) + "|" + StringUtil.Trim( AV119cod_sit) + "|" + StringUtil.Trim( A2164lfserie) + "||" + StringUtil.Trim( StringUtil.Str( (decimal)(A2163lfdoc), 10, 0)) + "|" + StringUtil.Trim( AV111xdataCon) + "|||||||";
+						AV14Texto = "|C500|" + StringUtil.Trim( AV137ind_OP) + "|" + StringUtil.Trim( AV138ind_EMIT) + "||" + StringUtil.Trim( AV139cod_modelo) + "|" + StringUtil.Trim( AV119cod_sit) + "|" + StringUtil.Trim( A2164lfserie) + "|||" + StringUtil.Trim( StringUtil.Str( (decimal)(A2163lfdoc), 10, 0)) + "|" + StringUtil.Trim( AV111xdataCon) + "||||||";
 						AV14Texto = AV14Texto + "|||||||||||";
 						AV14Texto = StringUtil.StringReplace( AV14Texto, ".", ",");
 						AV13ret = context.FileIOInstance.dfwptxt(AV14Texto, 0) ;
