@@ -423,7 +423,7 @@ namespace GeneXus.Programs
 			pr_default.close(19);
 			// Flushes the last product's group, which the loop never writes because no further
 			// product change follows it.
-			AV287Texto2 = "|C425|" + StringUtil.Trim( AV50mprocod);
+			AV287Texto2 = "|C425|" + StringUtil.Trim( ((StringUtil.StrCmp(AV275lfproEAN, "") != 0) ? AV275lfproEAN : AV50mprocod));
 			AV14Texto = "|" + StringUtil.Trim( StringUtil.Str( AV276qtdeTT, 17, 3)) + "|" + StringUtil.Trim( AV51lfproUM) + "|" + StringUtil.Trim( StringUtil.Str( AV272vr_Item, 15, 2)) + "|" + StringUtil.Trim( StringUtil.Str( AV273vr_Pis, 15, 2)) + "|" + StringUtil.Trim( StringUtil.Str( AV274vr_Cofins, 15, 2)) + "|";
 			AV14Texto = StringUtil.StringReplace( AV14Texto, ".", ",");
 			AV14Texto = AV287Texto2 + AV14Texto;
