@@ -413,11 +413,11 @@ namespace GeneXus.Programs {
             A4232txVr6 = P00SB22_A4232txVr6[0];
             A3609txgr = P00SB22_A3609txgr[0];
             A5985txref2 = P00SB22_A5985txref2[0];
+            A4237txpar1 = P00SB22_A4237txpar1[0];
             AV71mprocod = StringUtil.Trim( A3502txref);
             AV79mtipEstoque = StringUtil.Trim( A4239txpar3);
-            // AV205lfproEAN is not reloaded from this staged row. It keeps the value from the last
-            // product line read in the scan above.
-            AV205lfproEAN = StringUtil.Trim( AV205lfproEAN);
+            // AV205lfproEAN is reloaded from the EAN (txpar1) stored with this staged row.
+            AV205lfproEAN = StringUtil.Trim( A4237txpar1);
             AV210mtipcod = StringUtil.Trim( A3504txrefA);
             AV80codServico = "";
             AV81NCMgenero = "";

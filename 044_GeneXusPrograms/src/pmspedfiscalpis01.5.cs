@@ -335,6 +335,7 @@ namespace GeneXus.Programs {
          P00SB22_A4232txVr6 = new long[1] ;
          P00SB22_A3609txgr = new string[] {""} ;
          P00SB22_A5985txref2 = new long[1] ;
+         P00SB22_A4237txpar1 = new string[] {""} ;
          AV80codServico = "" ;
          AV81NCMgenero = "" ;
          AV134mproncm = "" ;
@@ -452,7 +453,7 @@ namespace GeneXus.Programs {
                }
                , new Object[] {
                P00SB22_A3501txflag, P00SB22_A3502txref, P00SB22_A4239txpar3, P00SB22_A3504txrefA, P00SB22_A4241txpar5, P00SB22_A4238txpar2, P00SB22_A4240txpar4, P00SB22_A3503txnome, P00SB22_A4232txVr6, P00SB22_A3609txgr,
-               P00SB22_A5985txref2
+               P00SB22_A5985txref2, P00SB22_A4237txpar1
                }
                , new Object[] {
                P00SB23_A4454foPar1, P00SB23_A1194fonome, P00SB23_A1193focod

@@ -807,6 +807,7 @@ namespace GeneXus.Programs {
 		private long[] P00SB22_A4232txVr6 ;
 		private string[] P00SB22_A3609txgr ;
 		private long[] P00SB22_A5985txref2 ;
+		private string[] P00SB22_A4237txpar1 ;
 		private decimal[] P00SB23_A4454foPar1 ;
 		private string[] P00SB23_A1194fonome ;
 		private short[] P00SB23_A1193focod ;
