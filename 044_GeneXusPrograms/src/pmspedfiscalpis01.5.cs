@@ -391,7 +391,7 @@ namespace GeneXus.Programs {
                P00SB2_A4460gcPMcod, P00SB2_n4460gcPMcod
                }
                , new Object[] {
-               P00SB3_A4460gcPMcod, P00SB3_A6951gcPMconTel, P00SB3_A6950gcPMconDDD, P00SB3_A6952gcPMconFax, P00SB3_A4297gcPMconCPF, P00SB3_A6943gcPMconCRC, P00SB3_A6948gcPMconEndComp, P00SB3_A6947gcPMconEndNr, P00SB3_A6946gcPMconEND, P00SB3_A6945gcPMconCEP,
+               P00SB3_A4460gcPMcod, P00SB3_n4460gcPMcod, P00SB3_A6951gcPMconTel, P00SB3_A6950gcPMconDDD, P00SB3_A6952gcPMconFax, P00SB3_A4297gcPMconCPF, P00SB3_A6943gcPMconCRC, P00SB3_A6948gcPMconEndComp, P00SB3_A6947gcPMconEndNr, P00SB3_A6946gcPMconEND, P00SB3_A6945gcPMconCEP,
                P00SB3_A6944gcPMconCNPJ, P00SB3_A4295gcPMconNome, P00SB3_A6953gcPMconEmail, P00SB3_A6949gcPMconBairro
                }
                , new Object[] {
