@@ -181,8 +181,8 @@ namespace GeneXus.Programs {
 				A3609txgr = P00SC21_A3609txgr[0];
 				A5985txref2 = P00SC21_A5985txref2[0];
 				// Str with 15 and 2 prints every amount with exactly two decimals before trimming.
-				AV22Texto = "|C381|" + StringUtil.Trim( A3609txgr) + "|" + StringUtil.Trim( A3502txref) + "|" + StringUtil.Trim( StringUtil.Str( A3507txVr1, 15, 2)) + "|" + StringUtil.Trim( StringUtil.Str( A3508txVr2, 15, 2)) + "|" + StringUtil.Trim( A3503txnome) + "|||" + StringUtil.Trim( StringUtil.Str( A4229txVr3, 15, 2)) + "||";
-				AV22Texto = StringUtil.StringReplace( AV22Texto, ".", ",");
+				AV22Texto = "|" + StringUtil.Trim( StringUtil.Str( A3507txVr1, 15, 2)) + "|" + StringUtil.Trim( StringUtil.Str( A3508txVr2, 15, 2)) + "|" + StringUtil.Trim( A3503txnome) + "|||" + StringUtil.Trim( StringUtil.Str( A4229txVr3, 15, 2)) + "||";
+				AV22Texto = "|C381|" + StringUtil.Trim( A3609txgr) + "|" + StringUtil.Trim( A3502txref) + StringUtil.StringReplace( AV22Texto, ".", ",");
 				AV21ret = context.FileIOInstance.dfwptxt(AV22Texto, 0);
 				AV21ret = context.FileIOInstance.dfwnext();
 				// The C381 counter and the block-wide counter must both grow for each line
@@ -212,8 +212,8 @@ namespace GeneXus.Programs {
 				A3502txref = P00SC22_A3502txref[0];
 				A3609txgr = P00SC22_A3609txgr[0];
 				A5985txref2 = P00SC22_A5985txref2[0];
-				AV22Texto = "|C385|" + StringUtil.Trim( A3609txgr) + "|" + StringUtil.Trim( A3502txref) + "|" + StringUtil.Trim( StringUtil.Str( A3507txVr1, 15, 2)) + "|" + StringUtil.Trim( StringUtil.Str( A3508txVr2, 15, 2)) + "|" + StringUtil.Trim( A3503txnome) + "|||" + StringUtil.Trim( StringUtil.Str( A4229txVr3, 15, 2)) + "||";
-				AV22Texto = StringUtil.StringReplace( AV22Texto, ".", ",");
+				AV22Texto = "|" + StringUtil.Trim( StringUtil.Str( A3507txVr1, 15, 2)) + "|" + StringUtil.Trim( StringUtil.Str( A3508txVr2, 15, 2)) + "|" + StringUtil.Trim( A3503txnome) + "|||" + StringUtil.Trim( StringUtil.Str( A4229txVr3, 15, 2)) + "||";
+				AV22Texto = "|C385|" + StringUtil.Trim( A3609txgr) + "|" + StringUtil.Trim( A3502txref) + StringUtil.StringReplace( AV22Texto, ".", ",");
 				AV21ret = context.FileIOInstance.dfwptxt(AV22Texto, 0);
 				AV21ret = context.FileIOInstance.dfwnext();
 				AV73qtdeRegC385 = (int)(AV73qtdeRegC385+1);
@@ -429,8 +429,8 @@ namespace GeneXus.Programs {
 				// last field after the comma replacement.
 				AV22Texto = "|C481|" + StringUtil.Trim( A3609txgr) + "|" + StringUtil.Trim( StringUtil.Str( A3507txVr1, 15, 2)) + "|" + StringUtil.Trim( StringUtil.Str( A3508txVr2, 15, 2)) + "|" + StringUtil.Trim( A3503txnome) + "|||" + StringUtil.Trim( StringUtil.Str( AV129vrPis, 15, 2));
 				// The dot-to-comma swap runs before the reference is appended, so dots inside the
-				// product reference or EAN are kept. In the C381 and C385 lines the swap covers
-				// the whole line, reference included.
+				// product reference or EAN are kept. In the C381 and C385 lines the swap likewise
+				// leaves the reference out.
 				AV22Texto = StringUtil.StringReplace( AV22Texto, ".", ",");
 				AV22Texto = AV22Texto + "|" + StringUtil.Trim( A3502txref) + "||";
 				AV21ret = context.FileIOInstance.dfwptxt(AV22Texto, 0);
