@@ -497,6 +497,7 @@ namespace GeneXus.Programs {
          /* 'NCM' Routine */
          AV33mproNCM = "";
          AV53mproNCTelmerelPIS = "";
+         AV44lfpromNatRcod = "";
          /* Using cursor P00SE7 */
          pr_default.execute(5, new Object[] {AV41mprocod});
          while ( (pr_default.getStatus(5) != 101) )
@@ -541,6 +542,7 @@ namespace GeneXus.Programs {
       protected void S134( )
       {
          /* 'MCT' Routine */
+         AV18mctTabPIS = "";
          /* Using cursor P00SE8 */
          pr_default.execute(6, new Object[] {AV41mprocod});
          while ( (pr_default.getStatus(6) != 101) )
@@ -559,6 +561,7 @@ namespace GeneXus.Programs {
       protected void S144( )
       {
          /* 'FNAT' Routine */
+         AV55fnat_TabPIS_COFINS = "";
          /* Using cursor P00SE9 */
          pr_default.execute(7, new Object[] {AV52fnPnat});
          while ( (pr_default.getStatus(7) != 101) )
