@@ -734,7 +734,7 @@ namespace GeneXus.Programs {
                            AV131lfbipiO = (decimal)(AV131lfbipiO+AV158lfProIPIbase);
                         }
                      }
-                     AV135xbipi = (decimal)(AV135xbipi+AV106lfbipi+AV106lfbipi+AV131lfbipiO);
+                     AV135xbipi = (decimal)(AV135xbipi+AV106lfbipi+AV130lfbipiI+AV131lfbipiO);
                      // The item totals are gathered per invoice. This sum is not printed or added
                      // to any grand total.
                      AV159lfProPrtot = (decimal)(AV159lfProPrtot+A4176lfProPrtot);
@@ -856,7 +856,7 @@ namespace GeneXus.Programs {
             Gx_line = (int)(Gx_line+19);
             // The last invoice's xbipi is part of this test, so the IPI total line can print even
             // when every IPI grand total is zero.
-            if ( ( AV115bipi > Convert.ToDecimal( 0 ) ) || ( AV118vripi > Convert.ToDecimal( 0 ) ) || ( AV116bipiI > Convert.ToDecimal( 0 ) ) || ( AV135xbipi > Convert.ToDecimal( 0 ) ) )
+            if ( ( AV115bipi > Convert.ToDecimal( 0 ) ) || ( AV118vripi > Convert.ToDecimal( 0 ) ) || ( AV116bipiI > Convert.ToDecimal( 0 ) ) || ( AV117bipiO > Convert.ToDecimal( 0 ) ) || ( AV135xbipi > Convert.ToDecimal( 0 ) ) )
             {
                H19T0( false, 16) ;
                getPrinter().GxDrawLine(239, Gx_line, 239, Gx_line+16, 1, 0, 0, 0, 0) ;
