@@ -370,6 +370,8 @@ namespace GeneXus.Programs
 						// Both conversions share AV38Xdia, AV39Xmes and AV40Xano. After the second
 						// call, the month name and the year in the header come from AV171dataF.
 						// Only the day is kept separately from each date.
+						this.AV170dataI = this.AV9dtI;
+						this.AV171dataF = this.AV37xdtF;
 						new pconvertedatastr(this.context, this.remoteHandle, this.jContext).execute(ref this.AV170dataI, ref this.AV38Xdia, ref this.AV39Xmes, ref this.AV40Xano);
 						this.AV22diaI = this.AV38Xdia;
 						new pconvertedatastr(this.context, this.remoteHandle, this.jContext).execute(ref this.AV171dataF, ref this.AV38Xdia, ref this.AV39Xmes, ref this.AV40Xano);
