@@ -580,6 +580,7 @@ namespace GeneXus.Programs {
 					// in the register. That row shows the contábil value with code 0.
 					if ( ( AV174imp01 == 0 ) )
 					{
+                  AV103lfbicm = 0;
                   H18J0( false, 13) ;
                   getPrinter().GxDrawLine(768, Gx_line, 768, Gx_line+13, 1, 0, 0, 0, 0) ;
                   getPrinter().GxDrawLine(709, Gx_line, 709, Gx_line+13, 1, 0, 0, 0, 0) ;
