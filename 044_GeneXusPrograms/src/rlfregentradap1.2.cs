@@ -107,6 +107,8 @@ namespace GeneXus.Programs
 					AV49focod = 0;
 					AV124lfuf = "";
 					AV142icmipi = "";
+					AV178lfProBicmST = 0;
+					AV177lfproVricmST = 0;
 					// When an operation-code filter is set, a void document is printed only if its
 					// own operation code matches. Without a filter, every void document is
 					// printed.
@@ -509,8 +511,8 @@ namespace GeneXus.Programs
 					}
 				}
 				// The ST row prints the summed ST base and value taken from the items, unless
-				// AV180ST01 turns it off. For void documents these sums still hold the previous
-				// document's values, because only the active branch resets them.
+				// AV180ST01 turns it off. Void documents clear these sums, so no ST row is
+				// printed for them.
 				if ( ( ( AV178lfProBicmST > Convert.ToDecimal( 0) ) || ( AV177lfproVricmST > Convert.ToDecimal( 0) ) ) && ( AV180ST01 == 0 ) )
 				{
 					HWR0( false, 13) ;
