@@ -50,6 +50,7 @@ namespace GeneXus.Programs
 				getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV176lfobs1, "")), 691, Gx_line+0, 767, Gx_line+13, 0, 0, 0, 0) ;
 				Gx_OldLine = Gx_line;
 				Gx_line = (int)(Gx_line+13);
+				AV107lfvripi = 0;
 			}
 			if ( AV143lfbipiI > Convert.ToDecimal( 0 ) )
 			{
@@ -58,9 +59,8 @@ namespace GeneXus.Programs
 				// base. After this point it no longer holds the code 1 base.
 				AV106lfbipi = AV143lfbipiI;
 				AV116bipi2 += AV106lfbipi;
-				// The same AV107lfvripi amount is added to the code 1, 2 and 3 totals whenever
-				// each row prints. An entry with bases in two categories therefore counts its
-				// amount twice, once per total.
+				// AV107lfvripi is added only to the total of the first row that prints. It is
+				// cleared after that row, so later rows of the same entry add and show zero.
 				AV119vripi2 += AV107lfvripi;
 				// HWR0 is called before drawing so that the 13-unit row can trigger a page break
 				// first. The lines below then use the updated Gx_line.
@@ -93,6 +93,7 @@ namespace GeneXus.Programs
 				// would overprint this one.
 				Gx_OldLine = Gx_line;
 				Gx_line = (int)(Gx_line+13);
+				AV107lfvripi = 0;
 			}
 			if ( AV144lfbipiO > Convert.ToDecimal( 0 ) )
 			{
