@@ -369,7 +369,7 @@ namespace GeneXus.Programs {
             }
             // AV150xbipi only decides whether an IPI row is printed for the group; it is never
             // printed itself, and it is zeroed with the other group fields at each break.
-            AV150xbipi = (decimal)(AV150xbipi+AV106lfbipi+AV106lfbipi+AV144lfbipiO);
+            AV150xbipi = (decimal)(AV150xbipi+AV106lfbipi+AV143lfbipiI+AV144lfbipiO);
             // A nonzero AV172preco01 replaces the component sum with unit cost times quantity,
             // rounded to 2 places. Example: 3 × 1.111 = 3.333, which is added as 3.33.
             if ( AV172preco01 == 0 )
