@@ -117,10 +117,10 @@ namespace GeneXus.Programs {
             A2172lfdtcon = P00WR8_A2172lfdtcon[0];
             A2169lfUF = P00WR8_A2169lfUF[0];
             // These per-state accumulators are cleared at the start of each group.
-            // AV183lfproICMvr, AV191ipiBase, AV133lfbicmI and AV143lfbipiI are not cleared here:
-            // AV183lfproICMvr and AV191ipiBase are zeroed only before the loop, and AV191ipiBase
-            // again after a code-1 line prints.
+            // AV191ipiBase, AV133lfbicmI and AV143lfbipiI are not cleared here:
+            // AV191ipiBase is zeroed only before the loop, and again after a code-1 line prints.
             AV182lfvrcontUf = 0;
+            AV183lfproICMvr = 0;
             AV163lfProBicm = 0;
             AV134lfbicmO = 0;
             AV164lfProBicmI = 0;
