@@ -2028,6 +2028,7 @@ namespace GeneXus.Programs {
          AV163lfProBicm = 0;
          AV134lfbicmO = 0;
          AV144lfbipiO = 0;
+         AV143lfbipiI = 0;
          AV190lfproICMvr = 0;
          AV196ipiBase = 0;
          AV169lfProIPIbase = 0;
@@ -2103,6 +2104,7 @@ namespace GeneXus.Programs {
             AV134lfbicmO = 0;
             AV164lfProBicmI = 0;
             AV193lfProIPIvalor = 0;
+            AV190lfproICMvr = 0;
             // The inner loop runs while the UF stays the same. A2169lfUF holds the UF of the
             // group, and P014P8_A2169lfUF[0] holds the row just read.
             while ( (pr_default.getStatus(6) != 101) && ( StringUtil.StrCmp(P014P8_A2169lfUF[0], A2169lfUF) == 0 ) )
