@@ -519,6 +519,7 @@ namespace GeneXus.Programs {
 				// rest) carry on across documents.
 				AV147lfIcmAliq = 0;
 				AV135xbipi = 0;
+				AV157xbICMS = 0;
 				AV103lfbicm = 0;
 				AV125lficm = 0;
 				AV128lfbicmI = 0;
@@ -881,7 +882,7 @@ namespace GeneXus.Programs {
 			Gx_OldLine = Gx_line;
 			Gx_line = (int)(Gx_line+19);
 			// The IPI totals row prints only when one of these sums is positive.
-			if ( ( AV115bipi > Convert.ToDecimal( 0 ) ) || ( AV118vripi > Convert.ToDecimal( 0 ) ) || ( AV116bipiI > Convert.ToDecimal( 0 ) ) || ( AV135xbipi > Convert.ToDecimal( 0 ) ) )
+			if ( ( AV115bipi > Convert.ToDecimal( 0 ) ) || ( AV118vripi > Convert.ToDecimal( 0 ) ) || ( AV116bipiI > Convert.ToDecimal( 0 ) ) || ( AV117bipiO > Convert.ToDecimal( 0 ) ) || ( AV135xbipi > Convert.ToDecimal( 0 ) ) )
 			{
 				HWS0( false, 16) ;
 				getPrinter().GxDrawLine(239, Gx_line, 239, Gx_line+16, 1, 0, 0, 0, 0) ;
@@ -1348,11 +1349,15 @@ namespace GeneXus.Programs {
 				Gx_OldLine = Gx_line;
 				Gx_line = (int)(Gx_line+13);
 			}
-			// The last group joins the ICMS totals here, after its line has printed.
+			// The last group joins the ICMS and IPI totals here, after its lines have printed.
 			AV109bicm = (decimal)(AV109bicm+AV103lfbicm);
 			AV112vricm = (decimal)(AV112vricm+AV105lfvricm);
 			AV133bicmI = (decimal)(AV133bicmI+AV128lfbicmI);
 			AV134bicmO = (decimal)(AV134bicmO+AV129lfbicmO);
+			AV115bipi = (decimal)(AV106lfbipi+AV115bipi);
+			AV118vripi = (decimal)(AV107lfvripi+AV118vripi);
+			AV116bipiI = (decimal)(AV130lfbipiI+AV116bipiI);
+			AV117bipiO = (decimal)(AV131lfbipiO+AV117bipiO);
 			AV101icmipi = "ICMS";
 			HWS0( false, 20) ;
 			getPrinter().GxDrawLine(334, Gx_line+1, 334, Gx_line+20, 1, 0, 0, 0, 0) ;
