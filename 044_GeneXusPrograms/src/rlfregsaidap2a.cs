@@ -670,9 +670,6 @@ namespace GeneXus.Programs {
                      AV129lfbicmO = (decimal)(AV129lfbicmO+A4181lfProVricmST+A6428lfProSeguroVr+A6696lfPropar40+A6699lfProFreteVr);
                   }
                   AV157xbICMS = (decimal)(AV103lfbicm+AV105lfvricm+AV128lfbicmI+AV129lfbicmO);
-                  // Cleared for every item, so the IPI value that reaches S111 belongs to the
-                  // items read since this point.
-                  AV107lfvripi = 0;
                   // Situations 5 and above mark the document as not valid. Situation 8 prints
                   // "Inutilizada", situation 7 prints "Denegada" and every other value prints
                   // "Cancelada". The zeroing runs after each item's amounts are added, so such a
@@ -739,6 +736,7 @@ namespace GeneXus.Programs {
                AV125lficm = (short)(AV147lfIcmAliq);
                AV153xnat = StringUtil.Trim( StringUtil.Str( (decimal)(AV143nat), 10, 0));
                AV101icmipi = "ICMS";
+               AV195lfobsW = AV136lfobs;
                // S111 also adds the group's IPI to the run total and resets the rate, the
                // observation and the IPI for the next document.
                S111 ();
@@ -774,13 +772,13 @@ namespace GeneXus.Programs {
                }
                // Long observations are wrapped at 140 characters and printed one per line under
                // the document, closed by a rule.
-               if ( StringUtil.Len( StringUtil.Trim( AV136lfobs)) > 13 )
+               if ( StringUtil.Len( StringUtil.Trim( AV195lfobsW)) > 13 )
                {
-                  AV191nlin = (short)(LVCharUtil.LinesWrap( AV136lfobs, 140));
+                  AV191nlin = (short)(LVCharUtil.LinesWrap( AV195lfobsW, 140));
                   AV192i = 1;
                   while ( AV192i <= AV191nlin )
                   {
-                     AV193lfhis = LVCharUtil.GetLineWrap( AV136lfobs, AV192i, 140);
+                     AV193lfhis = LVCharUtil.GetLineWrap( AV195lfobsW, AV192i, 140);
                      H14O0( false, 13) ;
                      /* Print */
                      getPrinter().GxDrawLine(32, Gx_line+0, 32, Gx_line+13, 1, 0, 0, 0, 0) ;
@@ -2306,6 +2304,7 @@ namespace GeneXus.Programs {
       private bool BRK14O10 ;
       private string A2373lfhis ;
       private string AV193lfhis ;
+      private string AV195lfobsW ;
       private IGxDataStore dsDefault ;
       private short aP0_dempcod ;
       private short aP1_dempGrupo ;
