@@ -198,9 +198,9 @@ namespace GeneXus.Programs {
             {
                if ( A5251lfECFcupom > 0 )
                {
-                  // The error needs a count above 1, not above 0, so a single match is accepted;
-                  // with insert or update, that one match may be the entry itself.
-                  if ( AV36achou01 > 1 )
+                  // On insert any match is an error; on update a single match is accepted,
+                  // since that one match may be the entry itself.
+                  if ( AV36achou01 > ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) ? 0 : 1 ) )
                   {
                      pushError("Cupom Fiscal Já Lançado !!! Favor informar código Correto !!!");
                      AnyError = 1;
