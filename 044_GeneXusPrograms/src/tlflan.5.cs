@@ -473,9 +473,9 @@ namespace GeneXus.Programs {
             ((com.genexus.ui.GUIObject)(edtlfECFcupom)).setValue( (long)(A5251lfECFcupom)) ;
          }
          // AV36achou01 above 1 means the receipt matched more than one record, so it is a
-         // duplicate. A count of 1 passes, so the record being edited can match itself without an
-         // error.
-         if ( ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) ) && ( ( StringUtil.StrCmp(A2162lfES, "F") == 0 ) && ( A5251lfECFcupom > 0 ) ) && ( AV36achou01 > 1 ) )
+         // duplicate. On update a count of 1 passes, so the record being edited can match itself
+         // without an error; on insert any match is a duplicate.
+         if ( ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) ) && ( ( StringUtil.StrCmp(A2162lfES, "F") == 0 ) && ( A5251lfECFcupom > 0 ) ) && ( ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( AV36achou01 > 0 ) ) || ( AV36achou01 > 1 ) ) )
          {
             GXutil.msg( this.me(), "Cupom Fiscal Já Lançado !!! Favor informar código Correto !!!");
             AnyError = 1 ;
