@@ -237,6 +237,7 @@ namespace GeneXus.Programs {
          // After the full newline sequence, its first character alone is also replaced, so a stray
          // one left from a partial sequence cannot split the line either.
          AV10L6000 = StringUtil.StringReplace( AV10L6000, AV114C1, "ð");
+         AV10L6000 = StringUtil.StringReplace( AV10L6000, "\n", "ð");
          // The record boundary comes before the text is placed, so each call adds one record to
          // the open delimited file.
          AV103ret2 = context.FileIOInstance.dfwnext();
