@@ -23,6 +23,7 @@ namespace GeneXus.Programs {
          AV10L6000 = StringUtil.StringReplace( AV10L6000, StringUtil.NewLine( ), "ð");
          AV160C1 = StringUtil.Substring( StringUtil.NewLine( ), 1, 1) ;
          AV10L6000 = StringUtil.StringReplace( AV10L6000, AV160C1, "ð");
+         AV10L6000 = StringUtil.StringReplace( AV10L6000, "\n", "ð");
          AV161ret2 = context.FileIOInstance.dfwnext();
          GXt_char162 = "criptografa";
          new pdralariocriptografia(context, remoteHandle, jContext ).execute( ref  GXt_char162, ref  AV10L6000, ref  AV10L6000) ;
