@@ -137,6 +137,7 @@ public partial class pdralariogera03 : GXWinProcedure
       // pair.
       AV20C1 = StringUtil.Substring( StringUtil.NewLine( ), 1, 1);
       AV9L6000 = StringUtil.StringReplace( AV9L6000, AV20C1, "ð");
+      AV9L6000 = StringUtil.StringReplace( AV9L6000, "\n", "ð");
       // A new file line is started before the text is put.
       AV22Ret = context.FileIOInstance.dfwnext();
       GXt_char7 = "criptografa";
