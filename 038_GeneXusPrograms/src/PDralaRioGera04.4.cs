@@ -452,10 +452,11 @@ public partial class pdralariogera04 : GXWinProcedure
       }
       // Every full newline sequence becomes "ð" first, so a two-character pair turns into one
       // marker rather than two. Then any stray first character of the sequence is replaced too.
-      // This keeps one record on one physical line. The second character alone is not replaced.
+      // A lone line feed is replaced as well. This keeps one record on one physical line.
       AV9L6000 = StringUtil.StringReplace( AV9L6000, StringUtil.NewLine( ), "ð");
       AV20C1 = StringUtil.Substring( StringUtil.NewLine( ), 1, 1);
       AV9L6000 = StringUtil.StringReplace( AV9L6000, AV20C1, "ð");
+      AV9L6000 = StringUtil.StringReplace( AV9L6000, "\n", "ð");
       // The file is advanced before the text is put. Keep this next-then-put order, since every
       // section relies on it for one line per row.
       AV22Ret = context.FileIOInstance.dfwnext();
