@@ -198,6 +198,25 @@ namespace Tests
 			}
 		}
 
+		// "Carga para CBC" with only a customer's card: the slot the controller answers for it is
+		// the one stored, read from the customer group's own reply.
+		[Fact]
+		public void LoadingTheControllerStoresTheSlotItAnswersForACustomersCard()
+		{
+			using (Screen s = new Screen())
+			{
+				Open(s);
+				Sql("INSERT INTO dcliFrota (dclicod, dcliFtipoReg, dcliFplaca, dcliFativo, dcliFpar02, dcliFpar04) VALUES (40, 0, 'ABC-1234', 0, 7, 'FEDCBA0987654321')");
+				using (new Controller(12, "RESETCARTOES", "GRAVACARTAOCLI"))
+					Start(s, p =>
+					{
+						p.DispatchAction(Screen.Get<IGXButton>(p, "bttButtonelement6"));
+						p.cleanup();
+					});
+				Assert.Equal("FEDCBA0987654321|12", Row("SELECT dcliFpar04, dcliFpar02 FROM dcliFrota WHERE dclicod = @p0", 40));
+			}
+		}
+
 		// "Reset CBC": once the controller has cleared its cards, a second yes clears them in the
 		// attendants' and customers' registers too.
 		[Fact]
