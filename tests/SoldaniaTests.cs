@@ -1334,6 +1334,27 @@ namespace Tests
 			}
 		}
 
+		// A second off-line sale added to that order (its number given, item sequence 2) is written
+		// as item 2, dated with the server's date.
+		[Fact]
+		public void AnOfflineSaleAddedToAnOrderIsItsNextItemDatedToday()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				short destcod = 1, usr = 1, pdv = 1, bico = 3, nrECF = 0, prop = 0, offLine = 1, insDel = 0, identFid = 0, nat = 0, erro = 9;
+				int pedido = 0, dclicod = 0, rep = 4, seqECF = 0, seqItem = 1, ccf = 0, nrNF = 0;
+				string mprocod = "GAS", iat = "T", serie = "", modelo = "", cliente = "", doctipo = "", aliq = "", his = "", placa = "", mctDest = "";
+				decimal litros = 10.5m, prvend = 4.999m, prtab = 4.999m, icms = 0, iss = 0, pis = 0, cofins = 0, cide = 0, ipi = 0, icmsst = 0, perIcms = 0;
+				DateTime dataH = DateTime.MinValue, dtMov = DateTime.MinValue;
+				for (; seqItem <= 2; seqItem++)
+					new ppelmefenvendaoff(context, -1, new ModelContext(typeof(ppelmefenvendaoff))).execute(ref destcod, ref pedido, ref dclicod, ref usr, ref rep, ref pdv, ref bico, ref seqECF, ref seqItem, ref mprocod, ref litros, ref prvend, ref prtab, ref iat, ref nrECF, ref serie, ref modelo, ref prop, ref ccf, ref nrNF, ref dataH, ref offLine, ref cliente, ref doctipo, ref aliq, ref insDel, ref icms, ref iss, ref pis, ref cofins, ref cide, ref ipi, ref icmsst, ref his, ref identFid, ref dtMov, ref placa, ref nat, ref mctDest, ref perIcms, ref erro);
+				Assert.Equal((short)0, erro);
+				Assert.Equal("1,2", Scalar(context, "SELECT group_concat(capSEQitem) FROM (SELECT capSEQitem FROM capedP WHERE destcod = 1 AND capcod = @p0 ORDER BY capSEQitem)", pedido));
+				Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), Scalar(context, "SELECT date(capDtpelmefen) FROM capedP WHERE capcod = @p0 AND capSEQitem = 2", pedido));
+			}
+		}
+
 		// Cancelling a pista sale (ppelmefenvendac): an order neither sent to the pista nor to the
 		// fiscal printer (capTP and capTPecf "N") has nothing to reverse; it and its item stay.
 		[Fact]
