@@ -169,6 +169,36 @@ namespace Tests
 				Assert.Equal(7L, Screen.Scalar("SELECT mproRPLb FROM mpro WHERE mprocod = @p0", falta));
 			}
 		}
+
+		// pdralariomprofoto 'CARREGAFOTO' of a product whose photo is on the server: the file it
+		// receives is stored as the product's photo, and the product is marked 0.
+		[Fact]
+		public void ProductPhotoReceivedIsStoredAsThePhoto()
+		{
+			using (Screen s = new Screen())
+			{
+				string servers = Environment.GetEnvironmentVariable("GX_SERVERS") ?? "/tmp/gxservers";
+				string cod = "F" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper(), folder = Environment.CurrentDirectory;
+				Directory.CreateDirectory(Path.Combine(servers, "ftp", "FOTOS"));
+				File.WriteAllText(Path.Combine(servers, "ftp", "FOTOS", "MPRO-" + cod + ".JPG"), "FOTO-NOVA");
+				Screen.Sql("DELETE FROM gobj WHERE gobjCod = 'P-MRPL02-FTP'");
+				Screen.Sql("INSERT INTO gobj (gobjCod, gobjmodo, gobjobs2, gobjHis2, gobjVr1) VALUES ('P-MRPL02-FTP', 1, 'lanledor', 'lanledor', 0)");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mproRPLb, mproFotoBext) VALUES (@p0, 'PRODUTO', 7, 'jpg')", cod);
+				string modo = "CARREGAFOTO";
+				short enviado01 = 0;
+				Environment.CurrentDirectory = s.Root;
+				try
+				{
+					new pdralariomprofoto(new GxContext()).execute(ref modo, ref cod, ref enviado01);
+				}
+				finally
+				{
+					Environment.CurrentDirectory = folder;
+				}
+				Assert.Equal("FOTO-NOVA", Screen.Scalar("SELECT CAST(mproFotoB AS TEXT) FROM mpro WHERE mprocod = @p0", cod));
+				Assert.Equal(0L, Screen.Scalar("SELECT mproRPLb FROM mpro WHERE mprocod = @p0", cod));
+			}
+		}
 			// The start from the launcher (call_dralario) as the store set up for replication: store 7
 		// (P-MRPL01), the FTP login of P-MRPL02-FTP, the connection profile c:\siaw\imagens\microdb.xml
 		// (pdbopen) and the folders c:\txt\mreplica\IN and OUT. GX_FTP points the cycle at the local
