@@ -223,8 +223,8 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(7);
             }
-            // After the skip, this repeats the full key comparison against the current key, so
-            // RcdFound118 is set only if the first remaining row still carries every key value.
+            // After the skip, the first remaining row is the next record; its key is copied into
+            // the key fields and RcdFound118 is set.
             if ( (pr_default.getStatus(7) != 101) )
             {
                A823dempcod = T008Q11_A823dempcod[0];
@@ -240,7 +240,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// This is the same as move_next on cursor 8, which browses the other way; the skip and the
-      /// final key test are the same.
+      /// copy of the row found are the same.
       /// </summary>
       protected void move_previous( )
       {
