@@ -231,9 +231,8 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(7);
             }
-            // After skipping, the same full-key test is applied again, so a row is reported as
-            // found only if it still equals the current key. In that case the key fields are not
-            // moved to the next row here.
+            // After skipping, any remaining row is the next record, and the key fields are
+            // moved to it here.
             if ( (pr_default.getStatus(7) != 101) )
             {
                A823dempcod = T009711_A823dempcod[0];
