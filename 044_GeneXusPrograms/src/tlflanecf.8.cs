@@ -519,8 +519,8 @@ namespace GeneXus.Programs
             {
                pr_default.readNext(13);
             }
-            // RcdFound118 is set only when the row left after the skip loop still equals the
-            // current key. Any other row leaves it at 0.
+            // RcdFound118 is set only when a row with a different key is left after the skip
+            // loop, and that row's key is loaded. Otherwise it stays at 0.
             if ( (pr_default.getStatus(13) != 101) )
             {
                A823dempcod = T007017_A823dempcod[0];
