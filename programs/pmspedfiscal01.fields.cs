@@ -703,6 +703,7 @@ namespace GeneXus.Programs {
       private string[] P00ON31_A4240txpar4 ;
       private string[] P00ON31_A4241txpar5 ;
       private long[] P00ON31_A5985txref2 ;
+      private string[] P00ON31_A4237txpar1 ;
       private string[] P00ON31_A7733txNomeProduto ;
       private short[] P00ON32_A1193focod ;
       private string[] P00ON32_A1194fonome ;

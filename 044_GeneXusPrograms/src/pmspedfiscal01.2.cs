@@ -2463,11 +2463,11 @@ namespace GeneXus.Programs {
             A3508txVr2 = P00ON31_A3508txVr2[0];
             A3502txref = P00ON31_A3502txref[0];
             A5985txref2 = P00ON31_A5985txref2[0];
+            A4237txpar1 = P00ON31_A4237txpar1[0];
             AV50mprocod = StringUtil.Trim( A3609txgr);
             AV68mtipEstoque = StringUtil.Trim( A4239txpar3);
-            // The EAN is only trimmed from the last value set earlier. It is not read from the
-            // product row, so every 0200 record carries the same leftover EAN.
-            AV294lfproEAN = StringUtil.Trim( AV294lfproEAN);
+            // The EAN is read from the product row (txpar1), so each 0200 record carries its own.
+            AV294lfproEAN = StringUtil.Trim( A4237txpar1);
             AV298mtipcod = StringUtil.Trim( A3504txrefA);
             AV85codServico = "";
             AV86NCMgenero = "";

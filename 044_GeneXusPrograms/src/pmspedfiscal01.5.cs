@@ -537,6 +537,7 @@ namespace GeneXus.Programs {
          P00ON31_A3508txVr2 = new decimal[1] ;
          P00ON31_A3502txref = new string[] {""} ;
          P00ON31_A5985txref2 = new long[1] ;
+         P00ON31_A4237txpar1 = new string[] {""} ;
          A4239txpar3 = "";
          A3504txrefA = "";
          A4241txpar5 = "";
@@ -801,7 +802,7 @@ namespace GeneXus.Programs {
                }
                , new Object[] {
                P00ON31_A3501txflag, P00ON31_A3609txgr, P00ON31_A4239txpar3, P00ON31_A3504txrefA, P00ON31_A4241txpar5, P00ON31_A4238txpar2, P00ON31_A4240txpar4, P00ON31_A3503txnome, P00ON31_A7733txNomeProduto, P00ON31_A4232txVr6,
-               P00ON31_A3508txVr2, P00ON31_A3502txref, P00ON31_A5985txref2
+               P00ON31_A3508txVr2, P00ON31_A3502txref, P00ON31_A5985txref2, P00ON31_A4237txpar1
                }
                , new Object[] {
                P00ON32_A4454foPar1, P00ON32_A1194fonome, P00ON32_A1193focod
