@@ -540,19 +540,20 @@ namespace GeneXus.Programs {
                   return;
                case 8 :
                   ((short[]) buf[0])[0] = rslt.getShort(1);
-                  ((long[]) buf[1])[0] = rslt.getLong(2);
-                  ((string[]) buf[2])[0] = rslt.getString(3, 20);
-                  ((long[]) buf[3])[0] = rslt.getLong(4);
-                  ((string[]) buf[4])[0] = rslt.getString(5, 20);
-                  ((string[]) buf[5])[0] = rslt.getString(6, 20);
-                  ((string[]) buf[6])[0] = rslt.getString(7, 20);
-                  ((string[]) buf[7])[0] = rslt.getString(8, 20);
-                  ((string[]) buf[8])[0] = rslt.getString(9, 20);
-                  ((int[]) buf[9])[0] = rslt.getInt(10);
-                  ((string[]) buf[10])[0] = rslt.getString(11, 20);
-                  ((string[]) buf[11])[0] = rslt.getString(12, 20);
-                  ((string[]) buf[12])[0] = rslt.getString(13, 20);
-                  ((string[]) buf[13])[0] = rslt.getString(14, 20);
+                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
+                  ((long[]) buf[2])[0] = rslt.getLong(2);
+                  ((string[]) buf[3])[0] = rslt.getString(3, 20);
+                  ((long[]) buf[4])[0] = rslt.getLong(4);
+                  ((string[]) buf[5])[0] = rslt.getString(5, 20);
+                  ((string[]) buf[6])[0] = rslt.getString(6, 20);
+                  ((string[]) buf[7])[0] = rslt.getString(7, 20);
+                  ((string[]) buf[8])[0] = rslt.getString(8, 20);
+                  ((string[]) buf[9])[0] = rslt.getString(9, 20);
+                  ((int[]) buf[10])[0] = rslt.getInt(10);
+                  ((string[]) buf[11])[0] = rslt.getString(11, 20);
+                  ((string[]) buf[12])[0] = rslt.getString(12, 20);
+                  ((string[]) buf[13])[0] = rslt.getString(13, 20);
+                  ((string[]) buf[14])[0] = rslt.getString(14, 20);
                   return;
                case 11 :
                   ((short[]) buf[0])[0] = rslt.getShort(1);

@@ -726,7 +726,7 @@ namespace GeneXus.Programs {
                P00ON9_A1094duficmST, P00ON9_A2766dufInscST, P00ON9_A29dufcod
                }
                , new Object[] {
-               P00ON10_A4460gcPMcod, P00ON10_A6951gcPMconTel, P00ON10_A6950gcPMconDDD, P00ON10_A6952gcPMconFax, P00ON10_A4297gcPMconCPF, P00ON10_A6943gcPMconCRC, P00ON10_A6948gcPMconEndComp, P00ON10_A6947gcPMconEndNr, P00ON10_A6946gcPMconEND, P00ON10_A6945gcPMconCEP,
+               P00ON10_A4460gcPMcod, P00ON10_n4460gcPMcod, P00ON10_A6951gcPMconTel, P00ON10_A6950gcPMconDDD, P00ON10_A6952gcPMconFax, P00ON10_A4297gcPMconCPF, P00ON10_A6943gcPMconCRC, P00ON10_A6948gcPMconEndComp, P00ON10_A6947gcPMconEndNr, P00ON10_A6946gcPMconEND, P00ON10_A6945gcPMconCEP,
                P00ON10_A6944gcPMconCNPJ, P00ON10_A4295gcPMconNome, P00ON10_A6953gcPMconEmail, P00ON10_A6949gcPMconBairro
                }
                , new Object[] {
