@@ -1154,7 +1154,7 @@ namespace GeneXus.Programs {
                               AV144lfbipiO = (decimal)(AV144lfbipiO+AV169lfProIPIbase);
                            }
                         }
-                        AV150xbipi = (decimal)(AV150xbipi+AV106lfbipi+AV106lfbipi+AV144lfbipiO);
+                        AV150xbipi = (decimal)(AV150xbipi+AV106lfbipi+AV143lfbipiI+AV144lfbipiO);
                         AV170lfProPrtot = (decimal)(AV170lfProPrtot+A4176lfProPrtot);
                         pr_default.readNext(3);
                      }
