@@ -741,7 +741,7 @@ namespace GeneXus.Programs {
 						}
 					}
 					// Only tested for > 0, to decide whether an IPI line prints.
-					AV135xbipi = (decimal)(AV135xbipi+AV106lfbipi+AV106lfbipi+AV131lfbipiO);
+					AV135xbipi = (decimal)(AV135xbipi+AV106lfbipi+AV130lfbipiI+AV131lfbipiO);
 					AV159lfProPrtot = (decimal)(AV159lfProPrtot+A4176lfProPrtot);
 					pr_default.readNext(3);
 				}
@@ -1253,7 +1253,7 @@ namespace GeneXus.Programs {
 					}
 				}
 				// Only tested for > 0, to decide whether this group prints an IPI line.
-				AV135xbipi = (decimal)(AV135xbipi+AV106lfbipi+AV106lfbipi+AV131lfbipiO);
+				AV135xbipi = (decimal)(AV135xbipi+AV106lfbipi+AV130lfbipiI+AV131lfbipiO);
 				// With preco01 = 0, the accounting value is base + exempt + other + ST + IPI +
 				// insurance + par40. Freight is added too, unless the item is CST 000/010 with a
 				// base of its own. Otherwise the value is lfProprcusM × quantity rounded to 2
