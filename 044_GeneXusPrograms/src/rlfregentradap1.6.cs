@@ -44,6 +44,7 @@ namespace GeneXus.Programs {
          AV163lfProBicm = 0;
          AV134lfbicmO = 0;
          AV144lfbipiO = 0;
+         AV143lfbipiI = 0;
          AV183lfproICMvr = 0;
          AV191ipiBase = 0;
          AV170lfProIPIbase = 0;
