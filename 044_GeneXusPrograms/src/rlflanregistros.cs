@@ -457,6 +457,7 @@ namespace GeneXus.Programs {
                AV107lfvripi = A2183lfvripi;
                AV147lfIcmAliq = 0;
                AV135xbipi = 0;
+               AV157xbICMS = 0;
                AV103lfbicm = 0;
                AV125lficm = 0;
                AV128lfbicmI = 0;
