@@ -796,6 +796,21 @@ namespace Tests
 			}
 		}
 
+		// The register's header names the period asked for: its first and last day, month and year.
+		[Fact]
+		public void AssessmentRegisterHeaderNamesThePeriodAskedFor()
+		{
+			using (Screen s = Open())
+			{
+				RegRows();
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtemi, lfdtcon, lfvrcont, lfvrDeb1) VALUES (1, 'A', 1, 'A', 0, @p0, @p1, 108, 72)", RegI, RegF);
+				short demp = 1, grp = 0; int fol = 1; DateTime i = RegI, f = RegF; string es = "A";
+				new rlfregapuracaoicms(new GxContext(), -1, RegCtx).execute(ref demp, ref grp, ref es, ref i, ref f, ref fol);
+				string[] lines = Printed(s, "rlfregapuracaoicms");
+				Assert.True(Shows(lines, "MARCO") && Shows(lines, "2024") && Shows(lines, "31"));
+			}
+		}
+
 		// Registro de NF-e destinadas (rlfregnfedestinadas, written from its caller): the NF-e
 		// received in the period, issuer, value and key, then the count and total.
 		[Fact]
