@@ -707,6 +707,25 @@ namespace Tests
 			}
 		}
 
+		// P1's summary by state: each state's line shows its own ICMS, not the sum of the states
+		// printed before it.
+		[Fact]
+		public void EntryRegisterShowsEachStatesOwnIcms()
+		{
+			using (Screen s = Open())
+			{
+				RegRows();
+				RegNote(1, "E", 1003, 1102, new DateTime(2024, 3, 10), 500m, 0, "FORNECEDOR OESTE", "PR");
+				short demp = 1, grp = 0, cli = 0, imp = 0, cp = 0, preco = 0, st = 0, focod = 0; int fol = 1; long lote = 0;
+				DateTime i = RegI, f = RegF; string mes = "03", es = "E", tip = "#", esp = "#";
+				new rlfregentradap1(new GxContext(), -1, RegCtx).execute(ref demp, ref grp, ref i, ref f, ref mes, ref es, ref fol, ref cli, ref imp, ref cp, ref lote, ref tip, ref preco, ref esp, ref st, ref focod);
+				string[] lines = Printed(s, "rlfregentradap1");
+				Func<string, bool> stateIcms = v => Array.Exists(lines, l => l.StartsWith("text 442,") && l.EndsWith("] \"" + v + "\""));
+				Assert.True(stateIcms("180.00") && stateIcms("90.00"));
+				Assert.False(stateIcms("270.00"));
+			}
+		}
+
 		// P1/A with a document model chosen: the 55 entry note is left out.
 		[Fact]
 		public void EntryRegisterP1aLeavesOutTheOtherModels()
