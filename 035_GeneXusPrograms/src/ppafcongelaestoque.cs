@@ -781,6 +781,7 @@ namespace GeneXus.Programs {
             {
                A2158lfIcmedio = AV40mprocms ;
             }
+            A2159lfIvricm = 0 ;
             if ( StringUtil.StrCmp(AV42credicm, "S") == 0 )
             {
                A2159lfIvricm = (decimal)(AV34mprocmc-AV40mprocms) ;
