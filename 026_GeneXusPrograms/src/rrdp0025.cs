@@ -267,9 +267,9 @@ namespace GeneXus.Programs {
                // the loop.
                if ( AV79cont > 12 )
                {
-                  // Customer code, name, state, state registration, phone, issue date and rtitrep
-                  // are read from the row that triggered the flush. Street, number, district,
-                  // city, CEP and tax number still hold the previous row's values, because those
+                  // Customer code, name, state registration, phone, issue date and rtitrep are
+                  // read from the row that triggered the flush. Street, number, district, city,
+                  // CEP, state and tax number still hold the previous row's values, because those
                   // are assigned at the end of each iteration. All rows share the same destcod and
                   // order number.
                   HXH0( false, 612) ;
@@ -280,7 +280,7 @@ namespace GeneXus.Programs {
                   getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV63bai, "@!")), 728, Gx_line+323, 968, Gx_line+340, 256, 0, 0, 0) ;
                   getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV61cid, "@!")), 328, Gx_line+340, 568, Gx_line+357, 256, 0, 0, 0) ;
                   getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV64cep), "99999-999")), 576, Gx_line+340, 648, Gx_line+357, 258, 0, 0, 0) ;
-                  getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( A58dcliufcob, "@!")), 592, Gx_line+357, 608, Gx_line+374, 256, 0, 0, 0) ;
+                  getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV65uf, "@!")), 592, Gx_line+357, 608, Gx_line+374, 256, 0, 0, 0) ;
                   getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( A45dcliinscest, "@!")), 816, Gx_line+374, 952, Gx_line+391, 256, 0, 0, 0) ;
                   getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A39dclitel), "ZZZZZZZZ-ZZZ9")), 664, Gx_line+340, 776, Gx_line+357, 258, 0, 0, 0) ;
                   getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV33Ext1, "")), 336, Gx_line+408, 816, Gx_line+425, 256, 0, 0, 0) ;
@@ -458,8 +458,7 @@ namespace GeneXus.Programs {
                AV64cep = A30dcepcod;
                AV65uf = A29dufcod;
                // A non-empty billing street switches every address field to the billing set;
-               // otherwise the main address is kept. The state on the form comes from dcliufcob in
-               // either case.
+               // otherwise the main address is kept.
                if ( StringUtil.StrCmp(A55dcliendcob, "") != 0 )
                {
                   AV62end = A55dcliendcob;
@@ -493,7 +492,7 @@ namespace GeneXus.Programs {
                getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV63bai, "@!")), 728, Gx_line+323, 968, Gx_line+340, 256, 0, 0, 0) ;
                getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV61cid, "@!")), 328, Gx_line+340, 568, Gx_line+357, 256, 0, 0, 0) ;
                getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV64cep), "99999-999")), 576, Gx_line+340, 648, Gx_line+357, 258, 0, 0, 0) ;
-               getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( A58dcliufcob, "@!")), 592, Gx_line+357, 608, Gx_line+374, 256, 0, 0, 0) ;
+               getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV65uf, "@!")), 592, Gx_line+357, 608, Gx_line+374, 256, 0, 0, 0) ;
                getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( A45dcliinscest, "@!")), 816, Gx_line+374, 952, Gx_line+391, 256, 0, 0, 0) ;
                getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A39dclitel), "ZZZZZZZZ-ZZZ9")), 664, Gx_line+340, 776, Gx_line+357, 258, 0, 0, 0) ;
                getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV33Ext1, "")), 336, Gx_line+408, 816, Gx_line+425, 256, 0, 0, 0) ;
