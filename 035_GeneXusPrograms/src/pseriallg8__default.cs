@@ -65,9 +65,9 @@ namespace GeneXus.Programs {
 			// so a stored name with surrounding spaces matches the trimmed argument. The insert
 			// always writes '000000' into DWSDTUTIMST and DWSDTUTLRM.
 			def= new CursorDef[] {
-			 new CursorDef("P009W2", "SELECT TOP 1 [dserpar], [dserEst], [dserserial], [dserpar1], [dserpar2], [dserpar4], [dserHis] FROM [dser] WITH (UPDLOCK) WHERE ([dserEst] = @AV8dserEst) AND RTRIM(LTRIM([dserpar])) like LTRIM(RTRIM(@AV9dserpar)) ORDER BY [dserEst], [dserpar] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP009W2,0,GxCacheFrequency.OFF,false,true )
+			 new CursorDef("P009W2", "SELECT TOP 1 [dserpar], [dserEst], [dserserial], [dserpar1], [dserpar2], [dserpar4], [dserHis] FROM [dser] WITH (UPDLOCK) WHERE ([dserEst] = @AV8dserEst) AND RTRIM(LTRIM([dserpar])) = LTRIM(RTRIM(@AV9dserpar)) ORDER BY [dserEst], [dserpar] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP009W2,0,GxCacheFrequency.OFF,false,true )
 			,new CursorDef("P009W4", "UPDATE [dser] SET [dserserial]=@dserserial, [dserpar1]=@dserpar1, [dserpar2]=@dserpar2, [dserpar4]=@dserpar4, [dserHis]=@dserHis  WHERE [dserEst] = @dserEst and RTRIM(LTRIM([dserpar])) = LTRIM(RTRIM(@dserpar))", GxErrorMask.GX_NOMASK,prmP009W4)
-			,new CursorDef("P009W6", "SELECT TOP 1 [dserpar], [dserEst], [dserserial], [dserpar1], [dserpar2], [dserpar4], [dserHis] FROM [dser] WHERE ([dserEst] = @AV8dserEst) AND RTRIM(LTRIM([dserpar])) like LTRIM(RTRIM(@AV9dserpar)) ORDER BY [dserEst], [dserpar] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP009W6,0,GxCacheFrequency.OFF,true,true )
+			,new CursorDef("P009W6", "SELECT TOP 1 [dserpar], [dserEst], [dserserial], [dserpar1], [dserpar2], [dserpar4], [dserHis] FROM [dser] WHERE ([dserEst] = @AV8dserEst) AND RTRIM(LTRIM([dserpar])) = LTRIM(RTRIM(@AV9dserpar)) ORDER BY [dserEst], [dserpar] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP009W6,0,GxCacheFrequency.OFF,true,true )
 			,new CursorDef("P009W7", "INSERT INTO [dser] ([dserEst], [dserpar], [dserserial], [dserpar1], [dserpar2], [dserpar4], [dserHis], [DWSDTUTIMST], [DWSDTUTLRM]) VALUES (@dserEst, @dserpar, @dserserial, @dserpar1, @dserpar2, @dserpar4, @dserHis, '000000', '000000')", GxErrorMask.GX_NOMASK,prmP009W7)
 			};
 		}
