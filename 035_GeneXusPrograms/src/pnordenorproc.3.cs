@@ -306,6 +306,7 @@ namespace GeneXus.Programs {
          A241rdoctipo = AV22doctipo;
          A1803rtitaviso = 0;
          A1813rtitbor = 0;
+         A1804rtitemidup = "";
          if ( StringUtil.StrCmp(AV22doctipo, "BL") == 0 )
          {
             A1804rtitemidup = "S";
