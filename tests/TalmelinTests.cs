@@ -652,6 +652,32 @@ namespace Tests
 			}
 		}
 
+		// A month's inventory register (plfinvgera, run by the month's steps): a product whose
+		// type takes the ICMS credit (mtipcreicm "S") stores the difference of its two costs; the
+		// next product, of a type without it, stores no credit amount.
+		[Fact]
+		public void InventoryCreditAmountStaysWithItsProduct()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destSIC, destBibDres, destImpPorta, destVP101) VALUES (1, 'P', 0, '', 1)");
+				Screen.Sql("INSERT INTO demp (dempcod, dempmoeda) VALUES (1, 'P')");
+				Screen.Sql("INSERT INTO mtip (mtipcod, mtipEstoque, mtipcreicm) VALUES ('K', 'P', 'S')");
+				Screen.Sql("INSERT INTO mtip (mtipcod, mtipEstoque, mtipcreicm) VALUES ('C', 'P', 'N')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mumcod, mtipcod, mproEAN, mprocmc, mprocms) VALUES ('A1', 'OLEO', 'UN', 'K', '7890000000002', 12.5, 10)");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mumcod, mtipcod, mproEAN, mprocmc, mprocms) VALUES ('B2', 'GASOLINA COMUM', 'LT', 'C', '7890000000001', 7, 5)");
+				Screen.Sql("INSERT INTO mest (destcod, mdepcod, mprocod, mestqtdis, mestqtres, mestQtEmb) VALUES (1, 1, 'A1', 10, 0, 0)");
+				Screen.Sql("INSERT INTO mest (destcod, mdepcod, mprocod, mestqtdis, mestqtres, mestQtEmb) VALUES (1, 1, 'B2', 1000, 0, 0)");
+				short dempcod = 1, mes = 2, ano = 2026, flag01 = 1, geraExc01 = 0;
+				string estoque = "#", basevr = "G";
+				int mdepcodI = 0, mdepcodF = 0;
+				new plfinvgera(context, -1, Model()).execute(ref dempcod, ref estoque, ref mes, ref ano, ref basevr, ref mdepcodI, ref mdepcodF, ref flag01, ref mes, ref ano, ref geraExc01);
+				Assert.Equal(2.5m, Convert.ToDecimal(Scalar(context, "SELECT lfIvricm FROM lfinv WHERE lfImpro = 'A1'")));
+				Assert.Equal(0m, Convert.ToDecimal(Scalar(context, "SELECT lfIvricm FROM lfinv WHERE lfImpro = 'B2'")));
+			}
+		}
+
 		// The stock card cleanup of the month's second step (pprocdia S221 → plimpamkar, from the
 		// 15th on): a product's movements up to the cut-off, with their batch details, give way to
 		// one entry and one exit of system AUT dated the cut-off; a movement after it stays; a
