@@ -47,6 +47,25 @@ namespace Tests
 			}
 		}
 
+		// "98" weighs 105 + 98 = 203, 100 after mod 103: the check symbol after the pair (x = 22
+		// to 32, one pixel a module, 1 black) is symbol 100, not 00.
+		[Fact]
+		public void CheckValueOfHundredDrawsSymbolHundred()
+		{
+			using (Screen s = new Screen())
+			{
+				string arq = Path.Combine(s.Root, "cb.jpg");
+				call_mgeracb128c.Main(new[] { "98", arq });
+				using (Bitmap bmp = new Bitmap(arq))
+				{
+					string modules = "";
+					for (int x = 22; x <= 32; x++)
+						modules += bmp.GetPixel(x, 17).GetBrightness() < 0.5f ? "1" : "0";
+					Assert.Equal("10111101110", modules);
+				}
+			}
+		}
+
 		// Twelve digits and the check pair make 14: the image is then 150 px wide.
 		[Fact]
 		public void FourteenDigitsWithTheCheckPairGiveTheNarrowImage()
