@@ -456,6 +456,59 @@ namespace Tests
 			}
 		}
 
+		// A fuelling read of the controller ("A", its frame with the checksum 67) and then one of
+		// the second channel ("A2", a frame without checksum): no reading in progress, "(0)" to
+		// each; the second frame goes as "(&A2)", without the first one's checksum.
+		[Fact]
+		public void ReadingA2AfterAGoesWithoutTheChecksumOfA()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				System.Net.Sockets.TcpListener listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 1771);
+				listener.Start();
+				string frames = "";
+				try
+				{
+					System.Threading.Thread controller = new System.Threading.Thread(() =>
+					{
+						using (System.Net.Sockets.TcpClient c = listener.AcceptTcpClient())
+						{
+							System.Net.Sockets.NetworkStream n = c.GetStream();
+							byte[] b = new byte[64];
+							for (int i = 0; i < 2; i++)
+							{
+								string got = "";
+								while (!got.EndsWith(")")) got += System.Text.Encoding.ASCII.GetString(b, 0, n.Read(b, 0, b.Length));
+								frames += got;
+								n.Write(System.Text.Encoding.ASCII.GetBytes("(0)"), 0, 3);
+							}
+							System.Threading.Thread.Sleep(500);
+						}
+					});
+					controller.Start();
+					SdtSytaTro syta = new SdtSytaTro(context);
+					string op = "ABRE", p1 = "LAN", p2 = "127.0.0.1";
+					short ok;
+					syta.apcom(ref op, ref p1, ref p2, out ok);
+					foreach (string read in new[] { "A", "A2" })
+					{
+						op = read; p1 = ""; p2 = "";
+						syta.apcom(ref op, ref p1, ref p2, out ok);
+						Assert.Equal(9, ok);
+					}
+					controller.Join();
+					op = "FECHA"; p1 = ""; p2 = "";
+					syta.apcom(ref op, ref p1, ref p2, out ok);
+				}
+				finally
+				{
+					listener.Stop();
+				}
+				Assert.Equal("(&A67)(&A2)", frames);
+			}
+		}
+
 		// Saves one object's parameter in the Lanledor settings file (planledorinigrava), as the
 		// pump window records "P-PELMEFEN.EDI"; flag 1 removes the object.
 		private static short Setting(GxContext context, string file, string obj, string name, int vr8, short nivel, short flag01)
