@@ -813,6 +813,27 @@ namespace Tests
 			}
 		}
 
+		// A postponed cheque's title (picarec, code 119, type CP) takes the interest: the open
+		// amount and the customer's debt balance both grow by it.
+		[Fact]
+		public void PostponedChequeInterestRaisesTheCustomersBalance()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclisaldodv) VALUES (5, 'JOAO DA SILVA', 300)");
+				Screen.Sql("INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rdoctipo, rtitdtemi, rtitdtven, rtitvrtit, rtitvrab, rtitlan05, rtitcc, rtitdepto, rtitrep, rtithis, rtitsit) VALUES (1, 500, 'A', 5, 'CP', @p0, @p0, 300, 300, 0, 0, 0, 0, 'CHEQUE 500', 'A')", DateTime.Today);
+				short destcod = 1, catrans = 119, callan05 = 0, caixa = 1, banco = 0, usr = 7, ok01 = 0;
+				int caldoc = 500, clifor = 5, codbx5 = 0, calrep = 0, conta = 0;
+				string calser = "A", hispag = "", contaD = "", doctipo = "CP";
+				decimal vrlan = 0, vrjr = 10, saldoAb = 0, percom = 0, percom2 = 0;
+				DateTime dtlan = DateTime.Today, novoVencimento = DateTime.Today.AddDays(30), dtcomp = DateTime.MinValue;
+				new picarec(db, -1, Model()).execute(ref destcod, ref catrans, ref caldoc, ref calser, ref clifor, ref codbx5, ref hispag, ref vrlan, ref vrjr, ref dtlan, ref calrep, ref callan05, ref caixa, ref novoVencimento, ref dtcomp, ref contaD, ref banco, ref conta, ref saldoAb, ref usr, ref doctipo, ref percom, ref percom2, ref ok01);
+				Assert.Equal(310m, Number(db, "SELECT rtitvrab FROM rtit WHERE rtitcod = 500"));
+				Assert.Equal(310m, Number(db, "SELECT dclisaldodv FROM dcli WHERE dclicod = 5"));
+			}
+		}
+
 		// The treasury window's buttons open the cash reports' filters (wcalan "Caixa Analítico",
 		// wcalans "Caixa Sintético", for a user with a level on "CA-RN") and the PDV sales
 		// report's (wnordenorrel).
