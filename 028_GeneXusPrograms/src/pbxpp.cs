@@ -455,6 +455,7 @@ namespace GeneXus.Programs {
                      AV39loteHis = "Ð"+StringUtil.Trim( context.localUtil.DToC( AV24dtvalP, 2, "/"))+"Ð"+StringUtil.Trim( AV25loteP)+"Ð"+StringUtil.Trim( StringUtil.Str( (decimal)(AV28docP), 10, 0))+"Ð"+StringUtil.Trim( StringUtil.Str( AV26qtdeP, 17, 3))+"Ð";
                   }
                   AV23qtdelan = (decimal)(AV23qtdelan-AV26qtdeP);
+                  AV54pesoTT = 0;
                   // The weight is prorated by the quantity taken. For example, par3 of 50 on a lot
                   // with 10 available, taking 4, gives 50 / 10 * 4 = 20.
                   if ( A3702mPPpar3 > Convert.ToDecimal( 0 ) )
@@ -565,6 +566,7 @@ namespace GeneXus.Programs {
                   // quantity, or only the remainder when the lot covers it. It feeds only the
                   // history and the weight.
                   AV47qtBxLote = AV26qtdeP;
+                  AV54pesoTT = 0;
                   if ( A3287mPPqtdis >= AV23qtdelan )
                   {
                      AV47qtBxLote = AV23qtdelan;
