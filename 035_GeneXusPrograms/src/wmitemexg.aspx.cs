@@ -81,7 +81,10 @@ namespace GeneXus.Programs {
                   subSubfile.refreshLineValue(subSubfile.getSelectedElement());
                   subSubfile.repaint();
                }
-               base.context.msgStatus( "Transação Processada/Impressa!");
+               if ( AV62Erro09 == 0 )
+               {
+                  base.context.msgStatus( "Transação Processada/Impressa!");
+               }
             }
          }
          if ( AV92flagPAF == 9 )
