@@ -815,6 +815,40 @@ namespace Tests
 			}
 		}
 
+		// rrextab for a client of group 9 also lists what the branch owes the client: the payables
+		// section's open total is the payable's 80.00, not the receivables' 150.00 left over.
+		[Fact]
+		public void StatementOfAGroup9ClientTotalsItsPayablesOnTheirOwn()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'POSTO', 'POSTO CENTRAL')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclisaldodv, dcliGrec) VALUES (5, 'TRANSPORTES SUL', 0, 9)");
+				Screen.Sql("INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rdoctipo, rtitdtemi, rtitdtven, rtitvrtit, rtitvrab, rtitaviso) VALUES (1, 500, 'A', 5, 'DP', '2026-12-01 00:00:00', '2030-12-31 00:00:00', 150, 150, 0)");
+				Screen.Sql("INSERT INTO ptit (ptitcod, ptitser, dforcod, rdoctipo, ptitdtemi, ptitdtven, ptitvrtit, ptitvrab, ptitcf) VALUES (900, 'A', 5, 'NF', '2026-12-01 00:00:00', '2030-12-31 00:00:00', 80, 80, 0)");
+				Started(context);
+				short destcod = 1, loja = 1;
+				int dclicod = 5, rtitcod = 0;
+				decimal pmora = 0;
+				DateTime dtF = new DateTime(2030, 12, 31);
+				string tipodoc = "99";
+				GXAsk.Type = prompt => "";
+				try
+				{
+					s.Run(() => new rrextab(context, -1, Model()).execute(ref destcod, ref dclicod, ref pmora, ref dtF, ref loja, ref tipodoc, ref rtitcod));
+				}
+				finally
+				{
+					GXAsk.Type = null;
+				}
+				string report = System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "rrextab.txt"));
+				string payables = report.Substring(report.IndexOf("\"Contas a Pagar\""));
+				Assert.Contains("\"80.00\"", payables);
+				Assert.DoesNotContain("\"150.00\"", payables);
+			}
+		}
+
 		// trtit's "Alteração" (wrtitaltera → prtitaltera): a title of the branch is found by
 		// number and series, and its new due date, situation and history are saved; the bank is
 		// kept when no new one is given.
