@@ -417,10 +417,7 @@ namespace GeneXus.Programs {
          GXt_char21 = "";
          GXt_char22 = "";
          GXt_int23 = 0;
-         // The flag read from the parameter is overwritten on the next line, so the credit check
-         // always runs.
          new pveparam(context, remoteHandle, base.context ).execute( ref  GXt_char13, ref  AV21Cred01, ref  GXt_char21, ref  GXt_char22, ref  GXt_int23) ;
-         AV21Cred01 = 1;
          if ( AV21Cred01 > 0 )
          {
             // pvecredito may change the sale total and the payment type by ref, so both are shown
