@@ -474,6 +474,8 @@ namespace GeneXus.Programs {
          // Any change to the net total resets the paid amount to it.
          AV50capvrpago = AV49capttliq;
          edtavCapvrpago.setValue( AV50capvrpago);
+         AV46troco = (decimal)(AV50capvrpago-AV49capttliq);
+         edtavTroco.setValue( AV46troco);
          // With no installments, the down payment tracks the net total less credit, never below
          // zero.
          if ( AV54capNrParc == 0 )
