@@ -468,6 +468,8 @@ namespace GeneXus.Programs {
          // Any edit of the total resets the paid amount to it, discarding an amount already typed.
          AV45capvrpago = AV42capttliq;
          this.edtavCapvrpago.setValue( AV45capvrpago );
+         AV162troco = (decimal)(AV45capvrpago-AV42capttliq);
+         this.edtavTroco.setValue( AV162troco );
          // With no installments the down payment is recomputed as in the payment step: the total
          // less return credit, floored at zero.
          if ( AV30capNrParc == 0 )
