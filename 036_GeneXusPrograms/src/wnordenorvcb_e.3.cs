@@ -135,10 +135,10 @@ namespace GeneXus.Programs
                               // The quantity starts at amount / unit price truncated to 3
                               // decimals. The loop then raises it in 0.001 steps until the
                               // truncated line total reaches the label amount.
-                              AV184qtde = NumberUtil.Trunc( AV215subtotal/ (decimal)(AV172prunit), 3);
+                              AV184qtde = ((AV172prunit == 0) ? AV184qtde : NumberUtil.Trunc( AV215subtotal/ (decimal)(AV172prunit), 3));
                               edtavQtde.setValue( AV184qtde );
                               AV148OK01 = 0;
-                              while ( AV148OK01 == 0 )
+                              while ( AV148OK01 == 0 && AV172prunit != 0 )
                               {
                                  // The line total is qty x price + AV77fatorPro, each truncated to
                                  // 4 decimals, and the sum is truncated to 2. Example: 12.50 /
@@ -162,7 +162,7 @@ namespace GeneXus.Programs
                               // Example: 10.01 at 20.00 gives 0.500 -> 10.00 and 0.501 -> 10.02.
                               // The quantity goes back to 0.500 and the subtotal becomes 10.00, so
                               // the subtotal never ends above the label.
-                              if ( AV216subtotal2 > AV215subtotal )
+                              if ( AV172prunit != 0 && AV216subtotal2 > AV215subtotal )
                               {
                                  AV184qtde = (decimal)(AV184qtde-.001m);
                                  edtavQtde.setValue( AV184qtde );
