@@ -55,9 +55,12 @@ namespace GeneXus.Programs {
 						AV101altPrUnit = 0;
 					}
 					// Discount is a percentage of the table price: table 50.00 and unit 40.00 give
-					// (50-40)*100/50 = 20. A table price of zero here would divide by zero, so
-					// this step relies on AV108prTab being nonzero.
-					AV109descto = (AV108prTab-AV34prunit)*100/ AV108prTab;
+					// (50-40)*100/50 = 20. A zero table price gives 0.
+					AV109descto = 0;
+					if ( AV108prTab != 0 )
+					{
+						AV109descto = (AV108prTab-AV34prunit)*100/ AV108prTab;
+					}
 					AV167desctoVr = AV108prTab-AV34prunit;
 					if ( ( AV158mgrDescto > 0 ) && ( AV109descto > AV158mgrDescto ) )
 					{
