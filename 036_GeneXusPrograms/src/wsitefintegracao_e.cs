@@ -781,17 +781,24 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Confirms (argument 1) and repeats until the client reports no pending transactions for
-      /// this date and fiscal number. It does nothing when confirmation is disabled.
+      /// this date and fiscal number, or the count stops falling. It does nothing when
+      /// confirmation is disabled.
       /// </summary>
       protected void S172( )
       {
          if ( AV86enviaCNF == 1 )
          {
             AV38ret2 = 1 ;
+            int pendAnterior = int.MaxValue ;
             while ( AV38ret2 > 0 )
             {
                AV132EldaNor.finalizatransacaositefinterativo(1, AV15xcFiscal, AV16xData, AV17xHora);
                AV38ret2 = (int)(AV132EldaNor.obtemquantidadetransacoespendentes(AV16xData, AV15xcFiscal)) ;
+               if ( AV38ret2 >= pendAnterior )
+               {
+                  break;
+               }
+               pendAnterior = AV38ret2 ;
             }
          }
       }
@@ -811,10 +818,16 @@ namespace GeneXus.Programs {
             context.DoAjaxRefresh();
             new pgeralog(context, remoteHandle, base.context).execute( "", AV150Pgmname, "Cancelando a última transação T.E.F. ...") ;
             AV38ret2 = 1 ;
+            int pendAnterior = int.MaxValue ;
             while ( AV38ret2 > 0 )
             {
                AV132EldaNor.finalizatransacaositefinterativo(0, AV15xcFiscal, AV16xData, AV17xHora);
                AV38ret2 = (int)(AV132EldaNor.obtemquantidadetransacoespendentes(AV16xData, AV15xcFiscal)) ;
+               if ( AV38ret2 >= pendAnterior )
+               {
+                  break;
+               }
+               pendAnterior = AV38ret2 ;
             }
             AV8xmsg = AV89quebraMSG + "Transação T.E.F. cancelada com sucesso !!!" ;
             edtavXmsg.setValue(AV8xmsg);
