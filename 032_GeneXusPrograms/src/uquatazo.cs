@@ -513,6 +513,12 @@ namespace GeneXus.Programs {
 			new psenhat(context, remoteHandle, base.context ).execute(ref  AV7usr, ref  AV10senha, ref  AV8usrnome, ref  AV11Ok01) ;
 			((com.genexus.ui.GUIObject) edtavUsr).setValue( (long)(AV7usr) );
 			((com.genexus.ui.GUIObject) edtavUsrnome).setValue( AV8usrnome );
+			// A failed password test clears the user to 0.
+			if ( AV11Ok01 == 0 )
+			{
+				AV7usr = 0;
+				((com.genexus.ui.GUIObject) edtavUsr).setValue( (long)(AV7usr) );
+			}
 			// Only a result of exactly 1 allows the change, which is stricter than the > 0 test
 			// used at login.
 			if ( AV11Ok01 == 1 )
