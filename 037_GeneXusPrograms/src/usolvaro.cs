@@ -478,6 +478,12 @@ namespace GeneXus.Programs {
 			new psenhat(context, remoteHandle, base.context ).execute( ref  AV8usr, ref  AV20senha, ref  AV12usrnome, ref  AV7OK01) ;
 			edtavUsr.setValue( AV8usr );
 			edtavUsrnome.setValue( AV12usrnome );
+			// A failed password test clears the user to 0, as the login does.
+			if ( AV7OK01 == 0 )
+			{
+				AV8usr = 0;
+				edtavUsr.setValue( AV8usr );
+			}
 			if ( AV7OK01 == 1 )
 			{
 				new wsenhaalt(context, remoteHandle, base.context ).execute( ref  AV8usr, ref  AV20senha, ref  AV21senha2) ;
