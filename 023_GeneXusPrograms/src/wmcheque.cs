@@ -314,6 +314,12 @@ namespace GeneXus.Programs {
 			new psenhat(context, remoteHandle, base.context ).execute( ref  AV7usr, ref  AV10senha, ref  AV8usrnome, ref  AV11Ok01) ;
 			edtavUsr.setValue( AV7usr );
 			edtavUsrnome.setValue( AV8usrnome );
+			// A failed password test clears the user to 0, as the login does.
+			if ( AV11Ok01 == 0 )
+			{
+				AV7usr = 0;
+				edtavUsr.setValue( AV7usr );
+			}
 			// Only an exact result of 1 allows the change, a stricter test than the login's "above
 			// 0".
 			if ( AV11Ok01 == 1 )
