@@ -343,6 +343,28 @@ namespace Tests
 			}
 		}
 
+		// ptef_processa "PROCESSA" of the cash order (no card document) while the caller still holds
+		// a receipt text of an earlier card sale: the procedure ends with no card error.
+		[Fact]
+		public void PlainSaleWithAnEarlierCardReceiptEnds()
+		{
+			using (Screen s = new Screen())
+			{
+				Environment.SetEnvironmentVariable("GX_DB", Path.Combine(s.Root, "gx.db"));
+				OrderOfOneItem(false);
+				string func = "PROCESSA", porta = "", doctipo = "DN", desc = "", nsu = "", aut = "", via1 = "VIA CLIENTE", via2 = "", ret = "", rep = "", msg = "";
+				short destcod = 3, impMod = 4, docTEF01 = 0, tef01 = 0, erroTEF09 = 0;
+				int pedido = 123;
+				decimal vrDoc = 0;
+				DateTime dth = DateTime.MinValue;
+				System.Threading.Thread run = new System.Threading.Thread(() => new ptef_processa(Context, -1, new com.genexus.ModelContext(typeof(ptef_processa))).execute(ref func, ref destcod, ref pedido, ref impMod, ref porta, ref vrDoc, ref doctipo, ref desc, ref docTEF01, ref nsu, ref aut, ref dth, ref via1, ref via2, ref ret, ref rep, ref msg, ref tef01, ref erroTEF09));
+				run.IsBackground = true;
+				run.Start();
+				Assert.True(run.Join(30000));
+				Assert.Equal(0, erroTEF09);
+			}
+		}
+
 		// Incluir (F2) of the sales screen opens the item window wnordenorvcb_e: P1 and 3*P2 typed one
 		// by one (each code a sale code of mps; pcritesps checks its stock through mpss) become the
 		// order's items; F8 closes it and the payment window wnordenorf_e opens, whose FINALIZAR (F9)
