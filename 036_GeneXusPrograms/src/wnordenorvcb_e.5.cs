@@ -153,7 +153,7 @@ namespace GeneXus.Programs {
             A29dufcod = W01AE3_A29dufcod[0];
             AV23capTP = A444capTP;
             // An item may be changed only when all of these hold: its type is not S, E or O; a
-            // type-2 point of sale needs lib01 <= 0; a type-1 point of sale needs lib01 == 0.
+            // type-2 point of sale needs lib01 <= 0; a type-1 point of sale needs lib01 != 0.
             // Otherwise the whole reload stops at the first blocked item.
             if ( ! ( ( StringUtil.StrCmp(A444capTP, "S") != 0 ) && ( StringUtil.StrCmp(A444capTP, "E") != 0 ) && ( StringUtil.StrCmp(A444capTP, "O") != 0 ) && ( ( StringUtil.StrCmp(A445capTPdv, "2") != 0 ) || ( AV106lib01 <= 0 ) ) && ( ( StringUtil.StrCmp(A445capTPdv, "1") != 0 ) || ( AV106lib01 != 0 ) ) ) )
             {

@@ -412,7 +412,7 @@ namespace GeneXus.Programs {
             }
          }
          // With no order open (99999999), any other entry is read as a table number taken from the
-         // 3rd character on. The client code is that number plus an offset: table 12 with the
+         // 2nd character on. The client code is that number plus an offset: table 12 with the
          // default offset of 5000 gives client 5012.
          if ( AV161pedido == 99999999 )
          {
