@@ -451,11 +451,11 @@ namespace GeneXus.Programs {
             AnyError = 1;
             setNextFocus( cmblfES);
          }
-         // pveuf sets AV11Ok01. The history check below reads that same flag, so a state that is
-         // not found also triggers the "history not registered" message whenever a history code is
-         // set.
+         // pveuf sets AV11Ok01. The history check below reads the flag kept from the history
+         // lookup in standaloneModal, taken before pveuf runs.
+         var okHis = AV11Ok01;
          new pveuf(context, remoteHandle, base.context ).execute( ref  A2169lfUF, ref  AV22dufnome, ref  AV11Ok01) ;
-         if ( ( AV11Ok01 == 0 ) && ( A2212lfCodHis > 0 ) )
+         if ( ( okHis == 0 ) && ( A2212lfCodHis > 0 ) )
          {
             pushError("Histórico Não Cadastrado!");
             AnyError = 1;
