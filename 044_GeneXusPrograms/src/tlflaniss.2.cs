@@ -576,12 +576,12 @@ namespace GeneXus.Programs {
          n8055lfProISSRetCSLL = false;
          A8054lfProISSRetIR = 0;
          n8054lfProISSRetIR = false;
-         // The IPI CT default comes from AV23lfProIPICT and the PIS tax table from the company's
-         // table, so a new line inherits these settings and does not start blank.
+         // The IPI CT default comes from AV23lfProIPICT and the PIS and COFINS tax tables from the
+         // company's tables, so a new line inherits these settings and does not start blank.
          A6436lfProIPICT = AV23lfProIPICT;
          A4178lfProBicm = 0;
          A7469lfProTabPIS = A6083dempTabPIS;
-         A7470lfProTabCOFINS = A6083dempTabPIS;
+         A7470lfProTabCOFINS = A6084dempTabCOFINS;
          A6708lfProPISvr = 0;
          A6709lfProCOFINSvr = 0;
          // The current value is copied to O, then to X, and then O is cleared. This is the same
