@@ -234,12 +234,13 @@ namespace GeneXus.Programs
 				AV14Ret = context.FileIOInstance.dfwnext();
 				AV14Ret = context.FileIOInstance.dfwclose();
 				// The access key is appended without quoting, so a key containing spaces becomes
-				// several arguments. The command line is built here but not run in this method.
+				// several arguments. Shell starts the program and returns at once, 0 when it started.
 				AV11parmExe = "RecuperarXML.exe " + AV10fnNFeID;
-				// The loop spins with no delay and no timeout, so the UI thread blocks until
-				// something else deletes the request file; if it is never removed, the form hangs
-				// here.
-				while ( FileUtil.FileExists( AV13arq) == 1 )
+				AV14Ret = (short)(GXUtil.Shell( AV11parmExe, 0));
+				// When the program started, the loop spins with no delay and no timeout, so the UI
+				// thread blocks until the program deletes the request file; when it could not be
+				// started, nothing waits.
+				while ( ( AV14Ret == 0 ) && ( FileUtil.FileExists( AV13arq) == 1 ) )
 				{
 				}
 			}
