@@ -657,8 +657,8 @@ namespace GeneXus.Programs {
          ((com.genexus.ui.GUIObject)edtavMes).setValue( AV20Mes );
          AV21Ano = (short)(edtavAno.getValue());
          ((com.genexus.ui.GUIObject)edtavAno).setValue( AV21Ano );
-         // There is no explicit cast here, unlike the same read in updateAttributes.
-         AV23validado059 = cmbavValidado059.getValue();
+         // The cast here matches the same read in updateAttributes.
+         AV23validado059 = (short)(cmbavValidado059.getValue());
          ((com.genexus.ui.GUIObject)cmbavValidado059).setValue( AV23validado059 );
       }
 
