@@ -1086,6 +1086,7 @@ namespace GeneXus.Programs {
                      }
                      if ( StringUtil.StrCmp(AV15xmlReader.Name, "dup") == 0 )
                      {
+                        AV15xmlReader.Read();
                         while ( StringUtil.StrCmp(AV15xmlReader.Name, "dup") != 0 )
                         {
                            // Each instalment is read by position: dVenc is expected right after
@@ -1261,6 +1262,7 @@ namespace GeneXus.Programs {
                                  AV78cbxdp12 = NumberUtil.Val( AV15xmlReader.Value, ".");
                               }
                            }
+                           AV15xmlReader.Read();
                            // The counter stops advancing once it reaches twelve, so it never picks
                            // a thirteenth slot.
                            if (!( AV62contdup < 12 ))
