@@ -205,9 +205,10 @@ namespace GeneXus.Programs
 				}
 				// Checks that the loop stopped on a different code and not at the end of the
 				// cursor.
-				if ( ( pr_default.getStatus(7) != 101 ) && ( T00B69_A180dforcod[0] == A180dforcod ) )
+				if ( ( pr_default.getStatus(7) != 101 ) && ( T00B69_A180dforcod[0] != A180dforcod ) )
 				{
 					RcdFound34 = 1;
+					A180dforcod = T00B69_A180dforcod[0];
 				}
 			}
 			pr_default.close(7);
@@ -229,9 +230,10 @@ namespace GeneXus.Programs
 				}
 				// Checks that the loop stopped on a different code and not at the end of the
 				// cursor.
-				if ( ( pr_default.getStatus(8) != 101 ) && ( T00B610_A180dforcod[0] == A180dforcod ) )
+				if ( ( pr_default.getStatus(8) != 101 ) && ( T00B610_A180dforcod[0] != A180dforcod ) )
 				{
 					RcdFound34 = 1;
+					A180dforcod = T00B610_A180dforcod[0];
 				}
 			}
 			pr_default.close(8);
