@@ -1962,6 +1962,7 @@ namespace GeneXus.Programs {
 		protected void AfterConfirm9R534( )
 		{
 			new pdtsrvh(context, remoteHandle, base.context ).execute( ref  A8173dIBGEdtalt) ;
+			n8173dIBGEdtalt = false ;
 		}
 
 		protected void BeforeInsert9R534( )
