@@ -2240,7 +2240,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Finds the next plate greater than the current one (cursor 4, TOP 1 ordered ascending). The
-      /// loop skips rows equal to the current plate. Only the plate column is read; the caller
+      /// loop skips rows not greater than the current plate. Only the plate column is read; the caller
       /// loads the full record with getByPrimaryKey.
       /// </summary>
       protected void move_next( )
@@ -2249,12 +2249,13 @@ namespace GeneXus.Programs {
          pr_default.execute(4, new Object[] {A8607dVplaca});
          if ( pr_default.getStatus(4) != 101 )
          {
-            while ( ( pr_default.getStatus(4) != 101 ) && ( StringUtil.StrCmp(T009W6_A8607dVplaca[0], A8607dVplaca) == 0 ) )
+            while ( ( pr_default.getStatus(4) != 101 ) && ( StringUtil.StrCmp(T009W6_A8607dVplaca[0], A8607dVplaca) <= 0 ) )
             {
                pr_default.readNext(4);
             }
-            if ( ( pr_default.getStatus(4) != 101 ) && ( StringUtil.StrCmp(T009W6_A8607dVplaca[0], A8607dVplaca) == 0 ) )
+            if ( ( pr_default.getStatus(4) != 101 ) && ( StringUtil.StrCmp(T009W6_A8607dVplaca[0], A8607dVplaca) > 0 ) )
             {
+               A8607dVplaca = T009W6_A8607dVplaca[0];
                RcdFound552 = 1;
             }
          }
@@ -2270,12 +2271,13 @@ namespace GeneXus.Programs {
          pr_default.execute(5, new Object[] {A8607dVplaca});
          if ( pr_default.getStatus(5) != 101 )
          {
-            while ( ( pr_default.getStatus(5) != 101 ) && ( StringUtil.StrCmp(T009W7_A8607dVplaca[0], A8607dVplaca) == 0 ) )
+            while ( ( pr_default.getStatus(5) != 101 ) && ( StringUtil.StrCmp(T009W7_A8607dVplaca[0], A8607dVplaca) >= 0 ) )
             {
                pr_default.readNext(5);
             }
-            if ( ( pr_default.getStatus(5) != 101 ) && ( StringUtil.StrCmp(T009W7_A8607dVplaca[0], A8607dVplaca) == 0 ) )
+            if ( ( pr_default.getStatus(5) != 101 ) && ( StringUtil.StrCmp(T009W7_A8607dVplaca[0], A8607dVplaca) < 0 ) )
             {
+               A8607dVplaca = T009W7_A8607dVplaca[0];
                RcdFound552 = 1;
             }
          }
@@ -2427,7 +2429,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// First record: cursor 9 opens on the current plate. The whole record comes from
+      /// First record: cursor 9 opens on the smallest plate. The whole record comes from
       /// getByPrimaryKey afterwards.
       /// </summary>
       public override void btn_first( )
@@ -2907,11 +2909,12 @@ namespace GeneXus.Programs {
 
       public void ScanStart9W552( )
       {
-         pr_default.execute(9, new Object[] {A8607dVplaca});
+         pr_default.execute(9, new Object[] {});
          RcdFound552 = 0;
          if ( pr_default.getStatus(9) != 101 )
          {
             RcdFound552 = 1;
+            A8607dVplaca = T009W11_A8607dVplaca[0];
          }
       }
 
@@ -2922,6 +2925,7 @@ namespace GeneXus.Programs {
          if ( pr_default.getStatus(9) != 101 )
          {
             RcdFound552 = 1;
+            A8607dVplaca = T009W11_A8607dVplaca[0];
          }
       }
 
@@ -3651,7 +3655,6 @@ namespace GeneXus.Programs {
          };
          Object[] prmT009W11;
          prmT009W11 = new Object[] {
-         new ParDef("@A8607dVplaca",GXType.Char,7,0)
          };
          def= new CursorDef[] {
              new CursorDef("T009W2", "SELECT [A8607dVplaca], [A8609dVPrntrc], [A8608dVPnome], [A8611dVPtipoFJ], [A8605dVPcnpjcpf], [A8606dVPIE], [A8613dVPuf], [A8612dVPtpProp], [A8632dVrpl], [A8638dVusr], [A8604dVnome], [A8614dVrntrc], [A8601dVciot], [A8615dVtara], [A8598dVcapKG], [A8599dVcapM3], [A8610dVPropriedade], [A8602dVCnome], [A8600dVCcpf], [A8637dVUF], [A8636dVtpRod], [A8635dVtpCar], [A8634dVtipoVeiculo], [A8625dVpar1], [A8626dVpar2], [A8627dVpar3], [A8628dVpar4], [A8629dVpar5], [A8630dVpar6], [A8631dVpar7], [A8633dVrpl2], [A8624dVdtalt] FROM [dVeiculo] WITH (UPDLOCK) WHERE [A8607dVplaca] = @A8607dVplaca ",true, GxErrorMask.GX_NOMASK, false, this,prmT009W2,1, GxCacheFrequency.OFF ,true,false )
@@ -3663,7 +3666,7 @@ namespace GeneXus.Programs {
              ,new CursorDef("T009W8", "INSERT INTO [dVeiculo]([A8607dVplaca], [A8609dVPrntrc], [A8608dVPnome], [A8611dVPtipoFJ], [A8605dVPcnpjcpf], [A8606dVPIE], [A8613dVPuf], [A8612dVPtpProp], [A8632dVrpl], [A8638dVusr], [A8604dVnome], [A8614dVrntrc], [A8601dVciot], [A8615dVtara], [A8598dVcapKG], [A8599dVcapM3], [A8610dVPropriedade], [A8602dVCnome], [A8600dVCcpf], [A8637dVUF], [A8636dVtpRod], [A8635dVtpCar], [A8634dVtipoVeiculo], [A8625dVpar1], [A8626dVpar2], [A8627dVpar3], [A8628dVpar4], [A8629dVpar5], [A8630dVpar6], [A8631dVpar7], [A8633dVrpl2], [A8624dVdtalt]) VALUES(@A8607dVplaca, @A8609dVPrntrc, @A8608dVPnome, @A8611dVPtipoFJ, @A8605dVPcnpjcpf, @A8606dVPIE, @A8613dVPuf, @A8612dVPtpProp, @A8632dVrpl, @A8638dVusr, @A8604dVnome, @A8614dVrntrc, @A8601dVciot, @A8615dVtara, @A8598dVcapKG, @A8599dVcapM3, @A8610dVPropriedade, @A8602dVCnome, @A8600dVCcpf, @A8637dVUF, @A8636dVtpRod, @A8635dVtpCar, @A8634dVtipoVeiculo, @A8625dVpar1, @A8626dVpar2, @A8627dVpar3, @A8628dVpar4, @A8629dVpar5, @A8630dVpar6, @A8631dVpar7, @A8633dVrpl2, @A8624dVdtalt)", GxErrorMask.GX_NOMASK, prmT009W8)
              ,new CursorDef("T009W9", "UPDATE [dVeiculo] SET [A8609dVPrntrc]=@A8609dVPrntrc, [A8608dVPnome]=@A8608dVPnome, [A8611dVPtipoFJ]=@A8611dVPtipoFJ, [A8605dVPcnpjcpf]=@A8605dVPcnpjcpf, [A8606dVPIE]=@A8606dVPIE, [A8613dVPuf]=@A8613dVPuf, [A8612dVPtpProp]=@A8612dVPtpProp, [A8632dVrpl]=@A8632dVrpl, [A8638dVusr]=@A8638dVusr, [A8604dVnome]=@A8604dVnome, [A8614dVrntrc]=@A8614dVrntrc, [A8601dVciot]=@A8601dVciot, [A8615dVtara]=@A8615dVtara, [A8598dVcapKG]=@A8598dVcapKG, [A8599dVcapM3]=@A8599dVcapM3, [A8610dVPropriedade]=@A8610dVPropriedade, [A8602dVCnome]=@A8602dVCnome, [A8600dVCcpf]=@A8600dVCcpf, [A8637dVUF]=@A8637dVUF, [A8636dVtpRod]=@A8636dVtpRod, [A8635dVtpCar]=@A8635dVtpCar, [A8634dVtipoVeiculo]=@A8634dVtipoVeiculo, [A8625dVpar1]=@A8625dVpar1, [A8626dVpar2]=@A8626dVpar2, [A8627dVpar3]=@A8627dVpar3, [A8628dVpar4]=@A8628dVpar4, [A8629dVpar5]=@A8629dVpar5, [A8630dVpar6]=@A8630dVpar6, [A8631dVpar7]=@A8631dVpar7, [A8633dVrpl2]=@A8633dVrpl2, [A8624dVdtalt]=@A8624dVdtalt  WHERE [A8607dVplaca] = @A8607dVplaca", GxErrorMask.GX_NOMASK, prmT009W9)
              ,new CursorDef("T009W10", "DELETE FROM [dVeiculo]  WHERE [A8607dVplaca] = @A8607dVplaca", GxErrorMask.GX_NOMASK, prmT009W10)
-             ,new CursorDef("T009W11", "SELECT [A8607dVplaca] FROM [dVeiculo] WITH (NOLOCK) WHERE [A8607dVplaca] = @A8607dVplaca ",true, GxErrorMask.GX_NOMASK, false, this,prmT009W11,1, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("T009W11", "SELECT [A8607dVplaca] FROM [dVeiculo] WITH (NOLOCK) ORDER BY [A8607dVplaca] ",true, GxErrorMask.GX_NOMASK, false, this,prmT009W11,1, GxCacheFrequency.OFF ,true,false )
           };
        }
     }
