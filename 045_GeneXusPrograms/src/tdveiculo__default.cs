@@ -158,7 +158,6 @@ namespace GeneXus.Programs {
 				} ;
 				Object[] prmT009W11;
 				prmT009W11 = new Object[] {
-				new Object[] {"@dVplaca",SqlDbType.Char,7,0}
 				} ;
 				// The UPDLOCK read (T009W2) takes an update lock on the plate's row, which is held
 				// for the surrounding transaction. It is the read to use before updating or
@@ -168,12 +167,12 @@ namespace GeneXus.Programs {
 					,new GeneXus.Data.NTier.ADO.CursorDef("T009W3", "SELECT [dVplaca], [dVPrntrc], [dVPnome], [dVPtipoFJ], [dVPcnpjcpf], [dVPIE], [dVPuf], [dVPtpProp], [dVrpl], [dVusr], [dVnome], [dVrntrc], [dVciot], [dVtara], [dVcapKG], [dVcapM3], [dVPropriedade], [dVCnome], [dVCcpf], [dVUF], [dVtpRod], [dVtpCar], [dVtipoVeiculo], [dVpar1], [dVpar2], [dVpar3], [dVpar4], [dVpar5], [dVpar6], [dVpar7], [dVrpl2], [dVdtalt] FROM [dVeiculo] WITH (NOLOCK) WHERE [dVplaca] = @dVplaca ",true, GxErrorMask.GX_NOMASK, false, this,prmT009W3,1,0,true,true )
 					,new GeneXus.Data.NTier.ADO.CursorDef("T009W4", "SELECT TM1.[dVplaca], TM1.[dVPrntrc], TM1.[dVPnome], TM1.[dVPtipoFJ], TM1.[dVPcnpjcpf], TM1.[dVPIE], TM1.[dVPuf], TM1.[dVPtpProp], TM1.[dVrpl], TM1.[dVusr], TM1.[dVnome], TM1.[dVrntrc], TM1.[dVciot], TM1.[dVtara], TM1.[dVcapKG], TM1.[dVcapM3], TM1.[dVPropriedade], TM1.[dVCnome], TM1.[dVCcpf], TM1.[dVUF], TM1.[dVtpRod], TM1.[dVtpCar], TM1.[dVtipoVeiculo], TM1.[dVpar1], TM1.[dVpar2], TM1.[dVpar3], TM1.[dVpar4], TM1.[dVpar5], TM1.[dVpar6], TM1.[dVpar7], TM1.[dVrpl2], TM1.[dVdtalt] FROM [dVeiculo] TM1 WITH (NOLOCK) WHERE TM1.[dVplaca] = @dVplaca ORDER BY TM1.[dVplaca]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT009W4,1,0,true,true )
 					,new GeneXus.Data.NTier.ADO.CursorDef("T009W5", "SELECT [dVplaca] FROM [dVeiculo] WITH (NOLOCK) WHERE [dVplaca] = @dVplaca  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT009W5,1,0,true,true )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T009W6", "SELECT TOP 1 [dVplaca] FROM [dVeiculo] WITH (NOLOCK) WHERE [dVplaca] = @dVplaca ORDER BY [dVplaca]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT009W6,1,0,true,true )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T009W7", "SELECT TOP 1 [dVplaca] FROM [dVeiculo] WITH (NOLOCK) WHERE [dVplaca] = @dVplaca ORDER BY [dVplaca] DESC  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT009W7,1,0,true,true )
+					,new GeneXus.Data.NTier.ADO.CursorDef("T009W6", "SELECT TOP 1 [dVplaca] FROM [dVeiculo] WITH (NOLOCK) WHERE ( [dVplaca] > @dVplaca) ORDER BY [dVplaca]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT009W6,1,0,true,true )
+					,new GeneXus.Data.NTier.ADO.CursorDef("T009W7", "SELECT TOP 1 [dVplaca] FROM [dVeiculo] WITH (NOLOCK) WHERE ( [dVplaca] < @dVplaca) ORDER BY [dVplaca] DESC  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT009W7,1,0,true,true )
 					,new GeneXus.Data.NTier.ADO.CursorDef("T009W8", "INSERT INTO [dVeiculo]([dVplaca], [dVPrntrc], [dVPnome], [dVPtipoFJ], [dVPcnpjcpf], [dVPIE], [dVPuf], [dVPtpProp], [dVrpl], [dVusr], [dVnome], [dVrntrc], [dVciot], [dVtara], [dVcapKG], [dVcapM3], [dVPropriedade], [dVCnome], [dVCcpf], [dVUF], [dVtpRod], [dVtpCar], [dVtipoVeiculo], [dVpar1], [dVpar2], [dVpar3], [dVpar4], [dVpar5], [dVpar6], [dVpar7], [dVrpl2], [dVdtalt]) VALUES(@dVplaca, @dVPrntrc, @dVPnome, @dVPtipoFJ, @dVPcnpjcpf, @dVPIE, @dVPuf, @dVPtpProp, @dVrpl, @dVusr, @dVnome, @dVrntrc, @dVciot, @dVtara, @dVcapKG, @dVcapM3, @dVPropriedade, @dVCnome, @dVCcpf, @dVUF, @dVtpRod, @dVtpCar, @dVtipoVeiculo, @dVpar1, @dVpar2, @dVpar3, @dVpar4, @dVpar5, @dVpar6, @dVpar7, @dVrpl2, @dVdtalt)", GxErrorMask.GX_NOMASK,prmT009W8)
 					,new GeneXus.Data.NTier.ADO.CursorDef("T009W9", "UPDATE [dVeiculo] SET [dVPrntrc]=@dVPrntrc, [dVPnome]=@dVPnome, [dVPtipoFJ]=@dVPtipoFJ, [dVPcnpjcpf]=@dVPcnpjcpf, [dVPIE]=@dVPIE, [dVPuf]=@dVPuf, [dVPtpProp]=@dVPtpProp, [dVrpl]=@dVrpl, [dVusr]=@dVusr, [dVnome]=@dVnome, [dVrntrc]=@dVrntrc, [dVciot]=@dVciot, [dVtara]=@dVtara, [dVcapKG]=@dVcapKG, [dVcapM3]=@dVcapM3, [dVPropriedade]=@dVPropriedade, [dVCnome]=@dVCnome, [dVCcpf]=@dVCcpf, [dVUF]=@dVUF, [dVtpRod]=@dVtpRod, [dVtpCar]=@dVtpCar, [dVtipoVeiculo]=@dVtipoVeiculo, [dVpar1]=@dVpar1, [dVpar2]=@dVpar2, [dVpar3]=@dVpar3, [dVpar4]=@dVpar4, [dVpar5]=@dVpar5, [dVpar6]=@dVpar6, [dVpar7]=@dVpar7, [dVrpl2]=@dVrpl2, [dVdtalt]=@dVdtalt  WHERE [dVplaca] = @dVplaca", GxErrorMask.GX_NOMASK,prmT009W9)
 					,new GeneXus.Data.NTier.ADO.CursorDef("T009W10", "DELETE FROM [dVeiculo]  WHERE [dVplaca] = @dVplaca", GxErrorMask.GX_NOMASK,prmT009W10)
-					,new GeneXus.Data.NTier.ADO.CursorDef("T009W11", "SELECT [dVplaca] FROM [dVeiculo] WITH (NOLOCK) WHERE [dVplaca] = @dVplaca ORDER BY [dVplaca]  OPTION (FAST 100)",true, GxErrorMask.GX_NOMASK, false, this,prmT009W11,100,0,true,true )
+					,new GeneXus.Data.NTier.ADO.CursorDef("T009W11", "SELECT [dVplaca] FROM [dVeiculo] WITH (NOLOCK) ORDER BY [dVplaca]  OPTION (FAST 100)",true, GxErrorMask.GX_NOMASK, false, this,prmT009W11,100,0,true,true )
 				};
 			}
 		}
@@ -312,9 +311,8 @@ namespace GeneXus.Programs {
 						case 4 :
 							((string[]) buf[0])[0] = rslt.getString(1, 7) ;
 							break;
-						// The TOP 1 descending lookup (T009W7). Because the WHERE clause pins a
-						// single plate, it returns the same row as case 4 when that row exists,
-						// and nothing otherwise.
+						// The TOP 1 descending lookup (T009W7). It returns the nearest lower
+						// plate, and nothing when there is none.
 						case 5 :
 							((string[]) buf[0])[0] = rslt.getString(1, 7) ;
 							break;
@@ -335,7 +333,8 @@ namespace GeneXus.Programs {
 		                           GeneXus.Data.NTier.IFieldSetter stmt ,
 		                           Object[] parms )
 		{
-			// Every cursor except 6 and 7 takes just the plate as its single parameter.
+			// Every cursor except 6, 7 and 9 takes just the plate as its single parameter; the scan
+			// (9) takes none.
 			switch ( cursor )
 			{
 						case 0 :
@@ -439,9 +438,6 @@ namespace GeneXus.Programs {
 						// The delete is keyed only by the plate. A plate with no row deletes
 						// nothing.
 						case 8 :
-							stmt.SetParameter(1, (string)parms[0]);
-							break;
-						case 9 :
 							stmt.SetParameter(1, (string)parms[0]);
 							break;
 			}
