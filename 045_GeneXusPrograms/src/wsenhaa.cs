@@ -442,14 +442,15 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The exitExecuted flag is set only once, but the steps after it run on every call.
+      /// The exitExecuted flag is set only once, and the steps after it run only on the first call.
       /// </summary>
       public override void cleanup( )
       {
-         if ( ! exitExecuted )
+         if ( exitExecuted )
          {
-            exitExecuted = true;
+            return;
          }
+         exitExecuted = true;
          stopThreads();
          CloseOpenCursors();
          com.genexus.Application.cleanup(base.context, this, remoteHandle);
