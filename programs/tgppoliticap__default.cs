@@ -116,7 +116,6 @@ namespace GeneXus.Programs {
             };
             Object[] prmT004415;
             prmT004415 = new Object[] {
-            new Object[] {"@A2635gpPdcli",SqlDbType.Int,0,0}
             };
             Object[] prmT004416;
             prmT004416 = new Object[] {
@@ -199,7 +198,7 @@ namespace GeneXus.Programs {
                ,new CursorDef("T004412", "INSERT INTO [gpPol]([gpP2rpl], [gpPdcliN2], [gpPobs], [gpPdtval], [gpPativo], [gpPpar1], [gpPpar2], [gpPpar3], [gpPpar4], [gpPdcli]) VALUES(@A7623gpP2rpl, @A6341gpPdcliN2, @A4886gpPobs, @A7592gpPdtval, @A7593gpPativo, @A7594gpPpar1, @A7595gpPpar2, @A7596gpPpar3, @A7618gpPpar4, @A2635gpPdcli)", GxErrorMask.GX_NOMASK,prmT004412)
                ,new CursorDef("T004413", "UPDATE [gpPol] SET [gpP2rpl]=@A7623gpP2rpl, [gpPdcliN2]=@A6341gpPdcliN2, [gpPobs]=@A4886gpPobs, [gpPdtval]=@A7592gpPdtval, [gpPativo]=@A7593gpPativo, [gpPpar1]=@A7594gpPpar1, [gpPpar2]=@A7595gpPpar2, [gpPpar3]=@A7596gpPpar3, [gpPpar4]=@A7618gpPpar4  WHERE [gpPdcli] = @A2635gpPdcli", GxErrorMask.GX_NOMASK,prmT004413)
                ,new CursorDef("T004414", "DELETE FROM [gpPol]  WHERE [gpPdcli] = @A2635gpPdcli", GxErrorMask.GX_NOMASK,prmT004414)
-               ,new CursorDef("T004415", "SELECT [gpPdcli] FROM [gpPol] WITH (NOLOCK) WHERE [gpPdcli] = @A2635gpPdcli ORDER BY [gpPdcli]",true, GxErrorMask.GX_NOMASK, false, this,prmT004415,100,0,true,false )
+               ,new CursorDef("T004415", "SELECT [gpPdcli] FROM [gpPol] WITH (NOLOCK) ORDER BY [gpPdcli]",true, GxErrorMask.GX_NOMASK, false, this,prmT004415,100,0,true,false )
                ,new CursorDef("T004416", "SELECT TM1.[gpPdcli], TM1.[gpPusr], TM1.[gpPrpl], TM1.[gpPdescto], T2.[mpronome], TM1.[gpPprven], T2.[mproprven], TM1.[gpPdtalt], TM1.[gpPHloc], TM1.[gpPHcid], TM1.[gpPHuf], TM1.[gpPHano], TM1.[gpPHhis], TM1.[gpPHhis2], TM1.[gpPdtval2], TM1.[gpPativo2], TM1.[gpPpar10], TM1.[gpPpar11], TM1.[gpPpar12], TM1.[gpPpar13], T2.[mproprcus], TM1.[gpPmprocod] FROM [gpPolP] TM1 LEFT JOIN [mpro] T2 ON T2.[mprocod] = TM1.[gpPmprocod] WHERE TM1.[gpPdcli] = @A2635gpPdcli AND TM1.[gpPmprocod] = @A2637gpPmprocod ORDER BY TM1.[gpPdcli], TM1.[gpPmprocod]",true, GxErrorMask.GX_NOMASK, false, this,prmT004416,100,0,true,false )
                ,new CursorDef("T004417", "SELECT [gpPdcli], [gpPmprocod] FROM [gpPolP] WITH (NOLOCK) WHERE [gpPdcli] = @A2635gpPdcli AND [gpPmprocod] = @A2637gpPmprocod",true, GxErrorMask.GX_NOMASK, false, this,prmT004417,1,0,true,true )
                ,new CursorDef("T004418", "INSERT INTO [gpPolP]([gpPdcli], [gpPusr], [gpPrpl], [gpPdescto], [gpPprven], [gpPdtalt], [gpPHloc], [gpPHcid], [gpPHuf], [gpPHano], [gpPHhis], [gpPHhis2], [gpPdtval2], [gpPativo2], [gpPpar10], [gpPpar11], [gpPpar12], [gpPpar13], [gpPmprocod]) VALUES(@A2635gpPdcli, @A2643gpPusr, @A4124gpPrpl, @A2641gpPdescto, @A2639gpPprven, @A2642gpPdtalt, @A2986gpPHloc, @A2987gpPHcid, @A2988gpPHuf, @A2989gpPHano, @A2990gpPHhis, @A2991gpPHhis2, @A7616gpPdtval2, @A7617gpPativo2, @A7619gpPpar10, @A7620gpPpar11, @A7621gpPpar12, @A7622gpPpar13, @A2637gpPmprocod)", GxErrorMask.GX_NOMASK,prmT004418)

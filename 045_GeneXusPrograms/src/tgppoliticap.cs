@@ -1615,15 +1615,16 @@ namespace GeneXus.Programs {
          pr_default.execute(8, new Object[] {A2635gpPdcli});
          if ( (pr_default.getStatus(8) != 101) )
          {
-            // The cursor is positioned at the current key, and rows with that same key are
-            // skipped, leaving the next different customer. RcdFound274 stays 0 when the end is
+            // The cursor returns the nearest greater customer (rows with the current key are
+            // skipped), which becomes the current one. RcdFound274 stays 0 when the end is
             // reached.
             while ( ( pr_default.getStatus(8) != 101 ) && ( T004410_A2635gpPdcli[0] == A2635gpPdcli ) )
             {
                pr_default.readNext(8);
             }
-            if ( ( pr_default.getStatus(8) != 101 ) && ( T004410_A2635gpPdcli[0] == A2635gpPdcli ) )
+            if ( (pr_default.getStatus(8) != 101) )
             {
+               A2635gpPdcli = T004410_A2635gpPdcli[0] ;
                RcdFound274 = 1;
             }
          }
@@ -1640,8 +1641,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(9);
             }
-            if ( ( pr_default.getStatus(9) != 101 ) && ( T004411_A2635gpPdcli[0] == A2635gpPdcli ) )
+            if ( (pr_default.getStatus(9) != 101) )
             {
+               A2635gpPdcli = T004411_A2635gpPdcli[0] ;
                RcdFound274 = 1;
             }
          }
@@ -2300,11 +2302,12 @@ namespace GeneXus.Programs {
 
       public void ScanStart44274( )
       {
-         pr_default.execute(13, new Object[] {A2635gpPdcli});
+         pr_default.execute(13, new Object[] {});
          RcdFound274 = 0;
          if ( (pr_default.getStatus(13) != 101) )
          {
             RcdFound274 = 1;
+            A2635gpPdcli = T004415_A2635gpPdcli[0] ;
          }
       }
 
@@ -2315,6 +2318,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(13) != 101) )
          {
             RcdFound274 = 1;
+            A2635gpPdcli = T004415_A2635gpPdcli[0] ;
          }
       }
 
