@@ -122,8 +122,6 @@ namespace GeneXus.Programs {
             };
             Object[] prmT00B413;
             prmT00B413 = new Object[] {
-            new Object[] {"@A2635gpPdcli",SqlDbType.Int,0,0}
-            ,new Object[] {"@A2637gpPmprocod",SqlDbType.VarChar,0,0}
             };
             def= new CursorDef[] {
                 new CursorDef("T00B42", "SELECT [gpPusr], [gpPrpl], [gpPprven], [gpPdescto], [gpPdtalt], [gpPHloc], [gpPHcid], [gpPHuf], [gpPHano], [gpPHhis], [gpPHhis2], [gpPdtval2], [gpPativo2], [gpPpar10], [gpPpar11], [gpPpar12], [gpPpar13], [gpPdcli], [gpPmprocod] FROM [gpPolP] WITH (UPDLOCK) WHERE [gpPdcli] = @A2635gpPdcli AND [gpPmprocod] = @A2637gpPmprocod",true, GxErrorMask.GX_NOMASK, false, this,prmT00B42,1,0,true,true )
@@ -137,7 +135,7 @@ namespace GeneXus.Programs {
                ,new CursorDef("T00B410", "INSERT INTO [gpPolP]([gpPusr], [gpPrpl], [gpPprven], [gpPdescto], [gpPdtalt], [gpPHloc], [gpPHcid], [gpPHuf], [gpPHano], [gpPHhis], [gpPHhis2], [gpPdtval2], [gpPativo2], [gpPpar10], [gpPpar11], [gpPpar12], [gpPpar13], [gpPdcli], [gpPmprocod]) VALUES(@A2643gpPusr, @A4124gpPrpl, @A2639gpPprven, @A2641gpPdescto, @A2642gpPdtalt, @A2986gpPHloc, @A2987gpPHcid, @A2988gpPHuf, @A2989gpPHano, @A2990gpPHhis, @A2991gpPHhis2, @A7616gpPdtval2, @A7617gpPativo2, @A7619gpPpar10, @A7620gpPpar11, @A7621gpPpar12, @A7622gpPpar13, @A2635gpPdcli, @A2637gpPmprocod)", GxErrorMask.GX_NOMASK,prmT00B410)
                ,new CursorDef("T00B411", "UPDATE [gpPolP] SET [gpPusr]=@A2643gpPusr, [gpPrpl]=@A4124gpPrpl, [gpPprven]=@A2639gpPprven, [gpPdescto]=@A2641gpPdescto, [gpPdtalt]=@A2642gpPdtalt, [gpPHloc]=@A2986gpPHloc, [gpPHcid]=@A2987gpPHcid, [gpPHuf]=@A2988gpPHuf, [gpPHano]=@A2989gpPHano, [gpPHhis]=@A2990gpPHhis, [gpPHhis2]=@A2991gpPHhis2, [gpPdtval2]=@A7616gpPdtval2, [gpPativo2]=@A7617gpPativo2, [gpPpar10]=@A7619gpPpar10, [gpPpar11]=@A7620gpPpar11, [gpPpar12]=@A7621gpPpar12, [gpPpar13]=@A7622gpPpar13  WHERE [gpPdcli] = @A2635gpPdcli AND [gpPmprocod] = @A2637gpPmprocod", GxErrorMask.GX_NOMASK,prmT00B411)
                ,new CursorDef("T00B412", "DELETE FROM [gpPolP]  WHERE [gpPdcli] = @A2635gpPdcli AND [gpPmprocod] = @A2637gpPmprocod", GxErrorMask.GX_NOMASK,prmT00B412)
-               ,new CursorDef("T00B413", "SELECT [gpPdcli], [gpPmprocod] FROM [gpPolP] WITH (NOLOCK) WHERE [gpPdcli] = @A2635gpPdcli AND [gpPmprocod] = @A2637gpPmprocod ORDER BY [gpPdcli], [gpPmprocod]",true, GxErrorMask.GX_NOMASK, false, this,prmT00B413,100,0,true,false )
+               ,new CursorDef("T00B413", "SELECT [gpPdcli], [gpPmprocod] FROM [gpPolP] WITH (NOLOCK) ORDER BY [gpPdcli], [gpPmprocod]",true, GxErrorMask.GX_NOMASK, false, this,prmT00B413,100,0,true,false )
             };
          }
       }

@@ -1895,11 +1895,13 @@ namespace GeneXus.Programs
 		public void ScanStartB4275( )
 		{
 			/* Using cursor T00B413 */
-			pr_default.execute(11, new Object[] {A2635gpPdcli, A2637gpPmprocod});
+			pr_default.execute(11, new Object[] {});
 			RcdFound275 = 0;
 			if ( (pr_default.getStatus(11) != 101) )
 			{
 				RcdFound275 = 1;
+				A2635gpPdcli = T00B413_A2635gpPdcli[0];
+				A2637gpPmprocod = T00B413_A2637gpPmprocod[0];
 			}
 		}
 
@@ -1910,6 +1912,8 @@ namespace GeneXus.Programs
 			if ( (pr_default.getStatus(11) != 101) )
 			{
 				RcdFound275 = 1;
+				A2635gpPdcli = T00B413_A2635gpPdcli[0];
+				A2637gpPmprocod = T00B413_A2637gpPmprocod[0];
 			}
 		}
 
