@@ -654,5 +654,30 @@ namespace Tests
 				Assert.Equal("2|5|7", string.Join("|", Scalar(context, "SELECT gpPHano FROM gpPolP WHERE gpPdcli = 40 AND gpPmprocod = 'GASOLINA'"), Scalar(context, "SELECT gpPprven FROM gpPolP WHERE gpPdcli = 40"), Scalar(context, "SELECT gpPusr FROM gpPolP WHERE gpPdcli = 40")));
 			}
 		}
+
+		// The vehicle screen (tdveiculo), opened on the middle one of three plates, steps to the
+		// next and the previous plate, and to the last and the first.
+		[Fact]
+		public void VehiclesAreSteppedInPlateOrder()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Login(context);
+				foreach (string row in new[] { "AAA1111", "BBB2222", "CCC3333" })
+					Scalar(context, "INSERT INTO dVeiculo (dVplaca, dVnome) VALUES (@p0, @p1)", row, "V" + row);
+				string placa = "BBB2222", mode = "UPD";
+				s.Run(() => new tdveiculo(context, -1, new ModelContext(typeof(TelmerelTests))).execute(ref placa, ref mode), v =>
+				{
+					foreach (string[] step in new[] { new[] { "bttBtn_next1", "CCC3333" }, new[] { "bttBtn_previ1", "BBB2222" }, new[] { "bttBtn_previ1", "AAA1111" }, new[] { "bttBtn_last1", "CCC3333" }, new[] { "bttBtn_first1", "AAA1111" } })
+					{
+						v.DispatchAction(Screen.Get<IGXButton>(v, step[0]));
+						Assert.Equal(step[1], Screen.Get<GUIObjectString>(v, "edtdVplaca").getValue());
+						Assert.Equal("V" + step[1], Screen.Get<GUIObjectString>(v, "edtdVnome").getValue().Trim());
+					}
+					v.cleanup();
+				});
+			}
+		}
 	}
 }
