@@ -679,5 +679,35 @@ namespace Tests
 				});
 			}
 		}
+		// The price policy screen (tgppoliticap, level 3 on "POLITICA"), opened on the middle one
+		// of three customers, steps to the next and the previous customer, and to the last and the
+		// first.
+		[Fact]
+		public void PricePoliciesAreSteppedInCustomerOrder()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				short modo = 1, usr = 7;
+				string modulo = "", maquina = "", p01 = "", p02 = "";
+				new pglobal(context, -1, new ModelContext(typeof(TelmerelTests))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				foreach (int row in new[] { 10, 20, 30 })
+					Scalar(context, "INSERT INTO gpPol (gpPdcli, gpPdcliN2, gpPobs) VALUES (@p0, @p1, @p2)", row, "CLIENTE " + row, "OBS " + row);
+				Scalar(context, "INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('POLITICA', 0)");
+				Scalar(context, "INSERT INTO RGOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (7, 'POLITICA', 3)");
+				int cli = 20;
+				string nome = "CLIENTE 20";
+				s.Run(() => new tgppoliticap(context, -1, new ModelContext(typeof(TelmerelTests))).execute(ref cli, ref nome), p =>
+				{
+					foreach (object[] step in new[] { new object[] { "bttBtn_next", 30 }, new object[] { "bttBtn_previo", 20 }, new object[] { "bttBtn_previo", 10 }, new object[] { "bttBtn_last", 30 }, new object[] { "bttBtn_first", 10 } })
+					{
+						p.DispatchAction(Screen.Get<IGXButton>(p, (string)step[0]));
+						Assert.Equal((int)step[1], Screen.Get<GUIObjectInt>(p, "edtgpPdcli").getValue());
+						Assert.Equal("OBS " + step[1], Screen.Get<GUIObjectString>(p, "edtgpPobs").getValue().Trim());
+					}
+					p.cleanup();
+				});
+			}
+		}
 	}
 }
