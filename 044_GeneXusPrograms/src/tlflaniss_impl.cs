@@ -298,8 +298,8 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(10);
             }
-            // This test needs the row to equal the current key after the skip loop has left every
-            // such row behind. If the cursor is still open here, RcdFound118 stays 0.
+            // Any row left after the skip loop differs from the current key and becomes the
+            // current one. If the cursor has run out, RcdFound118 stays 0.
             if ( (pr_default.getStatus(10) != 101) )
             {
                A823dempcod = T009314_A823dempcod[0];
