@@ -260,8 +260,7 @@ namespace GeneXus.Programs {
          pr_default.execute(7, new Object[] {A823dempcod, A2162lfES, A2163lfdoc, A2164lfserie, A2165lfclifor});
          if ( (pr_default.getStatus(7) != 101) )
          {
-            // The same full comparison appears in this loop and in the check below it. Keep both
-            // in step with the cursor's key columns.
+            // The full comparison in this loop must stay in step with the cursor's key columns.
             while ( (pr_default.getStatus(7) != 101) && ( T009I11_A823dempcod[0] == A823dempcod ) && ( StringUtil.StrCmp(T009I11_A2162lfES[0], A2162lfES) == 0 ) && ( T009I11_A2163lfdoc[0] == A2163lfdoc ) && ( StringUtil.StrCmp(T009I11_A2164lfserie[0], A2164lfserie) == 0 ) && ( T009I11_A2165lfclifor[0] == A2165lfclifor ) )
             {
                pr_default.readNext(7);
