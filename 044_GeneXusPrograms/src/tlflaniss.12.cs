@@ -409,11 +409,10 @@ namespace GeneXus.Programs
 			{
 				A7469lfProTabPIS = A6083dempTabPIS;
 			}
-			// The COFINS table is also filled from A6083dempTabPIS, the same source used for the
-			// PIS table above.
+			// The COFINS table defaults from the company's A6084dempTabCOFINS.
 			if ( (StringUtil.StrCmp(Gx_mode, "INS") == 0) && String.IsNullOrEmpty(StringUtil.RTrim( A7470lfProTabCOFINS)) && (0==Gx_BScreen) )
 			{
-				A7470lfProTabCOFINS = A6083dempTabPIS;
+				A7470lfProTabCOFINS = A6084dempTabCOFINS;
 			}
 		}
 
