@@ -526,7 +526,7 @@ namespace GeneXus.Programs {
          A6436lfProIPICT = AV23lfProIPICT;
          A4178lfProBicm = 0;
          A7469lfProTabPIS = A6083dempTabPIS;
-         A7470lfProTabCOFINS = A6083dempTabPIS;
+         A7470lfProTabCOFINS = A6084dempTabCOFINS;
          A6708lfProPISvr = 0;
          A6709lfProCOFINSvr = 0;
          O7153lfFproPrTot = A7153lfFproPrTot;
