@@ -59,11 +59,11 @@ namespace GeneXus.Programs {
                }
             }
          }
-         // pveuf sets AV11Ok01 to 0 when the state is not found. The history check that follows
-         // reuses that same flag, so an unknown state also reports an unregistered history
-         // whenever the history code is above zero.
+         // pveuf sets AV11Ok01 to 0 when the state is not found. The history check below reads the
+         // flag kept from the history lookup in standaloneModal, taken before pveuf runs.
+         var okHis = AV11Ok01;
          new pveuf(context, remoteHandle, base.context ).execute( ref  A2169lfUF, ref  AV22dufnome, ref  AV11Ok01) ;
-         if ( (0==AV11Ok01) )
+         if ( (0==okHis) )
          {
             if ( A2212lfCodHis > 0 )
             {
