@@ -30,10 +30,11 @@ namespace GeneXus.Programs {
             setNextFocus( cmblfES) ;
          }
          // pveuf returns AV11Ok01 as 0 when the state code is not found. The history-code check
-         // that follows reuses this same flag, so it fires only together with a missing state and
-         // only when lfCodHis is above zero.
+         // that follows reads the flag kept from the history lookup in standaloneModal, taken
+         // before pveuf runs.
+         var okHis = AV11Ok01;
          new GeneXus.Programs.pveuf(context, remoteHandle, base.context ).execute( ref  A2169lfUF,  ref  AV22dufnome, ref  AV11Ok01) ;
-         if ( ( AV11Ok01 == 0 ) && ( A2212lfCodHis > 0 ) )
+         if ( ( okHis == 0 ) && ( A2212lfCodHis > 0 ) )
          {
             pushError("Histórico Não Cadastrado!");
             AnyError = 1;
