@@ -985,6 +985,31 @@ namespace Tests
 				Assert.Equal(5m, Convert.ToDecimal(Screen.Scalar("SELECT lfISSaliquota FROM lflan WHERE lfdoc = 701")));
 			}
 		}
+		// tlflaniss: the blank item line of an entry takes the company's COFINS table as its COFINS
+		// table, and the company's PIS table as its PIS table.
+		[Fact]
+		public void IssWindowNewItemLineTakesTheCompanyCofinsTable()
+		{
+			using (Screen s = Open())
+			{
+				EntryRows(5933);
+				Sql("UPDATE demp SET dempTabPIS = 'P1', dempTabCOFINS = 'C1' WHERE dempcod = 1");
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, focod, lfvrcont, lfUF, lfespecie, lfISSaliquota, lfdtemi, lfdtcon, lfGClote, lfSit) VALUES (1, 'I', 703, '1', 77, 5933, 100, 'PR', '01', 0, @p0, @p0, 0, 0)", new DateTime(2024, 3, 1));
+				GxContext context = Login();
+				short demp = 1, focod = 5933, simples = 0; string es = "I", serie = "1", sic = "C", uf = "PR"; long doc = 703; int clifor = 77;
+				string pis = null, cofins = null;
+				s.Run(() => new tlflaniss(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref demp, ref es, ref doc, ref serie, ref clifor, ref focod, ref simples, ref sic, ref uf), p =>
+				{
+					// The entry has no item lines, so the grid's only row is the blank one for a new line.
+					subtlflaniss99 line = (subtlflaniss99)Screen.Get<com.genexus.ui.GXSubfileTRN>(p, "subGridelement1").elements().nextElement();
+					pis = line.getlfProTabPIS().Trim();
+					cofins = line.getlfProTabCOFINS().Trim();
+					p.cleanup();
+				});
+				Assert.Equal("P1", pis);
+				Assert.Equal("C1", cofins);
+			}
+		}
 		// "Conhec.Transp." of wlflannotas (tlflant, the transport documents): the entry given is
 		// shown and the accounting value typed is saved on it.
 		[Fact]
