@@ -1010,6 +1010,29 @@ namespace Tests
 				Assert.Equal("C1", cofins);
 			}
 		}
+		// tlflaniss: an entry whose history code is not registered (gcH) is not saved, though its
+		// state is; the window says so and the row stays.
+		[Fact]
+		public void IssWindowRefusesAnEntryWithAnUnknownHistory()
+		{
+			using (Screen s = Open())
+			{
+				EntryRows(5933);
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, focod, lfvrcont, lfUF, lfespecie, lfISSaliquota, lfCodHis, lfdtemi, lfdtcon, lfGClote, lfSit) VALUES (1, 'I', 704, '1', 77, 5933, 100, 'PR', '01', 0, 9, @p0, @p0, 0, 0)", new DateTime(2024, 3, 1));
+				GxContext context = Login();
+				short demp = 1, focod = 5933, simples = 0; string es = "I", serie = "1", sic = "C", uf = "PR"; long doc = 704; int clifor = 77;
+				s.Run(() => new tlflaniss(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref demp, ref es, ref doc, ref serie, ref clifor, ref focod, ref simples, ref sic, ref uf), p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectDecimal>(p, "edtlfISSaliquota").setValue(5m);
+					p.DispatchLostFocus(Screen.Get<com.genexus.ui.GUIObject>(p, "edtlfISSaliquota"));
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Contains("Histórico Não Cadastrado!", s.Messages);
+				Assert.DoesNotContain("UF Não Cadastrada!", s.Messages);
+				Assert.Equal(0m, Convert.ToDecimal(Screen.Scalar("SELECT lfISSaliquota FROM lflan WHERE lfdoc = 704")));
+			}
+		}
 		// "Conhec.Transp." of wlflannotas (tlflant, the transport documents): the entry given is
 		// shown and the accounting value typed is saved on it.
 		[Fact]
