@@ -479,6 +479,35 @@ namespace Tests
 			}
 		}
 
+		// The suppliers' documents screen (tdforrdoc) opened on a supplier shows the next one with
+		// its "next" button and the earlier ones with its "previous" button.
+		[Fact]
+		public void SupplierDocumentsScreenMovesToNextAndPrevious()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Login(context);
+				Scalar(context, "INSERT INTO dmd (dmdcod) VALUES (@p0)", 1);
+				Scalar(context, "INSERT INTO dIBGE (dcepIBGE, dcepcid, dufcod, dceppais) VALUES (@p0, @p1, @p2, @p3)", 3550308, "SAO PAULO", "SP", "BRASIL");
+				Scalar(context, "INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (@p0, @p1)", 1310100, 3550308);
+				foreach (object[] row in new[] { new object[] { 3, "ANA" }, new object[] { 7, "BETO" }, new object[] { 12, "CAIO" } })
+					Scalar(context, "INSERT INTO dfor (dforcod, dfornome, dmdcod, dcepcod) VALUES (@p0, @p1, 1, 1310100)", row);
+				s.Run(() => { int cod = 7; new tdforrdoc(context, -1, new ModelContext(typeof(TelmerelTests))).execute(ref cod); }, p =>
+				{
+					Assert.Equal("BETO", Screen.Get<GUIObjectString>(p, "edtdfornome").getValue().Trim());
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_next"));
+					Assert.Equal(12, Screen.Get<GUIObjectInt>(p, "edtdforcod").getValue());
+					Assert.Equal("CAIO", Screen.Get<GUIObjectString>(p, "edtdfornome").getValue().Trim());
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_previo"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_previo"));
+					Assert.Equal(3, Screen.Get<GUIObjectInt>(p, "edtdforcod").getValue());
+					Assert.Equal("ANA", Screen.Get<GUIObjectString>(p, "edtdfornome").getValue().Trim());
+					p.cleanup();
+				});
+			}
+		}
+
 		// The launcher starts umtab as the program's own way: the connection profile names this
 		// machine (pprocpdv), pvalida_versao passes on a fresh database, plockver's first run grants
 		// 31 days by itself; the user logs in (wsenhaa) and holds level 3 on "TELMEREL" (psenhan).
