@@ -127,6 +127,30 @@ namespace Tests
 			}
 		}
 
+		// A new I.B.G.E. code saved with the confirm button gets its change date (pdtsrvh) stored.
+		[Fact]
+		public void IbgeCodeIsSavedWithItsChangeDate()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Scalar(context, "INSERT INTO [Div-Estados] (dufcod) VALUES (@p0)", "SP");
+				s.Run(() => new tdibge(context, -1, new ModelContext(typeof(TelmerelTests))).execute(), p =>
+				{
+					Type(p, "edtdcepIBGE", 3550308);
+					Type(p, "edtdufcod", "SP");
+					Type(p, "edtdcepcid", "SAO PAULO");
+					Type(p, "edtdceppais", "BRASIL");
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
+					Assert.Equal("SAO PAULO", Scalar(context, "SELECT RPLdcepcid FROM [Div-C.E.P.   (RPL)] WHERE RPLdcepcod = @p0", 3550308));
+					object changed = Scalar(context, "SELECT RPLdIBGEdtalt FROM [Div-C.E.P.   (RPL)] WHERE RPLdcepcod = @p0", 3550308);
+					Assert.False(changed == null || changed is DBNull, "change date stored as NULL");
+					p.cleanup();
+				});
+			}
+		}
+
 		// The fiscal classes screen (tmcf) opens for the user the login left (pglobal), saves a
 		// class, shows it when its code is typed again and deletes it.
 		[Fact]
