@@ -878,10 +878,11 @@ namespace GeneXus.Programs {
 
       public override void cleanup( )
       {
-         if ( ! exitExecuted )
+         if ( exitExecuted )
          {
-            exitExecuted = true;
+            return;
          }
+         exitExecuted = true;
          stopThreads();
          CloseOpenCursors();
          com.genexus.Application.cleanup(base.context, this, remoteHandle);
