@@ -1107,5 +1107,43 @@ namespace Tests
 				Assert.Equal(1L, Convert.ToInt64(Screen.Scalar("SELECT COUNT(*) FROM lflanPro WHERE lfdoc = 7701")));
 			}
 		}
+
+		// "Recuperar XML" of wlfnfeimportasel (wcbxnferecupera): the access key typed is confirmed;
+		// the screen writes the request file xml.txt in the current folder, starts RecuperarXML.exe
+		// with the key and waits until that program has removed the file. The program stands here
+		// as a script under the lower-case name; should it never run, the test removes the file
+		// after a while so the screen goes on.
+		[Fact]
+		public void RecuperarXmlStartsTheProgramWithTheKeyAndWaitsForIt()
+		{
+			using (Screen s = Open())
+			{
+				string exe = Path.Combine(s.Root, "recuperarxml.exe"), ran = Path.Combine(s.Root, "ran.txt"), request = Path.Combine(s.Root, "xml.txt");
+				File.WriteAllText(exe, "#!/bin/sh\nd=\"$(dirname \"$0\")\"; printf '%s|' \"$@\" > \"$d/ran.txt\"; rm -f \"$d/xml.txt\"\n");
+				System.Diagnostics.Process.Start("chmod", "+x " + exe).WaitForExit();
+				string key = "41240311222333000181550010000077011000077012", cwd = Environment.CurrentDirectory;
+				bool removedByTest = false;
+				Environment.CurrentDirectory = s.Root;
+				using (new System.Threading.Timer(_ => { if (File.Exists(request)) { removedByTest = true; File.Delete(request); } }, null, 20000, System.Threading.Timeout.Infinite))
+				{
+					try
+					{
+						s.Run(() => new wcbxnferecupera(new GxContext(), -1, RegCtx).execute(), p =>
+						{
+							Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavFnnfeid").setValue(key);
+							p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+							p.cleanup();
+						});
+					}
+					finally
+					{
+						Environment.CurrentDirectory = cwd;
+					}
+				}
+				Assert.False(removedByTest, "RecuperarXML.exe was not started");
+				Assert.False(File.Exists(request));
+				Assert.Equal(key + "|", File.ReadAllText(ran));
+			}
+		}
 }
 }
