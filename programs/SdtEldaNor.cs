@@ -1,4 +1,4 @@
-// Wrapper through which the generated code reaches EldaNor.EldaNor (library 041_ZalleTix): each
+// Wrapper through which the generated code reaches EldaNor.EldaNor (library ZalleTix): each
 // call is handed on to the library class, written from its callers.
 namespace GeneXus.Programs
 {

@@ -1,4 +1,4 @@
-// Wrapper through which the generated code reaches IxreLor.ConsultaNFe (library 042_IxreLor): each
+// Wrapper through which the generated code reaches IxreLor.ConsultaNFe (library IxreLor): each
 // call is handed on to the library class, written from its callers.
 namespace GeneXus.Programs
 {

@@ -1,4 +1,4 @@
-// Wrapper through which the generated code reaches IxreLor.Converter (library 042_IxreLor): each call
+// Wrapper through which the generated code reaches IxreLor.Converter (library IxreLor): each call
 // is handed on to the library class (pnfegeraenvio makes one; rnfcedanfe converts and hashes).
 namespace GeneXus.Programs
 {

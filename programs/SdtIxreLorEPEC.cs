@@ -1,4 +1,4 @@
-// Wrapper through which the generated code reaches IxreLor.EPEC (library 042_IxreLor): each call is
+// Wrapper through which the generated code reaches IxreLor.EPEC (library IxreLor): each call is
 // handed on to the library class, written from its callers.
 namespace GeneXus.Programs
 {

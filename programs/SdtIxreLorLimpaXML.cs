@@ -1,4 +1,4 @@
-// Wrapper through which the generated code reaches IxreLor.LimpaXML (library 042_IxreLor): each
+// Wrapper through which the generated code reaches IxreLor.LimpaXML (library IxreLor): each
 // call is handed on to the library class, written from its callers (pnfegeraenvio, pctegera).
 namespace GeneXus.Programs
 {

@@ -1,4 +1,4 @@
-// Wrapper through which the generated code reaches IxreLor.ListaCertificado (library 042_IxreLor):
+// Wrapper through which the generated code reaches IxreLor.ListaCertificado (library IxreLor):
 // each call is handed on to the library class, written from its callers.
 namespace GeneXus.Programs
 {

@@ -1,4 +1,4 @@
-// Wrapper through which the generated code reaches Lanledor.Ftp (library 039_Lanledor): each call
+// Wrapper through which the generated code reaches Lanledor.Ftp (library Lanledor): each call
 // is handed on to the library class, written from its callers; the local file's Windows path maps
 // into GX_ROOT (FileUtil.MapPath) as the runtime's own files do.
 namespace GeneXus.Programs

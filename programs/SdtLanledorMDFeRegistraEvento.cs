@@ -1,5 +1,5 @@
 // Wrapper through which the generated code reaches IxreLor.MDFeRegistraEvento (library
-// 042_IxreLor): each call is handed on to the library class, written from its callers.
+// IxreLor): each call is handed on to the library class, written from its callers.
 namespace GeneXus.Programs
 {
 	using System;

@@ -1,4 +1,4 @@
-// Wrapper through which the generated code reaches Lanledor.ValidaIE (library 039_Lanledor): each
+// Wrapper through which the generated code reaches Lanledor.ValidaIE (library Lanledor): each
 // call is handed on to the library class, written from its callers.
 namespace GeneXus.Programs
 {

@@ -1,4 +1,4 @@
-// Wrapper through which the generated code reaches Lanledor.geramd5file (library 039_Lanledor):
+// Wrapper through which the generated code reaches Lanledor.geramd5file (library Lanledor):
 // each call is handed on to the library class, written from its callers.
 namespace GeneXus.Programs
 {

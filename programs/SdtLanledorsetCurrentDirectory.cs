@@ -1,5 +1,5 @@
 // Wrapper through which the generated code reaches Lanledor.setCurrentDirectory (library
-// 039_Lanledor): each call is handed on to the library class, written from its callers.
+// Lanledor): each call is handed on to the library class, written from its callers.
 namespace GeneXus.Programs
 {
 	using System;

@@ -1,4 +1,4 @@
-// Wrapper through which the generated code reaches SytaTro.SytaTro (library 040_SytaTro): each call
+// Wrapper through which the generated code reaches SytaTro.SytaTro (library SytaTro): each call
 // is handed on to the library class, written from its callers.
 namespace GeneXus.Programs
 {

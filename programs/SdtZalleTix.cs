@@ -1,5 +1,5 @@
 // Wrapper through which the generated code reaches the fiscal printer (ECF) drivers of library
-// 041_ZalleTix: each call is handed on to ZalleTix.Elgin (model 4, "04 = Elgin", the one driver the
+// ZalleTix: each call is handed on to ZalleTix.Elgin (model 4, "04 = Elgin", the one driver the
 // library declares) or ZalleTix.Diversos, written from its callers (pecfimpcomandos,
 // pecfimpcomandos2, passinarsa, PMNFE_Comunica). The callers read 0 as done and a positive result
 // as a failure, with the driver's text in retMsg.

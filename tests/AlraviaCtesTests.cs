@@ -49,7 +49,7 @@ namespace Tests
 			Sql("INSERT INTO demp (dempcod, dempnome, dempfan, dcepcod, dempcgc, dempCTeSerie, dempCTeTipoAmb, dempCTeVersao) VALUES (@p0, 'TRANSPORTES CT', 'TRANSP', 90000000, 12345678000195, '1', 'H', 200)", emp);
 		}
 
-		// The launcher (006_part) starts ualravia the program's own way (connection profile naming
+		// The launcher (launchers/call_alravia.cs) starts ualravia the program's own way (connection profile naming
 		// this machine, fresh database): ALRAVIA is not among pvalida_versao's free modules and no
 		// module key is made, so the start stops there with its message and no window shows.
 		[Fact]

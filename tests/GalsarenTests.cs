@@ -413,7 +413,7 @@ namespace Tests
 			}
 		}
 
-		// The start from the launcher (009_part): umcc's version check (pvalida_versao "GALSAREN"
+		// The start from the launcher (launchers/call_galsaren.cs): umcc's version check (pvalida_versao "GALSAREN"
 		// "160427") finds GALSAREN not a free module and this database holds no licence key for it
 		// (gobj "GALSAREN"), so the check refuses and the start ends there, no window shown.
 		[Fact]

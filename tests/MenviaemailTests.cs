@@ -1,4 +1,4 @@
-// menviaemail (launcher 001_part, amenviaemail of part 024): the mail queue through the launcher,
+// menviaemail (launcher launchers/call_menviaemail.cs, amenviaemail of part 024): the mail queue through the launcher,
 // and the NF-e generation pnfegera that amenviaemail calls when a note's XML is neither zipped
 // nor stored.
 using System;

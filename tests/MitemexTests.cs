@@ -1,4 +1,4 @@
-// mitemex (launcher 013_part, main object umitemex of part 035): the version check its start runs
+// mitemex (launcher launchers/call_mitemex.cs, main object umitemex of part 035): the version check its start runs
 // and the jobs behind it (the start, the LOGIN button, the fiscal menu) through their own classes,
 // on a database made from schema/schema.sql.
 using System;

@@ -1,4 +1,4 @@
-// mnfe_enviar (launcher 002_part, pmnfe_enviar of part 025): the steps of the NF-e sending that
+// mnfe_enviar (launcher launchers/call_mnfe_enviar.cs, pmnfe_enviar of part 025): the steps of the NF-e sending that
 // build without the 035 start chain: the signing (pnfeassinaxmlcs) and the call to the tax
 // authority's service (pnfeconectacs), against the stand-in that test.sh starts (GX_SEFAZ).
 using System;

@@ -714,7 +714,7 @@ namespace Tests
 				});
 			}
 		}
-		// The launcher (018_part) starts uquatazo the program's own way (connection profile naming
+		// The launcher (launchers/call_quatazo.cs) starts uquatazo the program's own way (connection profile naming
 		// this machine, fresh database): QUATAZO is not among pvalida_versao's free modules and no
 		// module key is made, so the start stops there with its message and no window shows.
 		[Fact]

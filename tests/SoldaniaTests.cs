@@ -19,7 +19,7 @@ namespace Tests
 			return new GxContext();
 		}
 
-		// The launcher (005_part) starts umgp_e the program's own way (connection profile naming this
+		// The launcher (launchers/call_soldania.cs) starts umgp_e the program's own way (connection profile naming this
 		// machine, fresh database): the module is not among pvalida_versao's free ones and no key is
 		// made, so the start stops there with its message and no window shows.
 		[Fact]

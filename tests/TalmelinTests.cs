@@ -1575,7 +1575,7 @@ namespace Tests
 			}
 		}
 
-		// The start from the launcher (017_part): utalmelin opens the database (pdbopen, with the
+		// The start from the launcher (launchers/call_talmelin.cs): utalmelin opens the database (pdbopen, with the
 		// connection profiles c:\siaw\imagens\microdb.xml and MICRODB.XML of the current folder naming
 		// this machine, so pprocpdv starts no update) and runs the version check
 		// pvalida_versao "MFATGP" "160504": MFATGP is not a free module and this database holds

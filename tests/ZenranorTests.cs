@@ -1,4 +1,4 @@
-// zenranor (launcher 019_part, main object umfat_e, "Faturamento - NFe"): the start's version
+// zenranor (launcher launchers/call_zenranor.cs, main object umfat_e, "Faturamento - NFe"): the start's version
 // check and the menu's screens through their own classes, against a database made from
 // schema/schema.sql.
 using System;

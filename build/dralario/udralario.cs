@@ -7,7 +7,7 @@ using GeneXus.Data.NTier;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// Main object of dralario (launcher 014_part), missing from the code and written from its
+	/// Main object of dralario (launcher launchers/call_dralario.cs), missing from the code and written from its
 	/// launcher and from pdralario: the one text argument is the number of a replication to send
 	/// again (pdralario's rpl); blank or not a number gives 0, a normal replication cycle. The store
 	/// comes from P-MRPL01 and the FTP user from P-MRPL02-FTP, as pdralarioemaillog reads them, the

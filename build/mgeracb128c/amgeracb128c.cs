@@ -6,7 +6,7 @@ using com.genexus;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// Main object of mgeracb128c (launcher 003_part), missing from the code and written from its
+	/// Main object of mgeracb128c (launcher launchers/call_mgeracb128c.cs), missing from the code and written from its
 	/// launcher and from pimppedcarne, the caller of SdtLanledorgeracb128c: the launcher's two text
 	/// arguments are the digits of the Code 128C bar code and the image file (blank gives
 	/// "digits.jpg"), handed by reference to Lanledor's geracb128c, which draws the image.
