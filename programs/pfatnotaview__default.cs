@@ -7,7 +7,7 @@ using GeneXus.Data;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Cursor definitions of pfatnotaview (in no file; written from the buffers pfatnotaview.4.cs binds
+   /// Cursor definitions of pfatnotaview (in no file; written from the buffers pfatnotaview.initialize.cs binds
    /// and the parameters of each call): the branch (dest) and company (demp), the invoices (fnota) of
    /// the branch in the number range and series, with their client (dcli), its city (dcep, dIBGE),
    /// nature of operation (fnat) and carrier (dtra); an invoice's products (fnotaP with mpro), extra

@@ -7,7 +7,7 @@ using GeneXus.Data;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Cursor definitions of plfgeraregent (in no file; written from the buffers plfgeraregent.5.cs
+   /// Cursor definitions of plfgeraregent (in no file; written from the buffers plfgeraregent.initialize.cs
    /// binds and the parameters of each call; cursor n is P0044(n+2)): the establishment (dest) and
    /// the company's book settings (demp); the purchase notes (cbx) of the company's book to turn
    /// into entries, picked by dynParam (cursor 2: posted notes, "S" in cbxlanproc; the document

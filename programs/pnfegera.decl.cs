@@ -6,7 +6,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// Declarations of pnfegera (no piece of the class holds them): its variables and the cursors'
-   /// result buffers, each typed from initialize() (pnfegera.4.cs), from the type the attribute has
+   /// result buffers, each typed from initialize() (pnfegera.initialize.cs), from the type the attribute has
    /// in the other classes of the tree, or from its uses.
    /// </summary>
    public partial class pnfegera : GeneXus.Windows.GXWinProcedure

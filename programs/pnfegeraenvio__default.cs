@@ -7,7 +7,7 @@ using GeneXus.Data;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Cursor definitions of pnfegeraenvio (in no file; written from the buffers pnfegeraenvio.5.cs
+   /// Cursor definitions of pnfegeraenvio (in no file; written from the buffers pnfegeraenvio.initialize.cs
    /// binds and the parameters of each call): the notes of a branch and series in a number range
    /// (fnota), the branch (dest), the company with its city (demp, dcep), book entries (lflan),
    /// stored documents (MICROdoc, module "NFE" sequence 1 as S221 writes them), the note's header

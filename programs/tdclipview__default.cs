@@ -7,7 +7,7 @@ using GeneXus.Data;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Cursor definitions of tdclipview (in no file; written from the buffers tdclipview.12.cs binds and
+   /// Cursor definitions of tdclipview (in no file; written from the buffers tdclipview.initialize.cs binds and
    /// the parameters of each call, in the manner of tdclis__default): the mailing groups (dmd) of the
    /// list, the city, state and mailing group checks; the client (dcli) read, locked, inserted,
    /// updated (its photo apart) and deleted, with its city and state; next and previous; the branch

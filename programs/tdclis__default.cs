@@ -8,7 +8,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// Cursor definitions of tdclis ("Cadastro de Clientes - S-Dist"; in no file, written from the
-   /// buffers tdclis.12.cs binds and the parameters of each call): the city, state, mailing group and
+   /// buffers tdclis.initialize.cs binds and the parameters of each call): the city, state, mailing group and
    /// route checks; the client (dcli) read, locked, inserted, updated (its photo apart) and deleted,
    /// with its route, city and state; next and previous; the branch check; and the rows of other
    /// tables that name the client and so block its delete (classes, policy, invoices, station

@@ -8,7 +8,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// Cursor definitions of the companies transaction tdemp (in no file; written from the
-   /// buffers tdemp.16.cs binds and the parameters of each call; cursor n is T000V(n+2)): the
+   /// buffers tdemp.initialize.cs binds and the parameters of each call; cursor n is T000V(n+2)): the
    /// city of the zip code (dcep, dIBGE), the company (demp) read locked and plain, its master
    /// plan (gcPM) checked, loaded with its place, its key checked, the next and previous codes,
    /// insert, update, the logo written after, delete; the rows of other tables that block its

@@ -8,7 +8,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// Cursor definitions of the establishments transaction tdest (in no file; written from the
-   /// buffers tdest.12.cs binds and the parameters of each call; cursor n is T000W(n+2)): the
+   /// buffers tdest.initialize.cs binds and the parameters of each call; cursor n is T000W(n+2)): the
    /// establishment (dest) read locked and plain, loaded, its key checked, the next and previous
    /// codes, insert, update, delete; the rows of other tables that block its delete (each named
    /// by the label the code gives it: the tables of "Div-Agenda Telefonica Horario" (agendaH),

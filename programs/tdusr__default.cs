@@ -8,7 +8,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// Cursor definitions of the users transaction tdusr (in no file; written from the buffers
-   /// tdusr.9.cs binds and the parameters of each call; cursor n is T0014(n+2)): the object a
+   /// tdusr.initialize.cs binds and the parameters of each call; cursor n is T0014(n+2)): the object a
    /// preference names (gobj); the preference (dusrPref) read locked and plain; the user (dusr)
    /// read locked and plain, loaded, its key checked, the next and previous codes, insert,
    /// update, the photo's update, delete; the rows that block its delete (the two "SAC-Chamados"

@@ -7,7 +7,7 @@ using GeneXus.Data;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Cursor definitions of tfatgeranf_e (in no file; written from the buffers tfatgeranf_e.14.cs binds
+   /// Cursor definitions of tfatgeranf_e (in no file; written from the buffers tfatgeranf_e.initialize.cs binds
    /// and the parameters each call hands over): the order (caped) of a branch and number read, locked,
    /// inserted, updated and deleted, the next and previous orders, the client (dcli) with its postal
    /// code (dcep) and city (dIBGE), nature, carrier, payment terms (mcp by calcp), lot (flote), price

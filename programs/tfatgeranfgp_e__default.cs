@@ -8,7 +8,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// Cursor definitions of tfatgeranfgp_e, the fuel station's order transaction (in no file; written
-   /// from the buffers tfatgeranfgp_e.12.cs binds and the parameters each call hands over, as its
+   /// from the buffers tfatgeranfgp_e.initialize.cs binds and the parameters each call hands over, as its
    /// sibling tfatgeranf_e__default): the order (caped) of a branch and number read, locked, inserted,
    /// updated and deleted, the next and previous orders, the client (dcli) with its postal code (dcep)
    /// and city (dIBGE), nature (fnat), carrier, lot (flote), document type, department (dccd), price

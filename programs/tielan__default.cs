@@ -7,7 +7,7 @@ using GeneXus.Data;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Cursor definitions of tielan (in no file; written from the buffers tielan.11.cs binds and
+   /// Cursor definitions of tielan (in no file; written from the buffers tielan.initialize.cs binds and
    /// the parameters each call hands over; cursor n is T004O(n+2)): the title (rtit) of the entry,
    /// its bank's name, the client's name, the movement bank's name (rlanbcon, the dbco name of
    /// rlanbco), the remittance entry (rlan) locked and by key, the batch (rpar) description, the

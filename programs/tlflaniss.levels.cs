@@ -8,7 +8,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// The level routines of tlflaniss that no piece holds (written in the shape of its sibling
-   /// tlflant.12.cs): the update of the entry (cursor 13), its delete with its items (14), the
+   /// tlflant.Update96118.cs): the update of the entry (cursor 13), its delete with its items (14), the
    /// controls that run before a delete (15 the operation nature, 16 and 17 the ICMS and invoice
    /// rows that block it) and the walk over the grid's item lines.
    /// </summary>

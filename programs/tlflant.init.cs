@@ -6,7 +6,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// The initialize of tlflant (no piece holds it, in the shape of its
-   /// sibling tlflaniss.16.cs): the cursors' provider with each cursor's buffers (those the pieces read,
+   /// sibling tlflaniss.initialize.cs): the cursors' provider with each cursor's buffers (those the pieces read,
    /// in the order they first read them; the key checks and scans with the key; the locked reads with
    /// the plain read's columns), the item row, and the starting values the sibling gives the entry
    /// (lfCP 1, lfCC 1, ECF printer 8).

@@ -8,7 +8,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// The item-level routines of tlflant that no piece holds (written in the shape of its sibling
-   /// tlflaniss.14.cs): an item (lflanPro) checked against the stored row (cursor 2, every column
+   /// tlflaniss.Insert93519.cs): an item (lflanPro) checked against the stored row (cursor 2, every column
    /// ZM96519 keeps), inserted (21), updated (22) and deleted (23).
    /// </summary>
    public partial class tlflant : GXTransaction

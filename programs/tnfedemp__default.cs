@@ -7,7 +7,7 @@ using GeneXus.Data;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Cursor definitions of tnfedemp (in no file; written from the buffers tnfedemp.13.cs binds and
+   /// Cursor definitions of tnfedemp (in no file; written from the buffers tnfedemp.initialize.cs binds and
    /// the parameters each call hands over, with the tables of tdempcontabil's helper): the address
    /// (dcep, dIBGE) and chart (gcPM) checks, the company (demp) read, locked, loaded, inserted,
    /// updated and deleted, the next and previous companies, the records that block a delete and

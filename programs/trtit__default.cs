@@ -7,7 +7,7 @@ using GeneXus.Data;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Cursor definitions of trtit (in no file; written from the buffers trtit.11.cs binds and the
+   /// Cursor definitions of trtit (in no file; written from the buffers trtit.initialize.cs binds and the
    /// parameters each call hands over): the document type, client, bank and branch checks, the title
    /// (rtit) read, locked, inserted, updated and deleted by branch, number and series, the next and
    /// previous titles, the remittance entries (rlan) that block a delete, the client's balance

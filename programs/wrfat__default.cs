@@ -7,7 +7,7 @@ using GeneXus.Data;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Cursor definitions of wrfat (in no file; written from the buffers wrfat.7.cs binds and the
+   /// Cursor definitions of wrfat (in no file; written from the buffers wrfat.WrFat_load09.cs binds and the
    /// parameters each call hands over; the dynamic filters leave out a range end, account, fleet,
    /// document type or model when it is empty or 0): the client (dcli), the client's titles
    /// (rtit) of a site in the issue and due ranges, the site's fees (dest), the company (demp)
