@@ -1,4 +1,4 @@
-// 025's invoice chain (issues 6, 8, 9: zenranor, alravia and talmelin open "gera NF-e"
+// 025's invoice chain (zenranor, alravia and talmelin open "gera NF-e"
 // wfatgeranf_e): the order transaction tfatgeranf_e it opens, through its own class, against a
 // database made from schema/schema.sql.
 using System;
