@@ -870,8 +870,7 @@ namespace Tests
 					Assert.Equal("TRANSPORTES SUL", Screen.Get<GUIObjectString>(p, "edtavDclinome").getValue().Trim());
 					Type(p, "edtavRtitdtven2", new DateTime(2027, 1, 10));
 					Type(p, "edtavRtithis2", "RENEGOCIADO");
-					GUIObject sit = Screen.Get<GUIObject>(p, "cmbavRtitsit2");
-					sit.setValue("11");
+					Screen.Get<GUIObject>(p, "cmbavRtitsit2").setValue("11");
 					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_enter"));
 					p.cleanup();
 				});

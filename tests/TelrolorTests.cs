@@ -652,8 +652,7 @@ namespace Tests
 				IGxContext db = ShiftWithAnEntry(s);
 				Launch(s, new[] { "0", "7", Scrambled(db, "ABC123") }, lockstart => lockstart.cleanup(), p =>
 				{
-					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGrid");
-					p.DispatchItem(grid);
+					p.DispatchItem(Screen.Get<GXSubfile>(p, "subGrid"));
 					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_gprel"));
 					p.cleanup();
 				});
@@ -723,8 +722,7 @@ namespace Tests
 				Open(db, 1, 7, 2, ref caixaPDV, DateTime.Today);
 				Launch(s, new[] { "0", "7", Scrambled(db, "ABC123") }, lockstart => lockstart.cleanup(), p =>
 				{
-					GXSubfile grid = Screen.Get<GXSubfile>(p, "subGrid");
-					p.DispatchItem(grid);
+					p.DispatchItem(Screen.Get<GXSubfile>(p, "subGrid"));
 					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_gpfecha"));
 					p.cleanup();
 				}, supervisor =>

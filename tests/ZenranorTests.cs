@@ -548,8 +548,7 @@ namespace Tests
 				User(context);
 				s.Run(() => new wfatcom(context, -1, new ModelContext(typeof(wfatcom))).execute(), p =>
 				{
-					GUIObjectInt rep = Screen.Get<GUIObjectInt>(p, "edtavRep");
-					Assert.Equal(5, rep.getValue());
+					Assert.Equal(5, Screen.Get<GUIObjectInt>(p, "edtavRep").getValue());
 					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemii").setValue(day);
 					Screen.Get<GeneXus.Windows.GUIObjectDatetime>(p, "edtavDtemif").setValue(day);
 					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));

@@ -93,8 +93,7 @@ namespace com.genexus.uifactory
 
 		public static IGXButton getGXButton(GXPanel panel, string caption, int x, int y, int width, int height, IFont font)
 		{
-			IGXButton b = new IGXButton(panel, x, y, width, height, caption);
-			return b;
+			return new IGXButton(panel, x, y, width, height, caption);
 		}
 
 		public static IGXButton getGXButton(GXPanel panel, string caption, int x, int y, int width, int height, IFont font, int border)
