@@ -101,12 +101,12 @@ namespace com.genexus.uifactory
 			return getGXButton(panel, caption, x, y, width, height, font);
 		}
 
-		// A panel's window is gone once it is closed and disposed.
 		public static KeyCodes getKeyCodes()
 		{
 			return new KeyCodes();
 		}
 
+		// A panel's window is gone once it is closed and disposed.
 		public static bool isDisposed(object panel)
 		{
 			System.Windows.Forms.Control c = panel as System.Windows.Forms.Control;
