@@ -9,7 +9,7 @@ using GeneXus.Windows;
 namespace GeneXus.Programs {
    /// <summary>
    /// The DANFE of an NFC-e (model 65): what 043's pieces (rnfcedanfe.cs: executePrivate;
-   /// rnfcedanfe__default.cs: S131, the sale's receipt copies) do not hold, written from their
+   /// rnfcedanfe.S131.cs: S131, the sale's receipt copies) do not hold, written from their
    /// calls, its caller pnfegeraenviodanfe and the sibling rnfedanfe: the constructors, execute
    /// (branch, note, series, pause, two dates, report type, screen flag, document name, output),
    /// add_metrics, the page routine H1GS0 and the subroutines S111 (the access key's mask), S121

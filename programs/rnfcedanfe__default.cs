@@ -7,7 +7,7 @@ using GeneXus.Data;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Cursor definitions of rnfcedanfe (in no file; 043's rnfcedanfe__default.cs is a piece of the
+   /// Cursor definitions of rnfcedanfe (in no file; 043's rnfcedanfe.S131.cs is a piece of the
    /// report, its S131): written from the buffers the report binds and the parameters of each
    /// call: the branch's settings (dest), the issuer (demp with its city), the note for a linked
    /// print, the notes of the branch (fnota with the consumer, dcli, and its city), their items
