@@ -5,7 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Cursor definition of pnfeconsultastatus (036 obvorix.cs): the company's NF-e settings and
+   /// Cursor definition of pnfeconsultastatus (036 bpaf_pdv.cs): the company's NF-e settings and
    /// the IBGE code and state of its address (dcep).
    /// </summary>
    public class pnfeconsultastatus__default : DataStoreHelperBase, IDataStoreHelper
