@@ -8,7 +8,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// Cursor definitions of pgpcxfecha (the close of a station's register; in no file, written
-   /// from the buffers and parameters of pgpcxfecha.aspx.cs and its comments): the company's
+   /// from the buffers and parameters of pgpcxfecha.cs and its comments): the company's
    /// currency mode (demp), the register (gpLan) read, locked and written back closed, the station
    /// (dest), the payments (gpLanLC), the pista's unprocessed sales (gpCOM, by gpCOMpar2 = register)
    /// and pending rows (tabtmp with txflag = station), the cash desks (cacx), the sale lines
