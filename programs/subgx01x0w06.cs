@@ -7,7 +7,7 @@ using GeneXus.Windows;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// One row of the grid of gxpgx01x0w (in no file; written from the window's grid columns and the fields it fills the row from)
+	/// One row of the grid of gx01x0w (in no file; written from the window's grid columns and the fields it fills the row from)
 	/// </summary>
 	public class subgx01x0w06: GXSubfileElement
 	{
