@@ -8,7 +8,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// Cursor definitions of the companies' accounting transaction tdempcontabil (in no file;
-   /// written from the buffers tdempcontabil_impl.initialize.cs binds and the parameters of each call;
+   /// written from the buffers tdempcontabil.initialize.cs binds and the parameters of each call;
    /// cursor n is T008I(n+2)): the master plan (gcPM) checked; a state registration (dempUF) and a
    /// partner (dempS) read locked and plain; the company (demp) read locked and plain; the city of
    /// the zip code (dcep, dIBGE); the company loaded with its place, its key checked, the next
