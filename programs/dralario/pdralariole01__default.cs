@@ -3187,7 +3187,7 @@ namespace GeneXus.Programs {
                case 32 :
                case 33 :
                case 34 :
-                  // Cursors 30 to 34 bind in the helper's own piece (038's dralario.cs).
+                  // Cursors 30 to 34 bind in the helper's own piece (038's pdralariole01__default.cs).
                   setparameters30( cursor, stmt, parms);
                   return;
          }
