@@ -1,7 +1,7 @@
 namespace GeneXus.Programs {
    /// <summary>
    /// The one variable of tlflanecf that no piece declares: the message text its lock and
-   /// change checks (tlflanecf_impl.cs) hand to pushError.
+   /// change checks (tlflanecf.btn_first.cs) hand to pushError.
    /// </summary>
    public partial class tlflanecf : com.genexus.ui.GXTransaction
    {
