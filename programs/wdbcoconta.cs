@@ -11,7 +11,7 @@ namespace GeneXus.Programs
 {
    /// <summary>
    /// Written from its caller (wmchcopia hands it the bank and account, both by reference) and
-   /// from its own row class and cursor helper (023's wdbcoconta.designer.cs, .report.cs), in the
+   /// from its own row class and cursor helper (023's subwdbcoconta13.cs, wdbcoconta__default.cs), in the
    /// style of wdbcoconta: the modal list of the bank's accounts (cccon), from the name typed on;
    /// the caption names the bank (dbco). Confirmar (or a double click) returns the chosen
    /// account; Fechar leaves both values as they were.
