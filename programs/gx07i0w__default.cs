@@ -8,7 +8,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// Cursor definitions of the register pick-list gx07i0w (in no file; written from the buffers
-   /// gx07i0w.Designer.cs binds and the filters it hands to dynParam): the registers (cacx) from
+   /// gx07i0w.cs binds and the filters it hands to dynParam): the registers (cacx) from
    /// the code typed on, each other filter applied only when it is filled (names, account and
    /// department by their beginning, balances and date type from the value typed).
    /// </summary>

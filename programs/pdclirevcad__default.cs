@@ -8,7 +8,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// Cursor definitions of pdclirevcad (in no file; written from the parameters of
-   /// pdclirevcad_CS.cs): with flag 9 the customer's order is marked for the registration review
+   /// pdclirevcad.cs): with flag 9 the customer's order is marked for the registration review
    /// (capTPdv '2', the mark the insert path gives a new order when the user may not end it, as
    /// pnordenorgpda's own SQL sets it); else a new order header (caped) with the columns it hands.
    /// </summary>

@@ -11,7 +11,7 @@ namespace GeneXus.Programs
 {
 	/// <summary>
 	/// The PAF identification file .\PAF\LANLEDOR.PAF, written from its callers (ppafdemp,
-	/// ppafmenufiscal) and its cursor helper (035 pPafGeraArqIdPAF.aspx.cs). One line per PAF
+	/// ppafmenufiscal) and its cursor helper (035 ppafgeraarqidpaf__default.cs). One line per PAF
 	/// company (demp 9991 PelmeFen, 9992 MiteMex), each encrypted with the key ppafdemp reads it
 	/// with, its fields ended by "¤" (as pquebrastr splits them) in the order ppafdemp reads them:
 	/// executable, MD5, laudo, CNPJ, state and municipal registration, name, address, district,

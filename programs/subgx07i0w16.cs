@@ -7,7 +7,7 @@ using GeneXus.Windows;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// Grid row of the register pick-list gx07i0w (in no file; written from gx07i0w.Designer.cs): register, name, balance and the RPL flag.
+	/// Grid row of the register pick-list gx07i0w (in no file; written from gx07i0w.cs): register, name, balance and the RPL flag.
 	/// </summary>
 	public class subgx07i0w16: GXSubfileElement
 	{
