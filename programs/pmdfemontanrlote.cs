@@ -1,4 +1,4 @@
-// pmdfemontanrlote: in no file (033's pnfeloterecibo_wrapper.cs holds only its wrapper and its helper
+// pmdfemontanrlote: in no file (033's pmdfemontanrlote.cs holds only its wrapper and its helper
 // pmdfemontanrlote__default); written from its caller wmdfeenvio and its CT-e sibling
 // pctemontanrlote (033 pctecartacorrecao__default.cs): reserves the manifest's batch number in NfeLote. The number is
 // "8", the branch (2 digits), the series (3) and the manifest's number (9): the prefix is a

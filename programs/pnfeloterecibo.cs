@@ -1,4 +1,4 @@
-// pnfeloterecibo: in no file (033's pnfeloterecibo_wrapper.cs holds only its wrapper); written from its
+// pnfeloterecibo: in no file (033's pmdfemontanrlote.cs holds only its wrapper); written from its
 // caller wmdfeenvio, which hands it the branch and a batch number and reads back the receipt
 // number the tax authority gave the batch (0 when the batch has none or is not there).
 using System;
