@@ -45,91 +45,62 @@ public class Argox
 
 	public static int PPLA_CreatePrn(int selection,String FileName)
 	{
-		int retorno=0;
-
-		retorno=A_CreatePrn(selection,FileName);
-
-		return retorno;
+		return A_CreatePrn(selection,FileName);
 	}
 
 	public static int PPLA_Draw_Box( String mode,  int x,  int y,  int width,  int height,  int top,  int side)
 	{
-		int return_value=0;
-
 		// Convert.ToChar throws unless mode is exactly one character long.
 		char somechar = System.Convert.ToChar(mode);
-		return_value=A_Draw_Box(somechar,x,y,width,height,top,side);
-
-		return return_value;
+		return A_Draw_Box(somechar,x,y,width,height,top,side);
 
 	}
 
 	public static int PPLA_Draw_line( String mode,  int x,  int y,  int width,  int height)
 	{
-		int return_value;
-
 		char somechar = System.Convert.ToChar(mode);
-		return_value=A_Draw_Line(somechar,x,y,width,height);
-
-		return return_value;
+		return A_Draw_Line(somechar,x,y,width,height);
 
 	}
 
 	public static int PPLA_Get_Graphic_ColorBMP( int X,  int Y,  int mem_mode,  String format,  
 											   String FileName)
 	{
-		int retorno=0;
 		// format must be exactly one character or Convert.ToChar throws.
 		char somechar = System.Convert.ToChar(format);
 
-		retorno=A_Get_Graphic_ColorBMP(X,Y,mem_mode,somechar,FileName);
-
-		return retorno;
+		return A_Get_Graphic_ColorBMP(X,Y,mem_mode,somechar,FileName);
 
 	}
 
 	public static int PPLA_Prn_Text(  int  X,   int Y,   int ori,   int Font,   int type,   int hor_factor,   int ver_factor, 
 								String mode,   int numeric,   String Data)
 	{
-		int retorno=0;
 		// mode must be exactly one character or Convert.ToChar throws.
 		char somechar = System.Convert.ToChar(mode);
 
-		retorno=A_Prn_Text(X,Y,ori,Font,type,hor_factor,ver_factor,somechar,numeric,Data);
-
-		return retorno;
+		return A_Prn_Text(X,Y,ori,Font,type,hor_factor,ver_factor,somechar,numeric,Data);
 	}
 
 	public static int PPLA_Prn_Text_TrueType( int x,  int y,  int FSize,  String FType,  int Fspin,  
 											int FWeight,  int FItalic,  int FUnline,  int FStrikeOut,  String id_name, 
 											String data,  int mem_mode)
 	{
-		int retorno=0;
-
-		retorno=A_Prn_Text_TrueType( x,  y,  FSize,  FType,  Fspin, FWeight,  
+		return A_Prn_Text_TrueType( x,  y,  FSize,  FType,  Fspin, FWeight,  
 									 FItalic,  FUnline,  FStrikeOut, id_name, data, mem_mode);
-		return retorno;
 
 	}
 
 	public static int PPLA_Print_Out(  int width,  int height,  int Copies,  int amount)
 	{
-		int retorno=0;
-
 			// Sends the composed label to the printer; drawing calls before this only build it.
-			retorno=A_Print_Out(width,height,Copies,amount);
-
-		return retorno;
+			return A_Print_Out(width,height,Copies,amount);
 
 	}
 
 	public static int PPLA_Set_Darkness(  int darkness)
 	{
-		int retorno=0;
-
-		retorno=A_Set_Darkness(darkness);
-
-		return retorno;
+		return A_Set_Darkness(darkness);
 
 	}
 }

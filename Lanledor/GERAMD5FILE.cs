@@ -11,7 +11,6 @@ namespace Lanledor
 
         public String execute(String arquivo)
         {
-            String parm2;
             String hashString;
             try
             {
@@ -25,8 +24,7 @@ namespace Lanledor
             {
                 hashString = "";
             }
-            parm2 = hashString;
-            return parm2;
+            return hashString;
         }
     }
 }

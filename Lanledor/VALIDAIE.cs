@@ -12,9 +12,7 @@ namespace Lanledor
         /// </summary>
         public int execute(string Insc, string UF)
         {
-            int x = ConsisteInscricaoEstadual(Insc, UF);
-
-            return x;
+            return ConsisteInscricaoEstadual(Insc, UF);
         }
 
 
