@@ -932,16 +932,12 @@ namespace IxreLor
 
         public int DarumaImprimirTexto(ref String Texto)
         {
-            int ret;
-            ret = Daruma.iImprimirTexto_DUAL_DarumaFramework(Texto, 0);
-            return ret;
+            return Daruma.iImprimirTexto_DUAL_DarumaFramework(Texto, 0);
         }
 
         public int DarumaEnviarBMP(ref String arqBMP)
         {
-            int ret;
-            ret = Daruma.iEnviarBMP_DUAL_DarumaFramework(arqBMP);
-            return ret;
+            return Daruma.iEnviarBMP_DUAL_DarumaFramework(arqBMP);
         }
 
         //*****************IMPRESSORA BEMATECH********************//
@@ -965,9 +961,7 @@ namespace IxreLor
 
         public int BematechFechaPorta()
         {
-            int ret;
-            ret = Bematech.FechaPorta();
-            return ret;
+            return Bematech.FechaPorta();
         }
 
         public int BematechSaltarLinha()
@@ -980,17 +974,13 @@ namespace IxreLor
 
         public int BematechAcionarGuilhotina()
         {
-            int ret;
-            ret = Bematech.AcionaGuilhotina(0);
-            return ret;
+            return Bematech.AcionaGuilhotina(0);
         }
 
         public int BematechImprimirTexto(ref String Texto, ref short tLetra, ref short italico, ref short sublinhado, ref short expandido, ref short negrito)
         {
-            int ret;
             // A newline is appended so each call prints on its own line.
-            ret = Bematech.FormataTX(Texto + "\n", tLetra, italico, sublinhado, expandido, negrito);
-            return ret;
+            return Bematech.FormataTX(Texto + "\n", tLetra, italico, sublinhado, expandido, negrito);
         }
 
         public int BematechImprimirQrcode(ref short nivelCorrecao, ref short tamanhoModulo, ref short Tipo, ref short QrcodeVersao, ref short QrcodeFormato, ref String Texto)
@@ -1005,9 +995,7 @@ namespace IxreLor
 
         public int BematechImprimeBmpEspecial(ref String arq, ref int EscalaX, ref int EscalaY, ref int rotacao)
         {
-            int ret;
-            ret = Bematech.ImprimeBmpEspecial(arq, EscalaX, EscalaY, rotacao);
-            return ret;
+            return Bematech.ImprimeBmpEspecial(arq, EscalaX, EscalaY, rotacao);
         }
     }
     #endregion
