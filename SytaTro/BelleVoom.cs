@@ -29,9 +29,7 @@ namespace SytaTro
             }
             catch (Exception ex)
             {
-                string Log;
-                Log = "PortaCom: " + PortaCom + " IP: " + IP + " PortaIP: " + PortaIP;
-                Erro.TrataErro("BelleVoom.Conecta", Log, "", ex, "");
+                Erro.TrataErro("BelleVoom.Conecta", "PortaCom: " + PortaCom + " IP: " + IP + " PortaIP: " + PortaIP, "", ex, "");
                 // Returns 0 on any exception after logging the connection parameters, so callers
                 // must check the result.
                 return 0;

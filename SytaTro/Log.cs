@@ -13,8 +13,7 @@ namespace SytaTro
             {
                 string xExeName = Process.GetCurrentProcess().ProcessName;
 
-                Boolean bExisteDir = Directory.Exists(@"c:\txt\Log\");
-                if (!bExisteDir) Directory.CreateDirectory(@"c:\txt\Log\");
+                if (!Directory.Exists(@"c:\txt\Log\")) Directory.CreateDirectory(@"c:\txt\Log\");
 
                 // An empty name falls back to the process name followed by "C#".
                 if (ArqLog == "") ArqLog = xExeName + "C#";
@@ -28,13 +27,11 @@ namespace SytaTro
                 // 16th back to the 6th, keeping today and the 13 days before.
                 for (i = quantDiasPassados; i <= 24; i++)
                 {
-                    int j = ((i * -1));
-                    DateTime dt2 = dtfim.AddDays(j);
+                    DateTime dt2 = dtfim.AddDays(i * -1);
                     arqnew = @"c:\txt\Log\" + ArqLog + "_" + dt2.ToString("yyyy-MM-dd") + ".log";
 
 
-                    bool bExisteArquivo = File.Exists(arqnew);
-                    if (bExisteArquivo) File.Delete(arqnew);
+                    if (File.Exists(arqnew)) File.Delete(arqnew);
                 }
 
 

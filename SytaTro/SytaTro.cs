@@ -314,8 +314,7 @@ namespace SytaTro
                     // The reply must have at least 4 characters, or Substring throws and the catch
                     // returns 0. Success means Parm1 equals "(U" plus reply characters 2-3 plus
                     // ")".
-                    string variavel = "(U" + strRetorno.Substring(2, 2) + ")";
-                    if (Parm1 == variavel)
+                    if (Parm1 == "(U" + strRetorno.Substring(2, 2) + ")")
                     {
                         ok01 = 1;
                     }
@@ -577,7 +576,6 @@ namespace SytaTro
                     // matches "5".
                     if (val(xTanque) != val(Parm1)) return 0;//TANQUE RETORNADO É DIFERENTE DO SOLICITADO
 
-                    string strlix = "";
                     uint num = 0;
                     byte[] bytes = BitConverter.GetBytes(num);
                     float f = BitConverter.ToSingle(bytes, 0);
@@ -587,11 +585,10 @@ namespace SytaTro
                     if (xMedidaLiq != "????????")
                     {
                         ok01 = 1;
-                        strlix = xMedidaLiq;
                         // Each field is 8 hex digits holding the bit pattern of a float. For
                         // example, "41200000" gives 10. The same BitConverter does both
                         // conversions, so byte order cancels out.
-                        num = uint.Parse(strlix, System.Globalization.NumberStyles.AllowHexSpecifier);
+                        num = uint.Parse(xMedidaLiq, System.Globalization.NumberStyles.AllowHexSpecifier);
                         bytes = BitConverter.GetBytes(num);
                         f = BitConverter.ToSingle(bytes, 0);
                         xMedidaLiq = Convert.ToString(f);
@@ -599,8 +596,7 @@ namespace SytaTro
                     if (xMedidaLiqFal != "????????")
                     {
                         ok01 = 1;
-                        strlix = xMedidaLiqFal;
-                        num = uint.Parse(strlix, System.Globalization.NumberStyles.AllowHexSpecifier);
+                        num = uint.Parse(xMedidaLiqFal, System.Globalization.NumberStyles.AllowHexSpecifier);
                         bytes = BitConverter.GetBytes(num);
                         f = BitConverter.ToSingle(bytes, 0);
                         xMedidaLiqFal = Convert.ToString(f);
@@ -608,15 +604,13 @@ namespace SytaTro
                     if (xNivelAgua != "????????")
                     {
                         ok01 = 1;
-                        strlix = xNivelAgua;
-                        num = uint.Parse(strlix, System.Globalization.NumberStyles.AllowHexSpecifier);
+                        num = uint.Parse(xNivelAgua, System.Globalization.NumberStyles.AllowHexSpecifier);
                         bytes = BitConverter.GetBytes(num);
                         f = BitConverter.ToSingle(bytes, 0);
                         xNivelAgua = Convert.ToString(f);
                     }
                     // The total adds all three values, including the water level.
-                    decimal lix = val(xMedidaLiq) + val(xMedidaLiqFal) + val(xNivelAgua);
-                    string Retorno = lix.ToString();
+                    string Retorno = (val(xMedidaLiq) + val(xMedidaLiqFal) + val(xNivelAgua)).ToString();
 
                     if (ok01 == 1)
                     {
@@ -1007,9 +1001,8 @@ namespace SytaTro
             int tamanho = str.Length - 3;
             string a_Cs_retornado = str.Substring(tamanho, 2);
             tamanho = str.Length - 4;
-            string str2 = str.Substring(1, tamanho);
 
-            CalculaCheckSum(str2, out a_Cs_calculado);
+            CalculaCheckSum(str.Substring(1, tamanho), out a_Cs_calculado);
 
             if (a_Cs_calculado != a_Cs_retornado)
             {
