@@ -48,8 +48,7 @@ namespace GeneXus.Windows
 				int day = d.getDate();
 				// A runtime date outside DateTime's range throws here and is returned as
 				// DateTime.MinValue.
-				System.DateTime date = new System.DateTime(year, month, day, d.getHours(), d.getMinutes(), d.getSeconds());
-				return date;
+				return new System.DateTime(year, month, day, d.getHours(), d.getMinutes(), d.getSeconds());
 			}
 			catch(System.ArgumentOutOfRangeException)
 			{
