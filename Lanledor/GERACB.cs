@@ -32,22 +32,22 @@ namespace Lanledor
             Graphics wl_Graph = Graphics.FromImage(wl_BMP);
             wl_Graph.FillRectangle(Brushes.White, 0, 0, wl_lent, wl_tamFig);
             // With these values, "S" is drawn 1 px wide and "L" is drawn 3 px wide.
-            int wl_largBarraLarga = 1;
-            int wl_largBarraEstreita = 3;
+            int wl_largBarraEstreita = 1;
+            int wl_largBarraLarga = 3;
             int wl_iniLargura = 1;
             int wl_aux = 0;
             int wl_aux2 = 0;
             String wl_Cor = "BLACK";
             // The opening pattern is four 1 px elements (bar, space, bar, space) starting at x =
             // 1, so data starts at x = 5.
-            wl_Graph.FillRectangle(Brushes.Black, wl_iniLargura, 0, wl_largBarraLarga, wl_tamFig);
-            wl_iniLargura +=wl_largBarraLarga;
-            wl_Graph.FillRectangle(Brushes.White, wl_iniLargura, 0, wl_largBarraLarga, wl_tamFig);
-            wl_iniLargura +=wl_largBarraLarga;
-            wl_Graph.FillRectangle(Brushes.Black, wl_iniLargura, 0, wl_largBarraLarga, wl_tamFig);
-            wl_iniLargura +=wl_largBarraLarga;
-            wl_Graph.FillRectangle(Brushes.White, wl_iniLargura, 0, wl_largBarraLarga, wl_tamFig);
-            wl_iniLargura += wl_largBarraLarga;
+            wl_Graph.FillRectangle(Brushes.Black, wl_iniLargura, 0, wl_largBarraEstreita, wl_tamFig);
+            wl_iniLargura +=wl_largBarraEstreita;
+            wl_Graph.FillRectangle(Brushes.White, wl_iniLargura, 0, wl_largBarraEstreita, wl_tamFig);
+            wl_iniLargura +=wl_largBarraEstreita;
+            wl_Graph.FillRectangle(Brushes.Black, wl_iniLargura, 0, wl_largBarraEstreita, wl_tamFig);
+            wl_iniLargura +=wl_largBarraEstreita;
+            wl_Graph.FillRectangle(Brushes.White, wl_iniLargura, 0, wl_largBarraEstreita, wl_tamFig);
+            wl_iniLargura += wl_largBarraEstreita;
 
             // wl_Cor holds the colour drawn last. "WHITE" matches the space that ends the opening
             // pattern, so the first symbol is a bar. Every pair has 10 symbols, an even count, so
@@ -72,13 +72,13 @@ namespace Lanledor
                     {
                         if (wl_tmpStr2.Equals("L"))
                         {
-                            wl_Graph.FillRectangle(Brushes.Black, wl_iniLargura, 0, wl_largBarraEstreita, wl_tamFig);
-                            wl_iniLargura += wl_largBarraEstreita;
+                            wl_Graph.FillRectangle(Brushes.Black, wl_iniLargura, 0, wl_largBarraLarga, wl_tamFig);
+                            wl_iniLargura += wl_largBarraLarga;
                         }
                         else
                         {
-                            wl_Graph.FillRectangle(Brushes.Black, wl_iniLargura, 0, wl_largBarraLarga, wl_tamFig);
-                            wl_iniLargura += wl_largBarraLarga;
+                            wl_Graph.FillRectangle(Brushes.Black, wl_iniLargura, 0, wl_largBarraEstreita, wl_tamFig);
+                            wl_iniLargura += wl_largBarraEstreita;
                         }
                         wl_Cor = "BLACK";
                     }
@@ -86,13 +86,13 @@ namespace Lanledor
                     {
                         if (wl_tmpStr2.Equals("L"))
                         {
-                            wl_Graph.FillRectangle(Brushes.White, wl_iniLargura, 0, wl_largBarraEstreita, wl_tamFig);
-                            wl_iniLargura += wl_largBarraEstreita;
+                            wl_Graph.FillRectangle(Brushes.White, wl_iniLargura, 0, wl_largBarraLarga, wl_tamFig);
+                            wl_iniLargura += wl_largBarraLarga;
                         }
                         else
                         {
-                            wl_Graph.FillRectangle(Brushes.White, wl_iniLargura, 0, wl_largBarraLarga, wl_tamFig);
-                            wl_iniLargura += wl_largBarraLarga;
+                            wl_Graph.FillRectangle(Brushes.White, wl_iniLargura, 0, wl_largBarraEstreita, wl_tamFig);
+                            wl_iniLargura += wl_largBarraEstreita;
                         }
                         wl_Cor = "WHITE";
                     }
@@ -100,16 +100,16 @@ namespace Lanledor
             }
             // Stepping back 1 px makes the next white fill overlap the last data space. The
             // visible end is then a 3 px bar, a 1 px space and a 1 px bar.
-            wl_iniLargura -= wl_largBarraLarga;
+            wl_iniLargura -= wl_largBarraEstreita;
 
-            wl_Graph.FillRectangle(Brushes.White, wl_iniLargura, 0, wl_largBarraLarga, wl_tamFig);
-            wl_iniLargura +=wl_largBarraLarga;
-            wl_Graph.FillRectangle(Brushes.Black, wl_iniLargura, 0, wl_largBarraEstreita, wl_tamFig);
+            wl_Graph.FillRectangle(Brushes.White, wl_iniLargura, 0, wl_largBarraEstreita, wl_tamFig);
             wl_iniLargura +=wl_largBarraEstreita;
-            wl_Graph.FillRectangle(Brushes.White, wl_iniLargura, 0, wl_largBarraLarga, wl_tamFig);
-            wl_iniLargura +=wl_largBarraLarga;
             wl_Graph.FillRectangle(Brushes.Black, wl_iniLargura, 0, wl_largBarraLarga, wl_tamFig);
-            wl_iniLargura+=wl_largBarraLarga;
+            wl_iniLargura +=wl_largBarraLarga;
+            wl_Graph.FillRectangle(Brushes.White, wl_iniLargura, 0, wl_largBarraEstreita, wl_tamFig);
+            wl_iniLargura +=wl_largBarraEstreita;
+            wl_Graph.FillRectangle(Brushes.Black, wl_iniLargura, 0, wl_largBarraEstreita, wl_tamFig);
+            wl_iniLargura+=wl_largBarraEstreita;
 
             wl_BMP.Save(arq, System.Drawing.Imaging.ImageFormat.Jpeg);
 
