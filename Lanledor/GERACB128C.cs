@@ -33,7 +33,7 @@ namespace Lanledor
             // position. Example "1234": 105 + 12×1 + 34×2 = 185.
             int wl_soma = 105;
             int wl_const = 0;
-            int wl_resto = 0;
+            int wl_quociente = 0;
             int wl_ini = 0;
             int wl_fim = 0;
             int wl_aux4 = 0;
@@ -55,8 +55,8 @@ namespace Lanledor
 
             // Dividing and subtracting gives the sum mod 103: 185 − 1×103 = 82, so "1234" becomes
             // "123482".
-            wl_resto = wl_soma / 103;
-            wl_const = wl_soma - wl_resto * 103;
+            wl_quociente = wl_soma / 103;
+            wl_const = wl_soma - wl_quociente * 103;
             // Left-pads the value and keeps its last two characters: 82 → "0082" → "82", and 5 →
             // "005" → "05".
             wl_aux = "00" + wl_const.ToString();
