@@ -307,11 +307,11 @@ namespace Lanledor
                 StreamReader sr = new StreamReader(response.GetResponseStream());
 
                 //conta quantos arquivos tem
-                int x = 0;
+                int quantidade = 0;
                 string line = sr.ReadLine();
                 while (line != null)
                 {
-                    x++;
+                    quantidade++;
                     line = sr.ReadLine();
                 }
 
@@ -319,10 +319,10 @@ namespace Lanledor
                 sr.Close();
                 response.Close();
 
-                Console.WriteLine("Quantidade de arquivos: " + x);
+                Console.WriteLine("Quantidade de arquivos: " + quantidade);
 
                 //retorna
-                if (x > 0)
+                if (quantidade > 0)
                 {
                     return true;
                 }
@@ -362,7 +362,7 @@ namespace Lanledor
                 FtpWebResponse response = (FtpWebResponse)ftpRequest.GetResponse();
 
                 //recebe o retorno                
-                FileStream ftpStream = new FileStream(arquivoDestino, FileMode.Create);
+                FileStream localStream = new FileStream(arquivoDestino, FileMode.Create);
                 Stream responseStream = response.GetResponseStream();
                 long cl = response.ContentLength;
 
@@ -377,13 +377,13 @@ namespace Lanledor
                 // A read of 0 means the end of the stream.
                 while (readCount > 0)
                 {
-                    ftpStream.Write(buffer, 0, readCount);
+                    localStream.Write(buffer, 0, readCount);
                     readCount = responseStream.Read(buffer, 0, bufferSize);
                 }
 
                 // Close the stream objects to clear out memory.
                 responseStream.Close();
-                ftpStream.Close();
+                localStream.Close();
                 response.Close();
 
 
@@ -450,14 +450,14 @@ namespace Lanledor
                 Stream requestStream = request.GetRequestStream();
 
                 // Read from the file stream 2kb at a time.  
-                int contentLength = fs.Read(buffer, 0, bufferLength);
+                int readCount = fs.Read(buffer, 0, bufferLength);
 
                 // Till Stream content ends.  
-                while (contentLength != 0)
+                while (readCount != 0)
                 {
                     // Write Content from the fileStream to the FTP Upload Stream.  
-                    requestStream.Write(buffer, 0, contentLength);
-                    contentLength = fs.Read(buffer, 0, bufferLength);
+                    requestStream.Write(buffer, 0, readCount);
+                    readCount = fs.Read(buffer, 0, bufferLength);
                 }
 
                 // Close the file stream and the Request Stream.  
