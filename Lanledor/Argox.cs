@@ -51,15 +51,15 @@ public class Argox
 	public static int PPLA_Draw_Box( String mode,  int x,  int y,  int width,  int height,  int top,  int side)
 	{
 		// Convert.ToChar throws unless mode is exactly one character long.
-		char somechar = System.Convert.ToChar(mode);
-		return A_Draw_Box(somechar,x,y,width,height,top,side);
+		char modeChar = System.Convert.ToChar(mode);
+		return A_Draw_Box(modeChar,x,y,width,height,top,side);
 
 	}
 
 	public static int PPLA_Draw_line( String mode,  int x,  int y,  int width,  int height)
 	{
-		char somechar = System.Convert.ToChar(mode);
-		return A_Draw_Line(somechar,x,y,width,height);
+		char modeChar = System.Convert.ToChar(mode);
+		return A_Draw_Line(modeChar,x,y,width,height);
 
 	}
 
@@ -67,9 +67,9 @@ public class Argox
 											   String FileName)
 	{
 		// format must be exactly one character or Convert.ToChar throws.
-		char somechar = System.Convert.ToChar(format);
+		char formatChar = System.Convert.ToChar(format);
 
-		return A_Get_Graphic_ColorBMP(X,Y,mem_mode,somechar,FileName);
+		return A_Get_Graphic_ColorBMP(X,Y,mem_mode,formatChar,FileName);
 
 	}
 
@@ -77,9 +77,9 @@ public class Argox
 								String mode,   int numeric,   String Data)
 	{
 		// mode must be exactly one character or Convert.ToChar throws.
-		char somechar = System.Convert.ToChar(mode);
+		char modeChar = System.Convert.ToChar(mode);
 
-		return A_Prn_Text(X,Y,ori,Font,type,hor_factor,ver_factor,somechar,numeric,Data);
+		return A_Prn_Text(X,Y,ori,Font,type,hor_factor,ver_factor,modeChar,numeric,Data);
 	}
 
 	public static int PPLA_Prn_Text_TrueType( int x,  int y,  int FSize,  String FType,  int Fspin,  
