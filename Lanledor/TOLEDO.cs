@@ -23,7 +23,7 @@ namespace Lanledor
         {
             StringBuilder s = new StringBuilder(5);
 
-            int sp_data = PegaPeso(0, s, "C:\\txt\\");
+            int retorno = PegaPeso(0, s, "C:\\txt\\");
 
             Peso = s.ToString();
 
@@ -31,7 +31,7 @@ namespace Lanledor
             if (n > 0)
                 Peso = Peso.Substring(0, n);
 
-            return (sp_data);
+            return (retorno);
         }
 
 
