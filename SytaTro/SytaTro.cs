@@ -1015,19 +1015,19 @@ namespace SytaTro
         //****** CALCULA O CHECK SUN ******//
         private static void CalculaCheckSum(string str, out string CheckSum)
         {
-            char hexa;
-            Int32 hexadecimal = 0;
+            char caractere;
+            Int32 soma = 0;
             CheckSum = "";
             // Sums the character codes modulo 256 and writes the result as two uppercase hex
             // digits. For example, "&A" gives 103, written "67", and an empty string gives "00".
             for (int i = 0; i < str.Length; i++)
             {
-                hexa = Convert.ToChar(str.Substring(i, 1));
-                hexadecimal = hexadecimal + Convert.ToInt32(hexa);
-                if (hexadecimal > 255)
-                    hexadecimal = hexadecimal - 256;
+                caractere = Convert.ToChar(str.Substring(i, 1));
+                soma = soma + Convert.ToInt32(caractere);
+                if (soma > 255)
+                    soma = soma - 256;
             }
-            CheckSum = string.Format("{0:X}", hexadecimal);
+            CheckSum = string.Format("{0:X}", soma);
             CheckSum = CheckSum.PadLeft(2, '0');
         }
 
