@@ -532,7 +532,7 @@ namespace SytaTro
                 if (xopcao == "MEDIDORTANQUE")
                 {
                     Log.GeraLog("", "Medição de Volume dos Tanques");
-                    string xString = "";
+                    string xComando = "";
                     Parm2 = "";
                     // The tank number must have a non-zero val(). It is zero-padded to two digits,
                     // and the frame starts with character 1 instead of "(".
@@ -541,10 +541,10 @@ namespace SytaTro
                         MessageBox.Show("Tanque inválido: " + Parm1.ToString());
                         return 0;
                     }
-                    xString = Parm1.PadLeft(2, '0');
-                    xString = (char)1 + "i201" + xString;
-                    Log.GeraLog("", "   Comando: " + xString);
-                    iRetorno = BelleVoom.EnviaDados(xString);
+                    xComando = Parm1.PadLeft(2, '0');
+                    xComando = (char)1 + "i201" + xComando;
+                    Log.GeraLog("", "   Comando: " + xComando);
+                    iRetorno = BelleVoom.EnviaDados(xComando);
                     for (int i = 1; i <= 1000; i++)
                     {
                         Thread.Sleep(1);
@@ -804,23 +804,23 @@ namespace SytaTro
                 {
                     Log.GeraLog("", "Apagando Identificador");
                     string cartao = Parm2.PadLeft(6, '0');
-                    string valorConta = "0E" + cartao + Parm1;
-                    ok01 = ComunicaHorus(ref valorConta);
-                    if (valorConta.Length >= 9)
+                    string dadosCartao = "0E" + cartao + Parm1;
+                    ok01 = ComunicaHorus(ref dadosCartao);
+                    if (dadosCartao.Length >= 9)
                     {
-                        if (valorConta.Substring(8, 1) == "E") ok01 = 0;
+                        if (dadosCartao.Substring(8, 1) == "E") ok01 = 0;
                     }
                 }
                 //****** GRAVA IDENTIFICADOR ******//
                 if (xopcao == "GRAVACARTAO")
                 {
                     Log.GeraLog("", "Gravando Identificador");
-                    string valorConta = "0D" + Parm1 + "27";
-                    ok01 = ComunicaHorus(ref valorConta);
+                    string dadosCartao = "0D" + Parm1 + "27";
+                    ok01 = ComunicaHorus(ref dadosCartao);
                     // A 12-character reply means the card was not written. At 14 or more
                     // characters, the six characters from position 8 are the new identifier.
-                    if (valorConta.Length == 12) ok01 = 0;
-                    if (valorConta.Length >= 14) Parm2 = valorConta.Substring(8, 6);
+                    if (dadosCartao.Length == 12) ok01 = 0;
+                    if (dadosCartao.Length >= 14) Parm2 = dadosCartao.Substring(8, 6);
                 }
                 //****** RESET TOTAL DA MEMÓRIA DE CARTÕES ******//
                 if (xopcao == "RESETCARTOES")
