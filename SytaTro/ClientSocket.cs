@@ -38,13 +38,13 @@ namespace SytaTro
 
 
             byte[] Buffer;
-            int bytesLidos, MAX, n, bytesRead;
+            int tamanhoBuffer, inicio, n, bytesRead;
 
             Buffer = new byte[1024];
-            bytesLidos = Buffer.Length;
+            tamanhoBuffer = Buffer.Length;
 
             // se disponível, recebe até o tamanho máximo do buffer
-            MAX = Environment.TickCount;
+            inicio = Environment.TickCount;
             n = 0;
             bytesRead = 0;
 
@@ -52,13 +52,13 @@ namespace SytaTro
             // and an empty string is returned without waiting for data.
             while (socket.Available > 0)
             {
-                if (Environment.TickCount > MAX + timeout) throw new Exception("Timeout.");
+                if (Environment.TickCount > inicio + timeout) throw new Exception("Timeout.");
 
                 try
                 {
                     // Each read goes after the bytes already stored, so one call collects at most
                     // 1024 bytes in total.
-                    bytesRead += socket.Receive(Buffer, n + bytesRead, bytesLidos - bytesRead, SocketFlags.None);
+                    bytesRead += socket.Receive(Buffer, n + bytesRead, tamanhoBuffer - bytesRead, SocketFlags.None);
                 }
 
                 catch (SocketException ex)
@@ -90,7 +90,7 @@ namespace SytaTro
             if (!socket.Connected) return;
 
             byte[] line, buffer;
-            int n, MAX, len, bytesSent;
+            int n, inicio, len, bytesSent;
 
             line = new Byte[str.Trim().Length];
             // ISO-8859-1 gives one byte per character, so the byte count equals the string length.
@@ -100,14 +100,14 @@ namespace SytaTro
 
             n = 0;
             len = line.Length;
-            MAX = Environment.TickCount;
+            inicio = Environment.TickCount;
             bytesSent = 0;
 
             do
             {
                 // Checked before every attempt, so a send that keeps hitting WouldBlock fails
                 // after about 10 seconds rather than looping forever.
-                if (Environment.TickCount > MAX + timeout) throw new Exception("Timeout.");
+                if (Environment.TickCount > inicio + timeout) throw new Exception("Timeout.");
 
                 try
                 {
