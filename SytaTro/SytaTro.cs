@@ -538,7 +538,7 @@ namespace SytaTro
                     // and the frame starts with character 1 instead of "(".
                     if (val(Parm1) == 0)
                     {
-                        MessageBox.Show("Tanque inválido: " + Parm1.ToString());
+                        MessageBox.Show("Tanque inválido: " + Parm1);
                         return 0;
                     }
                     xComando = Parm1.PadLeft(2, '0');
