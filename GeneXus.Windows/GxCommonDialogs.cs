@@ -18,21 +18,21 @@ namespace GeneXus.Windows
 		/// <param name="buttonCaption"></param>
 		public static void GxSelPict(out String output, String initialPath, String extensions, String caption, String buttonCaption)
 		{
-			GxSelPictDialog o1 = new GxSelPictDialog();
-			o1.initialPath = initialPath;
-			o1.extensions = extensions;
-			o1.caption = caption;
-			o1.buttonCaption = buttonCaption;
+			GxSelPictDialog dialog = new GxSelPictDialog();
+			dialog.initialPath = initialPath;
+			dialog.extensions = extensions;
+			dialog.caption = caption;
+			dialog.buttonCaption = buttonCaption;
 			// The dialog runs on its own single-threaded apartment thread, which common dialogs
 			// need; the caller blocks on Join until the user closes it.
-			System.Threading.Thread t = new System.Threading.Thread(new System.Threading.ThreadStart(o1.Execute));
+			System.Threading.Thread t = new System.Threading.Thread(new System.Threading.ThreadStart(dialog.Execute));
 			t.ApartmentState = System.Threading.ApartmentState.STA;
 			t.Start();
 			// Output is read only after Join returns, so the dialog object's fields are fully
 			// written by then.
 			t.Join();
 
-			output = o1.output;
+			output = dialog.output;
 		}
 
 		/// ///<summary>
@@ -41,13 +41,13 @@ namespace GeneXus.Windows
 		/// <param name="output"></param>
 		public static void GxSelPrn(out String output)
 		{
-			GxSelPrnDialog o1 = new GxSelPrnDialog();
-			System.Threading.Thread t = new System.Threading.Thread(new System.Threading.ThreadStart(o1.Execute));
+			GxSelPrnDialog dialog = new GxSelPrnDialog();
+			System.Threading.Thread t = new System.Threading.Thread(new System.Threading.ThreadStart(dialog.Execute));
 			t.ApartmentState = System.Threading.ApartmentState.STA;
 			t.Start();
 			t.Join();
 
-			output = o1.output;
+			output = dialog.output;
 		}
 
 		/// ///<summary>
@@ -104,30 +104,30 @@ namespace GeneXus.Windows
 		/// <param name="style"></param>
 		public static void GxSelFont(out String output, out double size, out String style)
 		{
-			GxSelFontDialog o1 = new GxSelFontDialog();
-			System.Threading.Thread t = new System.Threading.Thread(new System.Threading.ThreadStart(o1.Execute));
+			GxSelFontDialog dialog = new GxSelFontDialog();
+			System.Threading.Thread t = new System.Threading.Thread(new System.Threading.ThreadStart(dialog.Execute));
 			t.ApartmentState = System.Threading.ApartmentState.STA;
 			t.Start();
 			t.Join();
 
-			output = o1.output;
-			size = o1.size;
-			style = o1.style;
+			output = dialog.output;
+			size = dialog.size;
+			style = dialog.style;
 		}
 
 		public static void GxSelFont(out String output, out long size, out String style)
 		{
-			GxSelFontDialog o1 = new GxSelFontDialog();
-			System.Threading.Thread t = new System.Threading.Thread(new System.Threading.ThreadStart(o1.Execute));
+			GxSelFontDialog dialog = new GxSelFontDialog();
+			System.Threading.Thread t = new System.Threading.Thread(new System.Threading.ThreadStart(dialog.Execute));
 			t.ApartmentState = System.Threading.ApartmentState.STA;
 			t.Start();
 			t.Join();
 
-			output = o1.output;
+			output = dialog.output;
 			// The font size is rounded by Convert.ToInt64 to the nearest integer, with halves
 			// going to even, so 10.5 becomes 10 and 11.5 becomes 12.
-			size = Convert.ToInt64(o1.size);
-			style = o1.style;
+			size = Convert.ToInt64(dialog.size);
+			style = dialog.style;
 		}
 
 		/// ///<summary>
@@ -137,14 +137,14 @@ namespace GeneXus.Windows
 		/// <param name="defaultValue"></param>
 		public static void GxSelColor(out int output, double defaultValue)
 		{
-			GxSelColorDialog o1 = new GxSelColorDialog();
-			o1.defaultValue = defaultValue;
-			System.Threading.Thread t = new System.Threading.Thread(new System.Threading.ThreadStart(o1.Execute));
+			GxSelColorDialog dialog = new GxSelColorDialog();
+			dialog.defaultValue = defaultValue;
+			System.Threading.Thread t = new System.Threading.Thread(new System.Threading.ThreadStart(dialog.Execute));
 			t.ApartmentState = System.Threading.ApartmentState.STA;
 			t.Start();
 			t.Join();
 
-			output = o1.output;
+			output = dialog.output;
 		}
 
 		/// ///<summary>
@@ -158,18 +158,18 @@ namespace GeneXus.Windows
 		/// <param name="buttonsType"></param>
 		public static void GxSelFile(out String output, String initialPath, String extensions, String caption, String buttonCaption, int buttonsType)
 		{
-			GxSelFileDialog o1 = new GxSelFileDialog();
-			o1.initialPath = initialPath;
-			o1.extensions = extensions;
-			o1.caption = caption;
-			o1.buttonCaption = buttonCaption;
-			o1.buttonsType = buttonsType;
-			System.Threading.Thread t = new System.Threading.Thread(new System.Threading.ThreadStart(o1.Execute));
+			GxSelFileDialog dialog = new GxSelFileDialog();
+			dialog.initialPath = initialPath;
+			dialog.extensions = extensions;
+			dialog.caption = caption;
+			dialog.buttonCaption = buttonCaption;
+			dialog.buttonsType = buttonsType;
+			System.Threading.Thread t = new System.Threading.Thread(new System.Threading.ThreadStart(dialog.Execute));
 			t.ApartmentState = System.Threading.ApartmentState.STA;
 			t.Start();
 			t.Join();
 
-			output = o1.output;
+			output = dialog.output;
 		}
 
 		/// ///<summary>
@@ -181,16 +181,16 @@ namespace GeneXus.Windows
 		/// <param name="error"></param>
 		public static void GxSelDir(out String output, String defaultPath, String caption, out int error)
 		{
-			GxSelDirDialog o1 = new GxSelDirDialog();
-			o1.defaultPath = defaultPath;
-			o1.caption = caption;
-			System.Threading.Thread t = new System.Threading.Thread(new System.Threading.ThreadStart(o1.Execute));
+			GxSelDirDialog dialog = new GxSelDirDialog();
+			dialog.defaultPath = defaultPath;
+			dialog.caption = caption;
+			System.Threading.Thread t = new System.Threading.Thread(new System.Threading.ThreadStart(dialog.Execute));
 			t.ApartmentState = System.Threading.ApartmentState.STA;
 			t.Start();
 			t.Join();
 
-			output = o1.output;
-			error = o1.error;
+			output = dialog.output;
+			error = dialog.error;
 		}
 
 		/// ///<summary>
@@ -203,17 +203,17 @@ namespace GeneXus.Windows
 		/// <param name="caption"></param>
 		public static void GxNewFile(out String output, String initialPath, String defaultName, String extensions, String caption)
 		{
-			GxNewFileDialog o1 = new GxNewFileDialog();
-			o1.initialPath = initialPath;
-			o1.defaultName = defaultName;
-			o1.extensions = extensions;
-			o1.caption = caption;
-			System.Threading.Thread t = new System.Threading.Thread(new System.Threading.ThreadStart(o1.Execute));
+			GxNewFileDialog dialog = new GxNewFileDialog();
+			dialog.initialPath = initialPath;
+			dialog.defaultName = defaultName;
+			dialog.extensions = extensions;
+			dialog.caption = caption;
+			System.Threading.Thread t = new System.Threading.Thread(new System.Threading.ThreadStart(dialog.Execute));
 			t.ApartmentState = System.Threading.ApartmentState.STA;
 			t.Start();
 			t.Join();
 
-			output = o1.output;
+			output = dialog.output;
 		}
 	}
 
