@@ -9,10 +9,10 @@ namespace Lanledor
         {
             // Process names carry no extension, so ".exe" is removed first; it is removed anywhere
             // in the name, not only at the end.
-            Process[] pname = Process.GetProcessesByName(par1.Replace(".exe",""));
+            Process[] processos = Process.GetProcessesByName(par1.Replace(".exe",""));
 
             // Number of matching processes; zero means none is running.
-            par2 = pname.Length;
+            par2 = processos.Length;
         }
     }
 }
