@@ -108,8 +108,8 @@ namespace Tests
 		private static bool FiscalMenuShown(Screen s, string module)
 		{
 			GxContext context = new GxContext();
-			short mode = 1, usr = 0; string a = "", b = "", c = "";
-			new pglobal(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref mode, ref usr, ref module, ref a, ref b, ref c);
+			short mode = 1, usr = 0; string machine = "", p01 = "", p02 = "";
+			new pglobal(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref mode, ref usr, ref module, ref machine, ref p01, ref p02);
 			bool shown = false;
 			s.Run(() => new wgxabout(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(), p =>
 			{
@@ -372,11 +372,11 @@ namespace Tests
 				GxContext context = new GxContext();
 				string file = Path.Combine(s.Root, "pis.txt");
 				context.FileIOInstance.dfwopen(file, "", "", 0, "ANSI");
-				short tmp = 1, dest = 1, demp = 1, group = 0, v2012 = 1, cum = 0, inc = 1;
+				short tabtmpDest = 1, dest = 1, demp = 1, group = 0, v2012 = 1, cum = 0, inc = 1;
 				long cgcI = 12345678000000, cgcF = 12345678999999, flag1900 = 0;
 				DateTime ini = new DateTime(2024, 3, 1), fim = new DateTime(2024, 3, 31);
 				long[] n = new long[41];
-				new pmspedfiscalpis_blocosdfm1(context).execute(ref tmp, ref dest, ref demp, ref group, ref cgcI, ref cgcF, ref ini, ref fim, ref n[0], ref n[1], ref n[2], ref n[3], ref n[4], ref n[5], ref n[6], ref n[7], ref n[8], ref n[9], ref n[10], ref n[11], ref n[12], ref n[13], ref n[14], ref n[15], ref n[16], ref n[17], ref n[18], ref n[19], ref n[20], ref n[21], ref n[22], ref n[23], ref n[24], ref n[25], ref n[26], ref n[27], ref n[28], ref n[29], ref n[30], ref n[31], ref n[32], ref n[33], ref n[34], ref n[35], ref n[36], ref n[37], ref n[38], ref n[39], ref n[40], ref v2012, ref cum, ref flag1900, ref inc);
+				new pmspedfiscalpis_blocosdfm1(context).execute(ref tabtmpDest, ref dest, ref demp, ref group, ref cgcI, ref cgcF, ref ini, ref fim, ref n[0], ref n[1], ref n[2], ref n[3], ref n[4], ref n[5], ref n[6], ref n[7], ref n[8], ref n[9], ref n[10], ref n[11], ref n[12], ref n[13], ref n[14], ref n[15], ref n[16], ref n[17], ref n[18], ref n[19], ref n[20], ref n[21], ref n[22], ref n[23], ref n[24], ref n[25], ref n[26], ref n[27], ref n[28], ref n[29], ref n[30], ref n[31], ref n[32], ref n[33], ref n[34], ref n[35], ref n[36], ref n[37], ref n[38], ref n[39], ref n[40], ref v2012, ref cum, ref flag1900, ref inc);
 				context.FileIOInstance.dfwclose();
 				Assert.Equal(new[] { "|D001|1|", "|D990|2|", "|F001|1|", "|F990|2|", "|M001|0|",
 					"|M200|2,00|0|0|2,00|0|0|2,00|0|0|0|0|2,00|", "|M600|9,20|0|0|9,20|0|0|9,20|0|0|0|0|9,20|", "|M990|4|",
@@ -696,8 +696,8 @@ namespace Tests
 			{
 				RegRows();
 				short demp = 1, grp = 0, cli = 0, imp = 0, cp = 0, preco = 0, st = 0, focod = 0; int fol = 5; long lote = 0;
-				DateTime i = RegI, f = RegF; string mes = "03", es = "E", tip = "#", esp = "#";
-				new rlfregentradap1(new GxContext(), -1, RegCtx).execute(ref demp, ref grp, ref i, ref f, ref mes, ref es, ref fol, ref cli, ref imp, ref cp, ref lote, ref tip, ref preco, ref esp, ref st, ref focod);
+				DateTime dtI = RegI, dtF = RegF; string mes = "03", es = "E", tip = "#", esp = "#";
+				new rlfregentradap1(new GxContext(), -1, RegCtx).execute(ref demp, ref grp, ref dtI, ref dtF, ref mes, ref es, ref fol, ref cli, ref imp, ref cp, ref lote, ref tip, ref preco, ref esp, ref st, ref focod);
 				string[] lines = Printed(s, "rlfregentradap1");
 				Assert.True(Shows(lines, "R E G I S T R O   DE   E N T R A D A S"));
 				Assert.True(Shows(lines, "1001") && Shows(lines, "1102") && Shows(lines, "1,000.00") && Shows(lines, "180.00"));
@@ -717,8 +717,8 @@ namespace Tests
 				RegRows();
 				RegNote(1, "E", 1003, 1102, new DateTime(2024, 3, 10), 500m, 0, "FORNECEDOR OESTE", "PR");
 				short demp = 1, grp = 0, cli = 0, imp = 0, cp = 0, preco = 0, st = 0, focod = 0; int fol = 1; long lote = 0;
-				DateTime i = RegI, f = RegF; string mes = "03", es = "E", tip = "#", esp = "#";
-				new rlfregentradap1(new GxContext(), -1, RegCtx).execute(ref demp, ref grp, ref i, ref f, ref mes, ref es, ref fol, ref cli, ref imp, ref cp, ref lote, ref tip, ref preco, ref esp, ref st, ref focod);
+				DateTime dtI = RegI, dtF = RegF; string mes = "03", es = "E", tip = "#", esp = "#";
+				new rlfregentradap1(new GxContext(), -1, RegCtx).execute(ref demp, ref grp, ref dtI, ref dtF, ref mes, ref es, ref fol, ref cli, ref imp, ref cp, ref lote, ref tip, ref preco, ref esp, ref st, ref focod);
 				string[] lines = Printed(s, "rlfregentradap1");
 				Func<string, bool> stateIcms = v => Array.Exists(lines, l => l.StartsWith("text 442,") && l.EndsWith("] \"" + v + "\""));
 				Assert.True(stateIcms("180.00") && stateIcms("90.00"));
@@ -734,8 +734,8 @@ namespace Tests
 			{
 				RegRows();
 				short demp = 1, grp = 0, cli = 0, imp = 0, cp = 0, preco = 0, st = 0, focod = 0; int fol = 1; long lote = 0;
-				DateTime i = RegI, f = RegF; string mes = "03", es = "E", tip = "#", esp = "01";
-				new rlfregentradap1a(new GxContext(), -1, RegCtx).execute(ref demp, ref grp, ref i, ref f, ref mes, ref es, ref fol, ref cli, ref imp, ref cp, ref lote, ref tip, ref preco, ref esp, ref st, ref focod);
+				DateTime dtI = RegI, dtF = RegF; string mes = "03", es = "E", tip = "#", esp = "01";
+				new rlfregentradap1a(new GxContext(), -1, RegCtx).execute(ref demp, ref grp, ref dtI, ref dtF, ref mes, ref es, ref fol, ref cli, ref imp, ref cp, ref lote, ref tip, ref preco, ref esp, ref st, ref focod);
 				string[] lines = Printed(s, "rlfregentradap1a");
 				Assert.True(Shows(lines, "MODELO P1/A"));
 				Assert.False(Shows(lines, "1001"));
@@ -751,8 +751,8 @@ namespace Tests
 			{
 				RegRows();
 				short demp = 1, grp = 0, cli = 0, imp = 0, cp = 0, preco = 0, valor = 0, focod = 0; int fol = 1; long lote = 0;
-				DateTime i = RegI, f = RegF; string mes = "03", es = "S", tip = "#", esp = "#", ecf = "#";
-				new rlfregsaidap2(new GxContext(), -1, RegCtx).execute(ref demp, ref grp, ref i, ref f, ref mes, ref es, ref fol, ref cli, ref imp, ref cp, ref lote, ref tip, ref preco, ref esp, ref ecf, ref valor, ref focod);
+				DateTime dtI = RegI, dtF = RegF; string mes = "03", es = "S", tip = "#", esp = "#", ecf = "#";
+				new rlfregsaidap2(new GxContext(), -1, RegCtx).execute(ref demp, ref grp, ref dtI, ref dtF, ref mes, ref es, ref fol, ref cli, ref imp, ref cp, ref lote, ref tip, ref preco, ref esp, ref ecf, ref valor, ref focod);
 				string[] lines = Printed(s, "rlfregsaidap2");
 				Assert.True(Shows(lines, "2001") && Shows(lines, "600.00") && Shows(lines, "108.00"));
 				Assert.True(Shows(lines, "2002") && Shows(lines, "Inutilizada"));
@@ -774,8 +774,8 @@ namespace Tests
 				RegNote(2, "S", 2101, 5102, new DateTime(2024, 3, 9), 70m, 0, "CLIENTE TRES", "PR");
 				RegNote(3, "S", 2201, 5102, new DateTime(2024, 3, 9), 90m, 0, "CLIENTE QUATRO", "PR");
 				short demp = 1, grp = 1, cli = 0, imp = 0, cp = 0, preco = 0, valor = 0, focod = 0; int fol = 1; long lote = 0;
-				DateTime i = RegI, f = RegF; string mes = "03", es = "S", tip = "#", esp = "#", ecf = "#";
-				new rlfregsaidap2a(new GxContext(), -1, RegCtx).execute(ref demp, ref grp, ref i, ref f, ref mes, ref es, ref fol, ref cli, ref imp, ref cp, ref lote, ref valor, ref tip, ref preco, ref esp, ref ecf, ref focod);
+				DateTime dtI = RegI, dtF = RegF; string mes = "03", es = "S", tip = "#", esp = "#", ecf = "#";
+				new rlfregsaidap2a(new GxContext(), -1, RegCtx).execute(ref demp, ref grp, ref dtI, ref dtF, ref mes, ref es, ref fol, ref cli, ref imp, ref cp, ref lote, ref valor, ref tip, ref preco, ref esp, ref ecf, ref focod);
 				string[] lines = Printed(s, "rlfregsaidap2a");
 				Assert.True(Shows(lines, "2001") && Shows(lines, "2101"));
 				Assert.False(Shows(lines, "2201"));
@@ -791,8 +791,8 @@ namespace Tests
 				RegRows();
 				RegNote(1, "T", 4001, 1102, new DateTime(2024, 3, 12), 250m, 0, "TRANSPORTES OESTE", "SC");
 				short demp = 1, grp = 0, cli = 0, imp = 0, cp = 0, preco = 0, focod = 0; int fol = 1; long lote = 0;
-				DateTime i = RegI, f = RegF; string mes = "03", es = "T", tip = "#", esp = "#";
-				new rlfregconhecimentotransp(new GxContext(), -1, RegCtx).execute(ref demp, ref grp, ref i, ref f, ref mes, ref es, ref fol, ref cli, ref imp, ref cp, ref lote, ref tip, ref preco, ref esp, ref focod);
+				DateTime dtI = RegI, dtF = RegF; string mes = "03", es = "T", tip = "#", esp = "#";
+				new rlfregconhecimentotransp(new GxContext(), -1, RegCtx).execute(ref demp, ref grp, ref dtI, ref dtF, ref mes, ref es, ref fol, ref cli, ref imp, ref cp, ref lote, ref tip, ref preco, ref esp, ref focod);
 				string[] lines = Printed(s, "rlfregconhecimentotransp");
 				Assert.True(Shows(lines, "4001") && Shows(lines, "250.00") && Shows(lines, "SC"));
 				Assert.False(Shows(lines, "1001"));
@@ -807,8 +807,8 @@ namespace Tests
 			{
 				RegRows();
 				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtemi, lfdtcon, lfvrcont, lfvrDeb1) VALUES (1, 'A', 1, 'A', 0, @p0, @p1, 108, 72)", RegI, RegF);
-				short demp = 1, grp = 0; int fol = 1; DateTime i = RegI, f = RegF; string es = "A";
-				new rlfregapuracaoicms(new GxContext(), -1, RegCtx).execute(ref demp, ref grp, ref es, ref i, ref f, ref fol);
+				short demp = 1, grp = 0; int fol = 1; DateTime dtI = RegI, dtF = RegF; string es = "A";
+				new rlfregapuracaoicms(new GxContext(), -1, RegCtx).execute(ref demp, ref grp, ref es, ref dtI, ref dtF, ref fol);
 				string[] lines = Printed(s, "rlfregapuracaoicms");
 				Assert.True(Shows(lines, "REGISTRO DE APURACAO DO ICMS - SPED"));
 				Assert.True(Shows(lines, "108.00") && Shows(lines, "72.00") && Shows(lines, "31/03/2024"));
@@ -823,8 +823,8 @@ namespace Tests
 			{
 				RegRows();
 				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtemi, lfdtcon, lfvrcont, lfvrDeb1) VALUES (1, 'A', 1, 'A', 0, @p0, @p1, 108, 72)", RegI, RegF);
-				short demp = 1, grp = 0; int fol = 1; DateTime i = RegI, f = RegF; string es = "A";
-				new rlfregapuracaoicms(new GxContext(), -1, RegCtx).execute(ref demp, ref grp, ref es, ref i, ref f, ref fol);
+				short demp = 1, grp = 0; int fol = 1; DateTime dtI = RegI, dtF = RegF; string es = "A";
+				new rlfregapuracaoicms(new GxContext(), -1, RegCtx).execute(ref demp, ref grp, ref es, ref dtI, ref dtF, ref fol);
 				string[] lines = Printed(s, "rlfregapuracaoicms");
 				Assert.True(Shows(lines, "MARCO") && Shows(lines, "2024") && Shows(lines, "31"));
 			}
@@ -839,8 +839,8 @@ namespace Tests
 			{
 				RegRows();
 				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfnfser, lfpar11, lfdtemi, lfcgc, lfnomeCF, lfvrcont) VALUES (1, '1', 3002, '1', 0, '1', 3002, @p0, '11', 'DO MES SEGUINTE', 9)", new DateTime(2024, 4, 2));
-				short demp = 1, grp = 0; int fol = 5; DateTime i = RegI, f = RegF; string es = "1";
-				new rlfregnfedestinadas(new GxContext(), -1, RegCtx).execute(ref demp, ref grp, ref es, ref i, ref f, ref fol);
+				short demp = 1, grp = 0; int fol = 5; DateTime dtI = RegI, dtF = RegF; string es = "1";
+				new rlfregnfedestinadas(new GxContext(), -1, RegCtx).execute(ref demp, ref grp, ref es, ref dtI, ref dtF, ref fol);
 				string[] lines = Printed(s, "rlfregnfedestinadas");
 				Assert.True(Shows(lines, "3001") && Shows(lines, "FORNECEDOR NORTE") && Shows(lines, "480.50") && Shows(lines, "41240311222333000181550010000030011000030010"));
 				Assert.False(Shows(lines, "DO MES SEGUINTE"));
@@ -861,8 +861,8 @@ namespace Tests
 				Sql("UPDATE lflan SET lfValidado = 1 WHERE lfdoc <> 1002");
 				Sql("UPDATE lflanPro SET lfProduto = 'DIESEL', lfProNome = 'OLEO DIESEL' WHERE lfdoc = 1002");
 				short demp = 1, grp = 0, cli = 0, imp = 0, cp = 0, preco = 0, valor = 0; int fol = 1; long lote = 0;
-				DateTime i = RegI, f = RegF; string mes = "03", es = "E", tip = "#", esp = "#", ecf = "#";
-				new rlflanregistros(new GxContext(), -1, RegCtx).execute(ref demp, ref grp, ref i, ref f, ref mes, ref es, ref fol, ref cli, ref imp, ref cp, ref lote, ref tip, ref preco, ref esp, ref ecf, ref valor);
+				DateTime dtI = RegI, dtF = RegF; string mes = "03", es = "E", tip = "#", esp = "#", ecf = "#";
+				new rlflanregistros(new GxContext(), -1, RegCtx).execute(ref demp, ref grp, ref dtI, ref dtF, ref mes, ref es, ref fol, ref cli, ref imp, ref cp, ref lote, ref tip, ref preco, ref esp, ref ecf, ref valor);
 				string[] lines = Printed(s, "rlflanregistros");
 				Assert.True(Shows(lines, "OLEO DIESEL"));
 				Assert.False(Shows(lines, "GASOLINA COMUM"));
