@@ -31,7 +31,7 @@ namespace com.genexus.ui
 			return workpanel;
 		}
 
-		// Controls made later lie under those made before, as the code lists them top first.
+		// A control goes over those made before; front false (a rectangle, an image) puts it behind all.
 		public void Add(Control c, bool front)
 		{
 			Control.Controls.Add(c);
