@@ -18,7 +18,7 @@ namespace com.genexus.ui
 		private int _remoteHandle;
 		private Form frame;
 		private ToolStripStatusLabel statusLabel;
-		private string pendingStatus = "";
+		private string statusText = "";
 		private GXMenuBar menuBar;
 		protected bool exitExecuted;
 		protected bool cleanedUp;
@@ -168,7 +168,7 @@ namespace com.genexus.ui
 				if (hasStatusBar())
 				{
 					StatusStrip status = new StatusStrip();
-					statusLabel = new ToolStripStatusLabel(pendingStatus);
+					statusLabel = new ToolStripStatusLabel(statusText);
 					status.Items.Add(statusLabel);
 					frame.Controls.Add(status);
 					bottom = 22;
@@ -353,12 +353,12 @@ namespace com.genexus.ui
 
 		public void setStatus(string message)
 		{
-			pendingStatus = message;
+			statusText = message;
 			if (statusLabel != null)
 				statusLabel.Text = message;
 		}
 
-		public string getStatus() { return pendingStatus; }
+		public string getStatus() { return statusText; }
 
 		public void setFocus(IFocusableControl control)
 		{
