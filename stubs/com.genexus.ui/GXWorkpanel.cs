@@ -401,7 +401,7 @@ namespace com.genexus.ui
 
 		public object getIPanel() { return frame; }
 
-		// The window's width and its place on the screen (the start event may move it).
+		// The window's size; setLeft and setTop below place it on the screen (the start event may move it).
 		public int getWidth() { return frame != null ? frame.Width : getFrmWidth(); }
 		public int getHeight() { return frame != null ? frame.Height : getFrmHeight(); }
 
