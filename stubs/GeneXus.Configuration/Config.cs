@@ -1,7 +1,7 @@
 // Stand-in for the runtime's configuration: keys come from the file that `\config:` names (an
 // appSettings file of <add key="" value=""/> rows) and, failing that, from environment variables.
-// Keys of this build: GX_ROOT (the folder that Windows paths such as c:\lanledor\… map into) and
-// GX_DB (the SQLite database file).
+// Keys of this build: GX_ROOT (the folder that Windows paths such as c:\lanledor\… map into),
+// GX_DB, GX_SCHEMA, GX_REPORTS, GX_SMTP, GX_FTP and GX_SEFAZ (README, "Settings").
 using System.Xml;
 
 namespace GeneXus.Configuration
