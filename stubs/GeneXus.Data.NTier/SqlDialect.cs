@@ -36,12 +36,12 @@ namespace GeneXus.Data.NTier
 		private static readonly Regex HashMd5 = new Regex(@"CONVERT\s*\(\s*char\s*\(\s*32\s*\)\s*,\s*HashBytes\s*\(\s*'MD5'\s*,\s*(@\w+)\s*\)\s*,\s*2\s*\)", RegexOptions.IgnoreCase);
 		private static readonly Regex DateLiteral = new Regex(@"(\b\w*dt\w*\s*(<=|>=|<>|=|<|>)\s*)'(\d{4})(0[1-9]|1[0-2])(0[1-9]|[12]\d|3[01])'", RegexOptions.IgnoreCase);
 
-		// SQL Server's DAY(date) / MONTH(date): SQLite has strftime.
 		// The database's schema before a table name (pauditoriampro: "FROM Lanledor.mpro", pvecredito:
 		// "FROM mitemex.tpdoc T3, mitemex.tit T2"); SQLite has one schema, so the name goes without it.
 		private static readonly Regex Schema = new Regex(@"(\b(?:FROM|INTO|UPDATE|JOIN)\s+|,\s*)\[?(?:Lanledor|mitemex)\]?\.", RegexOptions.IgnoreCase);
 		// A function of the database's owner (umfat_e: "dbo.FileGetExtension(...)"): SQLite knows it by its name.
 		private static readonly Regex OwnerFunction = new Regex(@"\bdbo\.(?=\w+\s*\()", RegexOptions.IgnoreCase);
+		// SQL Server's DAY(date) / MONTH(date): SQLite has strftime.
 		private static readonly Regex DayMonth = new Regex(@"\b(DAY|MONTH)\s*\(([^()]*)\)", RegexOptions.IgnoreCase);
 
 		public static string ToSqlite(string sql)
