@@ -24,10 +24,10 @@ namespace GeneXus.Data.NTier
 
 		private static string Md5(Match m)
 		{
-			string e = m.Groups[4].Value.Replace("orcsvchar6000.orcsvchar6000", m.Groups[3].Value).Replace("master.dbo.fn_md5", "fn_md5");
-			e = Regex.Replace(e, @"\bSUBSTRING\s*\(", "substr(");
-			e = Regex.Replace(e, @"\)\s*\+\s*CAST", ") || CAST");
-			return "SELECT " + m.Groups[3].Value + " AS " + m.Groups[1].Value + ", " + e + " AS " + m.Groups[2].Value;
+			string expr = m.Groups[4].Value.Replace("orcsvchar6000.orcsvchar6000", m.Groups[3].Value).Replace("master.dbo.fn_md5", "fn_md5");
+			expr = Regex.Replace(expr, @"\bSUBSTRING\s*\(", "substr(");
+			expr = Regex.Replace(expr, @"\)\s*\+\s*CAST", ") || CAST");
+			return "SELECT " + m.Groups[3].Value + " AS " + m.Groups[1].Value + ", " + expr + " AS " + m.Groups[2].Value;
 		}
 
 		private static readonly Regex DeleteJoin = new Regex(@"^\s*DELETE\s+(\w+)\s+FROM\s+(.+?)\s+WHERE\s+(.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
@@ -62,19 +62,19 @@ namespace GeneXus.Data.NTier
 				sql = "DELETE FROM " + join.Groups[1].Value + " WHERE rowid IN (SELECT " + alias + ".rowid FROM " + join.Groups[2].Value + " WHERE " + join.Groups[3].Value + ")";
 			}
 			sql = DateLiteral.Replace(sql, "$1'$3-$4-$5 00:00:00'");
-			string s = Hints.Replace(sql, "");
-			s = LockMark.Replace(s, "");
-			s = Option.Replace(s, "");
-			s = ForUpdate.Replace(s, "");
-			s = ConvertDate.Replace(s, "'$1-$2-$3 00:00:00'");
-			s = ConvertLiteral.Replace(s, "$3");
-			s = Schema.Replace(s, "$1");
-			s = OwnerFunction.Replace(s, "");
-			s = DayMonth.Replace(s, m => "CAST(strftime('" + (m.Groups[1].Value.ToUpper() == "DAY" ? "%d" : "%m") + "', " + m.Groups[2].Value + ") AS INTEGER)");
-			Match top = Top.Match(s);
+			sql = Hints.Replace(sql, "");
+			sql = LockMark.Replace(sql, "");
+			sql = Option.Replace(sql, "");
+			sql = ForUpdate.Replace(sql, "");
+			sql = ConvertDate.Replace(sql, "'$1-$2-$3 00:00:00'");
+			sql = ConvertLiteral.Replace(sql, "$3");
+			sql = Schema.Replace(sql, "$1");
+			sql = OwnerFunction.Replace(sql, "");
+			sql = DayMonth.Replace(sql, m => "CAST(strftime('" + (m.Groups[1].Value.ToUpper() == "DAY" ? "%d" : "%m") + "', " + m.Groups[2].Value + ") AS INTEGER)");
+			Match top = Top.Match(sql);
 			if (top.Success)
-				s = "SELECT " + s.Substring(top.Length) + " LIMIT " + top.Groups[1].Value;
-			return s;
+				sql = "SELECT " + sql.Substring(top.Length) + " LIMIT " + top.Groups[1].Value;
+			return sql;
 		}
 	}
 }
