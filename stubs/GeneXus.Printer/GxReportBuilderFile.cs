@@ -48,18 +48,18 @@ namespace GeneXus.Printer
 		{
 			EldeRen.Utils.IniFile ini = new EldeRen.Utils.IniFile(iniFile);
 			string section = form == "" ? EldeRen.Printer.GxPrnCfgForm.DefaultSection : form;
-			int length = Setting(ini, section, "PaperLength", pageLength);
+			int paperLength = Setting(ini, section, "PaperLength", pageLength);
 			int paperWidth = Setting(ini, section, "PaperWidth", pageWidth);
 			// The orientation turns the sheet: portrait keeps the longer side down the page.
 			int turn = Setting(ini, section, "Orientation", orientation);
-			if ((turn == 1 && paperWidth > length) || (turn == 2 && length > paperWidth))
+			if ((turn == 1 && paperWidth > paperLength) || (turn == 2 && paperLength > paperWidth))
 			{
-				int t = length;
-				length = paperWidth;
+				int t = paperLength;
+				paperLength = paperWidth;
 				paperWidth = t;
 			}
 			this.copies = Setting(ini, section, "Copies", copies);
-			return Open(ini, section, output, printer, ref gxXPage, ref gxYPage, length, paperWidth);
+			return Open(ini, section, output, printer, ref gxXPage, ref gxYPage, paperLength, paperWidth);
 		}
 
 		public bool GxPrTextInit(string output, ref int gxXPage, ref int gxYPage, string iniFile, string form, string printer, int mode, int paperLength, int paperWidth, int gridX, int gridY, int pageLines)
@@ -71,13 +71,13 @@ namespace GeneXus.Printer
 		}
 
 		// The page size in report units: twips (1440 an inch) times the units an inch.
-		private bool Open(EldeRen.Utils.IniFile ini, string section, string output, string printer, ref int gxXPage, ref int gxYPage, int length, int paperWidth)
+		private bool Open(EldeRen.Utils.IniFile ini, string section, string output, string printer, ref int gxXPage, ref int gxYPage, int paperLength, int paperWidth)
 		{
 			this.form = section;
 			this.output = Setting(ini, section, "Output", output);
 			this.printer = Setting(ini, section, "Printer", printer);
 			width = (int)((long)paperWidth * gxXPage / 1440);
-			height = (int)((long)length * gxYPage / 1440);
+			height = (int)((long)paperLength * gxYPage / 1440);
 			gxXPage = width;
 			gxYPage = height;
 			try
