@@ -38,12 +38,12 @@ namespace GeneXus.Utils
 		{
 			try
 			{
-				FtpWebRequest r = (FtpWebRequest)WebRequest.Create(new Uri("ftp://" + server + "/" + remoteFile.TrimStart('/')));
-				r.Credentials = new NetworkCredential(user, password);
-				r.Method = method; r.UsePassive = Passive; r.UseBinary = mode == "B"; r.KeepAlive = false; r.Proxy = null;
+				FtpWebRequest request = (FtpWebRequest)WebRequest.Create(new Uri("ftp://" + server + "/" + remoteFile.TrimStart('/')));
+				request.Credentials = new NetworkCredential(user, password);
+				request.Method = method; request.UsePassive = Passive; request.UseBinary = mode == "B"; request.KeepAlive = false; request.Proxy = null;
 				if (data != null)
-					using (System.IO.Stream s = r.GetRequestStream()) s.Write(data, 0, data.Length);
-				using (FtpWebResponse resp = (FtpWebResponse)r.GetResponse()) statusText = resp.StatusDescription;
+					using (System.IO.Stream s = request.GetRequestStream()) s.Write(data, 0, data.Length);
+				using (FtpWebResponse resp = (FtpWebResponse)request.GetResponse()) statusText = resp.StatusDescription;
 				errorCode = 0;
 			}
 			catch (Exception e)
