@@ -39,26 +39,26 @@ namespace GeneXus.Utils
 			fieldIndex = 0;
 			if (reader == null)
 				return EOF;
-			string l = reader.ReadLine();
-			if (l == null)
+			string record = reader.ReadLine();
+			if (record == null)
 				return EOF;
-			fields = Split(l);
+			fields = Split(record);
 			return 0;
 		}
 
-		private List<string> Split(string l)
+		private List<string> Split(string record)
 		{
 			List<string> result = new List<string>();
 			if (readDelimiter == "")
 			{
-				result.Add(l);
+				result.Add(record);
 				return result;
 			}
 			StringBuilder cur = new StringBuilder();
 			bool quoted = false;
-			for (int i = 0; i < l.Length; i++)
+			for (int i = 0; i < record.Length; i++)
 			{
-				string c = l[i].ToString();
+				string c = record[i].ToString();
 				if (readQuote != "" && c == readQuote)
 					quoted = !quoted;
 				else if (!quoted && c == readDelimiter)
@@ -67,7 +67,7 @@ namespace GeneXus.Utils
 					cur.Clear();
 				}
 				else
-					cur.Append(l[i]);
+					cur.Append(record[i]);
 			}
 			result.Add(cur.ToString());
 			return result;
