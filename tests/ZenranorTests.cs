@@ -997,5 +997,45 @@ namespace Tests
 				Assert.Empty(s.Messages);
 			}
 		}
+
+		// The menu's "TELMEREL" entry (E20V1AB2) starts TELMEREL.exe through exec with the user and
+		// the password held; a password with a space stays one argument. The program stands here
+		// as a script under the lower-case name the build gives it, in the current folder.
+		private class TelmerelMenu : umfat_e
+		{
+			public TelmerelMenu(IGxContext context) : base(context, -1, new ModelContext(typeof(umfat_e))) { }
+
+			public override void GXStart() { }
+
+			public void Telmerel() { E20V1AB2(); }
+		}
+
+		[Fact]
+		public void TelmerelEntryHandsThePasswordAsOneArgument()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				string exe = Path.Combine(s.Root, "telmerel.exe"), cwd = Environment.CurrentDirectory;
+				File.WriteAllText(exe, "#!/bin/sh\nprintf '%s|' \"$@\" > \"$(dirname \"$0\")/ran.txt\"\n");
+				System.Diagnostics.Process.Start("chmod", "+x " + exe).WaitForExit();
+				short usr = 7;
+				string senha = "AB C";
+				Environment.CurrentDirectory = s.Root;
+				try
+				{
+					s.Run(() => new TelmerelMenu(context).execute(ref usr, ref senha), p =>
+					{
+						((TelmerelMenu)p).Telmerel();
+						p.cleanup();
+					});
+				}
+				finally
+				{
+					Environment.CurrentDirectory = cwd;
+				}
+				Assert.Equal("7|AB C|", File.ReadAllText(Path.Combine(s.Root, "ran.txt")));
+			}
+		}
 	}
 }

@@ -447,7 +447,7 @@ namespace GeneXus.Programs
          eventLevelContext();
          /* 'TELMEREL' Routine */
          this.AV12parmExe = "TELMEREL.exe";
-         this.AV21Parametros = StringUtil.Str( AV7usr, 10, 0) + " " + AV11senha;
+         this.AV21Parametros = StringUtil.Str( AV7usr, 10, 0) + " " + "\"" + StringUtil.Trim( AV11senha).Replace( "\"", "\\\"") + "\"";
          new exec(context, remoteHandle, base.context).execute( ref  this.AV12parmExe, ref  this.AV21Parametros) ;
          eventLevelResetContext();
       }
@@ -560,7 +560,7 @@ namespace GeneXus.Programs
          eventLevelContext();
          /* 'RNF' Routine */
          this.AV12parmExe = "MNF0000.exe";
-         this.AV21Parametros = StringUtil.Str( AV7usr, 10, 0) + " " + AV11senha;
+         this.AV21Parametros = StringUtil.Str( AV7usr, 10, 0) + " " + "\"" + StringUtil.Trim( AV11senha).Replace( "\"", "\\\"") + "\"";
          new exec(context, remoteHandle, base.context).execute( ref  this.AV12parmExe, ref  this.AV21Parametros) ;
          eventLevelResetContext();
       }
