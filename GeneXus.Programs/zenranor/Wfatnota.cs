@@ -715,7 +715,7 @@ namespace GeneXus.Programs {
 				}
 				pr_default.close(2);
 				AV20parmExe = "MNF0000.exe" ;
-				AV40Parametros = StringUtil.Str( (decimal)(AV10usr), 10, 0)+" "+AV21senha+" "+AV25serieNF ;
+				AV40Parametros = StringUtil.Str( (decimal)(AV10usr), 10, 0)+" "+"\""+StringUtil.Trim( AV21senha).Replace( "\"", "\\\"")+"\""+" "+AV25serieNF ;
 				new exec(context, remoteHandle, base.context ).execute( ref AV20parmExe, ref AV40Parametros) ;
 			}
 			else
