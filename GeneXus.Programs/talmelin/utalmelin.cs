@@ -567,7 +567,7 @@ namespace GeneXus.Programs {
          AV12parmExe = "TELMEREL.exe" ;
          // The user code is formatted into a 10-character field, followed by a space and the
          // password, and is passed to exec with the executable name.
-         AV25Parametros = StringUtil.Str( (decimal)(AV7usr), 10, 0) + " " + AV9senha ;
+         AV25Parametros = StringUtil.Str( (decimal)(AV7usr), 10, 0) + " " + "\"" + StringUtil.Trim( AV9senha).Replace( "\"", "\\\"") + "\"" ;
          new GeneXus.Programs.exec(context, remoteHandle, base.context).execute( ref  AV12parmExe, ref  AV25Parametros) ;
          eventLevelResetContext();
       }
