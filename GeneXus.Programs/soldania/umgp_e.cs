@@ -465,7 +465,7 @@ namespace GeneXus.Programs
 			eventLevelContext();
 			// The child program receives the user number, right-aligned in 10 characters, then the
 			// password and a fixed keyword, separated by spaces.
-			AV15parmExe = StringUtil.Str( (decimal)(AV21usr), 10, 0) + " " + AV20senha + " GPBICOT";
+			AV15parmExe = StringUtil.Str( (decimal)(AV21usr), 10, 0) + " " + "\"" + StringUtil.Trim( AV20senha).Replace( "\"", "\\\"") + "\"" + " GPBICOT";
 			// The working directory is saved, switched so that the child program is found and
 			// started from there, and then restored. Without the restore, later relative paths in
 			// this program would resolve against the switched folder.
