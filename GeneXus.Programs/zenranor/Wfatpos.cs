@@ -915,11 +915,11 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override void cleanup( )
 		{
-			// exitExecuted only records that cleanup has run; it does not prevent the rest from
-			// running again.
-			if (!exitExecuted) {
-				exitExecuted=true;
+			// exitExecuted records that cleanup has run; a second call returns at once.
+			if (exitExecuted) {
+				return;
 			}
+			exitExecuted=true;
 			stopThreads();
 			CloseOpenCursors();
 			com.genexus.Application.cleanup(base.context, this, remoteHandle) ;
