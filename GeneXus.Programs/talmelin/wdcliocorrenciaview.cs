@@ -779,12 +779,13 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public override void cleanup( )
 		{
-			if ( ! exitExecuted )
+			// A second call returns at once. The exit flag is set before teardown so that grid
+			// loads started after this point return early.
+			if ( exitExecuted )
 			{
-				// The exit flag is set before teardown so that grid loads started after this point
-				// return early.
-				exitExecuted = true ;
+				return ;
 			}
+			exitExecuted = true ;
 			stopThreads();
 			CloseOpenCursors();
 			com.genexus.Application.cleanup( base.context, this, remoteHandle);
