@@ -56,7 +56,7 @@ namespace GeneXus.Programs
 		}
 		/// <summary>
 		/// Every parameter is ref and copied back after the run; only nrBloq is changed by the
-		/// procedure, ending at the last slip number used when numbering is on.
+		/// procedure, ending one past the last slip number stored when numbering is on.
 		/// </summary>
 		public void execute( ref short aP0_destcod ,
 							 ref string aP1_local ,
