@@ -656,6 +656,24 @@ namespace Tests
 			}
 		}
 
+		// pccrecon's single-return form stamps the entry with the user it is given and returns it.
+		[Fact]
+		public void ReconciliationThroughItsReturnFormStampsTheUserGiven()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Account();
+				Entry("DP", 10, "D", 150m, "DEPOSITO LOJA", new DateTime(2024, 3, 2));
+				short bco = 237, usr = 9001;
+				int con = 12345, doc = 10;
+				string tipo = "DP", ser = "", recon = "R";
+				DateTime dt = new DateTime(2024, 3, 4);
+				Assert.Equal(9001, new pccrecon(context, -1, new com.genexus.ModelContext(typeof(pccrecon))).executeUdp(ref bco, ref con, ref tipo, ref doc, ref ser, ref recon, ref dt, ref usr));
+				Assert.Equal("9|2024-03-04|9001", Row("SELECT cclrecon2, date(ccldtrecon), cclusr FROM cclan WHERE ccldoc = 10"));
+			}
+		}
+
 		// "Ver Caixa" of the reconciliation prints the cash book (rcalan) of the entry's cash box
 		// on its date, of the entry's transaction only (so no opening balance): transactions below
 		// 200 enter, the others leave.

@@ -176,7 +176,8 @@ namespace GeneXus.Programs
                                  ref int aP3_ccldoc ,
                                  ref string aP4_cclser ,
                                  ref string aP5_xrecon ,
-                                 ref DateTime aP6_xdtrecon )
+                                 ref DateTime aP6_xdtrecon ,
+                                 ref short aP7_Usr )
 		{
 			this.AV8dbcocod = aP0_dbcocod;
 			this.AV9cccon = aP1_cccon;
