@@ -227,6 +227,21 @@ namespace Tests
 			}
 		}
 
+		// pnfeambiente's single-return form saves the mode of the model it is given.
+		[Fact]
+		public void EnvironmentThroughItsReturnFormSavesTheModelsMode()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO demp (dempcod, dempnome, dempTipoAmb, dempmoeda) VALUES (1, 'MATRIZ LTDA', 'P', 'R')");
+				short dempcod = 1, usr = 5;
+				string tipo = "H", motivo = "", modelo = "55";
+				Assert.Equal("55", new pnfeambiente(context, -1, new com.genexus.ModelContext(typeof(pnfeambiente))).executeUdp(ref dempcod, ref tipo, ref motivo, ref usr, ref modelo));
+				Assert.Equal("H|5", Row("SELECT dempTipoAmb, dempNFeContigenciaUsr FROM demp WHERE dempcod = 1"));
+			}
+		}
+
 		// The environment window's production confirm with its combo still on "Selecione" asks
 		// nothing and leaves the company's mode as it was.
 		[Fact]

@@ -85,7 +85,8 @@ namespace GeneXus.Programs {
       public string executeUdp( ref short aP0_dempcod ,
                                 ref string aP1_dempTipoAmb ,
                                 ref string aP2_xmotivo ,
-                                ref short aP3_usr )
+                                ref short aP3_usr ,
+                                ref string aP4_modelo )
       {
          this.AV11dempcod = aP0_dempcod;
          this.AV10dempTipoAmb = aP1_dempTipoAmb;
