@@ -338,6 +338,27 @@ namespace Tests
 			}
 		}
 
+		// pfatcmv's single-return form prints the report in the grouping it is given (3, by
+		// salesperson).
+		[Fact]
+		public void CostOfGoodsSoldThroughItsReturnFormKeepsTheGroupingGiven()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'DISTRIBUIDORA', 'DISTRIBUIDORA NORTE')");
+				User(context);
+				string tippro = "", vda = "";
+				DateTime dtemiI = new DateTime(2026, 11, 1), dtemiF = new DateTime(2026, 11, 30);
+				short cc = 0, depto = 0, cx = 0, rel = 0, lan = 0, preco = 0, cond = 0, vend = 0, tiporel = 3;
+				int repI = 0, repF = 0, dcli = 0, mgr = 0;
+				Assert.Equal(3, new pfatcmv(context, -1, new ModelContext(typeof(pfatcmv))).executeUdp(ref tippro, ref dtemiI, ref dtemiF, ref cc, ref depto, ref repI, ref repF, ref cx, ref vda, ref rel, ref lan, ref dcli, ref preco, ref mgr, ref cond, ref vend, ref tiporel));
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "pfatcmv.txt"));
+				Assert.Contains("VENDEDOR", report);
+				Assert.DoesNotContain("PRODUTO", report);
+			}
+		}
+
 		// Romaneio de Carga (fat_rom, wfatrom): Enter prints the load list of the period (rfatrom):
 		// the invoices of the carrier typed with their client, then their products; an invoice of
 		// another carrier is left out.

@@ -137,7 +137,8 @@ namespace GeneXus.Programs
 								 ref short aP12_preco01 ,
 								 ref int aP13_mgrcodI ,
 								 ref short aP14_CondPgto01 ,
-								 ref short aP15_impVend )
+								 ref short aP15_impVend ,
+								 ref short aP16_tiporel )
 		{
 			this.AV31tippro = aP0_tippro;
 			this.AV16dtemiI = aP1_dtemiI;
