@@ -359,6 +359,24 @@ namespace Tests
 			}
 		}
 
+		// pnfecontigenciaepec's single-return form writes the receipt number it is given into the
+		// invoice.
+		[Fact]
+		public void EpecReplyThroughItsReturnFormStoresTheReceiptGiven()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnNFeID, fnRPL) VALUES (1, 10, '1', 'NFe43', 5)");
+				short destcod = 1, status = 136;
+				string id = "NFe43", desc = "Evento registrado";
+				DateTime rec = new DateTime(2026, 11, 10, 9, 30, 0);
+				long recibo = 431000012345L;
+				Assert.Equal(431000012345L, new pnfecontigenciaepec(context, -1, new ModelContext(typeof(pnfecontigenciaepec))).executeUdp(ref destcod, ref id, ref status, ref desc, ref rec, ref recibo));
+				Assert.Equal(431000012345L, Convert.ToInt64(Screen.Scalar("SELECT fnNFeNrRecibo FROM fnota WHERE fncod = 10")));
+			}
+		}
+
 		// Romaneio de Carga (fat_rom, wfatrom): Enter prints the load list of the period (rfatrom):
 		// the invoices of the carrier typed with their client, then their products; an invoice of
 		// another carrier is left out.

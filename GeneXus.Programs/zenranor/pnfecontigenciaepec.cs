@@ -90,13 +90,14 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Variant that returns the receipt number instead of taking it as a ref parameter.
+      /// Variant that also returns the receipt number as its result.
       /// </summary>
       public long executeUdp( ref short aP0_destcod ,
                               ref String aP1_fnNFeID ,
                               ref short aP2_fnNFecodStatus ,
                               ref String aP3_fnNFeDescstatus ,
-                              ref DateTime aP4_fnNFeDataHRec )
+                              ref DateTime aP4_fnNFeDataHRec ,
+                              ref long aP5_fnNFeNrRecibo )
       {
          this.AV9destcod = aP0_destcod;
          this.AV15fnNFeID = aP1_fnNFeID;
