@@ -494,6 +494,7 @@ namespace GeneXus.Programs {
       private DateTime A1297fndtdp4 ;
       private DateTime A1298fndtdp5 ;
       private DateTime A1299fndtdp6 ;
+      private DateTime A1300fndtdp7 ;
       private DateTime A1301fndtdp8 ;
       private DateTime A1302fndtdp9 ;
       private DateTime A1303fndtdp10 ;
@@ -905,6 +906,7 @@ namespace GeneXus.Programs {
       private DateTime[] P00MV4_A1297fndtdp4 ;
       private DateTime[] P00MV4_A1298fndtdp5 ;
       private DateTime[] P00MV4_A1299fndtdp6 ;
+      private DateTime[] P00MV4_A1300fndtdp7 ;
       private DateTime[] P00MV4_A1301fndtdp8 ;
       private DateTime[] P00MV4_A1302fndtdp9 ;
       private DateTime[] P00MV4_A1303fndtdp10 ;

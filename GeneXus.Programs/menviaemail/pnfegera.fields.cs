@@ -331,6 +331,7 @@ namespace GeneXus.Programs
 				A1287fnvrdp6 = P00MV4_A1287fnvrdp6[0];
 				A1299fndtdp6 = P00MV4_A1299fndtdp6[0];
 				A1288fnvrdp7 = P00MV4_A1288fnvrdp7[0];
+				A1300fndtdp7 = P00MV4_A1300fndtdp7[0];
 				A1289fnvrdp8 = P00MV4_A1289fnvrdp8[0];
 				A1301fndtdp8 = P00MV4_A1301fndtdp8[0];
 				A1290fnvrdp9 = P00MV4_A1290fnvrdp9[0];
@@ -2251,7 +2252,7 @@ namespace GeneXus.Programs
 					AV11xdia = "";
 					AV12xmes = "";
 					AV13xano = "";
-					new pconvertedatastr(context, remoteHandle, jContext ).execute( ref  A1294fndtdp1, ref  AV11xdia, ref  AV12xmes, ref  AV13xano) ;
+					new pconvertedatastr(context, remoteHandle, jContext ).execute( ref  A1300fndtdp7, ref  AV11xdia, ref  AV12xmes, ref  AV13xano) ;
 					AV10Xml.WriteElement("dVenc", AV13xano+"-"+AV12xmes+"-"+AV11xdia);
 					AV10Xml.WriteElement("vDup", StringUtil.Trim( StringUtil.Str( A1288fnvrdp7, 14, 2)));
 					AV10Xml.WriteEndElement();

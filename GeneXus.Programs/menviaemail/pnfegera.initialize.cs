@@ -213,6 +213,7 @@ public partial class pnfegera : GeneXus.Windows.GXWinProcedure
       P00MV4_A1287fnvrdp6 = new decimal[1] ;
       P00MV4_A1299fndtdp6 = new DateTime[] {DateTime.MinValue} ;
       P00MV4_A1288fnvrdp7 = new decimal[1] ;
+      P00MV4_A1300fndtdp7 = new DateTime[] {DateTime.MinValue} ;
       P00MV4_A1289fnvrdp8 = new decimal[1] ;
       P00MV4_A1301fndtdp8 = new DateTime[] {DateTime.MinValue} ;
       P00MV4_A1290fnvrdp9 = new decimal[1] ;
@@ -260,6 +261,7 @@ public partial class pnfegera : GeneXus.Windows.GXWinProcedure
       A1297fndtdp4 = DateTime.MinValue;
       A1298fndtdp5 = DateTime.MinValue;
       A1299fndtdp6 = DateTime.MinValue;
+      A1300fndtdp7 = DateTime.MinValue;
       A1301fndtdp8 = DateTime.MinValue;
       A1302fndtdp9 = DateTime.MinValue;
       A1303fndtdp10 = DateTime.MinValue;
@@ -750,7 +752,7 @@ public partial class pnfegera : GeneXus.Windows.GXWinProcedure
             P00MV4_A6519fnTraICMSvrServico, P00MV4_A6517fnTraICMSbc, P00MV4_A6523fnTraICMSret, P00MV4_A6522fnTraICMScfop, P00MV4_A6599fnTraCEP, P00MV4_A1225fnplaca, P00MV4_A1230fnufplaca, P00MV4_A6202fnANTT, P00MV4_A1228fnqtvol, P00MV4_A1229fnespvol,
             P00MV4_A1226fnmarvol, P00MV4_A1227fnnrvol, P00MV4_A1232fnpesoLiq, P00MV4_A1233fnpesoBru, P00MV4_A6580fnFaturaVr, P00MV4_A1268fnFaturaNr, P00MV4_A6581fnFaturaDescto, P00MV4_A1282fnvrdp1, P00MV4_A1294fndtdp1, P00MV4_A1283fnvrdp2,
             P00MV4_A1295fndtdp2, P00MV4_A1284fnvrdp3, P00MV4_A1296fndtdp3, P00MV4_A1285fnvrdp4, P00MV4_A1297fndtdp4, P00MV4_A1286fnvrdp5, P00MV4_A1298fndtdp5, P00MV4_A1287fnvrdp6, P00MV4_A1299fndtdp6, P00MV4_A1288fnvrdp7,
-            P00MV4_A1289fnvrdp8, P00MV4_A1301fndtdp8, P00MV4_A1290fnvrdp9, P00MV4_A1302fndtdp9, P00MV4_A1291fnvrdp10, P00MV4_A1303fndtdp10, P00MV4_A1292fnvrdp11, P00MV4_A1304fndtdp11, P00MV4_A1293fnvrdp12, P00MV4_A1305fndtdp12,
+            P00MV4_A1300fndtdp7, P00MV4_A1289fnvrdp8, P00MV4_A1301fndtdp8, P00MV4_A1290fnvrdp9, P00MV4_A1302fndtdp9, P00MV4_A1291fnvrdp10, P00MV4_A1303fndtdp10, P00MV4_A1292fnvrdp11, P00MV4_A1304fndtdp11, P00MV4_A1293fnvrdp12, P00MV4_A1305fndtdp12,
             P00MV4_A6502fnObsFisco, P00MV4_A6582fnExportaUF, P00MV4_A1281fnobsNFe, P00MV4_A1269fngconhec
             }
             , new Object[] {
