@@ -971,6 +971,29 @@ namespace Tests
 			}
 		}
 
+		// The invoice view (pfatnotaview) of a branch whose discount flag (destTxVA) is 1: the item
+		// shows its discount added back (140.00 + 10.00), and so does the products total.
+		[Fact]
+		public void InvoiceViewAddsTheDiscountBackToTheProductsTotal()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan, destTxVA) VALUES (1, 'LOJA', 'LOJA CENTRO', 1)");
+				Screen.Sql("INSERT INTO demp (dempcod, dempnome) VALUES (1, 'LOJA LTDA')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (5, 'TRANSPORTES SUL')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome) VALUES ('GAS', 'GASOLINA COMUM')");
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnclifor, fndtemi, fnttnf, fnttpro, fnVrDescto, fnmarvol) VALUES (1, 10, '1', 5, 'C', @p0, 140, 140, 10, '')", new DateTime(2026, 12, 1));
+				Screen.Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT, fnPvrDesctoItem) VALUES (1, 10, '1', 1, 'GAS', 25, 5.6, 140, 10)");
+				short destcod = 1;
+				int notaI = 10, notaF = 10;
+				string serie = "1";
+				new pfatnotaview(context, -1, new ModelContext(typeof(pfatnotaview))).execute(ref destcod, ref notaI, ref notaF, ref serie);
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "pfatnotaview.txt"));
+				Assert.Matches("text 628,[0-9]+,745,[0-9]+ .*\"150.00\"", report);
+			}
+		}
+
 		// Carteira de Pedidos (wfatcar): "Aberta" prints rfatcara for the day's orders of the branch:
 		// the item of order 500 (10 ordered, 4 invoiced) counts 6 open at 2.50, 15.00, under its
 		// family and group, in the summary by product ("Sintético-Prod", the default).

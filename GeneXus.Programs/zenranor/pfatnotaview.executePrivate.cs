@@ -1299,8 +1299,8 @@ namespace GeneXus.Programs
 					}
 					AV49fnttnf = A1258fnttnf;
 					AV50fnttpro = A1257fnttpro;
-					// Mirrors the per-item discount add-back on the product total. The totals
-					// block prints the raw stored product total, though, not this adjusted value.
+					// Mirrors the per-item discount add-back on the product total, which the
+					// totals block prints.
 					if ( AV174DescontoItem == 1 )
 					{
 						AV50fnttpro = (decimal)(AV50fnttpro+A6203fnVrDescto);
@@ -1417,7 +1417,7 @@ namespace GeneXus.Programs
 					getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A5082fnCOFINSvr, "ZZZZZZZZZZ9.99")), 628, Gx_line+189, 745, Gx_line+206, 0+2, 0, 0, 0) ;
 					getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A6643fnIMPortacao, "ZZZZZZZZZZ9.99")), 289, Gx_line+220, 406, Gx_line+237, 0+2, 0, 0, 0) ;
 					getPrinter().GxAttris("Arial", 10, true, false, false, false, 0, 0, 0, 64, 0, 255, 255, 255) ;
-					getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A1257fnttpro, "ZZZZZZZZZZZZ9.99")), 628, Gx_line+52, 745, Gx_line+69, 0+2, 0, 0, 0) ;
+					getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV50fnttpro, "ZZZZZZZZZZZZ9.99")), 628, Gx_line+52, 745, Gx_line+69, 0+2, 0, 0, 0) ;
 					getPrinter().GxAttris("Arial", 10, true, false, false, false, 0, 128, 0, 0, 0, 255, 255, 255) ;
 					getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A1258fnttnf, "ZZZZZZZZZZZZ9.99")), 628, Gx_line+217, 746, Gx_line+235, 0+258, 0, 0, 0) ;
 					getPrinter().GxDrawText("TOTAL da NOTA:", 513, Gx_line+217, 623, Gx_line+234, 0+256, 0, 0, 0) ;
