@@ -994,6 +994,31 @@ namespace Tests
 			}
 		}
 
+		// The customer's credit as the order screens show it outside an insert (pfatpedu): type 8
+		// reads "Não Faturar" and type 9 "I n a t i v o".
+		private static string Credit(IGxContext context, int dclicod)
+		{
+			short destcod = 1, conpag = 0, natOP = 0, dcliCP = 0, modulo01 = 0;
+			int capcod = 0, caprep = 0, dtracod = 0, capred = 0, msg1 = 0, msg2 = 0, msg3 = 0, dclitransp = 0;
+			decimal capdg1 = 0, perfrete = 0, fatorZF = 0, credito = 0;
+			string doctipo = "", obs = "", femiDup = "", xCredito = "", mode = "UPD";
+			new pfatpedu(context, -1, new ModelContext(typeof(pfatpedu))).execute(ref destcod, ref capcod, ref dclicod, ref caprep, ref conpag, ref capdg1, ref dtracod, ref capred, ref perfrete, ref msg1, ref msg2, ref msg3, ref natOP, ref doctipo, ref obs, ref fatorZF, ref femiDup, ref dclitransp, ref dcliCP, ref modulo01, ref credito, ref xCredito, ref mode);
+			return xCredito;
+		}
+
+		[Fact]
+		public void CreditTypesEightAndNineKeepTheirOwnLabels()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclitipocre, dclicredito, dclisaldodv) VALUES (8, 'MERCADO OITO', 8, 0, 0)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclitipocre, dclicredito, dclisaldodv) VALUES (9, 'MERCADO NOVE', 9, 0, 0)");
+				Assert.Equal("Não Faturar", Credit(context, 8));
+				Assert.Equal("I n a t i v o", Credit(context, 9));
+			}
+		}
+
 		// Carteira de Pedidos (wfatcar): "Aberta" prints rfatcara for the day's orders of the branch:
 		// the item of order 500 (10 ordered, 4 invoiced) counts 6 open at 2.50, 15.00, under its
 		// family and group, in the summary by product ("Sintético-Prod", the default).

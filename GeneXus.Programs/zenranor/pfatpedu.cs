@@ -616,7 +616,7 @@ namespace GeneXus.Programs {
 					AV31xCredito = "Não Faturar";
 					AV30Credito = (decimal)(A122dclicredito-A123dclisaldodv);
 				}
-				if ( A121dclitipocre == 8 )
+				if ( A121dclitipocre == 9 )
 				{
 					AV31xCredito = "I n a t i v o";
 					AV30Credito = (decimal)(A122dclicredito-A123dclisaldodv);
