@@ -1019,6 +1019,31 @@ namespace Tests
 			}
 		}
 
+		// Pedidos do cliente (wfatped_e): the number of an order still being typed ("D") is shown on
+		// yellow by its own row's type, though the last order read (the older, 800) is released ("L").
+		[Fact]
+		public void OrderBeingTypedIsHighlightedOnItsOwnRow()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'LOJA', 'LOJA CENTRO')");
+				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod, capTPdv, capemiNF) VALUES (1, 801, 5, 'D', 'S')");
+				Screen.Sql("INSERT INTO caped (destcod, capcod, dclicod, capTPdv, capemiNF) VALUES (1, 800, 5, 'L', 'S')");
+				User(context);
+				short destcod = 1, tped = 0;
+				int dclicod = 5;
+				string id = "", nome = "";
+				s.Run(() => new wfatped_e(context, -1, new ModelContext(typeof(wfatped_e))).execute(ref destcod, ref dclicod, ref tped, ref id, ref nome), p =>
+				{
+					System.Windows.Forms.DataGridView view = (System.Windows.Forms.DataGridView)Screen.Get<GXSubfile>(p, "subGridelement1").GetControl();
+					Assert.Equal("801", view.Rows[0].Cells[0].Value.ToString().Trim());
+					Assert.Equal(System.Drawing.Color.FromArgb(255, 255, 0).ToArgb(), view.Rows[0].Cells[0].Style.BackColor.ToArgb());
+					p.cleanup();
+				});
+			}
+		}
+
 		// Carteira de Pedidos (wfatcar): "Aberta" prints rfatcara for the day's orders of the branch:
 		// the item of order 500 (10 ordered, 4 invoiced) counts 6 open at 2.50, 15.00, under its
 		// family and group, in the summary by product ("Sintético-Prod", the default).

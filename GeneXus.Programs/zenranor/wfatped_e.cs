@@ -353,9 +353,7 @@ namespace GeneXus.Programs {
             // the yellow highlight.
             comp.setIForeground((int)(comp.getLastForeground()));
             comp.setIBackground((int)(comp.getLastBackground()));
-            // This reads the A445capTPdv field, not the row passed in; the highlight follows
-            // whatever row was last loaded into the fields.
-            if ( StringUtil.StrCmp(A445capTPdv, "D") == 0 )
+            if ( StringUtil.StrCmp(row.getcapTPdv(), "D") == 0 )
             {
                comp.setICondForeground((int)(UIFactory.getColor(0,0,0)));
                comp.setICondBackground((int)(UIFactory.getColor(255,255,0)));
@@ -817,6 +815,7 @@ namespace GeneXus.Programs {
          subwfatped_e06.setcapdg3( (decimal)(A382capdg3)) ;
          subwfatped_e06.setcapdoctipo( A379capdoctipo) ;
          subwfatped_e06.setcapmerEnt( A451capmerEnt) ;
+         subwfatped_e06.setcapTPdv( A445capTPdv) ;
       }
 
       protected void subfileToVariables06( )
@@ -834,6 +833,7 @@ namespace GeneXus.Programs {
          A382capdg3 = subwfatped_e06.getcapdg3( ) ;
          A379capdoctipo = subwfatped_e06.getcapdoctipo( ) ;
          A451capmerEnt = subwfatped_e06.getcapmerEnt( ) ;
+         A445capTPdv = subwfatped_e06.getcapTPdv( ) ;
       }
 
       public override void VariablesToControls( )

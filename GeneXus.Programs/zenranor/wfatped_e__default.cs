@@ -318,6 +318,16 @@ public class subwfatped_e06: com.genexus.ui.GXSubfileElement
       capmerEnt = value;
    }
 
+   public string getcapTPdv( )
+   {
+      return capTPdv ;
+   }
+
+   public void setcapTPdv( string value )
+   {
+      capTPdv = value;
+   }
+
    /// <summary>
    /// Resets a row to the values isEmpty tests for. Strings become "" rather than null, which the
    /// string comparisons and CompareTo calls in this class rely on.
@@ -337,6 +347,7 @@ public class subwfatped_e06: com.genexus.ui.GXSubfileElement
       capdg3 = 0 ;
       capdoctipo = "" ;
       capmerEnt = "" ;
+      capTPdv = "" ;
       return  ;
    }
 
@@ -719,5 +730,6 @@ public class subwfatped_e06: com.genexus.ui.GXSubfileElement
    private decimal capdg3 ;
    private string capdoctipo ;
    private string capmerEnt ;
+   private string capTPdv ;
 }
 }
