@@ -350,15 +350,15 @@ public partial class pfatnotacancel : GXWinProcedure
                 if (true) return;
              }
           }
-          if ( AV34FlagGrec09 == 0 )
+       }
+       if ( AV34FlagGrec09 == 0 )
+       {
+          S154 ();
+          if ( returnInSub )
           {
-             S154 ();
-             if ( returnInSub )
-             {
-                pr_default.close(2);
-                returnInSub = true;
-                if (true) return;
-             }
+             pr_default.close(2);
+             returnInSub = true;
+             if (true) return;
           }
        }
        if ( AV30opcao19 == 1 )
