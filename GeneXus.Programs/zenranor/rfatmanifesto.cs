@@ -672,8 +672,8 @@ namespace GeneXus.Programs
 				getPrinter().GxDrawLine(1, Gx_line, 777, Gx_line, 1, 0, 0, 0, 0) ;
 				Gx_OldLine = Gx_line;
 				Gx_line = (int)(Gx_line+1);
-				// The manifest is closed only if one was created during this run. The flag values
-				// differ from the ones S111 uses to open it.
+				// A manifest created during this run is saved again, with the same flags S111
+				// opened it with, so that pmdfe recounts the documents linked above.
 				if ( AV106incMDFe01 == 1 )
 				{
 					if ( AV90MDFcod != 999999999 )
