@@ -381,5 +381,49 @@ namespace Tests
 				});
 			}
 		}
+			// Inclui Vendas - OFF-Line (wpelmefenvendaoff): a product typed by its code whose tax code names a nature
+		// (mctpar50) is recorded with that nature; a nozzle's fuel recorded after it, whose tax code names none, keeps
+		// the company's (5102 by default).
+		[Fact]
+		public void HandTypedProductIsRecordedWithItsTaxCodesNature()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrMtip) VALUES (5, 'CAIXA', '')");
+				Sql("INSERT INTO mct (mctcod, mctpar50) VALUES ('T1', 5405)");
+				Sql("INSERT INTO mncm (mproNCM, mproNCMpar4, mproNCMpar5, mproNCMpar6) VALUES ('27101932', 10, 0, 0)");
+				Sql("INSERT INTO mpro (mprocod, mpronome, mumcod, mctcod, mtipcod, mproativo, mproNCM, mproprven, mproIAT) VALUES ('PRD', 'OLEO 20W50', 'UN', 'T1', '', 'S', '27101932', 30, 0)");
+				Sql("INSERT INTO mpro (mprocod, mpronome, mumcod, mctcod) VALUES ('GC', 'GASOLINA COMUM', 'CB', '')");
+				Sql("INSERT INTO gpBico (destcod, gpBico, mprocod, gpBpdv, gpBativo, gpBgnv01, gpBprven, gpTan, gpBvTot) VALUES (7, 3, 'GC', 1, 1, 0, 5, 1, 0)");
+				Sql("INSERT INTO mdep (destcod, mdepcod, mdepAtivo) VALUES (7, 1, 0)");
+				Sql("INSERT INTO mest (destcod, mdepcod, mprocod, mestqtdis) VALUES (7, 1, 'PRD', 100)");
+				Sql("INSERT INTO mest (destcod, mdepcod, mprocod, mestqtdis) VALUES (7, 1, 'GC', 1000)");
+				short destcod = 7, usr = 5, pdv = 1, impMod = 1, showErro = 0, tef = 0, flagPAF = 0, gc = 0, off = 0, impPr = 0, digCPF = 0, erro = 0, req26 = 0, ident = 0;
+				int capcod = 0, dclicod = 1, rep = 12, cFiscal = 0, seq = 0;
+				decimal fator = 0, ttliq = 0, vrpg = 0;
+				long iat = 0;
+				string porta = "", maquina = "PISTA1";
+				s.Run(() => new wpelmefenvendaoff(context, -1, new com.genexus.ModelContext(typeof(wpelmefenvendaoff))).execute(ref destcod, ref capcod, ref dclicod, ref usr, ref rep, ref pdv, ref fator, ref iat, ref impMod, ref porta, ref cFiscal, ref showErro, ref tef, ref seq, ref flagPAF, ref ttliq, ref vrpg, ref maquina, ref gc, ref off, ref impPr, ref digCPF, ref erro, ref req26, ref ident), p =>
+				{
+					com.genexus.ui.GUIObjectString produto = Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavMprocod");
+					com.genexus.ui.GUIObjectDecimal litros = Screen.Get<com.genexus.ui.GUIObjectDecimal>(p, "edtavGpcomlitros");
+					produto.setValue("PRD");
+					p.DispatchLostFocus(produto);
+					litros.setValue(2m);
+					p.DispatchLostFocus(litros);
+					p.GXEnter();
+					produto.setValue("B03");
+					p.DispatchLostFocus(produto);
+					litros.setValue(10m);
+					p.DispatchLostFocus(litros);
+					p.GXEnter();
+					p.cleanup();
+				});
+				Assert.Equal(new[] { "Produto Incluido !!!", "Produto Incluido !!!" }, s.Messages);
+				Assert.Equal("5405", Row("SELECT capNat FROM capedP WHERE destcod = 7 AND mprocod = 'PRD'"));
+				Assert.Equal("5102", Row("SELECT capNat FROM capedP WHERE destcod = 7 AND mprocod = 'GC'"));
+			}
+		}
 	}
 }

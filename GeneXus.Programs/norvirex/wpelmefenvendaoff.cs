@@ -763,8 +763,7 @@ namespace GeneXus.Programs
                }
                AV125natPro = AV124nat;
                // A positive mctpar50 overrides the company nature code for this nozzle only;
-               // AV124nat is left unchanged. In the product path (920), by contrast, AV124nat
-               // itself is overwritten, and the change persists for later items.
+               // AV124nat is left unchanged (as in the product path).
                if ( A7308mctpar50 > 0 )
                {
                   AV125natPro = A7308mctpar50;
@@ -955,9 +954,10 @@ namespace GeneXus.Programs
                            {
                               AV116xIAT = "A";
                            }
+                           AV125natPro = AV124nat;
                            if ( A7308mctpar50 > 0 )
                            {
-                              AV124nat = A7308mctpar50;
+                              AV125natPro = A7308mctpar50;
                            }
                            AV134mproNCM = A6135mproNCM;
                            break;
