@@ -100,8 +100,8 @@ namespace GeneXus.Programs {
 				AV98flag01 = 1;
 			}
 			// The compensation call can rewrite the net total. Without that call, the last item
-			// value is subtracted instead. AV176vrItemC is zeroed before this routine runs from
-			// E27V19W2, so there that subtraction leaves the total unchanged.
+			// value is subtracted instead. AV176vrItemC is set nowhere but in E27V19W2, to 0, so
+			// that subtraction leaves the total unchanged.
 			if ( AV102flagPAF == (short)(0) || AV5aplicaPolEsp == 1 )
 			{
 				GXt_int11 = 0;
