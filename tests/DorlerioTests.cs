@@ -361,6 +361,26 @@ namespace Tests
 			}
 		}
 
+		// A transfer of a lot between warehouses (pbxpp, origin "DEP") through its single-return
+		// form: the quantity leaves warehouse 1's lot and enters the same lot in the destination
+		// warehouse given, which is returned.
+		[Fact]
+		public void LotTransferThroughItsReturnFormPostsIntoTheWarehouseGiven()
+		{
+			using (Open())
+			{
+				Sql("INSERT INTO mestPP (destcod, mdepcod, mprocod, mPPdtval, mPPlote, mPPdoc, mPPqtdis, mPPfor, mPPser, mPPsis, mPPobs, mPPpar1, mPPpar2, mPPpar3) VALUES (1, 1, 'GC', @p0, 'L1', 7, 30, 9, '1', 'FAT', '', 0, 30, 0)", Day);
+				short station = 1, toStation = 1;
+				int warehouse = 1, toWarehouse = 5, supplier = 0, doc = 0;
+				string fuel = "GC", lot = "", es = "S", series = "", origin = "DEP", obs = "", history = "";
+				DateTime validity = DateTime.MinValue;
+				decimal qty = 10m, total = 0m;
+				Assert.Equal(5, new pbxpp(new GxContext(), -1, new com.genexus.ModelContext(typeof(pbxpp))).executeUdp(ref station, ref warehouse, ref fuel, ref validity, ref lot, ref es, ref qty, ref total, ref supplier, ref doc, ref series, ref origin, ref obs, ref history, ref toStation, ref toWarehouse));
+				Assert.Equal(10m, Convert.ToDecimal(Screen.Scalar("SELECT mPPqtdis FROM mestPP WHERE destcod = 1 AND mdepcod = 5 AND mprocod = 'GC' AND mPPlote = 'L1'")));
+				Assert.Equal(20m, Convert.ToDecimal(Screen.Scalar("SELECT mPPqtdis FROM mestPP WHERE destcod = 1 AND mdepcod = 1 AND mprocod = 'GC' AND mPPlote = 'L1'")));
+			}
+		}
+
 		// The book's generation from the station's data (FuelMovementLogGenerator, the movement
 		// book's "Validar"): a tank opens at the day before's opening less that day's pump sales,
 		// a pump opens at the day before's closing and closes after the litres of the day's fiscal

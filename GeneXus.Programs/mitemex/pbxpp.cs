@@ -111,7 +111,8 @@ namespace GeneXus.Programs {
 		                       ref string aP11_sis ,
 		                       ref string aP12_obs ,
 		                       ref string aP13_loteHis ,
-		                       ref short aP14_destcodDes )
+		                       ref short aP14_destcodDes ,
+		                       ref int aP15_mdepDes )
 		{
 			this.AV8destcod = aP0_destcod;
 			this.AV9mdepcod = aP1_mdepcod;
