@@ -332,5 +332,20 @@ namespace Tests
 				Assert.Equal("9|5|AB C|3|31|0|9|", File.ReadAllText(ran));
 			}
 		}
+
+		// pconvertediadata's single-return form builds the date of the day, month and year given
+		// (day 99 is the month's last day) and returns the year.
+		[Fact]
+		public void DateOfDayMonthAndYearThroughItsReturnFormIsBuilt()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				DateTime date = DateTime.MinValue;
+				short day = 99, month = 2, year = 2024;
+				Assert.Equal(2024, new pconvertediadata(context, -1, Model()).executeUdp(ref date, ref day, ref month, ref year));
+				Assert.Equal(new DateTime(2024, 2, 29), date);
+			}
+		}
 	}
 }

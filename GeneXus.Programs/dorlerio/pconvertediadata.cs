@@ -78,7 +78,8 @@ namespace GeneXus.Programs {
 
    public short executeUdp( ref DateTime aP0_dtlan ,
                             ref short aP1_Dia ,
-                            ref short aP2_Mes )
+                            ref short aP2_Mes ,
+                            ref short aP3_Ano )
    {
       this.AV14dtlan = aP0_dtlan;
       this.AV20Dia = aP1_Dia;

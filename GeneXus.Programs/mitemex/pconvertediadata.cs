@@ -80,18 +80,19 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public short executeUdp( ref DateTime aP0_dtlan ,
 					  ref short aP1_Dia ,
-					  ref short aP2_Mes )
+					  ref short aP2_Mes ,
+					  ref short aP3_Ano )
 		{
 			AV14dtlan = aP0_dtlan;
 			AV20Dia = aP1_Dia;
 			AV21Mes = aP2_Mes;
-			AV22Ano = this.aP3_Ano;
+			AV22Ano = aP3_Ano;
 			initialize();
 			executePrivate();
 			aP0_dtlan=this.AV14dtlan;
 			aP1_Dia=this.AV20Dia;
 			aP2_Mes=this.AV21Mes;
-			this.aP3_Ano=this.AV22Ano;
+			aP3_Ano=this.AV22Ano;
 			return AV22Ano ;
 		}
 
