@@ -137,6 +137,25 @@ namespace Tests
 			}
 		}
 
+		// The terms' single-return forms (ClosingTermReport, OpeningTermReport) print the book's
+		// page count given and return it.
+		[Fact]
+		public void TermsThroughTheirReturnFormPrintAndReturnThePageCountGiven()
+		{
+			using (Screen s = Open())
+			{
+				Company();
+				short company = 1;
+				string distrib = "PETROBRAS", capacity1 = "01: 15000", capacity2 = "", capacity3 = "";
+				DateTime day = Day;
+				int book = 3, pages = 100;
+				Assert.Equal(100, new ClosingTermReport(new GxContext(), -1, new com.genexus.ModelContext(typeof(ClosingTermReport))).executeUdp(ref company, ref distrib, ref capacity1, ref capacity2, ref capacity3, ref day, ref book, ref pages));
+				Assert.Contains("\"0100\"", System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "ClosingTermReport.txt")));
+				Assert.Equal(100, new OpeningTermReport(new GxContext(), -1, new com.genexus.ModelContext(typeof(OpeningTermReport))).executeUdp(ref company, ref distrib, ref capacity1, ref capacity2, ref capacity3, ref day, ref book, ref pages));
+				Assert.Contains("\"0100\"", System.IO.File.ReadAllText(System.IO.Path.Combine(s.Root, "reports", "OpeningTermReport.txt")));
+			}
+		}
+
 		// The pump settlement (menu "Acerto de Encerrantes"): pgpacerto carries a pump's last closing
 		// reading back over the cash boxes, each opening at its closing less the litres sold and tested.
 		private static void Box(int box, short pump, decimal sold, decimal tests, decimal start, decimal end)

@@ -104,7 +104,8 @@ namespace GeneXus.Programs
 							   ref string aP3_capaci2 ,
 							   ref string aP4_capaci3 ,
 							   ref DateTime aP5_data ,
-							   ref int aP6_livro )
+							   ref int aP6_livro ,
+							   ref int aP7_qtdepagin )
 		{
 			this.AV9dempcod = aP0_dempcod;
 			this.AV10distrib = aP1_distrib;
