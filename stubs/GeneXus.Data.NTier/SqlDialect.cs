@@ -2,7 +2,7 @@
 // (table hints, the row-lock mark {UPDLOCK} or a bare UPDLOCK closing a SELECT (pnfecartacorrecao), TOP n, OPTION (...), convert( DATETIME, 'yyyymmdd', 112 ), convert(int, 0) on a literal,
 // the MD5 of a text that ppafmd5 asks of master.dbo.fn_md5 through two derived tables,
 // the join delete "DELETE T FROM T a, U b WHERE ...", a date column compared with a 'yyyymmdd' literal,
-// the row lock "FOR UPDATE [OF T]" at the end of a SELECT).
+// the row lock "FOR UPDATE [OF T]" at the end of a SELECT, the "SET NOCOUNT ON;" before a write).
 using System.Text.RegularExpressions;
 
 namespace GeneXus.Data.NTier
@@ -14,6 +14,7 @@ namespace GeneXus.Data.NTier
 		private static readonly Regex LockMark = new Regex(@"\s*\{UPDLOCK\}|\s+UPDLOCK\s*$", RegexOptions.IgnoreCase);
 		private static readonly Regex Option = new Regex(@"\s*OPTION\s*\([^)]*\)\s*$", RegexOptions.IgnoreCase);
 		private static readonly Regex ForUpdate = new Regex(@"\s+FOR\s+UPDATE(\s+OF\s+\w+(\s*,\s*\w+)*)?(\s+NOWAIT)?\s*$", RegexOptions.IgnoreCase);
+		private static readonly Regex NoCount = new Regex(@"^\s*SET\s+NOCOUNT\s+ON\s*;\s*", RegexOptions.IgnoreCase);
 		private static readonly Regex ConvertDate = new Regex(@"convert\s*\(\s*DATETIME\s*,\s*'(\d{4})(\d{2})(\d{2})'\s*,\s*112\s*\)", RegexOptions.IgnoreCase);
 
 		private static readonly Regex ConvertLiteral = new Regex(@"convert\s*\(\s*(int|smallint|bigint|tinyint|bit|decimal|numeric)(\s*\([^)]*\))?\s*,\s*(-?\d+(\.\d+)?)\s*\)", RegexOptions.IgnoreCase);
@@ -66,6 +67,7 @@ namespace GeneXus.Data.NTier
 			sql = LockMark.Replace(sql, "");
 			sql = Option.Replace(sql, "");
 			sql = ForUpdate.Replace(sql, "");
+			sql = NoCount.Replace(sql, "");
 			sql = ConvertDate.Replace(sql, "'$1-$2-$3 00:00:00'");
 			sql = ConvertLiteral.Replace(sql, "$3");
 			sql = Schema.Replace(sql, "$1");
