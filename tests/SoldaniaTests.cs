@@ -1132,6 +1132,35 @@ namespace Tests
 			}
 		}
 
+		// Operações de Caixa, the withdrawals transaction (tgpcaixagsangria, from wgpcaixagsangria):
+		// the first withdrawal line of an open register that has none yet is saved under the
+		// register (gpLan), its attendant and its document type.
+		[Fact]
+		public void TheFirstWithdrawalLineOfARegisterIsSaved()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				short modo = 1, usr = 5, destcod = 1;
+				int caixa = 30, frentista = 4;
+				string modulo = "", maquina = "", p01 = "", p02 = "", doc = "DN";
+				Sql(context, "INSERT INTO dest (destcod, destnome) VALUES (1, 'POSTO')");
+				Sql(context, "INSERT INTO gpLan (destcod, gpLnrCx, gpLfech) VALUES (1, 30, 'N')");
+				Sql(context, "INSERT INTO rdoc (rdoctipo, rdocdesc, rdocIncluiPDV, rdocEstB) VALUES ('DN', 'DINHEIRO', 0, 0)");
+				Sql(context, "INSERT INTO BABUOBJ (dusrcod, gobjCod, gObjUnivel) VALUES (5, 'GPLAN', 3)");
+				new pglobal(context, -1, new ModelContext(typeof(pglobal))).execute(ref modo, ref usr, ref modulo, ref maquina, ref p01, ref p02);
+				s.Run(() => new tgpcaixagsangria(context, -1, new ModelContext(typeof(tgpcaixagsangria))).execute(ref destcod, ref caixa, ref frentista, ref doc), p =>
+				{
+					Screen.Get<GeneXus.Windows.GUIObjectDecimal2>(p, "edtgpLAvr").setValue(120.50m);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtgpLAvr"));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.DoesNotContain("Não existe 'GP-Lançamentos'.", s.Messages);
+				Assert.Equal(120.50m, Number(context, "SELECT gpLAvr FROM gpLanLA WHERE destcod = 1 AND gpLnrCx = 30 AND gpLAfrentista = 4 AND gpLAdoc = 'DN'"));
+			}
+		}
+
 		// The register window (wgpcaixag, opened by Operações de Caixa): its header comes from the
 		// register (gpLan); a click on the sales picture opens wgpcaixagvendas, which lists the
 		// register's sale lines with their product's name.
