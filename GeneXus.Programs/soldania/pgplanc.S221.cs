@@ -531,8 +531,8 @@ namespace GeneXus.Programs
             S131 ();
             if (returnInSub) return;
          }
-         // Unlike a product break, a final status other than "S" also clears the month total. The
-         // month total then prints as 0 for the whole shift.
+         // As at a product break, a final status other than "S" prints the last product's month
+         // quantity as 0 and leaves the month total of the earlier products as it is.
          if ( StringUtil.StrCmp(AV218gpLfech, "S") == 0 )
          {
             AV187ttLitrosM = (decimal)(AV187ttLitrosM+AV181qtven);
@@ -540,7 +540,6 @@ namespace GeneXus.Programs
          else
          {
             AV181qtven = 0;
-            AV187ttLitrosM = 0;
          }
          // With no rows at all, this still prints one line with an empty code, an empty name and
          // zero amounts.
