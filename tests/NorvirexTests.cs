@@ -102,6 +102,24 @@ namespace Tests
 			}
 		}
 
+		// ppelmefenatualizaped's single-return form stamps the fiscal number it is given and
+		// gives it back.
+		[Fact]
+		public void FiscalNumberThroughTheReturnFormIsTheOneGiven()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO caped (destcod, capcod, capnrNF, capNrCx) VALUES (1, 500, 0, 7)");
+				Sql("INSERT INTO gpLanLM (destcod, gpLnrCx, gpLMnrlan, gpLMecfNr) VALUES (1, 7, 500, 0)");
+				Sql("INSERT INTO rtit (destcod, rtitcod, rtitser, rtitnrECF) VALUES (1, 500, '  ', 0)");
+				short destcod = 1;
+				int capcod = 500, fiscal = 1234;
+				Assert.Equal(1234, new ppelmefenatualizaped(context, -1, null).executeUdp(ref destcod, ref capcod, ref fiscal));
+				Assert.Equal("1234|1234|1234", Row("SELECT (SELECT capnrNF FROM caped WHERE capcod = 500), (SELECT gpLMecfNr FROM gpLanLM WHERE gpLMnrlan = 500), (SELECT rtitnrECF FROM rtit WHERE rtitcod = 500)"));
+			}
+		}
+
 		[Fact]
 		public void MessageGoesToTheConfiguredMachineThroughNetSend()
 		{

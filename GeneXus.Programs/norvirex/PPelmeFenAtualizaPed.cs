@@ -84,7 +84,8 @@ namespace GeneXus.Programs {
 		}
 
 		public int executeUdp( ref short aP0_destcod ,
-							   ref int aP1_capcod )
+							   ref int aP1_capcod ,
+							   ref int aP2_cFiscal )
 		{
 			this.AV8destcod = aP0_destcod;
 			this.AV9capcod = aP1_capcod;
