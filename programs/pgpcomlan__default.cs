@@ -189,6 +189,7 @@ namespace GeneXus.Programs {
             new Object[] {"@gpLDclifor",SqlDbType.Int,8,0} ,
             new Object[] {"@gpLDhis",SqlDbType.Char,60,0} ,
             new Object[] {"@gpLDusr",SqlDbType.SmallInt,4,0} ,
+            new Object[] {"@gpLDdtalt",SqlDbType.DateTime,8,0} ,
             new Object[] {"@catrans",SqlDbType.SmallInt,4,0}
             } ;
             prmP00429 = new Object[] {
@@ -246,7 +247,7 @@ namespace GeneXus.Programs {
                ,                new CursorDef("C3", "UPDATE [gpLanLC] SET [gpLCVr]=@gpLCVr, [gpLCVrON]=@gpLCVrON  WHERE [destcod] = @destcod AND [gpLnrCx] = @gpLnrCx AND [gpLCnrlan] = @gpLCnrlan AND [gpLCdoctipo] = @gpLCdoctipo AND [gpLCseq] = @gpLCseq", GxErrorMask.GX_NOMASK,prmC3)
                ,                new CursorDef("P00426", "SELECT [gpLnrCx], [destcod], [gpLobs], [gpLRecOres], [gpLPagOres], [gpLRecOhis], [gpLPagOhis] FROM [gpLan] WITH (NOLOCK) WHERE [destcod] = @AV8destcod and [gpLnrCx] = @AV63nrcaixa ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00426, 1, 0,true,true )
                ,                new CursorDef("C5", "UPDATE [gpLan] SET [gpLobs]=@gpLobs, [gpLRecOres]=@gpLRecOres, [gpLPagOres]=@gpLPagOres, [gpLRecOhis]=@gpLRecOhis, [gpLPagOhis]=@gpLPagOhis  WHERE [destcod] = @destcod AND [gpLnrCx] = @gpLnrCx", GxErrorMask.GX_NOMASK,prmC5)
-               ,                new CursorDef("C6", "INSERT INTO [gpLanD]([destcod], [gpLnrCx], [gpLDseq], [gpLDvalor], [gpLDclifor], [gpLDhis], [gpLDusr], [catrans]) VALUES(@destcod, @gpLnrCx, @gpLDseq, @gpLDvalor, @gpLDclifor, @gpLDhis, @gpLDusr, @catrans)", GxErrorMask.GX_NOMASK,prmC6)
+               ,                new CursorDef("C6", "INSERT INTO [gpLanD]([destcod], [gpLnrCx], [gpLDseq], [gpLDvalor], [gpLDclifor], [gpLDhis], [gpLDusr], [gpLDdtalt], [catrans]) VALUES(@destcod, @gpLnrCx, @gpLDseq, @gpLDvalor, @gpLDclifor, @gpLDhis, @gpLDusr, @gpLDdtalt, @catrans)", GxErrorMask.GX_NOMASK,prmC6)
                ,                new CursorDef("P00429", "SELECT [gpLDseq], [gpLnrCx], [destcod], [gpLDvalor], [gpLDclifor] FROM [gpLanD] WITH (NOLOCK) WHERE [destcod] = @AV8destcod and [gpLnrCx] = @AV63nrcaixa and [gpLDseq] = @AV74gpLDseq ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00429, 1, 0,true,true )
                ,                new CursorDef("C8", "DELETE FROM [gpLanD]  WHERE [destcod] = @destcod AND [gpLnrCx] = @gpLnrCx AND [gpLDseq] = @gpLDseq", GxErrorMask.GX_NOMASK,prmC8)
                ,                new CursorDef("P004211", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004211, 1, 0,true,true )
@@ -373,7 +374,8 @@ namespace GeneXus.Programs {
                   stmt.SetParameter(5, (int)parms[4]);
                   stmt.SetParameter(6, (string)parms[5]);
                   stmt.SetParameter(7, (short)parms[6]);
-                  stmt.SetParameter(8, (short)parms[7]);
+                  stmt.SetParameterDatetime(8, (DateTime)parms[7]);
+                  stmt.SetParameter(9, (short)parms[8]);
                   return;
                case 7 :
                   stmt.SetParameter(1, (short)parms[0]);

@@ -72,6 +72,23 @@ namespace Tests
 			}
 		}
 
+		// pgpcomlan stores the expense line (gpLanD) with the date and time it was changed.
+		[Fact]
+		public void AnExpenseLineKeepsTheDateItWasPosted()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO gpLan (destcod, gpLnrCx, gpLpdv, gpLdrep, gpLfech, gpLobs, gpLRecOres, gpLPagOres, gpLRecOhis, gpLPagOhis) VALUES (1, 42, 1, 4, 'N', '', 0, 0, '', '')");
+				short destcod = 1, catrans = 300, usr = 5, exclui = 0, div = 0;
+				int caixa = 42, seq = 0, rep = 4;
+				decimal outrasE = 0, outrasS = 0, vrDN = 0, outrasD = 12.5m;
+				string hisR = "", hisP = "", obs = "LANCHE";
+				new pgpcomlan(context, -1, new ModelContext(typeof(pgpcomlan))).execute(ref destcod, ref caixa, ref outrasE, ref outrasS, ref vrDN, ref hisR, ref hisP, ref obs, ref outrasD, ref catrans, ref seq, ref rep, ref usr, ref exclui, ref div);
+				Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), Convert.ToString(Screen.Scalar("SELECT substr(gpLDdtalt, 1, 10) FROM gpLanD WHERE destcod = 1 AND gpLnrCx = 42 AND gpLDseq = 1")));
+			}
+		}
+
 		// The readings window (wgpcomenc, Confirma with "Grava" Sim) writes the automation's last
 		// reading of each nozzle into the register's nozzle lines; its "Encerr.Manual" window
 		// (wgpcomencm) lists those lines with the nozzle's product and the reading the register

@@ -427,7 +427,7 @@ namespace GeneXus.Programs
 					A6823gpLDclifor = AV72drepcod;
 					// The change date is filled in by pdtsrvh before the insert.
 					new pdtsrvh(context, remoteHandle, jContext ).execute( ref  A6815gpLDdtalt) ;
-					pr_default.execute(6, new Object[] {A1destcod, A1378gpLnrCx, A6820gpLDseq, A6810gpLDvalor, A6823gpLDclifor, A6813gpLDhis, A6814gpLDusr, A304catrans});
+					pr_default.execute(6, new Object[] {A1destcod, A1378gpLnrCx, A6820gpLDseq, A6810gpLDvalor, A6823gpLDclifor, A6813gpLDhis, A6814gpLDusr, A6815gpLDdtalt, A304catrans});
 					pr_default.close(6);
 					dsDefault.SmartCacheProvider.SetUpdated("gpLanLD");
 					if ( (pr_default.getStatus(6) == 1) )
