@@ -89,6 +89,25 @@ namespace Tests
 			}
 		}
 
+		// pgpcomlan's single-return form on a register divided by attendant: the attendant's cash
+		// totals (DN and 01) go to the attendant given, and the mode comes back.
+		[Fact]
+		public void AnExpenseThroughTheReturnFormOfADividedRegisterGoesToItsAttendant()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO gpLan (destcod, gpLnrCx, gpLpdv, gpLdrep, gpLfech, gpLobs, gpLRecOres, gpLPagOres, gpLRecOhis, gpLPagOhis) VALUES (1, 43, 1, 4, 'N', '', 0, 0, '', '')");
+				short destcod = 1, catrans = 300, usr = 5, exclui = 0, div = 1;
+				int caixa = 43, seq = 0, rep = 4;
+				decimal outrasE = 0, outrasS = 0, vrDN = 0, outrasD = 12.5m;
+				string hisR = "", hisP = "", obs = "LANCHE";
+				Assert.Equal(1, new pgpcomlan(context, -1, new ModelContext(typeof(pgpcomlan))).executeUdp(ref destcod, ref caixa, ref outrasE, ref outrasS, ref vrDN, ref hisR, ref hisP, ref obs, ref outrasD, ref catrans, ref seq, ref rep, ref usr, ref exclui, ref div));
+				Assert.Equal(-12.5m, Number("SELECT gpLAvrON FROM gpLanLA WHERE gpLnrCx = 43 AND gpLAdoc = 'DN' AND gpLAfrentista = 4"));
+				Assert.Equal(-12.5m, Number("SELECT gpLAvrON FROM gpLanLA WHERE gpLnrCx = 43 AND gpLAdoc = '01' AND gpLAfrentista = 4"));
+			}
+		}
+
 		// The readings window (wgpcomenc, Confirma with "Grava" Sim) writes the automation's last
 		// reading of each nozzle into the register's nozzle lines; its "Encerr.Manual" window
 		// (wgpcomencm) lists those lines with the nozzle's product and the reading the register

@@ -134,7 +134,8 @@ namespace GeneXus.Programs
                                  ref int aP10_gpLDseq ,
                                  ref int aP11_drepcod ,
                                  ref short aP12_usr ,
-                                 ref short aP13_Exclui09 )
+                                 ref short aP13_Exclui09 ,
+                                 ref short aP14_pPelmefenCxDiv )
 		{
 			this.AV8destcod = aP0_destcod;
 			this.AV63nrcaixa = aP1_nrcaixa;
