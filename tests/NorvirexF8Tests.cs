@@ -261,10 +261,11 @@ namespace Tests
 			}
 		}
 
-		// F8 of the pump window (ppelmefenf8_e) for one order; gives Erro01.
-		private static short F8(GxContext context, int pedido, DateTime dtcaixa, short flagPAF)
+		// F8 of the pump window (ppelmefenf8_e) for one order, the caller's off-line status given;
+		// gives Erro01.
+		private static short F8(GxContext context, int pedido, DateTime dtcaixa, short flagPAF, short offline = 0)
 		{
-			short destcod = 1, usr = 5, bico = 0, modo = 0, impECF = 0, contab = 0, digCPF = 0, digDTv = 0, tef = 0, funcao = 8, bonus01 = 0, msg = 0, estoque = 0, digFrent = 0, impMod = 0, pdv = 1, paramGC = 0, offline = 0, cxDiv = 0, impPr = 0, abriu = 0, req26 = 0, fid = 0, proc = 0, zero = 0, erro = 0;
+			short destcod = 1, usr = 5, bico = 0, modo = 0, impECF = 0, contab = 0, digCPF = 0, digDTv = 0, tef = 0, funcao = 8, bonus01 = 0, msg = 0, estoque = 0, digFrent = 0, impMod = 0, pdv = 1, paramGC = 0, cxDiv = 0, impPr = 0, abriu = 0, req26 = 0, fid = 0, proc = 0, zero = 0, erro = 0;
 			int rep = 4, nrcaixa = 41, dclicod = 0, cFiscal = 0;
 			long iat = 0;
 			decimal ttliq = 0, vrpago = 0, fator = 0;
@@ -343,6 +344,30 @@ namespace Tests
 				Assert.Equal(1, erro);
 				Assert.Contains(s.Messages, m => m.StartsWith("Os abastecimentos pendentes DE TODAS AS ILHAS"));
 				Assert.Equal("1;|3", locked + "|" + bico);
+				Assert.Equal("96|0;", Rows("SELECT gpCOMbico, gpCOMpar13 FROM PelmeFen WHERE gpCOMped = 801"));
+			}
+		}
+
+		// F8 on a test reading answered as no sale while the caller's off-line mode is on (1): the
+		// operator is told the pending fuellings come first; no summary runs, no swap window opens
+		// and the readings are not locked (Erro01 1).
+		[Fact]
+		public void F8OnATestReadingThatIsNoSaleInOffLineModeAsksForThePendingFuellingsFirst()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dest (destcod, destnome, destfan, destImpFis) VALUES (1, 'POSTO', 'POSTO RIO', 4)");
+				Sql("INSERT INTO gobj (gobjCod, gobjmodo, gobjobs2, gobjHis2, gobjVr1, gobjVr2) VALUES ('P-ECFLOCAL', 1, '', '', 0, 0)");
+				Sql("INSERT INTO gpBico (destcod, gpBico, gpBativo, gpBpdv, gpBombaCod, gpTan) VALUES (1, 3, 1, 1, 2, 2)");
+				Sql("INSERT INTO PelmeFen (gpCOMdestcod, gpCOMped, gpBico, gpCOMbico, gpCOMlitros, gpCOMpagar, gpCOMencerranteI, gpCOMencerrante, gpCOMpar13) VALUES (1, 801, 3, 96, 9.75, 0, 1000.5, 1010.25, 0)");
+				com.genexus.GXutil.Answer = (text, asks) => { s.Messages.Add(text); return !text.Contains("VENDA NORMAL"); };
+				short erro = 0;
+				s.Run(() => erro = F8(context, 801, DateTime.Today, 9, 1));
+				Assert.Equal(1, erro);
+				Assert.Contains("O modo Off-Line está ativado! Antes de continuar, todos os ABASTECIMENTOS pendentes deverão ser processados !!!", s.Messages);
+				Assert.DoesNotContain(s.Messages, m => m.StartsWith("Os abastecimentos pendentes DE TODAS AS ILHAS"));
+				Assert.Equal(0, s.Windows);
 				Assert.Equal("96|0;", Rows("SELECT gpCOMbico, gpCOMpar13 FROM PelmeFen WHERE gpCOMped = 801"));
 			}
 		}

@@ -500,10 +500,6 @@ namespace GeneXus.Programs {
          // From here on the local flagPAF is the one that gets changed. The caller's flagPAFp
          // stays as it was passed in.
          AV45flagPAF = AV58flagPAFp ;
-         // The off-line status always starts at 6, whatever the caller passed. Further down, the
-         // order row may override it: row values of 5 or more are copied, collection type "5"
-         // forces 5, and an order already tied to a till forces 0.
-         AV54ECFoffLine01 = 6 ;
          new pdtsrv(context, remoteHandle, jContext ).execute( ref  AV89dtSRV) ;
          // A till opened on a day before the server date blocks the sale. When pPelmefenZero is
          // nonzero the check is skipped and the old till date is kept.
@@ -665,6 +661,11 @@ namespace GeneXus.Programs {
          new ppelmefentroco(context, remoteHandle, jContext ).execute( ref  AV9destcod, ref  AV8pedido, ref  AV11nrcaixa, ref  GXt_int2, ref  GXt_int3, ref  GXt_int4) ;
          AV78log = "Processando pedido: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV8pedido), 10, 0)) + " Função: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV28Funcao58), 10, 0));
          new pgeralog(context, remoteHandle, jContext ).execute(  "",  AV99Pgmname,  AV78log) ;
+         // The test-reading question above still sees the caller's off-line status. From here the
+         // status starts at 6, whatever the caller passed; the order row may override it: row
+         // values of 5 or more are copied, collection type "5" forces 5, and an order already
+         // tied to a till forces 0.
+         AV54ECFoffLine01 = 6 ;
          /* Using cursor P01H59 */
          pr_default.execute(7, new Object[] {AV9destcod, AV8pedido});
          while ( (pr_default.getStatus(7) != 101) )
