@@ -280,6 +280,24 @@ namespace Tests
 				Assert.Equal("3|D-617|DECLARACAO|150", One("SELECT CTEinfDocTipo || '|' || CTEinfDocnDoc || '|' || CTEinfDocOdesc || '|' || CTEinfDocOvDocFisc FROM CTEinfDoc WHERE dempcod = 61 AND CTECod = 617"));
 			}
 		}
+		// pctenormalinfdocoutros's single-return form keeps the document value it is given on the
+		// entry it inserts (sequence 9999: the next free one) and returns it.
+		[Fact]
+		public void OtherDocumentThroughItsReturnFormKeepsTheValueGiven()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Cte(620);
+				short funcao = 1, emp = 61, seq = 9999;
+				int cte = 620;
+				string serie = "1", tipo = "99", desc = "DECLARACAO", numero = "D-620";
+				DateTime prev = new DateTime(2026, 12, 20), emi = new DateTime(2026, 12, 10);
+				decimal valor = 275.5m;
+				Assert.Equal(275.5m, new pctenormalinfdocoutros(context, -1, new com.genexus.ModelContext(typeof(pctenormalinfdocoutros))).executeUdp(ref funcao, ref emp, ref cte, ref serie, ref seq, ref tipo, ref desc, ref numero, ref prev, ref emi, ref valor));
+				Assert.Equal("1|3|D-620|275.5", One("SELECT CTEinfDocSeq || '|' || CTEinfDocTipo || '|' || CTEinfDocnDoc || '|' || CTEinfDocOvDocFisc FROM CTEinfDoc WHERE dempcod = 61 AND CTECod = 620"));
+			}
+		}
 		// An instalment typed in wctenormaldp (pctenormaldp, whose helper marks its parameters with "?") and the
 		// issuer of a previous document typed in wctenormalinfdocdta (pctenormalinfdocdta) are kept at sequence 1
 		// and listed; the issuer opened again (as "Alterar" opens it, by its sequence) gets an electronic

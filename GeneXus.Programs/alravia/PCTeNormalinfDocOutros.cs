@@ -160,7 +160,7 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Same as execute, but the value field is also returned as the result.
+		/// Same as execute, but the document value is also returned as the result.
 		/// </summary>
 		public decimal executeUdp( ref short aP0_funcao019 ,
 		                           ref short aP1_dempcod ,
@@ -171,7 +171,8 @@ namespace GeneXus.Programs
 		                           ref string aP6_CTEinfDocOdesc ,
 		                           ref string aP7_CTEinfDocnDoc ,
 		                           ref DateTime aP8_CTEinfDocdPrev ,
-		                           ref DateTime aP9_CTEinfDocdEmi )
+		                           ref DateTime aP9_CTEinfDocdEmi ,
+		                           ref decimal aP10_CTEinfDocvNF )
 		{
 			this.AV20funcao019 = aP0_funcao019;
 			this.AV19dempcod = aP1_dempcod;
