@@ -518,11 +518,12 @@ namespace GeneXus.Programs {
 
       public override void cleanup( )
       {
-         // The flag is set at most once. The rest of the teardown still runs on every call.
-         if ( ! exitExecuted )
+         // The flag is set on the first call; a second call returns at once.
+         if ( exitExecuted )
          {
-            exitExecuted = true;
+            return;
          }
+         exitExecuted = true;
          stopThreads();
          CloseOpenCursors();
          com.genexus.Application.cleanup(base.context, this, remoteHandle);
