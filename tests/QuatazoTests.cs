@@ -875,6 +875,44 @@ namespace Tests
 				Assert.Equal("9|7|300", Convert.ToString(Screen.Scalar("SELECT rlantipo || '|' || rparcod || '|' || CAST(rlanvrpg9 AS INTEGER) FROM rlan WHERE destcod = 1 AND rtitcod = 4713 AND rtitser = 'UN'")));
 			}
 		}
+		// An entry of batch 7 paid with a rebate, as the return files record it (paid 310.00 =
+		// open 300.00 + interest 30.00 - rebate 20.00), opened through the entries screen's
+		// "Incluir" by its title: the paid value validated and Confirma keep its interest at 30.00
+		// and its paid value at 310.00.
+		[Fact]
+		public void EntryWithARebateKeepsItsInterestWhenItsPaidValueIsValidated()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'LOJA', 'LOJA')");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome) VALUES (42, 'CLIENTE A')");
+				Sql(db, "INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('EDI-LAN', 0)");
+				Sql(db, "INSERT INTO rpar (rparcod, rpardesc, dbcocod, cccon) VALUES (7, 'LOTE 7', 0, 0)");
+				Sql(db, "INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rtitdtemi, rtitdtven, rtitvrtit, rtitvrab, rdoctipo) VALUES (1, 4713, 'UN', 42, '2026-05-01 00:00:00', '2026-06-10 00:00:00', 300, 300, 'DP')");
+				Sql(db, "INSERT INTO rlan (destcod, rtitcod, rtitser, rlantipo, rparcod, rlandtlan, rlansit, rlanvrpg9, rlanvrjrp9, rlanvrabt9, rlanvrtit, rlancccon) VALUES (1, 4713, 'UN', '9', 7, @p0, '11', 310, 30, 20, 300, 0)", DateTime.Today);
+				LogIn(db);
+				s.Run(() => new wielan(db, -1, new ModelContext(typeof(QuatazoTests))).execute(), p =>
+				{
+					Screen.Get<GUIObject>(p, "edtavLotec").setValue(7);
+					p.DispatchLostFocus(Screen.Get<GUIObject>(p, "edtavLotec"));
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_incluir"));
+					p.cleanup();
+				}, t =>
+				{
+					Screen.Get<GUIObject>(t, "edtrtitcod").setValue(4713);
+					t.DispatchLostFocus(Screen.Get<GUIObject>(t, "edtrtitcod"));
+					Screen.Get<GUIObject>(t, "edtrtitser").setValue("UN");
+					t.DispatchLostFocus(Screen.Get<GUIObject>(t, "edtrtitser"));
+					t.DispatchLostFocus(Screen.Get<GUIObject>(t, "cmbrlantipo"));
+					t.DispatchLostFocus(Screen.Get<GUIObject>(t, "edtrlanvrpg9"));
+					t.DispatchAction(Screen.Get<object>(t, "bttBtn_enter"));
+					t.DispatchAction(Screen.Get<object>(t, "bttBtn_enter"));
+					t.cleanup();
+				});
+				Assert.Equal("310|30|20", Convert.ToString(Screen.Scalar("SELECT CAST(rlanvrpg9 AS INTEGER) || '|' || CAST(rlanvrjrp9 AS INTEGER) || '|' || CAST(rlanvrabt9 AS INTEGER) FROM rlan WHERE destcod = 1 AND rtitcod = 4713 AND rtitser = 'UN'")));
+			}
+		}
 		// The remittance screen's "Ler Retorno" for Itaú (bank 341, return layout 4): the file's
 		// header names the bank's agency and account, its paid slip (occurrence 06) of title
 		// 4205/26 becomes the title's settlement entry (rlan type 9, batch code 9341) with the

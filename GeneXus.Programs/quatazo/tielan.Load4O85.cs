@@ -119,10 +119,11 @@ namespace GeneXus.Programs {
 			}
 			AV7vrtitab = A1721rtitvrab;
 			edtavVrtitab.setValue(AV7vrtitab);
-			// The interest amount is derived as amount paid minus open title value. For example, a
-			// paid amount of 105.00 against 100.00 open gives 5.00. This must come before the
-			// paid-amount recalculation below, which uses the result.
-			A1743rlanvrjrp9 = A1736rlanvrpg9-A1721rtitvrab;
+			// The interest amount is derived as amount paid minus open title value plus rebate.
+			// For example, a paid amount of 103.00 against 100.00 open with a 2.00 rebate gives
+			// 5.00. This must come before the paid-amount recalculation below, which uses the
+			// result.
+			A1743rlanvrjrp9 = A1736rlanvrpg9-A1721rtitvrab+A1742rlanvrabt9;
 			edtrlanvrjrp9.setValue(A1743rlanvrjrp9);
 			// These CE fields are editable only for movement type "2" or when the title's current
 			// status is "12". The same condition is repeated for each field that follows.
@@ -171,8 +172,8 @@ namespace GeneXus.Programs {
 				A1734rlanjr9 = A1726rtitjrpro;
 			}
 			// On a fresh insert with no paid amount yet, the amount defaults to the open value.
-			// Otherwise it is rebuilt as open value plus interest. For example,
-			// 100.00 + 5.00 gives 105.00. Because the interest was derived from the old
+			// Otherwise it is rebuilt as open value plus interest minus rebate. For example,
+			// 100.00 + 5.00 - 2.00 gives 103.00. Because the interest was derived from the old
 			// paid amount, this sum equals the old paid amount.
 			if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( Convert.ToDecimal(0) == A1736rlanvrpg9 ) && ( Gx_BScreen == 0 ) )
 			{
@@ -181,7 +182,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				A1736rlanvrpg9 = (decimal)(A1721rtitvrab+A1743rlanvrjrp9);
+				A1736rlanvrpg9 = (decimal)(A1721rtitvrab+A1743rlanvrjrp9-A1742rlanvrabt9);
 				edtrlanvrpg9.setValue(A1736rlanvrpg9);
 			}
 			// Each of these fills in an insert default only while the field is still empty or
@@ -359,7 +360,7 @@ namespace GeneXus.Programs {
 			pr_default.close(0);
 			AV7vrtitab = A1721rtitvrab;
 			edtavVrtitab.setValue(AV7vrtitab);
-			A1743rlanvrjrp9 = A1736rlanvrpg9-A1721rtitvrab;
+			A1743rlanvrjrp9 = A1736rlanvrpg9-A1721rtitvrab+A1742rlanvrabt9;
 			edtrlanvrjrp9.setValue(A1743rlanvrjrp9);
 			if ( (StringUtil.StrCmp(A1714rlantipo, "2") != 0) && (StringUtil.StrCmp(A1722rtitsit, "12") != 0) )
 			{
@@ -484,7 +485,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				A1736rlanvrpg9 = (decimal)(A1721rtitvrab+A1743rlanvrjrp9);
+				A1736rlanvrpg9 = (decimal)(A1721rtitvrab+A1743rlanvrjrp9-A1742rlanvrabt9);
 				edtrlanvrpg9.setValue(A1736rlanvrpg9);
 			}
 			if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( DateTime.MinValue == AV16dtlan ) && ( Gx_BScreen == 0 ) )

@@ -287,10 +287,10 @@ namespace GeneXus.Programs {
          }
          else
          {
-            // Outside a fresh insert the paid amount is rebuilt as open balance plus interest,
-            // e.g. 1000 + 50 = 1050, so that it stays consistent with Valid_Rlanvrpg9, which
-            // derives interest from it.
-            A1736rlanvrpg9 = A1721rtitvrab + A1743rlanvrjrp9;
+            // Outside a fresh insert the paid amount is rebuilt as open balance plus interest
+            // minus rebate, e.g. 1000 + 50 - 20 = 1030, so that it stays consistent with
+            // Valid_Rlanvrpg9, which derives interest from it.
+            A1736rlanvrpg9 = A1721rtitvrab + A1743rlanvrjrp9 - A1742rlanvrabt9;
             edtrlanvrpg9.setValue(A1736rlanvrpg9);
          }
          edtrlanvrpg9.setValue(A1736rlanvrpg9);
@@ -495,10 +495,11 @@ namespace GeneXus.Programs {
 
       protected void Valid_Rlanvrpg9( )
       {
-         // Receiving the paid amount back-solves interest as paid minus open balance, e.g. paid
-         // 1050 on an open balance of 1000 gives interest 50; a payment below the open balance
-         // yields negative interest, which is not rejected here.
-         A1743rlanvrjrp9 = A1736rlanvrpg9 - A1721rtitvrab;
+         // Receiving the paid amount back-solves interest as paid minus open balance plus rebate,
+         // e.g. paid 1030 on an open balance of 1000 with a rebate of 20 gives interest 50; a
+         // payment below the open balance less the rebate yields negative interest, which is not
+         // rejected here.
+         A1743rlanvrjrp9 = A1736rlanvrpg9 - A1721rtitvrab + A1742rlanvrabt9;
          edtrlanvrjrp9.setValue(A1743rlanvrjrp9);
          edtrlanvrjrp9.setValue(A1743rlanvrjrp9);
       }
