@@ -913,6 +913,42 @@ namespace Tests
 				Assert.Equal("310|30|20", Convert.ToString(Screen.Scalar("SELECT CAST(rlanvrpg9 AS INTEGER) || '|' || CAST(rlanvrjrp9 AS INTEGER) || '|' || CAST(rlanvrabt9 AS INTEGER) FROM rlan WHERE destcod = 1 AND rtitcod = 4713 AND rtitser = 'UN'")));
 			}
 		}
+		// The company logo's look-up submitted to run in the background (pve_logoweb.executeSubmit)
+		// on a database without the company table: the run's error goes to the event log
+		// (standard error here) and the program goes on.
+		[Fact]
+		public void SubmittedLogoLookupThatFailsIsLoggedAndTheProgramGoesOn()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "DROP TABLE demp");
+				System.IO.TextWriter error = Console.Error;
+				System.IO.StringWriter log = new System.IO.StringWriter();
+				System.IO.TextWriter logged = System.IO.TextWriter.Synchronized(log);
+				Console.SetError(logged);
+				string text = "";
+				try
+				{
+					short dempcod = 1;
+					string path = "";
+					new pve_logoweb(db).executeSubmit(ref dempcod, ref path);
+					for (int i = 0; i < 300 && !text.Contains("no such table: demp"); i++)
+					{
+						System.Threading.Thread.Sleep(100);
+						lock (logged) text = log.ToString();
+					}
+					// A run that threw its error on past the log would end the process here.
+					System.Threading.Thread.Sleep(2000);
+				}
+				finally
+				{
+					Console.SetError(error);
+				}
+				Assert.Contains("no such table: demp", text);
+			}
+		}
+
 		// The remittance screen's "Ler Retorno" for Itaú (bank 341, return layout 4): the file's
 		// header names the bank's agency and account, its paid slip (occurrence 06) of title
 		// 4205/26 becomes the title's settlement entry (rlan type 9, batch code 9341) with the
