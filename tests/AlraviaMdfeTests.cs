@@ -327,6 +327,44 @@ namespace Tests
 			}
 		}
 
+		// The tax authority's reply on a manifest submitted to be recorded in the background
+		// (pmdfeatualiza2.executeSubmit) on a database without the manifest table: the run's error
+		// goes to the event log (standard error here) and the program goes on.
+		[Fact]
+		public void SubmittedReplyUpdateThatFailsIsLoggedAndTheProgramGoesOn()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("DROP TABLE MDFe");
+				TextWriter error = Console.Error;
+				StringWriter log = new StringWriter();
+				TextWriter logged = TextWriter.Synchronized(log);
+				Console.SetError(logged);
+				string text = "";
+				try
+				{
+					short dempcod = 62, status = 100, usr = 1, reenvio = 0;
+					string id = "MDFe43261212345678000195580010000062081000006208", desc = "Autorizado o uso do MDF-e", digest = "";
+					long recibo = 431000000006208;
+					DateTime quando = DateTime.Now;
+					new pmdfeatualiza2(context, -1, new com.genexus.ModelContext(typeof(pmdfeatualiza2))).executeSubmit(ref dempcod, ref id, ref recibo, ref status, ref desc, ref quando, ref digest, ref usr, ref reenvio);
+					for (int i = 0; i < 300 && !text.Contains("no such table: MDFe"); i++)
+					{
+						System.Threading.Thread.Sleep(100);
+						lock (logged) text = log.ToString();
+					}
+					// A run that threw its error on past the log would end the process here.
+					System.Threading.Thread.Sleep(2000);
+				}
+				finally
+				{
+					Console.SetError(error);
+				}
+				Assert.Contains("no such table: MDFe", text);
+			}
+		}
+
 		// wmdfedocfiscais (as wmdfe opens it for the unloading town of manifest 6207) with a CT-e
 		// document: the row ticked, "Unid.Transp" opens wmdfeut, where a unit without its
 		// identification is refused and a truck ABC1234 with its share 1.00 is kept (pmdfeut).

@@ -172,8 +172,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Exceptions from the queued run are written to the event log and rethrown on the pool
-      /// thread, where no caller can catch them.
+      /// Exceptions from the queued run are written to the event log; no caller is on the pool
+      /// thread to catch them.
       /// </summary>
       private void executePrivateCatch( Object stateInfo )
       {
@@ -184,7 +184,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("LANLEDOR  6.03_P6", e);
-            throw e;
          }
       }
 
