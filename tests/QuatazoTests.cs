@@ -913,6 +913,20 @@ namespace Tests
 				Assert.Equal("310|30|20", Convert.ToString(Screen.Scalar("SELECT CAST(rlanvrpg9 AS INTEGER) || '|' || CAST(rlanvrjrp9 AS INTEGER) || '|' || CAST(rlanvrabt9 AS INTEGER) FROM rlan WHERE destcod = 1 AND rtitcod = 4713 AND rtitser = 'UN'")));
 			}
 		}
+		// pve_logoweb's single-return form for a company that is not there gives back the path it
+		// is handed, as its full form does.
+		[Fact]
+		public void LogoLookupThroughItsReturnFormKeepsThePathOfACompanyNotThere()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				short dempcod = 9;
+				string path = "c:\\imagens\\logo.jpg";
+				Assert.Equal("c:\\imagens\\logo.jpg", new pve_logoweb(db).executeUdp(ref dempcod, ref path));
+			}
+		}
+
 		// The company logo's look-up submitted to run in the background (pve_logoweb.executeSubmit)
 		// on a database without the company table: the run's error goes to the event log
 		// (standard error here) and the program goes on.

@@ -76,7 +76,8 @@ namespace GeneXus.Programs {
 			aP1_path=this.AV11path;
 		}
 
-		public string executeUdp( ref short aP0_dempcod )
+		public string executeUdp( ref short aP0_dempcod ,
+								  ref string aP1_path )
 		{
 			this.AV10dempcod = aP0_dempcod;
 			this.AV11path = aP1_path;
