@@ -327,6 +327,26 @@ namespace Tests
 			}
 		}
 
+		// pmdfeatualiza2's single-return form records the reply (101, cancelled) on manifest 6209
+		// and gives back the resend flag it is handed.
+		[Fact]
+		public void ReplyUpdateThroughItsReturnFormGivesBackTheResendFlag()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Manifesto(6209);
+				string id = "MDFe43261212345678000195580010000062091000006209";
+				Sql("UPDATE MDFe SET MDFID = @p0 WHERE dempcod = 62 AND MDFcod = 6209", id);
+				short dempcod = 62, status = 101, usr = 7, reenvio = 1;
+				string desc = "Cancelamento de MDF-e homologado", digest = "";
+				long recibo = 0;
+				DateTime quando = DateTime.Now;
+				Assert.Equal(1, new pmdfeatualiza2(context, -1, new com.genexus.ModelContext(typeof(pmdfeatualiza2))).executeUdp(ref dempcod, ref id, ref recibo, ref status, ref desc, ref quando, ref digest, ref usr, ref reenvio));
+				Assert.Equal("101|9", Row("SELECT MDFcodStatus, MDFsit019 FROM MDFe WHERE dempcod = 62 AND MDFcod = 6209"));
+			}
+		}
+
 		// The tax authority's reply on a manifest submitted to be recorded in the background
 		// (pmdfeatualiza2.executeSubmit) on a database without the manifest table: the run's error
 		// goes to the event log (standard error here) and the program goes on.

@@ -97,8 +97,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Returns reenvio01 instead of passing it, but it is read from the aP8_reenvio01 field, not
-      /// from an argument, so its value depends on what that field already holds.
+      /// Runs as execute does and also returns reenvio01.
       /// </summary>
       public short executeUdp( ref short aP0_dempcod ,
                                ref string aP1_MDFID ,
@@ -107,7 +106,8 @@ namespace GeneXus.Programs {
                                ref string aP4_NfeLRetornoDesc ,
                                ref DateTime aP5_fnNFeDhRecbto ,
                                ref string aP6_fnNFedigval ,
-                               ref short aP7_usr )
+                               ref short aP7_usr ,
+                               ref short aP8_reenvio01 )
       {
          this.AV13dempcod = aP0_dempcod;
          this.AV39MDFID = aP1_MDFID;
