@@ -424,5 +424,22 @@ namespace Tests
 				Assert.Equal("2|1|ABC1234|1", Row("SELECT MDFIDFSeq, MDFUTtpUnidTransp, MDFUTidUnidTransp, MDFUTqtdRat FROM MDFeUT WHERE dempcod = 62 AND MDFcod = 6207"));
 			}
 		}
+
+		// pmdfeut's single-return form with mode 1 records the seal handed in on the transport unit
+		// of manifest 6209 and gives it back.
+		[Fact]
+		public void SealThroughTheReturnFormIsTheOneGiven()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				short modo = 1, dempcod = 62, seq = 2, tipo = 1;
+				int mdf = 6209, town = 4314902;
+				string serie = "1", id = "ABC1234", lacre = "LACRE-77";
+				decimal rat = 1m;
+				Assert.Equal("LACRE-77", new pmdfeut(context, -1, new com.genexus.ModelContext(typeof(pmdfeut))).executeUdp(ref modo, ref dempcod, ref mdf, ref serie, ref town, ref seq, ref id, ref tipo, ref rat, ref lacre));
+				Assert.Equal("ABC1234|LACRE-77", Row("SELECT MDFUTidUnidTransp, MDFUTnLacre FROM MDFeUTL WHERE dempcod = 62 AND MDFcod = 6209"));
+			}
+		}
 	}
 }

@@ -86,8 +86,7 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// This returns the seal value after execution. The seal is read from the field rather than
-		/// from the parameters, so it holds whatever an earlier call left there.
+		/// This returns the seal value after execution, the one handed in as the last argument.
 		/// </summary>
 		public String executeUdp( ref short aP0_modo ,
 		                          ref short aP1_dempcod ,
@@ -97,7 +96,8 @@ namespace GeneXus.Programs
 		                          ref short aP5_MDFIDFSeq ,
 		                          ref string aP6_MDFUTidUnidTransp ,
 		                          ref short aP7_MDFUTtpUnidTransp ,
-		                          ref decimal aP8_MDFUTqtdRat )
+		                          ref decimal aP8_MDFUTqtdRat ,
+		                          ref string aP9_MDFUTnLacre )
 		{
 			this.AV18modo = aP0_modo;
 			this.AV8dempcod = aP1_dempcod;
