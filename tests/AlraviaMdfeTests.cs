@@ -441,5 +441,22 @@ namespace Tests
 				Assert.Equal("ABC1234|LACRE-77", Row("SELECT MDFUTidUnidTransp, MDFUTnLacre FROM MDFeUTL WHERE dempcod = 62 AND MDFcod = 6209"));
 			}
 		}
+
+		// pmdfevp's single-return form with mode 9 deletes the toll voucher of the sequence given
+		// (manifest 6210, voucher 1) and adds none.
+		[Fact]
+		public void TollVoucherDeletedThroughTheReturnForm()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO MDFeMRVP (dempcod, MDFcod, MDFserie, MDFMRVPseq, MDFMRVPCNPJForn, MDFMRVPCNPJPg, MDFMRVPnCompra) VALUES (62, 6210, '1', 1, '12345678000195', '12345678000195', '0001')");
+				short dempcod = 62, seq = 1, modo = 9;
+				int mdf = 6210;
+				string serie = "1", forn = "", pg = "", compra = "";
+				Assert.Equal(9, new pmdfevp(context, -1, new com.genexus.ModelContext(typeof(pmdfevp))).executeUdp(ref dempcod, ref mdf, ref serie, ref seq, ref forn, ref pg, ref compra, ref modo));
+				Assert.Equal("0", Row("SELECT COUNT(*) FROM MDFeMRVP WHERE dempcod = 62 AND MDFcod = 6210"));
+			}
+		}
 	}
 }

@@ -127,9 +127,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Same as execute, but it also returns the mode value. It reads the field AV15modo09 into
-      /// itself, so the mode keeps whatever value the field already holds rather than taking one
-      /// from the caller.
+      /// Same as execute, but it also returns the mode value, the one handed in as the last
+      /// argument.
       /// </summary>
       public short executeUdp( ref short aP0_dempcod ,
                                ref int aP1_MDFcod ,
@@ -137,7 +136,8 @@ namespace GeneXus.Programs {
                                ref short aP3_MDFMRVPseq ,
                                ref String aP4_MDFMRVPCNPJForn ,
                                ref String aP5_MDFMRVPCNPJPg ,
-                               ref String aP6_MDFMRVPnCompra )
+                               ref String aP6_MDFMRVPnCompra ,
+                               ref short aP7_modo09 )
       {
          this.AV8dempcod = aP0_dempcod;
          this.AV9MDFcod = aP1_MDFcod;
