@@ -1163,6 +1163,40 @@ namespace Tests
 			}
 		}
 
+		// An item of a 1.10 note file with IPI by unit (O11: taxable quantity, then value per
+		// unit) is stored with its quantity 10 and its value per unit 0.5.
+		[Fact]
+		public void ImportKeepsTheIpiQuantityAndUnitValue()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO dest (destcod, destnome, destfan, destAtivo01) VALUES (58, 'FILIAL 58 LTDA', 'FILIAL', 0)");
+				Sql("INSERT INTO demp (dempcod, empcod, dempNFeVersao) VALUES (58, 58, 110)");
+				Sql("INSERT INTO dcli (dclicod, dclinome, dclicgccpf, dcliinscest, destcod, dcepcod) VALUES (5801, 'SILVA E FILHOS LTDA', '12345678000195', '123456789', 58, 1001000)");
+				Directory.CreateDirectory(s.File("C:\\AlraVia\\NFe-TXT"));
+				string arq = s.File("c:\\txt\\nota584.txt"), serie = "";
+				Directory.CreateDirectory(Path.GetDirectoryName(arq));
+				File.WriteAllText(arq, string.Join("\r\n", new[] {
+					"NOTA FISCAL|1|",
+					"A|1.10|NFe35261212345678000195550010000005841000005844|",
+					"B|35|00000584|VENDA|0|55|1|584|2026-12-10|2026-12-11|1|3550308|1|1|7|2|1|0|TXT|",
+					"C|EMITENTE LTDA|EMITENTE|",
+					"E|SILVA E FILHOS LTDA|123456789||",
+					"E02|12.345.678/0001-95|",
+					"E05|RUA A|100||CENTRO|3550308|SAO PAULO|SP|01001000|1058|BRASIL|1133334444|",
+					"H|1||",
+					"I|PAR1||PARAFUSO|73181500|||5102|UN|10.0000|2.5000|25.00||UN|10.0000|2.5000||||",
+					"O|", "O07|50|5.00|", "O11|10.0000|0.5000|",
+					"W|", "W02|25.00|0.00|0.00|0.00|25.00|0.00|0.00|0.00|0.00|5.00|0.00|0.00|0.00|30.00|",
+					"" }));
+				short destcod = 58, sucesso = 0, pesquisaIE = 1, redespacho = 1;
+				DateTime saida = DateTime.MinValue;
+				new pnfeimporta(context, -1, new com.genexus.ModelContext(typeof(pnfeimporta))).execute(ref arq, ref destcod, ref saida, ref sucesso, ref serie, ref pesquisaIE, ref redespacho);
+				Assert.Equal("1|PAR1|1|10|0.5", Row("SELECT fnPseqItem, mprocod, fnPIPItipoCalc, fnPIPIunidadeQt, fnPIPIunidadeVr FROM fnotaP WHERE destcod = 58 AND fncod = 584"));
+			}
+		}
+
 		// The "MDF-e" entry (wmdfenota): the manifests of the company's MDF-e series (demp's
 		// dempMDFeSerie) are listed; one of another series is not.
 		[Fact]

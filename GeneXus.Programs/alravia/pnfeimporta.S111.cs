@@ -642,16 +642,16 @@ namespace GeneXus.Programs
 				new pquebrastrnfe(context ,remoteHandle, jContext).execute(ref  AV11texto, ref  AV266origem, ref  AV15retorno ) ;
 				AV65fnpipi = NumberUtil.Val( StringUtil.Trim( AV15retorno), ".");
 				// AV200fnPIPItipoCalc is 0 when IPI comes as base and rate (O10) and 1 when it
-				// comes as unit value and quantity (O11).
+				// comes as quantity and unit value (O11).
 				AV200fnPIPItipoCalc = 0;
 			}
 			if ( StringUtil.StrCmp(AV15retorno, "O11") == 0 )
 			{
 				AV199erro01 = 0;
 				new pquebrastrnfe(context ,remoteHandle, jContext).execute(ref  AV11texto, ref  AV266origem, ref  AV15retorno ) ;
-				AV202fnPIPIunidadeVr = NumberUtil.Val( StringUtil.Trim( AV15retorno), ".");
-				new pquebrastrnfe(context ,remoteHandle, jContext).execute(ref  AV11texto, ref  AV266origem, ref  AV15retorno ) ;
 				AV201fnPIPIunidadeQt = NumberUtil.Val( StringUtil.Trim( AV15retorno), ".");
+				new pquebrastrnfe(context ,remoteHandle, jContext).execute(ref  AV11texto, ref  AV266origem, ref  AV15retorno ) ;
+				AV202fnPIPIunidadeVr = NumberUtil.Val( StringUtil.Trim( AV15retorno), ".");
 				AV200fnPIPItipoCalc = 1;
 			}
 			if ( StringUtil.StrCmp(AV15retorno, "O08") == 0 )
