@@ -67,13 +67,23 @@ namespace GeneXus.Programs {
             new Object[] {"@CTEObsFiscoxCampo08",SqlDbType.Char,20,0} ,
             new Object[] {"@CTEObsFiscoxCampo09",SqlDbType.Char,20,0} ,
             new Object[] {"@CTEObsFiscoxCampo10",SqlDbType.Char,20,0} ,
+            new Object[] {"@CTEObsFiscoxTexto01",SqlDbType.Char,20,0} ,
+            new Object[] {"@CTEObsFiscoxTexto02",SqlDbType.Char,20,0} ,
+            new Object[] {"@CTEObsFiscoxTexto03",SqlDbType.Char,20,0} ,
+            new Object[] {"@CTEObsFiscoxTexto04",SqlDbType.Char,20,0} ,
+            new Object[] {"@CTEObsFiscoxTexto05",SqlDbType.Char,20,0} ,
+            new Object[] {"@CTEObsFiscoxTexto06",SqlDbType.Char,20,0} ,
+            new Object[] {"@CTEObsFiscoxTexto07",SqlDbType.Char,20,0} ,
+            new Object[] {"@CTEObsFiscoxTexto08",SqlDbType.Char,20,0} ,
+            new Object[] {"@CTEObsFiscoxTexto09",SqlDbType.Char,20,0} ,
+            new Object[] {"@CTEObsFiscoxTexto10",SqlDbType.Char,20,0} ,
             new Object[] {"@AV9dempcod",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@AV10CTEcod",SqlDbType.Int,8,0} ,
             new Object[] {"@AV11CTEserie",SqlDbType.Char,20,0}
             } ;
             def = new CursorDef[] {
-                new CursorDef("P01CO2", "SELECT TOP 1 [CTExObs], [CTEObsContxCampo01], [CTEObsContxCampo02], [CTEObsContxCampo03], [CTEObsContxCampo04], [CTEObsContxCampo05], [CTEObsContxCampo06], [CTEObsContxCampo07], [CTEObsContxCampo08], [CTEObsContxCampo09], [CTEObsContxCampo10], [CTEObsContxTexto01], [CTEObsContxTexto02], [CTEObsContxTexto03], [CTEObsContxTexto04], [CTEObsContxTexto05], [CTEObsContxTexto06], [CTEObsContxTexto07], [CTEObsContxTexto08], [CTEObsContxTexto09], [CTEObsContxTexto10], [CTEObsFiscoxCampo01], [CTEObsFiscoxCampo02], [CTEObsFiscoxCampo03], [CTEObsFiscoxCampo04], [CTEObsFiscoxCampo05], [CTEObsFiscoxCampo06], [CTEObsFiscoxCampo07], [CTEObsFiscoxCampo08], [CTEObsFiscoxCampo09], [CTEObsFiscoxCampo10] FROM [CTe] WITH (NOLOCK) WHERE [dempcod] = @AV9dempcod and [CTECod] = @AV10CTEcod and [CTEserie] = @AV11CTEserie ORDER BY [dempcod], [CTECod], [CTEserie] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01CO2, 1, 0,false,true )
-               ,                new CursorDef("P01CO3", "UPDATE [CTe] SET [CTExObs]=@CTExObs, [CTEObsContxCampo01]=@CTEObsContxCampo01, [CTEObsContxCampo02]=@CTEObsContxCampo02, [CTEObsContxCampo03]=@CTEObsContxCampo03, [CTEObsContxCampo04]=@CTEObsContxCampo04, [CTEObsContxCampo05]=@CTEObsContxCampo05, [CTEObsContxCampo06]=@CTEObsContxCampo06, [CTEObsContxCampo07]=@CTEObsContxCampo07, [CTEObsContxCampo08]=@CTEObsContxCampo08, [CTEObsContxCampo09]=@CTEObsContxCampo09, [CTEObsContxCampo10]=@CTEObsContxCampo10, [CTEObsContxTexto01]=@CTEObsContxTexto01, [CTEObsContxTexto02]=@CTEObsContxTexto02, [CTEObsContxTexto03]=@CTEObsContxTexto03, [CTEObsContxTexto04]=@CTEObsContxTexto04, [CTEObsContxTexto05]=@CTEObsContxTexto05, [CTEObsContxTexto06]=@CTEObsContxTexto06, [CTEObsContxTexto07]=@CTEObsContxTexto07, [CTEObsContxTexto08]=@CTEObsContxTexto08, [CTEObsContxTexto09]=@CTEObsContxTexto09, [CTEObsContxTexto10]=@CTEObsContxTexto10, [CTEObsFiscoxCampo01]=@CTEObsFiscoxCampo01, [CTEObsFiscoxCampo02]=@CTEObsFiscoxCampo02, [CTEObsFiscoxCampo03]=@CTEObsFiscoxCampo03, [CTEObsFiscoxCampo04]=@CTEObsFiscoxCampo04, [CTEObsFiscoxCampo05]=@CTEObsFiscoxCampo05, [CTEObsFiscoxCampo06]=@CTEObsFiscoxCampo06, [CTEObsFiscoxCampo07]=@CTEObsFiscoxCampo07, [CTEObsFiscoxCampo08]=@CTEObsFiscoxCampo08, [CTEObsFiscoxCampo09]=@CTEObsFiscoxCampo09, [CTEObsFiscoxCampo10]=@CTEObsFiscoxCampo10 WHERE [dempcod] = @AV9dempcod and [CTECod] = @AV10CTEcod and [CTEserie] = @AV11CTEserie", GxErrorMask.GX_NOMASK,prmP01CO3)
+                new CursorDef("P01CO2", "SELECT TOP 1 [CTExObs], [CTEObsContxCampo01], [CTEObsContxCampo02], [CTEObsContxCampo03], [CTEObsContxCampo04], [CTEObsContxCampo05], [CTEObsContxCampo06], [CTEObsContxCampo07], [CTEObsContxCampo08], [CTEObsContxCampo09], [CTEObsContxCampo10], [CTEObsContxTexto01], [CTEObsContxTexto02], [CTEObsContxTexto03], [CTEObsContxTexto04], [CTEObsContxTexto05], [CTEObsContxTexto06], [CTEObsContxTexto07], [CTEObsContxTexto08], [CTEObsContxTexto09], [CTEObsContxTexto10], [CTEObsFiscoxCampo01], [CTEObsFiscoxCampo02], [CTEObsFiscoxCampo03], [CTEObsFiscoxCampo04], [CTEObsFiscoxCampo05], [CTEObsFiscoxCampo06], [CTEObsFiscoxCampo07], [CTEObsFiscoxCampo08], [CTEObsFiscoxCampo09], [CTEObsFiscoxCampo10], [CTEObsFiscoxTexto01], [CTEObsFiscoxTexto02], [CTEObsFiscoxTexto03], [CTEObsFiscoxTexto04], [CTEObsFiscoxTexto05], [CTEObsFiscoxTexto06], [CTEObsFiscoxTexto07], [CTEObsFiscoxTexto08], [CTEObsFiscoxTexto09], [CTEObsFiscoxTexto10] FROM [CTe] WITH (NOLOCK) WHERE [dempcod] = @AV9dempcod and [CTECod] = @AV10CTEcod and [CTEserie] = @AV11CTEserie ORDER BY [dempcod], [CTECod], [CTEserie] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01CO2, 1, 0,false,true )
+               ,                new CursorDef("P01CO3", "UPDATE [CTe] SET [CTExObs]=@CTExObs, [CTEObsContxCampo01]=@CTEObsContxCampo01, [CTEObsContxCampo02]=@CTEObsContxCampo02, [CTEObsContxCampo03]=@CTEObsContxCampo03, [CTEObsContxCampo04]=@CTEObsContxCampo04, [CTEObsContxCampo05]=@CTEObsContxCampo05, [CTEObsContxCampo06]=@CTEObsContxCampo06, [CTEObsContxCampo07]=@CTEObsContxCampo07, [CTEObsContxCampo08]=@CTEObsContxCampo08, [CTEObsContxCampo09]=@CTEObsContxCampo09, [CTEObsContxCampo10]=@CTEObsContxCampo10, [CTEObsContxTexto01]=@CTEObsContxTexto01, [CTEObsContxTexto02]=@CTEObsContxTexto02, [CTEObsContxTexto03]=@CTEObsContxTexto03, [CTEObsContxTexto04]=@CTEObsContxTexto04, [CTEObsContxTexto05]=@CTEObsContxTexto05, [CTEObsContxTexto06]=@CTEObsContxTexto06, [CTEObsContxTexto07]=@CTEObsContxTexto07, [CTEObsContxTexto08]=@CTEObsContxTexto08, [CTEObsContxTexto09]=@CTEObsContxTexto09, [CTEObsContxTexto10]=@CTEObsContxTexto10, [CTEObsFiscoxCampo01]=@CTEObsFiscoxCampo01, [CTEObsFiscoxCampo02]=@CTEObsFiscoxCampo02, [CTEObsFiscoxCampo03]=@CTEObsFiscoxCampo03, [CTEObsFiscoxCampo04]=@CTEObsFiscoxCampo04, [CTEObsFiscoxCampo05]=@CTEObsFiscoxCampo05, [CTEObsFiscoxCampo06]=@CTEObsFiscoxCampo06, [CTEObsFiscoxCampo07]=@CTEObsFiscoxCampo07, [CTEObsFiscoxCampo08]=@CTEObsFiscoxCampo08, [CTEObsFiscoxCampo09]=@CTEObsFiscoxCampo09, [CTEObsFiscoxCampo10]=@CTEObsFiscoxCampo10, [CTEObsFiscoxTexto01]=@CTEObsFiscoxTexto01, [CTEObsFiscoxTexto02]=@CTEObsFiscoxTexto02, [CTEObsFiscoxTexto03]=@CTEObsFiscoxTexto03, [CTEObsFiscoxTexto04]=@CTEObsFiscoxTexto04, [CTEObsFiscoxTexto05]=@CTEObsFiscoxTexto05, [CTEObsFiscoxTexto06]=@CTEObsFiscoxTexto06, [CTEObsFiscoxTexto07]=@CTEObsFiscoxTexto07, [CTEObsFiscoxTexto08]=@CTEObsFiscoxTexto08, [CTEObsFiscoxTexto09]=@CTEObsFiscoxTexto09, [CTEObsFiscoxTexto10]=@CTEObsFiscoxTexto10 WHERE [dempcod] = @AV9dempcod and [CTECod] = @AV10CTEcod and [CTEserie] = @AV11CTEserie", GxErrorMask.GX_NOMASK,prmP01CO3)
              };
          }
       }
@@ -116,6 +126,16 @@ namespace GeneXus.Programs {
                   ((string[]) buf[28])[0] = rslt.getString(29, 160);
                   ((string[]) buf[29])[0] = rslt.getString(30, 160);
                   ((string[]) buf[30])[0] = rslt.getString(31, 160);
+                  ((string[]) buf[31])[0] = rslt.getString(32, 160);
+                  ((string[]) buf[32])[0] = rslt.getString(33, 160);
+                  ((string[]) buf[33])[0] = rslt.getString(34, 160);
+                  ((string[]) buf[34])[0] = rslt.getString(35, 160);
+                  ((string[]) buf[35])[0] = rslt.getString(36, 160);
+                  ((string[]) buf[36])[0] = rslt.getString(37, 160);
+                  ((string[]) buf[37])[0] = rslt.getString(38, 160);
+                  ((string[]) buf[38])[0] = rslt.getString(39, 160);
+                  ((string[]) buf[39])[0] = rslt.getString(40, 160);
+                  ((string[]) buf[40])[0] = rslt.getString(41, 160);
                   return;
          }
       }
@@ -163,9 +183,19 @@ namespace GeneXus.Programs {
                   stmt.SetParameter(29, (string)parms[28]);
                   stmt.SetParameter(30, (string)parms[29]);
                   stmt.SetParameter(31, (string)parms[30]);
-                  stmt.SetParameter(32, (short)parms[31]);
-                  stmt.SetParameter(33, (int)parms[32]);
+                  stmt.SetParameter(32, (string)parms[31]);
+                  stmt.SetParameter(33, (string)parms[32]);
                   stmt.SetParameter(34, (string)parms[33]);
+                  stmt.SetParameter(35, (string)parms[34]);
+                  stmt.SetParameter(36, (string)parms[35]);
+                  stmt.SetParameter(37, (string)parms[36]);
+                  stmt.SetParameter(38, (string)parms[37]);
+                  stmt.SetParameter(39, (string)parms[38]);
+                  stmt.SetParameter(40, (string)parms[39]);
+                  stmt.SetParameter(41, (string)parms[40]);
+                  stmt.SetParameter(42, (short)parms[41]);
+                  stmt.SetParameter(43, (int)parms[42]);
+                  stmt.SetParameter(44, (string)parms[43]);
                   return;
          }
       }
@@ -173,9 +203,9 @@ namespace GeneXus.Programs {
 
    /// <summary>
    /// The observations of a CT-e (in no file; written from its caller wcteobs): mode 0 reads the general
-   /// observation (CTExObs), the ten taxpayer fields with their texts and the ten tax-authority field
-   /// names from the CT-e of the company, number and series; mode 1 writes the values handed in. The
-   /// tax-authority texts (CTEObsFiscoxTexto..) are not among the arguments and are left as they are.
+   /// observation (CTExObs), the ten taxpayer fields with their texts and the ten tax-authority fields
+   /// with their texts from the CT-e of the company, number and series; mode 1 writes the values handed
+   /// in.
    /// </summary>
    public class pcteobs : GXWinProcedure
    {
@@ -214,6 +244,16 @@ namespace GeneXus.Programs {
       private string AV40CTEObsFiscoxCampo08 ;
       private string AV41CTEObsFiscoxCampo09 ;
       private string AV42CTEObsFiscoxCampo10 ;
+      private string AV43CTEObsFiscoxTexto01 ;
+      private string AV44CTEObsFiscoxTexto02 ;
+      private string AV45CTEObsFiscoxTexto03 ;
+      private string AV46CTEObsFiscoxTexto04 ;
+      private string AV47CTEObsFiscoxTexto05 ;
+      private string AV48CTEObsFiscoxTexto06 ;
+      private string AV49CTEObsFiscoxTexto07 ;
+      private string AV50CTEObsFiscoxTexto08 ;
+      private string AV51CTEObsFiscoxTexto09 ;
+      private string AV52CTEObsFiscoxTexto10 ;
       private IDataStoreProvider pr_default ;
       private string[] P01CO2_ACTExObs ;
       private string[] P01CO2_ACTEObsContxCampo01 ;
@@ -246,6 +286,16 @@ namespace GeneXus.Programs {
       private string[] P01CO2_ACTEObsFiscoxCampo08 ;
       private string[] P01CO2_ACTEObsFiscoxCampo09 ;
       private string[] P01CO2_ACTEObsFiscoxCampo10 ;
+      private string[] P01CO2_ACTEObsFiscoxTexto01 ;
+      private string[] P01CO2_ACTEObsFiscoxTexto02 ;
+      private string[] P01CO2_ACTEObsFiscoxTexto03 ;
+      private string[] P01CO2_ACTEObsFiscoxTexto04 ;
+      private string[] P01CO2_ACTEObsFiscoxTexto05 ;
+      private string[] P01CO2_ACTEObsFiscoxTexto06 ;
+      private string[] P01CO2_ACTEObsFiscoxTexto07 ;
+      private string[] P01CO2_ACTEObsFiscoxTexto08 ;
+      private string[] P01CO2_ACTEObsFiscoxTexto09 ;
+      private string[] P01CO2_ACTEObsFiscoxTexto10 ;
 
       public pcteobs( IGxContext context ,
                       int remoteHandle ,
@@ -290,7 +340,17 @@ namespace GeneXus.Programs {
                            ref string aP31_CTEObsFiscoxCampo07 ,
                            ref string aP32_CTEObsFiscoxCampo08 ,
                            ref string aP33_CTEObsFiscoxCampo09 ,
-                           ref string aP34_CTEObsFiscoxCampo10 )
+                           ref string aP34_CTEObsFiscoxCampo10 ,
+                           ref string aP35_CTEObsFiscoxTexto01 ,
+                           ref string aP36_CTEObsFiscoxTexto02 ,
+                           ref string aP37_CTEObsFiscoxTexto03 ,
+                           ref string aP38_CTEObsFiscoxTexto04 ,
+                           ref string aP39_CTEObsFiscoxTexto05 ,
+                           ref string aP40_CTEObsFiscoxTexto06 ,
+                           ref string aP41_CTEObsFiscoxTexto07 ,
+                           ref string aP42_CTEObsFiscoxTexto08 ,
+                           ref string aP43_CTEObsFiscoxTexto09 ,
+                           ref string aP44_CTEObsFiscoxTexto10 )
       {
          this.AV8modo = aP0_modo;
          this.AV9dempcod = aP1_dempcod;
@@ -327,6 +387,16 @@ namespace GeneXus.Programs {
          this.AV40CTEObsFiscoxCampo08 = aP32_CTEObsFiscoxCampo08;
          this.AV41CTEObsFiscoxCampo09 = aP33_CTEObsFiscoxCampo09;
          this.AV42CTEObsFiscoxCampo10 = aP34_CTEObsFiscoxCampo10;
+         this.AV43CTEObsFiscoxTexto01 = aP35_CTEObsFiscoxTexto01;
+         this.AV44CTEObsFiscoxTexto02 = aP36_CTEObsFiscoxTexto02;
+         this.AV45CTEObsFiscoxTexto03 = aP37_CTEObsFiscoxTexto03;
+         this.AV46CTEObsFiscoxTexto04 = aP38_CTEObsFiscoxTexto04;
+         this.AV47CTEObsFiscoxTexto05 = aP39_CTEObsFiscoxTexto05;
+         this.AV48CTEObsFiscoxTexto06 = aP40_CTEObsFiscoxTexto06;
+         this.AV49CTEObsFiscoxTexto07 = aP41_CTEObsFiscoxTexto07;
+         this.AV50CTEObsFiscoxTexto08 = aP42_CTEObsFiscoxTexto08;
+         this.AV51CTEObsFiscoxTexto09 = aP43_CTEObsFiscoxTexto09;
+         this.AV52CTEObsFiscoxTexto10 = aP44_CTEObsFiscoxTexto10;
          initialize();
          executePrivate();
          aP0_modo=this.AV8modo;
@@ -364,6 +434,16 @@ namespace GeneXus.Programs {
          aP32_CTEObsFiscoxCampo08=this.AV40CTEObsFiscoxCampo08;
          aP33_CTEObsFiscoxCampo09=this.AV41CTEObsFiscoxCampo09;
          aP34_CTEObsFiscoxCampo10=this.AV42CTEObsFiscoxCampo10;
+         aP35_CTEObsFiscoxTexto01=this.AV43CTEObsFiscoxTexto01;
+         aP36_CTEObsFiscoxTexto02=this.AV44CTEObsFiscoxTexto02;
+         aP37_CTEObsFiscoxTexto03=this.AV45CTEObsFiscoxTexto03;
+         aP38_CTEObsFiscoxTexto04=this.AV46CTEObsFiscoxTexto04;
+         aP39_CTEObsFiscoxTexto05=this.AV47CTEObsFiscoxTexto05;
+         aP40_CTEObsFiscoxTexto06=this.AV48CTEObsFiscoxTexto06;
+         aP41_CTEObsFiscoxTexto07=this.AV49CTEObsFiscoxTexto07;
+         aP42_CTEObsFiscoxTexto08=this.AV50CTEObsFiscoxTexto08;
+         aP43_CTEObsFiscoxTexto09=this.AV51CTEObsFiscoxTexto09;
+         aP44_CTEObsFiscoxTexto10=this.AV52CTEObsFiscoxTexto10;
       }
 
       private void executePrivate( )
@@ -405,13 +485,23 @@ namespace GeneXus.Programs {
                AV40CTEObsFiscoxCampo08 = P01CO2_ACTEObsFiscoxCampo08[0];
                AV41CTEObsFiscoxCampo09 = P01CO2_ACTEObsFiscoxCampo09[0];
                AV42CTEObsFiscoxCampo10 = P01CO2_ACTEObsFiscoxCampo10[0];
+               AV43CTEObsFiscoxTexto01 = P01CO2_ACTEObsFiscoxTexto01[0];
+               AV44CTEObsFiscoxTexto02 = P01CO2_ACTEObsFiscoxTexto02[0];
+               AV45CTEObsFiscoxTexto03 = P01CO2_ACTEObsFiscoxTexto03[0];
+               AV46CTEObsFiscoxTexto04 = P01CO2_ACTEObsFiscoxTexto04[0];
+               AV47CTEObsFiscoxTexto05 = P01CO2_ACTEObsFiscoxTexto05[0];
+               AV48CTEObsFiscoxTexto06 = P01CO2_ACTEObsFiscoxTexto06[0];
+               AV49CTEObsFiscoxTexto07 = P01CO2_ACTEObsFiscoxTexto07[0];
+               AV50CTEObsFiscoxTexto08 = P01CO2_ACTEObsFiscoxTexto08[0];
+               AV51CTEObsFiscoxTexto09 = P01CO2_ACTEObsFiscoxTexto09[0];
+               AV52CTEObsFiscoxTexto10 = P01CO2_ACTEObsFiscoxTexto10[0];
             }
             pr_default.close(0);
          }
          else
          {
             /* Using cursor P01CO3 */
-            pr_default.execute(1, new Object[] {AV12CTExObs, AV13CTEObsContxCampo01, AV14CTEObsContxCampo02, AV15CTEObsContxCampo03, AV16CTEObsContxCampo04, AV17CTEObsContxCampo05, AV18CTEObsContxCampo06, AV19CTEObsContxCampo07, AV20CTEObsContxCampo08, AV21CTEObsContxCampo09, AV22CTEObsContxCampo10, AV23CTEObsContxTexto01, AV24CTEObsContxTexto02, AV25CTEObsContxTexto03, AV26CTEObsContxTexto04, AV27CTEObsContxTexto05, AV28CTEObsContxTexto06, AV29CTEObsContxTexto07, AV30CTEObsContxTexto08, AV31CTEObsContxTexto09, AV32CTEObsContxTexto10, AV33CTEObsFiscoxCampo01, AV34CTEObsFiscoxCampo02, AV35CTEObsFiscoxCampo03, AV36CTEObsFiscoxCampo04, AV37CTEObsFiscoxCampo05, AV38CTEObsFiscoxCampo06, AV39CTEObsFiscoxCampo07, AV40CTEObsFiscoxCampo08, AV41CTEObsFiscoxCampo09, AV42CTEObsFiscoxCampo10, AV9dempcod, AV10CTEcod, AV11CTEserie});
+            pr_default.execute(1, new Object[] {AV12CTExObs, AV13CTEObsContxCampo01, AV14CTEObsContxCampo02, AV15CTEObsContxCampo03, AV16CTEObsContxCampo04, AV17CTEObsContxCampo05, AV18CTEObsContxCampo06, AV19CTEObsContxCampo07, AV20CTEObsContxCampo08, AV21CTEObsContxCampo09, AV22CTEObsContxCampo10, AV23CTEObsContxTexto01, AV24CTEObsContxTexto02, AV25CTEObsContxTexto03, AV26CTEObsContxTexto04, AV27CTEObsContxTexto05, AV28CTEObsContxTexto06, AV29CTEObsContxTexto07, AV30CTEObsContxTexto08, AV31CTEObsContxTexto09, AV32CTEObsContxTexto10, AV33CTEObsFiscoxCampo01, AV34CTEObsFiscoxCampo02, AV35CTEObsFiscoxCampo03, AV36CTEObsFiscoxCampo04, AV37CTEObsFiscoxCampo05, AV38CTEObsFiscoxCampo06, AV39CTEObsFiscoxCampo07, AV40CTEObsFiscoxCampo08, AV41CTEObsFiscoxCampo09, AV42CTEObsFiscoxCampo10, AV43CTEObsFiscoxTexto01, AV44CTEObsFiscoxTexto02, AV45CTEObsFiscoxTexto03, AV46CTEObsFiscoxTexto04, AV47CTEObsFiscoxTexto05, AV48CTEObsFiscoxTexto06, AV49CTEObsFiscoxTexto07, AV50CTEObsFiscoxTexto08, AV51CTEObsFiscoxTexto09, AV52CTEObsFiscoxTexto10, AV9dempcod, AV10CTEcod, AV11CTEserie});
             pr_default.close(1);
          }
          cleanup();
@@ -459,10 +549,20 @@ namespace GeneXus.Programs {
          P01CO2_ACTEObsFiscoxCampo08 = new string[] {""} ;
          P01CO2_ACTEObsFiscoxCampo09 = new string[] {""} ;
          P01CO2_ACTEObsFiscoxCampo10 = new string[] {""} ;
+         P01CO2_ACTEObsFiscoxTexto01 = new string[] {""} ;
+         P01CO2_ACTEObsFiscoxTexto02 = new string[] {""} ;
+         P01CO2_ACTEObsFiscoxTexto03 = new string[] {""} ;
+         P01CO2_ACTEObsFiscoxTexto04 = new string[] {""} ;
+         P01CO2_ACTEObsFiscoxTexto05 = new string[] {""} ;
+         P01CO2_ACTEObsFiscoxTexto06 = new string[] {""} ;
+         P01CO2_ACTEObsFiscoxTexto07 = new string[] {""} ;
+         P01CO2_ACTEObsFiscoxTexto08 = new string[] {""} ;
+         P01CO2_ACTEObsFiscoxTexto09 = new string[] {""} ;
+         P01CO2_ACTEObsFiscoxTexto10 = new string[] {""} ;
          pr_default = new DataStoreProvider(context, new pcteobs__default(),
             new Object[][]{
                 new Object[] {
-               P01CO2_ACTExObs, P01CO2_ACTEObsContxCampo01, P01CO2_ACTEObsContxCampo02, P01CO2_ACTEObsContxCampo03, P01CO2_ACTEObsContxCampo04, P01CO2_ACTEObsContxCampo05, P01CO2_ACTEObsContxCampo06, P01CO2_ACTEObsContxCampo07, P01CO2_ACTEObsContxCampo08, P01CO2_ACTEObsContxCampo09, P01CO2_ACTEObsContxCampo10, P01CO2_ACTEObsContxTexto01, P01CO2_ACTEObsContxTexto02, P01CO2_ACTEObsContxTexto03, P01CO2_ACTEObsContxTexto04, P01CO2_ACTEObsContxTexto05, P01CO2_ACTEObsContxTexto06, P01CO2_ACTEObsContxTexto07, P01CO2_ACTEObsContxTexto08, P01CO2_ACTEObsContxTexto09, P01CO2_ACTEObsContxTexto10, P01CO2_ACTEObsFiscoxCampo01, P01CO2_ACTEObsFiscoxCampo02, P01CO2_ACTEObsFiscoxCampo03, P01CO2_ACTEObsFiscoxCampo04, P01CO2_ACTEObsFiscoxCampo05, P01CO2_ACTEObsFiscoxCampo06, P01CO2_ACTEObsFiscoxCampo07, P01CO2_ACTEObsFiscoxCampo08, P01CO2_ACTEObsFiscoxCampo09, P01CO2_ACTEObsFiscoxCampo10
+               P01CO2_ACTExObs, P01CO2_ACTEObsContxCampo01, P01CO2_ACTEObsContxCampo02, P01CO2_ACTEObsContxCampo03, P01CO2_ACTEObsContxCampo04, P01CO2_ACTEObsContxCampo05, P01CO2_ACTEObsContxCampo06, P01CO2_ACTEObsContxCampo07, P01CO2_ACTEObsContxCampo08, P01CO2_ACTEObsContxCampo09, P01CO2_ACTEObsContxCampo10, P01CO2_ACTEObsContxTexto01, P01CO2_ACTEObsContxTexto02, P01CO2_ACTEObsContxTexto03, P01CO2_ACTEObsContxTexto04, P01CO2_ACTEObsContxTexto05, P01CO2_ACTEObsContxTexto06, P01CO2_ACTEObsContxTexto07, P01CO2_ACTEObsContxTexto08, P01CO2_ACTEObsContxTexto09, P01CO2_ACTEObsContxTexto10, P01CO2_ACTEObsFiscoxCampo01, P01CO2_ACTEObsFiscoxCampo02, P01CO2_ACTEObsFiscoxCampo03, P01CO2_ACTEObsFiscoxCampo04, P01CO2_ACTEObsFiscoxCampo05, P01CO2_ACTEObsFiscoxCampo06, P01CO2_ACTEObsFiscoxCampo07, P01CO2_ACTEObsFiscoxCampo08, P01CO2_ACTEObsFiscoxCampo09, P01CO2_ACTEObsFiscoxCampo10, P01CO2_ACTEObsFiscoxTexto01, P01CO2_ACTEObsFiscoxTexto02, P01CO2_ACTEObsFiscoxTexto03, P01CO2_ACTEObsFiscoxTexto04, P01CO2_ACTEObsFiscoxTexto05, P01CO2_ACTEObsFiscoxTexto06, P01CO2_ACTEObsFiscoxTexto07, P01CO2_ACTEObsFiscoxTexto08, P01CO2_ACTEObsFiscoxTexto09, P01CO2_ACTEObsFiscoxTexto10
                }
                ,                new Object[] {
                

@@ -115,6 +115,35 @@ namespace Tests
 			}
 		}
 
+		// wcteobs's third tab: a tax-authority field with its text typed is kept on Confirm (pcteobs)
+		// and the text is shown again when the window opens anew.
+		[Fact]
+		public void TaxAuthorityTextIsKeptAndShownAgain()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO CTe (dempcod, CTECod, CTEserie, CTeCodStatus) VALUES (63, 6302, '1', 0)");
+				short emp = 63, status = 0;
+				int cte = 6302;
+				string serie = "1", lido = null;
+				s.Run(() => new wcteobs(context, -1, new com.genexus.ModelContext(typeof(wcteobs))).execute(ref emp, ref cte, ref serie, ref status), p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavCteobsfiscoxcampo01").setValue("REGIME");
+					Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavCteobsfiscoxtexto01").setValue("TRANSPORTE ISENTO");
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal("REGIME|TRANSPORTE ISENTO", Row("SELECT CTEObsFiscoxCampo01, CTEObsFiscoxTexto01 FROM CTe WHERE dempcod = 63 AND CTECod = 6302"));
+				s.Run(() => new wcteobs(context, -1, new com.genexus.ModelContext(typeof(wcteobs))).execute(ref emp, ref cte, ref serie, ref status), p =>
+				{
+					lido = Screen.Get<com.genexus.ui.GUIObjectString>(p, "edtavCteobsfiscoxtexto01").getValue().Trim();
+					p.cleanup();
+				});
+				Assert.Equal("TRANSPORTE ISENTO", lido);
+			}
+		}
+
 		// A new CT-e's starting values (pcteu): the company's CT-e series and the fiscal operation
 		// of its last CT-e of that series.
 		[Fact]

@@ -409,7 +409,7 @@ namespace GeneXus.Programs {
           GXt_int1 = 0;
           // Loads the stored values into the AV variables through the ref arguments. The key
           // values can also come back changed, and execute later copies them out to the caller.
-          new pcteobs(context, remoteHandle, base.context ).execute( ref  GXt_int1, ref  AV7dempcod, ref  AV52CTEcod, ref  AV51CTEserie, ref  AV10CTExObs, ref  AV11CTEObsContxCampo01, ref  AV12CTEObsContxCampo02, ref  AV13CTEObsContxCampo03, ref  AV14CTEObsContxCampo04, ref  AV15CTEObsContxCampo05, ref  AV16CTEObsContxCampo06, ref  AV17CTEObsContxCampo07, ref  AV18CTEObsContxCampo08, ref  AV19CTEObsContxCampo09, ref  AV20CTEObsContxCampo10, ref  AV21CTEObsContxTexto01, ref  AV22CTEObsContxTexto02, ref  AV23CTEObsContxTexto03, ref  AV24CTEObsContxTexto04, ref  AV25CTEObsContxTexto05, ref  AV26CTEObsContxTexto06, ref  AV27CTEObsContxTexto07, ref  AV28CTEObsContxTexto08, ref  AV29CTEObsContxTexto09, ref  AV30CTEObsContxTexto10, ref  AV31CTEObsFiscoxCampo01, ref  AV32CTEObsFiscoxCampo02, ref  AV33CTEObsFiscoxCampo03, ref  AV34CTEObsFiscoxCampo04, ref  AV35CTEObsFiscoxCampo05, ref  AV36CTEObsFiscoxCampo06, ref  AV37CTEObsFiscoxCampo07, ref  AV38CTEObsFiscoxCampo08, ref  AV39CTEObsFiscoxCampo09, ref  AV40CTEObsFiscoxCampo10) ;
+          new pcteobs(context, remoteHandle, base.context ).execute( ref  GXt_int1, ref  AV7dempcod, ref  AV52CTEcod, ref  AV51CTEserie, ref  AV10CTExObs, ref  AV11CTEObsContxCampo01, ref  AV12CTEObsContxCampo02, ref  AV13CTEObsContxCampo03, ref  AV14CTEObsContxCampo04, ref  AV15CTEObsContxCampo05, ref  AV16CTEObsContxCampo06, ref  AV17CTEObsContxCampo07, ref  AV18CTEObsContxCampo08, ref  AV19CTEObsContxCampo09, ref  AV20CTEObsContxCampo10, ref  AV21CTEObsContxTexto01, ref  AV22CTEObsContxTexto02, ref  AV23CTEObsContxTexto03, ref  AV24CTEObsContxTexto04, ref  AV25CTEObsContxTexto05, ref  AV26CTEObsContxTexto06, ref  AV27CTEObsContxTexto07, ref  AV28CTEObsContxTexto08, ref  AV29CTEObsContxTexto09, ref  AV30CTEObsContxTexto10, ref  AV31CTEObsFiscoxCampo01, ref  AV32CTEObsFiscoxCampo02, ref  AV33CTEObsFiscoxCampo03, ref  AV34CTEObsFiscoxCampo04, ref  AV35CTEObsFiscoxCampo05, ref  AV36CTEObsFiscoxCampo06, ref  AV37CTEObsFiscoxCampo07, ref  AV38CTEObsFiscoxCampo08, ref  AV39CTEObsFiscoxCampo09, ref  AV40CTEObsFiscoxCampo10, ref  AV41CTEObsFiscoxTexto01, ref  AV42CTEObsFiscoxTexto02, ref  AV43CTEObsFiscoxTexto03, ref  AV44CTEObsFiscoxTexto04, ref  AV45CTEObsFiscoxTexto05, ref  AV46CTEObsFiscoxTexto06, ref  AV47CTEObsFiscoxTexto07, ref  AV48CTEObsFiscoxTexto08, ref  AV49CTEObsFiscoxTexto09, ref  AV50CTEObsFiscoxTexto10) ;
           edtavCtexobs.setValue( AV10CTExObs );
           edtavCteobscontxcampo01.setValue( AV11CTEObsContxCampo01 );
           edtavCteobscontxcampo02.setValue( AV12CTEObsContxCampo02 );
@@ -440,6 +440,16 @@ namespace GeneXus.Programs {
           edtavCteobsfiscoxcampo07.setValue( AV37CTEObsFiscoxCampo07 );
           edtavCteobsfiscoxcampo08.setValue( AV38CTEObsFiscoxCampo08 );
           edtavCteobsfiscoxcampo10.setValue( AV40CTEObsFiscoxCampo10 );
+          edtavCteobsfiscoxtexto01.setValue( AV41CTEObsFiscoxTexto01 );
+          edtavCteobsfiscoxtexto02.setValue( AV42CTEObsFiscoxTexto02 );
+          edtavCteobsfiscoxtexto03.setValue( AV43CTEObsFiscoxTexto03 );
+          edtavCteobsfiscoxtexto04.setValue( AV44CTEObsFiscoxTexto04 );
+          edtavCteobsfiscoxtexto05.setValue( AV45CTEObsFiscoxTexto05 );
+          edtavCteobsfiscoxtexto06.setValue( AV46CTEObsFiscoxTexto06 );
+          edtavCteobsfiscoxtexto07.setValue( AV47CTEObsFiscoxTexto07 );
+          edtavCteobsfiscoxtexto08.setValue( AV48CTEObsFiscoxTexto08 );
+          edtavCteobsfiscoxtexto09.setValue( AV49CTEObsFiscoxTexto09 );
+          edtavCteobsfiscoxtexto10.setValue( AV50CTEObsFiscoxTexto10 );
           // Any non-zero status disables confirm for the rest of this window's life. Nothing
           // re-enables it, and the status is not reloaded after a save. Zero means the document
           // has no status yet and may still be edited.
@@ -477,7 +487,7 @@ namespace GeneXus.Programs {
           // The arguments are positional ref parameters and must keep the same order and types as
           // the procedure's signature. Reordering two same-typed strings would silently swap
           // fields rather than fail to compile.
-          new pcteobs(context, remoteHandle, base.context ).execute( ref  GXt_int1, ref  AV7dempcod, ref  AV52CTEcod, ref  AV51CTEserie, ref  AV10CTExObs, ref  AV11CTEObsContxCampo01, ref  AV12CTEObsContxCampo02, ref  AV13CTEObsContxCampo03, ref  AV14CTEObsContxCampo04, ref  AV15CTEObsContxCampo05, ref  AV16CTEObsContxCampo06, ref  AV17CTEObsContxCampo07, ref  AV18CTEObsContxCampo08, ref  AV19CTEObsContxCampo09, ref  AV20CTEObsContxCampo10, ref  AV21CTEObsContxTexto01, ref  AV22CTEObsContxTexto02, ref  AV23CTEObsContxTexto03, ref  AV24CTEObsContxTexto04, ref  AV25CTEObsContxTexto05, ref  AV26CTEObsContxTexto06, ref  AV27CTEObsContxTexto07, ref  AV28CTEObsContxTexto08, ref  AV29CTEObsContxTexto09, ref  AV30CTEObsContxTexto10, ref  AV31CTEObsFiscoxCampo01, ref  AV32CTEObsFiscoxCampo02, ref  AV33CTEObsFiscoxCampo03, ref  AV34CTEObsFiscoxCampo04, ref  AV35CTEObsFiscoxCampo05, ref  AV36CTEObsFiscoxCampo06, ref  AV37CTEObsFiscoxCampo07, ref  AV38CTEObsFiscoxCampo08, ref  AV39CTEObsFiscoxCampo09, ref  AV40CTEObsFiscoxCampo10) ;
+          new pcteobs(context, remoteHandle, base.context ).execute( ref  GXt_int1, ref  AV7dempcod, ref  AV52CTEcod, ref  AV51CTEserie, ref  AV10CTExObs, ref  AV11CTEObsContxCampo01, ref  AV12CTEObsContxCampo02, ref  AV13CTEObsContxCampo03, ref  AV14CTEObsContxCampo04, ref  AV15CTEObsContxCampo05, ref  AV16CTEObsContxCampo06, ref  AV17CTEObsContxCampo07, ref  AV18CTEObsContxCampo08, ref  AV19CTEObsContxCampo09, ref  AV20CTEObsContxCampo10, ref  AV21CTEObsContxTexto01, ref  AV22CTEObsContxTexto02, ref  AV23CTEObsContxTexto03, ref  AV24CTEObsContxTexto04, ref  AV25CTEObsContxTexto05, ref  AV26CTEObsContxTexto06, ref  AV27CTEObsContxTexto07, ref  AV28CTEObsContxTexto08, ref  AV29CTEObsContxTexto09, ref  AV30CTEObsContxTexto10, ref  AV31CTEObsFiscoxCampo01, ref  AV32CTEObsFiscoxCampo02, ref  AV33CTEObsFiscoxCampo03, ref  AV34CTEObsFiscoxCampo04, ref  AV35CTEObsFiscoxCampo05, ref  AV36CTEObsFiscoxCampo06, ref  AV37CTEObsFiscoxCampo07, ref  AV38CTEObsFiscoxCampo08, ref  AV39CTEObsFiscoxCampo09, ref  AV40CTEObsFiscoxCampo10, ref  AV41CTEObsFiscoxTexto01, ref  AV42CTEObsFiscoxTexto02, ref  AV43CTEObsFiscoxTexto03, ref  AV44CTEObsFiscoxTexto04, ref  AV45CTEObsFiscoxTexto05, ref  AV46CTEObsFiscoxTexto06, ref  AV47CTEObsFiscoxTexto07, ref  AV48CTEObsFiscoxTexto08, ref  AV49CTEObsFiscoxTexto09, ref  AV50CTEObsFiscoxTexto10) ;
           edtavCtexobs.setValue( AV10CTExObs );
           edtavCteobscontxcampo01.setValue( AV11CTEObsContxCampo01 );
           edtavCteobscontxcampo02.setValue( AV12CTEObsContxCampo02 );
@@ -508,6 +518,16 @@ namespace GeneXus.Programs {
           edtavCteobsfiscoxcampo07.setValue( AV37CTEObsFiscoxCampo07 );
           edtavCteobsfiscoxcampo08.setValue( AV38CTEObsFiscoxCampo08 );
           edtavCteobsfiscoxcampo10.setValue( AV40CTEObsFiscoxCampo10 );
+          edtavCteobsfiscoxtexto01.setValue( AV41CTEObsFiscoxTexto01 );
+          edtavCteobsfiscoxtexto02.setValue( AV42CTEObsFiscoxTexto02 );
+          edtavCteobsfiscoxtexto03.setValue( AV43CTEObsFiscoxTexto03 );
+          edtavCteobsfiscoxtexto04.setValue( AV44CTEObsFiscoxTexto04 );
+          edtavCteobsfiscoxtexto05.setValue( AV45CTEObsFiscoxTexto05 );
+          edtavCteobsfiscoxtexto06.setValue( AV46CTEObsFiscoxTexto06 );
+          edtavCteobsfiscoxtexto07.setValue( AV47CTEObsFiscoxTexto07 );
+          edtavCteobsfiscoxtexto08.setValue( AV48CTEObsFiscoxTexto08 );
+          edtavCteobsfiscoxtexto09.setValue( AV49CTEObsFiscoxTexto09 );
+          edtavCteobsfiscoxtexto10.setValue( AV50CTEObsFiscoxTexto10 );
           this.eventLevelResetContext() ;
        }
 
