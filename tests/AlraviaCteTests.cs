@@ -144,6 +144,33 @@ namespace Tests
 			}
 		}
 
+		// wcteobs's third tab: the eighth and ninth tax-authority fields typed (the field boxes of
+		// the eighth and ninth rows) are kept each in its own column on Confirm.
+		[Fact]
+		public void EighthAndNinthTaxAuthorityFieldsAreKeptApart()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO CTe (dempcod, CTECod, CTEserie, CTeCodStatus) VALUES (63, 6303, '1', 0)");
+				short emp = 63, status = 0;
+				int cte = 6303;
+				string serie = "1";
+				s.Run(() => new wcteobs(context, -1, new com.genexus.ModelContext(typeof(wcteobs))).execute(ref emp, ref cte, ref serie, ref status), p =>
+				{
+					System.Windows.Forms.Control tab = ((com.genexus.ui.GXEdit)Screen.Get<com.genexus.ui.GUIObject>(p, "edtavCteobsfiscoxtexto09").getGXComponent()).Control.Parent;
+					foreach (System.Windows.Forms.Control c in tab.Controls)
+					{
+						if (c.Left == 73 && c.Top == 343) c.Text = "CAMPO8";
+						if (c.Left == 73 && c.Top == 387) c.Text = "CAMPO9";
+					}
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Equal("CAMPO8|CAMPO9", Row("SELECT CTEObsFiscoxCampo08, CTEObsFiscoxCampo09 FROM CTe WHERE dempcod = 63 AND CTECod = 6303"));
+			}
+		}
+
 		// A new CT-e's starting values (pcteu): the company's CT-e series and the fiscal operation
 		// of its last CT-e of that series.
 		[Fact]

@@ -139,6 +139,7 @@ namespace GeneXus.Programs {
        protected GUIObjectString edtavCteobsfiscoxtexto08 ;
        protected GUIObjectString edtavCteobsfiscoxcampo08 ;
        protected GUIObjectString edtavCteobsfiscoxtexto09 ;
+       protected GUIObjectString edtavCteobsfiscoxcampo09 ;
        protected GUIObjectString edtavCteobsfiscoxtexto10 ;
        protected GUIObjectString edtavCteobsfiscoxcampo10 ;
        protected ILabel lblLabelelement23 ;
@@ -439,6 +440,7 @@ namespace GeneXus.Programs {
           edtavCteobsfiscoxcampo06.setValue( AV36CTEObsFiscoxCampo06 );
           edtavCteobsfiscoxcampo07.setValue( AV37CTEObsFiscoxCampo07 );
           edtavCteobsfiscoxcampo08.setValue( AV38CTEObsFiscoxCampo08 );
+          edtavCteobsfiscoxcampo09.setValue( AV39CTEObsFiscoxCampo09 );
           edtavCteobsfiscoxcampo10.setValue( AV40CTEObsFiscoxCampo10 );
           edtavCteobsfiscoxtexto01.setValue( AV41CTEObsFiscoxTexto01 );
           edtavCteobsfiscoxtexto02.setValue( AV42CTEObsFiscoxTexto02 );
@@ -517,6 +519,7 @@ namespace GeneXus.Programs {
           edtavCteobsfiscoxcampo06.setValue( AV36CTEObsFiscoxCampo06 );
           edtavCteobsfiscoxcampo07.setValue( AV37CTEObsFiscoxCampo07 );
           edtavCteobsfiscoxcampo08.setValue( AV38CTEObsFiscoxCampo08 );
+          edtavCteobsfiscoxcampo09.setValue( AV39CTEObsFiscoxCampo09 );
           edtavCteobsfiscoxcampo10.setValue( AV40CTEObsFiscoxCampo10 );
           edtavCteobsfiscoxtexto01.setValue( AV41CTEObsFiscoxTexto01 );
           edtavCteobsfiscoxtexto02.setValue( AV42CTEObsFiscoxTexto02 );
@@ -753,10 +756,10 @@ namespace GeneXus.Programs {
           ((GXEdit)(object)(edtavCteobsfiscoxtexto09.getGXComponent())).setAlignment(0);
           edtavCteobsfiscoxtexto09.addFocusListener(this);
           edtavCteobsfiscoxtexto09.getGXComponent().setHelpId("HLP_WCTEobs.htm");
-          edtavCteobsfiscoxcampo08 = new GUIObjectString( new GXEdit(20, "", UIFactory.getFont("Arial", 0, 8), 73, 387, 108, 18, tpageTabpageelement3.getGXPanel(), false, 1, GXTypeConstants.VARCHAR, false, true ), tpageTabpageelement3.getGXPanel(), 73, 387, 108, 18, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Arial", 0, 8), false, "AV38CTEObsFiscoxCampo08");
-          ((GXEdit)(object)(edtavCteobsfiscoxcampo08.getGXComponent())).setAlignment(0);
-          edtavCteobsfiscoxcampo08.addFocusListener(this);
-          edtavCteobsfiscoxcampo08.getGXComponent().setHelpId("HLP_WCTEobs.htm");
+          edtavCteobsfiscoxcampo09 = new GUIObjectString( new GXEdit(20, "", UIFactory.getFont("Arial", 0, 8), 73, 387, 108, 18, tpageTabpageelement3.getGXPanel(), false, 1, GXTypeConstants.VARCHAR, false, true ), tpageTabpageelement3.getGXPanel(), 73, 387, 108, 18, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Arial", 0, 8), false, "AV39CTEObsFiscoxCampo09");
+          ((GXEdit)(object)(edtavCteobsfiscoxcampo09.getGXComponent())).setAlignment(0);
+          edtavCteobsfiscoxcampo09.addFocusListener(this);
+          edtavCteobsfiscoxcampo09.getGXComponent().setHelpId("HLP_WCTEobs.htm");
           edtavCteobsfiscoxtexto10 = new GUIObjectString( new GXEdit(60, "", UIFactory.getFont("Arial", 0, 8), 282, 423, 356, 34, tpageTabpageelement3.getGXPanel(), false, 1, GXTypeConstants.VARCHAR, false, true ), tpageTabpageelement3.getGXPanel(), 282, 423, 356, 34, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Arial", 0, 8), true, "AV50CTEObsFiscoxTexto10");
           ((GXEdit)(object)(edtavCteobsfiscoxtexto10.getGXComponent())).setAlignment(0);
           edtavCteobsfiscoxtexto10.addFocusListener(this);
@@ -789,7 +792,7 @@ namespace GeneXus.Programs {
           rctRectelement5 = UIFactory.getGXRectangle(tpageTabpageelement3.getGXPanel(), 1, 3, 19, 643, 443, GeneXus.Windows.Integer.MAX_VALUE, UIFactory.getColor(8),1);
           // Sets the tab order: general notes first, then each page's text and indicator pairs,
           // then the buttons.
-          focusManager.setControlList(new IFocusableControl[] {edtavCtexobs, edtavCteobscontxtexto01, edtavCteobscontxcampo01, edtavCteobscontxtexto02, edtavCteobscontxcampo02, edtavCteobscontxtexto03, edtavCteobscontxcampo03, edtavCteobscontxtexto04, edtavCteobscontxcampo04, edtavCteobscontxtexto05, edtavCteobscontxcampo05, edtavCteobscontxtexto06, edtavCteobscontxcampo06, edtavCteobscontxtexto07, edtavCteobscontxcampo07, edtavCteobscontxtexto08, edtavCteobscontxcampo08, edtavCteobscontxtexto09, edtavCteobscontxcampo09, edtavCteobscontxtexto10, edtavCteobscontxcampo10, edtavCteobsfiscoxtexto01, edtavCteobsfiscoxcampo01, edtavCteobsfiscoxtexto02, edtavCteobsfiscoxcampo02, edtavCteobsfiscoxtexto03, edtavCteobsfiscoxcampo03, edtavCteobsfiscoxtexto04, edtavCteobsfiscoxcampo04, edtavCteobsfiscoxtexto05, edtavCteobsfiscoxcampo05, edtavCteobsfiscoxtexto06, edtavCteobsfiscoxcampo06, edtavCteobsfiscoxtexto07, edtavCteobsfiscoxcampo07, edtavCteobsfiscoxtexto08, edtavCteobsfiscoxcampo08, edtavCteobsfiscoxtexto09, edtavCteobsfiscoxcampo08, edtavCteobsfiscoxtexto10, edtavCteobsfiscoxcampo10, bttBtn_enter, bttBtn_help1, bttBtn_cance1 });
+          focusManager.setControlList(new IFocusableControl[] {edtavCtexobs, edtavCteobscontxtexto01, edtavCteobscontxcampo01, edtavCteobscontxtexto02, edtavCteobscontxcampo02, edtavCteobscontxtexto03, edtavCteobscontxcampo03, edtavCteobscontxtexto04, edtavCteobscontxcampo04, edtavCteobscontxtexto05, edtavCteobscontxcampo05, edtavCteobscontxtexto06, edtavCteobscontxcampo06, edtavCteobscontxtexto07, edtavCteobscontxcampo07, edtavCteobscontxtexto08, edtavCteobscontxcampo08, edtavCteobscontxtexto09, edtavCteobscontxcampo09, edtavCteobscontxtexto10, edtavCteobscontxcampo10, edtavCteobsfiscoxtexto01, edtavCteobsfiscoxcampo01, edtavCteobsfiscoxtexto02, edtavCteobsfiscoxcampo02, edtavCteobsfiscoxtexto03, edtavCteobsfiscoxcampo03, edtavCteobsfiscoxtexto04, edtavCteobsfiscoxcampo04, edtavCteobsfiscoxtexto05, edtavCteobsfiscoxcampo05, edtavCteobsfiscoxtexto06, edtavCteobsfiscoxcampo06, edtavCteobsfiscoxtexto07, edtavCteobsfiscoxcampo07, edtavCteobsfiscoxtexto08, edtavCteobsfiscoxcampo08, edtavCteobsfiscoxtexto09, edtavCteobsfiscoxcampo09, edtavCteobsfiscoxtexto10, edtavCteobsfiscoxcampo10, bttBtn_enter, bttBtn_help1, bttBtn_cance1 });
        }
 
        /// <summary>
@@ -847,7 +850,7 @@ namespace GeneXus.Programs {
           edtavCteobsfiscoxtexto07.setValue( AV47CTEObsFiscoxTexto07 );
           edtavCteobsfiscoxcampo08.setValue( AV38CTEObsFiscoxCampo08 );
           edtavCteobsfiscoxtexto08.setValue( AV48CTEObsFiscoxTexto08 );
-          edtavCteobsfiscoxcampo08.setValue( AV38CTEObsFiscoxCampo08 );
+          edtavCteobsfiscoxcampo09.setValue( AV39CTEObsFiscoxCampo09 );
           edtavCteobsfiscoxtexto09.setValue( AV49CTEObsFiscoxTexto09 );
           edtavCteobsfiscoxcampo10.setValue( AV40CTEObsFiscoxCampo10 );
           edtavCteobsfiscoxtexto10.setValue( AV50CTEObsFiscoxTexto10 );
@@ -933,8 +936,8 @@ namespace GeneXus.Programs {
           edtavCteobsfiscoxcampo08.setValue( AV38CTEObsFiscoxCampo08 );
           AV48CTEObsFiscoxTexto08 = edtavCteobsfiscoxtexto08.getValue();
           edtavCteobsfiscoxtexto08.setValue( AV48CTEObsFiscoxTexto08 );
-          AV38CTEObsFiscoxCampo08 = edtavCteobsfiscoxcampo08.getValue();
-          edtavCteobsfiscoxcampo08.setValue( AV38CTEObsFiscoxCampo08 );
+          AV39CTEObsFiscoxCampo09 = edtavCteobsfiscoxcampo09.getValue();
+          edtavCteobsfiscoxcampo09.setValue( AV39CTEObsFiscoxCampo09 );
           AV49CTEObsFiscoxTexto09 = edtavCteobsfiscoxtexto09.getValue();
           edtavCteobsfiscoxtexto09.setValue( AV49CTEObsFiscoxTexto09 );
           AV40CTEObsFiscoxCampo10 = edtavCteobsfiscoxcampo10.getValue();
@@ -1097,8 +1100,8 @@ namespace GeneXus.Programs {
           else if ( edtavCteobsfiscoxtexto08.isEventSource(eventSource) ) {
              setGXCursor( edtavCteobsfiscoxtexto08.getGXCursor() );
           }
-          else if ( edtavCteobsfiscoxcampo08.isEventSource(eventSource) ) {
-             setGXCursor( edtavCteobsfiscoxcampo08.getGXCursor() );
+          else if ( edtavCteobsfiscoxcampo09.isEventSource(eventSource) ) {
+             setGXCursor( edtavCteobsfiscoxcampo09.getGXCursor() );
           }
           else if ( edtavCteobsfiscoxtexto09.isEventSource(eventSource) ) {
              setGXCursor( edtavCteobsfiscoxtexto09.getGXCursor() );
@@ -1273,8 +1276,8 @@ namespace GeneXus.Programs {
              AV48CTEObsFiscoxTexto08 = edtavCteobsfiscoxtexto08.getValue();
              return;
           }
-          if ( edtavCteobsfiscoxcampo08.isEventSource(eventSource) ) {
-             AV38CTEObsFiscoxCampo08 = edtavCteobsfiscoxcampo08.getValue();
+          if ( edtavCteobsfiscoxcampo09.isEventSource(eventSource) ) {
+             AV39CTEObsFiscoxCampo09 = edtavCteobsfiscoxcampo09.getValue();
              return;
           }
           if ( edtavCteobsfiscoxtexto09.isEventSource(eventSource) ) {
