@@ -357,30 +357,11 @@ namespace Tests
 			{
 				GxContext context = Open(s);
 				Sql("DROP TABLE MDFe");
-				TextWriter error = Console.Error;
-				StringWriter log = new StringWriter();
-				TextWriter logged = TextWriter.Synchronized(log);
-				Console.SetError(logged);
-				string text = "";
-				try
-				{
-					short dempcod = 62, status = 100, usr = 1, reenvio = 0;
-					string id = "MDFe43261212345678000195580010000062081000006208", desc = "Autorizado o uso do MDF-e", digest = "";
-					long recibo = 431000000006208;
-					DateTime quando = DateTime.Now;
-					new pmdfeatualiza2(context, -1, new com.genexus.ModelContext(typeof(pmdfeatualiza2))).executeSubmit(ref dempcod, ref id, ref recibo, ref status, ref desc, ref quando, ref digest, ref usr, ref reenvio);
-					for (int i = 0; i < 300 && !text.Contains("no such table: MDFe"); i++)
-					{
-						System.Threading.Thread.Sleep(100);
-						lock (logged) text = log.ToString();
-					}
-					// A run that threw its error on past the log would end the process here.
-					System.Threading.Thread.Sleep(2000);
-				}
-				finally
-				{
-					Console.SetError(error);
-				}
+				short dempcod = 62, status = 100, usr = 1, reenvio = 0;
+				string id = "MDFe43261212345678000195580010000062081000006208", desc = "Autorizado o uso do MDF-e", digest = "";
+				long recibo = 431000000006208;
+				DateTime quando = DateTime.Now;
+				string text = Screen.ErrorLogOf(() => new pmdfeatualiza2(context, -1, new com.genexus.ModelContext(typeof(pmdfeatualiza2))).executeSubmit(ref dempcod, ref id, ref recibo, ref status, ref desc, ref quando, ref digest, ref usr, ref reenvio), "no such table: MDFe");
 				Assert.Contains("no such table: MDFe", text);
 			}
 		}

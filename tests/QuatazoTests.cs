@@ -937,28 +937,9 @@ namespace Tests
 			{
 				IGxContext db = Database(s);
 				Sql(db, "DROP TABLE demp");
-				System.IO.TextWriter error = Console.Error;
-				System.IO.StringWriter log = new System.IO.StringWriter();
-				System.IO.TextWriter logged = System.IO.TextWriter.Synchronized(log);
-				Console.SetError(logged);
-				string text = "";
-				try
-				{
-					short dempcod = 1;
-					string path = "";
-					new pve_logoweb(db).executeSubmit(ref dempcod, ref path);
-					for (int i = 0; i < 300 && !text.Contains("no such table: demp"); i++)
-					{
-						System.Threading.Thread.Sleep(100);
-						lock (logged) text = log.ToString();
-					}
-					// A run that threw its error on past the log would end the process here.
-					System.Threading.Thread.Sleep(2000);
-				}
-				finally
-				{
-					Console.SetError(error);
-				}
+				short dempcod = 1;
+				string path = "";
+				string text = Screen.ErrorLogOf(() => new pve_logoweb(db).executeSubmit(ref dempcod, ref path), "no such table: demp");
 				Assert.Contains("no such table: demp", text);
 			}
 		}

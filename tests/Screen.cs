@@ -77,6 +77,33 @@ namespace Tests
 				return cmd.ExecuteScalar();
 		}
 
+		// Runs a procedure's background submission and gives back what the event log (standard
+		// error here) shows once it holds the text wanted, or after 30 s; then waits 2 s more, so
+		// that a run throwing its error on past the log would end the process inside the test.
+		public static string ErrorLogOf(Action submit, string wanted)
+		{
+			System.IO.TextWriter error = Console.Error;
+			System.IO.StringWriter log = new System.IO.StringWriter();
+			System.IO.TextWriter logged = System.IO.TextWriter.Synchronized(log);
+			Console.SetError(logged);
+			string text = "";
+			try
+			{
+				submit();
+				for (int i = 0; i < 300 && !text.Contains(wanted); i++)
+				{
+					System.Threading.Thread.Sleep(100);
+					lock (logged) text = log.ToString();
+				}
+				System.Threading.Thread.Sleep(2000);
+			}
+			finally
+			{
+				Console.SetError(error);
+			}
+			return text;
+		}
+
 		// A small JPEG image, as a company's logo is stored.
 		public static byte[] Jpeg()
 		{
