@@ -347,5 +347,27 @@ namespace Tests
 				Assert.Equal(new DateTime(2024, 2, 29), date);
 			}
 		}
+
+		// pbxest's entry with labels (as pmmovp's type "C" books it): a label counter that the
+		// entry would take past 999999 restarts, so the six-digit column gets the entry's labels.
+		[Fact]
+		public void LabelCounterRestartsWhenTheEntryWouldPassSixDigits()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mumcod) VALUES ('P1', 'PARAFUSO', 'UN')");
+				Screen.Sql("INSERT INTO mest (destcod, mdepcod, mprocod, mestqtdis, mestqtmax, mestqtEtq, mestXqtinv, mestQtEmb) VALUES (1, 1, 'P1', 10, 0, 999990, 0, 0)");
+				short destcod = 1, neg = 0, reserva = 0, ok = 0;
+				int mdepcod = 1, nota = 0;
+				string mprocod = "P1", um = "UN", es = "E";
+				decimal qtde = 20, tt = 0, pcn = 0;
+				long etq = 20;
+				DateTime data = DateTime.Today;
+				new pbxest(context, -1, Model()).execute(ref destcod, ref mdepcod, ref mprocod, ref um, ref es, ref qtde, ref tt, ref pcn, ref etq, ref nota, ref neg, ref reserva, ref data, ref ok);
+				Assert.Equal(1, ok);
+				Assert.Equal(20L, Convert.ToInt64(Screen.Scalar("SELECT mestqtEtq FROM mest WHERE mprocod = 'P1'")));
+			}
+		}
 	}
 }

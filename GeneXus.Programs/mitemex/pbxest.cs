@@ -345,9 +345,9 @@ namespace GeneXus.Programs {
                      // 12750, and the stored stock becomes 12.750.
                      A495mestqtdis = NumberUtil.Trunc( (decimal)((AV17qtdedisI+AV16qtdeI))/ (decimal)(1000), 3);
                      AV19qtdeTT = A495mestqtdis;
-                     // The label counter restarts from zero once it goes past 999999. This keeps
-                     // it inside the six-digit column that P003D5 binds it to.
-                     if ( A1497mestqtEtq > 999999 )
+                     // The label counter restarts from zero when this entry would take it past
+                     // 999999. This keeps it inside the six-digit column that P003D5 binds it to.
+                     if ( A1497mestqtEtq+AV18qtdeETQ > 999999 )
                      {
                         A1497mestqtEtq = 0;
                      }
