@@ -71,9 +71,9 @@ namespace GeneXus.Programs {
          AV155tadoc = (int)(NumberUtil.Val( AV67xAno+AV66xMes+AV65xDia, "."));
          A3959taDest = AV9destcod;
          A3733taTab = "Z";
-         A3734taDataH = DateTimeUtil.ResetTime( DateTime.MinValue );
-         // The day of the month goes into the sequence field, so one audit row is keyed per
-         // closing day.
+         A3734taDataH = DateTimeUtil.ResetTime( AV63dtMov );
+         // The closing date is the key's date and its day of the month goes into the sequence
+         // field, so one audit row is keyed per closing day.
          A6336taSEQ = DateTimeUtil.Day( AV63dtMov);
          A3735taModo = AV108lfECFnr;
          A3738taDoc = AV155tadoc;
