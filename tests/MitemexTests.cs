@@ -369,5 +369,21 @@ namespace Tests
 				Assert.Equal(20L, Convert.ToInt64(Screen.Scalar("SELECT mestqtEtq FROM mest WHERE mprocod = 'P1'")));
 			}
 		}
+
+		// pgparam's single-return form saves a parameter with the value handed in as its last
+		// argument and returns it.
+		[Fact]
+		public void ParameterSavedThroughTheReturnFormKeepsItsValue()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				string obj = "P-TESTE", par2 = "A", par3 = "B";
+				short nivel = 1;
+				int par1 = 42;
+				Assert.Equal(42, new pgparam(context, -1, Model()).executeUdp(ref obj, ref nivel, ref par2, ref par3, ref par1));
+				Assert.Equal(42L, Convert.ToInt64(Screen.Scalar("SELECT gobjVr1 FROM gobj WHERE gobjCod = 'P-TESTE'")));
+			}
+		}
 	}
 }

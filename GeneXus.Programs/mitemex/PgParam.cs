@@ -119,13 +119,14 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// aP4_par1 is not a parameter here; it reads the field of that name, which nothing in the
-		/// shown code assigns, so the value saved is that field's current value.
+		/// Same as execute, but it also returns par1, the value handed in as the last argument and
+		/// saved in gobjVr1.
 		/// </summary>
 		public int executeUdp( ref string aP0_obj ,
 							   ref short aP1_nivel ,
 							   ref string aP2_par2 ,
-							   ref string aP3_par3 )
+							   ref string aP3_par3 ,
+							   ref int aP4_par1 )
 		{
 			AV10obj = aP0_obj;
 			AV11nivel = aP1_nivel;
