@@ -11,7 +11,8 @@ namespace GeneXus.Programs {
    /// binds and the parameters each call hands over; the order is numbered as the title): the
    /// order (caped) with its client's postal code, its items (capedP with the product, mpro) read,
    /// rewritten and inserted (a repeated item key rewrites quantity and total), the fiscal book
-   /// entry (lflan) and the company (demp) with its postal code.
+   /// entry (lflan), the company (demp) with its postal code, and the customer's state of a
+   /// value-only document (dcli with its postal code).
    /// </summary>
    public class prfatgeraped__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -31,6 +32,7 @@ namespace GeneXus.Programs {
          ,new UpdateCursor(def[9])
          ,new UpdateCursor(def[10])
          ,new UpdateCursor(def[11])
+         ,new ForEachCursor(def[12])
          };
       }
 
@@ -51,6 +53,7 @@ namespace GeneXus.Programs {
             Object[] prmP00O31;
             Object[] prmP00O32;
             Object[] prmP00O33;
+            Object[] prmP00O34;
             prmP00O22 = new Object[] {
             new Object[] {"@AV8destcod",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@AV10rtitcod",SqlDbType.Int,8,0}
@@ -149,6 +152,9 @@ namespace GeneXus.Programs {
             new Object[] {"@capNat",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@capprTabCheio",SqlDbType.Decimal,15,4}
             } ;
+            prmP00O34 = new Object[] {
+            new Object[] {"@AV12dclicod",SqlDbType.Int,8,0}
+            } ;
             prmP00O33 = new Object[] {
             new Object[] {"@AV122rtitvrab",SqlDbType.Decimal,15,4} ,
             new Object[] {"@destcod",SqlDbType.SmallInt,4,0} ,
@@ -169,6 +175,7 @@ namespace GeneXus.Programs {
                ,                new CursorDef("P00O31", "UPDATE [capedP] SET [capqtped]=@AV16qtde, [capprTot]=@AV72prtot  WHERE [destcod] = @destcod and [capcod] = @capcod and [capSEQitem] = @capSEQitem and [mprocod] = @mprocod", GxErrorMask.GX_NOMASK,prmP00O31)
                ,                new CursorDef("P00O32", "INSERT INTO [capedP]([destcod], [capcod], [capSEQitem], [mprocod], [mdepcod], [capqtped], [capxqtDv], [capprtab], [capprliq], [capprTot], [capNat], [capprTabCheio]) VALUES(@destcod, @capcod, @capSEQitem, @mprocod, @mdepcod, @capqtped, @capxqtDv, @capprtab, @capprliq, @capprTot, @capNat, @capprTabCheio)", GxErrorMask.GX_NOMASK,prmP00O32)
                ,                new CursorDef("P00O33", "UPDATE [capedP] SET [capprTot]=@AV122rtitvrab  WHERE [destcod] = @destcod and [capcod] = @capcod and [capSEQitem] = @capSEQitem and [mprocod] = @mprocod", GxErrorMask.GX_NOMASK,prmP00O33)
+               ,                new CursorDef("P00O34", "SELECT T2.[dufcod] FROM ([dcli] TM1 WITH (NOLOCK) LEFT JOIN [dcep] T2 WITH (NOLOCK) ON T2.[dcepcod] = TM1.[dcepcod]) WHERE TM1.[dclicod] = @AV12dclicod ORDER BY TM1.[dclicod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00O34, 1, 0,true,true )
              };
          }
       }
@@ -223,6 +230,9 @@ namespace GeneXus.Programs {
                   ((int[]) buf[1])[0] = rslt.getInt(2);
                   ((short[]) buf[2])[0] = rslt.getShort(3);
                   ((string[]) buf[3])[0] = rslt.getString(4, 2);
+                  return;
+               case 12 :
+                  ((string[]) buf[0])[0] = rslt.getString(1, 2);
                   return;
          }
       }
@@ -351,6 +361,9 @@ namespace GeneXus.Programs {
                   stmt.SetParameter(3, (int)parms[2]);
                   stmt.SetParameter(4, (int)parms[3]);
                   stmt.SetParameter(5, (string)parms[4]);
+                  return;
+               case 12 :
+                  stmt.SetParameter(1, (int)parms[0]);
                   return;
          }
       }

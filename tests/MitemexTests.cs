@@ -385,5 +385,26 @@ namespace Tests
 				Assert.Equal(42L, Convert.ToInt64(Screen.Scalar("SELECT gobjVr1 FROM gobj WHERE gobjCod = 'P-TESTE'")));
 			}
 		}
+
+		// prfatgeraped's order of a value-only ("VL") title (wrfat's invoice run): a customer in the
+		// company's state gets the in-state operation code 5929 on the order and its item.
+		[Fact]
+		public void ValueOnlyOrderOfAnInStateCustomerGetsTheInStateOperation()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Screen.Sql("INSERT INTO dcep (dcepcod, dufcod) VALUES (1001000, 'SP')");
+				Screen.Sql("INSERT INTO demp (dempcod, dempnome, dcepcod) VALUES (3, 'POSTO TRES', 1001000)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dcepcod) VALUES (7, 'CLIENTE', 1001000)");
+				short destcod = 3, usr = 1, ok = 0, nfImp = 0;
+				int rtitcod = 500, fatura = 0, nfiscal = 0, dclicod = 7;
+				string rtitser = "1", tipo = "VL", his = "", obs = "";
+				decimal valor = 100, descto = 0;
+				long serial = 0;
+				new prfatgeraped(context, -1, Model()).execute(ref destcod, ref rtitcod, ref rtitser, ref tipo, ref valor, ref fatura, ref nfiscal, ref dclicod, ref descto, ref usr, ref ok, ref his, ref obs, ref serial, ref nfImp);
+				Assert.Equal("5929|5929", Screen.Scalar("SELECT c.focod || '|' || p.capNat FROM caped c JOIN capedP p ON p.destcod = c.destcod AND p.capcod = c.capcod WHERE c.destcod = 3 AND p.mprocod = 'VL'"));
+			}
+		}
 	}
 }

@@ -239,6 +239,16 @@ namespace GeneXus.Programs {
          new pve_simples(context, remoteHandle, jContext ).execute( ref  AV8destcod, ref  AV120dempSimples) ;
          if ( StringUtil.StrCmp(AV121rdoctipo, "VL") == 0 )
          {
+            // No sale is read for it, so the customer's state that S111 compares with the
+            // company's is read from the customer given.
+            /* Using cursor P00O34 */
+            pr_default.execute(12, new Object[] {AV12dclicod});
+            while ( (pr_default.getStatus(12) != 101) )
+            {
+               AV77Ufcli = P00O34_A29dufcod[0];
+               if (true) break;
+            }
+            pr_default.close(12);
             S131 ();
             if ( returnInSub )
             {
@@ -685,6 +695,7 @@ namespace GeneXus.Programs {
          P00O28_A3232dcepIBGE = new int[1] ;
          P00O28_A823dempcod = new short[1] ;
          P00O28_A29dufcod = new string[] {""} ;
+         P00O34_A29dufcod = new string[] {""} ;
          AV110ufEMP = "";
          A379capdoctipo = "";
          AV111dtsrv = DateTime.MinValue;
@@ -732,6 +743,9 @@ namespace GeneXus.Programs {
                , new Object[] {
                }
                , new Object[] {
+               }
+               , new Object[] {
+               P00O34_A29dufcod
                }
             }
          );
@@ -892,6 +906,7 @@ namespace GeneXus.Programs {
       private int[] P00O28_A3232dcepIBGE ;
       private short[] P00O28_A823dempcod ;
       private String[] P00O28_A29dufcod ;
+      private String[] P00O34_A29dufcod ;
    }
 
 }
