@@ -93,8 +93,7 @@ namespace GeneXus.Programs
 		}
 		/// <summary>
 		/// Each value is read from its control and written back at once, so the control shows it
-		/// after the cast to the variable's type. For example, a total read as a decimal is shown
-		/// again through a long cast, so 12.75 appears as 12.
+		/// after the cast to the variable's type.
 		/// </summary>
 		public override void ControlsToVariables( )
 		{
@@ -108,7 +107,8 @@ namespace GeneXus.Programs
 			edtavUsr.setValue( (long) AV7usr);
 			AV8usrnome =  edtavUsrnome.getValue() ;
 			edtavUsrnome.setValue( AV8usrnome);
-			// The decimal total goes back to the control as a long, which drops the fraction part.
+			// ttVendasAB is the count of open sales (a whole number, picture ZZZZZZZ9), so the casts
+			// lose nothing.
 			AV16ttVendasAB =  (int) edtavTtvendasab.getValue() ;
 			edtavTtvendasab.setValue( (long) AV16ttVendasAB);
 			AV45capcodP =  (int) edtavCapcodp.getValue() ;
