@@ -406,5 +406,20 @@ namespace Tests
 				Assert.Equal("5929|5929", Screen.Scalar("SELECT c.focod || '|' || p.capNat FROM caped c JOIN capedP p ON p.destcod = c.destcod AND p.capcod = c.capcod WHERE c.destcod = 3 AND p.mprocod = 'VL'"));
 			}
 		}
+
+		// psenhagr's single-return form stores the password handed in for the user and returns it.
+		[Fact]
+		public void PasswordThroughTheReturnFormIsTheOneStored()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Screen.Sql("INSERT INTO dusr (dusrcod, dusrnome, dusrsenha) VALUES (5, 'CAIXA', 'VELHA')");
+				short usr = 5;
+				string senha = "NOVA";
+				Assert.Equal("NOVA", new psenhagr(context, -1, Model()).executeUdp(ref usr, ref senha));
+				Assert.Equal("NOVA", Screen.Scalar("SELECT dusrsenha FROM dusr WHERE dusrcod = 5"));
+			}
+		}
 	}
 }

@@ -131,7 +131,8 @@ public class psenhagr_wrapper : GeneXus.Windows.GXJWin
 			aP1_senha=this.AV9senha;
 		}
 
-		public string executeUdp( ref short aP0_usr )
+		public string executeUdp( ref short aP0_usr ,
+								  ref string aP1_senha )
 		{
 			this.AV8usr = aP0_usr;
 			this.AV9senha = aP1_senha;
