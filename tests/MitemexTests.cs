@@ -421,5 +421,23 @@ namespace Tests
 				Assert.Equal("NOVA", Screen.Scalar("SELECT dusrsenha FROM dusr WHERE dusrcod = 5"));
 			}
 		}
+
+		// pauditoria's single-return form records the document text handed in on the audit row
+		// and returns it.
+		[Fact]
+		public void AuditDocumentTextThroughTheReturnFormIsRecorded()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				short dest = 3, usr = 5, est = 3;
+				string tab = "CALAN", modo = "INS", ser = "1", nome = "CAIXA", docX = "NF 123";
+				int doc = 123, cliFor = 1;
+				decimal vr = 10, vrOld = 0, vrab = 0, vrabOld = 0;
+				DateTime d = DateTime.Today;
+				Assert.Equal("NF 123", new pauditoria(context, -1, Model()).executeUdp(ref dest, ref tab, ref modo, ref usr, ref est, ref doc, ref ser, ref cliFor, ref vr, ref vrOld, ref vrab, ref vrabOld, ref d, ref d, ref d, ref d, ref nome, ref docX));
+				Assert.Equal("NF 123", Screen.Scalar("SELECT taDocX FROM auditoria WHERE taTab = 'CALAN' AND taDoc = 123"));
+			}
+		}
 	}
 }

@@ -146,7 +146,8 @@ namespace GeneXus.Programs {
 								  ref DateTime aP13_tadtemiOld ,
 								  ref DateTime aP14_tadtven ,
 								  ref DateTime aP15_tadtvenOld ,
-								  ref string aP16_taNome )
+								  ref string aP16_taNome ,
+								  ref string aP17_taDocX )
 		{
 			this.AV27taDest = aP0_taDest;
 			this.AV10taTab = aP1_taTab;
