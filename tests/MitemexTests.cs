@@ -439,5 +439,22 @@ namespace Tests
 				Assert.Equal("NF 123", Screen.Scalar("SELECT taDocX FROM auditoria WHERE taTab = 'CALAN' AND taDoc = 123"));
 			}
 		}
+
+		// pgravaecf's single-return form stores the receipt number handed in on the cash entry
+		// of the sale and returns it.
+		[Fact]
+		public void ReceiptNumberThroughTheReturnFormIsStored()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Screen.Sql("INSERT INTO calan (destcod, catrans, caldoc, calser, caltabRP, calclifor, calcfiscal) VALUES (3, 101, 123, '1', 0, 1, 0)");
+				short destcod = 3, catrans = 101;
+				int caldoc = 123, clifor = 1, tabRP = 0, cfiscal = 456;
+				string calser = "1";
+				Assert.Equal(456, new pgravaecf(context, -1, Model()).executeUdp(ref destcod, ref catrans, ref caldoc, ref calser, ref clifor, ref tabRP, ref cfiscal));
+				Assert.Equal(456L, Screen.Scalar("SELECT calcfiscal FROM calan WHERE destcod = 3 AND caldoc = 123"));
+			}
+		}
 	}
 }

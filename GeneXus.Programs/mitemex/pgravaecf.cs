@@ -80,7 +80,8 @@ namespace GeneXus.Programs {
                                ref int aP2_caldoc ,
                                ref string aP3_calser ,
                                ref int aP4_calclifor ,
-                               ref int aP5_caltabRP )
+                               ref int aP5_caltabRP ,
+                               ref int aP6_cFiscal )
         {
             AV8destcod = aP0_destcod;
             AV9catrans = aP1_catrans;
