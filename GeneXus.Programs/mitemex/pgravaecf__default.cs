@@ -19,8 +19,7 @@ namespace GeneXus.Programs {
 			if ( def != null )
 				return;
 			Object[] prmP009Y2;
-			// Order must match the execute array. calmpsname is compared with destcod, caltipo
-			// with catrans, and caltabtchave with caltabRP.
+			// Order must match the execute array.
 			prmP009Y2 = new Object[] {
 			new ParDef("calcfiscal",GXType.Int32,10,0) ,
 			new ParDef("AV8destcod",GXType.Int16,4,0) ,
@@ -31,7 +30,7 @@ namespace GeneXus.Programs {
 			new ParDef("AV12calclifor",GXType.Int32,6,0)
 			};
 			def= new CursorDef[] {
-			 new CursorDef("P009Y2", "UPDATE [calan] SET [calcfiscal]=@calcfiscal  WHERE [calmpsname] = @AV8destcod and [caltipo] = @AV9catrans and [caldoc] = @AV10caldoc and [calserie] = @AV11calser and [caltabtchave] = @AV13caltabRP and [calclifor] = @AV12calclifor", GxErrorMask.GX_NOMASK,prmP009Y2)
+			 new CursorDef("P009Y2", "UPDATE [calan] SET [calcfiscal]=@calcfiscal  WHERE [destcod] = @AV8destcod and [catrans] = @AV9catrans and [caldoc] = @AV10caldoc and [calser] = @AV11calser and [caltabRP] = @AV13caltabRP and [calclifor] = @AV12calclifor", GxErrorMask.GX_NOMASK,prmP009Y2)
 			};
 		}
 
