@@ -456,5 +456,22 @@ namespace Tests
 				Assert.Equal(456L, Screen.Scalar("SELECT calcfiscal FROM calan WHERE destcod = 3 AND caldoc = 123"));
 			}
 		}
+
+		// pgravatabtmp's single-return form in mode 0 adds the row under the second reference
+		// handed in and returns it.
+		[Fact]
+		public void TemporaryRowThroughTheReturnFormTakesTheSecondReferenceGiven()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				long flag = 77, novo = 0, ref2 = 7;
+				string gr = "G", txref = "P1", nome = "CAFE";
+				decimal q1 = 2, q2 = 0, v1 = 0, v2 = 0, v3 = 0, v4 = 0, v5 = 0;
+				short commit = 1, modo = 0;
+				Assert.Equal(7L, new pgravatabtmp(context, -1, Model()).executeUdp(ref flag, ref gr, ref txref, ref nome, ref q1, ref q2, ref v1, ref v2, ref v3, ref v4, ref v5, ref novo, ref commit, ref modo, ref ref2));
+				Assert.Equal("7|2", Screen.Scalar("SELECT txref2 || '|' || txqtde1 FROM tabtmp WHERE txflag = 77"));
+			}
+		}
 	}
 }

@@ -254,7 +254,8 @@ namespace GeneXus.Programs {
 		                        ref decimal aP10_txvr5 ,
 		                        ref long aP11_Novo01 ,
 		                        ref short aP12_COMMIT01 ,
-		                        ref short aP13_flag01 )
+		                        ref short aP13_flag01 ,
+		                        ref long aP14_txref2 )
 		{
 			this.AV11txflag = aP0_txflag;
 			this.AV12txgr = aP1_txgr;
