@@ -473,5 +473,25 @@ namespace Tests
 				Assert.Equal("7|2", Screen.Scalar("SELECT txref2 || '|' || txqtde1 FROM tabtmp WHERE txflag = 77"));
 			}
 		}
+
+		// pnordenorcx's single-return form posts a withdrawal of PDV register 4 on the date of
+		// that register's open session (gpLan of store 83) and returns the register.
+		[Fact]
+		public void CashEntryThroughTheReturnFormTakesThePdvRegistersSessionDate()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Screen.Sql("INSERT INTO gpLan (destcod, gpLnrCx, gpLdata) VALUES (83, 4, @p0)", new DateTime(2020, 3, 15));
+				short destcod = 3, catrans = 999, caixa = 1, usr = 5, ok01 = 0, caixaT = 0;
+				decimal valor = 50;
+				string his = "SANGRIA", doctipo = "DN";
+				int caixaPDV = 4;
+				Assert.Equal(4, new pnordenorcx(context, -1, Model()).executeUdp(ref destcod, ref catrans, ref caixa, ref valor, ref his, ref usr, ref ok01, ref doctipo, ref caixaT, ref caixaPDV));
+				Assert.Equal(0, ok01);
+				Assert.Equal(new DateTime(2020, 3, 15), Convert.ToDateTime(Screen.Scalar("SELECT caldtlan FROM calan WHERE catrans = 999")).Date);
+				Assert.Equal(4L, Screen.Scalar("SELECT calnrCH FROM calan WHERE catrans = 999"));
+			}
+		}
 	}
 }

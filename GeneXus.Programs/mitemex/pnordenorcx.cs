@@ -101,7 +101,8 @@ namespace GeneXus.Programs
                              ref short aP5_usr ,
                              ref short aP6_Ok01 ,
                              ref string aP7_doctipo ,
-                             ref short aP8_cacaixaT )
+                             ref short aP8_cacaixaT ,
+                             ref int aP9_caixaPDV )
       {
          this.AV19destcod = aP0_destcod;
          this.AV16catrans = aP1_catrans;
