@@ -493,5 +493,27 @@ namespace Tests
 				Assert.Equal(4L, Screen.Scalar("SELECT calnrCH FROM calan WHERE catrans = 999"));
 			}
 		}
+
+		// Weighing (pecfimpcomandos "PESO") on a scale of model 1 that keeps reading zero (the
+		// stand-in's empty plate): each zero read counts as a failed one, so after ten the scale
+		// is reported unreachable with error 9 and the weight is 0.
+		[Fact]
+		public void EmptyScaleEndsTheWeighingAfterTenReads()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				string func = "PESO", porta = "1", item = "", ct = "", pro = "", nome = "", um = "", forma = "", msg = "";
+				short model = 1, show = 9, erro = 0;
+				decimal qtde = 5, preco = 0;
+				System.Threading.Thread run = new System.Threading.Thread(() => new pecfimpcomandos(context, -1, Model()).execute(ref func, ref model, ref porta, ref item, ref ct, ref pro, ref nome, ref qtde, ref preco, ref um, ref forma, ref msg, ref show, ref erro));
+				run.IsBackground = true;
+				run.Start();
+				Assert.True(run.Join(TimeSpan.FromSeconds(60)), "the weighing did not end");
+				Assert.Equal(9, erro);
+				Assert.Equal(0m, qtde);
+				Assert.Equal(new[] { "Erro de Comunicação com a Balança..." }, s.Messages);
+			}
+		}
 	}
 }

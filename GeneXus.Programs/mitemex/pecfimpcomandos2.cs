@@ -807,13 +807,13 @@ namespace GeneXus.Programs {
                }
                AV74Erro01 = 1;
                AV49flag = 0;
-               // Up to ten failed reads are tried, with a pause after each. A reading of zero also
-               // forces another read but does not count toward the ten.
+               // Up to ten failed reads are tried, with a pause after each. A reading of zero
+               // counts as a failed read.
                while ( ( AV74Erro01 == 1 ) && ( AV49flag < 10 ) )
                {
                   AV74Erro01 = 0;
                   AV90dll1 = AV246LanledorToledo.pegapeso(out  AV88xqtde, "C:\\txt\\");
-                  if ( ! ( AV90dll1 == 1 ) )
+                  if ( ! ( AV90dll1 == 1 ) || ( NumberUtil.Val( AV88xqtde, ".") == Convert.ToDecimal( 0) ) )
                   {
                      AV74Erro01 = 1;
                      AV49flag = (short)(AV49flag+1);
