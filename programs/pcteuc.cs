@@ -12,8 +12,8 @@ namespace GeneXus.Programs {
    /// The cargo units of a CT-e document (CTeUC) and their seals (CTeUCL); in no file, written from its callers wcteuc
    /// and wcteucl. 0: a unit, added at the first free sequence when the sequence is 9999, else deleted with its
    /// seals (wcteuc passes 0 both to add and to delete, only the sequence tells them apart); 1: a seal of the
-   /// unit, added when the unit has it not yet, else deleted (wcteucl passes 1 both to add a typed seal and for
-   /// each ticked row of its list). A reading of the callers.
+   /// unit, added when the unit has it not yet (wcteucl's typed seal); 8: the seal deleted (each ticked row of
+   /// wcteucl's list), as pcteutuc and pmdfeuc do. A reading of the callers.
    /// </summary>
    public class pcteuc : GXWinProcedure {
       public pcteuc( int hnd ,
@@ -124,11 +124,12 @@ namespace GeneXus.Programs {
                pr_default.execute(5, new Object[] {AVdempcod, AVCTEcod, AVCTEserie, AVCTEinfDocSeq, AVCTEUCseq, AVCTEUCnLacre, AVCTEUCtpUnidCarga});
                pr_default.close(5);
             }
-            else
-            {
-               pr_default.execute(6, new Object[] {AVdempcod, AVCTEcod, AVCTEserie, AVCTEinfDocSeq, AVCTEUCseq, AVCTEUCnLacre});
-               pr_default.close(6);
-            }
+            context.CommitDataStores( "PCTeUC");
+         }
+         if ( AVfuncao019 == 8 )
+         {
+            pr_default.execute(6, new Object[] {AVdempcod, AVCTEcod, AVCTEserie, AVCTEinfDocSeq, AVCTEUCseq, AVCTEUCnLacre});
+            pr_default.close(6);
             context.CommitDataStores( "PCTeUC");
          }
          cleanup();

@@ -180,6 +180,34 @@ namespace Tests
 			}
 		}
 
+		// wcteucl lists the seals of cargo unit 1; a seal ticked and "Excluir" is deleted (pcteuc 8).
+		[Fact]
+		public void TickedSealIsDeleted()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Cte(624);
+				Sql("INSERT INTO CTeUCL (dempcod, CTECod, CTEserie, CTEinfDocSeq, CTEUCseq, CTEUCnLacre, CTEUCtpUnidCarga) VALUES (61, 624, '1', 1, 1, 'L-77', 3)");
+				short emp = 61, doc = 1, uc = 1;
+				int cte = 624, linhas = 0;
+				string serie = "1";
+				s.Run(() => new wcteucl(context, -1, new com.genexus.ModelContext(typeof(wcteucl))).execute(ref emp, ref cte, ref serie, ref doc, ref uc), p =>
+				{
+					com.genexus.ui.GXSubfile grid = Screen.Get<com.genexus.ui.GXSubfile>(p, "subGrid1");
+					linhas = grid.getSize();
+					if (linhas > 0)
+					{
+						((subwcteucl13)grid.elements().nextElement()).setVsel101(1);
+						p.DispatchAction(Screen.Get<object>(p, "bttButtonelement1"));
+					}
+					p.cleanup();
+				});
+				Assert.Equal(1, linhas);
+				Assert.Equal("0", One("SELECT COUNT(*) FROM CTeUCL WHERE dempcod = 61 AND CTECod = 624"));
+			}
+		}
+
 		// The transport unit of document 1 (wcteut): without a quantity it is refused; typed whole, it is kept at
 		// sequence 1 with its seal.
 		[Fact]

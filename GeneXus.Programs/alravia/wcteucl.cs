@@ -431,8 +431,8 @@ namespace GeneXus.Programs {
          }
          if ( AV15ok01 == 0 )
          {
-            // Mode 1 is passed to pcteuc. The grid processing in E14V17Y2 uses the same mode, so
-            // the two paths reach the routine alike.
+            // Mode 1 is passed to pcteuc to add the seal; the grid processing in E14V17Y2 passes
+            // mode 8 to delete the ticked seals.
             GXt_int1 = 1 ;
             // Every key and entry field is passed by ref, and the fields are set from the returned
             // values on the lines that follow, so whatever pcteuc leaves in them shows on screen.
@@ -448,7 +448,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Walks every grid row and calls pcteuc in mode 1 for each ticked seal, then refreshes the
+      /// Walks every grid row and calls pcteuc in mode 8 for each ticked seal, then refreshes the
       /// screen.
       /// </summary>
       protected void E14V17Y2( )
@@ -466,7 +466,7 @@ namespace GeneXus.Programs {
                // unchanged.
                if ( AV16sel101 == 1 )
                {
-                  GXt_int1 = 1 ;
+                  GXt_int1 = 8 ;
                   // Each ticked row is sent to pcteuc with the row's own seal number,
                   // A9149CTEUCnLacre, in place of the typed seal field. The same type,
                   // identification and quantity from the header fields go to every row.
