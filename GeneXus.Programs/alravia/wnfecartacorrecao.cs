@@ -503,10 +503,9 @@ namespace GeneXus.Programs
 				// Escaping them would invalidate the signature.
 				AV19DadosXML.WriteRawText(AV43xmlAssinado);
 				AV19DadosXML.WriteEndElement();
-				// The result is read before Close here, in the opposite order from the first
-				// document. Keep that order only if the writer exposes the string before closing.
-				AV66xmlAssinado2 = AV19DadosXML.ResultingString;
+				// Closed before the result is read, as the first document, so the batch is whole.
 				AV19DadosXML.Close();
+				AV66xmlAssinado2 = AV19DadosXML.ResultingString;
 				new pnfevalidaschema(context, remoteHandle, base.context ).execute(  "NFE-CARTACORRECAO",  AV50NFeVersao,  AV66xmlAssinado2, out  AV56erro01, out  AV72xmsg) ;
 				// Nothing is sent unless the schema check of the full batch reports error 0.
 				if ( AV56erro01 == 0 )
