@@ -142,6 +142,20 @@ namespace Tests
 			}
 		}
 
+		// pdralariole04's "MTIP" record of a movement type not there yet adds it with the record's
+		// mtippar2 (the field pdralariogera02 writes after mtippar1).
+		[Fact]
+		public void NewMovementTypeLineKeepsItsSecondParameter()
+		{
+			using (new Screen())
+			{
+				short loja = 1, origem = 2, seq = 42;
+				string retorno = "MTIP", texto = "X1\u00a4TIPO X\u00a4S\u00a41.5\u00a4N\u00a40\u00a40\u00a40\u00a401/12/26 10:00:00\u00a43\u00a40\u00a41\u00a47.25\u00a49\u00a41\u00a4S\u00a4S\u00a41.65\u00a47.6\u00a40\u00a40\u00a4S\u00a4E\u00a4S\u00a4D\u00a49\u00a48\u00a4P1\u00a4P2\u00a40\u00a4T\u00a4TI\u00a40\u00a4P6\u00a4";
+				new pdralariole04(new GxContext(), -1, new com.genexus.ModelContext(typeof(pdralariole04))).execute(ref loja, ref origem, ref seq, ref retorno, ref texto);
+				Assert.Equal("725|1|42", Screen.Scalar("SELECT CAST(mtippar2 * 100 AS INTEGER) || '|' || mtipDestcod || '|' || mtipRPL FROM mtip WHERE mtipcod = @p0", "X1"));
+			}
+		}
+
 		// pdralariomprofoto: 'ENVIAFOTO' sends each product photo marked 9 to /FOTOS/MPRO-<code>.JPG
 		// and marks it 0 (enviado01 0); 'CARREGAFOTO' of a product whose photo is not on the server
 		// marks it 7, for pdralario's next pass, and answers 1.

@@ -213,10 +213,9 @@ public partial class pdralariole04 : GXWinProcedure
 			A4019mtipcusto = (short)(NumberUtil.Val( AV11retorno, "."));
 			new pquebrastr(context, remoteHandle, jContext ).execute(  ref AV12texto,  ref AV11retorno) ;
 			A4020mtippar1 = (short)(NumberUtil.Val( AV11retorno, "."));
-			// This read and the next one both discard their results. They skip the mtippar2 field
-			// and the sequence field. mtippar2 is not part of the insert, so it is left to
-			// whatever default the table gives it.
 			new pquebrastr(context, remoteHandle, jContext ).execute(  ref AV12texto,  ref AV11retorno) ;
+			A4021mtippar2 = NumberUtil.Val( AV11retorno, ".");
+			// As on the update path, the sequence field is read and discarded in favour of AV10RPLseq.
 			new pquebrastr(context, remoteHandle, jContext ).execute(  ref AV12texto,  ref AV11retorno) ;
 			A4022mtipRPL = AV10RPLseq;
 			new pquebrastr(context, remoteHandle, jContext ).execute(  ref AV12texto,  ref AV11retorno) ;
@@ -260,7 +259,7 @@ public partial class pdralariole04 : GXWinProcedure
 			new pquebrastr(context, remoteHandle, jContext ).execute(  ref AV12texto,  ref AV11retorno) ;
 			A6201mtiPar6 = StringUtil.Trim( AV11retorno);
 			/* Using cursor P00JE25 */
-			pr_default.execute(23, new Object[] {A1491mtipcod, A1500mtipnome, A1628mtipcreicm, A1629mtipdebicm, A1630mtipcreipi, A1631mtipfornp, A1632mtipxvrab, A1633mtipxvrbx, A1634mtipdtalt, A1635mtipusr, A4019mtipcusto, A4020mtippar1, A4022mtipRPL, A4073mtipDestcod, A4962mtipCrePIS, A4963mtipCreCOFINS, A4964mtipPIS, A4965mtipCOFINS, A4966mtippar3, A4967mtippar4, A5665mtipEstoque, A5668mtipGCmovE, A5669mtipGCmovS, A5670mtipGCmovD, A5671mtipGCmov9, A5672mtipGCmov8, A5673mtipGCmovpar1, A5674mtipGCmovpar2, A5888mtipGCcc, A5895mtipGCtipo, A6199mtipTipi, A6200mtipPar5, A6201mtiPar6});
+			pr_default.execute(23, new Object[] {A1491mtipcod, A1500mtipnome, A1628mtipcreicm, A1629mtipdebicm, A1630mtipcreipi, A1631mtipfornp, A1632mtipxvrab, A1633mtipxvrbx, A1634mtipdtalt, A1635mtipusr, A4019mtipcusto, A4020mtippar1, A4021mtippar2, A4022mtipRPL, A4073mtipDestcod, A4962mtipCrePIS, A4963mtipCreCOFINS, A4964mtipPIS, A4965mtipCOFINS, A4966mtippar3, A4967mtippar4, A5665mtipEstoque, A5668mtipGCmovE, A5669mtipGCmovS, A5670mtipGCmovD, A5671mtipGCmov9, A5672mtipGCmov8, A5673mtipGCmovpar1, A5674mtipGCmovpar2, A5888mtipGCcc, A5895mtipGCtipo, A6199mtipTipi, A6200mtipPar5, A6201mtiPar6});
 			pr_default.close(23);
 			dsDefault.SmartCacheProvider.SetUpdated("mtip") ;
 			// Status 1 after the insert means it was rejected, for example on a duplicate key. The

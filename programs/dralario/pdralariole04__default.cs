@@ -551,6 +551,7 @@ namespace GeneXus.Programs {
             new Object[] {"@mtipusr",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@mtipcusto",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@mtippar1",SqlDbType.SmallInt,4,0} ,
+            new Object[] {"@mtippar2",SqlDbType.Decimal,15,4} ,
             new Object[] {"@mtipRPL",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@mtipDestcod",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@mtipCrePIS",SqlDbType.Char,0,0} ,
@@ -1912,7 +1913,7 @@ namespace GeneXus.Programs {
                ,                new CursorDef("P00JE22", "INSERT INTO [mdep]([destcod], [mdepcod], [mdepnome], [mdepdtalt], [mdepusr], [mdepAtivo], [mdepusrI], [mdepusrF], [mdepEmpB], [mdepRPL], [mdepView01], [mdepPar01], [mdepPar02], [mdepPar03], [mdepUsr1], [mdepUsr2], [mdepUsr3]) VALUES(@destcod, @mdepcod, @mdepnome, @mdepdtalt, @mdepusr, @mdepAtivo, @mdepusrI, @mdepusrF, @mdepEmpB, @mdepRPL, @mdepView01, @mdepPar01, @mdepPar02, @mdepPar03, @mdepUsr1, @mdepUsr2, @mdepUsr3)", GxErrorMask.GX_NOMASK,prmP00JE22)
                ,                new CursorDef("P00JE23", "SELECT [mtipcod], [mtipnome], [mtipcreicm], [mtipdebicm], [mtipcreipi], [mtipfornp], [mtipxvrab], [mtipxvrbx], [mtipdtalt], [mtipusr], [mtipcusto], [mtippar1], [mtippar2], [mtipRPL], [mtipDestcod], [mtipCrePIS], [mtipCreCOFINS], [mtipPIS], [mtipCOFINS], [mtippar3], [mtippar4], [mtipEstoque], [mtipGCmovE], [mtipGCmovS], [mtipGCmovD], [mtipGCmov9], [mtipGCmov8], [mtipGCmovpar1], [mtipGCmovpar2], [mtipGCcc], [mtipGCtipo], [mtipTipi], [mtipPar5], [mtiPar6] FROM [mtip] WITH (NOLOCK) WHERE [mtipcod] = @AV28mtipcod ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00JE23, 1, 0,true,true )
                ,                new CursorDef("P00JE24", "UPDATE [mtip] SET [mtipnome]=@mtipnome, [mtipcreicm]=@mtipcreicm, [mtipdebicm]=@mtipdebicm, [mtipcreipi]=@mtipcreipi, [mtipfornp]=@mtipfornp, [mtipxvrab]=@mtipxvrab, [mtipxvrbx]=@mtipxvrbx, [mtipdtalt]=@mtipdtalt, [mtipusr]=@mtipusr, [mtipcusto]=@mtipcusto, [mtippar1]=@mtippar1, [mtippar2]=@mtippar2, [mtipRPL]=@mtipRPL, [mtipDestcod]=@mtipDestcod, [mtipCrePIS]=@mtipCrePIS, [mtipCreCOFINS]=@mtipCreCOFINS, [mtipPIS]=@mtipPIS, [mtipCOFINS]=@mtipCOFINS, [mtippar3]=@mtippar3, [mtippar4]=@mtippar4, [mtipEstoque]=@mtipEstoque, [mtipGCmovE]=@mtipGCmovE, [mtipGCmovS]=@mtipGCmovS, [mtipGCmovD]=@mtipGCmovD, [mtipGCmov9]=@mtipGCmov9, [mtipGCmov8]=@mtipGCmov8, [mtipGCmovpar1]=@mtipGCmovpar1, [mtipGCmovpar2]=@mtipGCmovpar2, [mtipGCcc]=@mtipGCcc, [mtipGCtipo]=@mtipGCtipo, [mtipTipi]=@mtipTipi, [mtipPar5]=@mtipPar5, [mtiPar6]=@mtiPar6  WHERE [mtipcod] = @mtipcod", GxErrorMask.GX_NOMASK,prmP00JE24)
-               ,                new CursorDef("P00JE25", "INSERT INTO [mtip]([mtipcod], [mtipnome], [mtipcreicm], [mtipdebicm], [mtipcreipi], [mtipfornp], [mtipxvrab], [mtipxvrbx], [mtipdtalt], [mtipusr], [mtipcusto], [mtippar1], [mtipRPL], [mtipDestcod], [mtipCrePIS], [mtipCreCOFINS], [mtipPIS], [mtipCOFINS], [mtippar3], [mtippar4], [mtipEstoque], [mtipGCmovE], [mtipGCmovS], [mtipGCmovD], [mtipGCmov9], [mtipGCmov8], [mtipGCmovpar1], [mtipGCmovpar2], [mtipGCcc], [mtipGCtipo], [mtipTipi], [mtipPar5], [mtiPar6]) VALUES(@mtipcod, @mtipnome, @mtipcreicm, @mtipdebicm, @mtipcreipi, @mtipfornp, @mtipxvrab, @mtipxvrbx, @mtipdtalt, @mtipusr, @mtipcusto, @mtippar1, @mtipRPL, @mtipDestcod, @mtipCrePIS, @mtipCreCOFINS, @mtipPIS, @mtipCOFINS, @mtippar3, @mtippar4, @mtipEstoque, @mtipGCmovE, @mtipGCmovS, @mtipGCmovD, @mtipGCmov9, @mtipGCmov8, @mtipGCmovpar1, @mtipGCmovpar2, @mtipGCcc, @mtipGCtipo, @mtipTipi, @mtipPar5, @mtiPar6)", GxErrorMask.GX_NOMASK,prmP00JE25)
+               ,                new CursorDef("P00JE25", "INSERT INTO [mtip]([mtipcod], [mtipnome], [mtipcreicm], [mtipdebicm], [mtipcreipi], [mtipfornp], [mtipxvrab], [mtipxvrbx], [mtipdtalt], [mtipusr], [mtipcusto], [mtippar1], [mtippar2], [mtipRPL], [mtipDestcod], [mtipCrePIS], [mtipCreCOFINS], [mtipPIS], [mtipCOFINS], [mtippar3], [mtippar4], [mtipEstoque], [mtipGCmovE], [mtipGCmovS], [mtipGCmovD], [mtipGCmov9], [mtipGCmov8], [mtipGCmovpar1], [mtipGCmovpar2], [mtipGCcc], [mtipGCtipo], [mtipTipi], [mtipPar5], [mtiPar6]) VALUES(@mtipcod, @mtipnome, @mtipcreicm, @mtipdebicm, @mtipcreipi, @mtipfornp, @mtipxvrab, @mtipxvrbx, @mtipdtalt, @mtipusr, @mtipcusto, @mtippar1, @mtippar2, @mtipRPL, @mtipDestcod, @mtipCrePIS, @mtipCreCOFINS, @mtipPIS, @mtipCOFINS, @mtippar3, @mtippar4, @mtipEstoque, @mtipGCmovE, @mtipGCmovS, @mtipGCmovD, @mtipGCmov9, @mtipGCmov8, @mtipGCmovpar1, @mtipGCmovpar2, @mtipGCcc, @mtipGCtipo, @mtipTipi, @mtipPar5, @mtiPar6)", GxErrorMask.GX_NOMASK,prmP00JE25)
                ,                new CursorDef("P00JE26", "SELECT [fmcod], [fmDestcod], [fmdesc], [fmvalor], [fmhis], [fmpar1], [fmRPL], [fmdtalt], [fmusr], [fmNFitens] FROM [fmsg] WITH (NOLOCK) WHERE [fmDestcod] = @AV29fmDestcod and [fmcod] = @AV30fmcod ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00JE26, 1, 0,true,true )
                ,                new CursorDef("P00JE27", "UPDATE [fmsg] SET [fmdesc]=@fmdesc, [fmvalor]=@fmvalor, [fmhis]=@fmhis, [fmpar1]=@fmpar1, [fmRPL]=@fmRPL, [fmdtalt]=@fmdtalt, [fmusr]=@fmusr, [fmNFitens]=@fmNFitens  WHERE [fmDestcod] = @fmDestcod AND [fmcod] = @fmcod", GxErrorMask.GX_NOMASK,prmP00JE27)
                ,                new CursorDef("P00JE28", "INSERT INTO [fmsg]([fmDestcod], [fmcod], [fmdesc], [fmvalor], [fmhis], [fmpar1], [fmRPL], [fmdtalt], [fmusr], [fmNFitens]) VALUES(@fmDestcod, @fmcod, @fmdesc, @fmvalor, @fmhis, @fmpar1, @fmRPL, @fmdtalt, @fmusr, @fmNFitens)", GxErrorMask.GX_NOMASK,prmP00JE28)
@@ -3562,15 +3563,15 @@ namespace GeneXus.Programs {
                   stmt.SetParameter(10, (short)parms[9]);
                   stmt.SetParameter(11, (short)parms[10]);
                   stmt.SetParameter(12, (short)parms[11]);
-                  stmt.SetParameter(13, (short)parms[12]);
+                  stmt.SetParameter(13, (decimal)parms[12]);
                   stmt.SetParameter(14, (short)parms[13]);
-                  stmt.SetParameter(15, (string)parms[14]);
+                  stmt.SetParameter(15, (short)parms[14]);
                   stmt.SetParameter(16, (string)parms[15]);
-                  stmt.SetParameter(17, (decimal)parms[16]);
+                  stmt.SetParameter(17, (string)parms[16]);
                   stmt.SetParameter(18, (decimal)parms[17]);
                   stmt.SetParameter(19, (decimal)parms[18]);
                   stmt.SetParameter(20, (decimal)parms[19]);
-                  stmt.SetParameter(21, (string)parms[20]);
+                  stmt.SetParameter(21, (decimal)parms[20]);
                   stmt.SetParameter(22, (string)parms[21]);
                   stmt.SetParameter(23, (string)parms[22]);
                   stmt.SetParameter(24, (string)parms[23]);
@@ -3578,11 +3579,12 @@ namespace GeneXus.Programs {
                   stmt.SetParameter(26, (string)parms[25]);
                   stmt.SetParameter(27, (string)parms[26]);
                   stmt.SetParameter(28, (string)parms[27]);
-                  stmt.SetParameter(29, (short)parms[28]);
-                  stmt.SetParameter(30, (string)parms[29]);
+                  stmt.SetParameter(29, (string)parms[28]);
+                  stmt.SetParameter(30, (short)parms[29]);
                   stmt.SetParameter(31, (string)parms[30]);
-                  stmt.SetParameter(32, (short)parms[31]);
-                  stmt.SetParameter(33, (string)parms[32]);
+                  stmt.SetParameter(32, (string)parms[31]);
+                  stmt.SetParameter(33, (short)parms[32]);
+                  stmt.SetParameter(34, (string)parms[33]);
                   return;
                case 24 :
                   stmt.SetParameter(1, (short)parms[0]);
