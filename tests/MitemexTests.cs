@@ -515,5 +515,24 @@ namespace Tests
 				Assert.Equal(new[] { "Erro de Comunicação com a Balança..." }, s.Messages);
 			}
 		}
+
+		// prfatgerarec's single-return form books a down payment of 100.00 of invoice 77 with the
+		// off-line model 2 handed in: the entry stores the model and the model comes back.
+		[Fact]
+		public void ReceivableThroughTheReturnFormKeepsTheOffLineModel()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				int fatura = 77, dclicod = 1, rep = 0;
+				short destcod = 3, cc = 0, depto = 0, ok01 = 0, bco = 0, usr = 5, nrParc = 0, libera = 0, banco = 0, modelo = 2;
+				decimal zero = 0, vrdp1 = 100, percom = 0;
+				DateTime ven = new DateTime(2024, 5, 10), none = DateTime.MinValue;
+				string emidup = "", his = "", conta = "";
+				long cenrbco = 0;
+				Assert.Equal(2, new prfatgerarec(context, -1, Model()).executeUdp(ref fatura, ref destcod, ref dclicod, ref rep, ref zero, ref zero, ref zero, ref ven, ref vrdp1, ref none, ref zero, ref none, ref zero, ref none, ref zero, ref none, ref zero, ref none, ref zero, ref none, ref zero, ref none, ref zero, ref emidup, ref cc, ref depto, ref percom, ref ok01, ref his, ref bco, ref cenrbco, ref usr, ref nrParc, ref conta, ref libera, ref banco, ref none, ref modelo));
+				Assert.Equal("100/2", Screen.Scalar("SELECT rtitvrtit || '/' || rtitECFoffLine FROM rtit WHERE destcod = 3 AND rtitcod = 77"));
+			}
+		}
 	}
 }

@@ -206,7 +206,8 @@ namespace GeneXus.Programs {
 								 ref string aP33_contacontabil ,
 								 ref short aP34_LiberaDcliGrec ,
 								 ref short aP35_Banco9001_99 ,
-								 ref DateTime aP36_dtProxFatura )
+								 ref DateTime aP36_dtProxFatura ,
+								 ref short aP37_Modelo )
 		{
 			this.AV55fatura = aP0_fatura;
 			this.AV8destcod = aP1_destcod;
