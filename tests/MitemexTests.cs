@@ -534,5 +534,37 @@ namespace Tests
 				Assert.Equal("100/2", Screen.Scalar("SELECT rtitvrtit || '/' || rtitECFoffLine FROM rtit WHERE destcod = 3 AND rtitcod = 77"));
 			}
 		}
+		// The card-payment window wnordenorftef on order 123 of customer 5 (credit type 0, limit
+		// 1000; the store checks credit): the net total typed as 0 is filled by the credit check
+		// (pvecredito) from the order's 10.00, which the instalments and entry (10.00) match, so
+		// FINALIZAR does not refuse the sale as not matching its net total.
+		[Fact]
+		public void CardPaymentWindowComparesTheNetTotalTheCreditCheckFilled()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				OrderOfOneItem();
+				Screen.Sql("INSERT INTO mfam (mfamcod, mfamnome, mfamfator) VALUES (1, 'BEBIDAS', 1)");
+				Screen.Sql("UPDATE mpro SET mfamcod = 1");
+				Screen.Sql("UPDATE caped SET capmerEnt = 'S', dclicod = 5");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclitipocre, dclicredito) VALUES (5, 'MARIA', 0, 1000)");
+				Screen.Sql("UPDATE dest SET destCCred = 1");
+				short destcod = 3, usr = 5, caixa = 1, altven = 0, catrans = 101, estNeg = 1, gav = 0, refaz = 0, arred = 0, digCPF = 0, geraEnt = 0, tef = 0, vdExt = 0, processa = 0, plano = 0, vend2 = 0, cancelado = 0, ok01 = 0;
+				int capcod = 123, local = 1, dclicod = 1, caltabRP = 0, repp = 5, caixaPDV = 0;
+				decimal descto = 0, fatorPro = 0;
+				string usrnome = "", calser = "1";
+				s.Run(() => new wnordenorftef(context, -1, Model()).execute(ref destcod, ref capcod, ref usr, ref usrnome, ref caixa, ref local, ref descto, ref altven, ref catrans, ref calser, ref dclicod, ref caltabRP, ref estNeg, ref gav, ref refaz, ref arred, ref digCPF, ref geraEnt, ref repp, ref tef, ref vdExt, ref processa, ref plano, ref fatorPro, ref vend2, ref cancelado, ref caixaPDV, ref ok01), p =>
+				{
+					Assert.Equal(10m, Screen.Get<decimal>(p, "AV71ttdoc"));
+					Screen.Get<com.genexus.ui.GUIObjectDecimal>(p, "edtavCapttliq").setValue(0m);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_processar"));
+					Assert.Equal(10m, Screen.Get<decimal>(p, "AV49capttliq"));
+					if (!Screen.Get<bool>(p, "cleanedUp"))
+						p.cleanup();
+				});
+				Assert.DoesNotContain("Vr.das Parcelas + Vr.Entrada NÃO Confere com o TT.Liquido da Venda (F) !!!", s.Messages);
+			}
+		}
 	}
 }

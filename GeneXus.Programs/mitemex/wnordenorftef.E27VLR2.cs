@@ -52,8 +52,9 @@ namespace GeneXus.Programs
 				GXutil.msg( me( ), "Não é permitida venda com valor ZERO ou NEGATIVO para pagamento em cartão !!!" );
 				AV11Ok01 = 9;
 			}
-			// The document total and the liquid total must agree to the cent, otherwise the sale
-			// is blocked.
+			// The document total and the liquid total (as pvecredito left it) must agree to the
+			// cent, otherwise the sale is blocked.
+			AV84ttLiqI = (long)(NumberUtil.Val( StringUtil.Str( AV49capttliq*(decimal)(100), 10, 0), "."));
 			if ( AV83vrInt1 != AV84ttLiqI )
 			{
 				GXutil.msg( me( ), "Vr.das Parcelas + Vr.Entrada NÃO Confere com o TT.Liquido da Venda (F) !!!" );
