@@ -1108,6 +1108,28 @@ namespace Tests
 			}
 		}
 
+		// plfnfeimporta's single-return form books the note's header with the species handed in
+		// as its last argument (model 65 here, not the default 55) and hands that species back.
+		[Fact]
+		public void ImportReturnFormBooksTheSpeciesGiven()
+		{
+			using (Screen s = Open())
+			{
+				short demp = 1, cp = 1, proc09 = 0, nat = 0, simples = 0, trcont = 0;
+				string es = "E", serie = "1", nfeid = "", especie = "65";
+				int doc = 7702, forn = 77, cep = 0, tra = 0;
+				string[] t = new string[8];
+				decimal[] v = new decimal[24];
+				DateTime[] d = new DateTime[14];
+				d[0] = d[1] = new DateTime(2024, 3, 5);
+				string got = new plfnfeimporta(new GxContext(), -1, RegCtx).executeUdp(ref demp, ref es, ref doc, ref serie, ref forn, ref t[0], ref t[1], ref t[2], ref t[3], ref t[4], ref t[5], ref cep, ref t[6], ref t[7], ref d[0], ref d[1], ref cp,
+					ref v[0], ref v[1], ref v[2], ref v[3], ref v[4], ref v[5], ref v[6], ref v[7], ref v[8], ref v[9], ref v[10], ref v[11], ref v[12], ref v[13], ref v[14], ref v[15], ref v[16], ref v[17], ref v[18], ref v[19], ref v[20],
+					ref d[2], ref d[3], ref d[4], ref d[5], ref d[6], ref d[7], ref d[8], ref d[9], ref d[10], ref d[11], ref d[12], ref d[13], ref v[21], ref v[22], ref tra, ref proc09, ref nat, ref v[23], ref nfeid, ref simples, ref trcont, ref especie);
+				Assert.Equal("65", got);
+				Assert.Equal("65", Convert.ToString(Screen.Scalar("SELECT lfespecie FROM lflan WHERE lfES = 'E' AND lfdoc = 7702")).Trim());
+			}
+		}
+
 		// "Recuperar XML" of wlfnfeimportasel (wcbxnferecupera): the access key typed is confirmed;
 		// the screen writes the request file xml.txt in the current folder, starts RecuperarXML.exe
 		// with the key and waits until that program has removed the file. The program stands here

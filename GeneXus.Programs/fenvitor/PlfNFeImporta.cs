@@ -311,7 +311,8 @@ namespace GeneXus.Programs {
                                 ref decimal aP55_cbxVricmRet ,
                                 ref string aP56_cbxNFeID ,
                                 ref short aP57_dempSimples ,
-                                ref short aP58_lfTRcont09 )
+                                ref short aP58_lfTRcont09 ,
+                                ref string aP59_lfespecie )
       {
          this.AV81dempcod = aP0_dempcod;
          this.AV82lfES = aP1_lfES;
