@@ -913,6 +913,37 @@ namespace Tests
 				Assert.Equal(1L, Convert.ToInt64(Screen.Scalar("SELECT COUNT(*) FROM auditoria WHERE taTab = 'LFLAN' AND taDoc = 700 AND taModo = 1 AND taVrOld = 200")));
 			}
 		}
+		// tlflan: a total typed on an item line whose quantity is zero leaves the unit value as it
+		// was (no division by the zero quantity); the quantity check reports the zero.
+		[Fact]
+		public void EntryWindowTakesATotalTypedOnALineOfZeroQuantity()
+		{
+			using (Screen s = Open())
+			{
+				EntryRows(1102);
+				Sql("INSERT INTO mtip (mtipcod, mtipEstoque) VALUES ('M', 'S')");
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, focod, lfvrcont, lfUF, lfespecie, lfdtemi, lfdtcon, lfGClote, lfSit) VALUES (1, 'E', 705, '1', 77, 1102, 200, 'PR', '01', @p0, @p0, 0, 0)", new DateTime(2024, 3, 1));
+				Sql("INSERT INTO lflanPro (dempcod, lfES, lfdoc, lfserie, lfclifor, lfProSeqItem, lfProduto, lfProNome, mtipcod, lfProNat, lfProQtde, lfProPrtot, lfProPrLiq, lfProCt, lfProSit) VALUES (1, 'E', 705, '1', 77, 1, 'P001', 'PRODUTO UM', 'M', 1102, 2, 250, 125, '000', 0)");
+				GxContext context = Login();
+				short demp = 1, focod = 1102, simples = 0; string es = "E", serie = "1", sic = "C", uf = "PR"; long doc = 705; int clifor = 77;
+				GeneXus.Utils.IGxCollection ecfs = new GeneXus.Utils.GxObjectCollection(context, "SDT_ECF.SDT_ECFItem", "", "SdtSDT_ECF_SDT_ECFItem", "GeneXus.Programs");
+				decimal unit = -1;
+				s.Run(() => new tlflan(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref demp, ref es, ref doc, ref serie, ref clifor, ref focod, ref simples, ref sic, ref uf, ref ecfs), p =>
+				{
+					com.genexus.ui.GXSubfileTRN grid = Screen.Get<com.genexus.ui.GXSubfileTRN>(p, "subGridelement1");
+					Screen.Set(grid, "current", 0);
+					subtlflan77 line = (subtlflan77)grid.getElementAt(0);
+					line.setlfProQtde(0);
+					line.setlfProPrtot(300);
+					p.focusEventDispatch(grid.getColumn(6));
+					p.focusEventDispatch(grid.getColumn(5));
+					unit = ((subtlflan77)grid.getElementAt(0)).getlfProPrLiq();
+					p.cleanup();
+				});
+				Assert.Equal(125m, unit);
+				Assert.Contains("Favor Informar Qtde !!!", s.Messages);
+			}
+		}
 		// "Digitar" (F2) of the main window: wlflan, for company 1 (looked up as typed), book "E"
 		// and March 2024, opens wlflannotas with the book's entry of the period (not the one of
 		// February); its "Lanctos" opens that entry in tlflan, its item in the grid.

@@ -522,12 +522,12 @@ namespace GeneXus.Programs
 				subGridelement1.refreshLineValue((int)(subGridelement1.getSelectedElement()));
 				subGridelement1.repaint();
 			}
-			if ( ( O4176lfProPrtot != A4176lfProPrtot ) || ( O4175lfProQtde != A4175lfProQtde ) )
+			if ( ( ( O4176lfProPrtot != A4176lfProPrtot ) || ( O4175lfProQtde != A4175lfProQtde ) ) && ( A4175lfProQtde != System.Convert.ToDecimal(0) ) )
 			{
 				// Unit price is the line total divided by quantity, truncated (not rounded) to 3
 				// decimals, e.g. 10.00 / 3 = 3.333. It is recomputed only when total or quantity
-				// changed since the old values were taken. A zero quantity here divides by zero,
-				// since this division runs before the quantity and total checks.
+				// changed since the old values were taken, and not for a zero quantity, which the
+				// quantity check reports.
 				A6299lfProPrLiq = NumberUtil.Trunc( A4176lfProPrtot/ (decimal)(A4175lfProQtde), 3);
 			}
 			if ( ! subGridelement1.isLoading() )
