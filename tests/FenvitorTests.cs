@@ -431,6 +431,25 @@ namespace Tests
 			}
 		}
 
+		// The 0200 record of each product of the month's items carries that product's own barcode
+		// (lfProEAN), none for a product without one, not the one of a product read before it.
+		[Fact]
+		public void Each0200RecordCarriesItsProductsBarcode()
+		{
+			using (Screen s = Open())
+			{
+				Sql("UPDATE demp SET dempnome = 'MATRIZ', dempcgc = 12345678000195, dempinscest = '123', dcepcod = 1, dempINDPERFIL = 'A' WHERE dempcod = 1");
+				Sql("INSERT INTO dest (destcod, destnome, destSIC) VALUES (1, 'MATRIZ', 'S')");
+				Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (1, 3550308, 'SP')");
+				Sql("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('MSPEDFISCAL', 1)");
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtcon, lfespecie, lfSit) VALUES (1, 'E', 10, '1', 5, @p0, '55', 0)", new DateTime(2024, 3, 5));
+				Sql("INSERT INTO lflanPro (dempcod, lfES, lfdoc, lfserie, lfclifor, lfProSeqItem, lfProduto, lfProNome, lfProEAN, lfProUM, lfProQtde, lfProPrtot, lfProCt, lfProNat, lfProMtipoEstoque) VALUES (1, 'E', 10, '1', 5, 1, 'GAS01', 'GASOLINA', '7891111111111', 'LT', 10, 60, '060', 1102, 'M'), (1, 'E', 10, '1', 5, 2, 'OLEO', 'OLEO 1L', '7892222222222', 'UN', 1, 30, '000', 1102, 'M'), (1, 'E', 10, '1', 5, 3, 'VELA', 'VELA', '', 'UN', 1, 9, '000', 1102, 'M')");
+				string[] lines = SpedFiscal(s);
+				Assert.Equal(new[] { "|0200|GAS01|GASOLINA|7891111111111", "|0200|OLEO|OLEO 1L|7892222222222", "|0200|VELA|VELA|" },
+					Array.ConvertAll(Array.FindAll(lines, l => l.StartsWith("|0200|")), l => string.Join("|", l.Split('|'), 0, 5)));
+			}
+		}
+
 		// Profile B: the day's model 02 notes go in C300 by day (its reference ddmmyyyy), the
 		// cancelled one (lfSit 9) under it in C310, then the day's items summed by tax code, fiscal
 		// code and rate in C320 and by product in C321; the next day's item is under its own C300.

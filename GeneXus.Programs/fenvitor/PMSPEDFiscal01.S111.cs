@@ -168,6 +168,9 @@ namespace GeneXus.Programs
 				{
 					A3503txnome = AV293lfpronome;
 				}
+				// A new row starts with no barcode, so a product without one does not take the
+				// barcode of the row handled before it.
+				A4237txpar1 = "";
 				if ( StringUtil.StrCmp(StringUtil.Trim( AV294lfproEAN), "") != 0 )
 				{
 					A4237txpar1 = AV294lfproEAN;
