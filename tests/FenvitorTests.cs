@@ -932,6 +932,32 @@ namespace Tests
 				Assert.Equal(1L, Convert.ToInt64(Screen.Scalar("SELECT COUNT(*) FROM auditoria WHERE taTab = 'LFLAN' AND taDoc = 700 AND taModo = 1 AND taVrOld = 200")));
 			}
 		}
+		// tlflan: an entry whose history code is not registered (gcH) is not saved, though its
+		// state is; the window says so and the value stays.
+		[Fact]
+		public void EntryWindowRefusesAnEntryWithAnUnknownHistory()
+		{
+			using (Screen s = Open())
+			{
+				EntryRows(1102);
+				Sql("INSERT INTO mtip (mtipcod, mtipEstoque) VALUES ('M', 'S')");
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, focod, lfvrcont, lfUF, lfespecie, lfCodHis, lfdtemi, lfdtcon, lfGClote, lfSit) VALUES (1, 'E', 706, '1', 77, 1102, 200, 'PR', '01', 9, @p0, @p0, 0, 0)", new DateTime(2024, 3, 1));
+				Sql("INSERT INTO lflanPro (dempcod, lfES, lfdoc, lfserie, lfclifor, lfProSeqItem, lfProduto, lfProNome, mtipcod, lfProNat, lfProQtde, lfProPrtot, lfProCt, lfProSit, lfProBicm, lfProIcm, lfproICMvr) VALUES (1, 'E', 706, '1', 77, 1, 'P001', 'PRODUTO UM', 'M', 1102, 2, 250, '000', 0, 250, 18, 45)");
+				GxContext context = Login();
+				short demp = 1, focod = 1102, simples = 0; string es = "E", serie = "1", sic = "C", uf = "PR"; long doc = 706; int clifor = 77;
+				GeneXus.Utils.IGxCollection ecfs = new GeneXus.Utils.GxObjectCollection(context, "SDT_ECF.SDT_ECFItem", "", "SdtSDT_ECF_SDT_ECFItem", "GeneXus.Programs");
+				s.Run(() => new tlflan(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref demp, ref es, ref doc, ref serie, ref clifor, ref focod, ref simples, ref sic, ref uf, ref ecfs), p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectDecimal>(p, "edtlfvrcont").setValue(250m);
+					p.DispatchLostFocus(Screen.Get<com.genexus.ui.GUIObject>(p, "edtlfvrcont"));
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Contains("Histórico Não Cadastrado!", s.Messages);
+				Assert.DoesNotContain("UF Não Cadastrada!", s.Messages);
+				Assert.Equal(200m, Convert.ToDecimal(Screen.Scalar("SELECT lfvrcont FROM lflan WHERE lfdoc = 706")));
+			}
+		}
 		// tlflan: a total typed on an item line whose quantity is zero leaves the unit value as it
 		// was (no division by the zero quantity); the quantity check reports the zero.
 		[Fact]
