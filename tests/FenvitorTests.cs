@@ -1086,6 +1086,30 @@ namespace Tests
 				Assert.Equal("C1", cofins);
 			}
 		}
+		// tlflaniss: a company with a PIS table and no COFINS table gives the blank item line its
+		// PIS table and no COFINS table; the COFINS default never comes from the PIS table.
+		[Fact]
+		public void IssWindowNewItemLineTakesNoPisTableAsItsCofinsTable()
+		{
+			using (Screen s = Open())
+			{
+				EntryRows(5933);
+				Sql("UPDATE demp SET dempTabPIS = 'P1', dempTabCOFINS = '' WHERE dempcod = 1");
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, focod, lfvrcont, lfUF, lfespecie, lfISSaliquota, lfdtemi, lfdtcon, lfGClote, lfSit) VALUES (1, 'I', 705, '1', 77, 5933, 100, 'PR', '01', 0, @p0, @p0, 0, 0)", new DateTime(2024, 3, 1));
+				GxContext context = Login();
+				short demp = 1, focod = 5933, simples = 0; string es = "I", serie = "1", sic = "C", uf = "PR"; long doc = 705; int clifor = 77;
+				string pis = null, cofins = null;
+				s.Run(() => new tlflaniss(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref demp, ref es, ref doc, ref serie, ref clifor, ref focod, ref simples, ref sic, ref uf), p =>
+				{
+					subtlflaniss99 line = (subtlflaniss99)Screen.Get<com.genexus.ui.GXSubfileTRN>(p, "subGridelement1").elements().nextElement();
+					pis = line.getlfProTabPIS().Trim();
+					cofins = line.getlfProTabCOFINS().Trim();
+					p.cleanup();
+				});
+				Assert.Equal("P1", pis);
+				Assert.Equal("", cofins);
+			}
+		}
 		// tlflaniss: an entry whose history code is not registered (gcH) is not saved, though its
 		// state is; the window says so and the row stays.
 		[Fact]
