@@ -432,7 +432,8 @@ namespace Tests
 		}
 
 		// The 0200 record of each product of the month's items carries that product's own barcode
-		// (lfProEAN), none for a product without one, not the one of a product read before it.
+		// (lfProEAN), none for a product without one, not the one of a product read before it; only
+		// the fuel with an ANP code gets a 0206 record.
 		[Fact]
 		public void Each0200RecordCarriesItsProductsBarcode()
 		{
@@ -443,10 +444,11 @@ namespace Tests
 				Sql("INSERT INTO dcep (dcepcod, dcepIBGE, dufcod) VALUES (1, 3550308, 'SP')");
 				Sql("INSERT INTO GOBJS (gobjCod, gobjmodo) VALUES ('MSPEDFISCAL', 1)");
 				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, lfdtcon, lfespecie, lfSit) VALUES (1, 'E', 10, '1', 5, @p0, '55', 0)", new DateTime(2024, 3, 5));
-				Sql("INSERT INTO lflanPro (dempcod, lfES, lfdoc, lfserie, lfclifor, lfProSeqItem, lfProduto, lfProNome, lfProEAN, lfProUM, lfProQtde, lfProPrtot, lfProCt, lfProNat, lfProMtipoEstoque) VALUES (1, 'E', 10, '1', 5, 1, 'GAS01', 'GASOLINA', '7891111111111', 'LT', 10, 60, '060', 1102, 'M'), (1, 'E', 10, '1', 5, 2, 'OLEO', 'OLEO 1L', '7892222222222', 'UN', 1, 30, '000', 1102, 'M'), (1, 'E', 10, '1', 5, 3, 'VELA', 'VELA', '', 'UN', 1, 9, '000', 1102, 'M')");
+				Sql("INSERT INTO lflanPro (dempcod, lfES, lfdoc, lfserie, lfclifor, lfProSeqItem, lfProduto, lfProNome, lfProEAN, lfProUM, lfProQtde, lfProPrtot, lfProCt, lfProNat, lfProMtipoEstoque, lfPropar80) VALUES (1, 'E', 10, '1', 5, 1, 'GAS01', 'GASOLINA', '7891111111111', 'LT', 10, 60, '060', 1102, 'M', 320102001), (1, 'E', 10, '1', 5, 2, 'OLEO', 'OLEO 1L', '7892222222222', 'UN', 1, 30, '000', 1102, 'M', 0), (1, 'E', 10, '1', 5, 3, 'VELA', 'VELA', '', 'UN', 1, 9, '000', 1102, 'M', 0)");
 				string[] lines = SpedFiscal(s);
 				Assert.Equal(new[] { "|0200|GAS01|GASOLINA|7891111111111", "|0200|OLEO|OLEO 1L|7892222222222", "|0200|VELA|VELA|" },
 					Array.ConvertAll(Array.FindAll(lines, l => l.StartsWith("|0200|")), l => string.Join("|", l.Split('|'), 0, 5)));
+				Assert.Equal(new[] { "|0206|320102001|" }, Array.FindAll(lines, l => l.StartsWith("|0206|")));
 			}
 		}
 

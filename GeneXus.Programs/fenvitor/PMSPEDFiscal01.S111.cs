@@ -164,13 +164,20 @@ namespace GeneXus.Programs
 				// cursor above matches on all four key fields.
 				A3502txref = "";
 				A5985txref2 = 0;
+				// A new row starts with no name, barcode, unit, item type, NCM, genre, ANP code or
+				// CEST, so a product without one does not take that of the row handled before it.
+				A3503txnome = "";
+				A4237txpar1 = "";
+				A4238txpar2 = "";
+				A4239txpar3 = "";
+				A4240txpar4 = "";
+				A4241txpar5 = "";
+				A4232txVr6 = 0;
+				A7733txNomeProduto = "";
 				if ( StringUtil.StrCmp(StringUtil.Trim( AV293lfpronome), "") != 0 )
 				{
 					A3503txnome = AV293lfpronome;
 				}
-				// A new row starts with no barcode, so a product without one does not take the
-				// barcode of the row handled before it.
-				A4237txpar1 = "";
 				if ( StringUtil.StrCmp(StringUtil.Trim( AV294lfproEAN), "") != 0 )
 				{
 					A4237txpar1 = AV294lfproEAN;
