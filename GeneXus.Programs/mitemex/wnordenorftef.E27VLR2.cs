@@ -30,7 +30,6 @@ namespace GeneXus.Programs
 			// 123.456 becomes Str(12345.6,10,0) = "12346", so 12346 is compared with the liquid
 			// total in cents.
 			AV83vrInt1 = (long)(NumberUtil.Val( StringUtil.Str( AV71ttdoc*(decimal)(100), 10, 0), "."));
-			AV84ttLiqI = (long)(NumberUtil.Val( StringUtil.Str( AV49capttliq*(decimal)(100), 10, 0), "."));
 			// pvecredito may rewrite the customer, liquid total, document type, first instalment
 			// date, instalment count and capcod, so the screen is refreshed from these before the
 			// later checks use them.
