@@ -135,9 +135,9 @@ namespace GeneXus.Programs {
          cleanup();
          return;
       }
-      // Only days above 31 are reduced here: to 30 for April, June, September and November,
-      // otherwise to 31. A day from 29 to 31 passes through this step unchanged.
-      if ( AV20Dia > 31 )
+      // Only days above 30 are reduced here: to 30 for April, June, September and November,
+      // otherwise to 31. A day of 29 or 30 passes through this step unchanged.
+      if ( AV20Dia > 30 )
       {
          AV20Dia = 31;
          if ( ( AV21Mes == 4 ) || ( AV21Mes == 6 ) || ( AV21Mes == 9 ) || ( AV21Mes == 11 ) )
