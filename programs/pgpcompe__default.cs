@@ -8,10 +8,10 @@ namespace GeneXus.Programs {
    /// Cursor definitions of pgpcompe (the price of a sale at the pump): the document type's
    /// promotion, bonus factor and price-policy flag (rdoc), the client's route client, bonus and
    /// fee (dcli), the product's prices (mpro), the order's items with their order, client, product
-   /// and group (capedP, caped, dcli, mpro, mgr) and their repricing, the nozzle's price, factor and
-   /// rounding (gpBico), the tank's price (gpTan), the fiscal printer (ECF), the competitor price
-   /// of the fuelling (PelmeFen) and the price agreements (gpPolP) of the client and of the
-   /// product for every client (client 0).
+   /// and group (capedP, caped, dcli, mpro, mgr) and their repricing, the nozzle's price, factor,
+   /// rounding and tank (gpBico), the tank's price (gpTan), the fiscal printer (ECF), the
+   /// competitor price of the fuelling (PelmeFen) and the price agreements (gpPolP) of the client
+   /// and of the product for every client (client 0).
    /// </summary>
    public class pgpcompe__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -116,7 +116,7 @@ namespace GeneXus.Programs {
                ,new CursorDef("P005D6", "SELECT T5.[mgrcod], T1.[capSeqECF], T1.[capcod], T1.[destcod], T2.[capdoctipo], T3.[dclirotaSeq], T2.[dclicod], T1.[mprocod], T1.[capBico], T1.[capprliq], T1.[capprtab], T1.[capprTot], T4.[mproIAT], T4.[mproprven], T4.[mproprcus], T1.[capqtped], T4.[mumcod], T5.[mgrfator], T1.[capSEQitem] FROM (((([capedP] T1 WITH (UPDLOCK) INNER JOIN [caped] T2 WITH (UPDLOCK) ON T2.[destcod] = T1.[destcod] AND T2.[capcod] = T1.[capcod]) LEFT JOIN [dcli] T3 WITH (NOLOCK) ON T3.[dclicod] = T2.[dclicod]) INNER JOIN [mpro] T4 WITH (NOLOCK) ON T4.[mprocod] = T1.[mprocod]) LEFT JOIN [mgr] T5 WITH (NOLOCK) ON T5.[mgrcod] = T4.[mgrcod]) WHERE T1.[destcod] = @AV11destcod and T1.[capcod] = @AV8pedido ORDER BY T1.[destcod], T1.[capcod], T1.[capSEQitem] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005D6,1,GxCacheFrequency.OFF ,false,false )
                ,new CursorDef("P005D7", "UPDATE [caped] SET [capdoctipo]=@capdoctipo  WHERE [destcod] = @destcod AND [capcod] = @capcod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP005D7)
                ,new CursorDef("P005D8", "UPDATE [capedP] SET [capprliq]=@capprliq, [capprtab]=@capprtab, [capprTot]=@capprTot, [capqtped]=@capqtped  WHERE [destcod] = @destcod AND [capcod] = @capcod AND [capSEQitem] = @capSEQitem AND [mprocod] = @mprocod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP005D8)
-               ,new CursorDef("P005D9", "SELECT TOP 1 [mprocod], [destcod], [gpBico], [gpBfatorB], [gpBprven], [gpBvTot] FROM [gpBico] WITH (NOLOCK) WHERE [destcod] = @AV11destcod and [gpBico] = @AV30Bico ORDER BY [destcod], [gpBico] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005D9,1,GxCacheFrequency.OFF ,false,true )
+               ,new CursorDef("P005D9", "SELECT TOP 1 [mprocod], [destcod], [gpBico], [gpBfatorB], [gpBprven], [gpBvTot], [gpTan] FROM [gpBico] WITH (NOLOCK) WHERE [destcod] = @AV11destcod and [gpBico] = @AV30Bico ORDER BY [destcod], [gpBico] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005D9,1,GxCacheFrequency.OFF ,false,true )
                ,new CursorDef("P005D10", "SELECT TOP 1 [mprocod], [gpTdestcod], [gpTan], [gpTprven] FROM [gpTan] WITH (NOLOCK) WHERE [gpTdestcod] = @A1destcod and [gpTan] = @A1359gpTan and [mprocod] = @A474mprocod ORDER BY [gpTdestcod], [gpTan] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005D10,1,GxCacheFrequency.OFF ,false,true )
                ,new CursorDef("P005D11", "SELECT [ECFNrSerie], [ECFModelo], [ECFpar7], [ECFdestcod], [ECFSeq] FROM [ECF] WITH (NOLOCK) WHERE [ECFNrSerie] = @AV86ECFNrSerie ORDER BY [ECFdestcod], [ECFSeq] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005D11,100,GxCacheFrequency.OFF ,false,false )
                ,new CursorDef("P005D12", "SELECT TOP 1 [gpBico], [gpCOMped], [gpCOMdestcod], [gpCOMprL] FROM [PelmeFen] WITH (NOLOCK) WHERE [gpCOMdestcod] = @AV11destcod and [gpCOMped] = @AV8pedido and [gpBico] = @AV30Bico ORDER BY [gpCOMdestcod], [gpCOMped] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005D12,1,GxCacheFrequency.OFF ,false,true )
@@ -181,6 +181,7 @@ namespace GeneXus.Programs {
                   ((decimal[]) buf[3])[0] = rslt.getDecimal(4);
                   ((decimal[]) buf[4])[0] = rslt.getDecimal(5);
                   ((short[]) buf[5])[0] = rslt.getShort(6);
+                  ((short[]) buf[6])[0] = rslt.getShort(7);
                   return;
                case 8 :
                   ((String[]) buf[0])[0] = rslt.getString(1, 15);

@@ -566,5 +566,30 @@ namespace Tests
 				Assert.DoesNotContain("Vr.das Parcelas + Vr.Entrada NÃO Confere com o TT.Liquido da Venda (F) !!!", s.Messages);
 			}
 		}
+
+		// pgpcompe prices a fuelling at a nozzle without a price (gpBprven 0) by the price of the
+		// nozzle's tank (gpTan 1 of the nozzle's row) for the same product.
+		[Fact]
+		public void FuellingAtANozzleWithoutAPriceIsPricedByItsTank()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Screen.Sql("INSERT INTO rdoc (rdoctipo, rdocPpro01, rdocFatorB, rdocPolPrecos) VALUES ('DIN', 0, 0, 0)");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome, dclirotaSeq, dclibonus, dcliTxAdm) VALUES (50, 'TRANSPORTADORA', 0, 0, 0)");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mproprven, mproprcus, mumcod, mproIAT) VALUES ('GAS', 'GASOLINA', 6.199, 5.1, 'LT', 0)");
+				Screen.Sql("INSERT INTO gpBico (destcod, gpBico, mprocod, gpBprven, gpBfatorB, gpBvTot, gpTan) VALUES (1, 3, 'GAS', 0, 1, 0, 1)");
+				Screen.Sql("INSERT INTO gpTan (gpTdestcod, gpTan, mprocod, gpTprven) VALUES (1, 1, 'GAS', 6.099)");
+				short destcod = 1, bico = 3, pdv09 = 0, flag09 = 0;
+				int pedido = 0, dclicod = 50;
+				decimal ttliq = 0, bonus = 0, fator = 0, qtped = 10, prLiq = 0, prTab = 0;
+				long ecfIAT = 0;
+				string doctipo = "DIN", mprocod = "GAS", serie = "";
+				new pgpcompe(context, -1, Model()).execute(ref destcod, ref pedido, ref dclicod, ref ttliq, ref doctipo, ref bonus, ref fator, ref ecfIAT, ref bico, ref mprocod, ref qtped, ref prLiq, ref prTab, ref pdv09, ref serie, ref flag09);
+				Assert.Equal(6.099m, prLiq);
+				Assert.Equal(60.99m, ttliq);
+			}
+		}
+
 	}
 }

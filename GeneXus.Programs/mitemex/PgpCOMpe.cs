@@ -684,6 +684,7 @@ public partial class pgpcompe : GeneXus.Windows.GXWinProcedure
             A3097gpBfatorB = P005D9_A3097gpBfatorB[0];
             A2315gpBprven = P005D9_A2315gpBprven[0];
             A2216gpBvTot = P005D9_A2216gpBvTot[0];
+            A1359gpTan = P005D9_A1359gpTan[0];
             AV38fatorBico = A3097gpBfatorB;
             AV39prBase = A2315gpBprven;
             // A zero nozzle price falls back to the tank price for the same station and product.
@@ -1002,6 +1003,7 @@ public partial class pgpcompe : GeneXus.Windows.GXWinProcedure
          P005D9_A3097gpBfatorB = new decimal[1] ;
          P005D9_A2315gpBprven = new decimal[1] ;
          P005D9_A2216gpBvTot = new short[1] ;
+         P005D9_A1359gpTan = new short[1] ;
          P005D10_A474mprocod = new string[] {""} ;
          P005D10_A4596gpTdestcod = new short[1] ;
          P005D10_A1359gpTan = new short[1] ;
@@ -1058,7 +1060,7 @@ public partial class pgpcompe : GeneXus.Windows.GXWinProcedure
                , new Object[] {
                }
                , new Object[] {
-               P005D9_A474mprocod, P005D9_A1destcod, P005D9_A2292gpBico, P005D9_A3097gpBfatorB, P005D9_A2315gpBprven, P005D9_A2216gpBvTot
+               P005D9_A474mprocod, P005D9_A1destcod, P005D9_A2292gpBico, P005D9_A3097gpBfatorB, P005D9_A2315gpBprven, P005D9_A2216gpBvTot, P005D9_A1359gpTan
                }
                , new Object[] {
                P005D10_A474mprocod, P005D10_A4596gpTdestcod, P005D10_A1359gpTan, P005D10_A3155gpTprven
@@ -1237,6 +1239,7 @@ public partial class pgpcompe : GeneXus.Windows.GXWinProcedure
       private decimal[] P005D9_A3097gpBfatorB ;
       private decimal[] P005D9_A2315gpBprven ;
       private short[] P005D9_A2216gpBvTot ;
+      private short[] P005D9_A1359gpTan ;
       private string[] P005D10_A474mprocod ;
       private short[] P005D10_A4596gpTdestcod ;
       private short[] P005D10_A1359gpTan ;
