@@ -591,5 +591,21 @@ namespace Tests
 			}
 		}
 
+		// pflote's single-return form opens the lot with the plate handed in and returns it.
+		[Fact]
+		public void LotThroughTheReturnFormTakesThePlateGiven()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				short destcod = 1, sis09 = 1, usr = 7;
+				int nota = 15, pedido = 0, clifor = 0;
+				string nome = "JOAO", placa = "ABC1234";
+				DateTime date = new DateTime(2026, 12, 13), srv = date;
+				Assert.Equal("ABC1234", new pflote(context, -1, Model()).executeUdp(ref destcod, ref nota, ref pedido, ref nome, ref date, ref srv, ref sis09, ref usr, ref clifor, ref placa));
+				Assert.Equal("ABC1234", Screen.Scalar("SELECT fLplaca FROM flote WHERE flcod = 15"));
+			}
+		}
+
 	}
 }

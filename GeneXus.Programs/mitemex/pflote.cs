@@ -90,7 +90,8 @@ namespace GeneXus.Programs {
                                 ref DateTime aP5_datasrvH ,
                                 ref short aP6_sis09 ,
                                 ref short aP7_usr ,
-                                ref int aP8_clifor )
+                                ref int aP8_clifor ,
+                                ref string aP9_placa )
       {
          this.AV8destcod = aP0_destcod;
          this.AV9nota = aP1_nota;
