@@ -607,5 +607,17 @@ namespace Tests
 			}
 		}
 
+		// ptrocastr's single-return form replaces each match with the replacement handed in.
+		[Fact]
+		public void TextThroughTheReturnFormTakesTheReplacementGiven()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				string his = "A;B;C", origem = ";", troca = "-";
+				Assert.Equal("-", new ptrocastr(context, -1, Model()).executeUdp(ref his, ref origem, ref troca));
+				Assert.Equal("A-B-C", his);
+			}
+		}
 	}
 }

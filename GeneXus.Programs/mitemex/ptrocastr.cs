@@ -77,16 +77,17 @@ namespace GeneXus.Programs {
 		/// through aP0_His500.
 		/// </summary>
 		public string executeUdp( ref string aP0_His500 ,
-					  ref string aP1_origem )
+					  ref string aP1_origem ,
+					  ref string aP2_troca )
 		{
 			AV9His500 = aP0_His500;
 			AV17origem = aP1_origem;
-			AV18troca = this.aP2_troca;
+			AV18troca = aP2_troca;
 			initialize();
 			executePrivate();
 			aP0_His500=this.AV9His500;
 			aP1_origem=this.AV17origem;
-			this.aP2_troca=this.AV18troca;
+			aP2_troca=this.AV18troca;
 			return AV18troca ;
 		}
 
