@@ -72,6 +72,33 @@ namespace Tests
 			}
 		}
 
+		// With the fiscal printer on (PAF flag 9, model 4, its stand-in), an expense typed in the
+		// entries window goes out as a withdrawal (sangria) and pecfgeramlf books it in the fiscal
+		// books as an "O" entry of its amount, negative as a withdrawal.
+		[Fact]
+		public void AWithdrawalThroughTheFiscalPrinterIsBookedWithItsAmount()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				User(context, 5, "", "GPLANP");
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destImpFis, destVP101) VALUES (1, 'POSTO', 4, 1)");
+				Screen.Sql("INSERT INTO gobj (gobjCod, gobjmodo) VALUES ('P-ECFLOCAL', 1)");
+				Screen.Sql("INSERT INTO catrans (catrans, catnome) VALUES (300, 'LANCHES')");
+				Screen.Sql("INSERT INTO gpLan (destcod, gpLnrCx, gpLpdv, gpLdrep, gpLfech, gpLobs, gpLRecOres, gpLPagOres, gpLRecOhis, gpLPagOhis) VALUES (1, 44, 1, 4, 'N', '', 0, 0, '', '')");
+				short destcod = 1, usr2 = 5, pdv = 1, div = 0;
+				int rep = 4, caixa = 44;
+				s.Run(() => new wgpcomlan(context, -1, new ModelContext(typeof(wgpcomlan))).execute(ref destcod, ref rep, ref caixa, ref usr2, ref pdv, ref div), p =>
+				{
+					Screen.Get<GUIObject>(p, "edtavCatrans").setValue((short)300);
+					Screen.Get<GUIObject>(p, "edtavOutrasd").setValue(50m);
+					p.DispatchAction(Screen.Get<object>(p, "bttBtn_enter1"));
+					p.cleanup();
+				});
+				Assert.Equal(-50m, Number("SELECT lfvrcont FROM lflan WHERE lfES = 'O'"));
+			}
+		}
+
 		// pgpcomlan stores the expense line (gpLanD) with the date and time it was changed.
 		[Fact]
 		public void AnExpenseLineKeepsTheDateItWasPosted()

@@ -872,11 +872,11 @@ public class wgpcomlan : com.genexus.ui.GXWorkpanel
 			if ( AV32erroECF09 == 0 )
 			{
 				// After a successful withdrawal the amount is made negative, for example 50.00
-				// becomes -50.00. The pecfgeramlf call below is passed 0.01, not this amount.
+				// becomes -50.00, and the pecfgeramlf call below is passed this amount.
 				AV33vrLan = (decimal)(AV33vrLan*-1) ;
 				GXt_char17 = "O" ;
 				GXt_int7 = 0;
-				GXt_decimal14 = 0.01m;
+				GXt_decimal14 = AV33vrLan;
 				GXt_int13 = 6;
 				GXt_int12 = 0;
 				GXt_int18 = 0;
