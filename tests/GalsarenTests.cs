@@ -193,6 +193,26 @@ namespace Tests
 			}
 		}
 
+		// The cheque deposit submitted to run in the background (pcclanch.executeSubmit) on a
+		// database without the account book: the run fails, its error goes to the event log
+		// (standard error here) and the program goes on.
+		[Fact]
+		public void SubmittedChequeDepositThatFailsIsLoggedAndTheProgramGoesOn()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("DROP TABLE cclan");
+				short bco = 237, recon2 = 0, usr = 7;
+				int con = 12345, doc = 4711;
+				DateTime dtlan = new DateTime(2024, 3, 5), dtrecon = new DateTime(2024, 3, 9);
+				string his = "DEPOSITO CHEQUE 4711";
+				decimal vr = 20.25m;
+				string text = Screen.ErrorLogOf(() => new pcclanch(context).executeSubmit(ref bco, ref con, ref doc, ref dtlan, ref his, ref recon2, ref dtrecon, ref vr, ref usr), "LANLEDOR  6.03_P6");
+				Assert.Contains("LANLEDOR  6.03_P6", text);
+			}
+		}
+
 		// The document types' running totals: each value is added to its type's row, and
 		// psagravadocz clears every type.
 		[Fact]

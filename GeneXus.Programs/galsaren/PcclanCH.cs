@@ -208,7 +208,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Background failures are written to the event log and rethrown on the pool thread.
+		/// Background failures are written to the event log; no caller is on the pool thread to
+		/// catch them.
 		/// </summary>
 		void executePrivateCatch( object stateInfo )
 		{
@@ -219,7 +220,6 @@ namespace GeneXus.Programs
 			catch ( Exception e)
 			{
 				GXUtil.SaveToEventLog("LANLEDOR  6.03_P6", e);
-				throw e;
 			}
 		}
 
