@@ -1404,9 +1404,13 @@ namespace GeneXus.Programs
             {
                AV39Preco23 = NumberUtil.Round( AV39Preco23, 2);
             }
-            // The line total is always truncated here, even under "A". This recomputation
-            // overwrites the total worked out in the focus-out handlers.
+            // The line total is truncated, or rounded under "A" as the printer does. This
+            // recomputation overwrites the total worked out in the focus-out handlers.
             AV23vrtotal = NumberUtil.Trunc( AV14gpCOMLitros*AV39Preco23, 2);
+            if ( StringUtil.StrCmp(AV116xIAT, "A") == 0 )
+            {
+               AV23vrtotal = NumberUtil.Round( AV14gpCOMLitros*AV39Preco23, 2);
+            }
             edtavVrtotal.setValue( AV23vrtotal );
             AV35mpronomeAux = AV13mpronome;
             if ( AV11gpBico > 0 )
