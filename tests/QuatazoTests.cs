@@ -806,6 +806,30 @@ namespace Tests
 			}
 		}
 
+		// Itau's remittance (piearqenvia34s1) writes after the bank number 12345678 its modulo-10
+		// check digit over agency 1234, account 56789 and bank number: the weighted sum 81 gives
+		// 10 - 1 = 9, not the remainder 1.
+		[Fact]
+		public void ItauRemittanceWritesTheComplementToTenAsTheBankNumbersCheckDigit()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome) VALUES (1, 'LOJA')");
+				Sql(db, "INSERT INTO demp (dempcod, dempnome, dempcgc) VALUES (1, 'EMPRESA X', 12345678000199)");
+				Sql(db, "INSERT INTO dbco (dbcocod, dbconome, dbcoLCarteira, dbcoident, dbcoLdestcod, dbcoPar58) VALUES (341, 'ITAU', 109, '1234567895', 0, 1)");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dclitipofjc, dclicgccpf, dcliendcob, dclibaicob, dclicepcob, dclicidcob, dcliufcob) VALUES (42, 'CLIENTE A', 'F', '12345678901', 'RUA A 10', 'CENTRO', 1001000, 'SAO PAULO', 'SP')");
+				Sql(db, "INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rtitdtemi, rtitdtven, rtitvrtit, rtitvrab, rtithis) VALUES (1, 4205, '26', 42, '2026-05-01 00:00:00', '2026-06-10 00:00:00', 150, 150, '')");
+				Sql(db, "INSERT INTO rlan (destcod, rtitcod, rtitser, rlantipo, rparcod, rlandtlan, rlansit, rlanbco, rlanCEnrbco) VALUES (1, 4205, '26', '1', 1, '2026-05-01 00:00:00', '12', 341, 12345678)");
+				System.IO.Directory.CreateDirectory(GeneXus.Utils.FileUtil.MapPath("c:\\txt\\envio"));
+				short destcod = 1, banco = 341, seq = 1;
+				string arq = "c:\\txt\\envio\\REM341.txt";
+				new piearqenvia34s1(db, -1, new ModelContext(typeof(QuatazoTests))).execute(ref destcod, ref banco, ref arq, ref seq);
+				string[] lines = System.IO.File.ReadAllLines(GeneXus.Utils.FileUtil.MapPath(arq));
+				Assert.Equal("61123400567895109123456789", lines[1].Substring(0, 26));
+			}
+		}
+
 		// The entries screen (wielan, the start window's entries image): "Consultar" for batch 7
 		// of the day and type 9 lists the batch's entries through pielanc (its report); the entry
 		// of batch 8 is not listed, and nothing is posted (the entries stay).

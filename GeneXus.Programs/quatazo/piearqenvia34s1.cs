@@ -555,10 +555,14 @@ public class piearqenvia34s1 : GXWinProcedure
          AV171soma = (decimal)(AV171soma+AV173x2);
          AV185xcont = (int)(AV185xcont+1);
       }
-      // The result is the sum modulo 10, with no subtraction from 10. For example, a sum of 47
-      // gives 47 - 4*10 = 7.
+      // The result is 10 minus the sum modulo 10, and 0 when the sum is a multiple of 10. For
+      // example, a sum of 47 gives 47 - 4*10 = 7, and the digit 10 - 7 = 3.
       AV176xint = NumberUtil.Trunc( AV171soma/ (decimal)(10), 0);
       AV178dac = (short)(NumberUtil.Trunc( AV171soma-AV176xint*10, 0));
+      if ( AV178dac > 0 )
+      {
+         AV178dac = (short)(10-AV178dac);
+      }
       // Str pads to 10 characters and Trim leaves one digit, which goes into the one-character
       // check-digit slot of the detail line.
       AV163xdac = StringUtil.Str( (decimal)(AV178dac), 10, 0);
