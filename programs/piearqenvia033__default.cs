@@ -59,7 +59,7 @@ namespace GeneXus.Programs {
             new Object[] {"@AV199rlantipo2",SqlDbType.Char,20,0}
             } ;
             def = new CursorDef[] {
-                new CursorDef("P01AN2", "SELECT [dbcocod], [dbconome], [dbcoLCarteira], [dbcoPar58], [dbcoLxnNR], [dbcoCobVariacao], [dbcoLdestcod] FROM [dbco] WITH (NOLOCK) WHERE [dbcocod] = @AV107dbcocod ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01AN2, 1, 0,true,true )
+                new CursorDef("P01AN2", "SELECT [dbcocod], [dbconome], [dbcoLCarteira], [dbcoPar58], [dbcoLxnNR], [dbcoCobVariacao], [dbcoLdestcod], [dbcoLag], [dbcoLcon], [dbcoLconDv] FROM [dbco] WITH (NOLOCK) WHERE [dbcocod] = @AV107dbcocod ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01AN2, 1, 0,true,true )
                ,                new CursorDef("P01AN3", "SELECT [dempcod], [dempnome], [dempcgc] FROM [demp] WITH (NOLOCK) WHERE [dempcod] = @AV176empBase ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01AN3, 1, 0,true,true )
                ,                new CursorDef("P01AN4", "SELECT TM1.[rlanbco], TM1.[destcod], TM1.[rlantipo], TM1.[rlansit], TM1.[rlanCEnrbco], TM1.[rlanCEi12], T2.[dclicod], TM1.[rtitcod], TM1.[rtitser], TM1.[rlanCEdac], TM1.[rlanCEocorr], TM1.[rlandtpro], T2.[rtitdtven], T2.[rtitvrab], T2.[rtitdtemi], TM1.[rlanCEi11], TM1.[rlanCEi21], TM1.[rlanCEi22], TM1.[rlanjrmora], TM1.[rlandtdescto], TM1.[rlanvrdes9], TM1.[rlanCEvrabt], T2.[rtithis] FROM ([rlan] TM1 WITH (NOLOCK) INNER JOIN [rtit] T2 WITH (NOLOCK) ON T2.[destcod] = TM1.[destcod] AND T2.[rtitcod] = TM1.[rtitcod] AND T2.[rtitser] = TM1.[rtitser]) WHERE TM1.[rlanbco] = @AV107dbcocod and (@AV8destcod = 0 or TM1.[destcod] = @AV8destcod) ORDER BY TM1.[destcod], TM1.[rtitcod], TM1.[rtitser], TM1.[rlantipo] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01AN4, 1, 0,true,true )
                ,                new CursorDef("P01AN5", "SELECT T2.[dcepIBGE], TM1.[dclicod], TM1.[dclitipofjc], TM1.[dclicgccpf], TM1.[dclinome], TM1.[dcliendcob], TM1.[dcliendNR], TM1.[dcliend], TM1.[dclibai], TM1.[dcepcod], T3.[dcepcid], T2.[dufcod], TM1.[dcliendcobNR], TM1.[dclibaicob], TM1.[dclicepcob], TM1.[dclicidcob], TM1.[dcliufcob] FROM (([dcli] TM1 WITH (NOLOCK) LEFT JOIN [dcep] T2 WITH (NOLOCK) ON T2.[dcepcod] = TM1.[dcepcod]) LEFT JOIN [dIBGE] T3 WITH (NOLOCK) ON T3.[dcepIBGE] = T2.[dcepIBGE]) WHERE TM1.[dclicod] = @AV125dclicod ORDER BY TM1.[dclicod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01AN5, 1, 0,true,true )
@@ -83,6 +83,9 @@ namespace GeneXus.Programs {
                   ((string[]) buf[4])[0] = rslt.getString(5, 20);
                   ((short[]) buf[5])[0] = rslt.getShort(6);
                   ((short[]) buf[6])[0] = rslt.getShort(7);
+                  ((short[]) buf[7])[0] = rslt.getShort(8);
+                  ((int[]) buf[8])[0] = rslt.getInt(9);
+                  ((string[]) buf[9])[0] = rslt.getString(10, 1);
                   return;
                case 1 :
                   ((short[]) buf[0])[0] = rslt.getShort(1);

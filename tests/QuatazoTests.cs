@@ -830,6 +830,31 @@ namespace Tests
 			}
 		}
 
+		// Santander's remittance (piearqenvia033) for bank 8033 (codes of 8000 and above split the
+		// credit) writes after the detail a split line that carries, after the company's document,
+		// the bank's agency 1234, "00", account 56789 and digit 0.
+		[Fact]
+		public void SantanderRemittanceSplitLineCarriesTheBanksAgencyAccountAndDigit()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome) VALUES (1, 'LOJA')");
+				Sql(db, "INSERT INTO demp (dempcod, dempnome, dempcgc) VALUES (1, 'EMPRESA X', 12345678000199)");
+				Sql(db, "INSERT INTO dbco (dbcocod, dbconome, dbcoLCarteira, dbcoLxnNR, dbcoLag, dbcoLcon, dbcoLconDv, dbcoLdestcod, dbcoPar58, dbcoCobVariacao) VALUES (8033, 'SANTANDER', 101, '12345678901234567890', 1234, 56789, '0', 0, 1, 0)");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dclitipofjc, dclicgccpf, dcliendcob, dclibaicob, dclicepcob, dclicidcob, dcliufcob) VALUES (42, 'CLIENTE A', 'F', '12345678901', 'RUA A 10', 'CENTRO', 1001000, 'SAO PAULO', 'SP')");
+				Sql(db, "INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rtitdtemi, rtitdtven, rtitvrtit, rtitvrab, rtithis) VALUES (1, 4205, '26', 42, '2026-05-01 00:00:00', '2026-06-10 00:00:00', 150, 150, '')");
+				Sql(db, "INSERT INTO rlan (destcod, rtitcod, rtitser, rlantipo, rparcod, rlandtlan, rlansit, rlanbco, rlanCEnrbco) VALUES (1, 4205, '26', '1', 1, '2026-05-01 00:00:00', '12', 8033, 1234567)");
+				System.IO.Directory.CreateDirectory(GeneXus.Utils.FileUtil.MapPath("c:\\txt\\envio"));
+				short destcod = 1, banco = 8033, seq = 1;
+				string arq = "c:\\txt\\envio\\REM033.txt";
+				new piearqenvia033(db, -1, new ModelContext(typeof(QuatazoTests))).execute(ref destcod, ref banco, ref arq, ref seq);
+				string[] lines = System.IO.File.ReadAllLines(GeneXus.Utils.FileUtil.MapPath(arq));
+				Assert.Equal(4, lines.Length);
+				Assert.Equal("40212345678000199123400567890", lines[2].Substring(0, 29));
+			}
+		}
+
 		// The entries screen (wielan, the start window's entries image): "Consultar" for batch 7
 		// of the day and type 9 lists the batch's entries through pielanc (its report); the entry
 		// of batch 8 is not listed, and nothing is posted (the entries stay).

@@ -164,6 +164,9 @@ namespace GeneXus.Programs
 				A2759dbcoLxnNR = P01AN2_A2759dbcoLxnNR[0];
 				A5622dbcoCobVariacao = P01AN2_A5622dbcoCobVariacao[0];
 				A3795dbcoLdestcod = P01AN2_A3795dbcoLdestcod[0];
+				A2751dbcoLag = P01AN2_A2751dbcoLag[0];
+				A2754dbcoLcon = P01AN2_A2754dbcoLcon[0];
+				A2755dbcoLconDv = P01AN2_A2755dbcoLconDv[0];
 				// Only wallet values 101 and 102 set the wallet code. Any other value leaves it
 				// empty, and none of the "147", "166", "168" or "150" checks below can match
 				// values set here.
@@ -179,6 +182,20 @@ namespace GeneXus.Programs
 				AV188xCodigoTransmissao = A2759dbcoLxnNR;
 				AV193xComplemento = StringUtil.Trim( StringUtil.Str( (decimal)(A5622dbcoCobVariacao), 10, 0));
 				AV193xComplemento = StringUtil.PadL( AV193xComplemento, 2, "0");
+				// Agency (4), account (5) and its check digit (1) of the bank row, which the split
+				// lines of bank codes 8000 and above carry.
+				AV158xag = StringUtil.Trim( StringUtil.Str( (decimal)(A2751dbcoLag), 10, 0));
+				AV58vaux = "0000" + StringUtil.Trim( AV158xag);
+				AV59tam = (short)(StringUtil.Len( AV58vaux)-3);
+				AV158xag = StringUtil.Substring( AV58vaux, AV59tam, 4);
+				AV159xconta = StringUtil.Trim( StringUtil.Str( (decimal)(A2754dbcoLcon), 10, 0));
+				AV58vaux = "00000" + StringUtil.Trim( AV159xconta);
+				AV59tam = (short)(StringUtil.Len( AV58vaux)-4);
+				AV159xconta = StringUtil.Substring( AV58vaux, AV59tam, 5);
+				AV160xdv = A2755dbcoLconDv;
+				AV58vaux = "0" + StringUtil.Trim( AV160xdv);
+				AV59tam = (short)(StringUtil.Len( AV58vaux));
+				AV160xdv = StringUtil.Substring( AV58vaux, AV59tam, 1);
 				// A positive link on the bank row switches the company that is read for the header
 				// name and document number.
 				if ( A3795dbcoLdestcod > 0 )
@@ -858,6 +875,10 @@ namespace GeneXus.Programs
 			P01AN2_A2759dbcoLxnNR = new string[] {""} ;
 			P01AN2_A5622dbcoCobVariacao = new short[1] ;
 			P01AN2_A3795dbcoLdestcod = new short[1] ;
+			P01AN2_A2751dbcoLag = new short[1] ;
+			P01AN2_A2754dbcoLcon = new int[1] ;
+			P01AN2_A2755dbcoLconDv = new string[] {""} ;
+			A2755dbcoLconDv = "";
 			A613dbconome = "";
 			A2759dbcoLxnNR = "";
 			AV110xcartbco = "";
@@ -1013,7 +1034,7 @@ namespace GeneXus.Programs
 			pr_default = new DataStoreProvider(context, new piearqenvia033__default(),
 				new Object[][] {
 					new Object[] {
-					P01AN2_A324dbcocod, P01AN2_A613dbconome, P01AN2_A2756dbcoLCarteira, P01AN2_A7632dbcoPar58, P01AN2_A2759dbcoLxnNR, P01AN2_A5622dbcoCobVariacao, P01AN2_A3795dbcoLdestcod
+					P01AN2_A324dbcocod, P01AN2_A613dbconome, P01AN2_A2756dbcoLCarteira, P01AN2_A7632dbcoPar58, P01AN2_A2759dbcoLxnNR, P01AN2_A5622dbcoCobVariacao, P01AN2_A3795dbcoLdestcod, P01AN2_A2751dbcoLag, P01AN2_A2754dbcoLcon, P01AN2_A2755dbcoLconDv
 					}
 					, new Object[] {
 					P01AN3_A823dempcod, P01AN3_A825dempnome, P01AN3_A866dempcgc
@@ -1047,6 +1068,9 @@ namespace GeneXus.Programs
 		private short A2756dbcoLCarteira ;
 		private short A7632dbcoPar58 ;
 		private short A5622dbcoCobVariacao ;
+		private short A2751dbcoLag ;
+		private int A2754dbcoLcon ;
+		private string A2755dbcoLconDv ;
 		private short A3795dbcoLdestcod ;
 		private short AV195boletoImp01 ;
 		private short A823dempcod ;
@@ -1216,6 +1240,9 @@ namespace GeneXus.Programs
 		private string[] P01AN2_A2759dbcoLxnNR ;
 		private short[] P01AN2_A5622dbcoCobVariacao ;
 		private short[] P01AN2_A3795dbcoLdestcod ;
+		private short[] P01AN2_A2751dbcoLag ;
+		private int[] P01AN2_A2754dbcoLcon ;
+		private string[] P01AN2_A2755dbcoLconDv ;
 		private short[] P01AN3_A823dempcod ;
 		private string[] P01AN3_A825dempnome ;
 		private long[] P01AN3_A866dempcgc ;
