@@ -855,6 +855,37 @@ namespace Tests
 			}
 		}
 
+		// In Santander's remittance (piearqenvia033) a type-2 entry of occurrence 02 writes a zero
+		// rebate, though the entry before it (occurrence 04, rebate 25) wrote its own.
+		[Fact]
+		public void SantanderRemittanceWritesNoRebateForAnEntryOfAnotherOccurrenceThanFour()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext db = Database(s);
+				Sql(db, "INSERT INTO dest (destcod, destnome) VALUES (1, 'LOJA')");
+				Sql(db, "INSERT INTO demp (dempcod, dempnome, dempcgc) VALUES (1, 'EMPRESA X', 12345678000199)");
+				Sql(db, "INSERT INTO dbco (dbcocod, dbconome, dbcoLCarteira, dbcoLxnNR, dbcoLdestcod, dbcoPar58, dbcoCobVariacao) VALUES (33, 'SANTANDER', 101, '12345678901234567890', 0, 1, 0)");
+				Sql(db, "INSERT INTO dcli (dclicod, dclinome, dclitipofjc, dclicgccpf, dcliendcob, dclibaicob, dclicepcob, dclicidcob, dcliufcob) VALUES (42, 'CLIENTE A', 'F', '12345678901', 'RUA A 10', 'CENTRO', 1001000, 'SAO PAULO', 'SP')");
+				foreach (int t in new[] { 4205, 4206 })
+				{
+					Sql(db, "INSERT INTO rtit (destcod, rtitcod, rtitser, dclicod, rtitdtemi, rtitdtven, rtitvrtit, rtitvrab, rtithis) VALUES (1, @p0, '26', 42, '2026-05-01 00:00:00', '2026-06-10 00:00:00', 150, 150, '')", t);
+					Sql(db, "INSERT INTO rlan (destcod, rtitcod, rtitser, rlantipo, rparcod, rlandtlan, rlansit, rlanbco, rlanCEnrbco, rlanCEocorr, rlanCEvrabt) VALUES (1, @p0, '26', '2', 1, '2026-05-01 00:00:00', '12', 33, 0, @p1, 25)", t, t == 4205 ? 4 : 2);
+				}
+				System.IO.Directory.CreateDirectory(GeneXus.Utils.FileUtil.MapPath("c:\\txt\\envio"));
+				short destcod = 1, banco = 33, seq = 1;
+				string arq = "c:\\txt\\envio\\REM033.txt";
+				new piearqenvia033(db, -1, new ModelContext(typeof(QuatazoTests))).execute(ref destcod, ref banco, ref arq, ref seq);
+				string[] lines = System.IO.File.ReadAllLines(GeneXus.Utils.FileUtil.MapPath(arq));
+				Assert.Equal(4, lines.Length);
+				// The rebate follows bank, agency, kind, acceptance, issue date, instructions,
+				// interest, discount date, discount and IOF: 3+5+2+1+6+2+2+13+6+13+13 characters.
+				Func<string, string> rebate = l => l.Substring(l.IndexOf("0330000001N010526") + 66, 13);
+				Assert.Equal("0000000000025", rebate(lines[1]));
+				Assert.Equal("0000000000000", rebate(lines[2]));
+			}
+		}
+
 		// The entries screen (wielan, the start window's entries image): "Consultar" for batch 7
 		// of the day and type 9 lists the batch's entries through pielanc (its report); the entry
 		// of batch 8 is not listed, and nothing is posted (the entries stay).
