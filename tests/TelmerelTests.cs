@@ -127,6 +127,27 @@ namespace Tests
 			}
 		}
 
+		// The I.B.G.E. screen (tdibge) refuses to delete a city code that a postal code (dcep)
+		// still names, and the code stays.
+		[Fact]
+		public void IbgeCodeOfAPostalCodeIsNotDeleted()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Scalar(context, "INSERT INTO [Div-Estados] (dufcod) VALUES (@p0)", "SP");
+				Scalar(context, "INSERT INTO [Div-C.E.P.   (RPL)] (RPLdcepcod, RPLdcepcid, RPLdufcod) VALUES (@p0, @p1, @p2)", 3550308, "SAO PAULO", "SP");
+				Scalar(context, "INSERT INTO dcep (dcepcod, dcepIBGE) VALUES (@p0, @p1)", 1310100, 3550308);
+				s.Run(() => new tdibge(context, -1, new ModelContext(typeof(TelmerelTests))).execute(), p =>
+				{
+					Type(p, "edtdcepIBGE", 3550308);
+					p.DispatchAction(Screen.Get<IGXButton>(p, "bttBtn_delete1"));
+					p.cleanup();
+				});
+				Assert.Equal(3550308L, Convert.ToInt64(Scalar(context, "SELECT RPLdcepcod FROM [Div-C.E.P.   (RPL)] WHERE RPLdcepcod = @p0", 3550308)));
+			}
+		}
+
 		// A new I.B.G.E. code saved with the confirm button gets its change date (pdtsrvh) stored.
 		[Fact]
 		public void IbgeCodeIsSavedWithItsChangeDate()
