@@ -64,6 +64,22 @@ namespace Tests
 			}
 		}
 
+		// The single-return form of pgpcanallogico gives the nozzle the channel handed in as its
+		// last argument and hands that channel back.
+		[Fact]
+		public void ChannelReturnFormGivesTheNozzleTheChannelGiven()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Nozzle(context, 1, 7, "");
+				short flag = 1, destcod = 1, bico = 7;
+				string canal = "03";
+				Assert.Equal("03", new pgpcanallogico(context, -1, new ModelContext(typeof(TelmerelTests))).executeUdp(ref flag, ref destcod, ref bico, ref canal));
+				Assert.Equal("03", Scalar(context, "SELECT gpBcanal FROM gpBico WHERE destcod = 1 AND gpBico = 7"));
+			}
+		}
+
 		// Lookup mode (flag 0) only tells which nozzle holds the channel, 0 when none does.
 		[Fact]
 		public void LookupNamesTheNozzleHoldingTheChannel()

@@ -97,7 +97,8 @@ namespace GeneXus.Programs {
 
       public string executeUdp( ref short aP0_flag09 ,
                                 ref short aP1_destcod ,
-                                ref short aP2_gpBico )
+                                ref short aP2_gpBico ,
+                                ref string aP3_gpBcanal )
       {
          this.AV16flag09 = aP0_flag09;
          this.AV9destcod = aP1_destcod;
