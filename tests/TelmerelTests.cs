@@ -80,6 +80,23 @@ namespace Tests
 			}
 		}
 
+		// A channel assignment submitted to run in the background (pgpcanallogico.executeSubmit)
+		// on a database without the nozzle table: the run's error goes to the event log
+		// (standard error here) and the program goes on.
+		[Fact]
+		public void SubmittedChannelAssignmentThatFailsIsLoggedAndTheProgramGoesOn()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Scalar(context, "DROP TABLE gpBico");
+				short flag = 1, destcod = 1, bico = 7;
+				string canal = "03";
+				string text = Screen.ErrorLogOf(() => new pgpcanallogico(context, -1, new ModelContext(typeof(TelmerelTests))).executeSubmit(ref flag, ref destcod, ref bico, ref canal), "no such table: gpBico");
+				Assert.Contains("no such table: gpBico", text);
+			}
+		}
+
 		// Lookup mode (flag 0) only tells which nozzle holds the channel, 0 when none does.
 		[Fact]
 		public void LookupNamesTheNozzleHoldingTheChannel()

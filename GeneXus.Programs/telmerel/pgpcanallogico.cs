@@ -145,8 +145,8 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
+            // Logs the failure to the event log; no caller is on the worker thread to take it.
             GXUtil.SaveToEventLog("LANLEDOR  6.03_P6", e);
-            throw e;
          }
       }
 
