@@ -100,6 +100,25 @@ namespace Tests
 			}
 		}
 
+		// A complementary note of a site whose discount flag (destTxVA) is 1: its item has a
+		// quantity of zero, and the item total still gets the discount added back (10 + 2).
+		[Fact]
+		public void ComplementaryNoteWithAnItemDiscountIsGenerated()
+		{
+			using (Screen s = new Screen())
+			{
+				AuthorisedNote(s, "", "");
+				Sql("UPDATE dest SET destTxVA = 1");
+				Sql("UPDATE fnotaP SET fnpqtfat = 0, fnpprliq = 0, fnPvrDesctoItem = 2");
+				short destcod = 1, modo = 1, usr = 7, erro;
+				int fncod = 123;
+				string serie = "1", xml;
+				new pnfegera(Open(s), -1, null).execute(ref destcod, ref fncod, ref serie, ref modo, ref usr, out xml, out erro);
+				Assert.Equal(0, erro);
+				Assert.Contains("<qCom>0.0000</qCom><vUnCom>0.0000</vUnCom><vProd>12.00</vProd>", xml);
+			}
+		}
+
 		// Each instalment is written with its own due date: the seventh's, not the first's.
 		[Fact]
 		public void InstalmentsAreWrittenWithTheirOwnDueDates()

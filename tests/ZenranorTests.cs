@@ -994,6 +994,29 @@ namespace Tests
 			}
 		}
 
+		// The same view of a complementary invoice, whose item has a billed quantity of zero: the
+		// unit price is left as it is and the products total still shows the discount added back.
+		[Fact]
+		public void InvoiceViewOfAComplementaryInvoiceWithADiscountShowsItsProductsTotal()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan, destTxVA) VALUES (1, 'LOJA', 'LOJA CENTRO', 1)");
+				Screen.Sql("INSERT INTO demp (dempcod, dempnome) VALUES (1, 'LOJA LTDA')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (5, 'TRANSPORTES SUL')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome) VALUES ('GAS', 'GASOLINA COMUM')");
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnclifor, fndtemi, fnttnf, fnttpro, fnVrDescto, fnmarvol) VALUES (1, 10, '1', 5, 'C', @p0, 140, 140, 10, '')", new DateTime(2026, 12, 1));
+				Screen.Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT, fnPvrDesctoItem) VALUES (1, 10, '1', 1, 'GAS', 0, 0, 140, 10)");
+				short destcod = 1;
+				int notaI = 10, notaF = 10;
+				string serie = "1";
+				new pfatnotaview(context, -1, new ModelContext(typeof(pfatnotaview))).execute(ref destcod, ref notaI, ref notaF, ref serie);
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "pfatnotaview.txt"));
+				Assert.Matches("text 628,[0-9]+,745,[0-9]+ .*\"150.00\"", report);
+			}
+		}
+
 		// The customer's credit as the order screens show it outside an insert (pfatpedu): type 8
 		// reads "Não Faturar" and type 9 "I n a t i v o".
 		private static string Credit(IGxContext context, int dclicod)

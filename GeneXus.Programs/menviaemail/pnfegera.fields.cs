@@ -1221,9 +1221,12 @@ namespace GeneXus.Programs
 					if ( AV181DescontoItem == 1 )
 					{
 						// Adds the per-unit discount back into the unit price. For example, a net
-						// price of 9.50, a discount of 5.00 and a quantity of 10 give 10.00. The
-						// quantity must be non-zero here.
-						AV182fnpprliq = (decimal)(AV182fnpprliq+A6209fnPvrDesctoItem/ (decimal)(A1314fnpqtfat));
+						// price of 9.50, a discount of 5.00 and a quantity of 10 give 10.00. A
+						// quantity of zero (a complementary invoice) leaves the unit price as it is.
+						if ( A1314fnpqtfat != (decimal)(0) )
+						{
+							AV182fnpprliq = (decimal)(AV182fnpprliq+A6209fnPvrDesctoItem/ (decimal)(A1314fnpqtfat));
+						}
 						AV183fnpprToT = (decimal)(AV183fnpprToT+A6209fnPvrDesctoItem);
 					}
 					AV74xvrUni = StringUtil.Trim( StringUtil.Str( AV182fnpprliq, 16, 4));

@@ -891,8 +891,12 @@ namespace GeneXus.Programs
 						{
 							// Puts the item discount back into the unit price, spread over the
 							// billed quantity. Example: discount 10.00 over quantity 4 adds 2.50
-							// per unit. A quantity of zero makes this division throw.
-							AV23vrunit = (decimal)(AV23vrunit+(A6209fnPvrDesctoItem/ (decimal)(A1314fnpqtfat)));
+							// per unit. A quantity of zero (a complementary invoice) leaves the unit
+							// price as it is.
+							if ( A1314fnpqtfat != Convert.ToDecimal( 0 ) )
+							{
+								AV23vrunit = (decimal)(AV23vrunit+(A6209fnPvrDesctoItem/ (decimal)(A1314fnpqtfat)));
+							}
 							AV32vrttprod = (decimal)(AV32vrttprod+A6209fnPvrDesctoItem);
 						}
 						AV38icms = A1316fnpicms;
