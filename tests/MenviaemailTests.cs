@@ -100,6 +100,17 @@ namespace Tests
 			}
 		}
 
+		// A note whose freight payer was left blank is written with the default, the recipient (1).
+		[Fact]
+		public void NoteWithoutAFreightPayerIsWrittenWithFreightByTheRecipient()
+		{
+			using (Screen s = new Screen())
+			{
+				string xml = AuthorisedNote(s, "", "");
+				Assert.Contains("<transp><modFrete>1</modFrete>", xml);
+			}
+		}
+
 		// A complementary note of a site whose discount flag (destTxVA) is 1: its item has a
 		// quantity of zero, and the item total still gets the discount added back (10 + 2).
 		[Fact]

@@ -2017,7 +2017,6 @@ namespace GeneXus.Programs
 				{
 					AV57fnTfreteED = "D";
 				}
-				AV57fnTfreteED = A1234fnTfreteED;
 				// Freight payer codes are normalised: "0" or "E" give "0", "1" or "D" give "1",
 				// and "2" and "9" pass through. Any other value is written as stored.
 				if ( ( StringUtil.StrCmp(AV57fnTfreteED, "0") == 0 ) || ( StringUtil.StrCmp(AV57fnTfreteED, "E") == 0 ) )
