@@ -1042,6 +1042,25 @@ namespace Tests
 			}
 		}
 
+		// pfatpedu's single-return form with the mode "INS" given: a customer with no earlier order
+		// gets the insert defaults (document type DP, duplicates S) and the mode comes back.
+		[Fact]
+		public void OrderDefaultsThroughTheReturnFormFillAnInsertGiven()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (7, 'MERCADO SETE')");
+				short destcod = 1, conpag = 0, natOP = 0, dcliCP = 0, modulo01 = 0;
+				int capcod = 0, dclicod = 7, caprep = 0, dtracod = 0, capred = 0, msg1 = 0, msg2 = 0, msg3 = 0, dclitransp = 0;
+				decimal capdg1 = 0, perfrete = 0, fatorZF = 0, credito = 0;
+				string doctipo = "", obs = "", femiDup = "", xCredito = "", mode = "INS";
+				Assert.Equal("INS", new pfatpedu(context, -1, new ModelContext(typeof(pfatpedu))).executeUdp(ref destcod, ref capcod, ref dclicod, ref caprep, ref conpag, ref capdg1, ref dtracod, ref capred, ref perfrete, ref msg1, ref msg2, ref msg3, ref natOP, ref doctipo, ref obs, ref fatorZF, ref femiDup, ref dclitransp, ref dcliCP, ref modulo01, ref credito, ref xCredito, ref mode));
+				Assert.Equal("DP", doctipo);
+				Assert.Equal("S", femiDup);
+			}
+		}
+
 		// Pedidos do cliente (wfatped_e): the number of an order still being typed ("D") is shown on
 		// yellow by its own row's type, though the last order read (the older, 800) is released ("L").
 		[Fact]

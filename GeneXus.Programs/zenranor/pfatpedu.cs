@@ -163,7 +163,8 @@ namespace GeneXus.Programs {
                                  ref short aP18_dcliCP ,
                                  ref short aP19_modulo01 ,
                                  ref decimal aP20_Credito ,
-                                 ref string aP21_xCredito )
+                                 ref string aP21_xCredito ,
+                                 ref string aP22_xMode )
 		{
 			this.AV8destcod = aP0_destcod;
 			this.AV9capcod = aP1_capcod;
