@@ -136,6 +136,28 @@ namespace Tests
 			}
 		}
 
+		// A note authorised (100) where the LoteNFE parameter is 5: pnfeatualiza2 writes the
+		// note's series and the authorisation time into the note's order (fnped 31), not another.
+		[Fact]
+		public void AuthorisedNoteStampsItsOwnOrderWithSeriesAndTime()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				string chave = Chave("000000126");
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnNFeID, fnNFeCodStatus, fnclifor, dclicod, fnTipoES, fnSit019, NfeLote, fnped) VALUES (1, 126, '1', @p0, 0, 'C', 5, 'S', 0, 2, 31)", chave);
+				Sql("INSERT INTO par (destcod, pardscpar_1, par02) VALUES (1, 'LoteNFE', 5)");
+				Sql("INSERT INTO caped (destcod, capcod, fncod, capPed, capCupomSerie) VALUES (1, 31, 126, 31, '')");
+				short destcod = 1, status = 100, usr = 7, reenvio = 0;
+				long recibo = 143260000001266;
+				string desc = "Autorizado o uso da NF-e", digval = "If4O=";
+				DateTime data = new DateTime(2026, 12, 13, 16, 42, 14);
+				new pnfeatualiza2(context, -1, new ModelContext(typeof(pnfeatualiza2))).execute(ref destcod, ref chave, ref recibo, ref status, ref desc, ref data, ref digval, ref usr, ref reenvio);
+				Assert.Equal("1", Convert.ToString(Screen.Scalar("SELECT capCupomSerie FROM caped WHERE destcod = 1 AND capcod = 31")).Trim());
+				Assert.Equal(data, Convert.ToDateTime(Screen.Scalar("SELECT capECFdataH FROM caped WHERE destcod = 1 AND capcod = 31")));
+			}
+		}
+
 		// The launcher with its five arguments (branch 1, order 0, note 741, series 1, ENVIAR):
 		// pmnfe_enviar hands the note to pnfegeraenvio, which signs and sends it to the tax
 		// authority's stand-in; the note is authorised (status 100) and the result row

@@ -203,6 +203,7 @@ namespace GeneXus.Programs
 				n6082NfeLote = P00MR2_n6082NfeLote[0] ;
 				A3829fnRPL = P00MR2_A3829fnRPL[0] ;
 				A3270fnpar02 = P00MR2_A3270fnpar02[0] ;
+				A1208fnped = P00MR2_A1208fnped[0] ;
 				// A receipt number of zero or less means "no new receipt", so the stored one is
 				// kept.
 				if ( AV14fnNFeNrRecibo > 0 )
@@ -291,10 +292,11 @@ namespace GeneXus.Programs
 				// fnRPL is reset to 0 on every row this procedure touches, whatever the status.
 				A3829fnRPL = 0 ;
 				// par02 comes from the LEFT JOIN on the par row named 'LoteNFE'. Only authorised
-				// invoices (100) with that parameter equal to 5 update the order via S141. The
-				// authorisation time becomes the order's register time.
+				// invoices (100) with that parameter equal to 5 update the invoice's order (fnped)
+				// via S141. The authorisation time becomes the order's register time.
 				if ( (A6086fnNFeCodStatus == 100) && (A3270fnpar02 == 5) )
 				{
+					AV29fnPed = A1208fnped ;
 					AV30capECFdataH = A6490fnNFeDataHRec ;
 					AV31ECFoffline = 5 ;
 					/* Execute user subroutine: S141 */
@@ -495,6 +497,7 @@ namespace GeneXus.Programs
 			P00MR2_n6082NfeLote = new bool[] {false} ;
 			P00MR2_A3829fnRPL = new short[1] ;
 			P00MR2_A3270fnpar02 = new short[1] ;
+			P00MR2_A1208fnped = new int[1] ;
 			A6070fnNFeID = "";
 			A6285fnNFeDescStatus = "";
 			A6490fnNFeDataHRec = (DateTime)(DateTime.MinValue);
@@ -535,7 +538,7 @@ namespace GeneXus.Programs
 				new Object[][] {
 					new Object[] {
 					P00MR2_A6070fnNFeID, P00MR2_A1destcod, P00MR2_A1258fnttnf, P00MR2_A6069fnNFeNrRecibo, P00MR2_A6086fnNFeCodStatus, P00MR2_A6285fnNFeDescStatus, P00MR2_A6490fnNFeDataHRec, P00MR2_A6491fnNFeDigestValue, P00MR2_A5dclicod, P00MR2_A1205fnclifor,
-					P00MR2_A6346fnNFeEmail01, P00MR2_A1203fncod, P00MR2_A1266fnserie, P00MR2_A1204fnTipoES, P00MR2_A1206fnSit019, P00MR2_A6082NfeLote, P00MR2_n6082NfeLote, P00MR2_A3829fnRPL, P00MR2_A3270fnpar02
+					P00MR2_A6346fnNFeEmail01, P00MR2_A1203fncod, P00MR2_A1266fnserie, P00MR2_A1204fnTipoES, P00MR2_A1206fnSit019, P00MR2_A6082NfeLote, P00MR2_n6082NfeLote, P00MR2_A3829fnRPL, P00MR2_A3270fnpar02, P00MR2_A1208fnped
 					}
 					, new Object[] {
 					}
@@ -593,6 +596,7 @@ namespace GeneXus.Programs
 		private short A1206fnSit019 ;
 		private short A3829fnRPL ;
 		private short A3270fnpar02 ;
+		private int A1208fnped ;
 		private short AV27Email01 ;
 		private short AV44GXLvl119 ;
 		private short AV9destcod ;
@@ -652,6 +656,7 @@ namespace GeneXus.Programs
 		private bool[] P00MR2_n6082NfeLote ;
 		private short[] P00MR2_A3829fnRPL ;
 		private short[] P00MR2_A3270fnpar02 ;
+		private int[] P00MR2_A1208fnped ;
 		private int[] P00MR4_A8582NfeLtipo ;
 		private short[] P00MR4_A6072NfeLStatus01 ;
 		private short[] P00MR4_A1destcod ;
@@ -729,7 +734,7 @@ namespace GeneXus.Programs
 			// The CursorDef order must stay aligned with getCursors and with the indexes used in
 			// the procedure.
 			def= new CursorDef[] {
-				new CursorDef("P00MR2", "SELECT T1.fnNFeID, T1.destcod, T1.fnttnf, T2.fnNFeNrRecibo, T2.fnNFeCodStatus, T2.fnNFeDescStatus, T2.fnNFeDataHRec, T2.fnNFeDigestValue, T1.dclicod, T1.fnclifor, T2.fnNFeEmail01, T1.fncod, T1.fnserie, T1.fnTipoES, T1.fnSit019, T1.NfeLote, T1.fnRPL, T3.par02 FROM ((fnota T1 INNER JOIN fnota3 T2 ON T2.destcod = T1.destcod AND T2.fnNFeID = T1.fnNFeID) LEFT JOIN par T3 ON T3.destcod = T1.destcod AND T3.pardscpar_1 = 'LoteNFE') WHERE T1.destcod = :AV9destcod and T1.fnNFeID = ( :AV15fnNfeid) ORDER BY T1.destcod, T1.fnNFeID ",true, GxErrorMask.GX_NOMASK, false, this,prmP00MR2,100, GxCacheFrequency.OFF ,true,false )
+				new CursorDef("P00MR2", "SELECT T1.fnNFeID, T1.destcod, T1.fnttnf, T2.fnNFeNrRecibo, T2.fnNFeCodStatus, T2.fnNFeDescStatus, T2.fnNFeDataHRec, T2.fnNFeDigestValue, T1.dclicod, T1.fnclifor, T2.fnNFeEmail01, T1.fncod, T1.fnserie, T1.fnTipoES, T1.fnSit019, T1.NfeLote, T1.fnRPL, T3.par02, T1.fnped FROM ((fnota T1 INNER JOIN fnota3 T2 ON T2.destcod = T1.destcod AND T2.fnNFeID = T1.fnNFeID) LEFT JOIN par T3 ON T3.destcod = T1.destcod AND T3.pardscpar_1 = 'LoteNFE') WHERE T1.destcod = :AV9destcod and T1.fnNFeID = ( :AV15fnNfeid) ORDER BY T1.destcod, T1.fnNFeID ",true, GxErrorMask.GX_NOMASK, false, this,prmP00MR2,100, GxCacheFrequency.OFF ,true,false )
 				,new CursorDef("P00MR3", "UPDATE fnota SET fnNFeNrRecibo=:fnNFeNrRecibo, fnNFeCodStatus=:fnNFeCodStatus, fnNFeDescStatus=:fnNFeDescStatus, fnNFeDataHRec=:fnNFeDataHRec, fnNFeDigestValue=:fnNFeDigestValue, fnNFeEmail01=:fnNFeEmail01, fnSit019=:fnSit019, NfeLote=:NfeLote, fnRPL=:fnRPL  WHERE destcod = :destcod AND fncod = :fncod AND fnserie = :fnserie", GxErrorMask.GX_NOMASK,prmP00MR3)
 				,new CursorDef("P00MR4", "SELECT TOP 1 NfeLtipo, NfeLStatus01, destcod, NfeLusr, NfeLote FROM NfeCtl WITH (UPDLOCK) WHERE destcod = :AV9destcod and NfeLtipo = 55 ORDER BY destcod DESC, NfeLote DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmP00MR4,1, GxCacheFrequency.OFF ,true,false )
 				,new CursorDef("P00MR5", "SELECT dcliCod, dcliend, dcliNFeEmail FROM dcli WHERE dclicod = :AV28dclicod ORDER BY dclicod ",true, GxErrorMask.GX_NOMASK, false, this,prmP00MR5,1, GxCacheFrequency.OFF ,true,false )
@@ -766,6 +771,7 @@ namespace GeneXus.Programs
 						((bool[]) buf[16])[0] = rslt.wasNull(16);
 						((short[]) buf[17])[0] = rslt.getShort(17);
 						((short[]) buf[18])[0] = rslt.getShort(18);
+						((int[]) buf[19])[0] = rslt.getInt(19);
 						return;
 					case 2 :
 						((int[]) buf[0])[0] = rslt.getInt(1);
