@@ -1061,6 +1061,35 @@ namespace Tests
 			}
 		}
 
+		// Invoiced order portfolio (rfatcarf) with prices: a product whose current cost is 0 is costed
+		// at its mprocp (4) on each of its two invoice rows (2 + 3 units), 20.00, and its margin
+		// over cost is reckoned on that (sales 50.00: 150.00%).
+		[Fact]
+		public void ProductWithoutACurrentCostIsCostedAtItsMprocpOnEveryRow()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				DateTime day = new DateTime(2026, 11, 10);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'DISTRIBUIDORA', 'DISTRIBUIDORA NORTE')");
+				Screen.Sql("INSERT INTO mgr (mgrcod, mgrnome) VALUES (1, 'LUBRIFICANTES')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome, mtipcod, mgrcod, mfamcod, mproprcom, mproprcus, mprocp, mproprcusM) VALUES ('OL', 'OLEO 20W50', 'V', 1, 1, 0, 0, 4, 0)");
+				for (int fncod = 10; fncod <= 11; fncod++)
+				{
+					Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, drepcod, fndtemi, fnlan05, dcccod, dccdepto, fnTipoES, fnSit019, fnConPag) VALUES (1, @p0, '1', 7, 5, @p1, 0, 0, 0, 'S', 0, 1)", fncod, day);
+					Screen.Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT, fnPcmv) VALUES (1, @p0, '1', 1, 'OL', @p1, 10, @p2, 0)", fncod, fncod - 8, (fncod - 8) * 10);
+				}
+				short destcod = 1, cc = 0, depto = 0, cx = 0, rel09 = 1, lan = 0, preco = 1, cond = 0, lote = 0, vendas = 1, semvalor = 0, usr = 0, geraLote = 0;
+				string mtipcod = "", vda = "", mprocod = "";
+				DateTime dtemiI = day, dtemiF = day;
+				int repI = 0, repF = 0, dcli = 0, mgr = 0, mfam = 0, dfor = 0;
+				new rfatcarf(context, -1, new ModelContext(typeof(rfatcarf))).execute(ref destcod, ref mtipcod, ref dtemiI, ref dtemiF, ref cc, ref depto, ref repI, ref repF, ref cx, ref vda, ref rel09, ref lan, ref dcli, ref preco, ref mgr, ref cond, ref lote, ref mfam, ref dfor, ref mprocod, ref vendas, ref semvalor, ref usr, ref geraLote);
+				string report = File.ReadAllText(Path.Combine(s.Root, "reports", "rfatcarf.txt"));
+				Assert.Matches("text 329,[0-9]+,436,[0-9]+ .*\"20.00\"", report);
+				Assert.Matches("text 466,[0-9]+,511,[0-9]+ .*\"150.00\"", report);
+			}
+		}
+
 		// Pedidos do cliente (wfatped_e): the number of an order still being typed ("D") is shown on
 		// yellow by its own row's type, though the last order read (the older, 800) is released ("L").
 		[Fact]

@@ -878,12 +878,10 @@ namespace GeneXus.Programs {
                   AV20vrtotal = (decimal)(AV20vrtotal+A1315fnpprliq*AV33qtde);
                   AV111vrcompra = (decimal)(AV111vrcompra+A623mproprcom*AV33qtde);
                   AV91vrcusto = (decimal)(AV91vrcusto+A624mproprcus*AV33qtde);
-                  // This test reads the product's running cost total after this row has been
-                  // added, not the row's own cost. The mprocp fallback is therefore applied only
-                  // while the product's accumulated cost is still exactly zero. Example: a first
-                  // row with cost 0 and mprocp 4 at quantity 2 gives AV91vrcusto = 8. A second row
-                  // with cost 0 then adds nothing more, because the total is already 8.
-                  if ( AV91vrcusto == Convert.ToDecimal( 0) )
+                  // A product whose current cost is zero is costed at its mprocp instead, on
+                  // every row. Example: a row with cost 0 and mprocp 4 at quantity 2 adds 8 to
+                  // AV91vrcusto, and a second such row at quantity 3 adds 12 more.
+                  if ( A624mproprcus == Convert.ToDecimal( 0) )
                   {
                      AV91vrcusto = (decimal)(AV91vrcusto+A1592mprocp*AV33qtde);
                   }
@@ -902,11 +900,9 @@ namespace GeneXus.Programs {
                   AV46ttcompra = (decimal)(AV46ttcompra+A623mproprcom*AV33qtde);
                   AV47ttcusto = (decimal)(AV47ttcusto+A624mproprcus*AV33qtde);
                   AV108ttcustoM = (decimal)(AV108ttcustoM+AV120fnPCMV*AV33qtde);
-                  // By this point AV91vrcusto already includes any fallback from above. So the
-                  // mprocp amount reaches AV47ttcusto only when the running total is still zero
-                  // even after that fallback. AV91vrcusto and AV47ttcusto can therefore end up
-                  // with different totals for the same product.
-                  if ( AV91vrcusto == Convert.ToDecimal( 0) )
+                  // The same mprocp fallback goes into AV47ttcusto, so AV91vrcusto and
+                  // AV47ttcusto hold the same cost for the product.
+                  if ( A624mproprcus == Convert.ToDecimal( 0) )
                   {
                      AV47ttcusto = (decimal)(AV47ttcusto+A1592mprocp*AV33qtde);
                   }
