@@ -1090,6 +1090,28 @@ namespace Tests
 			}
 		}
 
+		// pfatnotaview's single-return form views the invoices of the series it is given and returns
+		// that series.
+		[Fact]
+		public void InvoiceViewThroughItsReturnFormShowsTheSeriesGiven()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan, destTxVA) VALUES (1, 'LOJA', 'LOJA CENTRO', 0)");
+				Screen.Sql("INSERT INTO demp (dempcod, dempnome) VALUES (1, 'LOJA LTDA')");
+				Screen.Sql("INSERT INTO dcli (dclicod, dclinome) VALUES (5, 'TRANSPORTES SUL')");
+				Screen.Sql("INSERT INTO mpro (mprocod, mpronome) VALUES ('GAS', 'GASOLINA COMUM')");
+				Screen.Sql("INSERT INTO fnota (destcod, fncod, fnserie, dclicod, fnclifor, fndtemi, fnttnf, fnttpro, fnmarvol) VALUES (1, 10, '2', 5, 'C', @p0, 140, 140, '')", new DateTime(2026, 12, 1));
+				Screen.Sql("INSERT INTO fnotaP (destcod, fncod, fnserie, fnPseqItem, mprocod, fnpqtfat, fnpprliq, fnpprToT) VALUES (1, 10, '2', 1, 'GAS', 25, 5.6, 140)");
+				short destcod = 1;
+				int notaI = 10, notaF = 10;
+				string serie = "2";
+				Assert.Equal("2", new pfatnotaview(context, -1, new ModelContext(typeof(pfatnotaview))).executeUdp(ref destcod, ref notaI, ref notaF, ref serie));
+				Assert.Contains("GASOLINA COMUM", File.ReadAllText(Path.Combine(s.Root, "reports", "pfatnotaview.txt")));
+			}
+		}
+
 		// Pedidos do cliente (wfatped_e): the number of an order still being typed ("D") is shown on
 		// yellow by its own row's type, though the last order read (the older, 800) is released ("L").
 		[Fact]

@@ -905,13 +905,13 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Function form without a series argument. The series comes from the aP3_fnSerie field, so
-		/// it is whatever this instance last stored there. The field is overwritten with the series
-		/// after the run, and the same value is returned.
+		/// Function form: the series is taken as the last argument, as execute takes it, handed
+		/// back through it after the run, and returned.
 		/// </summary>
 		public string executeUdp( ref short aP0_destcod ,
                                   ref int aP1_fncodI ,
-                                  ref int aP2_fncodF )
+                                  ref int aP2_fncodF ,
+                                  ref string aP3_fnSerie )
 		{
 			this.AV9destcod = aP0_destcod;
 			this.AV154fncodI = aP1_fncodI;
