@@ -1112,6 +1112,24 @@ namespace Tests
 			}
 		}
 
+		// rfatcarf's single-return form with the temporary batch asked for (GeraLote01 1) makes the
+		// production plan's temporary batch (99999990) and returns 1.
+		[Fact]
+		public void PortfolioThroughItsReturnFormMakesTheTemporaryBatchGiven()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("INSERT INTO dest (destcod, destnome, destfan) VALUES (1, 'DISTRIBUIDORA', 'DISTRIBUIDORA NORTE')");
+				short destcod = 1, cc = 0, depto = 0, cx = 0, rel09 = 1, lan = 0, preco = 0, cond = 0, lote = 0, vendas = 1, semvalor = 0, usr = 7, geraLote = 1;
+				string mtipcod = "", vda = "", mprocod = "";
+				DateTime dtemiI = new DateTime(2026, 11, 1), dtemiF = new DateTime(2026, 11, 30);
+				int repI = 0, repF = 0, dcli = 0, mgr = 0, mfam = 0, dfor = 0;
+				Assert.Equal(1, new rfatcarf(context, -1, new ModelContext(typeof(rfatcarf))).executeUdp(ref destcod, ref mtipcod, ref dtemiI, ref dtemiF, ref cc, ref depto, ref repI, ref repF, ref cx, ref vda, ref rel09, ref lan, ref dcli, ref preco, ref mgr, ref cond, ref lote, ref mfam, ref dfor, ref mprocod, ref vendas, ref semvalor, ref usr, ref geraLote));
+				Assert.Equal("LOTE TEMPORARIO", Screen.Scalar("SELECT ppobs FROM pplano WHERE ppcod = 99999990"));
+			}
+		}
+
 		// Pedidos do cliente (wfatped_e): the number of an order still being typed ("D") is shown on
 		// yellow by its own row's type, though the last order read (the older, 800) is released ("L").
 		[Fact]

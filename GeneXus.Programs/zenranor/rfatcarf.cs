@@ -162,7 +162,8 @@ namespace GeneXus.Programs {
                                ref string aP19_mprocodP ,
                                ref short aP20_vendas01 ,
                                ref short aP21_semvalor01 ,
-                               ref short aP22_usr )
+                               ref short aP22_usr ,
+                               ref short aP23_GeraLote01 )
       {
          this.AV9destcod = aP0_destcod;
          this.AV118mtipcod = aP1_mtipcod;
