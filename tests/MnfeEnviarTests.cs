@@ -158,6 +158,25 @@ namespace Tests
 			}
 		}
 
+		// pnfeatualiza2's single-return form with a resend (reenvio01 1) of a rejected note (539):
+		// the status is stored, the note is not put into a rejection batch, and 1 comes back.
+		[Fact]
+		public void RejectionResentThroughTheReturnFormIsNotPutInABatch()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				string chave = Chave("000000127");
+				Sql("INSERT INTO fnota (destcod, fncod, fnserie, fnNFeID, fnNFeCodStatus, fnclifor, dclicod, fnTipoES, fnSit019, NfeLote) VALUES (1, 127, '1', @p0, 0, 'C', 5, 'S', 0, 2)", chave);
+				short destcod = 1, status = 539, usr = 7, reenvio = 1;
+				long recibo = 0;
+				string desc = "Rejeicao: Duplicidade de NF-e", digval = "";
+				DateTime data = new DateTime(2026, 12, 13, 16, 42, 14);
+				Assert.Equal(1, new pnfeatualiza2(context, -1, new ModelContext(typeof(pnfeatualiza2))).executeUdp(ref destcod, ref chave, ref recibo, ref status, ref desc, ref data, ref digval, ref usr, ref reenvio));
+				Assert.Equal("539/2", Screen.Scalar("SELECT fnNFeCodStatus || '/' || NfeLote FROM fnota WHERE destcod = 1 AND fncod = 127"));
+			}
+		}
+
 		// The launcher with its five arguments (branch 1, order 0, note 741, series 1, ENVIAR):
 		// pmnfe_enviar hands the note to pnfegeraenvio, which signs and sends it to the tax
 		// authority's stand-in; the note is authorised (status 100) and the result row

@@ -110,7 +110,8 @@ namespace GeneXus.Programs
                                  ref String aP4_NfeLRetornoDesc ,
                                  ref DateTime aP5_fnNFeDhRecbto ,
                                  ref String aP6_fnNFedigval ,
-                                 ref short aP7_usr )
+                                 ref short aP7_usr ,
+                                 ref short aP8_reenvio01 )
 		{
 			execute(ref aP0_destcod, ref aP1_fnNfeid, ref aP2_fnNFeNrRecibo, ref aP3_fnNFecodStatus, ref aP4_NfeLRetornoDesc, ref aP5_fnNFeDhRecbto, ref aP6_fnNFedigval, ref aP7_usr, ref aP8_reenvio01);
 			return AV38reenvio01 ;
