@@ -177,6 +177,24 @@ namespace Tests
 			}
 		}
 
+		// pnfeatualiza2 submitted to run in the background on a database without the parameter
+		// table: the run's error goes to the event log (standard error here) and the program goes on.
+		[Fact]
+		public void SubmittedReplyUpdateThatFailsIsLoggedAndTheProgramGoesOn()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("DROP TABLE par");
+				short destcod = 1, status = 100, usr = 7, reenvio = 0;
+				long recibo = 143260000001277;
+				string chave = Chave("000000128"), desc = "Autorizado o uso da NF-e", digval = "If4O=";
+				DateTime data = new DateTime(2026, 12, 13, 16, 42, 14);
+				string text = Screen.ErrorLogOf(() => new pnfeatualiza2(context, -1, new ModelContext(typeof(pnfeatualiza2))).executeSubmit(ref destcod, ref chave, ref recibo, ref status, ref desc, ref data, ref digval, ref usr, ref reenvio), "no such table: par");
+				Assert.Contains("no such table: par", text);
+			}
+		}
+
 		// The launcher with its five arguments (branch 1, order 0, note 741, series 1, ENVIAR):
 		// pmnfe_enviar hands the note to pnfegeraenvio, which signs and sends it to the tax
 		// authority's stand-in; the note is authorised (status 100) and the result row

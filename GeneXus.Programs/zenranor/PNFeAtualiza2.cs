@@ -158,8 +158,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Thread pool entry point. The exception is logged before being rethrown, because nothing
-		/// waits on this thread to see it.
+		/// Thread pool entry point. The exception is written to the event log; nothing waits on
+		/// this thread to catch it.
 		/// </summary>
 		private void executePrivateCatch( Object stateInfo )
 		{
@@ -170,7 +170,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("LANLEDOR  6.03_P6", e);
-				throw e;
 			}
 		}
 
