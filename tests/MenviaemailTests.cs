@@ -130,6 +130,23 @@ namespace Tests
 			}
 		}
 
+		// pnfegera submitted to run in the background on a database without the sites table: the
+		// run's error goes to the event log (standard error here) and the program goes on.
+		[Fact]
+		public void SubmittedGenerationThatFailsIsLoggedAndTheProgramGoesOn()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("DROP TABLE dest");
+				short destcod = 1, modo = 1, usr = 7, erro;
+				int fncod = 123;
+				string serie = "1", xml;
+				string text = Screen.ErrorLogOf(() => new pnfegera(context, -1, null).executeSubmit(ref destcod, ref fncod, ref serie, ref modo, ref usr, out xml, out erro), "no such table: dest");
+				Assert.Contains("no such table: dest", text);
+			}
+		}
+
 		// Each instalment is written with its own due date: the seventh's, not the first's.
 		[Fact]
 		public void InstalmentsAreWrittenWithTheirOwnDueDates()

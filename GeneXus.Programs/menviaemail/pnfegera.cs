@@ -153,9 +153,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GeneXus.Utils.GXUtil.SaveToEventLog("LANLEDOR  6.03_P6",e);
-				// Rethrowing on a pool thread is unhandled and can end the process; the event log
-				// entry is written first so the failure is recorded either way.
-				throw e;
 			}
 		}
 
