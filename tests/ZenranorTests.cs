@@ -1130,6 +1130,23 @@ namespace Tests
 			}
 		}
 
+		// pfatnotaview submitted to run in the background on a database without the sites table:
+		// the run's error goes to the event log (standard error here) and the program goes on.
+		[Fact]
+		public void SubmittedInvoiceViewThatFailsIsLoggedAndTheProgramGoesOn()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("DROP TABLE dest");
+				short destcod = 1;
+				int notaI = 10, notaF = 10;
+				string serie = "1";
+				string text = Screen.ErrorLogOf(() => new pfatnotaview(context, -1, new ModelContext(typeof(pfatnotaview))).executeSubmit(ref destcod, ref notaI, ref notaF, ref serie), "no such table: dest");
+				Assert.Contains("no such table: dest", text);
+			}
+		}
+
 		// Pedidos do cliente (wfatped_e): the number of an order still being typed ("D") is shown on
 		// yellow by its own row's type, though the last order read (the older, 800) is released ("L").
 		[Fact]

@@ -967,10 +967,9 @@ namespace GeneXus.Programs {
 			}
 			catch ( Exception e )
 			{
-				// The exception is written to the Windows event log and then rethrown on the pool
-				// thread. The caller of executeSubmit has already returned and cannot catch it.
+				// The exception is written to the Windows event log. The caller of executeSubmit
+				// has already returned and cannot catch it.
 				GXUtil.SaveToEventLog("LANLEDOR  6.03_P6", e);
-				throw e;
 			}
 		}
 
