@@ -1147,6 +1147,24 @@ namespace Tests
 			}
 		}
 
+		// rfatcarf submitted to run in the background on a database without the sites table: the
+		// run's error goes to the event log (standard error here) and the program goes on.
+		[Fact]
+		public void SubmittedPortfolioThatFailsIsLoggedAndTheProgramGoesOn()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("DROP TABLE dest");
+				short destcod = 1, cc = 0, depto = 0, cx = 0, rel09 = 1, lan = 0, preco = 0, cond = 0, lote = 0, vendas = 1, semvalor = 0, usr = 7, geraLote = 0;
+				string mtipcod = "", vda = "", mprocod = "";
+				DateTime dtemiI = new DateTime(2026, 11, 1), dtemiF = new DateTime(2026, 11, 30);
+				int repI = 0, repF = 0, dcli = 0, mgr = 0, mfam = 0, dfor = 0;
+				string text = Screen.ErrorLogOf(() => new rfatcarf(context, -1, new ModelContext(typeof(rfatcarf))).executeSubmit(ref destcod, ref mtipcod, ref dtemiI, ref dtemiF, ref cc, ref depto, ref repI, ref repF, ref cx, ref vda, ref rel09, ref lan, ref dcli, ref preco, ref mgr, ref cond, ref lote, ref mfam, ref dfor, ref mprocod, ref vendas, ref semvalor, ref usr, ref geraLote), "no such table: dest");
+				Assert.Contains("no such table: dest", text);
+			}
+		}
+
 		// Pedidos do cliente (wfatped_e): the number of an order still being typed ("D") is shown on
 		// yellow by its own row's type, though the last order read (the older, 800) is released ("L").
 		[Fact]

@@ -304,8 +304,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// This is the thread-pool entry point. Exceptions are written to the event log before they
-      /// propagate.
+      /// This is the thread-pool entry point. Exceptions are written to the event log; no caller
+      /// is on the pool thread to catch them.
       /// </summary>
       private void executePrivateCatch( Object stateInfo )
       {
@@ -316,7 +316,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("LANLEDOR  6.03_P6", e);
-            throw e;
          }
       }
 
