@@ -1165,6 +1165,24 @@ namespace Tests
 			}
 		}
 
+		// pfatpedu submitted to run in the background on a database without the customers table:
+		// the run's error goes to the event log (standard error here) and the program goes on.
+		[Fact]
+		public void SubmittedOrderDefaultsThatFailAreLoggedAndTheProgramGoesOn()
+		{
+			using (Screen s = new Screen())
+			{
+				IGxContext context = Database(s);
+				Screen.Sql("DROP TABLE dcli");
+				short destcod = 1, conpag = 0, natOP = 0, dcliCP = 0, modulo01 = 0;
+				int capcod = 0, dclicod = 7, caprep = 0, dtracod = 0, capred = 0, msg1 = 0, msg2 = 0, msg3 = 0, dclitransp = 0;
+				decimal capdg1 = 0, perfrete = 0, fatorZF = 0, credito = 0;
+				string doctipo = "", obs = "", femiDup = "", xCredito = "", mode = "UPD";
+				string text = Screen.ErrorLogOf(() => new pfatpedu(context, -1, new ModelContext(typeof(pfatpedu))).executeSubmit(ref destcod, ref capcod, ref dclicod, ref caprep, ref conpag, ref capdg1, ref dtracod, ref capred, ref perfrete, ref msg1, ref msg2, ref msg3, ref natOP, ref doctipo, ref obs, ref fatorZF, ref femiDup, ref dclitransp, ref dcliCP, ref modulo01, ref credito, ref xCredito, ref mode), "no such table: dcli");
+				Assert.Contains("no such table: dcli", text);
+			}
+		}
+
 		// Pedidos do cliente (wfatped_e): the number of an order still being typed ("D") is shown on
 		// yellow by its own row's type, though the last order read (the older, 800) is released ("L").
 		[Fact]

@@ -309,10 +309,9 @@ namespace GeneXus.Programs {
 			}
 			catch ( Exception e )
 			{
-				// The exception is logged to the event log first and then rethrown, so the failure
-				// is both recorded and propagated.
+				// The exception is written to the event log; no caller is on the pool thread to
+				// catch it.
 				GXUtil.SaveToEventLog("LANLEDOR  6.03_P6", e);
-				throw e;
 			}
 		}
 
