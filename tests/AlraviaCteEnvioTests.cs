@@ -210,6 +210,25 @@ namespace Tests
 			}
 		}
 
+		// pctegeraevento's single-return form, handed the tax authority's reply to the cancel event
+		// of CT-e 6106, keeps the event with the reply's protocol and returns the reply.
+		[Fact]
+		public void CancelEventReplyThroughTheReturnFormIsKept()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				foreach (string dir in new[] { "C:\\AlraVia\\CTe-AUT", "C:\\AlraVia\\CTe-ZIP" })
+					Directory.CreateDirectory(s.File(dir));
+				short dempcod = 61, usr = 5;
+				int cte = 6106, mun = 4314902;
+				string serie = "1", just = "CT-e emitido em duplicidade", uf = "43", arq = "ev6106", assinado = "<eventoCTe/>";
+				string xml = "<retEventoCTe versao=\"2.00\" xmlns=\"http://www.portalfiscal.inf.br/cte\"><infEvento><cStat>135</cStat><tpEvento>110111</tpEvento><xEvento>Cancelamento</xEvento><nSeqEvento>1</nSeqEvento><dhRegEvento>2026-12-01T10:00:00</dhRegEvento><nProt>143260000006106</nProt></infEvento></retEventoCTe>", reply = xml;
+				Assert.Equal(xml, new pctegeraevento(context, -1, new com.genexus.ModelContext(typeof(pctegeraevento))).executeUdp(ref dempcod, ref cte, ref serie, ref just, ref uf, ref mun, ref usr, ref arq, ref assinado, ref reply));
+				Assert.Equal("110111|143260000006106", Row("SELECT CTEEVtpEvento, CTEEVprot FROM CTeEvento WHERE dempcod = 61 AND CTECod = 6106"));
+			}
+		}
+
 		// A CT-e whose title was partly received (open value below its value) may not be
 		// cancelled: pctevertit answers 3 and the window closes at its start.
 		[Fact]

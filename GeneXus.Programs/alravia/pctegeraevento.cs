@@ -83,8 +83,7 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Same as execute but returns the reply XML. aP9_xmlretorno is not a parameter here, so it
-		/// resolves to the private field of that name, not to a caller value.
+		/// Same as execute but also returns the reply XML.
 		/// </summary>
 		public string executeUdp( ref short aP0_dempcod ,
 		                          ref int aP1_CTECod ,
@@ -94,7 +93,8 @@ namespace GeneXus.Programs {
 		                          ref int aP5_CTEEVcMun ,
 		                          ref short aP6_usr ,
 		                          ref string aP7_arq ,
-		                          ref string aP8_xmlAssinado )
+		                          ref string aP8_xmlAssinado ,
+		                          ref string aP9_xmlretorno )
 		{
 			this.AV8dempcod = aP0_dempcod;
 			this.AV43CTECod = aP1_CTECod;
@@ -105,7 +105,6 @@ namespace GeneXus.Programs {
 			this.AV25usr = aP6_usr;
 			this.AV26arq = aP7_arq;
 			this.AV27xmlAssinado = aP8_xmlAssinado;
-			// Reads the private field aP9_xmlretorno, which nothing in this method assigns.
 			this.AV23xmlretorno = aP9_xmlretorno;
 			initialize();
 			executePrivate();
