@@ -439,5 +439,22 @@ namespace Tests
 				Assert.Equal("0", Row("SELECT COUNT(*) FROM MDFeMRVP WHERE dempcod = 62 AND MDFcod = 6210"));
 			}
 		}
+
+		// pmdfegravapagina's single-return form stores the page count handed in (3) as the last
+		// page of manifest 6211 and gives it back.
+		[Fact]
+		public void PageCountThroughTheReturnFormIsTheOneGiven()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO MDFe (dempcod, MDFcod, MDFserie, MDFpagFinal) VALUES (62, 6211, '1', 0)");
+				short dempcod = 62;
+				int mdf = 6211, pagina = 3;
+				string serie = "1";
+				Assert.Equal(3, new pmdfegravapagina(context, -1, new com.genexus.ModelContext(typeof(pmdfegravapagina))).executeUdp(ref dempcod, ref mdf, ref serie, ref pagina));
+				Assert.Equal("3", Row("SELECT MDFpagFinal FROM MDFe WHERE dempcod = 62 AND MDFcod = 6211"));
+			}
+		}
 	}
 }

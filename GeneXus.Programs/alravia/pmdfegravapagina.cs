@@ -156,7 +156,8 @@ namespace GeneXus.Programs {
 
       public int executeUdp( ref short aP0_dempcod ,
                              ref int aP1_MDFcod ,
-                             ref String aP2_MDFserie )
+                             ref String aP2_MDFserie ,
+                             ref int aP3_pagina )
       {
          this.AV12dempcod = aP0_dempcod;
          this.AV14MDFcod = aP1_MDFcod;
