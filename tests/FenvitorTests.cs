@@ -1156,6 +1156,29 @@ namespace Tests
 				Assert.Equal(180m, Convert.ToDecimal(Screen.Scalar("SELECT lfvrcont FROM lflan WHERE lfdoc = 702")));
 			}
 		}
+		// tlflant: an entry whose history code (9) is not registered is refused on save with the
+		// history message, not the state's (PR is registered), and its value is not saved.
+		[Fact]
+		public void TransportWindowRefusesAnEntryWithAnUnknownHistory()
+		{
+			using (Screen s = Open())
+			{
+				EntryRows(1352);
+				Sql("INSERT INTO lflan (dempcod, lfES, lfdoc, lfserie, lfclifor, focod, lfvrcont, lfUF, lfespecie, lfCodHis, lfdtemi, lfdtcon, lfGClote, lfSit) VALUES (1, 'T', 707, '1', 77, 1352, 100, 'PR', '08', 9, @p0, @p0, 0, 0)", new DateTime(2024, 3, 1));
+				GxContext context = Login();
+				short demp = 1, focod = 1352, simples = 0; string es = "T", serie = "1", sic = "C", uf = "PR"; long doc = 707; int clifor = 77;
+				s.Run(() => new tlflant(context, -1, new com.genexus.ModelContext(typeof(FenvitorTests))).execute(ref demp, ref es, ref doc, ref serie, ref clifor, ref focod, ref simples, ref sic, ref uf), p =>
+				{
+					Screen.Get<com.genexus.ui.GUIObjectDecimal>(p, "edtlfvrcont").setValue(180m);
+					p.DispatchLostFocus(Screen.Get<com.genexus.ui.GUIObject>(p, "edtlfvrcont"));
+					p.DispatchAction(Screen.Get<com.genexus.uifactory.IGXButton>(p, "bttBtn_enter"));
+					p.cleanup();
+				});
+				Assert.Contains("Histórico Não Cadastrado!", s.Messages);
+				Assert.DoesNotContain("UF Não Cadastrada!", s.Messages);
+				Assert.Equal(100m, Convert.ToDecimal(Screen.Scalar("SELECT lfvrcont FROM lflan WHERE lfdoc = 707")));
+			}
+		}
 
 		// An NF-e of a supplier to the company (CNPJ 12.345.678/0001-95): one item of fuel.
 		private const string NfeXml = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><nfeProc xmlns=\"http://www.portalfiscal.inf.br/nfe\" versao=\"4.00\"><NFe><infNFe Id=\"NFe41240311222333000181550010000077011000077012\" versao=\"4.00\">"
