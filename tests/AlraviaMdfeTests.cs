@@ -456,5 +456,22 @@ namespace Tests
 				Assert.Equal("3", Row("SELECT MDFpagFinal FROM MDFe WHERE dempcod = 62 AND MDFcod = 6211"));
 			}
 		}
+
+		// pmdfegrava's single-return form marks manifest 6212 of the series given as sent
+		// (MDFsit019 1) and gives the series back.
+		[Fact]
+		public void ManifestMarkedThroughTheReturnFormIsTheOneOfTheSeriesGiven()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO MDFe (dempcod, MDFcod, MDFserie, MDFsit019) VALUES (62, 6212, '1', 0)");
+				short dempcod = 62;
+				int mdf = 6212;
+				string serie = "1";
+				Assert.Equal("1", new pmdfegrava(context, -1, new com.genexus.ModelContext(typeof(pmdfegrava))).executeUdp(ref dempcod, ref mdf, ref serie));
+				Assert.Equal("1", Row("SELECT MDFsit019 FROM MDFe WHERE dempcod = 62 AND MDFcod = 6212"));
+			}
+		}
 	}
 }

@@ -402,7 +402,8 @@ namespace GeneXus.Programs {
       }
 
       public String executeUdp( ref short aP0_dempcod ,
-                                ref int aP1_MDFcod )
+                                ref int aP1_MDFcod ,
+                                ref String aP2_MDFserie )
       {
          this.AV14dempcod = aP0_dempcod;
          this.AV12MDFcod = aP1_MDFcod;
