@@ -229,6 +229,24 @@ namespace Tests
 			}
 		}
 
+		// The reply to an event of CT-e 6106 submitted to be recorded in the background
+		// (pctegeraevento.executeSubmit) on a database without the event table: the run's error
+		// goes to the event log (standard error here) and the program goes on.
+		[Fact]
+		public void SubmittedEventReplyThatFailsIsLoggedAndTheProgramGoesOn()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("DROP TABLE CTeEvento");
+				short dempcod = 61, usr = 5;
+				int cte = 6106, mun = 4314902;
+				string serie = "1", just = "CT-e emitido em duplicidade", uf = "43", arq = "ev6106", assinado = "<eventoCTe/>", reply = "<retEventoCTe versao=\"2.00\"><infEvento><tpEvento>110111</tpEvento><nSeqEvento>1</nSeqEvento></infEvento></retEventoCTe>";
+				string text = Screen.ErrorLogOf(() => new pctegeraevento(context, -1, new com.genexus.ModelContext(typeof(pctegeraevento))).executeSubmit(ref dempcod, ref cte, ref serie, ref just, ref uf, ref mun, ref usr, ref arq, ref assinado, ref reply), "no such table: CTeEvento");
+				Assert.Contains("no such table: CTeEvento", text);
+			}
+		}
+
 		// A CT-e whose title was partly received (open value below its value) may not be
 		// cancelled: pctevertit answers 3 and the window closes at its start.
 		[Fact]

@@ -165,7 +165,7 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Logs any exception to the event log, then rethrows it on the pool thread.
+		/// Logs any exception to the event log; no caller is on the pool thread to catch it.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -176,7 +176,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("LANLEDOR  6.03_P6", e);
-				throw e;
 			}
 		}
 
