@@ -473,5 +473,41 @@ namespace Tests
 				Assert.Equal("1", Row("SELECT MDFsit019 FROM MDFe WHERE dempcod = 62 AND MDFcod = 6212"));
 			}
 		}
+
+		// The page count of a manifest submitted to be stored in the background
+		// (pmdfegravapagina.executeSubmit) on a database without the manifest table: the run's
+		// error goes to the event log (standard error here) and the program goes on.
+		[Fact]
+		public void SubmittedPageCountThatFailsIsLoggedAndTheProgramGoesOn()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("DROP TABLE MDFe");
+				short dempcod = 62;
+				int mdf = 6211, pagina = 3;
+				string serie = "1";
+				string text = Screen.ErrorLogOf(() => new pmdfegravapagina(context, -1, new com.genexus.ModelContext(typeof(pmdfegravapagina))).executeSubmit(ref dempcod, ref mdf, ref serie, ref pagina), "no such table: MDFe");
+				Assert.Contains("no such table: MDFe", text);
+			}
+		}
+
+		// A manifest submitted to be marked as sent in the background (pmdfegrava.executeSubmit) on
+		// a database without the manifest table: the run's error goes to the event log and the
+		// program goes on.
+		[Fact]
+		public void SubmittedSentMarkThatFailsIsLoggedAndTheProgramGoesOn()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("DROP TABLE MDFe");
+				short dempcod = 62;
+				int mdf = 6212;
+				string serie = "1";
+				string text = Screen.ErrorLogOf(() => new pmdfegrava(context, -1, new com.genexus.ModelContext(typeof(pmdfegrava))).executeSubmit(ref dempcod, ref mdf, ref serie), "no such table: MDFe");
+				Assert.Contains("no such table: MDFe", text);
+			}
+		}
 	}
 }

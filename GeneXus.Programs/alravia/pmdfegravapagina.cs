@@ -200,8 +200,8 @@ namespace GeneXus.Programs {
 
       private void executePrivateCatch( Object stateInfo )
       {
-         // Runs on the pool thread. A failure is written to the event log before it propagates,
-         // because no caller is waiting on the result.
+         // Runs on the pool thread. A failure is written to the event log, because no caller is
+         // waiting on the result.
          try
          {
             ((pmdfegravapagina)stateInfo).executePrivate();
@@ -209,7 +209,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("LANLEDOR  6.03_P6", e);
-            throw e ;
          }
       }
 
@@ -439,8 +438,8 @@ namespace GeneXus.Programs {
 
       private void executePrivateCatch( Object stateInfo )
       {
-         // Runs on the pool thread. The exception is logged first, because no caller is waiting on
-         // the result.
+         // Runs on the pool thread. The exception is logged, because no caller is waiting on the
+         // result.
          try
          {
             ((pmdfegrava)stateInfo).executePrivate();
@@ -448,7 +447,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("LANLEDOR  6.03_P6", e);
-            throw e ;
          }
       }
 
