@@ -310,5 +310,22 @@ namespace Tests
 				Assert.Equal("33333333", rntrc);
 			}
 		}
+
+		// pctegravapagina's single-return form stores the page count handed in (2) as the last page
+		// of CT-e 6304 and gives it back.
+		[Fact]
+		public void CtePageCountThroughTheReturnFormIsTheOneGiven()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("INSERT INTO CTe (dempcod, CTECod, CTEserie, CTePagFinal) VALUES (63, 6304, '1', 0)");
+				short emp = 63;
+				int cte = 6304, pagina = 2;
+				string serie = "1";
+				Assert.Equal(2, new pctegravapagina(context, -1, new com.genexus.ModelContext(typeof(pctegravapagina))).executeUdp(ref emp, ref cte, ref serie, ref pagina));
+				Assert.Equal("2", Row("SELECT CTePagFinal FROM CTe WHERE dempcod = 63 AND CTECod = 6304"));
+			}
+		}
 	}
 }

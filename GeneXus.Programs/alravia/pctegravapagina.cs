@@ -91,7 +91,8 @@ namespace GeneXus.Programs {
 
 		public int executeUdp( ref short aP0_dempcod ,
 							   ref int aP1_CTECod ,
-							   ref string aP2_CTEserie )
+							   ref string aP2_CTEserie ,
+							   ref int aP3_pagina )
 		{
 			this.AV10dempcod = aP0_dempcod;
 			this.AV8CTECod = aP1_CTECod;
