@@ -327,5 +327,23 @@ namespace Tests
 				Assert.Equal("2", Row("SELECT CTePagFinal FROM CTe WHERE dempcod = 63 AND CTECod = 6304"));
 			}
 		}
+
+		// The page count of CT-e 6304 submitted to be stored in the background
+		// (pctegravapagina.executeSubmit) on a database without the CT-e table: the run's error goes
+		// to the event log (standard error here) and the program goes on.
+		[Fact]
+		public void SubmittedCtePageCountThatFailsIsLoggedAndTheProgramGoesOn()
+		{
+			using (Screen s = new Screen())
+			{
+				GxContext context = Open(s);
+				Sql("DROP TABLE CTe");
+				short emp = 63;
+				int cte = 6304, pagina = 2;
+				string serie = "1";
+				string text = Screen.ErrorLogOf(() => new pctegravapagina(context, -1, new com.genexus.ModelContext(typeof(pctegravapagina))).executeSubmit(ref emp, ref cte, ref serie, ref pagina), "no such table: CTe");
+				Assert.Contains("no such table: CTe", text);
+			}
+		}
 	}
 }

@@ -136,7 +136,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("LANLEDOR  6.03_P6", e);
-				throw e;
 			}
 		}
 
